@@ -29,8 +29,8 @@ namespace NorsaVo.ZentaNex.VelroBex
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "AR1000DC-" + intAR1000DCFormCnt.ToString() + ".pdf";
 
             CreatePDF();
-            // A failure to open the template page is only shown to the user. The method still goes
-            // on to format, write, close and list the file.
+            // A failure to open the template page is shown to the user, and the file is not
+            // written or listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -39,6 +39,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateAR1000DC" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -161,6 +162,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateAR1000TC" + ex.Message);
+                return;
             }
             // The template page must be opened and formatted before anything is written. Every
             // show call below draws onto this page.
@@ -392,6 +394,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("AR1000MS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -441,7 +444,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     // The loop bound is reset to the remaining length after each chunk, so the
                     // loop ends after the last chunk. For 200 characters it prints 88, 88, then
                     // 24. An empty paragraph prints nothing and does not move down a line.
-                    for (int j = 0; j < totallen; j++)
+                    for (int j = 0; totallen > 0; j++)
                     {
                         if (arr[i].Length > 88)
                         {
@@ -491,6 +494,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("ARMS" + ex.Message);
+                return;
             }
             FormatPDFPage();
             DataTable dt=null;
@@ -758,6 +762,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateAR1000EC" + ex.Message);
+                return;
             }
             FormatPDFPage();
             try
