@@ -247,9 +247,9 @@ namespace NorsaVo.ZentaNex.VelroBex
                         double dblOtherIncState = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResAROI.Rows[0]["ar_other_inc_tot_st"].ToString());
                         if (dblOtherIncPrimary != 0.0 || dblOtherIncSpouse != 0.0 || dblOtherIncState != 0.0)
                         {
-                            // This code is appended without the trailing "#", so it runs into
-                            // whatever code comes next in mstrStFormsList.
-                            mstrStFormsList += "AR-OI";
+                            // This code is appended with the trailing "#", like the other codes
+                            // in mstrStFormsList.
+                            mstrStFormsList += "AR-OI#";
                             ShowAROI();
                         }
                     }
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                         DataTable dtResAmdExpln = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select state_amd_expln from state_amend_expln where state_abbr='AR'");
                         if (dtResAmdExpln.Rows.Count > 0 && dtResAmdExpln.Rows[0]["state_amd_expln"].ToString().Trim().Length > 0)
                         {
-                            mstrStFormsList += "AMD REASON";
+                            mstrStFormsList += "AMD REASON#";
                             ShowARAMDReason();
                         }
                     }
