@@ -28,8 +28,8 @@ namespace NorsaVo.ZentaNex.VelroBex
             // Create PDF File
             CreatePDF();
 
-            // If opening the template page fails, the error is shown in a message box and filling
-            // goes on, so later drawing calls are made on a page that did not open.
+            // If opening the template page fails, the error is shown in a message box and the
+            // form is skipped.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("showAR1000CO" + e.Message);
+                return;
             }
 
             BraneNo.gstrRegionName = "WELBEZOShowAR1000CO_2";
@@ -171,7 +172,14 @@ namespace NorsaVo.ZentaNex.VelroBex
             }
             else
             {
-                mobjPDF.show_xy(strAddress1, 42, 625);
+                if (strApartment.Length > 0)
+                {
+                    mobjPDF.show_xy(strAddress1 + " APT " + strApartment, 42, 625);
+                }
+                else
+                {
+                    mobjPDF.show_xy(strAddress1, 42, 625);
+                }
                 if (strCity.Length > 25)
                 {
                     mobjPDF.show_xy(strCity.Substring(0, 25), 42, 605.50);
@@ -545,6 +553,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("CreateAR1113" + e.Message);
+                return;
             }
             FormatPDFPage();
 
