@@ -36,13 +36,14 @@ namespace NorsaVo.ZentaNex.VelroBex
             // Now open the page that you are going to process
             try
             {
-                // If open_pdi_page throws, the message box is shown but the method keeps drawing
-                // on whatever page handle mintPDFPage still holds.
+                // If open_pdi_page throws, the message box is shown and the method stops without
+                // drawing on any page handle.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowAR4" + Ex.Message);
+                return;
             }
 
             BraneNo.gstrRegionName = "WELBEZOShowAR4_2";
@@ -126,14 +127,14 @@ namespace NorsaVo.ZentaNex.VelroBex
                     strownership = dtResData.Rows[brec]["ar4_ownership"].ToString();
                     strPayerName = dtResData.Rows[brec]["ar4_payer_name"].ToString();
                     dblIntElrevan = FormatAmount(dtResData.Rows[brec]["ar4_amount"].ToString());
-                    // The ownership code is read as one letter for the owner at position 0 and two
-                    // letters for the state at positions 2 and 3, e.g. "J-AR" gives str1 "J" and
-                    // str2 "AR". Substring(2, 2) needs four characters, so a three-character code
-                    // throws here.
+                    // The ownership code is read as one letter for the owner at position 0 and the
+                    // state as its last two letters, e.g. "J#AR" gives str1 "J" and str2 "AR", and
+                    // "#AR" (no owner) gives str2 "AR". A shorter code leaves str2 empty.
+                    str2 = "";
                     if (strownership.Length >= 3)
                     {
                         str1 = strownership.Substring(0, 1);
-                        str2 = strownership.Substring(2, 2);
+                        str2 = strownership.Substring(strownership.Length - 2);
                     }
                     else
                         str1 = strownership;
@@ -185,10 +186,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                 strownership = dtResData.Rows[0]["ar4_ownership"].ToString();
                 strPayerName = dtResData.Rows[0]["ar4_payer_name"].ToString();
                 dblIntElrevan = FormatAmount(dtResData.Rows[0]["ar4_amount"].ToString());
+                str2 = "";
                 if (strownership.Length >= 3)
                 {
                     str1 = strownership.Substring(0, 1);
-                    str2 = strownership.Substring(2, 2);
+                    str2 = strownership.Substring(strownership.Length - 2);
                 }
                 else
                     str1 = strownership;
@@ -197,16 +199,13 @@ namespace NorsaVo.ZentaNex.VelroBex
                         strPayerHeading += FormatStmtContent("You/Joint", Convert.ToInt32(40));
                     else if (str1 == "S")
                     {
-                        // Row 0's amount is added here and again in the loop below, which starts
-                        // at index 0, so its value enters the spouse and state totals twice when
-                        // it has those codes.
-                        dblSpTotal += dblIntElrevan;
+                        // Row 0's amount is added to the totals only in the loop below, which
+                        // starts at index 0.
                         strPayerHeading += FormatStmtContent("Spouse(If Filing Status 4)", Convert.ToInt32(40));
                     }
 
                     if (str2 == "AR")
                     {
-                        dblArTotal += dblIntElrevan;
                         strPayerHeading += FormatStmtContent("Arkansas Only)", Convert.ToInt32(40));
                     }
 
@@ -221,10 +220,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                     strownership = dtResData.Rows[brec]["ar4_ownership"].ToString();
                     strPayerName = dtResData.Rows[brec]["ar4_payer_name"].ToString();
                     dblIntElrevan = FormatAmount(dtResData.Rows[brec]["ar4_amount"].ToString());
+                    str2 = "";
                     if (strownership.Length >= 3)
                     {
                         str1 = strownership.Substring(0, 1);
-                        str2 = strownership.Substring(2, 2);
+                        str2 = strownership.Substring(strownership.Length - 2);
                     }
                     else
                         str1 = strownership;
@@ -292,10 +292,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                     strPayerName = dtResData.Rows[brec]["ar4_payer_name"].ToString();
                     dblDivElrevan = FormatAmount(dtResData.Rows[brec]["ar4_amount"].ToString());
                     dblDivTotal += dblDivElrevan;
+                    str2 = "";
                     if (strownership.Length >= 3)
                     {
                         str1 = strownership.Substring(0, 1);
-                        str2 = strownership.Substring(2, 2);
+                        str2 = strownership.Substring(strownership.Length - 2);
                     }
                     else
                         str1 = strownership;
@@ -329,10 +330,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                 strownership = dtResData.Rows[0]["ar4_ownership"].ToString();
                 strPayerName = dtResData.Rows[0]["ar4_payer_name"].ToString();
                 dblDivElrevan = FormatAmount(dtResData.Rows[0]["ar4_amount"].ToString());
+                str2 = "";
                 if (strownership.Length >= 3)
                 {
                     str1 = strownership.Substring(0, 1);
-                    str2 = strownership.Substring(2, 2);
+                    str2 = strownership.Substring(strownership.Length - 2);
                 }
                 else
                     str1 = strownership;
@@ -349,10 +351,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                 strownership = dtResData.Rows[0]["ar4_ownership"].ToString();
                 strPayerName = dtResData.Rows[0]["ar4_payer_name"].ToString();
                 dblDivElrevan = FormatAmount(dtResData.Rows[0]["ar4_amount"].ToString());
+                str2 = "";
                 if (strownership.Length >= 3)
                 {
                     str1 = strownership.Substring(0, 1);
-                    str2 = strownership.Substring(2, 2);
+                    str2 = strownership.Substring(strownership.Length - 2);
                 }
                 else
                     str1 = strownership;
@@ -385,10 +388,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                     strownership = dtResData.Rows[brec]["ar4_ownership"].ToString();
                     strPayerName = dtResData.Rows[brec]["ar4_payer_name"].ToString();
                     dblDivElrevan = FormatAmount(dtResData.Rows[brec]["ar4_amount"].ToString());
+                    str2 = "";
                     if (strownership.Length >= 3)
                     {
                         str1 = strownership.Substring(0, 1);
-                        str2 = strownership.Substring(2, 2);
+                        str2 = strownership.Substring(strownership.Length - 2);
                     }
                     else
                         str1 = strownership;
@@ -643,6 +647,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowStmtRec" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mobjPDF.show_xy("Name(s) shown on your return", 41.00, 331.00);
@@ -678,8 +683,8 @@ namespace NorsaVo.ZentaNex.VelroBex
                 }
                 else
                 {
-                    // strDepRel is declared outside the loop. An unmatched code leaves it as the
-                    // previous dependent's value, or empty for the first dependent.
+                    // strDepRel is declared outside the loop. An unmatched code leaves it empty.
+                    strDepRel = "";
                     if (strDetRel == "P")
                     {
                         strDepRel = "P";
@@ -873,6 +878,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowAR_1040ES" + ex.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "WELBEZOShow_AR1040ES_3";
