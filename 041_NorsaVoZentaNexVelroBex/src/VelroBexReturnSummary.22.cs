@@ -34,13 +34,14 @@ private void Show_AR1040Voc1()
 
 	try
 	{
-		// If opening the template page fails, the error is only shown in a message box and drawing
-		// continues with the previous mintPDFPage value.
+		// If opening the template page fails, the error is shown in a message box and the voucher
+		// is not drawn.
 		mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");  // Template page
 	}
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("ShowAR_1040ES_V1" + exc.Message);
+		return;
 	}
 
 	// FormatPDFPage runs after the template page is opened and before any text is drawn, so the
@@ -110,6 +111,7 @@ private void Show_AR1040Voc2()
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("ShowAR_1040ES_V2" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
@@ -163,6 +165,7 @@ private void Show_AR1040Voc3()
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("ShowAR_1040ES_V3" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
@@ -206,8 +209,8 @@ private void Show_AR1040Voc4()
 	mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "AR1000ES_voc4.pdf" ;
 
 	CreatePDF() ;
-	// This region label is the same as the one quarter 3 uses.
-	BraneNo.gstrRegionName = "WELBEZOShow_AR1040Voc3_2";
+	// This region label marks the second step of quarter 4.
+	BraneNo.gstrRegionName = "WELBEZOShow_AR1040Voc4_2";
 
 	try
 	{
@@ -216,6 +219,7 @@ private void Show_AR1040Voc4()
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("ShowAR_1040ES_V4" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
@@ -265,6 +269,7 @@ private void ShowARMortInsPremWksht()
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("AR_mortage_wksht" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
@@ -351,6 +356,7 @@ private void ShowARHealthInsWksht()
 	catch (System.Exception exc)
 	{
 		MessageBox.Show("AR_Health_wksht" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
@@ -417,9 +423,9 @@ private void ShowARStudLoanDedWksht()
 	}
 	catch (System.Exception exc)
 	{
-		// This message reuses the mortgage worksheet's label, even though it is reported from the
-		// student loan worksheet.
-		MessageBox.Show("AR_MortIns_wksht" + exc.Message);
+		// This message carries the student loan worksheet's label.
+		MessageBox.Show("AR_StudLoan_wksht" + exc.Message);
+		return;
 	}
 
 	FormatPDFPage() ;
