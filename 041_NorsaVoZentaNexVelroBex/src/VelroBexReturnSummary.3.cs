@@ -295,9 +295,10 @@ namespace NorsaVo.ZentaNex.VelroBex
 
                             mobjPDF.end_page();
                             // Each imported page is closed once it is placed. The PDI document
-                            // handle itself stays open until close().
+                            // handle is closed after all its pages are placed.
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
+						mobjPDF.close_pdi(mintPDFpdi);
 					}
 
 					mobjPDF.close();
@@ -319,6 +320,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                                                                         er.Message.ToString());
                 objErrorReport.ShowDialog();
 
+				if (mobjPDF != null)
+				{
+					mobjPDF.delete();
+					mobjPDF = null;
+				}
 			}
 				
 		}
