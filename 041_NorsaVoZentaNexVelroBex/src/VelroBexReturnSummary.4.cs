@@ -37,9 +37,9 @@ namespace NorsaVo.ZentaNex.VelroBex
             }
             catch (Exception ex)
             {
-                // A failure is only reported in a message box; the method then keeps drawing on
-                // whatever page handle is current.
+                // A failure is reported in a message box and the form is not produced.
                 MessageBox.Show("ShowAR1000" + ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after the template page is opened, so the page size and font it
@@ -644,11 +644,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                 // joined with address1 and the apartment.
                 if (strAddress2.Length > 18)
                 {
-                    mobjPDF.show_xy(strAddress1 + strAddress2.Substring(0, 18) + " APT " + strApartment, 56, 606);
+                    mobjPDF.show_xy(strAddress1 + strAddress2.Substring(0, 18) + (strApartment.Length > 0 ? " APT " + strApartment : ""), 56, 606);
                 }
                 else
                 {
-                    mobjPDF.show_xy(strAddress1 + strAddress2 + " APT " + strApartment, 56, 606);
+                    mobjPDF.show_xy(strAddress1 + strAddress2 + (strApartment.Length > 0 ? " APT " + strApartment : ""), 56, 606);
                 }
                 mobjPDF.show_xy(strCity, 56, 582);
                 mobjPDF.show_xy(strState, 200, 582);
@@ -1166,6 +1166,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("AR1000FirstPage" + ex.Message);
+                return;
             }
             #endregion
 
