@@ -47,8 +47,9 @@ namespace NorsaVo.ZentaNex.VelroBex
             }
             catch (Exception objException)
             {
-                // A failure here is shown to the user and the method carries on past it.
+                // A failure here is shown to the user and the form is not produced.
                 MessageBox.Show("CreateAR3" + objException.Message);
+                return;
             }
 
             BraneNo.gstrRegionName = "WELBEZOShowAR3_2";
