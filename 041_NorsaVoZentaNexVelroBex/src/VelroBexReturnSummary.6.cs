@@ -483,6 +483,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                                         percent_business_use_vh = JALVOTIXRound(percent_business_use_vh, 4);
                                         percent_business_use_vh = percent_business_use_vh * 100;
                                     }
+                                    else
+                                    {
+                                        percent_business_use_vh = 0;
+                                    }
                                     average_commut_dist_vh = FormatAmount(dataTable1.Rows[m]["average_commut_dist_vh"].ToString());
                                     commuting_miles_vh = FormatAmount(dataTable1.Rows[m]["commuting_miles_vh"].ToString());
                                     frm_2106_line17_vh = FormatAmount(dataTable1.Rows[m]["frm_2106_line17_vh"].ToString());
@@ -762,6 +766,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                                             percent_business_use_vh = Convert.ToDouble(dataTable1.Rows[p]["percent_business_use_vh"]);
                                             percent_business_use_vh = JALVOTIXRound(percent_business_use_vh, 4);
                                             percent_business_use_vh = percent_business_use_vh * 100;
+                                        }
+                                        else
+                                        {
+                                            percent_business_use_vh = 0;
                                         }
                                         average_commut_dist_vh = FormatAmount(dataTable1.Rows[p]["average_commut_dist_vh"].ToString());
                                         commuting_miles_vh = FormatAmount(dataTable1.Rows[p]["commuting_miles_vh"].ToString());
