@@ -189,8 +189,8 @@ namespace NorsaVo.ZentaNex.VelroBex
 
                             // Every vehicle row overwrites the same variables, so when there are
                             // several vehicle rows, only the last row's dates, miles and
-                            // indicators reach the form. It also overwrites the vehicle expense
-                            // read from the main record, and that value later decides whether the
+                            // indicators reach the form. The vehicle expense stays the total read
+                            // from the main record, and that total later decides whether the
                             // vehicle section is printed.
                             for (int intj = 0; intj < dtRes.Rows.Count; intj++)
                             {
@@ -201,7 +201,6 @@ namespace NorsaVo.ZentaNex.VelroBex
                                 dblTmpCommutingMiles = FormatAmount(dtRes.Rows[intj]["commuting_miles_vh"].ToString());
                                 dblTmpAnotherTotal = FormatAmount(dtRes.Rows[intj]["frm_2106_line17_vh"].ToString());
 
-                                dblTmpVehicleExpense = FormatAmount(dtRes.Rows[intj]["vehicle_expense"].ToString());
                                 intTmpAnotherVechicleInd = FormatInt(dtRes.Rows[intj]["another_vehiche_ind"].ToString());
                                 intTmpVechileForPersonal = FormatInt(dtRes.Rows[intj]["vehiche_personal_use_ind"].ToString());
                                 intTmpEvidenceInd = FormatInt(dtRes.Rows[intj]["evidence_ind"].ToString());
