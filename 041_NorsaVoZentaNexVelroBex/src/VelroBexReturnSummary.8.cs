@@ -25,13 +25,13 @@ namespace NorsaVo.ZentaNex.VelroBex
             try
             {
                 // Only page 1 of the template is imported. If it throws, the message is shown with
-                // a caption prefix naming the form, and execution still continues to FormatPDFPage
-                // and the drawing calls.
+                // a caption prefix naming the form, and the form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception excp)
             {
                 System.Windows.Forms.MessageBox.Show("Show8453" + excp.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "WELBEZOShowAR8453_2";
