@@ -172,8 +172,8 @@ namespace NorsaVo.ZentaNex.VelroBex
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "AR1000ES_voc5.pdf";
 
             CreatePDF();
-            // Only opening the template page is guarded. After the message box, filling the page
-            // still goes ahead with whatever mintPDFPage already holds.
+            // Only opening the template page is guarded. After the message box, the method stops
+            // without filling or listing the page.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception lobjGeneralException)
             {
                 MessageBox.Show("AR1000ES_voc5" + lobjGeneralException.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -372,6 +373,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception lobjGeneralException)
             {
                 MessageBox.Show("AR1055" + lobjGeneralException.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -560,6 +562,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception lobjGeneralException)
             {
                 MessageBox.Show("AREXTENSIONADDRESS" + lobjGeneralException.Message);
+                return;
             }
             FormatPDFPage();
 
