@@ -33,14 +33,14 @@ namespace NorsaVo.ZentaNex.VelroBex
             CreatePDF();
             try
             {
-                // Page numbers in open_pdi_page start at 1. If the call throws, the error is only
-                // shown and the method keeps going, so the drawing calls that follow act on
-                // whatever mintPDFPage already holds.
+                // Page numbers in open_pdi_page start at 1. If the call throws, the error is
+                // shown and the method stops without drawing or recording the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exp)
             {
                 MessageBox.Show("ShowAR1000" + exp.Message);
+                return;
             }
             // FormatPDFPage sets up the page that every show_xy and show_boxed call below draws
             // onto, so it has to come after the template page is opened.
@@ -1119,6 +1119,8 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception exp)
             {
                 MessageBox.Show("AR1000NR-SecondPage" + exp.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "WELBEZOShowAR1000NR_12";
@@ -1363,10 +1365,9 @@ namespace NorsaVo.ZentaNex.VelroBex
                     gstrfirmAreaCode = dtPreparerData.Rows[0]["firmAreaCode"].ToString();
                     gstrfirmPhoneNum = dtPreparerData.Rows[0]["firmPhoneNum"].ToString();
                     dtPreparerData.Rows[0]["prepSelfEmpInd"].ToString();
-                    // This overwrites the trimmed value from a few lines up with the untrimmed
-                    // value, so a stored value with spaces around it will not match "0" or "1"
-                    // below.
-                    gstroltproPrefIdInd = dtPreparerData.Rows[0]["oltproPrefIdInd"].ToString();
+                    // This reads the value again, trimmed, so a stored value with spaces around
+                    // it still matches "0" or "1" below.
+                    gstroltproPrefIdInd = dtPreparerData.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                 }
             }
             if (ar_discus_prep_ind == "1")
