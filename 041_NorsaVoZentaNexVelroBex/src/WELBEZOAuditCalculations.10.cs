@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     qual_mort_ins_ded_wksh_ln6 = BraneNo.JALVOTIXRound(qual_mort_ins_ded_wksh_ln6);
                     qual_mort_ins_ded_wksh_ln7 = dec_ln1 - qual_mort_ins_ded_wksh_ln6;
                     qual_mort_ins_ded_wksh_ln7 = BraneNo.JALVOTIXRound(qual_mort_ins_ded_wksh_ln7);
-                    qual_mort_ins_ded_wksh_ln5 = (float)qual_mort_ins_ded_wksh_ln5;
+                    qual_mort_ins_ded_wksh_ln5 = BraneNo.JALVOTIXRound(qual_mort_ins_ded_wksh_ln5, 4);
                     Ar3_qual_mort_ins_premium = BraneNo.JALVOTIXRound(qual_mort_ins_ded_wksh_ln7);
                 }
                 else
