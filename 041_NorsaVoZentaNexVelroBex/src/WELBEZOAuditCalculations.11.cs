@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 else
                 {
                     dblInvestIntDedAdj = 0;
+                    ar3_invest_int = 0;
                 }
 
                 if (ar3_invest_int < 0)
