@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     // 1500.00.
                     ar_stud_mul_ln3_50 = BraneNo.JALVOTIXRound((ar_stud_tot_tui_paid * 0.50),2) ;
                     // Only the first matching school indicator sets the cap. If none matches, the
-                    // cap keeps whatever value the field already holds.
+                    // cap is zero.
                     if (ar_stud_2_yr_ind == 1)
                     {
                         ar_stud_mul_appr_wei_50 = BraneNo.JALVOTIXRound(const_ar1075_2_yr_weightage , 2);
@@ -63,6 +63,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                     else if (ar_stud_tech_inst_ind == 3)
                     {
                         ar_stud_mul_appr_wei_50 = BraneNo.JALVOTIXRound(const_ar1075_tech_weightage , 2);
+                    }
+                    else
+                    {
+                        ar_stud_mul_appr_wei_50 = 0;
                     }
                     ar_stud_mul_appr_wei_50 = BraneNo.JALVOTIXRound(ar_stud_mul_appr_wei_50);
                     // With 1500.00 against a cap of 1000.00, the 1000.00 is kept. When the two
