@@ -52,6 +52,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     int_val = FormatAmount(dt.Rows[intloopCnt]["int_inc"].ToString());
                     who = dt.Rows[intloopCnt]["who"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     // A primary owner with joint_ind 1 is reported as joint ('J'); with joint_ind
                     // 0 it is the taxpayer's own ('Y'). 'S' marks the spouse regardless of
                     // joint_ind.
@@ -113,6 +114,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     who = dt.Rows[intloopCnt]["whose_1099sf"].ToString();
                     int_val = FormatAmount(dt.Rows[intloopCnt]["sf_interest_elrevan"].ToString());
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     if (who == "P")
                     {
                         ownership = "Y";
@@ -159,6 +161,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     payer_name = dt.Rows[intloopCnt]["oid1099_payername"].ToString();
                     who = dt.Rows[intloopCnt]["whose_oid"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     joint_ind = FormatInt(dt.Rows[intloopCnt]["joint_ind"].ToString());
                     double var_orig_issue_disc = FormatAmount(dt.Rows[intloopCnt]["orig_issue_disc"].ToString());
                     othr_periodic_int = FormatAmount(dt.Rows[intloopCnt]["othr_periodic_int"].ToString());
@@ -213,6 +216,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["payername"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     joint_ind = FormatInt(dt.Rows[intloopCnt]["joint_ind"].ToString());
                     int_val = FormatAmount(dt.Rows[intloopCnt]["int_inc"].ToString());
                     who = dt.Rows[intloopCnt]["who"].ToString();
@@ -257,6 +261,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["payername"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     joint_ind = FormatInt(dt.Rows[intloopCnt]["joint_ind"].ToString());
                     int_val = FormatAmount(dt.Rows[intloopCnt]["int_inc"].ToString());
                     who = dt.Rows[intloopCnt]["who"].ToString();
@@ -302,6 +307,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["payername"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     joint_ind = FormatInt(dt.Rows[intloopCnt]["joint_ind"].ToString());
                     int_val = FormatAmount(dt.Rows[intloopCnt]["int_inc"].ToString());
                     who = dt.Rows[intloopCnt]["who"].ToString();
@@ -348,6 +354,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["payername"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     joint_ind = FormatInt(dt.Rows[intloopCnt]["joint_ind"].ToString());
                     ord_div = FormatAmount(dt.Rows[intloopCnt]["ord_div"].ToString());
                     who = dt.Rows[intloopCnt]["who"].ToString();
@@ -399,6 +406,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["f1120_corp_name"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     f1120_int_income = FormatAmount(dt.Rows[intloopCnt]["f1120_int_income"].ToString());
                     f1120_ord_div = FormatAmount(dt.Rows[intloopCnt]["f1120_ord_div"].ToString());
                     who = dt.Rows[intloopCnt]["whose_k1_1120"].ToString();
@@ -469,6 +477,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["f1065_pship_name"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     f1120_int_income = FormatAmount(dt.Rows[intloopCnt]["f1065_int_income"].ToString());
                     f1120_ord_div = FormatAmount(dt.Rows[intloopCnt]["f1065_ord_div"].ToString());
                     who = dt.Rows[intloopCnt]["whose_k1_1065"].ToString();
@@ -538,6 +547,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     payer_name = dt.Rows[intloopCnt]["f1041_trust_name"].ToString();
                     aloc_state = dt.Rows[intloopCnt]["aloc_state"].ToString();
+                    ownership = "";
                     f1120_int_income = FormatAmount(dt.Rows[intloopCnt]["f1041_interest"].ToString());
                     f1120_ord_div = FormatAmount(dt.Rows[intloopCnt]["f1041_tot_ord_div"].ToString());
                     who = dt.Rows[intloopCnt]["whose_k1_1041"].ToString();
