@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 st_supp_income=FormatAmount(dtResData.Rows[0]["st_supp_income"].ToString());
                 st_farm_loss=FormatAmount(dtResData.Rows[0]["st_farm_loss"].ToString());
                 st_unemp_comp=FormatAmount(dtResData.Rows[0]["st_unemp_comp"].ToString());
+                st_other_inc=FormatAmount(dtResData.Rows[0]["st_other_inc"].ToString());
                 st_tax_ss_benefits=FormatAmount(dtResData.Rows[0]["st_tax_ss_benefits"].ToString());
                 st_AMSA_ded=FormatAmount(dtResData.Rows[0]["st_AMSA_ded"].ToString());
 
