@@ -55,11 +55,11 @@ namespace NorsaVo.ZentaNex.VelroBex
                 strState = dt.Rows[0]["state_filing_ind"].ToString();
             }
 
-            // Total paid counts withholding, estimated payments, the early childhood credit and
-            // the amounts paid with and after the original return. Prior refunds are taken off
-            // next, e.g. 500 + 200 + 0 + 100 + 0 = 800 paid, less a 150 refund gives a net payment
-            // of 650.
-            dblAmdTotPay = dblITW + dblEstPay + dblEarlyCareCr + dblAmdPayPrior + dblAmdPayAfter;
+            // Total paid counts withholding, estimated payments, the payment with extension, the
+            // early childhood credit and the amounts paid with and after the original return. Prior
+            // refunds are taken off next, e.g. 500 + 200 + 0 + 0 + 100 + 0 = 800 paid, less a 150
+            // refund gives a net payment of 650.
+            dblAmdTotPay = dblITW + dblEstPay + dblElrevanExt + dblEarlyCareCr + dblAmdPayPrior + dblAmdPayAfter;
             dblAmdTotalPayment = dblAmdTotPay-dblAmdRefunded;
 
             Double dblNrTax = 0;
