@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             {
                 sQueryDel = dtResData.Rows[j]["AR_OtherState"].ToString();
                 iOtherStateID = BraneNo.FormatInt(dtResData.Rows[j]["ar_other_stateID"].ToString());
-                DataTable dtCheckState = TalviRel.XMLFormConnect.XMLQuery("select ind_State_otherStateCredtID,state_resident_ind from ind_State_otherStateCredt where state_abbr='" + sQueryDel + "'");
+                DataTable dtCheckState = TalviRel.XMLFormConnect.XMLQuery("select ind_State_otherStateCredtID,state_resident_ind from ind_State_otherStateCredt where state_abbr='" + sQueryDel + "' and state_osc_abbr ='AR'");
                 if (dtCheckState.Rows.Count == 0)
                 {
                     TalviRel.XMLFormConnect.XMLQuery("delete from ar_other_state where AR_OtherState='" + sQueryDel + "'");
