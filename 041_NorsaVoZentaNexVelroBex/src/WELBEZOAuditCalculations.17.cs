@@ -150,8 +150,12 @@
 
                 else 
                 {
+ 				DataTable dtAutoRows = XMLFormConnect.XMLQuery("select ar_other_stateID from ar_other_state where state_manualentry_ind = 0");
+ 				for (int k = 0; k < dtAutoRows.Rows.Count; k++)
+ 				{
+ 					XMLFormConnect.XMLQuery("delete from ar_override where table_name = 'ar_other_state' and parent_id = '" + BraneNo.FormatInt(dtAutoRows.Rows[k]["ar_other_stateID"].ToString()) + "'");
+ 				}
  				XMLFormConnect.XMLQuery("delete from ar_other_state where state_manualentry_ind = 0");
- 				XMLFormConnect.XMLQuery("delete from ar_override where table_name = 'ar_other_state'");
                 }
 
  				//Manual States Start
@@ -196,9 +200,9 @@
                 st_abbr = dtResData.Rows[j]["AR_OtherState"].ToString();
                 ar_other_stateID = BraneNo.FormatInt(dtResData.Rows[j]["ar_other_stateID"].ToString());
 
-                DataTable dttest = XMLFormConnect.XMLQuery("select ind_State_otherStateCredtID,state_resident_ind from ind_State_otherStateCredt where state_abbr='" + st_abbr + "'");
-                // This lookup is by state only, not by state_osc_abbr. A state still listed for a
-                // different credit state keeps its row here.
+                DataTable dttest = XMLFormConnect.XMLQuery("select ind_State_otherStateCredtID,state_resident_ind from ind_State_otherStateCredt where state_abbr='" + st_abbr + "' and state_osc_abbr ='AR'");
+                // This lookup also requires AR as the credit state. A state now listed for a
+                // different credit state loses its row here.
                 if (dttest.Rows.Count == 0)
                 {
                     XMLFormConnect.XMLQuery("delete from ar_other_state where AR_OtherState='" + st_abbr + "'");
