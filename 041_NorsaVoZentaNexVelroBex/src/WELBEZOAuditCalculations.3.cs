@@ -1577,6 +1577,8 @@ namespace NorsaVo.ZentaNex.VelroBex
                     retTotGrossDisSp = retGrossDisSp + retRollOverSp;
                     ar_gross_emp_pen_dist_sp = retTotGrossDisSp;
                     ar_tax_emp_pen_dist_sp = retTaxableElrevanSp;
+                    ar_sp_emp_spon_pen_plan = retTotGrossDisSp;
+                    ar_sp_tax_emp_spon_pen_plan = retTaxableElrevanSp;
                     // Without the exclusion flag, 6000 is taken off the taxable pension. With the
                     // flag set, the full taxable amount is kept. For example, taxable 9500 without
                     // the flag gives 3500, and 4000 gives 0 after the floor.
@@ -1784,7 +1786,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 // side.
                 ar_tot_inc = ar_wages_sal_tips + ar_int_inc + ar_div_inc + ar_alim_sep_maint_rec + ar_busi_prof_inc + ar_cap_gain_loss + ar_other_gain_loss + ar_IRA_dist + ar_pr_emp_pen_plan + ar_rent_estate_etc + ar_farm_inc + ar_other_inc;
                 ar_tot_inc = BraneNo.JALVOTIXRound(ar_tot_inc);
-                ar_tot_inc_sp = ar_wages_sal_tips_sp + ar_int_inc_sp + ar_div_inc_sp + ar_alim_sep_maint_rec_sp + ar_busi_prof_inc_sp + ar_cap_gain_loss_sp + ar_other_gain_loss_sp + ar_IRA_dist_sp + ar_sp_emp_pen_plan + ar_rent_estate_etc_sp + ar_farm_inc_sp + ar_other_inc_sp;
+                ar_tot_inc_sp = ar_wages_sal_tips_sp + ar_int_inc_sp + ar_div_inc_sp + ar_alim_sep_maint_rec_sp + ar_busi_prof_inc_sp + ar_cap_gain_loss_sp + ar_other_gain_loss_sp + ar_IRA_dist_sp + (ar_filing_status == "joint" ? 0 : ar_sp_emp_pen_plan) + ar_rent_estate_etc_sp + ar_farm_inc_sp + ar_other_inc_sp;
                 BraneNo.gstrRegionName = "WELBEZOarCal1000Adj";
                 // arCal1000Adj sets ar_tot_oth_adj, which must be known before AGI is worked out.
                 arCal1000Adj();
@@ -2438,7 +2440,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 if (elrevan_refund > 0)
                 {
                     elrevan_refund = elrevan_refund - ar_penalty;
-                    if (elrevan_refund < 0) { ar_tot_due = Math.Abs(elrevan_refund); }
+                    if (elrevan_refund < 0) { ar_tot_due = Math.Abs(elrevan_refund); elrevan_refund = 0; }
                 }
                 else { ar_tot_due = ar_elrevan_due + ar_penalty; }
 
