@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                         }
                         StringBuilder strBldrQry = new StringBuilder(20);
                         strBldrQry.Append("update ar_1000_ms set ");
-                        strBldrQry.Append("ar_1000_ms_expl='" + ar_1000_ms_expl + "'");
+                        strBldrQry.Append("ar_1000_ms_expl='" + BraneNo.FixText(ar_1000_ms_expl) + "'");
                         XMLFormConnect.XMLQuery(strBldrQry.ToString());
                     }
                 }
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 {
                     for (int Base1099ID = 0; Base1099ID < Base1099IDCollection.Count; Base1099ID++)
                     {
-                        dtResData = XMLFormConnect.XMLQuery("select tax_elrevan,other_amount from r1099 where r99_dis_pen_ind='0'");
+                        dtResData = XMLFormConnect.XMLQuery("select tax_elrevan,other_amount from r1099 where r99_dis_pen_ind='0' and r1099ID='" + Base1099IDCollection[Base1099ID].Trim() + "'");
                         for (int i = 0; i < dtResData.Rows.Count; i++)
                         {
                             sum_base_payer = sum_base_payer + FormatAmount(dtResData.Rows[i]["tax_elrevan"].ToString());
