@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                     // amounts are 0 and no floor at 0 is applied.
                     ar_pri_health_insur = tot_payments + p974_specified_premium;
                     ar_sp_health_insur =0;
-                    ar_net_prof_mins_ln8_pri = BraneNo.JALVOTIXRound(net_profit+ s_corp + self_emp_SIM_SEP_ded - ar_self_emp_plan);
+                    ar_net_prof_mins_ln8_pri = BraneNo.JALVOTIXRound(net_profit+ s_corp - ar_self_emp_plan);
                     ar_self_emp_health_ins =(double) Math.Min(ar_pri_health_insur, ar_net_prof_mins_ln8_pri);
                     ar_self_emp_health_ins_sp = 0;
                 }
