@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                    // zero.
                    if (dt.Rows.Count > 0)
                    {
-                       selectquery = "select f8853_arch_MSA_dist_cal,f8853_medi_ch_MSA_dist_cal,f8853_taxable_payment from form_8853 and f8853_who !='J'";
+                       selectquery = "select f8853_arch_MSA_dist_cal,f8853_medi_ch_MSA_dist_cal,f8853_taxable_payment from form_8853 where f8853_who !='J'";
                        dt = XMLFormConnect.XMLQuery(selectquery);
                        for (int rowcnt = 0; rowcnt < dt.Rows.Count; rowcnt++)
                        {
