@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                         dname = dtName.Rows[0]["first_name"].ToString();
                         dname2 = dtName.Rows[0]["last_name"].ToString();
                         dname3 = dtName.Rows[0]["middle_initial"].ToString();
-                        dmname = dname + " " + dname2 + " " + dname3;
+                        dmname = BraneNo.FixText(dname + " " + dname2 + " " + dname3);
                         ///Save the names in their respective variables
                         if (r == 0)
                         {
