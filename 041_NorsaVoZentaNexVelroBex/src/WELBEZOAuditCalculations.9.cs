@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 
                     if (XMLFormConnect.XMLQuery(strqrystr).Rows.Count == 0)
                     {
-                        string strqrystr2 = "delete from ar3_other_misc where ar3_other_misc_desc='" + strloss_desc + "'& ar3_other_misc_id='" + ar3_loss_id + "'";
+                        string strqrystr2 = "delete from ar3_other_misc where ar3_other_misc_desc='" + dtAr3.Rows[j]["ar3_other_misc_desc"].ToString() + "'& ar3_other_misc_id='" + ar3_loss_id + "'";
                         XMLFormConnect.XMLQuery(strqrystr2);
                     }
 
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 
 
                         BraneNo.gstrRegionName = "ARCalc" + " ar3_other_misc";
-                        selectquery = "select ar3_other_misc_id from ar3_other_misc where ar3_other_misc_desc='" + loss_desc + "'& ar3_other_misc_id='" + loss_id + "'";
+                        selectquery = "select ar3_other_misc_id,ar3_other_miscID from ar3_other_misc where ar3_other_misc_desc='" + loss_desc + "'& ar3_other_misc_id='" + loss_id + "'";
 
                         dtResData2 = XMLFormConnect.XMLQuery(selectquery);
                         if (dtResData2.Rows.Count == 0)
@@ -183,6 +183,10 @@ namespace NorsaVo.ZentaNex.VelroBex
                             {
                                 loss_id = dtResData2.Rows[0]["ar3_other_miscID"].ToString().Trim();
                             }
+                        }
+                        else
+                        {
+                            loss_id = dtResData2.Rows[0]["ar3_other_miscID"].ToString().Trim();
                         }
                         dblamt_other_misc_ded = GetOverRideAmount("ar3_other_misc", "ar3_other_misc_loss", loss_id.ToString(), dblamt_other_misc_ded);
                         strsqlstr = "update ar3_other_misc set ";
@@ -349,7 +353,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 
                 if (perZip != "")
                 {
-                    ar3_home_mort_indi_addr = ar3_home_mort_indi_addr + perZip;
+                    ar3_home_mort_indi_addr = ar3_home_mort_indi_addr + " " + perZip;
                 }
                 ar3_ded_pts = pointsnrep + dblamt_ar3_point;
                 if (ar3_ded_pts < 0)
