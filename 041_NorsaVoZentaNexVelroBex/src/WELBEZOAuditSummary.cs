@@ -393,10 +393,10 @@ namespace NorsaVo.ZentaNex.VelroBex
 			       returnVal.Add("* Primary/Joint :The sum of Lines 7c and 7d Column B amount must equal the line 7a (Arkansas net capital gain or loss)of form AR 1000D");
                         }
 
-                        // The spouse totals are compared only when the status is not sep_combined.
+                        // The spouse totals are compared only when the status is sep_combined.
                         // The message text is the same as the primary one, so two identical lines
                         // can appear.
-                        if (!(strFilingStatus == "sep_combined"))
+                        if (strFilingStatus == "sep_combined")
                         {
                             if (dbl_total_cap_gain_los_sp != dbl_ar_net_cap_gain_sp)
                             {
