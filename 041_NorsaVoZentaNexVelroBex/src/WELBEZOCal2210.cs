@@ -44,8 +44,8 @@ namespace NorsaVo.ZentaNex.VelroBex
 
             try
             {
-                // GetData handles its own errors. A failed read leaves the affected inputs at 0,
-                // and the calculation continues with them.
+                // GetData shows its own errors and then rethrows them, so a failed read stops the
+                // calculation before anything is saved.
                 BraneNo.gstrRegionName = "WELBEZOCal2210GetData";
                 GetData();
 
@@ -107,7 +107,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                             ar_req_instals_q1 = quarter_elrevan;
                             ar_req_instals_q2 = quarter_elrevan;
                             ar_req_instals_q3 = quarter_elrevan;
-                            ar_req_instals_q4 = quarter_elrevan + quarter_diff;
+                            ar_req_instals_q4 = quarter_elrevan - quarter_diff;
 
                         }
 
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.VelroBex
         /// <summary>
         /// Loads the return totals, the prior-year liability, the quarterly payments and the AR
         /// filing indicator. Only the first row of each query is used. Exceptions are shown in a
-        /// message box and not rethrown.
+        /// message box and then rethrown.
         /// </summary>
         private void GetData()
         {
@@ -456,6 +456,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 MessageBox.Show("sample"+ex.Message);
+                throw;
             }
         }
 
