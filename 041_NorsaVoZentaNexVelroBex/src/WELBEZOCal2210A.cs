@@ -1313,6 +1313,7 @@ namespace NorsaVo.ZentaNex.VelroBex
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
+                draveLia.Dispose();
             }
         }
 
