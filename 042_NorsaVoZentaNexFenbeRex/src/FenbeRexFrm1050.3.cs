@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -222,17 +222,17 @@ namespace NorsaVo.ZentaNex.FenbeRex
             if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else
