@@ -102,6 +102,8 @@ namespace NorsaVo.ZentaNex.FenbeRex
         {
             txtF1050OthType.Text = "";
             txtF1100SOthAccMethod.Text = "";
+            txtF1050PartnerCellno.Text = "";
+            chkF1050InitialRet.Checked = false;
             chkF1050AmdInd.Checked = false;
             chkF1050FinalInd.Checked = false;
 
@@ -209,12 +211,13 @@ namespace NorsaVo.ZentaNex.FenbeRex
             }
             catch (Exception Ex)
             {
-                // On a failed load the error is reported and the whole parent form is closed. No
-                // further work should touch this control afterwards.
+                // On a failed load the error is reported and the whole parent form, once there is
+                // one, is closed. No further work should touch this control afterwards.
                 mblnIsExceptionThrown = true;
                 draveLia ObjForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 ObjForm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
@@ -681,7 +684,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                         else if (e.KeyCode == System.Windows.Forms.Keys.Up)
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(2) &&
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) &&
                         this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
