@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                     NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName,
                     ex.Message.ToString());
                     objExceptionfrm.ShowDialog();
-                    base.Dispose();
+                    this.ParentForm.Dispose();
                 }
                 //Ticket #6516 - Governance Issues - Try Catch Statements - End 
             }
@@ -1011,7 +1011,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                         }
                     }
                     //For a mutliline edit box on page up and down, scroll up and dowm
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
