@@ -181,7 +181,8 @@ namespace NorsaVo.ZentaNex.FenbeRex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrMsg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 		#region"Context menu Procedures"
@@ -549,7 +550,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     } else {
-                        if (this.GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))) {
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))) {
                             if (e.KeyCode == Keys.PageDown) {
                                 this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
