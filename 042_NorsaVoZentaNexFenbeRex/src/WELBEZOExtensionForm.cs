@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                                                                                           oe.Message.ToString());
                             errform.ShowDialog();
                             this.Dispose();
+                            return;
                         }
                     }
                     else
@@ -490,6 +491,10 @@ namespace NorsaVo.ZentaNex.FenbeRex
                     {
                         fed_ext_ind = BraneNo.FormatInt(dt.Rows[0]["ext_ind"].ToString());
                     }
+                    if (rdoOptExtnInd.CheckedIndex == 0)
+                    {
+                        this.txtExtnReason.Enabled = (fed_ext_ind == 0);
+                    }
             }
             catch (Exception oe)
             {
@@ -500,8 +505,11 @@ namespace NorsaVo.ZentaNex.FenbeRex
                                                                               XMLConnect.gstrFileName,
                                                                               oe.Message.ToString());
                 errform.ShowDialog();
-                // A load failure closes the parent form, not only this control.
-                this.ParentForm.Dispose();
+                // A load failure closes the parent form, when there is one, not only this control.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }
@@ -744,9 +752,9 @@ namespace NorsaVo.ZentaNex.FenbeRex
                     }
                     else
                     {
-                        // The scroll moves only when GetScrollState(2) is set and the focused
+                        // The scroll moves only when the vertical scroll bar shows and the focused
                         // control sits inside an UltraTextEditor.
-                        if (GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
