@@ -395,9 +395,9 @@ namespace NorsaVo.ZentaNex.TaldaNix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            // ActiveControl and its Parent must be non-null here; the tag checks assume a control
-            // has focus.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // Nothing is shown when no control has focus; a focused control inside this screen
+            // always has a Parent.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
