@@ -182,7 +182,10 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 errDlg.ShowDialog();
                 // After the error report is shown, the hosting form is closed instead of leaving a
                 // half-loaded page open.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 		//************************
@@ -291,7 +294,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 try
                 {
                         // The statement has no WHERE clause, so it rewrites every row of
-                        // ar_scorp_pass_inc_tax. It writes nothing when the table holds no row.
+                        // ar_scorp_pass_inc_tax. When the table holds no row, the update adds one.
                         strFQry =
                             "update ar_scorp_pass_inc_tax set " +
                             "whsht_gross_recep_tax='" + EscapeSqlValue(txtWhshtGrossRecepTax.Text) + "'" +
@@ -709,13 +712,13 @@ namespace NorsaVo.ZentaNex.TaldaNix
 
         /// <summary>
         /// Scrolls the page with Page Down / Page Up (50px) and the arrow keys
-        /// while the horizontal scroll bar is shown.
+        /// while a scroll bar is shown.
         /// </summary>
         /// <param name="keyData"></param>
         /// <returns></returns>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(2)) // Horizontal scroll bar is visible
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible)) // A scroll bar is visible
             {
                 if (keyData == Keys.Next)
                 {
