@@ -151,7 +151,8 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 draveLia _objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 _objdraveLia.ShowDialog();
                 // The whole hosting form is closed once the error report dialog is dismissed.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -587,7 +588,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
