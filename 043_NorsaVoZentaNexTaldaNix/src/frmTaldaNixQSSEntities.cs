@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
 					}
 					else
 					{
-						if (base.GetScrollState(2) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (base.GetScrollState(ScrollStateVScrollVisible) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
@@ -360,6 +360,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
 				}
 				catch (Exception ex)
 				{
+					this.mblnErrFlag = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
@@ -495,7 +496,10 @@ namespace NorsaVo.ZentaNex.TaldaNix
 				this.mblnIsExceptionThrown = true;
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 		}
 		private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
