@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                     }
                     else
                     {
-                        if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 }
                 catch (Exception exppage)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exppage.Message.ToString());
                     objSendError.ShowDialog();
                     this.Dispose();
