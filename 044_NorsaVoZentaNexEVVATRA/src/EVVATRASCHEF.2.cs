@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
             // Pending edits on this screen are validated and saved first. If validation fails, the
             // multi-entry dialog is not opened.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnkLabel = (LinkLabel)sender;
                 String strType = lnkLabel.Tag.ToString();
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                         // Page Up and Page Down scroll the screen only when the focused control's
                         // parent is an UltraTextEditor. Otherwise the key is left unhandled and
                         // the control keeps its own behaviour.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
