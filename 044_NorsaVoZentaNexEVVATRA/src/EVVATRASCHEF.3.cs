@@ -83,11 +83,12 @@ namespace NorsaVo.ZentaNex.EVVATRA {
                 TalviRel.draveLia oDraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, iExcp.Message.ToString());
                 oDraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Override marking runs only for the federal-side fields, and worksheet marking (lines
             // 88-101) only for the state-side fields. Both come after ClearInputScreen, so each
             // load starts from the white, editable state it sets. Both also sit outside the try,
-            // so they run whether or not the query succeeded.
+            // but they are skipped when the query fails and the control has been disposed.
             BraneNo.changeApprIfOverride("co", "co_fidu_schef", "co_sche_fed_inter_divi", "1001", txtCoScheFedInterDivi);
             BraneNo.changeApprIfOverride("co", "co_fidu_schef", "co_sche_fed_cap_gain", "1001", txtCoScheFedCapGain);
             BraneNo.changeApprIfOverride("co", "co_fidu_schef", "co_sche_fed_busi_inc", "1001", txtCoScheFedBusiInc);
@@ -155,6 +156,10 @@ namespace NorsaVo.ZentaNex.EVVATRA {
             txtCoScheCoIncDistri.Text = txtCoScheCoIncDistri.NullText;
             txtCoScheFedExempt.Text = txtCoScheFedExempt.NullText;
             txtCoScheCoExempt.Text = txtCoScheCoExempt.NullText;
+            txtCoSchfFedFiduState.Text = txtCoSchfFedFiduState.NullText;
+            txtCoSchfCoFiduState.Text = txtCoSchfCoFiduState.NullText;
+            txtCoSchfFedModification.Text = txtCoSchfFedModification.NullText;
+            txtCoSchfCoFiduModifi.Text = txtCoSchfCoFiduModifi.NullText;
             lblCoScheFedOthertemp.Text = "0.00";
             lblCoScheFedOtherTot.Text = "0.00";
             lblCoScheFedExempttemp.Text ="0.00";
@@ -366,7 +371,7 @@ namespace NorsaVo.ZentaNex.EVVATRA {
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_sche_fed_item_deduct", "1001");
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_sche_fed_inc_distri", "1001");
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_sche_fed_frm_fed_exem", "1001");
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_sche_co_inc_distri", "1001");
+                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_schf_fed_modifi", "1001");
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_sche_co_exempt", "1001");
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("co", "co_fidu_schef", "co_schf_fed_fidu_state", "1001");
                 CalculateRefundMeter();
