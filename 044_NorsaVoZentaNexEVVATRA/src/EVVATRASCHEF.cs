@@ -275,6 +275,10 @@ namespace NorsaVo.ZentaNex.EVVATRA
             this.txtCoScheCoItemDeduc.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
                        this.txtCoScheCoItemDeduc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
+            this.txtCoSchfCoFiduState.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            this.txtCoSchfCoFiduState.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+                       this.txtCoSchfCoFiduState.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+
             this.txtCoSchfFedModification.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
             this.txtCoSchfFedModification.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             this.txtCoSchfFedModification.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
@@ -407,7 +411,9 @@ namespace NorsaVo.ZentaNex.EVVATRA
                         // The calculation runs before LoadStoredValues so the reloaded fields show
                         // the recalculated amounts. When the dialog reports no change, neither
                         // call is made.
-                        if (objfrmScratchPad.gblnNeedToCallCalculation)
+                        bool blnNeedToCallCalculation = objfrmScratchPad.gblnNeedToCallCalculation;
+                        objfrmScratchPad.Dispose();
+                        if (blnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();
