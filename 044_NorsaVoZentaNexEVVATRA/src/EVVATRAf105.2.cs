@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                     {
                         // Paging only applies when the given scroll state is set and focus is
                         // inside an UltraTextEditor; otherwise the keys pass through.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
 
                             if (e.KeyCode == Keys.Next)
@@ -455,6 +455,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 draveLia frmOLTSERSEr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmOLTSERSEr.ShowDialog();
                 this.Dispose();
+                return;
             }
                                      
 
