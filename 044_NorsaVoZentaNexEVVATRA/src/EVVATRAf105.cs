@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
         private void MultipleEntryInputLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel llblInner = (LinkLabel)sender;
                 string strLinkTag = llblInner.Tag.ToString();
@@ -501,6 +501,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 // the dialog still opens with it.
                 frmGALRITORMultiEntrySummary frmMultipleInput = new frmGALRITORMultiEntrySummary(sbHeader, sbHeaderWidth, sbReflectupdate, sbLinkLabelSectionName, dt);
                 frmMultipleInput.ShowDialog();
+                frmMultipleInput.Dispose();
                 // After Grid entry values get as sum of all the grid column entries - Refund Meter should be Calculated and Re-assigned to Left stack entries
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -574,6 +575,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
 
                     }
                 }
