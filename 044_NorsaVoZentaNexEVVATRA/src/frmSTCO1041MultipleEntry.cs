@@ -401,10 +401,10 @@ namespace NorsaVo.ZentaNex.EVVATRA
                     else
                     {
                         // PageUp and PageDown scroll the form by 50 pixels, but only when a
-                        // vertical scrollbar exists (scroll state 2) and focus is inside an
+                        // vertical scrollbar exists and focus is inside an
                         // UltraTextEditor. AutoScrollPosition reads back as negative, so its Y
                         // value is negated before the offset is applied.
-                        if (this.GetScrollState(2) &&
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) &&
                           this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
@@ -516,6 +516,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia objIssue = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objIssue.ShowDialog();
                     // After any failure during save, the error report dialog is shown and the form
