@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             {
                 // Enter acts on the current cell like a link click. Only the pdfDesc column opens
                 // anything.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
@@ -1627,10 +1627,10 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
+                bool blnStarted = objPdfProcess.Start();
                 // The process object is disposed only if the viewer has already exited. Otherwise
                 // it stays for the next Start.
-                if (objPdfProcess.HasExited)
+                if (blnStarted && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
