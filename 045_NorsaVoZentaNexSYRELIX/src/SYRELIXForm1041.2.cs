@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 draveLia pdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 pdraveLia.ShowDialog();
                 Dispose();
+                return;
             }
            
             if (ct_resident_status_ind == 0 || ct_resident_status_ind==2 || ct_resident_status_ind == 4)
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     strQuery = strQuery + " ct_taxable_income='" + txtcttaxableincome.Text + "'";
                     strQuery = strQuery + ",ct_allocated_inc_tax='" + txtctallocatedinctax.Text + "'";
                     strQuery = strQuery + ",ct_alter_min_tax='" + txtctaltermintax.Text + "'";
+                    strQuery = strQuery + ",ct_tax_credit_frm8801='" + txtcttaxcreditfrm8801.Text + "'";
                     strQuery = strQuery + ",ct_prior_year_payment='" + txtctprioryearpayment.Text + "'";
                     strQuery = strQuery + ",ct_exten_Payment='" + txtctextenPayment.Text + "'";
                     strQuery = strQuery + ",ct_overpaid_elrevan='" + txtctoverpaidamt.Text + "'";
@@ -258,8 +260,10 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 catch (Exception Ex)
                 {                   
                     draveLia pdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString()); ;
+                    mblnIsExceptionThrown = true;
                     pdraveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
