@@ -634,27 +634,27 @@ namespace NorsaVo.ZentaNex.SYRELIX
 					// The AutoScrollPosition getter returns negative offsets while the setter
 					// takes positive ones, so the current Y is negated first. Scrolled 100 pixels
 					// down, the getter gives -100 and PageDown sets 150.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 			}
 
