@@ -65,6 +65,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objJALVOTIXSendErrorReport.ShowDialog();
                 base.Dispose();
+                return;
             }
 
             //Scratch pad check - fetch original database values only if they exists  - Different Query will be formed for different table.
@@ -160,9 +161,11 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 }
                 catch (Exception exp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
 
