@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") )
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") )
             {
                 UltraMaskedEdit txtJALVOTIXText = (UltraMaskedEdit)ActiveControl;
                 if ((txtJALVOTIXText.ButtonsRight.Count == 1))
