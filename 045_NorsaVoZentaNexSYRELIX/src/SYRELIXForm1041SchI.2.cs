@@ -114,6 +114,11 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_foreign_tax_credit", "1001");
                 NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_schi_tax_paid", "1001");
                 NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_modi_fed_elrevan_inc", "1001");
+                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_schi_elrevan_frmlin58", "1001");
+                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_schi_elrevan_frmlin59", "1001");
+                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_schi_elrevan_frmlin60", "1001");
+                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_schi_elrevan_frm_lin65", "1001");
+                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_fid_SchI", "ct_fschi_ln70", "1001");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ct_fid_SchI");
                 CalculateRefundMeter();
 
@@ -175,6 +180,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 }
                 catch (Exception ex)
                 {
+                    this.mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia objSendErrorRepotWindow = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorRepotWindow.ShowDialog();
                     this.Dispose();
@@ -456,36 +462,36 @@ namespace NorsaVo.ZentaNex.SYRELIX
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x02))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else
