@@ -66,6 +66,10 @@ namespace NorsaVo.ZentaNex.SYRELIX
             txtCtK1Name.Text = txtCtK1Name.NullText;
             txtCtK1Address.Text = txtCtK1Address.NullText;
             txtCtK1City.Text = txtCtK1City.NullText;
+            cboCtK1State.SelectedIndex = -1;
+            txtCtK1Zip.Text = "";
+            cboCtK1Typecode.SelectedIndex = -1;
+            chkCTOverrideInd.Checked = false;
             cboCtK1FeinSsn.SelectedIndex = -1;
 
             txtCtK1OwnerPerc.Text = txtCtK1OwnerPerc.NullText;
@@ -82,6 +86,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             txtCtK1NetRentalInc.Text = txtCtK1NetRentalInc.NullText;
             txtCtK1OthRentalInc.Text = txtCtK1OthRentalInc.NullText;
             txtCtK1ApportiDed.Text = txtCtK1ApportiDed.NullText;
+            txtCtK1QualBusiCred.Text = txtCtK1QualBusiCred.NullText;
             txtCtK1VocatRehabiCred.Text = txtCtK1VocatRehabiCred.NullText;
             txtCtK1AngelInvestCred.Text = txtCtK1AngelInvestCred.NullText;
             txtCtK1InsuReinvestCred.Text = txtCtK1InsuReinvestCred.NullText;
@@ -296,7 +301,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     dblAmortization = NorsaVo.TalviRel.BraneNo.FormatDouble(dtFed1041K1.Rows[0]["f1041_ln6d_amortization"].ToString());
                     dblTotal = dblDepreciation + dblDepletion + dblAmortization;
 
-                    lblCtFedK1ApportiDed.Text = dblTotal.ToString() + ".00";
+                    lblCtFedK1ApportiDed.Text = dblTotal.ToString("0.00");
                 }
             }
         }
