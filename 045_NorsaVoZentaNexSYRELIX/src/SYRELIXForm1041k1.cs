@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             btnAdd.Name = "cmdCTSchK1Add";
             // Add, Edit and Delete take tab stops 2, 3 and 4 in that order.
             btnAdd.TabIndex = 2;
+            this.Controls.Add(btnAdd);
             
             //cmdCTSchK1Edit
             UltraButton btnEdit = new UltraButton();
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
             btnDelete = objOLTFedMenu.GenerateDeleteButton();
             btnDelete.Click += cmdCTSchK1Delete_Click;
             btnDelete.Name = "cmdCTSchK1Delete";
+            this.Controls.Add(btnDelete);
             btnDelete.TabIndex = 4; 
 
             // The grid buttons are laid out right to left below the grid, with Delete's right edge
