@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
                 report.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
