@@ -186,7 +186,8 @@ namespace NorsaVo.ZentaNex.VELREMEX
                 // disposed, not just this control.
                 draveLia exception = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 exception.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

@@ -269,7 +269,8 @@ namespace NorsaVo.ZentaNex.VELREMEX
 			 	//*****************************
 			 	draveLia objdraveLia= new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,Ex.Message.ToString());
 			 	objdraveLia.ShowDialog();
-			 	ParentForm.Dispose();
+			 	if(ParentForm != null)
+			 		ParentForm.Dispose();
 			}		
 			if(!mblnIsExceptionThrown)
 			{
@@ -418,8 +419,8 @@ namespace NorsaVo.ZentaNex.VELREMEX
 		}
 		
 		/// <summary>
-		/// Reset restores the editor: blank for ADD, or the stored values again for EDIT. In EDIT
-		/// this relies on the grid row still being selected.
+		/// Reset restores the editor: blank for ADD, or the stored values of mintRecordID again
+		/// for EDIT.
 		/// </summary>
 		private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
 		{
@@ -446,8 +447,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 			}
 		}
 		/// <summary>
-		/// Reads the record for the selected grid row, not for mintRecordID. The two must agree,
-		/// which holds while the selection is unchanged after Edit.
+		/// Reads the record held in mintRecordID, whichever grid row is selected at the time.
 		/// </summary>
 		private void LoadStoredValues()
 		{
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 				try
 				{
 					DataTable dtbAr=XMLFormConnect.XMLQuery("select schB_dist_elrevan,schB_ssn,schB_first_name,schB_mi_name,schB_address,schB_state,schB_zip,schB_ben_perc,"
- 												   + "schB_last_name from ar_estate_schB where ar_estate_schBID='" + dgvARSchBIncDist.SelectedRows[0].Cells["ARSchBID"].Value.ToString().Trim() + "'"); 
+ 												   + "schB_last_name from ar_estate_schB where ar_estate_schBID='" + mintRecordID + "'"); 
 					if(dtbAr.Rows.Count > 0)
 					{
                         ((EditorButton)txtSchbDistElrevan.ButtonsRight[0]).Tag = "AR SCHEDULE B#Beneficiaries amount who received distributions:#ar_estate_schB#schB_dist_elrevan#" + mintRecordID;

@@ -754,16 +754,20 @@ namespace NorsaVo.ZentaNex.VELREMEX
             {
                     cboTypeOfNonTaxInc.Appearance.BackColor = Color.White;
                     errproSTAR.SetError(cboTypeOfNonTaxInc, "");
-                    // Only one Ministers Housing Allowance row is allowed. The check runs only
-                    // when adding, so re-saving the existing row while editing it is not blocked.
-                    if(mstrAction=="ADD" && cboTypeOfNonTaxInc.Value.ToString().Trim()=="Ministers Housing Allowance")
+                    // Only one Ministers Housing Allowance row is allowed. The row being edited is
+                    // not counted, so re-saving the existing row while editing it is not blocked.
+                    if((mstrAction=="ADD" || mstrAction=="EDIT") && cboTypeOfNonTaxInc.Value.ToString().Trim()=="Ministers Housing Allowance")
                     {
                         BraneNo.gstrRegionName = "WELBEZORetrive";
                         try
                         {
                             DataTable oTable =
                                 XMLFormConnect.XMLQuery("select ar_non_taxable_incID from ar_non_taxable_inc where ar_non_tax_inc_type='Ministers_Housing_Allowance'");
-                            if (oTable.Rows.Count > 0)
+                            bool blnOtherRowExists = false;
+                            for (int n = 0; n < oTable.Rows.Count; n++)
+                                if (BraneNo.FormatInt(oTable.Rows[n]["ar_non_taxable_incID"].ToString().Trim()) != mintRecordID)
+                                    blnOtherRowExists = true;
+                            if (blnOtherRowExists)
                             {
                                     objErrorTable.Rows.Add("Ministers Housing Allowance is given already", "C");
 
