@@ -278,5 +278,41 @@ namespace NorsaVo.Tests
             Assert.Equal("7200.00", Stored("schA_lg_cap_gain_loss", "ar_estate_schA"));
             frmMain.Dispose();
         }
+
+        private static string SampleReturn(string strSample)
+        {
+            string strReturn = "ArTest" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strSample + ".xml"), System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            return strReturn;
+        }
+
+        [Fact]
+        public void Ar1100EstimatedPaymentOnADayPastTheEndOfItsMonthIsRefused()
+        {
+            Form frmMain = Open("JallaVan.JallaVan1040ES", SampleReturn("AR1100SAMPLE"));
+            Enter(frmMain, "txtArFrmesPay1Qtr", "500");
+            Find<UltraComboEditor>(frmMain, "cboArFrmesMon1Qtr").SelectedIndex = 4;
+            Find<UltraComboEditor>(frmMain, "cboArFrmesDay1Qtr").SelectedIndex = 31;
+            Find<UltraComboEditor>(frmMain, "cboArFrmesYear1Qtr").SelectedIndex = 2;
+            ClickClosingErrors(frmMain, "cmdSave");
+            Assert.NotEqual("31", Stored("ar_1040es_day_1qtr", "ar_corp_est"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Ar1002ScheduleBResetAfterClickingAnotherRowKeepsTheBeneficiaryBeingEdited()
+        {
+            Form frmMain = Open("VELREMEX.VELREMEXSchB", SampleReturn("AR1002SAMPLE"));
+            var dgvBeneficiaries = Find<DataGridView>(frmMain, "dgvARSchBIncDist");
+            dgvBeneficiaries.ClearSelection();
+            dgvBeneficiaries.Rows[0].Selected = true;
+            Click(frmMain, "cmdARSchBEdit");
+            dgvBeneficiaries.ClearSelection();
+            dgvBeneficiaries.Rows[1].Selected = true;
+            Find<Control>(frmMain, "VELREMEXSchB").ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Click(frmMain, "cmdARSchBSave");
+            Assert.Equal(new[] { "Laura", "Mark" }, XMLFormConnect.XMLQuery("select schB_first_name from ar_estate_schB").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }
