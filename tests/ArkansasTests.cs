@@ -119,6 +119,14 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PageOneOpensTheSpouseDeafBoxOfAJointArkansasReturn()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));
+            Assert.True(Find<CheckBox>(Node(frmMain, "AR1000PG1"), "chkArSpDeafInd").Enabled);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void TreeOpensEachArForm()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident, mstrGains));
@@ -434,6 +442,21 @@ namespace NorsaVo.Tests
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(llblAR1000ADJ, new object[] { new LinkLabelLinkClickedEventArgs(null) });
             Settle();
             Assert.Equal("WELBEZO1000Adj", Find<SplitContainer>(Find<Control>(frmMain, "WELBEZO"), "SplitNaviInput").Panel2.Controls[0].GetType().Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PenaltyWorksheetsFourInstallmentsAddUpToTheRequiredPayment()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));
+            Control ctlPage = Node(frmMain, "AR2210");
+            Find<Control>(ctlPage, "txtArPrevTaxLiab").Text = "3901";
+            foreach (string strCombo in new[] { "Mon", "Day", "Year" }.SelectMany(strPart => "1234".Select(chrQuarter => "cboArFrmes" + strPart + chrQuarter + "Qtr")))
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, strCombo).SelectedIndex = 1;
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Assert.Equal("975|975|975|976", string.Join("|", XMLFormConnect.XMLQuery("select ar_req_instals_q1,ar_req_instals_q2,ar_req_instals_q3,ar_req_instals_q4 from ar_2210").Rows[0].ItemArray));
             frmMain.Dispose();
         }
     }
