@@ -227,5 +227,33 @@ namespace NorsaVo.Tests
             Assert.True(blnListShown);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void DeletingScheduleEFEmptiesItsFiduciaryLinesOnTheScreen()
+        {
+            NewFiduciaryReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVVATRA.EVVATRASCHEF", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Find<Control>(frmMain, "txtCoSchfCoFiduState").Text = "700";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            Find<Control>(frmMain, "EVVATRASCHEF").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Empty(XMLFormConnect.XMLQuery("select co_schf_co_fidu_state from co_fidu_schef").Rows);
+            // The deleted 700 is gone from the screen as the deleted 3,000 of line 1 is.
+            Assert.Equal(Find<Control>(frmMain, "txtCoScheFedInterDivi").Text, Find<Control>(frmMain, "txtCoSchfCoFiduState").Text);
+            frmMain.Dispose();
+        }
     }
 }
