@@ -315,5 +315,41 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(Node(ucHub, "CT1041EXT"), "gbx1041Ext").Enabled);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Form CT-1041's Form 8801 credit saved is stored and shown again.</summary>
+        [Fact]
+        public void FormCT1041sForm8801CreditSavedIsShownAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "SYRELIX");
+            Control ucPage = Node(ucHub, "CT1041");
+            Find<Control>(ucPage, "txtcttaxcreditfrm8801").Text = "700";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Node(ucHub, "CT1041B");
+            Assert.Equal("700.00", Find<Control>(Node(ucHub, "CT1041"), "txtcttaxcreditfrm8801").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, Schedule CT-1041 K-1's Add button stands on the page and opens the inputs for a new K-1.</summary>
+        [Fact]
+        public void TheK1PagesAddOpensTheInputs()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), "CT1041K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCTSchK1Add")).PerformClick();
+            Application.DoEvents();
+            Assert.True(Find<Control>(ucPage, "gbxInputs").Visible);
+            frmMain.Dispose();
+        }
     }
 }
