@@ -140,7 +140,10 @@ namespace NorsaVo.ZentaNex.SYRELIX
 				{	
 					draveLia objErr = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,e.Message.ToString());
 					objErr.ShowDialog();
+					mblnErrFlag=true;
+					mblnIsExceptionThrown=true;
 					Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName="ZaldaTialRefundMeter";
 				try
@@ -258,7 +261,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
 			string strHelpFileName="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 				{
 					strHelpFileName= System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -416,27 +419,27 @@ namespace NorsaVo.ZentaNex.SYRELIX
 			{
 			if(keyData==Keys.PageDown)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, (-1*(this.AutoScrollPosition.Y))+50);    
+				this.AutoScrollPosition=new System.Drawing.Point(-1*(this.AutoScrollPosition.X), (-1*(this.AutoScrollPosition.Y))+50);    
 			}
 				else if(keyData==Keys.PageUp)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, (-1*(this.AutoScrollPosition.Y))-50);    
+				this.AutoScrollPosition=new System.Drawing.Point(-1*(this.AutoScrollPosition.X), (-1*(this.AutoScrollPosition.Y))-50);    
 			}
 			else if(keyData==Keys.Down)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, (-1*(this.AutoScrollPosition.Y))+5);    
+				this.AutoScrollPosition=new System.Drawing.Point(-1*(this.AutoScrollPosition.X), (-1*(this.AutoScrollPosition.Y))+5);    
 			}
 			else if(keyData==Keys.Up)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, (-1*(this.AutoScrollPosition.Y))-5);    
+				this.AutoScrollPosition=new System.Drawing.Point(-1*(this.AutoScrollPosition.X), (-1*(this.AutoScrollPosition.Y))-5);    
 			}
 			else if(keyData==Keys.Right)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point((-1*(this.AutoScrollPosition.X))+50, this.AutoScrollPosition.Y);    
+				this.AutoScrollPosition=new System.Drawing.Point((-1*(this.AutoScrollPosition.X))+50, -1*(this.AutoScrollPosition.Y));    
 			}
 			else if(keyData==Keys.Left)
 			{
-				this.AutoScrollPosition=new System.Drawing.Point((-1*(this.AutoScrollPosition.X))-50, this.AutoScrollPosition.Y);    
+				this.AutoScrollPosition=new System.Drawing.Point((-1*(this.AutoScrollPosition.X))-50, -1*(this.AutoScrollPosition.Y));    
 			}
                 		return base.ProcessDialogKey (keyData);
 			}	
