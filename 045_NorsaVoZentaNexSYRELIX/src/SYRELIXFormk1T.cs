@@ -174,9 +174,9 @@ namespace NorsaVo.ZentaNex.SYRELIX
             if (BraneNo.gblnWarningConfirmInd)
             {
                 BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_noof_sch", "1001");
-                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_resi_est", "1001");
-                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_nr_est", "1001");
-                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_srcinc_est", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_resi_indi", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_nr_indi", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ct", "ct_1041k1t", "ct_1041k1t_srcinc_indi", "1001");
                 XMLFormConnect.XMLQuery("delete from ct_1041k1t");
                 XMLFormConnect.XMLQuery("delete from ct_scratchpad_info where table_name='ct_1041k1t'");
                 CalculateRefundMeter();
@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     }
                     catch (Exception exp)
                     {
+                        mblnIsExceptionThrown = true;
                         var frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                         frmSendError.ShowDialog();
                         Dispose();
@@ -363,29 +364,29 @@ namespace NorsaVo.ZentaNex.SYRELIX
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 }
                 return base.ProcessDialogKey(keyData);
