@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
             VerifyAndSaveCustomerInfo();
             // Refresh happens only after a successful save. On errors, the user's entries stay on
             // screen for correction.
-            if (blnErrFlag == false)
+            if (blnErrFlag == false && !this.IsDisposed)
             {
                 CalculateRefundMeter();
                 LoadStoredValues();
@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 {
                     ClearAllErrorFlags();
                 }
+                objErrFrm.Dispose();
             }
         }
 
@@ -708,6 +709,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
         {
             NorsaVo.TalviRel.talsaNorNew fmWarning = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this information?", 2);
             fmWarning.ShowDialog();
+            fmWarning.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 string strSaveQuery;
