@@ -676,8 +676,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 draveLia objfrmErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, catchExc.Message.ToString());
                 objfrmErrRpt.ShowDialog();
                 // A load failure reports the error and disposes the screen. The appearance calls
-                // below still run on the disposed control.
+                // below are then skipped.
                 this.Dispose();
+                return;
             }
 
             // The five payment and credit lines can have scratch pad data. The seven income and
@@ -753,6 +754,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                     objfrmErrRpt.ShowDialog();
                     // A save failure disposes the screen. The Disposed handler then writes memory
                     // content to file.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
