@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 BraneNo.gblnCanBypassWarn = false;
                 frmNORRILIAOverride frmOTHOverride = new frmNORRILIAOverride(strParentId, strTableName, strFieldName, strOverrideType, strOverrideDesc);
                 frmOTHOverride.ShowDialog();
+                frmOTHOverride.Dispose();
                 // The refund is recalculated and the fields reloaded only when the dialog leaves
                 // the flag false.
                 if (!BraneNo.gblnCanBypassWarn)
@@ -475,8 +476,8 @@ namespace NorsaVo.ZentaNex.RALVALIX
 
         private void VerifyAndSaveCustomerInfo()
         {
-            // ValidateInputs has an empty body, so blnErrFlag stays at its default false and the
-            // save always proceeds.
+            // ValidateInputs has an empty body, so it never sets blnErrFlag and the save proceeds
+            // unless an earlier save failed.
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
@@ -498,6 +499,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia ob = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ob.ShowDialog();
                     base.Dispose();
