@@ -798,6 +798,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
 				catch (Exception ex)
 				{
 					//update ofscreen error and reload the screen
+					blnErrFlag = true;
 					draveLia objfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					objfrmSendErrorReport.ShowDialog();
 					this.Dispose();
@@ -822,7 +823,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
         {
           // A non-zero amount needs a date. This fires only when all three combos are unset; a
           // partly filled date is left to the date checks below.
-          if ((cboDcD41EsQuarter1Dd.SelectedIndex == 0 && cboDcD41EsQuarter1Mm.SelectedIndex == 0 && cboDcD41EsQuarter1Yy.SelectedIndex == 0) || (cboDcD41EsQuarter1Dd.SelectedIndex == -1 && cboDcD41EsQuarter1Mm.SelectedIndex == -1 && cboDcD41EsQuarter1Yy.SelectedIndex == -1))
+          if (cboDcD41EsQuarter1Dd.SelectedIndex <= 0 && cboDcD41EsQuarter1Mm.SelectedIndex <= 0 && cboDcD41EsQuarter1Yy.SelectedIndex <= 0)
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter1Yy, "Enter month,date & year");
             cboDcD41EsQuarter1Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -833,7 +834,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
         }
         if (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr2.Text) != "0.00")
         {
-          if ((cboDcD41EsQuarter2Dd.SelectedIndex == 0 && cboDcD41EsQuarter2Mm.SelectedIndex == 0 && cboDcD41EsQuarter2Yy.SelectedIndex == 0) || (cboDcD41EsQuarter2Dd.SelectedIndex == -1 && cboDcD41EsQuarter2Mm.SelectedIndex == -1 && cboDcD41EsQuarter2Yy.SelectedIndex == -1))
+          if (cboDcD41EsQuarter2Dd.SelectedIndex <= 0 && cboDcD41EsQuarter2Mm.SelectedIndex <= 0 && cboDcD41EsQuarter2Yy.SelectedIndex <= 0)
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter2Yy, "Enter month,date & year");
             cboDcD41EsQuarter2Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -844,7 +845,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
         }
         if (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr3.Text) != "0.00")
         {
-          if ((cboDcD41EsQuarter3Dd.SelectedIndex == 0 && cboDcD41EsQuarter3Mm.SelectedIndex == 0 && cboDcD41EsQuarter3Yy.SelectedIndex == 0) || (cboDcD41EsQuarter3Dd.SelectedIndex == -1 && cboDcD41EsQuarter3Mm.SelectedIndex == -1 && cboDcD41EsQuarter3Yy.SelectedIndex == -1))
+          if (cboDcD41EsQuarter3Dd.SelectedIndex <= 0 && cboDcD41EsQuarter3Mm.SelectedIndex <= 0 && cboDcD41EsQuarter3Yy.SelectedIndex <= 0)
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter3Yy, "Enter month,date & year");
             cboDcD41EsQuarter3Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -855,7 +856,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
         }
         if (BraneNo.InputFieldFmtAmount(txtDcD41EsPaymentQtr4.Text) != "0.00")
         {
-          if ((cboDcD41EsQuarter4Dd.SelectedIndex == 0 && cboDcD41EsQuarter4Mm.SelectedIndex == 0 && cboDcD41EsQuarter4Yy.SelectedIndex == 0) || (cboDcD41EsQuarter4Dd.SelectedIndex == -1 && cboDcD41EsQuarter4Mm.SelectedIndex == -1 && cboDcD41EsQuarter4Yy.SelectedIndex == -1))
+          if (cboDcD41EsQuarter4Dd.SelectedIndex <= 0 && cboDcD41EsQuarter4Mm.SelectedIndex <= 0 && cboDcD41EsQuarter4Yy.SelectedIndex <= 0)
           {
             errproSTDCD41.SetError(cboDcD41EsQuarter4Yy, "Enter month,date & year");
             cboDcD41EsQuarter4Dd.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
