@@ -272,21 +272,21 @@ namespace NorsaVo.ZentaNex.RALVALIX
 					}
 					else //Page Down and Page Up
 					{
-						// Page keys scroll the page by 50 pixels only when a horizontal scroll bar
+						// Page keys scroll the page by 50 pixels only when a vertical scroll bar
 						// is visible and focus is inside a text editor.
-						if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.PageDown)
 							{
 								// AutoScrollPosition reads back negative, so its Y is negated
 								// before adding the offset; for example a read value of -120 gives
 								// a new position of 170.
-								AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+								AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.PageUp)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+								AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
