@@ -244,10 +244,10 @@ namespace NorsaVo.ZentaNex.RALVALIX
             //Getting taxpayer address as default value
             BraneNo.gstrRegionName = "DC D41 GEN0002";
             // Only taxpayer rows with state DC give a default, and only the first such row is
-            // used. This runs after LoadStoredValues, so when such a row exists it replaces the
-            // city, state, zip and extension loaded there.
+            // used. This runs after LoadStoredValues, so when such a row exists it fills the
+            // city, state, zip and extension only if no city, zip or extension was loaded there.
             DataTable dtIndLabel = XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'DC'");
-            if (dtIndLabel.Rows.Count > 0)
+            if (dtIndLabel.Rows.Count > 0 && txtdc_grntr_city.Text.Trim() == "" && txtdc_grntr_zip.Text.Trim() == "" && txtdc_grntr_zipext.Text.Trim() == "")
             {
                 // All four address fields are blanked before the row is copied in.
                 txtdc_grntr_city.Text = "";
