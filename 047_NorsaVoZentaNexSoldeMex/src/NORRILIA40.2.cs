@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
 			if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpIDArray = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
 			if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpIDArray = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -169,6 +169,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
 						XMLFormConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 
 				}
