@@ -465,9 +465,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // frmHelpShow.
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                // A named control takes its own Tag even when that Tag is empty. In that case
-                // stgTagField stays empty and no help opens.
-                if (this.ActiveControl.Name != "")
+                // A named control takes its own Tag when it has one, else its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stgTagField = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stgTagField = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -710,6 +709,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     // On any failure while saving, an error report is shown and the screen
                     // disposes itself. Disposing also flushes the data store to file through
                     // NORRILIA40ES_Disposed.
+                    blnErrFlag = true;
                     draveLia ofrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     ofrm.ShowDialog();
                     this.Dispose();
