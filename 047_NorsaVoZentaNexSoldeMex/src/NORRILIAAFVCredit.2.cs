@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					// globals, which are not reset here.
 					draveLia details = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
 					details.ShowDialog();
+					this.blnErrFlag = true;
 					// After the report the control disposes itself, which raises
 					// NORRILIAAFVCredit_Disposed and writes memory content to file even though this
 					// save failed.
