@@ -240,21 +240,21 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     }
                     else
                     {
-                        // GetScrollState(2) checks whether the vertical scroll bar is visible;
+                        // GetScrollState(ScrollStateVScrollVisible) checks whether the vertical scroll bar is visible;
                         // without one, page keys are not handled here and reach the control.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition returns a negative Y but takes a positive
                                 // one, so the sign is flipped before adding. For example, Y = -100
                                 // sets a new position of 150, which scrolls down by 50 pixels.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
