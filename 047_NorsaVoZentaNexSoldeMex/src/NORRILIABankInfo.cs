@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // for frmHelpShow.
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -1117,6 +1117,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 String strQuery = "";
                 strQuery = "update dc_40 set ";
                 strQuery += "dc_routing_no=''";
+                strQuery += ",dc_account_no=''";
                 strQuery += ",dc_account_type=''";
                 strQuery += ",dc_ewmonth=''";
                 strQuery += ",dc_ewday=''";
