@@ -306,13 +306,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
 		}
 
 		/// <summary>
-		/// Recalculation runs only when blnErrFlag is false. Nothing in this class sets that flag,
-		/// so the meter is recalculated after every save.
+		/// Recalculation runs only when blnErrFlag and mblnErrFlag are false. Nothing in this class
+		/// sets blnErrFlag, so the meter is recalculated after every successful save.
 		/// </summary>
 		private void cmdSave_Click(object sender, EventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!blnErrFlag)
+			if (!blnErrFlag && !mblnErrFlag)
 			{
 				NORRILIAFrmFunctions.CalculateRefundMeter(this);
 			}
@@ -502,6 +502,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				// After reporting a failure, the screen is disposed instead of being left in a
 				// partly saved state.
 				Dispose();
+				mblnErrFlag = true;
+				return;
 			}
 			BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 			try
@@ -606,7 +608,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			string empty = string.Empty;
 			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					empty = Convert.ToString(base.ActiveControl.Tag).Trim();
 				}
@@ -658,7 +660,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			string empty = string.Empty;
 			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					empty = Convert.ToString(base.ActiveControl.Tag).Trim();
 				}
