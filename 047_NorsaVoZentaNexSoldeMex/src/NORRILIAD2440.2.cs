@@ -37,9 +37,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				draveLia frmSendErrRpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,ex.Message.ToString());
 				frmSendErrRpt.ShowDialog();
-				// The control disposes itself after reporting, yet execution continues below with
-				// whatever filing status was held before.
+				// The control disposes itself after reporting and stops here.
 				this.Dispose();
+				return;
 			}
 
 			if (rdoDcDisIncExclInd.CheckedIndex == 0 )
