@@ -77,7 +77,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     draveLia objError = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,xe.Message.ToString());
                     objError.ShowDialog();
-                    this.Dispose();				
+                    this.Dispose();
+                    return;
                 }                
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 
