@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             this.gbxInputs = new System.Windows.Forms.GroupBox();
             this.txtdcExpPaidDcRes = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
@@ -255,8 +256,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // dcCareProvSsn
             // 
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle5.Format = "C2";
-            dataGridViewCellStyle5.NullValue = "0.00";
+            dataGridViewCellStyle5.Format = "";
+            dataGridViewCellStyle5.NullValue = "";
             this.dcCareProvSsn.DefaultCellStyle = dataGridViewCellStyle5;
             this.dcCareProvSsn.FillWeight = 150F;
             this.dcCareProvSsn.HeaderText = "SSN";
@@ -268,6 +269,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // 
             // dcCareProvExpElrevan
             // 
+            dataGridViewCellStyle11.Format = "C2";
+            dataGridViewCellStyle11.NullValue = "0.00";
+            this.dcCareProvExpElrevan.DefaultCellStyle = dataGridViewCellStyle11;
             this.dcCareProvExpElrevan.HeaderText = "Amount";
             this.dcCareProvExpElrevan.Name = "dcCareProvExpElrevan";
             this.dcCareProvExpElrevan.ReadOnly = true;
@@ -361,8 +365,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
             // DCQualDepSsn
             // 
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle10.Format = "C2";
-            dataGridViewCellStyle10.NullValue = "0.00";
+            dataGridViewCellStyle10.Format = "";
+            dataGridViewCellStyle10.NullValue = "";
             this.DCQualDepSsn.DefaultCellStyle = dataGridViewCellStyle10;
             this.DCQualDepSsn.FillWeight = 150F;
             this.DCQualDepSsn.HeaderText = "SSN";
