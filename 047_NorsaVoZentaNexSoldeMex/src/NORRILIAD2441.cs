@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                  TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 // After a load failure the whole parent form is closed, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             //Reload Qaulified Dependent and Care Provider Expenses Summary
@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 //when the textbox for which the help is requested does not have any tags,
                 //Take a help for its parent, because the tag is created on the textboxes parent for some activeX controls like 
                 //infragistics Ultra Masked Edit
-                if (this.ActiveControl.Name != "") strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 for (int rowCount = 0; rowCount < dtResData.Rows.Count; rowCount++)
                 {
                     dc_d2441_qual_dep_ssn_value = dtResData.Rows[rowCount]["dc_d2441_qual_dep_ssn"].ToString();
+                    dc_d2441_itin_not_updated_ind = "";
                     // Looks up the dependent in the customer table by SSN to see whether a W7 is
                     // pending.
                     string customerInfo_SelectCommand1 = "select w7_itin_not_updated_ind from customer where ssn=" + dc_d2441_qual_dep_ssn_value;
@@ -351,8 +352,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         dc_d2441_itin_not_updated_ind = dt11.Rows[0]["w7_itin_not_updated_ind"].ToString();
                     }
 
-                    // The indicator is not reset for each row, so a dependent with no customer row
-                    // shows under the previous dependent's indicator.
+                    // The indicator is reset for each row, so a dependent with no customer row
+                    // shows its own SSN.
                     if (dc_d2441_itin_not_updated_ind != "1")
                     {
                         dc_d2441_qual_dep_ssn_value1 = dc_d2441_qual_dep_ssn_value;
@@ -378,7 +379,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName,
                     TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -410,7 +411,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -534,6 +535,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName,
                         TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -620,7 +622,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                    TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName,
                    TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         #endregion
@@ -744,7 +746,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 //when the textbox for which the help is requested does not have any tags,
                 //Take a help for its parent, because the tag is created on the textboxes parent for some activeX controls like 
                 //infragistics Ultra Masked Edit
-                if (this.ActiveControl.Name != "") strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
@@ -1057,7 +1059,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     else//For Navigations with pageUp and pageDown
                     {
                         // Scrolls only when a vertical scroll bar exists.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             //Scrolling a page down or up
                             if (e.KeyCode == Keys.Next)
@@ -1065,12 +1067,12 @@ namespace NorsaVo.ZentaNex.SoldeMex
                                 // The AutoScrollPosition getter returns negative offsets, so it is
                                 // negated. At 100 pixels scrolled, the getter gives -100 and the
                                 // new position is 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1141,37 +1143,37 @@ namespace NorsaVo.ZentaNex.SoldeMex
         {
             // Arrows scroll 5 pixels and page keys 50, then the key is still passed to the base
             // handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 //Page up and Page Down
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
 
                 //Up and Down
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
 
                 //Left and Right
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal moves negate X for the same reason as the vertical ones.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
