@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 		private void cmdSave_Click(object sender, System.EventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (blnErrFlag == false)
+			if (mblnErrFlag == false)
 			{
 				NORRILIAFrmFunctions.CalculateRefundMeter(this);
 			}
@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			{
 				draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
 				objError.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null) this.ParentForm.Dispose();
 			}
 		}
 
@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
 					objError.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				// The refund meter runs in its own try. A failure there is then reported under a
@@ -550,7 +551,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			// has no name, as with an editor's inner box.
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				    strFieldTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strFieldTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -576,7 +577,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 			string strTagString = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTagString = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTagString = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
