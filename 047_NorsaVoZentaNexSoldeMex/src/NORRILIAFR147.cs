@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
         {
 
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag)
+            if (!mblnErrFlag)
             {
                 NORRILIAFrmFunctions.CalculateRefundMeter(this);
             }
@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             ovrrdd.Columns.Add("ErrType");
 
             mblnErrFlag = false;
+            blnErrFlag = false;
             ResetAllErrProMsgs();
 
             if (strCheckName == "ALL")
@@ -448,6 +449,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
         {
             //Validate
             ValidateInputs("ALL");
+            if (blnErrFlag) mblnErrFlag = true;
             if (!mblnErrFlag)
             {
                 //Section for updating XML
@@ -483,9 +485,11 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     TalviRel.draveLia error = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     error.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
 
@@ -631,7 +635,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             String stHelpElementName = "";
             if (((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stHelpElementName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     stHelpElementName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -662,7 +666,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             string stHelpElementName = "";
             if (((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stHelpElementName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     stHelpElementName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
