@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     draveLia f1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                     f1.ShowDialog();
+                    blnErrFlag = true;
 
                     // After the error report is shown, the control is disposed, so the screen
                     // closes instead of staying open after a partial save.
