@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     frmHelpShow1 = new NorsaVo.TalviRel.frmHelpShow("DC", dtbl);
                     // Shown modally, so input on this panel waits until help is closed.
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
             }
 
@@ -547,7 +548,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 || strdc_filing_status == "sep_combined" || strdc_filing_status == "dom_sep_combined")
             {
                 // for joint file, if resi date not matching, then set default as separate  
-                if (dc_pri_from_date != dc_sp_from_date || dc_pri_to_date != dc_sp_to_date)
+                if (this.rdoResidentType.CheckedIndex == 1 && (dc_pri_from_date != dc_sp_from_date || dc_pri_to_date != dc_sp_to_date))
                 {
                     // A stored combined status is no longer in the list when dates differ, so it
                     // falls back to "separate".
