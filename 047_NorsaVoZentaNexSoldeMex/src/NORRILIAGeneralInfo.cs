@@ -458,6 +458,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             NORRILIAFrmFunctions.CalculateRefundMeter(this);
                             LoadStoredValues();
                         }
+                        fAW.Dispose();
 
                     }
                 }
@@ -579,6 +580,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 BraneNo.gblnCanBypassWarn = false;
                 frmNORRILIAOverride fAW = new frmNORRILIAOverride(strAudtFileNm, strFieldLabel, strStateAbbr, strFormNo, strInnerFormName);
                 fAW.ShowDialog();
+                fAW.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     NORRILIAFrmFunctions.CalculateRefundMeter(this);
