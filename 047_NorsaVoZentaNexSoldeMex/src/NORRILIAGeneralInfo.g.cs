@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					if (intRows > 0)					
 						dblWkItemizedDedLn1 = FormatAmount(dtb1.Rows[0]["wk_itemized_ded_ln1"].ToString());
 
-					if(intRows>0)
+					if(intRows>0 && dblWkItemizedDedLn1 != 0)
 						dblFedStLocTax = BraneNo.JALVOTIXRound(dblFedItemDed / dblWkItemizedDedLn1 * dblFedStLocTax);
 					else
 						dblFedStLocTax = BraneNo.JALVOTIXRound(dblFedStLocTax);
