@@ -262,13 +262,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
 						strQuery+=",dc_llzip='" + BraneNo.FixText(txtDcLLzip.Text) + "'";
 						strQuery+=",dc_llzipext='" + BraneNo.FixText(txtDcLLzipExt.Text) + "'";
 						// The phone text is split into a three-character area code and the rest.
-						// Text shorter than three characters makes Substring throw, and the catch
-						// below then disposes the screen. An empty phone leaves both stored
+						// Text shorter than three characters is stored as the area code alone,
+						// with an empty rest. An empty phone leaves both stored
 						// columns unchanged.
 						if (txtDcLLphone.Text.Length > 0)
 						{
-							strQuery+=",dc_llacode='" + BraneNo.FixText(txtDcLLphone.Text.Substring(0, 3)) + "'";
-							strQuery+=",dc_llphone='" + BraneNo.FixText(txtDcLLphone.Text.Substring(3)) + "'";
+							strQuery+=",dc_llacode='" + BraneNo.FixText(txtDcLLphone.Text.Substring(0, Math.Min(3, txtDcLLphone.Text.Length))) + "'";
+							strQuery+=",dc_llphone='" + BraneNo.FixText(txtDcLLphone.Text.Substring(Math.Min(3, txtDcLLphone.Text.Length))) + "'";
 						}
 					}
 					BraneNo.gstrRegionName="DC  D40SCH H0010";
@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				{
 					draveLia sendErr=new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
 					sendErr.ShowDialog();
+					blnErrFlag=true;
 					// After the error report the control is disposed, which also runs the Disposed
 					// handler that writes the memory content to file.
 					this.Dispose();
