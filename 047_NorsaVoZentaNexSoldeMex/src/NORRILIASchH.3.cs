@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // Page keys scroll only when the GetScrollState check passes and focus is
                         // inside an UltraTextEditor's inner box. Other controls keep their own
                         // page-key behaviour.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             // scroll the page down or up on page key press
                             if (e.KeyCode == Keys.Next)
@@ -305,12 +305,12 @@ namespace NorsaVo.ZentaNex.SoldeMex
                                 // values, so the Y value is negated before the step is added. For
                                 // example, a reading of -120 gives a new position of 170 on Page
                                 // Down and 70 on Page Up.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
