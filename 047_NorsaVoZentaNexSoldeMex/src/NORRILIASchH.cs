@@ -317,15 +317,17 @@ namespace NorsaVo.ZentaNex.SoldeMex
 
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "DC D40SCH H0005";
 
-            // cboDcLLstate was already filled above, so this adds a second blank entry and a
-            // second copy of every state to it.
-            cboDcLLstate.Items.Add("");
-            //Filling State abbriviation//
-            DataTable dtbl_LLstate = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
-
-            for (int j = 0; j < dtbl_LLstate.Rows.Count; j++)
+            // cboDcLLstate is filled here only when it was not already filled above.
+            if (cboDcLLstate.Items.Count == 0)
             {
-                cboDcLLstate.Items.Add(dtbl_LLstate.Rows[j]["state_abbr"].ToString().ToUpper());
+                cboDcLLstate.Items.Add("");
+                //Filling State abbriviation//
+                DataTable dtbl_LLstate = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
+
+                for (int j = 0; j < dtbl_LLstate.Rows.Count; j++)
+                {
+                    cboDcLLstate.Items.Add(dtbl_LLstate.Rows[j]["state_abbr"].ToString().ToUpper());
+                }
             }
             // Call Tool Tip
              Tooltip();
@@ -605,6 +607,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             NORRILIAFrmFunctions.CalculateRefundMeter(this);
                             LoadStoredValues();
                         }
+                        frm_STD.Dispose();
                     }
                 }
             }
