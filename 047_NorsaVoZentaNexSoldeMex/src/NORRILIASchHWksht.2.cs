@@ -197,27 +197,27 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					// The AutoScrollPosition getter returns negative offsets, but the setter takes
 					// positive ones, so Y is negated first. Scrolled 120 px down, the getter gives
 					// Y = -120 and PageDown sets 170.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 
 				// The key is not consumed, so base processing still runs after the manual scroll.
