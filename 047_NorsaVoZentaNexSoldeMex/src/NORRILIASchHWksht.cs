@@ -54,7 +54,6 @@ namespace NorsaVo.ZentaNex.SoldeMex
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(this.cmdSchHDepAdd_Click);
             this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(this.cmdSchHDepEdit_Click);
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(this.cmdSchHDepDelete_Click);
             Infragistics.Win.Misc.UltraButton oltFedcmdSchHDepAdd = oltFedContextMenu.GenerateAddButton();
             oltFedcmdSchHDepAdd.Name = "cmdSchHDepAdd";
             oltFedcmdSchHDepAdd.Click += new EventHandler(this.cmdSchHDepAdd_Click);
