@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                   {
                      TalviRel.talsaNorNew iFrmDelConFirmation = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                      iFrmDelConFirmation.ShowDialog();
+                     iFrmDelConFirmation.Dispose();
                      if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                      {
                         int intCounter = 0;
