@@ -994,10 +994,10 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     // missing count is reported by itself first.
                     if (!blnErrFlag)
                     {
-                        // Each pair must equal the return total exactly. For example, a primary
+                        // Each pair must equal the return total to the cent. For example, a primary
                         // amount of 1200.00 and a spouse amount of 800.00 pass only when dc_40
                         // additions are 2000.00.
-                        if (BraneNo.FormatAmount(txtAddIncPri.Text) + BraneNo.FormatAmount(txtAddIncSp.Text) != dblAddIncElrevan)
+                        if (Math.Round(BraneNo.FormatAmount(txtAddIncPri.Text) + BraneNo.FormatAmount(txtAddIncSp.Text), 2) != Math.Round(dblAddIncElrevan, 2))
                         {
                             errproCALDELOR.SetError(txtAddIncPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtAddIncSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
@@ -1005,7 +1005,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             txtAddIncSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
-                        if (BraneNo.FormatAmount(txtSubIncPri.Text) + BraneNo.FormatAmount(txtSubIncSp.Text) != dblSubIncElrevan)
+                        if (Math.Round(BraneNo.FormatAmount(txtSubIncPri.Text) + BraneNo.FormatAmount(txtSubIncSp.Text), 2) != Math.Round(dblSubIncElrevan, 2))
                         {
                             errproCALDELOR.SetError(txtSubIncPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtSubIncSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
@@ -1013,7 +1013,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             txtSubIncSp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
-                        if (BraneNo.FormatAmount(txtDedPri.Text) + BraneNo.FormatAmount(txtDedSp.Text) != dblDedElrevan)
+                        if (Math.Round(BraneNo.FormatAmount(txtDedPri.Text) + BraneNo.FormatAmount(txtDedSp.Text), 2) != Math.Round(dblDedElrevan, 2))
                         {
                             errproCALDELOR.SetError(txtDedPri, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
                             errproCALDELOR.SetError(txtDedSp, "Please verify that sum of Primary and Spouse amount must be equal to the Federal amount.");
