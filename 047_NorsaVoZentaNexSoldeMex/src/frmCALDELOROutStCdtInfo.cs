@@ -597,7 +597,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // The stored state was filtered out of the drop-down in the constructor.
                         // It has to be added back here, before Text is set, or the record's own
                         // state could not be shown as selected.
-                        cbodc_state.Items.Add(dtResData.Rows[0]["dc_state"].ToString());
+                        if (cbodc_state.Items.FindByDataValue(dtResData.Rows[0]["dc_state"].ToString()) == null)
+                            cbodc_state.Items.Add(dtResData.Rows[0]["dc_state"].ToString());
                         this.cbodc_state.SortStyle = Infragistics.Win.ValueListSortStyle.Ascending;
                         this.cbodc_state.Text = dtResData.Rows[0]["dc_state"].ToString();
                         dc_state = cbodc_state.Text;
@@ -693,7 +694,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "NORRILIAUpdate";
                 try
                 {
-                    dc_state = cbodc_state.SelectedItem.ToString().Trim();
+                    dc_state = Convert.ToString(cbodc_state.SelectedItem).Trim();
 
                     dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select dc_outstate_creditID from dc_outstate_credit where dc_state='" + dc_state + "'");
                     // Duplicate rule: ADD goes ahead only when no row exists for the chosen state.
@@ -757,6 +758,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
+                    mblnErrFlag = true;
                     base.Dispose();
                 }
 			}
