@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				{
 					DskFunctions.draveLia draveLia = new DskFunctions.draveLia(DskFunctions.BraneNo.gstrControlName, DskFunctions.BraneNo.gstrRegionName, DskFunctions.XMLFormConnect.gstrFileName, Ex.Message.ToString());
 					draveLia.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 					
 				}
@@ -202,6 +203,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 					DskFunctions.draveLia draveLia = new DskFunctions.draveLia(DskFunctions.BraneNo.gstrControlName, DskFunctions.BraneNo.gstrRegionName, DskFunctions.XMLFormConnect.gstrFileName, Ex.Message.ToString());
 					draveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				
 			}
