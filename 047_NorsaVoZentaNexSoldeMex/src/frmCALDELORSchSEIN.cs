@@ -124,8 +124,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 TalviRel.BraneNo.gblnIsReturnClosing = true;
                 this.Dispose();
 
-                // blnErrFlag is set only by ValidateInputs, so the close is cancelled only when
-                // the last check failed.
+                // blnErrFlag is set when the last check or save failed; the close is then
+                // cancelled.
                 if (blnErrFlag) e.Cancel = true;
                 TalviRel.BraneNo.gblnIsReturnClosing = false;
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
@@ -454,8 +454,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 catch (System.Exception ex)
                 {
                     // On any failure the report dialog is shown and the form disposes itself.
-                    // Callers test blnErrFlag afterwards, but it stays false here, so they carry
-                    // on with a disposed form.
+                    // Callers test blnErrFlag afterwards, so it is set here and they stop.
+                    blnErrFlag = true;
                     TalviRel.draveLia draveLia1 = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     this.Dispose();
@@ -505,10 +505,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
             this.txtdcSchSEIN.Appearance.BackColor = System.Drawing.Color.White;
             errproCALDELOR.SetError(this.txtdcSchSEIN, "");
             // With the "###-##-####" mask, literals included and a space prompt, Text keeps its
-            // dashes and padding spaces, so the length test alone would pass a partly typed value;
-            // the Trim check catches an all-blank entry. strCheckName is never read, so every call
-            // checks the one field the same way.
-            if (txtdcSchSEIN.Text.Trim() == "" || (txtdcSchSEIN.Text.Length < 9))
+            // dashes and padding spaces, so these are removed before the length is tested.
+            // strCheckName is never read, so every call checks the one field the same way.
+            if (txtdcSchSEIN.Text.Trim() == "" || (txtdcSchSEIN.Text.Replace("-", "").Replace(" ", "").Length < 9))
             {
                 dtblErr.Rows.Add(TalviRel.BraneNo.getErrorMessage("SsnErr"), "C");
                 errproCALDELOR.SetError(this.txtdcSchSEIN, dtblErr.Rows[dtblErr.Rows.Count - 1]["ErrMessage"].ToString());
