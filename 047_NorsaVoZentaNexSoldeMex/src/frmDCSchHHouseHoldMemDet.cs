@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 {
                     //do nothing
                 }
-                else if (c.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor "))
+                else if (c.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor"))
                 {
                     string testrl = "";
                     string test = "";
@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 }
                 catch (Exception errMessage)
                 {
+                    blnErrFlag = true;
                     draveLia JALVOTIXErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, errMessage.Message.ToString());
                     JALVOTIXErrReport.ShowDialog();
                     this.Dispose();
@@ -459,7 +460,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             DataTable dt = new DataTable();
             dt.Columns.Add("ErrMessage");
             dt.Columns.Add("ErrType");
-            blnErrFlag = false;
+            ResetAllErrProMsgs();
             if ((txtDcSchhOthHhFname.Text.Trim() != ""
                 || txtDcSchhOthHhLname.Text.Trim() != "") || txtDcSchhOthHhSsn.Text.Trim() != "")
             {
