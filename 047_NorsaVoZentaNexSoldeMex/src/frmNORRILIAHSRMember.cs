@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         }
 
                         if (cboDCHsrMemberName.Value != null) strSSN = cboDCHsrMemberName.Value.ToString();
+                        lblEditSSNVal.Text = strSSN;
                         Action = "EDIT";
                     }
                     else
@@ -531,6 +532,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     //Show Error Message..........
                     draveLia frmErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, err.Message);
                     frmErrorRpt.ShowDialog();
