@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                                 NORRILIAClearInputScreen.CalculateRefundMeter(this);
                                 LoadStoredValues();
                             }
+                            osp.Dispose();
                         }
                     }
                 }
@@ -443,6 +444,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // closes, whatever the outcome.
             frmNORRILIACORPQHTC schHTC = new frmNORRILIACORPQHTC("Add", "0");
             schHTC.ShowDialog();
+            schHTC.Dispose();
             this.ReloadQCGISummary();
         }
         private void cmdEdit_Click(object sender, EventArgs e)
@@ -455,6 +457,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 // column holds only the taxpayer number.
                 frmNORRILIACORPQHTC schHTC = new frmNORRILIACORPQHTC("Edit", this.dgvSchQHTC.SelectedRows[0].Cells["DCQHTCID"].Value.ToString());
                 schHTC.ShowDialog();
+                schHTC.Dispose();
                 this.ReloadQCGISummary();
             }
         }
@@ -464,6 +467,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             {
                 NorsaVo.TalviRel.talsaNorNew cfn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 cfn.ShowDialog();
+                cfn.Dispose();
                 // The confirmation result comes back through a shared static flag, not the
                 // dialog's own result.
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -482,6 +486,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             {
                 NorsaVo.TalviRel.talsaNorNew wrn = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from DC Schedule QCGI information", 1);
                 wrn.ShowDialog();
+                wrn.Dispose();
             }
         }
         private void ReloadQCGISummary()
@@ -550,9 +555,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 try
                 {
                     // The update has no WHERE clause, so it writes to every dc_qcgi row. The raw
-                    // masked text, with no separators, is placed into the statement unquoted.
+                    // masked text, with no separators, is placed into the statement as a quoted string.
                     string strQry = "update dc_qcgi set " +
-                        "dc_qcgi_combined_fein=" + txtDcQcgiCombinedFein.Text +
+                        "dc_qcgi_combined_fein='" + txtDcQcgiCombinedFein.Text + "'" +
                         "";
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "DCSCHQGCI 1107201910082";
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQry);
@@ -561,6 +566,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     NorsaVo.TalviRel.draveLia sen = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     sen.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -568,8 +574,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // If a save error disposes the screen, blnErrFlag stays false and the recalculation
-            // still runs.
+            // If a save error disposes the screen, blnErrFlag is set and the recalculation
+            // is skipped.
             if (blnErrFlag == false)
             {
                 NORRILIAClearInputScreen.CalculateRefundMeter(this);
@@ -607,9 +613,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // any control.
             if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A named active control uses its own Tag. The parent's Tag is used only when the
-                // active control has no name.
-                if (this.ActiveControl.Name != "")
+                // A named active control uses its own Tag. The parent's Tag is used when the
+                // active control has no name or no Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTmpValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTmpValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -646,7 +652,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // setting the shared next-control name.
             if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTmpValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTmpValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
