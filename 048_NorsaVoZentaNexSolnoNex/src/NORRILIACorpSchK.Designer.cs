@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             String strTag = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
         private void cmdSchDAdd_Click(System.Object sender, System.EventArgs e)
         {
             mstrAction = "Add";
+            strRecordId = "";
             gbxDCCorpDE.Visible = true;
             this.Controls["cmdSchDAdd"].Enabled = false;
             this.Controls["cmdSchDDelete"].Enabled = false;
@@ -568,6 +569,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     NorsaVo.TalviRel.draveLia ObjfrmErrorRpt;
                     ObjfrmErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjfrmErrorRpt.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -643,7 +645,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
                     if (gbxDCCorpDE.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(dgvDCSchk.Rows[0].Cells["dc_corp_schdeID"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxDCCorpDE.Visible = false;
                     }
@@ -713,7 +715,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             String strTag = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
