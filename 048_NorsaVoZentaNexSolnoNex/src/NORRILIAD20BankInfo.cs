@@ -941,6 +941,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     draveLia ctlNewForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, Exp.Message.ToString());
                     ctlNewForm.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
@@ -1100,11 +1101,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     valvaNix ctlErrMsg = new valvaNix("DC", "D20", dtErrorResult);
                     ctlErrMsg.ShowDialog();
                     // If the user chooses to continue despite errors, the field markers are
-                    // cleared. blnErrFlag stays true, though, so VerifyAndSaveCustomerInfo still
-                    // skips the save.
+                    // cleared and blnErrFlag is reset, so VerifyAndSaveCustomerInfo goes on
+                    // with the save.
                     if (ctlErrMsg.mblnContinueWithErrors == true)
                     {
                        ClearAllErrorFlags();
+                       blnErrFlag = false;
                     }
                     #endregion
                 }
@@ -1154,7 +1156,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // holding '#' names several help files, one per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//Help tag first in the child control
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
