@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             string strHelpFileName = "";
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (System.Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -674,6 +674,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 }
                 catch (Exception ee)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmSndRprt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ee.Message.ToString());
                     frmSndRprt.ShowDialog();
 
