@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     strQueryClause = strQueryClause + ",dc_d8609_bld_own_st='" + cboDcD8609BldOwnSt.Value + "'";
                     strQueryClause = strQueryClause + ",dc_d8609_bld_own_zip='" + BraneNo.FormatNumber(txtDcD8609BldOwnZip.Text) + "'";
                     strQueryClause = strQueryClause + ",dc_d8609_own_tin='" + BraneNo.FormatNumber(txtDcD8609OwnTin.Text) + "'";
-                    strQueryClause = strQueryClause + ",dc_d8609_fd_bld_id='" + txtDcD8609FdBldId.Text + "'";
+                    strQueryClause = strQueryClause + ",dc_d8609_fd_bld_id='" + BraneNo.FixText(txtDcD8609FdBldId.Text) + "'";
                     strQueryClause = strQueryClause + ",dc_d8609_lihtc_elrevan='" + BraneNo.FormatAmount(txtDcD8609LihtcElrevan.Text) + "'";
 
                     strQueryClause = strQueryClause + ",dc_d8609_alloc_month='" + cboDcD8609AllocMonth.Value + "'";
@@ -394,6 +394,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 }
                 catch (Exception oErr)
                 {
+                    blnErrFlag = true;
                     //Send error report
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oErr.Message.ToString());
                     frmSendErrorReport.ShowDialog();
@@ -675,7 +676,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             String strTag = "";
             if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -1107,7 +1108,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             String strTag = "";
             if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
