@@ -227,6 +227,11 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         strQueryClause += ",dc_d8609a_trans_zip='" + SqlEscape(txtDcD8609ATransZipcode.Text + txtDcD8609ATransZipext.Text) + "'";
                         strQueryClause += ",dc_d8609a_trans_ph='" + BraneNo.FormatNumber(txtDcD8609ATransPh.Text) + "'";
                     }
+                    else
+                    {
+                        strQueryClause += ",dc_d8609a_trans_name='',dc_d8609a_trans_fin='',dc_d8609a_trans_naic='',dc_d8609a_trans_otr=''";
+                        strQueryClause += ",dc_d8609a_trans_addr='',dc_d8609a_trans_city='',dc_d8609a_trans_st='',dc_d8609a_trans_zip='',dc_d8609a_trans_ph=''";
+                    }
 
                     strQueryClause += " where dc_d8609aID='" + SqlEscape(strRecordId) + "'";
                     BraneNo.gstrRegionName = "DC D8609A update";
@@ -238,6 +243,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
                     draveLia frmSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     frmSendErr.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
