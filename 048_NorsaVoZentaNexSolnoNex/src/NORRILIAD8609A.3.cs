@@ -71,12 +71,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         txtDcD8609ARecipZipcode.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
-                    if (txtDcD8609ARecipZipext.Text.Trim() != "" && (txtDcD8609ARecipZipext.Text.Trim().Length != 4))
-                    {
-                        errproCALDELOR.SetError(txtDcD8609ARecipZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
-                        txtDcD8609ARecipZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                        blnErrFlag = true;
-                    }
+                }
+                if (txtDcD8609ARecipZipext.Text.Trim() != "" && (txtDcD8609ARecipZipext.Text.Trim().Length != 4))
+                {
+                    errproCALDELOR.SetError(txtDcD8609ARecipZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
+                    txtDcD8609ARecipZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    blnErrFlag = true;
                 }
 
 
@@ -115,12 +115,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         txtDcD8609AProjZipcode.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
-                    if (txtDcD8609AProjZipext.Text.Trim() != "" && (txtDcD8609AProjZipext.Text.Trim().Length != 4))
-                    {
-                        errproCALDELOR.SetError(txtDcD8609AProjZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
-                        txtDcD8609AProjZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                        blnErrFlag = true;
-                    }
+                }
+                if (txtDcD8609AProjZipext.Text.Trim() != "" && (txtDcD8609AProjZipext.Text.Trim().Length != 4))
+                {
+                    errproCALDELOR.SetError(txtDcD8609AProjZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
+                    txtDcD8609AProjZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    blnErrFlag = true;
                 }
 
 
@@ -158,12 +158,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         txtDcD8609AOwnerZipcode.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
-                    if (txtDcD8609AOwnerZipext.Text.Trim() != "" && (txtDcD8609AOwnerZipext.Text.Trim().Length != 4))
-                    {
-                        errproCALDELOR.SetError(txtDcD8609AOwnerZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
-                        txtDcD8609AOwnerZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                        blnErrFlag = true;
-                    }
+                }
+                if (txtDcD8609AOwnerZipext.Text.Trim() != "" && (txtDcD8609AOwnerZipext.Text.Trim().Length != 4))
+                {
+                    errproCALDELOR.SetError(txtDcD8609AOwnerZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
+                    txtDcD8609AOwnerZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    blnErrFlag = true;
                 }
 
 
@@ -245,16 +245,16 @@ namespace NorsaVo.ZentaNex.SolnoNex
                             txtDcD8609ATransZipcode.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
-                        if (txtDcD8609ATransZipext.Text.Trim() != "" && (txtDcD8609ATransZipext.Text.Trim().Length != 4))
-                        {
-                            errproCALDELOR.SetError(txtDcD8609ATransZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
-                            txtDcD8609ATransZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                            blnErrFlag = true;
-                        }
 
                     }
+                    if (txtDcD8609ATransZipext.Text.Trim() != "" && (txtDcD8609ATransZipext.Text.Trim().Length != 4))
+                    {
+                        errproCALDELOR.SetError(txtDcD8609ATransZipext, TalviRel.BraneNo.getErrorMessage("NumErr"));
+                        txtDcD8609ATransZipext.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        blnErrFlag = true;
+                    }
 
-                    if (txtDcD8609ATransPh.Text.Trim() == "" && txtDcD8609ATransPh.Text.Trim().Length < 10)
+                    if (txtDcD8609ATransPh.Text.Trim() != "" && txtDcD8609ATransPh.Text.Trim().Length < 10)
                     {
                         errproCALDELOR.SetError(txtDcD8609ATransPh, TalviRel.BraneNo.getErrorMessage("NumErr"));
                         txtDcD8609ATransPh.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
@@ -293,12 +293,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strDelID = new StringCollection();
-                    // With the detail box open, only the first summary row's id is deleted and the
+                    // With the detail box open, only the open record's id is deleted and the
                     // box is hidden. Otherwise every summary row's id is collected, and with the
                     // guard above that is one row.
                     if (gbxDCD8609aInfo.Visible == true)
                     {
-                        strDelID.Add(dgvD8609aSumm.Rows[0].Cells["dc_d8609aID"].Value.ToString().Trim());
+                        strDelID.Add(strRecordId);
                         ActionOnDeleteRecord(strDelID);
                         gbxDCD8609aInfo.Visible = false;
                     }
@@ -361,9 +361,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
             string strFileName = "";
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                // The active control's own tag is used when it has a name. Otherwise the parent's
+                // The active control's own tag is used when it has a name and a tag. Otherwise the parent's
                 // tag is used.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            if (Controls["cmdFP31SchAAdd"].Enabled == true)
+            if (gbxDCD8609a.Controls["cmdD8609AAdd"].Enabled == true)
             {
                 cmdD8609AAdd_Click(sender, e);
             }
