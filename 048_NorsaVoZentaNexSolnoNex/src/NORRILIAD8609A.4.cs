@@ -466,9 +466,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
             {
                 
 
-                // A named active control uses its own Tag. An unnamed one, such as an editor's
+                // A named active control uses its own Tag. An unnamed or untagged one, such as an editor's
                 // inner text box, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tmpstr = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tmpstr = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
