@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
         DataTable dtResData = new DataTable();
         string strQueryClause = "";
         /// <summary>
-        /// The id of the row chosen for Edit. It is kept until the next Edit sets it again.
+        /// The id of the row chosen for Edit. Add clears it until the new row is saved.
         /// </summary>
         string strRecordId = "";
 
@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
         private void cmdD8609AAdd_Click(object sender, EventArgs e)
         {
             mstrAction = "Add";
+            strRecordId = "";
             this.gbxDCD8609aInfo.Visible = true;
             ResetAllValues();
         }
