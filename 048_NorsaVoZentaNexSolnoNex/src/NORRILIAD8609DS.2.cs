@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 				catch (Exception ex)
 				{
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
+					blnErrFlag = true;
 					Dispose();
 				}
 			}
@@ -178,14 +179,14 @@ namespace NorsaVo.ZentaNex.SolnoNex
 						txtDcD8609DsOwnerZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
-					if (txtDcD8609DsOwnerZipext.Text.Trim() != "" && txtDcD8609DsOwnerZipext.Text.Trim().Length != 4)
-					{
-						errproCALDELOR.SetError(txtDcD8609DsOwnerZipext, BraneNo.getErrorMessage("NumErr"));
-						txtDcD8609DsOwnerZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-						blnErrFlag = true;
-					}
 				}
-				if (txtDcD8609DsOwnerPh.Text.Trim() == "" && txtDcD8609DsOwnerPh.Text.Trim().Length < 10)
+				if (txtDcD8609DsOwnerZipext.Text.Trim() != "" && txtDcD8609DsOwnerZipext.Text.Trim().Length != 4)
+				{
+					errproCALDELOR.SetError(txtDcD8609DsOwnerZipext, BraneNo.getErrorMessage("NumErr"));
+					txtDcD8609DsOwnerZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					blnErrFlag = true;
+				}
+				if (txtDcD8609DsOwnerPh.Text.Trim() == "" || txtDcD8609DsOwnerPh.Text.Trim().Length < 10)
 				{
 					errproCALDELOR.SetError(txtDcD8609DsOwnerPh, BraneNo.getErrorMessage("NumErr"));
 					txtDcD8609DsOwnerPh.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -247,14 +248,14 @@ namespace NorsaVo.ZentaNex.SolnoNex
 						txtDcD8609DsProjZipcode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						blnErrFlag = true;
 					}
-					if (txtDcD8609DsProjZipext.Text.Trim() != "" && txtDcD8609DsProjZipext.Text.Trim().Length != 4)
-					{
-						errproCALDELOR.SetError(txtDcD8609DsProjZipext, BraneNo.getErrorMessage("NumErr"));
-						txtDcD8609DsProjZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-						blnErrFlag = true;
-					}
 				}
-				if (txtDcD8609DsProjPh.Text.Trim() == "" && txtDcD8609DsProjPh.Text.Trim().Length < 10)
+				if (txtDcD8609DsProjZipext.Text.Trim() != "" && txtDcD8609DsProjZipext.Text.Trim().Length != 4)
+				{
+					errproCALDELOR.SetError(txtDcD8609DsProjZipext, BraneNo.getErrorMessage("NumErr"));
+					txtDcD8609DsProjZipext.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					blnErrFlag = true;
+				}
+				if (txtDcD8609DsProjPh.Text.Trim() == "" || txtDcD8609DsProjPh.Text.Trim().Length < 10)
 				{
 					errproCALDELOR.SetError(txtDcD8609DsProjPh, BraneNo.getErrorMessage("NumErr"));
 					txtDcD8609DsProjPh.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
