@@ -69,14 +69,14 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     txtDcD8609DsElrevanCrdt.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["dc_d8609ds_elrevan_crdt"].ToString());
 
                     //Zip Code
-                    txtDcD8609DsOwnerZipcode.Text = strZipCodeDef.Substring(0, 5);
+                    txtDcD8609DsOwnerZipcode.Text = strZipCodeDef.Length > 5 ? strZipCodeDef.Substring(0, 5) : strZipCodeDef;
                     // The stored ZIP holds the five-digit code followed by any extension, so
                     // "200011234" splits into "20001" and "1234", and a bare "20001" leaves the
                     // extension box empty.
-                    txtDcD8609DsOwnerZipext.Text = strZipCodeDef.Substring(5);
+                    txtDcD8609DsOwnerZipext.Text = strZipCodeDef.Length > 5 ? strZipCodeDef.Substring(5) : "";
 
-                    txtDcD8609DsProjZipcode.Text = strZipCodeDef2.Substring(0, 5);
-                    txtDcD8609DsProjZipext.Text = strZipCodeDef2.Substring(5);
+                    txtDcD8609DsProjZipcode.Text = strZipCodeDef2.Length > 5 ? strZipCodeDef2.Substring(0, 5) : strZipCodeDef2;
+                    txtDcD8609DsProjZipext.Text = strZipCodeDef2.Length > 5 ? strZipCodeDef2.Substring(5) : "";
                 }
             }
             catch (Exception err)
@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             // Delete is offered only when a detail record is open or the summary holds exactly one
-            // row. In the open-detail case, only the first summary row's id is deleted.
+            // row. In the open-detail case, only the open record's id is deleted.
             if (dgvD8609dsSumm.Rows.Count == 1 || gbxDCD8609DSInfo.Visible)
             {
                 talsaNorNew dispfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxDCD8609DSInfo.Visible)
                     {
-                        strcolRecIDtoDel.Add(dgvD8609dsSumm.Rows[0].Cells["dc_d8609dsID"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxDCD8609DSInfo.Visible = false;
                     }
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // has no name, as with the inner edit box of an editor.
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            if (Controls["cmdFP31SchAAdd"].Enabled)
+            if (gbxDCD8609DS.Controls["cmdD8609DSAdd"].Enabled)
             {
                 cmdD8609DSAdd_Click(sender, e);
             }
@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             string strHelpFile = "";
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
