@@ -176,6 +176,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // Setting the radio value here does not raise it, so the load sets the enabled state
             // of the info group itself.
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             //For Right Click Context Menu
             TalviRel.JALVOTIXFedContextMenu cnt = new TalviRel.JALVOTIXFedContextMenu();
@@ -282,13 +286,20 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         strQuery = strQuery + ",dc_fp31_lessor_prop_ind='" + rdoDcFp31LessorPropInd.Value + "'";
                         strQuery = strQuery + ",dc_fp31_under_lease_ind='" + rdoDcFp31UnderLeaseInd.Value + "'";
 
-                        // Only these four amount fields are written. The column a and column b
-                        // amounts are loaded and shown but not saved by this update.
+                        // The four amount fields below and the column a and column b amounts are
+                        // all written by this update.
                         strQuery = strQuery + ",dc_fp31_tax_paid='" + BraneNo.FormatAmount(txtDcFp31TaxPaid.Text) + "'";
                         strQuery = strQuery + ",dc_fp31_penalty='" + BraneNo.FormatAmount(txtDcFp31Penalty.Text) + "'";
                         strQuery = strQuery + ",dc_fp31_interest='" + BraneNo.FormatAmount(txtDcFp31Interest.Text) + "'";
                         strQuery = strQuery + ",dc_fp31_elrevan_paid='" + BraneNo.FormatAmount(txtDcFp31ElrevanPaid.Text) + "'";
-                        strQuery = strQuery + ",dc_fp31_under_lease_ind='" + rdoDcFp31UnderLeaseInd.Value + "'";
+                        strQuery = strQuery + ",dc_fp31_cola_books='" + BraneNo.FormatAmount(txtDcFp31ColaBooks.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_cola_furniture='" + BraneNo.FormatAmount(txtDcFp31ColaFurniture.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_cola_vehicles='" + BraneNo.FormatAmount(txtDcFp31ColaVehicles.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_cola_supplies='" + BraneNo.FormatAmount(txtDcFp31ColaSupplies.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_colb_books='" + BraneNo.FormatAmount(txtDcFp31ColbBooks.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_colb_furniture='" + BraneNo.FormatAmount(txtDcFp31ColbFurniture.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_colb_vehicles='" + BraneNo.FormatAmount(txtDcFp31ColbVehicles.Text) + "'";
+                        strQuery = strQuery + ",dc_fp31_colb_supplies='" + BraneNo.FormatAmount(txtDcFp31ColbSupplies.Text) + "'";
 
                         BraneNo.gstrRegionName = "DC FP31 083120161054";
                         XMLFormConnect.XMLQuery(strQuery);
@@ -325,6 +336,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     TalviRel.draveLia objSendError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     objSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -412,11 +424,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             catch (Exception ex)
             {
-                // After a load failure the control is disposed, yet the override and scratchpad
-                // passes below still run against it.
+                // After a load failure the control is disposed and the override and scratchpad
+                // passes below are skipped.
                 TalviRel.draveLia objSendError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 objSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //Override handling 
