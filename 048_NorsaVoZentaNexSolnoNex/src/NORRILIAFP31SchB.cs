@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
             Infragistics.Win.Misc.UltraButton cmdFP31SchBEdit;
             cmdFP31SchBEdit = objCALDELORContMenu.GenerateEditButton();
+            cmdFP31SchBEdit.Name = "cmdFP31SchBEdit";
             cmdFP31SchBEdit.Click += new EventHandler(cmdFP31SchBEdit_Click);
             cmdFP31SchBEdit.Location = new Point(470, 170);
             cmdFP31SchBEdit.Size = new Size(55, 19);
@@ -441,8 +442,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A named active control supplies its own Tag; otherwise the parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                // A named, tagged active control supplies its own Tag; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     StrHelpfileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -687,6 +688,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     // flushes the store through the Disposed handler.
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -792,7 +794,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
                     if (gbxDCFp31SchB.Visible)
                     { 
-                        strcolRecIDtoDel.Add(dgvDcFp31SchB.Rows[0].Cells["DcFp31SchBID"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxDCFp31SchB.Visible = false;
                     }
@@ -881,7 +883,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     StrHelpfileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -951,7 +953,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         private void JALVOTIXEditButton_ContextMenu(object sender, System.EventArgs e)
         {            
-            cmdFP31SchBEdit_Click(sender, e);           
+            if (Controls["cmdFP31SchBEdit"].Enabled == true)
+                cmdFP31SchBEdit_Click(sender, e);           
         }
 
         private void JALVOTIXCancleButton_ContextMenu(object sender, System.EventArgs e)
