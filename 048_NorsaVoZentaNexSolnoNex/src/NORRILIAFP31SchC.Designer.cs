@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -678,6 +678,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     NorsaVo.TalviRel.draveLia otRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     otRep.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -1053,7 +1054,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxDCFp31SchC.Visible)
                     {
-                        strcolRecIDtoDel.Add(dgvDcFp31SchC.Rows[0].Cells["DcFp31SchCID"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                         gbxDCFp31SchC.Visible = false;
                     }
@@ -1121,7 +1122,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             string strIndexName = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -1185,7 +1186,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         private void JALVOTIXEditButton_ContextMenu(object sender, System.EventArgs e)
         {
-            cmdFP31SchCEdit_Click(sender, e);
+            if (mudtcmdFP31SchCEdit.Enabled)
+            {
+                cmdFP31SchCEdit_Click(sender, e);
+            }
         }
         private void JALVOTIXCancleButton_ContextMenu(object sender, System.EventArgs e)
         {
