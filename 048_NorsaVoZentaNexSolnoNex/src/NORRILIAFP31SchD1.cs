@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
         string strRecordId = "";
 
         /// <summary>
-        /// Set by ValidateInputs and cleared by ClearAllErrorFlags. Save and scratchpad go ahead
+        /// Set by ValidateInputs or a failed save and cleared by ClearAllErrorFlags. Save and scratchpad go ahead
         /// only while it is false.
         /// </summary>
         bool blnErrFlag;
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // an editor), the parent's Tag is used.
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFieldName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -868,6 +868,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     // On any failure an error report is shown and this control disposes itself, so
                     // callers must not expect the screen to remain usable.
+                    blnErrFlag = true;
                     draveLia objForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     objForm.ShowDialog();
                     this.Dispose();
@@ -1188,9 +1189,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     BraneNo.gstrRegionName = "DC FP31 SCHC 090120161207";
                     XMLFormConnect.XMLQuery("delete from dc_fp31_sch_d1 where dc_fp31_sch_d1ID='" + strcolRecIDtoDel[intVar] + "'");
                     BraneNo.gstrRegionName = "DC FP31 SCHC 090120161208";
-                    // Removes all scratchpad rows for this table, not only those of the deleted
-                    // record.
-                    XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_fp31_sch_d1'");
+                    // Removes the scratchpad rows of the deleted record for this table.
+                    XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_fp31_sch_d1' & parent_id='" + strcolRecIDtoDel[intVar] + "'");
                 }
                 ZendaZo.CalculateRefundMeter(this);
                 ReloadFP31SchD1Summary();
@@ -1220,7 +1220,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // help entry per part.
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFieldName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
