@@ -836,6 +836,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 					jalriFenErrorReportObj.ShowDialog();
 					// After any failure to save, the error report is shown and the whole screen is
 					// disposed.
+					blnErrFlag = true;
 					this.Dispose ();
 				}
 			}
