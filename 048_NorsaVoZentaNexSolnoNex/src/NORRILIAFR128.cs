@@ -620,6 +620,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The balance due is always shown in red.
             lblExtPaidElrevan.ForeColor = Color.Red;
@@ -684,7 +685,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     draveLia.ShowDialog();
                     // On a storage failure the error is reported and the screen disposes itself.
-                    // Callers check blnErrFlag afterwards, which is not set on this path.
+                    // Callers check blnErrFlag afterwards, so it is set on this path.
+                    blnErrFlag = true;
                     this.Dispose();
                     return;
                 }
