@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             this.txtdc_nxtyr_esttx_pymnts.NullText = " 0.00";
             this.txtdc_nxtyr_esttx_pymnts.Padding = 0;
             this.txtdc_nxtyr_esttx_pymnts.PromptChar = ' ';
-            this.txtdc_nxtyr_esttx_pymnts.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtdc_nxtyr_esttx_pymnts.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtdc_nxtyr_esttx_pymnts.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
             this.txtdc_nxtyr_esttx_pymnts.Size = new System.Drawing.Size(106, 15);
             this.txtdc_nxtyr_esttx_pymnts.TabIndex = 34;
