@@ -123,7 +123,6 @@ namespace NorsaVo.ZentaNex.SolnoNex
             //Override
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"]).Click += new System.EventHandler(this.JALVOTIXDoOveride_ContextMenu);
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"]).Click += new System.EventHandler(this.JALVOTIXUndoOverride_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
             //Dispose
             this.Disposed += new EventHandler(NORRILIASCorpSchA_Disposed);
             // Runs after the buttons and handlers are wired, so the grid, the total label and the
@@ -660,9 +659,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, htmlExc.Message.ToString());
                 frmSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Changes the look of each deduction field when scratch-pad data exists for it. This
-            // runs after the try block, so it runs even when loading failed.
+            // Changes the look of each deduction field when scratch-pad data exists for it.
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schB", "dc_ded_for_Finc", "1001", txtdc_ded_for_Finc);
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schB", "dc_ded_for_dvdnds", "1001", txtdc_ded_for_dvdnds);
         }
@@ -702,6 +701,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, htmlExc.Message.ToString());
                     frmSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                     return;
                 }
