@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // gstrRegionName, so it shows which query failed.
             BraneNo.gstrRegionName = "DC SCORP SCHC0001";
             // This fills the state combo once. The list order decides SelectedIndex, and
-            // validation treats index 0 as "no state chosen".
+            // validation treats index -1 as "no state chosen".
             dtResData = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
             for (int intRow = 0; intRow < dtResData.Rows.Count; intRow++)
             {
@@ -626,6 +626,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     frmErrorReport.ShowDialog();
                     // After a failed save, the error is reported and the control is disposed,
                     // which ends this screen.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
@@ -721,8 +722,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     if (strCheckName == "ALL" || strCheckName == "cbodc_offcr_state")
                     {
                         cbodc_offcr_state.Appearance.BackColor = Color.White;
-                        // State index 0 counts as no state, like -1.
-                        if (cbodc_offcr_state.SelectedIndex == -1 || cbodc_offcr_state.SelectedIndex == 0)
+                        if (cbodc_offcr_state.SelectedIndex == -1)
                         {
                             errproCALDELOR.SetError(cbodc_offcr_state, BraneNo.getErrorMessage("StateErr"));
                             cbodc_offcr_state.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -733,7 +733,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
                 // When a real state is chosen and the zip is numeric, the zip must also belong to
                 // that state according to IsValidZip.
-                if (strCheckName == "ALL" && cbodc_offcr_state.SelectedIndex != -1 && cbodc_offcr_state.SelectedIndex != 0 && BraneNo.IsNumeric(txtdc_offcr_zip.Text) == 1 && BraneNo.IsValidZip(cbodc_offcr_state.Value.ToString(), txtdc_offcr_zip.Text) == 0)
+                if (strCheckName == "ALL" && cbodc_offcr_state.SelectedIndex != -1 && BraneNo.IsNumeric(txtdc_offcr_zip.Text) == 1 && BraneNo.IsValidZip(cbodc_offcr_state.Value.ToString(), txtdc_offcr_zip.Text) == 0)
                 {
                     errproCALDELOR.SetError(txtdc_offcr_zip, BraneNo.getErrorMessage("ZipErr"));
                     txtdc_offcr_zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -800,9 +800,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
                 base.Dispose();
+                return;
             }
-            // The scratchpad look is applied to the two amount fields even after a load error.
-            // This shows which values come from a scratchpad.
+            // The scratchpad look is applied to the two amount fields. This shows which values
+            // come from a scratchpad.
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schC", "dc_compn_elrevan", strRecordId, txtdc_compn_elrevan);
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schC", "dc_exp_ac_alwncs", strRecordId, txtdc_exp_ac_alwncs);
         }
@@ -826,7 +827,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
         /// <summary>
         /// The whole screen's records are deleted after one confirmation when there is a single row
-        /// or the panel is open. With the panel open, only the id of the first grid row is taken.
+        /// or the panel is open. With the panel open, only the id of the current record is taken.
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
@@ -839,7 +840,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     StringCollection strcolRecIDs = new StringCollection();
                     if (gbxDCSCorp.Visible)
                     {
-                        strcolRecIDs.Add(dgvDCSchC.Rows[0].Cells["dc_scorp_schCID"].Value.ToString().Trim());
+                        strcolRecIDs.Add(mstrAction == "Add" ? "" : strRecordId);
                         ActionOnDeleteRecord(strcolRecIDs);
                         gbxDCSCorp.Visible = false;
                         return;
@@ -885,7 +886,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     BraneNo.gstrRegionName = "DC SCORP SCHC0010";
                     XMLFormConnect.XMLQuery("delete from dc_scorp_schC where dc_scorp_schCID='" + strcolRecIDtoDel[intIndex] + "'");
                     BraneNo.gstrRegionName = "DC SCORP SCHC0011";
-                    XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_scorp_schC'");
+                    XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_scorp_schC' & parent_id='" + strcolRecIDtoDel[intIndex] + "'");
                 }
                 ZendaZo.CalculateRefundMeter(this);
                 ReloadSchCSummary();
@@ -1045,13 +1046,13 @@ namespace NorsaVo.ZentaNex.SolnoNex
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, hence the negation. Example: scrolled to 100, the read gives
                             // -100 and the new position is 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                             return;
                         }
                         if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
