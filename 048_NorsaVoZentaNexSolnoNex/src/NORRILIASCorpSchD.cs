@@ -644,6 +644,7 @@ namespace NorsaVo.ZentaNex.SolnoNex {
                 } catch (Exception oltError) {
                     // On failure the error is reported and this screen is disposed. Disposal also
                     // runs the memory-to-file store.
+                    this.blnErrFlag = true;
                     draveLia ErrorInfo = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltError.Message.ToString());
                     ErrorInfo.ShowDialog();
                     this.Dispose();
@@ -720,9 +721,9 @@ namespace NorsaVo.ZentaNex.SolnoNex {
                 draveLia ErrorInfo = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltError.Message.ToString());
                 ErrorInfo.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // This sits outside the try block, so the field's scratch pad appearance is applied
-            // for strRecordId after every load attempt.
+            // The field's scratch pad appearance is applied for strRecordId after every load.
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schD", "dc_txs_amnt", strRecordId, this.txtdc_txs_amnt);
         }
 
