@@ -17,6 +17,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // appearances set during load are not repainted over.
             ApplyTheme();
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             JALVOTIXFedContextMenu OLTOBJContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip passCntMenu = OLTOBJContextMenu.GenerateContextMenu();
@@ -512,6 +516,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia showError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 showError.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Editable amounts get the scratch-pad appearance when pad entries exist. The computed
             // taxable-income line gets the override appearance instead, matching its override
@@ -568,6 +573,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia showError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     showError.ShowDialog();
                     this.Dispose();
