@@ -34,6 +34,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // Loads before any handlers are wired, so setting Checked here runs no CheckedChanged
             // handler. LoadStoredValues sets the enabled fields itself.
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             //1855 Basic Context Menu code Change Start
             JALVOTIXFedContextMenu newContextmenu = new JALVOTIXFedContextMenu();
@@ -676,10 +680,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                 sendErrorReport.ShowDialog();
                 base.Dispose();
+                return;
             }
 
-            // Runs even after a caught read failure. It marks fields that have scratchpad entries,
-            // keyed by table, field and "1001".
+            // Marks fields that have scratchpad entries, keyed by table, field and "1001".
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schF", "dc_pyrll_fctr_col2", "1001", txtdc_pyrll_fctr_col2);
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schF", "dc_sales_fctr_col2", "1001", txtdc_sales_fctr_col2);
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schF", "dc_sales_fctr2_col1", "1001", txtDcSalesFctr2Col1);
@@ -721,8 +725,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-            // blnErrFlag comes from validation. Every save path checks it before doing anything
-            // more.
+            // blnErrFlag comes from validation or a failed save. Every save path checks it before
+            // doing anything more.
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
@@ -765,6 +769,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         sendErrorReport.ShowDialog();
                         // The control disposes itself after a failed save. The Disposed handler
                         // still writes the store to file.
+                        blnErrFlag = true;
                         base.Dispose();
                     }
             }
