@@ -93,6 +93,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // Values are loaded after the visibility switch because LoadStoredValues picks which
             // distribution boxes to fill from their Visible state.
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
             // Added for Context Menu
             JALVOTIXFedContextMenu jalvoTixFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip contextMenuStrip = jalvoTixFedContextMenu.GenerateContextMenu();
@@ -601,11 +605,11 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             catch (Exception exc)
             {
-                // On a load error the report dialog is shown and the control disposes itself; the
-                // override styling below still runs afterwards.
+                // On a load error the report dialog is shown and the control disposes itself.
                 NorsaVo.TalviRel.draveLia frmErrorForm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrorForm.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The override and scratch-pad styling is applied after the values load, so it
             // reflects the data just read; "1001" matches the last Tag part of every amount
@@ -683,6 +687,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     NorsaVo.TalviRel.draveLia frmErrorForm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     frmErrorForm.ShowDialog();
+                    blnErrFlag = true;
                     // On a save error the control disposes itself after the report dialog closes.
                     this.Dispose();
                 }
