@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -563,14 +564,14 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     if (strCheckName == "ALL" || strCheckName == "cbodc_prprty_state")
                     {
                         cbodc_prprty_state.Appearance.BackColor = Color.White;
-                        if (cbodc_prprty_state.SelectedIndex == -1 || cbodc_prprty_state.SelectedIndex == 0)
+                        if (cbodc_prprty_state.SelectedIndex == -1)
                         {
                             errproCALDELOR.SetError(cbodc_prprty_state, BraneNo.getErrorMessage("StateErr"));
                             cbodc_prprty_state.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
                     }
-                    if (strCheckName == "ALL" && cbodc_prprty_state.SelectedIndex != -1 && cbodc_prprty_state.SelectedIndex != 0 && BraneNo.IsNumeric(txtdc_prprty_zip.Text) == 1 && BraneNo.IsValidZip(cbodc_prprty_state.Value.ToString(), txtdc_prprty_zip.Text) == 0)
+                    if (strCheckName == "ALL" && cbodc_prprty_state.SelectedIndex != -1 && BraneNo.IsNumeric(txtdc_prprty_zip.Text) == 1 && BraneNo.IsValidZip(cbodc_prprty_state.Value.ToString(), txtdc_prprty_zip.Text) == 0)
                     {
                         errproCALDELOR.SetError(txtdc_prprty_zip, BraneNo.getErrorMessage("ZipErr"));
                         txtdc_prprty_zip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -624,6 +625,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                 frmSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schI", "dc_grs_amnt_rnt", strRecordId, txtdc_grs_amnt_rnt);
             BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schI", "dc_dpre_amort", strRecordId, txtdc_dpre_amort);
@@ -656,8 +658,15 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     StringCollection strcolSelectedRecords = new System.Collections.Specialized.StringCollection();
                     if (gbxDCSCorp.Visible == true)
                     {
-                        strcolSelectedRecords.Add(dgvDCSchC.Rows[0].Cells["dc_scorp_schIID"].Value.ToString().Trim());
-                        ActionOnDeleteRecord(strcolSelectedRecords);
+                        if (mstrAction == "Add")
+                        {
+                            ReloadSchISummary();
+                        }
+                        else
+                        {
+                            strcolSelectedRecords.Add(strRecordId);
+                            ActionOnDeleteRecord(strcolSelectedRecords);
+                        }
                         gbxDCSCorp.Visible = false;
                     }
                     else
@@ -821,12 +830,12 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
