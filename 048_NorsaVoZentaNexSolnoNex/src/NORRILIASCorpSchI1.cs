@@ -680,6 +680,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 					// control.
 					NorsaVo.TalviRel.draveLia fobjSendErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					fobjSendErrorReport.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -774,6 +775,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 				NorsaVo.TalviRel.draveLia fobjSendErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				fobjSendErrorReport.ShowDialog();			
 				this.Dispose();
+				return;
 			}
 			//change appearance for scratch pad value from URPREP table
 			BraneNo.changeApprIfScracthPad("dc", "dc_scorp_schI1", "dc_dedtn_amnt", strRecordId, txtdc_dedtn_amnt);
@@ -801,7 +803,10 @@ namespace NorsaVo.ZentaNex.SolnoNex
 					StringCollection strcolRecIDtoDel = new StringCollection();
 					if(gbxDCSCorp.Visible == true)
 					{
-					strcolRecIDtoDel.Add(dgvDCSchI1.Rows[0].Cells["dc_scorp_schI1ID"].Value.ToString().Trim());
+					if(mstrAction.ToUpper() == "EDIT")
+						strcolRecIDtoDel.Add(strRecordId);
+					else
+						ReloadSchI1Summary();
 						this.ActionOnDeleteRecord(strcolRecIDtoDel);
 						gbxDCSCorp.Visible=false;
 					}
@@ -854,7 +859,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 					BraneNo.gstrRegionName = "DC S SCH I10008";
 					XMLFormConnect.XMLQuery("delete from dc_scorp_schI1 where dc_scorp_schI1ID='" + strcolRecIDtoDel[i] + "'");
 					BraneNo.gstrRegionName = "DC S SCH I10009";
-					XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_scorp_schI1'");
+					XMLFormConnect.XMLQuery("delete from dc_scratchpad_info where table_name='dc_scorp_schI1' & parent_id='" + strcolRecIDtoDel[i] + "'");
 				}
 				// The meter is recalculated once after all deletes, then the grid is reloaded.
 				ZendaZo.CalculateRefundMeter(this);	
