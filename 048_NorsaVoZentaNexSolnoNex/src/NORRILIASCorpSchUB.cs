@@ -21,6 +21,9 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // Loads before the handlers below are attached, so filling the fields does not fire
             // the focus or key handlers.
             LoadStoredValues();
+			if (this.IsDisposed) {
+				return;
+			}
 			JALVOTIXFedContextMenu contextMenu = new JALVOTIXFedContextMenu();
 			ContextMenuStrip c = contextMenu.GenerateContextMenu();
 			ContextMenuStrip = c;
@@ -458,6 +461,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 // After any load failure, the error report is shown and the control disposes
                 // itself.
                 this.Dispose();
+                return;
             }
             // Changes the look of each field that has a scratchpad entry under parent id "1001".
             // The employee and assistance fields are not checked.
@@ -520,6 +524,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     objdraveLia.ShowDialog();
                     // After a failed save, the error report is shown and the control disposes
                     // itself.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
