@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
             BraneNo.gstrRegionName = "DC SCORP SCHB112820161050";
             // The state list is filled once, upper-cased, from the reference table. The validation
-            // below treats index 0 as "no state".
+            // below treats index -1 as "no state".
             dtResData = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
             for (int i=0;i<dtResData.Rows.Count;i++)
             {
@@ -197,8 +197,6 @@ namespace NorsaVo.ZentaNex.SolnoNex
             this.cboDcSchbDivState.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             this.cboDcSchbDivState.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
             this.cboDcSchbDivState.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
-            this.txtDcSchbDivZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtDcSchbDivCity.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             //------------------------------------
             // Modify Enter and Leave events for some controls
@@ -767,6 +765,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frm.ShowDialog();
+                    blnErrFlag = true;
                     // After a storage failure is reported, the form is disposed and the caller's
                     // flow ends here.
                     Dispose();
@@ -810,6 +809,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frm.ShowDialog();
                     Dispose();
+                    return;
                 }
             }
             //----------------------------------------
@@ -941,9 +941,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 {
                     cboDcSchbDivState.Appearance.BackColor = Color.White;
 
-                    // Index 0 counts as no selection, so the first state loaded into the list can
-                    // never be accepted.
-                    if (cboDcSchbDivState.SelectedIndex == -1 || cboDcSchbDivState.SelectedIndex == 0)
+                    // Index -1 counts as no selection.
+                    if (cboDcSchbDivState.SelectedIndex == -1)
                     {
                         errproCALDELOR.SetError(cboDcSchbDivState, BraneNo.getErrorMessage("StateErr"));
                         cboDcSchbDivState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -954,7 +953,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 //--------------------------------------
                 // State + ZIP
                 //--------------------------------------
-                if (strCheckName == "ALL" && cboDcSchbDivState.SelectedIndex != -1 && cboDcSchbDivState.SelectedIndex != 0 && BraneNo.IsNumeric(txtDcSchbDivZip.Text) == 1 && BraneNo.IsValidZip(cboDcSchbDivState.Value.ToString(), txtDcSchbDivZip.Text) == 0)
+                if (strCheckName == "ALL" && cboDcSchbDivState.SelectedIndex != -1 && BraneNo.IsNumeric(txtDcSchbDivZip.Text) == 1 && BraneNo.IsValidZip(cboDcSchbDivState.Value.ToString(), txtDcSchbDivZip.Text) == 0)
                 {
                     errproCALDELOR.SetError(txtDcSchbDivZip, BraneNo.getErrorMessage("ZipErr"));
                     txtDcSchbDivZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
