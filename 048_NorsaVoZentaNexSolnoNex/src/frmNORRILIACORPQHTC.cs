@@ -494,6 +494,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     // on it can be saved.
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, e.Message.ToString());
                     frmErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -592,6 +593,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // taxpayer ID, name and share checks above run every time.
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcAcquireMonth")
             {
+                cboDcQhtcAcquireMonth.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcAcquireMonth, "");
                 if (cboDcQhtcAcquireMonth.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcAcquireMonth, BraneNo.getErrorMessage("MonthErr"));
@@ -601,6 +604,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcAcquireDate")
             {
+                cboDcQhtcAcquireDate.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcAcquireDate, "");
                 if (cboDcQhtcAcquireDate.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcAcquireDate, BraneNo.getErrorMessage("DayErr"));
@@ -610,6 +615,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcAcquireYear")
             {
+                cboDcQhtcAcquireYear.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcAcquireYear, "");
                 if (cboDcQhtcAcquireYear.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcAcquireYear, BraneNo.getErrorMessage("YearErr"));
@@ -620,6 +627,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
 
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcSoldMonth")
             {
+                cboDcQhtcSoldMonth.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcSoldMonth, "");
                 if (cboDcQhtcSoldMonth.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcSoldMonth, BraneNo.getErrorMessage("MonthErr"));
@@ -629,6 +638,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcSoldDate")
             {
+                cboDcQhtcSoldDate.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcSoldDate, "");
                 if (cboDcQhtcSoldDate.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcSoldDate, BraneNo.getErrorMessage("DayErr"));
@@ -638,6 +649,8 @@ namespace NorsaVo.ZentaNex.SolnoNex
             }
             if (strCheckName == "ALL" || strCheckName == "cboDcQhtcSoldYear")
             {
+                cboDcQhtcSoldYear.Appearance.BackColor = Color.White;
+                errproCALDELOR.SetError(cboDcQhtcSoldYear, "");
                 if (cboDcQhtcSoldYear.SelectedIndex < 1)
                 {
                     errproCALDELOR.SetError(cboDcQhtcSoldYear, BraneNo.getErrorMessage("YearErr"));
