@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     }
                     //Update Statement
                     strQueryClause = "update dc_d8609ds_recip_info set ";
-                    strQueryClause += "dc_d8609ds_recip_name='" + txtDcD8609DsRecipName.Text + "'";
+                    strQueryClause += "dc_d8609ds_recip_name='" + BraneNo.FixText(txtDcD8609DsRecipName.Text) + "'";
                     strQueryClause += ",dc_d8609ds_recip_tin='" + txtDcD8609DsRecipTin.Text + "'";
                     strQueryClause += ",dc_d8609ds_recip_naic='" + BraneNo.FormatNumber(txtDcD8609DsRecipNaic.Text) + "'";
                     strQueryClause += ",dc_d8609ds_crdt_elrevan='" + BraneNo.JALVOTIXRound(Convert.ToDouble(txtDcD8609DsCrdtElrevan.Text)) + "'";
@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                 }
                 catch (Exception myException)
                 {
+                    mblnErrFlag = true;
                     draveLia frmMyExp = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
                     frmMyExp.ShowDialog();
                     Dispose();
