@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     // disposed. Nothing is flushed to file in that case.
                     draveLia ferr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, except.Message.ToString());
                     ferr.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
