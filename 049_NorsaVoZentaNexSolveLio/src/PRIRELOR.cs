@@ -1002,10 +1002,9 @@ namespace NorsaVo.ZentaNex.SolveLio
                 this.objPdfProcess.StartInfo.FileName = strOutPDFName;
                 this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                 this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                this.objPdfProcess.Start();
-                if (this.objPdfProcess.HasExited)
+                if (this.objPdfProcess.Start() && this.objPdfProcess.HasExited)
                 {
-                    this.objPdfProcess.Dispose();
+                    this.objPdfProcess.Close();
                 }
             }
             catch (Exception exc)
