@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLFormConnect.gstrFileName, exp.Message.ToString());
                     draveLia.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -314,7 +315,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -336,7 +337,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelp = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -457,6 +458,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     XMLFormConnect.gstrFileName, exp.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfOverride("de", "de_sp_200_01", "de_tax_lumsum_dist_sp", "1001", this.txtDeTaxLumsumDistSp);
             BraneNo.changeApprIfOverride("de", "de_pri_200_01", "de_tax_lumsum_dist_pri", "1001", this.txtDeTaxLumsumDistPri);
