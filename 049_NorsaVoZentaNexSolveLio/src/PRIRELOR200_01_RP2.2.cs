@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.SolveLio
       {
         // A named control uses its own tag, and an unnamed inner part falls back to its parent's
         // tag.
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           strTagname = this.ActiveControl.Tag.ToString().Trim();
         else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
           strTagname = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.SolveLio
       {
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         {
-          if (this.ActiveControl.Name != "")
+          if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             TagName = this.ActiveControl.Tag.ToString().Trim();
           else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
             TagName = this.ActiveControl.Parent.Tag.ToString().Trim();
