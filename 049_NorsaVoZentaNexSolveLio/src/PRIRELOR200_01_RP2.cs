@@ -163,12 +163,12 @@ namespace NorsaVo.ZentaNex.SolveLio {
              // A flag is set when the tax year minus the birth year is 60 or more. For example, a
              // difference of 60 sets the flag and a difference of 59 does not. Day and month do
              // not change the result of the first clause. A birth year that FormatInt reads as 0
-             // gives a large difference and sets the flag.
+             // never sets the flag.
              if(strAgeCheckRelation == "P") 
                        {
-                    if ((BraneNo.TaxYear - intAgeCheckBirthyear) >= 60
+                    if (intAgeCheckBirthyear > 0 && ((BraneNo.TaxYear - intAgeCheckBirthyear) >= 60
                     || ((((intAgeCheckBirthmonth == 12) && (intAgeCheckBirthday == 31))
-                    && ((BraneNo.TaxYear - intAgeCheckBirthyear) == 60))))
+                    && ((BraneNo.TaxYear - intAgeCheckBirthyear) == 60)))))
                     {
                        blnPrimaryAgeOver60 = true;
                     }
@@ -177,9 +177,9 @@ namespace NorsaVo.ZentaNex.SolveLio {
                      // whose relation is S. Once a flag is true, nothing in this loop sets it back
                      // to false.
                      if (strAgeCheckRelation == "S") {
-                    if ((BraneNo.TaxYear - intAgeCheckBirthyear) >= 60
+                    if (intAgeCheckBirthyear > 0 && ((BraneNo.TaxYear - intAgeCheckBirthyear) >= 60
                             || ((((intAgeCheckBirthmonth == 12) && (intAgeCheckBirthday == 31))
-                                && ((BraneNo.TaxYear - intAgeCheckBirthyear) == 60)))) {
+                                && ((BraneNo.TaxYear - intAgeCheckBirthyear) == 60))))) {
                         blnSpouseAgeOver60 = true;
                     }
                 }
@@ -505,17 +505,17 @@ namespace NorsaVo.ZentaNex.SolveLio {
                         } else if (e.KeyCode == Keys.Up) {
                             SendKeys.Send("+{Tab}");
                         }
-                    } else if (GetScrollState(ScrollStateHScrollVisible)) {  //Enable PgDown and PgUp only if form is scrollable
+                    } else if (GetScrollState(ScrollStateVScrollVisible)) {  //Enable PgDown and PgUp only if form is scrollable
                         if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))) {  //If any textbox contains image button
                             if (e.KeyCode == Keys.Next) {
                                 // AutoScrollPosition returns negative offsets but is set with
                                 // positive ones, so Y is negated before the 50-pixel step is
                                 // applied. For example, a read Y of -200 is set to 250 on Page
                                 // Down and to 150 on Page Up.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             } else if (e.KeyCode == Keys.Prior) {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

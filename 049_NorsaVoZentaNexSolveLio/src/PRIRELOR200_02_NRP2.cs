@@ -284,8 +284,8 @@ namespace NorsaVo.ZentaNex.SolveLio
                     // 60 or more, the flag is set whatever the birth month and day. A birth year
                     // of TaxYear-60 passes on any date, and TaxYear-59 never passes. The December
                     // 31 clause only applies when the difference is exactly 60.
-                    if (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || 
-                        (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && (BraneNo.TaxYear - intAgeCheckBirthyear) == 60))
+                    if (intAgeCheckBirthyear > 0 && (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || 
+                        (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && (BraneNo.TaxYear - intAgeCheckBirthyear) == 60)))
                     {
                         blnPrimaryAgeOver60 = true;
                     }
@@ -297,9 +297,9 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     // This is the same year-difference rule as for the primary row. The spouse
                     // flag is set on its own, so either flag can be true without the other.
-                    if (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 ||
+                    if (intAgeCheckBirthyear > 0 && (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 ||
                        (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 &&
-                        (BraneNo.TaxYear - intAgeCheckBirthyear) == 60))
+                        (BraneNo.TaxYear - intAgeCheckBirthyear) == 60)))
                     {
                         blnSpouseAgeOver60 = true;
                     }
