@@ -384,19 +384,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (base.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, hence the negation. Scrolled 120 px down, the getter gives Y
                             // = -120, and PageDown sets 170, a 50 px step.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -573,9 +573,9 @@ namespace NorsaVo.ZentaNex.SolveLio
                 // After the error report the screen disposes itself.
                 JALVOTIXFedReport.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Runs after the try/catch, even when loading failed, to mark fields that carry an
-            // override.
+            // Runs after the try/catch to mark fields that carry an override.
             BraneNo.changeApprIfOverride("de", "de_pri_200_01", "de_no_exmpts_pri", "1001", txtDeNoExmptsPri);
             BraneNo.changeApprIfOverride("de", "de_pri_200_01", "de_tax_imposed_pri", "1001", txtDeTaxImposedPri);
             BraneNo.changeApprIfOverride("de", "de_pri_200_01", "de_frm700_tax_credits_pri", "1001", txtDeFrm700TaxCreditsPri);
@@ -628,6 +628,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     //Below function is to throw the error report.
                     draveLia JALVOTIXFedReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     JALVOTIXFedReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -648,12 +649,11 @@ namespace NorsaVo.ZentaNex.SolveLio
             string helpOnIndex = "";
             if (this.ActiveControl != null)
             {
-                // A control with a name takes help from its own Tag, and otherwise from its
-                // parent's Tag. If only the parent Tag is set while the control has a name,
-                // ToString on the null Tag throws.
+                // A control with a name and a Tag takes help from its own Tag, and otherwise
+                // from its parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         helpOnIndex = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         helpOnIndex = this.ActiveControl.Tag.ToString().Trim();
                     }
