@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 				jalvotixSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLFormConnect.gstrFileName, exp.Message.ToString());
 				jalvotixSendErrorReport.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			
 			//get the PDF Audit info
@@ -328,8 +329,9 @@ namespace NorsaVo.ZentaNex.SolveLio
 				catch(Exception exp)
 				{
 					// On a failed update the error report names the update stage, and the control
-					// is disposed. mblnErrFlag is not set here, so the caller still goes on to
-					// calculate the refund and reload.
+					// is disposed. mblnErrFlag is set here, so the caller skips the refund
+					// calculation and the reload.
+					mblnErrFlag = true;
 					draveLia jalvotixSendErrorReport;
 					jalvotixSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLFormConnect.gstrFileName, exp.Message.ToString());
 					jalvotixSendErrorReport.ShowDialog();
