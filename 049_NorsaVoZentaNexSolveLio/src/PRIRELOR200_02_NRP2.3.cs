@@ -154,11 +154,11 @@ namespace NorsaVo.ZentaNex.SolveLio
 		{
 			string strHelpKeywd = "";
 
-			// The control's own Tag is used when the control has a name. Otherwise the parent's
+			// The control's own Tag is used when the control has a name and a Tag. Otherwise the parent's
 			// Tag is used, but only if it is non-blank.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpKeywd = ActiveControl.Tag.ToString().Trim();
 				}
@@ -187,7 +187,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 			{
 				if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 				{
-					if (ActiveControl.Name != "")
+					if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					{
 						strHelpKeywd = ActiveControl.Tag.ToString().Trim();
 					}
