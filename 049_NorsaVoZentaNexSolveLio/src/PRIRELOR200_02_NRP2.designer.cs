@@ -241,12 +241,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + (50))); // 50 is used to borwse down in Vertical to alow dragability
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + (50))); // 50 is used to borwse down in Vertical to alow dragability
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - (50))); // 50 is used to borwse up in Vertical to alow dragability
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - (50))); // 50 is used to borwse up in Vertical to alow dragability
                                 e.Handled = true;
                             }
                         }
@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             frmZentaNexCommonPart objChild = new frmZentaNexCommonPart("DE");
             objChild.Dock = DockStyle.Fill;
             objChild.ShowDialog();
+            objChild.Dispose();
             CalculateRefundMeter();
             loadStoredValues();
         }
