@@ -45,10 +45,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     this.txtde200esnonrefundcrd.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_200es_nonrefund_crd"].ToString());
                     this.txtde200eseic.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_200es_eic"].ToString());
                     this.txtdeestitaxcrd.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_esti_tax_crd"].ToString());
-                    if (dtResData.Rows[0]["de_dist_even_ind"].ToString() == "1")
-                    {
-                        this.chkdeothtaxpay1.Checked = true;
-                    }
+                    this.chkdeothtaxpay1.Checked = (dtResData.Rows[0]["de_dist_even_ind"].ToString() == "1");
                     this.txtde200esfirstamnt.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_200es_first_amnt"].ToString().Trim());
                     this.txtde200esoverpayamnt1.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_200es_overpay_amnt1"].ToString().Trim());
                     this.txtde200essecondamnt.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["de_200es_second_amnt"].ToString().Trim());
@@ -182,6 +179,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     draveLia frmOLTPS = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excepJALVOTIX.Message.ToString());
                     frmOLTPS.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -295,31 +293,31 @@ namespace NorsaVo.ZentaNex.SolveLio
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
