@@ -463,18 +463,18 @@ namespace NorsaVo.ZentaNex.SolveLio
                         else if (e.KeyCode == Keys.Up) System.Windows.Forms.SendKeys.Send("+{Tab}");
                     }
                     //if called more then once can lead to erratic scrolling
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back negative while it is set as positive,
                             // which is why Y is negated before adding 50.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -706,6 +706,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                             updateQuery = updateQuery + ",de_bank_info_ind='0'";
                             updateQuery = updateQuery + ",de_account_type=''";
                             updateQuery = updateQuery + ",de_routing_number=''";
+                            updateQuery = updateQuery + ",de_account_number=''";
                             updateQuery = updateQuery + ",de_ew_day=''";
                             updateQuery = updateQuery + ",de_ew_month=''";
                             updateQuery = updateQuery + ",de_ew_year=''";
@@ -753,6 +754,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     TalviRel.draveLia jalvotixSndErr = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     jalvotixSndErr.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     Dispose();
                 }
             }
@@ -988,7 +990,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             string strFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1015,7 +1017,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             string strFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1054,7 +1056,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -1416,9 +1418,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         }
 
         /// <summary>
-        /// Clears the bank, date and indicator fields after confirmation. The account number column
-        /// is not in this update. The meter refresh and reload run whether or not the user
-        /// confirmed.
+        /// Clears the bank, date and indicator fields after confirmation. The meter refresh and
+        /// reload run whether or not the user confirmed.
         /// </summary>
         private void ActionOnDeleteRecord()
         {
@@ -1428,6 +1429,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 TalviRel.XMLFormConnect.XMLQuery("update de_pri_200_01 set "
                     + "de_routing_number=''"
+                    + ",de_account_number=''"
                     + ",de_account_type=''"
                     + ",de_ew_month=''"
                     + ",de_ew_day=''"
