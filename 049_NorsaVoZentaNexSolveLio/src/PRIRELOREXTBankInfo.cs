@@ -427,12 +427,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                         if (rdoDEExtAccType.CheckedIndex == 0)
                             strQueryClause += ",de_ext_acc_type='C'";
                         else strQueryClause += ",de_ext_acc_type='S'";
-                        strQueryClause += ",de_ext_routing_nbr='" + txtDEExtRoutingNbr.Text + "'";
-                        strQueryClause += ",de_ext_account_nbr='" + txtDEExtAccNbr.Text+ "'";
+                        strQueryClause += ",de_ext_routing_nbr='" + BraneNo.FixText(txtDEExtRoutingNbr.Text) + "'";
+                        strQueryClause += ",de_ext_account_nbr='" + BraneNo.FixText(txtDEExtAccNbr.Text) + "'";
                         // Apostrophes are removed from the free-text fields because each value is
                         // placed inside a single-quoted literal in the query text. The routing and
-                        // account numbers are not stripped here, because ValidateInputs has
-                        // already limited them to a length check and an alphanumeric check.
+                        // account numbers are quoted with FixText, because the user may continue
+                        // past validation errors.
                         strQueryClause += ",de_ext_account_holder='" + txtDEExtAccHolderName.Text.Replace("'", "") + "'";
                         strQueryClause += ",de_ext_acc_identity_nbr='" + txtDEExtAccIdentityNbr.Text.Replace("'", "") + "'";
                         // After the cut-off the picker is hidden, so today's date is saved
@@ -868,34 +868,34 @@ namespace NorsaVo.ZentaNex.SolveLio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // expects positive ones, hence the negation. When scrolled 100 px down, the
                     // getter gives Y = -100 and PageDown sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is always passed on to the base class as well, so normal dialog key
                 // handling still happens after scrolling.
