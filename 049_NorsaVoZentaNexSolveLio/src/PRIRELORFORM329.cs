@@ -418,19 +418,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(0x2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(0x4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if ((e.KeyCode == Keys.Next))
                         {
                             // AutoScrollPosition is read back as negative numbers but is set as
                             // positive ones, so the sign is flipped; for example Y of -100 becomes
                             // 150 on PageDown.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if ((e.KeyCode == Keys.Prior))
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -647,9 +647,10 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, jalvotixExcep.Message.ToString());
                 frmErr.ShowDialog();
-                // On a load failure the control disposes itself after the error report, but
-                // execution continues to ReLoadStoredValues below.
+                // On a load failure the control disposes itself after the error report and stops
+                // here.
                 base.Dispose();
+                return;
             }
             //##-----------For ALL Load Stored Value------------------
             ReLoadStoredValues();
@@ -665,16 +666,16 @@ namespace NorsaVo.ZentaNex.SolveLio
             dtResData = XMLFormConnect.XMLQuery(customerQuery);
             if (dtResData.Rows.Count > 0)
             {
-                // The name parts are joined without any spaces; if no row matches, the earlier
+                // The name parts are joined with single spaces; if no row matches, the earlier
                 // name is kept.
-                strPrimaryName = dtResData.Rows[0]["first_name"].ToString().Trim() + dtResData.Rows[0]["middle_initial"].ToString().Trim() + dtResData.Rows[0]["last_name"].ToString().Trim();
+                strPrimaryName = (dtResData.Rows[0]["first_name"].ToString().Trim() + " " + (dtResData.Rows[0]["middle_initial"].ToString().Trim() + " " + dtResData.Rows[0]["last_name"].ToString().Trim()).Trim()).Trim();
 
             }
             customerQuery = @"select first_name,middle_initial,last_name from customer where relation='S'";
             dtResData = XMLFormConnect.XMLQuery(customerQuery);
             if (dtResData.Rows.Count > 0)
             {
-                strSpouseName = dtResData.Rows[0]["first_name"].ToString().Trim() + dtResData.Rows[0]["middle_initial"].ToString().Trim() + dtResData.Rows[0]["last_name"].ToString().Trim();
+                strSpouseName = (dtResData.Rows[0]["first_name"].ToString().Trim() + " " + (dtResData.Rows[0]["middle_initial"].ToString().Trim() + " " + dtResData.Rows[0]["last_name"].ToString().Trim()).Trim()).Trim();
 
             }
 
@@ -928,6 +929,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, jalvotixExcep.Message.ToString());
                 frmErr.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Reloading after the save refreshes the grid and the fields from the store, so any
             // normalisation done by the store shows up on screen.
@@ -1145,9 +1147,8 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     XMLFormConnect.XMLQuery(@"delete from de_f329 where de_f329ID='" + strcolRecIDtoDel[i] + "'");
                     //##---Delete from Scratch pad
-                    string deleteScartchPadQuery = "delete from de_scratchpad_info where table_name='de_f329'";
-                    // This delete removes every scratch-pad row for de_f329, not only those of the
-                    // deleted record.
+                    string deleteScartchPadQuery = "delete from de_scratchpad_info where table_name='de_f329' & parent_id='" + strcolRecIDtoDel[i] + "'";
+                    // This delete removes only the scratch-pad rows of the deleted record.
                     XMLFormConnect.XMLQuery(deleteScartchPadQuery);
                 }
                 // The recalculation happens before the grid reload, so the meter is triggered once
