@@ -56,6 +56,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 				// after calculation of tax again Get stored amount and show it.
 				this.LoadStoredValues();
 			}
+			frmZentaNexScratchPadNew.Dispose();
 
 		}
 
