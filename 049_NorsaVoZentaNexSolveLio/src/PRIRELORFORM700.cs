@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.SolveLio {
                 BraneNo.gblnCanBypassWarn = false;
                 frmPRIRELOROverride myrrd = new frmPRIRELOROverride(attribute1, attribute2, attribute3, attribute4, attribute5);
                 myrrd.ShowDialog();
+                myrrd.Dispose();
                 // Refund and stored values are reloaded only when the dialog leaves the flag
                 // false.
                 if (!BraneNo.gblnCanBypassWarn)
