@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             string indexCode = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     indexCode = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         tagValue = this.ActiveControl.Tag.ToString().Trim();
                     }
