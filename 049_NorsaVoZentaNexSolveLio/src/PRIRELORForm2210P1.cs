@@ -414,16 +414,16 @@ namespace NorsaVo.ZentaNex.SolveLio
       else
       {
         // Page Up and Page Down scroll the form only when a vertical scroll bar is showing (scroll
-        // state 2) and focus is inside an UltraTextEditor. In any other case the keys keep their
-        // default behaviour.
-        if (!this.GetScrollState(2) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+        // state ScrollStateVScrollVisible) and focus is inside an UltraTextEditor. In any other case
+        // the keys keep their default behaviour.
+        if (!this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || !this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
           return;
         if (e.KeyCode == Keys.Next)
         {
           // AutoScrollPosition reads back negative offsets but is set with positive ones, so the Y
           // value is negated before the 50-pixel step is added. Without the negation, each page
           // key would jump the form back toward the top.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           e.Handled = true;
         }
         else
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             return;
           // Scrolling up has the same sign rule. Setting a negative result clamps to the top of
           // the scroll range.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
           e.Handled = true;
         }
       }
