@@ -119,9 +119,9 @@ namespace NorsaVo.ZentaNex.SolveLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control supplies its own Tag, which throws if that Tag is null.
-                // An unnamed control falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag supplies its own Tag. Any other control falls
+                // back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         fieldName = this.ActiveControl.Tag.ToString().Trim();
                     }
