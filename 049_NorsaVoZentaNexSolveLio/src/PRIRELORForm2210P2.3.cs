@@ -412,7 +412,11 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             // The prompt is shown modally before the stored data is removed.
             TalviRel.talsaNorNew objWarn = new TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete New York State IT-205 information?", 2);
-            objWarn.ShowDialog();
+            DialogResult drAnswer = objWarn.ShowDialog();
+            if (drAnswer == DialogResult.No || drAnswer == DialogResult.Cancel)
+            {
+                return;
+            }
 
             // The form rows and this form's scratchpad entries are both deleted. If the scratchpad
             // rows were kept, their values could come back on reload.
