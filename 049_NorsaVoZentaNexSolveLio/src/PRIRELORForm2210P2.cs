@@ -385,19 +385,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                         else if (e.KeyCode == Keys.Up)
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter takes positive ones, so Y is negated. Scrolled 120 pixels
                             // down, the getter gives -120 and this sets 170.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
