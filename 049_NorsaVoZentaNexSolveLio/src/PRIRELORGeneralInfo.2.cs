@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmPRIRELOROverride fmrSTDEOverride = new frmPRIRELOROverride(strRsltField, strTableName, strFieldName, strTbKeyName, strTbKeyField);
                 fmrSTDEOverride.ShowDialog();
+                fmrSTDEOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -145,14 +146,14 @@ namespace NorsaVo.ZentaNex.SolveLio
                             intStPartyearResInd = BraneNo.FormatInt(dtTaxInfo.Rows[0]["st_partyear_res_ind"].ToString().Trim());
                             if (intStPartyearResInd == 1)
                             {
-                                rdoResidentType.CheckedIndex = 1;
                                 intStateFilingIndPrevious = 1;
+                                rdoResidentType.CheckedIndex = 1;
                                 gbxPartYearInfo.Enabled = true;
                             }
                             else
                             {
-                                rdoResidentType.CheckedIndex = 2;
                                 intStateFilingIndPrevious = 2;
+                                rdoResidentType.CheckedIndex = 2;
                             }
 
                             // The group can be enabled here by line 127 or left enabled from an
@@ -183,8 +184,8 @@ namespace NorsaVo.ZentaNex.SolveLio
                     }
                     else
                     {
-                        rdoResidentType.CheckedIndex = 0;
                         intStateFilingIndPrevious = 0;
+                        rdoResidentType.CheckedIndex = 0;
                     }
 
                 }
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
             jalriFenStCommonpart.Dock = DockStyle.Fill;
             jalriFenStCommonpart.ShowDialog();
+            jalriFenStCommonpart.Dispose();
 
             // Values are reloaded so that the allocation results appear on this screen.
             CalculateRefundMeter();
