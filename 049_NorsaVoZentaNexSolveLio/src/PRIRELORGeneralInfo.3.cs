@@ -153,8 +153,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     dbQuery = dbQuery + ",de_residency_override_ind=" + BraneNo.FormatInt(rdoDeResidencyOverrideInd.Value.ToString()) + "";
                     dbQuery = dbQuery + ",de_force_long_form_ind=" + BraneNo.FormatInt(rdoDeForceLongFormInd.Value.ToString()) + "";
                     // Only digits are kept, so "2 exemptions" becomes 2; an entry with no digits
-                    // gives an empty string, leaving "de_no_exmpts_pri=" with no value, and the
-                    // query fails.
+                    // gives an empty string, so de_no_exmpts_pri is stored blank.
                     string noExmptsPri = new string(txtDeNoExmptsPri.Text.ToString().Where(char.IsDigit).ToArray());
                     dbQuery = dbQuery + ",de_no_exmpts_pri=" + noExmptsPri + "";
                     // When cboStatus has no value, de_filing_status is left out, and the stored
@@ -227,6 +226,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     draveLia f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     f.ShowDialog();
+                    mblnErrFlag = true;
                     // After the report dialog closes, the control is disposed, so the screen is
                     // not used again after a failed save.
                     this.Dispose();
