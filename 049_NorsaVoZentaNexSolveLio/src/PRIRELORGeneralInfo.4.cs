@@ -380,11 +380,9 @@ namespace NorsaVo.ZentaNex.SolveLio
                             mblnErrFlag = true;
                         }
 
-                        // Unlike the checks above, the spouse date order check does not test
-                        // cboStatus. When the second status entry is selected, the spouse dates
-                        // are compared even though they were never validated, so unselected parts
-                        // reach NumofDays as 0.
-                        if (mstrFilingStatus == "joint")
+                        // Like the checks above, the spouse date order check tests cboStatus, so
+                        // spouse dates are compared only when they were validated.
+                        if (mstrFilingStatus == "joint" && (rdoResidentType.CheckedIndex != 1 || cboStatus.SelectedIndex != 1))
                         {
                             intDay = 0;
                             intMonth = 0;
@@ -580,14 +578,13 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void showHelpOnIndex()
         {
             string strHelpPath = "";
-            // The outer test passes if either Tag is non-null. The branches below then dereference
-            // a Tag without a null check, so the control whose Tag is read must have a non-null
-            // Tag.
+            // The outer test passes if either Tag is non-null. The branches below read the
+            // control's own Tag only when it is non-null, else its parent's Tag.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. A nameless control, such as the inner
                 // edit part of a composite editor, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpPath = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -621,7 +618,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelpPath = this.ActiveControl.Tag.ToString().Trim();
                     }
