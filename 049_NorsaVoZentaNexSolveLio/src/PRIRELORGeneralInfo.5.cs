@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 						{
 							Form objMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",2);
 							objMsg.ShowDialog();
+							objMsg.Dispose();
 							// The answer is read from the shared flag after the dialog closes, not
 							// from the dialog's return value.
 							if (BraneNo.gblnWarningConfirmInd)
