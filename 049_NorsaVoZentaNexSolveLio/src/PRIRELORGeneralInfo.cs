@@ -622,7 +622,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                         }
                     }
                     // ID# 49176 - DE General Information - Text Box key conflict "Page up/Page down shortcuts do not work"
-                    else if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // Page keys are handled only when the focused box sits inside an
                         // UltraTextEditor and the scroll-state check passes.
@@ -631,12 +631,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                             // The AutoScrollPosition getter returns negative offsets, but the
                             // setter takes positive ones, so Y is negated. For example, scrolled
                             // 120 px down, the getter gives -120 and PageDown sets 170.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
