@@ -204,7 +204,11 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void VerifyAndSaveCustomerInfo()
         {
 
-            ValidateInputs("ALL");
+            mblnErrFlag = false;
+            if (rdoDePitReqPrslnInd.CheckedIndex == 0)
+            {
+                ValidateInputs("ALL");
+            }
 
             if (!mblnErrFlag)
             {
@@ -453,7 +457,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 if (txtDePitReqPhoneNum.Text.Length > 0 || txtDePitReqPhoneNum.Text.Length > 0)
                 {
                     if (!(txtDePitReqPhoneNum.Text == "" || txtDePitReqPhoneNum.Text.Length == 0 || txtDePitReqPhoneNum.Text.Length == 10
-                    && BraneNo.IsNumeric(txtDePitReqPhoneNum.Text) != 0) || txtDePitReqPhoneNum.Text == "0000000")
+                    && BraneNo.IsNumeric(txtDePitReqPhoneNum.Text) != 0) || txtDePitReqPhoneNum.Text == "0000000000")
                     {
                         errproSTDE.SetError(txtDePitReqPhoneNum, BraneNo.getErrorMessage("ArPhErr"));
                         txtDePitReqPhoneNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -792,17 +796,17 @@ namespace NorsaVo.ZentaNex.SolveLio
                     }
                     else
                     {
-                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true
                             && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -834,7 +838,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -905,6 +909,26 @@ namespace NorsaVo.ZentaNex.SolveLio
                 
 
             }
+            else
+            {
+                rdoDePitReqPrslnInd.Value = "1";
+                cboDePitReqDate.SelectedIndex = 0;
+                cboDePitReqMnth.SelectedIndex = 0;
+                cboDePitReqYear.SelectedIndex = 0;
+                txtDePitReqResChange.Text = "";
+                txtDePitReqName.Text = "";
+                txtDePitReqPhoneNum.Text = "";
+                chkDePitReqFrgnAddrInd.Checked = false;
+                txtDePitReqFrgnAddr.Text = "";
+                txtDePitReqFrgnCity.Text = "";
+                txtDePitReqFrgnState.Text = "";
+                cboDePitReqFrgnCountry.SelectedIndex = 0;
+                txtDePitReqFrgnZip.Text = "";
+                txtDePitReqAddr.Text = "";
+                txtDePitReqCity.Text = "";
+                cboDePitReqState.SelectedIndex = 0;
+                txtDePitReqZip.Text = "";
+            }
             fnEnableDEPITREQ();
             fnInitializeControls();
         }
@@ -916,7 +940,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                         strTag = ActiveControl.Tag.ToString().Trim();
                     else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strTag = ActiveControl.Parent.Tag.ToString().Trim();
