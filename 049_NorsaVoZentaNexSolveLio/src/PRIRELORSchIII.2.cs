@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     draveLia fmrR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     fmrR.ShowDialog();
                     // A failed save disposes the control in the same way a failed load does.
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -180,9 +181,9 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
-                    // A named control supplies its own Tag. Only an unnamed control falls back to
-                    // its parent's Tag.
-                    if (this.ActiveControl.Name != "")
+                    // A named control with a Tag supplies its own Tag. Any other control falls back
+                    // to its parent's Tag.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -228,7 +229,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // Takes the file name the same way as the context-menu help.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
