@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                             SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -443,12 +443,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                                 // setter takes positive ones, so Y is negated before the 50-pixel
                                 // step. For example, when scrolled 120 pixels down, Y reads -120
                                 // and PageDown sets 170.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }
