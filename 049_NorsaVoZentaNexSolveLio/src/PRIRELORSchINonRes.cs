@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                             System.Windows.Forms.SendKeys.Send("+{TAB}");
                         }
                     }
-                    else if (GetScrollState(Convert.ToInt32(System.Windows.Forms.ScrollBars.Vertical)))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -465,12 +465,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                                 // The AutoScrollPosition getter returns negative offsets but the
                                 // setter takes positive ones, hence the negation. For example, a
                                 // getter Y of -120 becomes a new Y of 170 on PageDown.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -715,6 +715,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             isGroupBoxInVisibleBlock = true;
             action = "ADD";
+            mintRecordID = 0;
             clearAllInputs();
             gbxAddOREditVisibleAction();
         }
@@ -1084,9 +1085,9 @@ namespace NorsaVo.ZentaNex.SolveLio
 
                 string strUCtrl = "";
 
-                // A named control with a null Tag throws here, because the outer test passes when
-                // only the parent has a Tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a null Tag falls through to its parent's Tag, because the
+                // outer test passes when only the parent has a Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strUCtrl = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1118,7 +1119,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
                     string strUCtrl = "";
 
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strUCtrl = this.ActiveControl.Tag.ToString().Trim();
                     }
