@@ -422,19 +422,19 @@ namespace NorsaVo.ZentaNex.SolveLio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative, so Y is negated before the
                             // 50-pixel step. For example, scrolled 100 down reads as -100 and is
                             // set to 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -760,6 +760,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             isGroupBoxInVisibleBlock = true;
             CTRLEnablerDisabler();
             action = "ADD";
+            mintRecordID = 0;
             clearAllInputs();
             gbxAddOREditVisibleAction();
         }
@@ -1092,11 +1093,11 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void showHelpOnIndex()
         {
             string strHelpFile = "";
-            // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
-            // used. A named control with a null Tag but a tagged parent fails on ToString.
+            // The control's own Tag is used when it has a name and a Tag. Otherwise the parent's
+            // Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -1128,7 +1129,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -1381,10 +1382,11 @@ namespace NorsaVo.ZentaNex.SolveLio
                 if (maskCntrl.ButtonsRight.Count == 1 &&
                     maskCntrl.ButtonsRight[0].Key == "SCRATCH")
                 {
-                    // The scratchpad always saves as EDIT, so it updates the record in schCRRecord
-                    // and does not insert a new one.
+                    // An unsaved new entry is inserted first. Otherwise the scratchpad saves as
+                    // EDIT, so it updates the record in schCRRecord and does not insert a new one.
                     isGroupBoxInVisibleBlock = true;
-                    action = "EDIT";
+                    if (action != "ADD")
+                        action = "EDIT";
                     VerifyAndSaveCustomerInfo();//to run the validations
                     if (mblnErrFlag == false)//Will call override only if no validation is there
                     {
