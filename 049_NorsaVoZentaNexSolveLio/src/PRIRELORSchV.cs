@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         private string strSpouseName = "";
 
         /// <summary>
-        /// Numeric copy of schVRecord, set only when a record loads. The delete-screen command uses
+        /// Numeric copy of schVRecord, set when a record loads and reset to 0 by Add. The delete-screen command uses
         /// it to delete the record shown in the entry box.
         /// </summary>
         private int mintRecordID = 0;
@@ -292,7 +292,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            action = "SAVE";
+            if (!mblnErrFlag)
+                action = "SAVE";
             gbxAddOREditVisibleAction();
             if (!mblnErrFlag)
             {
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             }
             catch (Exception ex)
             {
+                mblnErrFlag = true;
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 Dispose();
@@ -444,6 +446,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void cmdDeSchVAdd_Click(System.Object sender, System.EventArgs e)
         {
             clearAllInputs();
+            mintRecordID = 0;
             action = "ADD";
             gbxAddOREditVisibleAction();
         }
@@ -632,7 +635,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                     StringCollection strcolRecIDs = new StringCollection();
                     if (gbxDeSchV.Visible)
                     {
-                        // Uses mintRecordID. It keeps the last record loaded, so it is 0 during an
+                        // Uses mintRecordID. Add resets it, so it is 0 during an
                         // ADD that has not been saved yet.
                         strcolRecIDs.Add(mintRecordID.ToString());
                         ActionOnDeleteRecord(strcolRecIDs);
@@ -921,12 +924,12 @@ namespace NorsaVo.ZentaNex.SolveLio
                         {
                             // AutoScrollPosition reads back negative, so it is negated before
                             // adding the offset. Reading -120 sets 170, for example.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -1002,9 +1005,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             string strIndexText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control must have a non-null Tag here. Only the parent's Tag is checked
-                // in the outer test.
-                if (this.ActiveControl.Name != "")
+                // A named control without a Tag falls back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexText = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIndexText = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -1026,7 +1028,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strBorderText = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strBorderText = this.ActiveControl.Parent.Tag.ToString().Trim();
