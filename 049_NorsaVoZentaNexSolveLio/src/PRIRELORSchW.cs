@@ -320,22 +320,22 @@ namespace NorsaVo.ZentaNex.SolveLio
                     else
                     {
                         // Paging only applies when the focused control's parent is an
-                        // UltraTextEditor and the scroll-state bit 2 is set. Otherwise the key
+                        // UltraTextEditor and the vertical scroll bar is shown. Otherwise the key
                         // goes to the control.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets while the
                                 // setter takes positive ones, hence the negation. Page Down moves
                                 // the view 50 pixels down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Page Up does the same, 50 pixels up.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -547,6 +547,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 // On any load error the screen reports the error and disposes itself. The Disposed
                 // handler then writes the in-memory store to file.
                 this.Dispose();
+                return;
             }
             // Runs after the fields are filled so the scratch-pad look of the wage box matches the
             // stored data. The argument values repeat the table, field and parent ID from the
@@ -563,6 +564,8 @@ namespace NorsaVo.ZentaNex.SolveLio
             // Saves first because LoadStoredValues runs after the dialog and overwrites the boxes
             // from the store, which would otherwise drop unsaved edits.
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
             // The global is true only while the page 2 dialog is open and is reset right after it
             // closes.
             TalviRel.BraneNo.gblnIsBlockThisProcess = true;
@@ -622,6 +625,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 {
                     TalviRel.draveLia SendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     SendError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -741,6 +745,8 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void editClick_Event()
         {
             VerifyAndSaveCustomerInfo();
+            if (mblnErrFlag)
+                return;
             // The grid disallows multi-select, so the count is 0 or 1. With 0, a warning is shown
             // instead of the dialog.
             if (dgvDESchW.SelectedRows.Count == 1)
@@ -911,11 +917,11 @@ namespace NorsaVo.ZentaNex.SolveLio
         private void showHelpOnIndex()
         {
             string strFile="";
-            // The help file comes from the control's own Tag when the control has a Name. An
+            // The help file comes from the control's own Tag when the control has a Name and a Tag. An
             // unnamed control, such as an editor's inner text box, uses its parent's Tag instead.
             if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag!=null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFile = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -948,7 +954,7 @@ namespace NorsaVo.ZentaNex.SolveLio
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFile = this.ActiveControl.Tag.ToString().Trim();
                     }
