@@ -609,14 +609,14 @@ namespace NorsaVo.ZentaNex.SolveLio {
                     } else {
                         // Paging scrolls only when the scroll state check passes and the focus is
                         // inside an UltraTextEditor. Otherwise Page keys are left alone.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                             if (e.KeyCode == Keys.Next) {
                                 //This event is not supported in Form, That's why Simulating with help of Autoscroll
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             } else if (e.KeyCode == Keys.Prior) {
                                 //This event is not supported in Form, That's why Simulating with help of Autoscroll
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
