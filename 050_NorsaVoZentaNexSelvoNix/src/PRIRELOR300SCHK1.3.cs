@@ -128,6 +128,7 @@ namespace NorsaVo.ZentaNex.SelvoNix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        fSctchPd.Dispose();
                     }
                 }
             }
