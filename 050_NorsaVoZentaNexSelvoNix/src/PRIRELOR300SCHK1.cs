@@ -127,16 +127,13 @@ namespace NorsaVo.ZentaNex.SelvoNix
             // checked.
             if (strCheckName == "ALL" || strCheckName == "txtDeSchk1IdNum")
             {
-                // An error is raised only when the text is not exactly 9 characters long and
-                // IsNumeric also returns nonzero. Empty text has length 0, so it reaches the
-                // IsNumeric check.
-                if (txtDeSchk1IdNum.Text == "" || txtDeSchk1IdNum.Text.Length == 0 || txtDeSchk1IdNum.Text.Length != 9)
+                // An error is raised for entered text that is not exactly 9 characters long or
+                // not numeric. Empty text is not marked.
+                if (txtDeSchk1IdNum.Text == "" || txtDeSchk1IdNum.Text.Length == 0 || txtDeSchk1IdNum.Text.Length != 9 || TalviRel.BraneNo.IsNumeric(txtDeSchk1IdNum.Text) == 0)
                 // validating the EIN & throwing error if error exists
 
                 {
-                    // IsNumeric returns a number, not a bool; only a nonzero result marks the EIN
-                    // as invalid.
-                    if (TalviRel.BraneNo.IsNumeric(txtDeSchk1IdNum.Text) != 0)
+                    if (txtDeSchk1IdNum.Text.Length != 0)
                     {
 
                         dtErrMessageTable.Rows.Add("Please Enter a Valid EIN ", "C");
@@ -176,7 +173,7 @@ namespace NorsaVo.ZentaNex.SelvoNix
             mblnErrFlag = false;
             cboEstateTrustName.Appearance.BackColor = Color.White;
             errproSTDE.SetError(cboEstateTrustName, "");
-            txtDeSchk1IdNum.BackColor = Color.White;
+            txtDeSchk1IdNum.Appearance.BackColor = Color.White;
             errproSTDE.SetError(txtDeSchk1IdNum, "");
         }
 
@@ -215,7 +212,7 @@ namespace NorsaVo.ZentaNex.SelvoNix
             string stlHelpLinkText = "";
             // Help text comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. Nothing is shown if the chosen tag is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             // condition to test whether tag is null
             {
                 if (this.ActiveControl.Name != "")
