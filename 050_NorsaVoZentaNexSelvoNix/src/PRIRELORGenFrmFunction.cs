@@ -41,8 +41,10 @@ namespace NorsaVo.ZentaNex.SelvoNix
             }
 
             // With no match the window still opens, with an empty body.
-            frmStHelpShow frmShowHelp = new frmStHelpShow(Heading,strdata.ToString());
-            frmShowHelp.ShowDialog();
+            using (frmStHelpShow frmShowHelp = new frmStHelpShow(Heading,strdata.ToString()))
+            {
+                frmShowHelp.ShowDialog();
+            }
         }
     }
 }
