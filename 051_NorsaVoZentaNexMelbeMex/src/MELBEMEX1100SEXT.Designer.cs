@@ -14,8 +14,8 @@ namespace NorsaVo.ZentaNex.MelbeMex
         public MELBEMEX1100SEXT()
         {
 
-            NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             InitializeComponent();
+            NorsaVo.TalviRel.BraneNo.gstrControlName = this.Name;
             ApplyTheme();
             LoadStoredValues();
 
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
                 if (oltMaskedEdit.ButtonsRight.Count == 1 && oltMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String strFormID = "";
                         String strSectionRef = "";
@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
                     OLTErrReportPRO.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "PRIRELOR1100Delete";
                 try
@@ -188,9 +189,11 @@ namespace NorsaVo.ZentaNex.MelbeMex
 
                 catch (Exception XMLExec)
                 {
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia OLTErrReportPRO = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, XMLExec.Message.ToString());
                     OLTErrReportPRO.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -287,11 +290,11 @@ namespace NorsaVo.ZentaNex.MelbeMex
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -323,27 +326,27 @@ namespace NorsaVo.ZentaNex.MelbeMex
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
