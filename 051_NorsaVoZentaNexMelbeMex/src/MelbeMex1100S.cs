@@ -417,16 +417,16 @@ namespace NorsaVo.ZentaNex.MelbeMex
                     }
                     else
                     {
-                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }
@@ -863,7 +863,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormName = "";
                 string strTableName = "";
