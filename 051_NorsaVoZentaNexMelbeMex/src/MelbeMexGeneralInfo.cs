@@ -122,7 +122,9 @@ namespace NorsaVo.ZentaNex.MelbeMex
             cboDe1100SDeStatCorp.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboDe1100SDeStatCorp.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
+            txtDe1100SDeZipCorp.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtDe1100SDeZipCorp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtDe1100SDeCityCorp.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtDe1100SDeCityCorp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             // This runs after LoadStoredValues. Whenever ind_label has a row with state 'DE', its
@@ -410,12 +412,12 @@ namespace NorsaVo.ZentaNex.MelbeMex
                                     // AutoScrollPosition reads back negative but is set with
                                     // positive values, hence the sign flip. For example, a read Y
                                     // of -100 is set to 150, which moves the view 50 pixels down.
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -547,7 +549,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 String FieldDesc = "";
                 String FieldNumV = "";
@@ -693,12 +695,12 @@ namespace NorsaVo.ZentaNex.MelbeMex
                     // record.
                     StringBuilder strInsertClause = new StringBuilder("update de_1100s set ");
 
-                    // FixText is applied to the free-text address and city. The zip and state
+                    // FixText is applied to the free-text address, city and zip. The state
                     // values go in unchanged.
                     strInsertClause.Append("de_1100s_de_add_corp='" + BraneNo.FixText(txtDe1100SDeAddCorp.Text.ToString()) + "'");
                     strInsertClause.Append(",de_1100s_de_stat_corp='" + cboDe1100SDeStatCorp.Value + "'");
                     strInsertClause.Append(",de_1100s_de_city_corp='" + BraneNo.FixText(txtDe1100SDeCityCorp.Text.ToString()) + "'");
-                    strInsertClause.Append(",de_1100s_de_zip_corp='" + txtDe1100SDeZipCorp.Text.ToString() + "'");
+                    strInsertClause.Append(",de_1100s_de_zip_corp='" + BraneNo.FixText(txtDe1100SDeZipCorp.Text.ToString()) + "'");
                     strInsertClause.Append(",de_1100s_state='" + cboDe1100SState.Value + "'");
                     if (chkDeScorpInitialRetInd.Checked == true)
                     {
@@ -906,23 +908,38 @@ namespace NorsaVo.ZentaNex.MelbeMex
                     {
                         cboDe1100SOutbusYear.Value = dtbl.Rows[0]["de_1100s_outbus_year"].ToString();
                     }
-                    // Stored indicators only ever check the boxes; a box that is already checked
-                    // stays checked.
+                    // Stored indicators set each box checked or unchecked.
                     if (dtbl.Rows[0]["de_1100s_ini_ind"].ToString() == "1")
                     {
                         chkDeScorpInitialRetInd.Checked = true;
+                    }
+                    else
+                    {
+                        chkDeScorpInitialRetInd.Checked = false;
                     }
                     if (dtbl.Rows[0]["de_1100s_chngadd_ind"].ToString() == "1")
                     {
                         chkDeScorpAddrChangeInd.Checked = true;
                     }
+                    else
+                    {
+                        chkDeScorpAddrChangeInd.Checked = false;
+                    }
                     if (dtbl.Rows[0]["de_1100s_ext_attach"].ToString() == "1")
                     {
                         chkDeScorpExtAttachedInd.Checked = true;
                     }
+                    else
+                    {
+                        chkDeScorpExtAttachedInd.Checked = false;
+                    }
                     if (dtbl.Rows[0]["de_1100s_amend_ind"].ToString() == "1")
                     {
                         chkDeScorpAmendRetInd.Checked = true;
+                    }
+                    else
+                    {
+                        chkDeScorpAmendRetInd.Checked = false;
                     }
                 }
             }
@@ -932,7 +949,10 @@ namespace NorsaVo.ZentaNex.MelbeMex
                 draveLia dlgErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 dlgErrorReport.ShowDialog();
                 // Disposes the form hosting this page, not only the page itself.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // Reformats every masked edit's text as an amount after loading, recursing through
             // panels and group boxes.
