@@ -1699,6 +1699,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
             this.txtMtPayEstimated.Size = new System.Drawing.Size(90, 15);
             this.txtMtPayEstimated.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.txtMtPayEstimated.TabIndex = 1879;
+            this.txtMtPayEstimated.TabStop = false;
             this.txtMtPayEstimated.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtMtPayEstimated.Tag = "1601114";
             // 
@@ -1736,6 +1737,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
             this.txtMtPayEstimatedSp.Size = new System.Drawing.Size(90, 15);
             this.txtMtPayEstimatedSp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.txtMtPayEstimatedSp.TabIndex = 1884;
+            this.txtMtPayEstimatedSp.TabStop = false;
             this.txtMtPayEstimatedSp.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtMtPayEstimatedSp.Tag = "1601114";
             // 
