@@ -71,6 +71,7 @@ namespace NorsaVo.ZentaNex.MelbeMex
                 catch (Exception Ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     // A failed save is reported to the user, and then the control disposes itself.
                     NorsaVo.TalviRel.draveLia obSendErrorReport1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     obSendErrorReport1.ShowDialog();
@@ -99,15 +100,15 @@ namespace NorsaVo.ZentaNex.MelbeMex
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strFilenameList = "";
-            // A named active control gives its own Tag. An unnamed one falls back to its parent's
-            // Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // A named active control with a Tag gives its own Tag. Otherwise it falls back to its
+            // parent's Tag.
+            if ((this.ActiveControl != null) && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFilenameList = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     strFilenameList = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -446,11 +447,11 @@ namespace NorsaVo.ZentaNex.MelbeMex
             {
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFilenameList = this.ActiveControl.Tag.ToString().Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strFilenameList = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
