@@ -399,19 +399,19 @@ namespace NorsaVo.ZentaNex.MelbeMex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, so Y is negated first. With a reading of -200, PageDown sets
                             // 250 and PageUp sets 150, a 50 pixel step.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -532,15 +532,15 @@ namespace NorsaVo.ZentaNex.MelbeMex
         private void showHelpOnIndex()
         {
             string strHelpLocationTag = "";
-            // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
+            // The control's own Tag is used when it has a name and a Tag. Otherwise the parent's Tag is
             // used, which covers a nameless inner part of an editor. An empty tag shows no help.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    strHelpLocationTag = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpLocationTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpLocationTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
