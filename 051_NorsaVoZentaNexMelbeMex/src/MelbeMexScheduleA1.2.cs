@@ -417,16 +417,13 @@ namespace NorsaVo.ZentaNex.MelbeMex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // Unlike the context-menu help, this calls ToString directly. It throws when
-                    // the active control is named but has no Tag, or is unnamed and its parent has
-                    // no Tag.
-                    strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strHelpFileName != "")
                 {
