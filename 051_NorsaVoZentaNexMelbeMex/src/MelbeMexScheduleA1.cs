@@ -463,12 +463,12 @@ namespace NorsaVo.ZentaNex.MelbeMex
 								//if scroll bar visible then work
 								if (e.KeyCode == Keys.Next) //page down key on keyboard
 								{
-									AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+									AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-									AutoScrollPosition = new Point(this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+									AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 									e.Handled = true;
 								}
 							}
