@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.LORVIVO {
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblVal = System.Convert.ToDouble(strAmountVal);
-                dblVal = System.Math.Round(dblVal);
+                dblVal = System.Math.Round(dblVal, System.MidpointRounding.AwayFromZero);
             }
             return dblVal;
         }
