@@ -130,9 +130,11 @@ namespace NorsaVo.ZentaNex.LORVIVO
 				}
 				catch (Exception ex)
 				{
+					mblnIsExceptionThrown = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
