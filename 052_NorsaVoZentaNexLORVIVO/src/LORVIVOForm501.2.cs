@@ -74,9 +74,10 @@ namespace NorsaVo.ZentaNex.LORVIVO
             {
                 draveLia frmErrSendRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                 frmErrSendRpt.ShowDialog();
-                // After the error report, the screen closes itself. The code below this catch
-                // still runs on a disposed control, because the method does not return here.
+                // After the error report, the screen closes itself and the method returns, so
+                // nothing below this catch runs on a disposed control.
                 this.Dispose();
+                return;
             }
             // Scratch-pad fields get their look from a stored approval state. This must run after
             // the Text values are set, or the load would overwrite the appearance change.
@@ -253,9 +254,11 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 }
                 catch (Exception exp)
                 {
+                    mblnErrFlag = true;
                     draveLia frmErrSendRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     frmErrSendRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is changed before each step, so that an error report names the
@@ -512,27 +515,27 @@ namespace NorsaVo.ZentaNex.LORVIVO
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
