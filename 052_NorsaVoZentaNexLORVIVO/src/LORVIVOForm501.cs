@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 sbOtherParam.Append("GA-Sch 3#Other Additions Summary##OTHAMT#");
                 frmOBTABEXCorpMultiEntrySummary objfrmOBTABEXMultiSummary = new frmOBTABEXCorpMultiEntrySummary(sbTableHeaderFields, sbTableAlignNumFields, sbTableAlignStrFields, sbOtherParam, dtResData);
                 objfrmOBTABEXMultiSummary.ShowDialog();
+                objfrmOBTABEXMultiSummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 sbOtherParam.Append("GA-Sch 3#Other Subtractions Summary##OTHSUB#");
                 frmOBTABEXCorpMultiEntrySummary objfrmOBTABEXMultiSummary = new frmOBTABEXCorpMultiEntrySummary(sbTableHeaderFields, sbTableAlignNumFields, sbTableAlignStrFields, sbOtherParam, dtResData);
                 objfrmOBTABEXMultiSummary.ShowDialog();
+                objfrmOBTABEXMultiSummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
