@@ -229,8 +229,8 @@ namespace NorsaVo.ZentaNex.LORVIVO
             // refuses to open its dialog when this count is zero.
             try // To Get the K-1 beneficiary EIN Count
             {
-                // Allocated IDs are joined with commas. Each K-1 ID is then tested with a
-                // substring check against this joined text, not matched against separate entries.
+                // Allocated IDs are joined with commas. Each K-1 ID is then matched against the
+                // separate entries of this joined text.
                 string strBenEin="";
                 dtResData = XMLFormConnect.XMLQuery("select ga_501_sch5_benef_idnum from ga_501_cdt_alloc_ben");
                 for (int intCnt = 0; intCnt < dtResData.Rows.Count; ++intCnt)
@@ -250,9 +250,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 intBenEinCount = 0;
                 for (int intCnt = 0; intCnt < dtResData.Rows.Count; ++intCnt)
                 {
-                    // String.Contains with an empty argument returns true, so a K-1 row with a
-                    // blank ID is never counted as open.
-                    if (strBenEin.Contains(dtResData.Rows[intCnt]["f1041_ben_in"].ToString().Trim()).ToString() == "False")
+                    if (Array.IndexOf(strBenEin.Split(','), dtResData.Rows[intCnt]["f1041_ben_in"].ToString().Trim()) < 0)
                     {
                         intBenEinCount = intBenEinCount + 1;
                     }
@@ -309,6 +307,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 {
                     draveLia oErrRept = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oExcp.Message.ToString());
                     oErrRept.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -536,27 +535,27 @@ namespace NorsaVo.ZentaNex.LORVIVO
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
