@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 		/// </summary>
 		bool mblnIsBlockValidation;
 		/// <summary>
-		/// Set only when the refund-meter step throws. cmdSave_Click then skips the reload.
+		/// Set when the update or the refund-meter step throws. cmdSave_Click then skips the reload.
 		/// </summary>
 		bool mblnIsExceptionThrown;
 		/// <summary>
@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
             cboGa501Ewyear.Items.Add(string.Empty);
             // The withdrawal year offers only the tax year and the following year, with the later
             // year first. For a tax year of 2023, the list would be blank, 2024, 2023.
-            cboGa501Ewyear.Items.Add((NorsaVo.TalviRel.BraneNo.TaxYear+1));
+            cboGa501Ewyear.Items.Add((NorsaVo.TalviRel.BraneNo.TaxYear+1).ToString());
             cboGa501Ewyear.Items.Add(NorsaVo.TalviRel.BraneNo.TaxYear.ToString());
             // Death years run from the tax year down to 1900, newest first. For four-digit years
             // "0#" changes nothing.
@@ -872,9 +872,11 @@ namespace NorsaVo.ZentaNex.LORVIVO
 				} 
 				catch(Exception oleErr) 
 				{
+					mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, oleErr.Message.ToString());
 					frmErrRpt.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				// The region name is changed so that a failure here is reported as the
@@ -1258,34 +1260,34 @@ namespace NorsaVo.ZentaNex.LORVIVO
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
 				{
 					// The AutoScrollPosition getter returns negative offsets and the setter takes
 					// positive ones, so the value is negated. At 100 pixels down, the getter gives
 					// Y = -100 and the new position is 100 + 50 = 150.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.PageUp)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 				return base.ProcessDialogKey(keyData);	
 			}
