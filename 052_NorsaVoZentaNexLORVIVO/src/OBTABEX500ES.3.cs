@@ -195,13 +195,13 @@ namespace NorsaVo.ZentaNex.LORVIVO
 
 				if (strCheckName == "ALL" || strCheckName == "txtGa500EsNewZipext")
 				{
-					txtGa500EsNewZip.Appearance.BackColor = System.Drawing.Color.White;
-					errproSTGA.SetError(txtGa500EsNewZip, "");
-					if (txtGa500EsNewZip.Text == "" || txtGa500EsNewZip.Text.Length == 0 || txtGa500EsNewZip.Text.Length != 5 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtGa500EsNewZip.Text) == 0)
+					txtGa500EsNewZipext.Appearance.BackColor = System.Drawing.Color.White;
+					errproSTGA.SetError(txtGa500EsNewZipext, "");
+					if (txtGa500EsNewZipext.Text.Trim() != "" && (txtGa500EsNewZipext.Text.Length != 4 || NorsaVo.TalviRel.BraneNo.IsNumeric(txtGa500EsNewZipext.Text) == 0))
 					{
 						tbl.Rows.Add(new object[] { NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
-						errproSTGA.SetError(txtGa500EsNewZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
-						txtGa500EsNewZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+						errproSTGA.SetError(txtGa500EsNewZipext, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
+						txtGa500EsNewZipext.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
 				}
@@ -460,27 +460,27 @@ namespace NorsaVo.ZentaNex.LORVIVO
 			{
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 + 50);
+					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1, AutoScrollPosition.Y * -1 + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 - 50);
+					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1, AutoScrollPosition.Y * -1 - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 + 5);
+					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1, AutoScrollPosition.Y * -1 + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 - 5);
+					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1, AutoScrollPosition.Y * -1 - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y * -1);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y * -1);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
