@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
             int[] monday = new int[13];
             monday[1] = 31;
             monday[2] = 28;
-            if (year % 4 == 0) { monday[2] = 29; }
+            if (year % 4 == 0 && (year % 100 != 0 || year % 400 == 0)) { monday[2] = 29; }
             monday[3] = 31;
             monday[4] = 30;
             monday[5] = 31;
