@@ -134,9 +134,9 @@ namespace NorsaVo.ZentaNex.LORVIVO
             /// </summary>
         private void ClearInputScreen()
         {
-            // The percentage field is not reset here, so on Reset Screen in ADD mode it keeps
-            // whatever was typed.
+            // Every input, the percentage field included, goes back to its NullText.
             this.txtGa501Sch4CompName.Text = txtGa501Sch4CompName.NullText;
+            this.txtGa501Sch4Percentage.Text = txtGa501Sch4Percentage.NullText;
             this.txtGa501Sch4CrdtGen.Text = txtGa501Sch4CrdtGen.NullText;
             this.txtGa501Sch4Fein.Text = txtGa501Sch4Fein.NullText;
             this.txtGa501Sch4Certificate.Text = txtGa501Sch4Certificate.NullText;
@@ -533,6 +533,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 {
                     NorsaVo.TalviRel.draveLia fo = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     fo.ShowDialog();
+                    blnErrFlag = true;
                     // After reporting the failure the form is disposed, so a failed save also
                     // drops the entries.
                     this.Dispose();
