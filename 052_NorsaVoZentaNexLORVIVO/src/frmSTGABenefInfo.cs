@@ -605,11 +605,13 @@ namespace NorsaVo.ZentaNex.LORVIVO
 						if(dtResData.Rows.Count>0)
 						{
 							mstrRecordID=dtResData.Rows[0]["ga_fid_k1ID"].ToString();
+							mstrAction="EDIT";
 						}
 					}
 					strQueryClause="update ga_fid_k1 set ";
-					// Only the share of income is written here; the amount is passed through
-					// FormatAmount before it is stored.
+					// The beneficiary ID and the share of income are written here; the amount is
+					// passed through FormatAmount before it is stored.
+					strQueryClause = strQueryClause + "ga_k1_benef_idnum='"+BraneNo.FixText(cboGABenefID.Text)+"',";
 					strQueryClause = strQueryClause + "ga_k1_benef_shrincome='"+BraneNo.FormatAmount(txtGABenefShareinc.Text).ToString() +"'";
 					strQueryClause=strQueryClause + " where ga_fid_k1ID='"+mstrRecordID+"'";
 					XMLFormConnect.XMLQuery(strQueryClause);
@@ -618,6 +620,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
 				{
 					draveLia frmtmpRepo = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 					frmtmpRepo.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -760,12 +763,12 @@ namespace NorsaVo.ZentaNex.LORVIVO
             dtOverIdToDelete.Columns.Add("StOverrideID");
             if (overRideParamTag.IndexOf('#') != -1)
             {
-              // Fields 2, 3 and 4 of the Tag are table, field and parent key, which together
-              // identify the override row.
+              // Fields 2 and 3 of the Tag are table and field; with this record's ID as parent
+              // key they together identify the override row.
               String[] stTemp = overRideParamTag.Split('#');
               tmpTableName = stTemp[2];
               tmpFieldName = stTemp[3];
-              tmpParentPKeyValue = stTemp[4];
+              tmpParentPKeyValue = this.mstrRecordID;
               DataTable dtQryResult = XMLFormConnect.XMLQuery("select ga_overrideID from ga_override where " +
                                                   "table_name='" + tmpTableName + "' & " +
                                                   "field_name='" + tmpFieldName + "' & " +
