@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
             for (int i = 0; i < dtResData.Rows.Count; i++)
             {
-                if(ben_in.Contains(dtResData.Rows[i]["f1041_ben_in"].ToString().Trim()).ToString() == "False")
+                if(ben_in.Split(',').Contains(dtResData.Rows[i]["f1041_ben_in"].ToString().Trim()).ToString() == "False")
                 {
                     cboGa501Sch5BenefIdnum.Items.Add(dtResData.Rows[i]["f1041_ben_in"].ToString());
                 }
@@ -160,7 +160,11 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0)
                     {
-                        cboGa501Sch5BenefIdnum.Items.Add(dtResData.Rows[0]["ga_501_sch5_benef_idnum"].ToString());                       
+                        string locstrBenId = dtResData.Rows[0]["ga_501_sch5_benef_idnum"].ToString();
+                        if (!cboGa501Sch5BenefIdnum.Items.Cast<Infragistics.Win.ValueListItem>().Any(locItem => Convert.ToString(locItem.DataValue) == locstrBenId))
+                        {
+                            cboGa501Sch5BenefIdnum.Items.Add(locstrBenId);
+                        }
                         cboGa501Sch5BenefIdnum.Value = dtResData.Rows[0]["ga_501_sch5_benef_idnum"].ToString().Trim();                        
                         txtGa501Sch5BenefName.Text = dtResData.Rows[0]["ga_501_sch5_benef_name"].ToString().Trim();
                         DataTable locdtTemp = XMLConnect.XMLQuery("select cdtdescription from ref_passthrucredit_ga_stga where code='" + dtResData.Rows[0]["ga_501_sch5_credit_code"].ToString().Trim() + "'");
@@ -250,11 +254,13 @@ namespace NorsaVo.ZentaNex.LORVIVO
                             locstrTableName = locstrarrTag[2];
                             locstrStoreOldValueIn = locstrarrTag[3];
                             locstrParentId = mstrRecordID.ToString();
-                            frmZentaNexScratchPad locOLTfrm = new frmZentaNexScratchPad("GA", locstrPageName, locstrFieldName, locstrTableName, locstrStoreOldValueIn, locstrParentId);
-                            locOLTfrm.ShowDialog();
-                            if (locOLTfrm.gblnNeedToCallCalculation == true)
-                            {                                
-                                LoadStoredValues();
+                            using (frmZentaNexScratchPad locOLTfrm = new frmZentaNexScratchPad("GA", locstrPageName, locstrFieldName, locstrTableName, locstrStoreOldValueIn, locstrParentId))
+                            {
+                                locOLTfrm.ShowDialog();
+                                if (locOLTfrm.gblnNeedToCallCalculation == true)
+                                {                                
+                                    LoadStoredValues();
+                                }
                             }
                         }
                     }
@@ -543,6 +549,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
 
