@@ -1189,7 +1189,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 ga_500uet_total2 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti2 + ga_500uet_overpaymt2));
                 ga_500uet_under_overpay2 = BraneNo.JALVOTIXRound((ga_500uet_total2 - ga_500uet_lesseramt2));
                 ga_500uet_totamt_paid2 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti1 + ga_500uet_amtpaid_esti2));
-                ga_500uet_elrevan_underpay2 = Math.Abs(ga_500uet_under_overpay2);
+                ga_500uet_elrevan_underpay2 = Math.Abs(Math.Min(ga_500uet_under_overpay2, 0));
                 if ((ga_500uet_payment_day2 == "") && (ga_500uet_payment_month2 == "") && (ga_500uet_payment_year2 == ""))
                 {
                     ga_500uet_due_day2 = "15";
@@ -1240,7 +1240,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 ga_500uet_total3 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti3 + ga_500uet_overpaymt3));
                 ga_500uet_under_overpay3 = BraneNo.JALVOTIXRound((ga_500uet_total3 - ga_500uet_lesseramt3));
                 ga_500uet_totamt_paid3 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti1 + ga_500uet_amtpaid_esti2 + ga_500uet_amtpaid_esti3));
-                ga_500uet_elrevan_underpay3 = Math.Abs(ga_500uet_under_overpay3);
+                ga_500uet_elrevan_underpay3 = Math.Abs(Math.Min(ga_500uet_under_overpay3, 0));
                 if ((ga_500uet_payment_day3 == "") && (ga_500uet_payment_month3 == "") && (ga_500uet_payment_year3 == ""))
                 {
                     ga_500uet_due_day3 = "15";
@@ -1288,7 +1288,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 ga_500uet_total4 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti4 + ga_500uet_overpaymt4));
                 ga_500uet_under_overpay4 = BraneNo.JALVOTIXRound((ga_500uet_total4 - ga_500uet_lesseramt4));
                 ga_500uet_totamt_paid4 = BraneNo.JALVOTIXRound((ga_500uet_amtpaid_esti1 + ga_500uet_amtpaid_esti2 + ga_500uet_amtpaid_esti3 + ga_500uet_amtpaid_esti4));
-                ga_500uet_elrevan_underpay4 = Math.Abs(ga_500uet_under_overpay4);
+                ga_500uet_elrevan_underpay4 = Math.Abs(Math.Min(ga_500uet_under_overpay4, 0));
                 if ((ga_500uet_payment_day4 == "") && (ga_500uet_payment_month4 == "") && (ga_500uet_payment_year4 == ""))
                 {
                     ga_500uet_due_day4 = "15";
