@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                 errorReport.ShowDialog();
+                errorReport.Dispose();
             }
             // This query is outside any try, so an exception here propagates to the caller.
             DataTable dtRet = XMLFormConnect.XMLQuery("select self_prep_return_ind from f1041_label");
@@ -296,15 +297,27 @@ namespace NorsaVo.ZentaNex.JalreTec
             // queries depend on it.
             XMLConnect.gstrFileName = "OLTPRO30009";
             DataTable dtResDataSignCheck = new DataTable();
-            if (BraneNo.gstrSoftwareModeInd == "SQL")
+            try
             {
-                // Single quotes are doubled so that the master ID stays inside the SQL string
-                // literal.
-                dtResDataSignCheck = ObjDB.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + (BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
+                if (BraneNo.gstrSoftwareModeInd == "SQL")
+                {
+                    // Single quotes are doubled so that the master ID stays inside the SQL string
+                    // literal.
+                    dtResDataSignCheck = ObjDB.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + (BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
+                }
+                else
+                {
+                    dtResDataSignCheck = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                }
             }
-            else
+            catch
             {
-                dtResDataSignCheck = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                ObjDB.ForceDBClose();
+                throw;
+            }
+            finally
+            {
+                XMLConnect.gstrFileName = xmlbackupFileName;
             }
             if (dtResDataSignCheck.Rows.Count > 0)
             {
@@ -460,10 +473,12 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception err1)
             {
                 MessageBox.Show("CreateStmtPDF" + err1.Message);
+                objPDF.delete();
+                return;
             }
 
-            // Each stage reports its own error but continues, so a failure above can cascade into
-            // later calls.
+            // A template page that cannot be opened ends the statement; the later stages report
+            // their own error but continue.
             try
             {
                 page = objPDF.open_pdi_page(doc, 1, "");
@@ -471,6 +486,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception err2)
             {
                 MessageBox.Show("OpenStmtPDF" + err2.Message);
+                objPDF.delete();
+                return;
             }
 
             try
@@ -557,8 +574,10 @@ namespace NorsaVo.ZentaNex.JalreTec
             //end of statement content line
             objPDF.end_page();
             objPDF.close_pdi_page(page);
+            objPDF.close_pdi(doc);
             // close the output file
             objPDF.close();
+            objPDF.delete();
         }
 
         /// <summary>
