@@ -297,9 +297,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                     strInitial = dtResData.Rows[0]["middle_initial"].ToString();
                     strPrimarySsn = dtResData.Rows[0]["ssn"].ToString();
                     // Formats a nine-digit SSN as 3-2-4, for example 123456789 becomes
-                    // 123-45-6789. A value shorter than five characters makes Substring throw.
-                    // That lands in the catch, and the names assigned above stay set.
-                    strSsn = dtResData.Rows[0]["ssn"].ToString().Substring(0, 3) + "-" + dtResData.Rows[0]["ssn"].ToString().Substring(3, 2) + "-" + dtResData.Rows[0]["ssn"].ToString().Substring(5);
+                    // 123-45-6789. A value shorter than five characters is kept as it is.
+                    strSsn = strPrimarySsn.Length >= 5 ? strPrimarySsn.Substring(0, 3) + "-" + strPrimarySsn.Substring(3, 2) + "-" + strPrimarySsn.Substring(5) : strPrimarySsn;
 
                 }
 
@@ -467,6 +466,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 mstrcolStForms.Clear();
@@ -502,14 +502,16 @@ namespace NorsaVo.ZentaNex.JalreTec
 
         #region "PDF related Process"
         /// <summary>
-        /// Both collections are replaced with new, empty ones before they are copied, so the result
-        /// holds only entries added in between.
+        /// A collection that was never created is replaced with a new, empty one before copying,
+        /// so the result holds the entries already built.
         /// </summary>
         public StringCollection GeneratePDFPerRequest(string strFormName)
         {
             StringCollection oPrintDocType = new StringCollection();
-            mstrcolStForms = new StringCollection();
-            mstrcolStStmts=new StringCollection();
+            if (mstrcolStForms == null)
+                mstrcolStForms = new StringCollection();
+            if (mstrcolStStmts == null)
+                mstrcolStStmts=new StringCollection();
             for (int Cnt = 0; Cnt < mstrcolStForms.Count; Cnt++)
             {
                 oPrintDocType.Add(mstrcolStForms[Cnt]);
@@ -576,10 +578,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
+                    var blnStarted = objPdfProcess.Start();
                     // HasExited is checked right after Start, so the process object is disposed
                     // only if the viewer has already ended.
-                    if (objPdfProcess.HasExited == true)
+                    if (blnStarted && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
                     }
