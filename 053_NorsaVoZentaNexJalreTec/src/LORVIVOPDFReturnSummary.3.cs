@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (System.Exception er)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA501" + er.Message);                
+                return;
             }
 
             // FormatPDFPage has to run after the template page is opened and before anything is
@@ -139,10 +140,10 @@ namespace NorsaVo.ZentaNex.JalreTec
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             //EIN:  of Estate, Trust
-            if (strF1041EIN.Length > 0)
+            if (strF1041EIN.Length >= 2)
             {
                 // The EIN is printed as XX-XXXXXXX, for example 581234567 becomes 58-1234567. This
-                // page tests only for a non-empty value, so a one-character EIN would throw here.
+                // page tests only for at least two characters.
                 // Later pages require exactly 9 characters.
                 mobjPDF.show_xy(strF1041EIN.Substring(0, 2) + "-" + strF1041EIN.Substring(2), 43.50, 588.04);
             }
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (System.Exception er)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA5012" + er.Message);               
+                return;
             }
 
             FormatPDFPage();
@@ -687,6 +689,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (System.Exception er)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA5012" + er.Message);
+                return;
                 
             }
 
@@ -1042,6 +1045,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (System.Exception er)
                 {
                     System.Windows.Forms.MessageBox.Show("ShowGA5012" + er.Message); 
+                    return;
                     
                 }
 
@@ -1219,6 +1223,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (System.Exception er)
                 {
                     System.Windows.Forms.MessageBox.Show("ShowGA5012" + er.Message);
+                    return;
                    
                 }
 
@@ -1554,6 +1559,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 jalriFenProShowMultiLineWarning fm = new jalriFenProShowMultiLineWarning(dtErrCols);
                 fm.ShowDialog();
+                fm.Dispose();
                 mblnShowPrepSignNotAvailAlert = true;
             }
 
