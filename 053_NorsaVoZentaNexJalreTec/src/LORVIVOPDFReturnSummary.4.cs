@@ -26,6 +26,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("GA500UET" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -243,6 +244,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("RD1061" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -371,6 +373,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("RD1061" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -400,10 +403,10 @@ namespace NorsaVo.ZentaNex.JalreTec
         {
             int intPageNo = 0;
             // Beneficiaries before index 3 are not printed here, so this loop only runs when
-            // intBenefCnt is at least 3. Each pass makes one statement PDF for up to 15
+            // intBenefCnt is more than 3. Each pass makes one statement PDF for up to 15
             // beneficiaries. Example: with 20 beneficiaries, page 1 holds indexes 3 to 17 and page
             // 2 holds 18 and 19.
-            for (int intBenefIdx = 3; intBenefIdx <= intBenefCnt; intBenefIdx = intBenefIdx + 15)
+            for (int intBenefIdx = 3; intBenefIdx < intBenefCnt; intBenefIdx = intBenefIdx + 15)
             {
                 intPageNo = intPageNo + 1;
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + @"\Original\";
@@ -422,6 +425,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (Exception e)
                 {
                     MessageBox.Show("showGASCH2STMT" + e.Message);
+                    return;
                 }
                 FormatPDFPage();
                 if (strEstateTrustName.Length > 36)
