@@ -39,13 +39,14 @@ namespace NorsaVo.ZentaNex.JalreTec
                 }
                 mobjPDF.set_parameter("license", this.mstrPDFLicence);
                 mobjPDF.open_file(StrFinalPath);
-                // Failures here and in the blocks below only show a message. Execution continues
-                // with whatever handles were obtained.
+                // A failure here, or in opening the template page below, ends the build. Failures
+                // in the later blocks only show a message, and execution continues.
                 mintPDFpdi = mobjPDF.open_pdi(mstrOriPDFName, "", 0);
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -56,6 +57,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 NorsaVo.TalviRel.draveLia objfrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                 objfrm.ShowDialog();
+                return;
             }
             try
             {
@@ -447,6 +449,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             // Closes the page still open, since page breaks only close pages when another follows.
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close_pdi(mintPDFpdi);
             mobjPDF.close();
             // The entry is stored as display name, then "#", then the output path.
             mstrcolStForms.Add("GA-Work Pad" + "#" + StrFinalPath);
