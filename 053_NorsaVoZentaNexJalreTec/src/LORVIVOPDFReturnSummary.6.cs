@@ -39,13 +39,13 @@ namespace NorsaVo.ZentaNex.JalreTec
 
             try
             {
-                // A failure here is only shown in a message box. The method carries on and still
-                // formats, ends and closes the page.
+                // A failure here is shown in a message box and stops the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception EXP)
             {
                 MessageBox.Show("ShowGA500ES:" + EXP.Message);
+                return;
             }
 
             //Format the initial pdf form
@@ -73,10 +73,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                 mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
 				// Today's date, used only as the default payment date for quarters whose month,
-				// day and year are all empty. Convert.ToString does not zero-pad, so March gives
-				// "3", not "03".
-				d_mth = Convert.ToString(DateTime.Now.Month);
-				d_day = Convert.ToString(DateTime.Now.Day);
+				// day and year are all empty. Month and day are zero-padded, so March gives
+				// "03", not "3".
+				d_mth = DateTime.Now.ToString("MM");
+				d_day = DateTime.Now.ToString("dd");
 				d_yr = Convert.ToString(DateTime.Now.Year);
 				// The same vendor code is printed in the box and placed inside the scan line, so
 				// both stay in step.
@@ -401,9 +401,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 				city_state_zip = strEstateTrustCity + " " + strEstateTrustState + " " + strEstateTrustZip + " " + strEstateTrustZipext;
 				mobjPDF.show_xy(SetStmLineData(ga_vou_name,18), 437.91, 226.64);
 				//BSN
-				mobjPDF.show_xy(SetStmLineData(strEstateTrustStreetadd,20), 437.91, 216.12);
+				mobjPDF.show_xy(SetStmLineData(strEstateTrustStreetadd,18), 437.91, 216.12);
 				//BSN
-				mobjPDF.show_xy(SetStmLineData(strEstateTrustStreetadd1,20), 437.91, 205.60);
+				mobjPDF.show_xy(SetStmLineData(strEstateTrustStreetadd1,18), 437.91, 205.60);
 				//BCY
 				mobjPDF.show_xy(SetStmLineData(strEstateTrustCity,8), 437.91, 195.080);
 				//BST
