@@ -239,6 +239,17 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SCorpGeneralInfoResetUnchecksABoxThatWasNotSaved()
+        {
+            string strReturn = NewReturn("insert into scorp_label", "update de_1100s set de_1100s_name_corp='REHOBOTH SHORE INC'");
+            Form frmMain = Open("MelbeMex.MelbeMexGeneralInfo", strReturn);
+            Find<CheckBox>(frmMain, "chkDeScorpAmendRetInd").Checked = true;
+            Find<Control>(frmMain, "MelbeMexGeneralInfo").ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Assert.False(Find<CheckBox>(frmMain, "chkDeScorpAmendRetInd").Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void SCorp1100SSavesItsLinesAndShowsThemAgain()
         {
             string strReturn = NewReturn("insert into scorp_label", "update de_1100s set de_1100s_tot_net_inc='180000'");
