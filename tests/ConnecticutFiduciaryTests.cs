@@ -351,5 +351,40 @@ namespace NorsaVo.Tests
             Assert.True(Find<Control>(ucPage, "gbxInputs").Visible);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, the K-1T deleted takes away the override its Resident Individuals line was given.</summary>
+        [Fact]
+        public void DeletingScheduleK1TTakesAwayTheOverridesOfItsLines()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CT1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SYRELIX.SYRELIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "SYRELIX"), "CT1041K1T");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmOverride = Application.OpenForms.OfType<ZentaNexStateOverride>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                Form frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmOverride != null)
+                {
+                    Find<Control>(frmOverride, "txtOverride").Text = "4";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                }
+                else if (frmConfirm != null)
+                {
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(ucPage, "txtCt1041K1TResiIndi").Controls.OfType<Button>().First().PerformClick();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ct_overrideID from ct_override where field_name='ct_1041k1t_resi_indi'").Rows.Count);
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ct_overrideID from ct_override where field_name='ct_1041k1t_resi_indi'").Rows.Count);
+        }
     }
 }
