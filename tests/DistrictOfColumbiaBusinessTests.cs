@@ -288,6 +288,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D41ESRefusesAPaymentWhoseDateIsLeftBlank()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXD41ES", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41EsFileInd").CheckedIndex = 0;
+            // The month's blank entry chosen, the day and year not touched.
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboDcD41EsQuarter1Mm").SelectedIndex = 0;
+            Find<Control>(frmMain, "txtDcD41EsPaymentQtr1").Text = "250";
+            Find<Button>(frmMain, "cmdDC1041Save").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal("", Stored("dc_d41es_payment_qtr1", "dc_d41es") ?? "");
+        }
+
+        [Fact]
         public void D41ESUndoesTheOverrideOfAPaymentInTheDistrictsOverrides()
         {
             string strReturn = NewReturn("DC1041SAMPLE");
