@@ -359,5 +359,56 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "DCOwnerName", "DCOwnerTIN", "DCProjName", "dc_d8609dsID" }, Find<DataGridView>(frmMain, "dgvD8609dsSumm").Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void FP31SavesItsColumnAAndBAmountsAndShowsThemAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", NewReturn("DCSAMPLE"));
+            frmHub.Show();
+            Func<Control> fnOpenFP31 = () =>
+            {
+                TreeView tvwAllForms = Find<TreeView>(frmHub, "tvwAllForms");
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms, new object[]
+                    { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "FP31"), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+            };
+            Control ctlFP31 = fnOpenFP31();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlFP31, "rdoDcFp31PropTaxInd").CheckedIndex = 0;
+            Find<Control>(ctlFP31, "txtDcFp31ColaBooks").Text = "1200";
+            Find<Control>(ctlFP31, "txtDcFp31ColbBooks").Text = "800";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlFP31, "cmdDCFP31Save")).PerformClick();
+            Application.DoEvents();
+            ctlFP31 = fnOpenFP31();
+            double[] dblShown = { BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31ColaBooks").Text), BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31ColbBooks").Text) };
+            frmHub.Dispose();
+            Assert.Equal(new double[] { 1200, 800 }, dblShown);
+        }
+
+        [Fact]
+        public void CorporationScheduleKDeletesTheEntryOpenForEditNotTheFirst()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIACorpSchK", NewReturn("DC1120SAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strName in new[] { "FIRST ENTITY", "SECOND ENTITY" })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSchDAdd")).PerformClick();
+                Find<Control>(frmMain, "txtDcCorpSchdeEntname").Text = strName;
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSchDSave")).PerformClick();
+                Application.DoEvents();
+            }
+            DataGridView dgvEntries = Find<DataGridView>(frmMain, "dgvDCSchk");
+            dgvEntries.Rows.Cast<DataGridViewRow>().Single(dgvRow => dgvRow.Cells[0].Value.ToString() == "SECOND ENTITY").Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvEntries, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            UserControl ctlScreen = (UserControl)frmMain.Controls.Find("NORRILIACorpSchK", true).Single();
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "FIRST ENTITY" }, XMLFormConnect.XMLQuery("select dc_corp_schde_entname from dc_corp_schde").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+        }
     }
 }
