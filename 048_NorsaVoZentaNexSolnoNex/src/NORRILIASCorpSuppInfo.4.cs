@@ -139,8 +139,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             {
                 cboDcD20SuppLocState.Appearance.BackColor = Color.White;
                 this.errorProCALDELOR.SetError(this.cboDcD20SuppLocState, "");
-                // Index 0 is treated the same as no selection, as a placeholder entry.
-                if (cboDcD20SuppLocState.SelectedIndex == -1 || cboDcD20SuppLocState.SelectedIndex == 0)
+                if (cboDcD20SuppLocState.SelectedIndex == -1)
                 {
                     this.errorProCALDELOR.SetError(this.cboDcD20SuppLocState, BraneNo.getErrorMessage("StateErr"));
                     cboDcD20SuppLocState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -150,7 +149,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             // This zip-to-state cross-check runs only on a full pass. It is skipped when no real
             // state is selected or the zip is not numeric, because those cases are already
             // reported above. It overwrites any earlier zip message with the zip error.
-            if (strCheckName == "ALL" && cboDcD20SuppLocState.SelectedIndex != -1 && (cboDcD20SuppLocState.SelectedIndex != 0 && BraneNo.IsNumeric(txtDcD20SuppLocZip.Text) == 1 && BraneNo.IsValidZip(cboDcD20SuppLocState.Value.ToString(), txtDcD20SuppLocZip.Text) == 0))
+            if (strCheckName == "ALL" && cboDcD20SuppLocState.SelectedIndex != -1 && (BraneNo.IsNumeric(txtDcD20SuppLocZip.Text) == 1 && BraneNo.IsValidZip(cboDcD20SuppLocState.Value.ToString(), txtDcD20SuppLocZip.Text) == 0))
             {
                 errorProCALDELOR.SetError(this.txtDcD20SuppLocZip, BraneNo.getErrorMessage("ZipErr"));
                 txtDcD20SuppLocZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
