@@ -410,5 +410,47 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "FIRST ENTITY" }, XMLFormConnect.XMLQuery("select dc_corp_schde_entname from dc_corp_schde").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
         }
+
+        [Fact]
+        public void SCorporationDividendPayerInAlabamaIsSaved()
+        {
+            NewReturn("DC1120SSAMPLE");
+            Form frmDividend = new NorsaVo.ZentaNex.SolnoNex.frmCALDELORSchBDivInfo("Add", "0");
+            frmDividend.Show();
+            Application.DoEvents();
+            Find<Control>(frmDividend, "txtdc_nme_addr_corp").Text = "Magnolia Mills Inc";
+            Find<Control>(frmDividend, "txtDcSchbDivAddr").Text = "100 Dexter Ave";
+            Find<Control>(frmDividend, "txtDcSchbDivCity").Text = "Montgomery";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmDividend, "cboDcSchbDivState").Value = "AL";
+            Find<Control>(frmDividend, "txtDcSchbDivZip").Text = "36104";
+            Find<Control>(frmDividend, "txtdc_div_amnt").Text = "1000";
+            Find<Button>(frmDividend, "cmdSave").PerformClick();
+            frmDividend.Dispose();
+            Assert.Equal("AL", Stored("dc_schb_div_state", "dc_busi_divdnds"));
+        }
+
+        [Fact]
+        public void SCorporationScheduleCDeletesTheOfficerOpenForEditing()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchC", NewReturn("DC1120SSAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strOfficer in new[] { "Ann Lee", "Bob Park" })
+            {
+                Find<Button>(frmMain, "cmdSchCAdd").PerformClick();
+                Find<Control>(frmMain, "txtdc_offcr_name").Text = strOfficer;
+                Find<Control>(frmMain, "txtdc_offl_title").Text = "President";
+                Find<Control>(frmMain, "txtdc_offcr_addr").Text = "1 K St";
+                Find<Button>(frmMain, "cmdSchCSave").PerformClick();
+            }
+            Find<DataGridView>(frmMain, "dgvDCSchC").Rows[1].Selected = true;
+            Find<Button>(frmMain, "cmdEdit").PerformClick();
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                Find<Control>(frmMain, "NORRILIASCorpSchC").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "Ann Lee" }, XMLFormConnect.XMLQuery("select dc_offcr_name from dc_scorp_schC").Rows.Cast<DataRow>().Select(drRow => drRow["dc_offcr_name"].ToString()).ToArray());
+        }
     }
 }
