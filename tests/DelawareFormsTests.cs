@@ -349,6 +349,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleIResidentsScratchPadOnANewStateKeepsTheStateAddedBefore()
+        {
+            Form frmMain = OpenHub();
+            // Married filing separately on the combined return gives the spouse's column, whose boxes have scratch pads.
+            Control ctlPage = OpenPage(frmMain, "GI");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboStatus").SelectedIndex = 1;
+            Save(ctlPage);
+            ctlPage = OpenPage(frmMain, "SCHEDULE1");
+            SaveState(ctlPage, -1, "AL", "20000", "600");
+            Find<Button>(ctlPage, "cmdALSchCRAdd").PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboDeOtStName").Value = "GA";
+            Find<Control>(ctlPage, "txtDeAgiOtStPri").Text = "5000";
+            Find<Control>(ctlPage, "txtDeOtStTaxPri").Text = "150";
+            // The new state's spouse AGI is double-clicked for its scratch pad, which is closed unchanged.
+            Control txtSpouseAgi = Find<Control>(ctlPage, "txtDeAgiOtStSp");
+            ((ContainerControl)ctlPage).ActiveControl = txtSpouseAgi;
+            Timer tmrWatch = OnDialog("frmZentaNexScratchPad", frmPad => frmPad.Close());
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtSpouseAgi, new object[] { EventArgs.Empty });
+            tmrWatch.Stop();
+
+            Assert.Equal("AL 20000 600|GA 5000 150", Stored("de_ot_st_name,de_agi_ot_st_pri,de_ot_st_tax_pri", "de_oth_state_cdt"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleINonresidentsStatesAreAddedTickedEditedAndAStateUsedAgainRefused()
         {
             Form frmMain = OpenHub();
