@@ -443,5 +443,43 @@ namespace NorsaVo.Tests
             Assert.Equal("TN", Find<Control>(fnOpen(), "cboGAExcepCRelTaxpaidStA").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>Form 500 UET: a second installment paid short but covered by the first's overpayment is no underpayment.</summary>
+        [Fact]
+        public void FiduciaryUnderpaymentChargesNoPenaltyOnAnInstallmentTheEarlierOverpaymentCovers()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.LORVIVOForm500UET", "GA501SAMPLE");
+            string strReturn = XMLConnect.gstrFileName;
+            Find<Control>(frmMain, "txtGAUetPrecedYrTax").Text = "900";
+            Find<Control>(frmMain, "txtGAUetAmtpaid1").Text = "300";
+            Find<Control>(frmMain, "txtGAUetAmtpaid2").Text = "100";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.JalreTec.LORVIVOFiledFormsList", strReturn);
+
+            // The tax of 848 asks 149 an installment: the first's 151 over and the second's 100 make 251, 102 over.
+            Assert.Equal("102", Value("ga_500uet_under_overpay2", "ga_fid_500uet"));
+            Assert.Equal("0", Value("ga_500uet_elrevan_underpay2", "ga_fid_500uet"));
+            Assert.Equal("0", Value("ga_500uet_penalty2", "ga_fid_500uet"));
+        }
+
+        [Fact]
+        public void EstimatesNewAddressRefusesAZipExtensionOfTwoDigitsThenStoresIt()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.LORVIVO.OBTABEX500ES", "GA501SAMPLE");
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<CheckBox>(frmMain, "chkGa500EsAddchangInd"), new object[] { EventArgs.Empty });
+            Find<Control>(frmMain, "txtGa500EsNewAddr1").Text = "12 Oak St";
+            Find<Control>(frmMain, "txtGa500EsNewCity").Text = "Athens";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGa500EsNewState").Value = "GA";
+            Find<Control>(frmMain, "txtGa500EsNewZip").Text = "30601";
+            Find<Control>(frmMain, "txtGa500EsNewZipext").Text = "12";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("", Value("ga_500es_new_zipext", "ga_500es"));
+
+            Find<Control>(frmMain, "txtGa500EsNewZipext").Text = "1234";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("1234", Value("ga_500es_new_zipext", "ga_500es"));
+            frmMain.Dispose();
+        }
     }
 }
