@@ -792,5 +792,36 @@ namespace NorsaVo.Tests
             frmHub.Dispose();
             Assert.Equal("WASHINGTON|20001", Stored("dc_custodian_city", "dc_EITC_eligible") + "|" + Stored("dc_custodian_zip", "dc_EITC_eligible"));
         }
+
+        [Fact]
+        public void HubsScheduleHWorksheetsDeleteScreenKeepsTheDependentAddedBesideIt()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlWorksheet = OpenInHub(frmHub, "SCHHWKSHT");
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDependent = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmCALDELORSchHDependentAgi" && frmOpen.Visible);
+                if (frmDependent == null) return;
+                tmrDialog.Stop();
+                Find<Control>(frmDependent, "txtDcSchhDepFname").Text = "JANE";
+                Find<Control>(frmDependent, "txtDcSchhDepLname").Text = "DOE";
+                Find<Control>(frmDependent, "txtDcSchhDepSsn").Text = "123456789";
+                Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobMm").Value = "02";
+                Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobDd").Value = "04";
+                Find<UltraComboEditor>(frmDependent, "cboDcSchhDepDobYy").Value = 2018;
+                Click(frmDependent, "cmdSave");
+            };
+            tmrDialog.Start();
+            Click(ctlWorksheet, "cmdSchHDepAdd");
+            tmrDialog.Dispose();
+            Find<DataGridView>(ctlWorksheet, "dgvDependent").Rows[0].Selected = true;
+            // Delete Screen clears the worksheet's own entries; the dependent is deleted only by its Delete.
+            ctlWorksheet.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("123456789", Stored("dc_schH_dep_ssn", "dc_schH_dependent_agi"));
+            frmHub.Dispose();
+        }
     }
 }
