@@ -823,5 +823,32 @@ namespace NorsaVo.Tests
             Assert.Equal("123456789", Stored("dc_schH_dep_ssn", "dc_schH_dependent_agi"));
             frmHub.Dispose();
         }
+
+        [Fact]
+        public void HubsScheduleHSavesTheRentWhenTheLandlordsPhoneHasOnlyItsFirstDigits()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", SampleReturn());
+            frmHub.Show();
+            Control ctlWorksheet = OpenInHub(frmHub, "SCHHWKSHT");
+            Find<Control>(ctlWorksheet, "txtDCWagesPri").Text = "40000";
+            Click(ctlWorksheet, "cmdSave");
+            Control ctlSchH = OpenInHub(frmHub, "SCHH");
+            Find<UltraComboEditor>(ctlSchH, "cboDcPropRentOwn").SelectedIndex = 2;
+            Find<UltraComboEditor>(ctlSchH, "cboDCPropType").SelectedIndex = 1;
+            Find<Control>(ctlSchH, "txtDcLLAddress1").Text = "100 MAIN ST";
+            Find<Control>(ctlSchH, "txtDcLLCity").Text = "WASHINGTON";
+            Find<UltraComboEditor>(ctlSchH, "cboDcLLstate").Value = "DC";
+            Find<Control>(ctlSchH, "txtDcLLzip").Text = "20001";
+            Find<Control>(ctlSchH, "txtDcLLphone").Text = "20";
+            Find<Control>(ctlSchH, "txtDcPropRentPaid").Text = "12000";
+            // An error report, if one shows, is closed so that the save ends.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => { foreach (draveLia frmReport in Application.OpenForms.OfType<draveLia>().ToList()) frmReport.Close(); };
+            tmrDialog.Start();
+            Click(ctlSchH, "cmdSchHSave");
+            tmrDialog.Dispose();
+            Assert.Equal(new[] { "12000", "20" }, new[] { Stored("dc_rent_paid", "dc_schedule_h"), Stored("dc_llacode", "dc_schedule_h") });
+            frmHub.Dispose();
+        }
     }
 }
