@@ -404,5 +404,44 @@ namespace NorsaVo.Tests
             Assert.Equal("True AL $ 15000 $ 700|True GA $ 4000 $ 120", Listed(OpenPage(frmMain, "SCHEDULE1NR")));
             frmMain.Dispose();
         }
+
+        /// <summary>The sample's filers have no birth year: 3,000 of pension exclusion on 200-01 page 2 is over the under-60 cap of 2,000 and is not saved.</summary>
+        [Fact]
+        public void PensionExclusionOfAFilerWithoutABirthYearKeepsTheUnderSixtyCap()
+        {
+            Form frmMain = OpenHub();
+            Control ctlPage = OpenPage(frmMain, "DE_200_01_P2");
+            string strShown = null;
+            Timer tmrWatch = OnDialog("valvaNix", frmErrors => { strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text)); frmErrors.Close(); });
+            Find<Control>(ctlPage, "txtDePensionRetExclPri").Text = "3000";
+            Save(ctlPage);
+            tmrWatch.Stop();
+            Assert.Contains("should not be greater than 2000", strShown);
+            Assert.Equal("", Value("de_pension_ret_excl_pri", "de_pri_200_01"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>A refund's bank account saved and then removed by the bank page's link leaves no account number stored.</summary>
+        [Fact]
+        public void BankDetailsRemovedLeaveNoAccountNumberStored()
+        {
+            Form frmMain = OpenHub();
+            // Page 1's save calculates the refund the bank page asks the account for.
+            Save(OpenPage(frmMain, "DE_200_01_P1"));
+            Control ctlPage = OpenPage(frmMain, "DEBANKINFO");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoAlAcntOutUsInd").CheckedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoAccountType").CheckedIndex = 0;
+            foreach (string strBox in new[] { "txtAlRoutingNbr", "txtRoutingNumberRetype" }) Find<Control>(ctlPage, strBox).Text = "011000015";
+            foreach (string strBox in new[] { "txtAlAccountNbr", "txtAccountNumberRetype" }) Find<Control>(ctlPage, strBox).Text = "12345678";
+            Save(ctlPage);
+            Assert.Equal("12345678", Value("de_account_number", "de_pri_200_01"));
+
+            Timer tmrWatch = OnDialog("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(ctlPage, "llblRemoveBankDet"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            tmrWatch.Stop();
+            Assert.Equal("", Value("de_account_number", "de_pri_200_01"));
+            frmMain.Dispose();
+        }
     }
 }
