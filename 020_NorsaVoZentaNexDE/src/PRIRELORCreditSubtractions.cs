@@ -49,8 +49,8 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     // Age is judged on the year difference alone. For example, a tax year minus
                     // birth year of 60 or more sets the flag, and a difference of 59 never does,
-                    // whatever the month and day.
-                    if (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && BraneNo.TaxYear - intAgeCheckBirthyear == 60))
+                    // whatever the month and day. A row with no birth year never sets it.
+                    if (intAgeCheckBirthyear > 0 && (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && BraneNo.TaxYear - intAgeCheckBirthyear == 60)))
                     {
                         blnPrimaryAgeOver60 = true;
                     }
@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.DE
                 // "S".
                 if (strAgeCheckRelation == "S")
                 {
-                    if (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && BraneNo.TaxYear - intAgeCheckBirthyear == 60))
+                    if (intAgeCheckBirthyear > 0 && (BraneNo.TaxYear - intAgeCheckBirthyear >= 60 || (intAgeCheckBirthmonth == 12 && intAgeCheckBirthday == 31 && BraneNo.TaxYear - intAgeCheckBirthyear == 60)))
                     {
                         blnSpouseAgeOver60 = true;
                     }
