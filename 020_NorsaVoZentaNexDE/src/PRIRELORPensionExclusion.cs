@@ -118,14 +118,16 @@ namespace NorsaVo.ZentaNex.DE
                 birthyear_pri = BraneNo.FormatAmount(dtbl.Rows[0]["birthyear"].ToString());
                 // Age is the tax year minus the birth year, with no month or day. Birth year 1964
                 // with tax year 2024 gives 60, which uses the 12500 cap. If there is no customer
-                // row, the age stays 0 and the under-60 cap applies.
-                age_pri = BraneNo.TaxYear - birthyear_pri;
+                // row or no birth year, the age stays 0 and the under-60 cap applies.
+                if (birthyear_pri > 0)
+                    age_pri = BraneNo.TaxYear - birthyear_pri;
             }
             dtbl = XMLConnect.XMLQuery("select birthyear from customer where relation='S'");
             if (dtbl.Rows.Count > 0)
             {
                 birthyear_sp = BraneNo.FormatAmount(dtbl.Rows[0]["birthyear"].ToString());
-                age_sp = BraneNo.TaxYear - birthyear_sp;
+                if (birthyear_sp > 0)
+                    age_sp = BraneNo.TaxYear - birthyear_sp;
             }
         }
 
