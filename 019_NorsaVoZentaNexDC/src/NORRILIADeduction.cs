@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
 
 
-                if (rowCount > 0)
+                if (rowCount > 0 && dblWkItemizedDedLn1 != 0)
                 {
                     // The federal state and local tax is scaled by the ratio of total itemized
                     // deductions to wk_itemized_ded_ln1 before it is shown. For example, with
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 else
                 {
-                    // With no worksheet row, the federal state and local tax is shown rounded but
+                    // With no worksheet row, or a zero line 1, the federal state and local tax is shown rounded but
                     // not scaled.
                     lblFedStLocTax.Text = BraneNo.JALVOTIXRound(dblFedStLocTax).ToString();
                 }
