@@ -288,6 +288,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void D41ESRefusesAPaymentWhoseDateIsLeftBlank()
+        {
+            string strReturn = NewReturn("DC1041SAMPLE");
+            Form frmMain = Open("RALVALIXD41ES", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoDcD41EsFileInd").CheckedIndex = 0;
+            // The month's blank entry chosen, the day and year not touched.
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboDcD41EsQuarter1Mm").SelectedIndex = 0;
+            Find<Control>(frmMain, "txtDcD41EsPaymentQtr1").Text = "250";
+            Find<Button>(frmMain, "cmdDC1041Save").PerformClick();
+            frmMain.Dispose();
+            Assert.Equal("", Stored("dc_d41es_payment_qtr1", "dc_d41es") ?? "");
+        }
+
+        [Fact]
         public void D41ESUndoesTheOverrideOfAPaymentInTheDistrictsOverrides()
         {
             string strReturn = NewReturn("DC1041SAMPLE");
@@ -344,6 +358,99 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal(new[] { "DCOwnerName", "DCOwnerTIN", "DCProjName", "dc_d8609dsID" }, Find<DataGridView>(frmMain, "dgvD8609dsSumm").Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray());
             frmMain.Dispose();
+        }
+
+        [Fact]
+        public void FP31SavesItsColumnAAndBAmountsAndShowsThemAgain()
+        {
+            Form frmHub = Program.CreateWindow("NorsaVo.ZentaNex.SoldeMex.NORRILIA", NewReturn("DCSAMPLE"));
+            frmHub.Show();
+            Func<Control> fnOpenFP31 = () =>
+            {
+                TreeView tvwAllForms = Find<TreeView>(frmHub, "tvwAllForms");
+                typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwAllForms, new object[]
+                    { new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "FP31"), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return Find<SplitContainer>(frmHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+            };
+            Control ctlFP31 = fnOpenFP31();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlFP31, "rdoDcFp31PropTaxInd").CheckedIndex = 0;
+            Find<Control>(ctlFP31, "txtDcFp31ColaBooks").Text = "1200";
+            Find<Control>(ctlFP31, "txtDcFp31ColbBooks").Text = "800";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlFP31, "cmdDCFP31Save")).PerformClick();
+            Application.DoEvents();
+            ctlFP31 = fnOpenFP31();
+            double[] dblShown = { BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31ColaBooks").Text), BraneNo.FormatAmount(Find<Control>(ctlFP31, "txtDcFp31ColbBooks").Text) };
+            frmHub.Dispose();
+            Assert.Equal(new double[] { 1200, 800 }, dblShown);
+        }
+
+        [Fact]
+        public void CorporationScheduleKDeletesTheEntryOpenForEditNotTheFirst()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIACorpSchK", NewReturn("DC1120SAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strName in new[] { "FIRST ENTITY", "SECOND ENTITY" })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSchDAdd")).PerformClick();
+                Find<Control>(frmMain, "txtDcCorpSchdeEntname").Text = strName;
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSchDSave")).PerformClick();
+                Application.DoEvents();
+            }
+            DataGridView dgvEntries = Find<DataGridView>(frmMain, "dgvDCSchk");
+            dgvEntries.Rows.Cast<DataGridViewRow>().Single(dgvRow => dgvRow.Cells[0].Value.ToString() == "SECOND ENTITY").Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgvEntries, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            UserControl ctlScreen = (UserControl)frmMain.Controls.Find("NORRILIACorpSchK", true).Single();
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "FIRST ENTITY" }, XMLFormConnect.XMLQuery("select dc_corp_schde_entname from dc_corp_schde").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
+        }
+
+        [Fact]
+        public void SCorporationDividendPayerInAlabamaIsSaved()
+        {
+            NewReturn("DC1120SSAMPLE");
+            Form frmDividend = new NorsaVo.ZentaNex.SolnoNex.frmCALDELORSchBDivInfo("Add", "0");
+            frmDividend.Show();
+            Application.DoEvents();
+            Find<Control>(frmDividend, "txtdc_nme_addr_corp").Text = "Magnolia Mills Inc";
+            Find<Control>(frmDividend, "txtDcSchbDivAddr").Text = "100 Dexter Ave";
+            Find<Control>(frmDividend, "txtDcSchbDivCity").Text = "Montgomery";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmDividend, "cboDcSchbDivState").Value = "AL";
+            Find<Control>(frmDividend, "txtDcSchbDivZip").Text = "36104";
+            Find<Control>(frmDividend, "txtdc_div_amnt").Text = "1000";
+            Find<Button>(frmDividend, "cmdSave").PerformClick();
+            frmDividend.Dispose();
+            Assert.Equal("AL", Stored("dc_schb_div_state", "dc_busi_divdnds"));
+        }
+
+        [Fact]
+        public void SCorporationScheduleCDeletesTheOfficerOpenForEditing()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchC", NewReturn("DC1120SSAMPLE"));
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strOfficer in new[] { "Ann Lee", "Bob Park" })
+            {
+                Find<Button>(frmMain, "cmdSchCAdd").PerformClick();
+                Find<Control>(frmMain, "txtdc_offcr_name").Text = strOfficer;
+                Find<Control>(frmMain, "txtdc_offl_title").Text = "President";
+                Find<Control>(frmMain, "txtdc_offcr_addr").Text = "1 K St";
+                Find<Button>(frmMain, "cmdSchCSave").PerformClick();
+            }
+            Find<DataGridView>(frmMain, "dgvDCSchC").Rows[1].Selected = true;
+            Find<Button>(frmMain, "cmdEdit").PerformClick();
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                Find<Control>(frmMain, "NORRILIASCorpSchC").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+            Assert.Equal(new[] { "Ann Lee" }, XMLFormConnect.XMLQuery("select dc_offcr_name from dc_scorp_schC").Rows.Cast<DataRow>().Select(drRow => drRow["dc_offcr_name"].ToString()).ToArray());
         }
     }
 }
