@@ -21,13 +21,13 @@ namespace NorsaVo.ZentaNex.JalreTec
 			CreatePDF();
 			try
 			{
-				// If the template page fails to open, only a message is shown and the code goes on
-				// to fill and close the page anyway.
+				// If the template page fails to open, a message is shown and the form is skipped.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 			}
 			catch (Exception e)
 			{
 				MessageBox.Show("GA8453F" + e.Message);
+				return;
 			}
 			FormatPDFPage();
 
@@ -311,6 +311,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception e)
 			{
 				MessageBox.Show("GAIT303" + e.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -463,6 +464,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception e)
 			{
 				MessageBox.Show("GAIT560" + e.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -516,7 +518,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			mobjPDF.show_xy(strEstateTrustCity, 432.01, 196.15);
 
 			mobjPDF.show_xy(SetStmLineData(strEstateTrustState, 2), 497.97, 196.15);
-			mobjPDF.show_xy(SetStmLineData(strEstateTrustZip + "-" + strEstateTrustZipext,10), 515.96, 196.15);
+			mobjPDF.show_xy(SetStmLineData(strEstateTrustZipext.Length > 0 ? strEstateTrustZip + "-" + strEstateTrustZipext : strEstateTrustZip,10), 515.96, 196.15);
 
 			mobjPDF.show_xy(SetStmLineData(mstrEIN.Substring(0, 2) + "-" + 
 				mstrEIN.Substring(2), 11) , 81.285, 155.39);
@@ -696,6 +698,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception e)
 			{
 				MessageBox.Show("GA Extension" + e.Message);
+				return;
 			}
 
 			FormatPDFPage();
