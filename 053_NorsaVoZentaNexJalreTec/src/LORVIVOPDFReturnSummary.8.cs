@@ -23,8 +23,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             mstrOriPDFName = mstrOriPDFName + "GA_IT_CONSV.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "GA_IT_CONSV_" + strGAItConsvID + ".pdf";
 
-            // CreatePDF runs before opening page 1 of the template. If opening fails, only a
-            // message box is shown and drawing still continues.
+            // CreatePDF runs before opening page 1 of the template. If opening fails, a
+            // message box is shown and nothing is drawn.
             CreatePDF();
             try
             {
@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITConsv"+ ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -417,6 +419,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -614,9 +617,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -628,7 +630,7 @@ namespace NorsaVo.ZentaNex.JalreTec
         }
         /// <summary>
         /// Strips the folder and a four-character extension, then anything from the first dash on,
-        /// from the working copy, but strFirst is returned, which is never assigned after "".
+        /// from the working copy, and returns that trimmed name.
         /// </summary>
         private string OLTGetFormDispName(string strInputPdfName)
         {
@@ -648,7 +650,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 strInputPdfName = strInputPdfName.Substring(0, iPointer);
             }
 
-            return strFirst;
+            return strInputPdfName;
         }
         /// <summary>
         /// Draws a money string one character per 13-point cell from right to left, starting at
