@@ -31,13 +31,13 @@ using System.IO;
             try
             {
 
-                // If the page fails to open, only a message is shown and the method carries on
-                // with the previous page handle. The drawing and closing calls below still run.
+                // If the page fails to open, a message is shown and the form stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Excep)
             {
                 MessageBox.Show("ShowGAITConsv" + Excep.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -320,6 +320,7 @@ using System.IO;
             catch (Exception Excep)
             {
                 MessageBox.Show("ShowGAITQEE" + Excep.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -373,6 +374,7 @@ using System.IO;
             catch (Exception Excep)
             {
                 MessageBox.Show("ShowGAITQEE" + Excep.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -533,8 +535,7 @@ using System.IO;
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited == true)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -569,9 +570,8 @@ using System.IO;
             {
                 strInputPdfName = strInputPdfName.Substring(0, intins);
             }
-            // The returned value is the string initialised at the start of this method, not the
-            // name trimmed above.
-            return strFilName;
+            // The returned value is the name trimmed above.
+            return strInputPdfName;
         }
 		
 		/// <summary>
