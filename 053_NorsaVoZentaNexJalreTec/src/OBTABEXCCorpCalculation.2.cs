@@ -386,8 +386,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             ga_nol_cryfwd_avail_curryr = GetOverRideAmount("ga_ccorp_600", "ga_nol_cryfwd_avail_curryr", "1001", ga_nol_cryfwd_avail_curryr, "");
 
             // Current-year NOL use is the apportioned business income from schedule 7. On the
-            // non-apportioned path this is whatever that field last held.
-            ga_nol_curryr_income = BraneNo.JALVOTIXRound(ga_600sch7_netbusi_apport);
+            // non-apportioned path it is the page 1 balance.
+            ga_nol_curryr_income = BraneNo.JALVOTIXRound((ga_600sch6_apporratio > 0.0 || strCCorpEIN == "110000003") ? ga_600sch7_netbusi_apport : ga_600sch1_balance);
             ga_nol_curryr_income = GetOverRideAmount("ga_ccorp_600", "ga_nol_curryr_income", "1001", ga_nol_curryr_income, "");
 
             ga_nol_cryfwd_avail_nextyr = BraneNo.JALVOTIXRound(ga_nol_cryfwd_avail_curryr - ga_nol_curryr_income);
