@@ -228,9 +228,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 
 				XMLFormConnect.XMLQuery("delete from ga_ccorp_sch5_sub where ga_ccorp_sch5_subID='" + sch5OthSubIndex + "'");
 
-				// The main-form row whose other-subtraction description is DEPRECIATION is removed
+				// The main-form other subtraction whose description is DEPRECIATION is cleared
 				// as well, so it cannot be carried into the Schedule 5 table again later.
-				XMLFormConnect.XMLQuery("delete from ga_ccorp_600 where ga_600sch5_othsubt_desc='DEPRECIATION'");
+				XMLFormConnect.XMLQuery("update ga_ccorp_600 set ga_600sch5_oth_subtract='0',ga_600sch5_othsubt_desc='' where ga_600sch5_othsubt_desc='DEPRECIATION'");
 
 			}
 			}
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 
 					XMLFormConnect.XMLQuery("delete from ga_ccorp_sch5_sub where ga_ccorp_sch5_subID='" + sch5OthSubIndex + "'");
 
-					XMLFormConnect.XMLQuery("delete from ga_ccorp_600 where ga_600sch5_othsubt_desc='DEPRECIATION'");
+					XMLFormConnect.XMLQuery("update ga_ccorp_600 set ga_600sch5_oth_subtract='0',ga_600sch5_othsubt_desc='' where ga_600sch5_othsubt_desc='DEPRECIATION'");
 
 				}
 			}
@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 							strQueryClause = "";
 							strQueryClause += "update ga_ccorp_sch4_addition set ";
 							strQueryClause += "ga_ccorp_sch4_add_elrevan='" + ga_600sch4_oth_addition + "'";
-							strQueryClause += ",ga_ccorp_sch4_add_desc='" + ga_600sch4_othaddi_desc + "'";
+							strQueryClause += ",ga_ccorp_sch4_add_desc='" + BraneNo.FixText(ga_600sch4_othaddi_desc) + "'";
 							strQueryClause = strQueryClause + " where ga_ccorp_sch4_additionID='" + ga_sch4_depri4562_othr_id + "'";
 							XMLFormConnect.XMLQuery(strQueryClause);
 						}
@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 						strQueryClause = "";
 						strQueryClause += "update ga_ccorp_sch4_addition set ";
 						strQueryClause += "ga_ccorp_sch4_add_elrevan='" + ga_600sch4_oth_addition + "'";
-						strQueryClause += ",ga_ccorp_sch4_add_desc='" + ga_600sch4_othaddi_desc + "'";
+						strQueryClause += ",ga_ccorp_sch4_add_desc='" + BraneNo.FixText(ga_600sch4_othaddi_desc) + "'";
 						strQueryClause = strQueryClause + " where ga_ccorp_sch4_additionID='" + ga_sch4_depri4562_othr_id + "'";
 						XMLFormConnect.XMLQuery(strQueryClause);
 					}
@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 								strQueryClause = "";
 								strQueryClause += "update ga_ccorp_sch5_sub set ";
 								strQueryClause += "ga_ccorp_sch5_sub_elrevan='" + ga_600sch5_oth_subtract + "'";
-								strQueryClause += ",ga_ccorp_sch5_sub_desc='" + ga_600sch5_othsubt_desc + "'";
+								strQueryClause += ",ga_ccorp_sch5_sub_desc='" + BraneNo.FixText(ga_600sch5_othsubt_desc) + "'";
 								strQueryClause = strQueryClause + " where ga_ccorp_sch5_subID='" + ga_sch5_depri4562_othr_id + "'";
 								XMLFormConnect.XMLQuery(strQueryClause);
 							}
