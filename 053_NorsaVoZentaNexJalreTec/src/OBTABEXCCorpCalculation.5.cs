@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                             dtResYear = XMLFormConnect.XMLQuery("select ga_date_year from ga_4562_property where ga_main_frm4562_id='" + mint4562ParentID + "'");
                             for (int y = 0; y < dtResYear.Rows.Count; y++)
                             {
-                                if (FormatInt(dtResYear.Rows[y]["ga_date_year"].ToString()) < intStartYear)
+                                if (FormatInt(dtResYear.Rows[y]["ga_date_year"].ToString()) > 0 && FormatInt(dtResYear.Rows[y]["ga_date_year"].ToString()) < intStartYear)
                                 {
                                     intStartYear = FormatInt(dtResYear.Rows[y]["ga_date_year"].ToString());
                                 }
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                                         double dblSplAllowRnd = 0;
                                         if (dblSplPer != 0 && intYear == BraneNo.TaxYear)
                                         {
-                                            double dblSplCalc = (dblCost - dblElectedCost) * dblSplPer;
+                                            double dblSplCalc = (dblCost * dblBusiPer / 100 - dblElectedCost) * dblSplPer;
                                             dblSplAllow = FormatAmount(dblSplCalc.ToString());
                                             dblSplAllowRnd = BraneNo.JALVOTIXRound(dblSplAllow);
                                             if (strMethod != "OTHER" && intVehPropInd == 1 && intVehType != 0 && (intVehType != 3 || intSuvInd == 1) && intVehType != 5)
@@ -1058,7 +1058,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                                         }
                                     }
                                     dblDeprElrevan = FormatAmount(dblDeprElrevan.ToString());
-                                    dblDeprElrevan = Math.Min(dblDeprElrevan, dblDeprBasis - dblPriorDepr);
+                                    dblDeprElrevan = Math.Max(0, Math.Min(dblDeprElrevan, dblDeprBasis - dblPriorDepr));
 
                                     // amounts entered for the current year take precedence
                                     strRateQuery = "select ga_4562_cryr_depr_ind,ga_4562_cryr_sec179exp_ind,ga_4562_cryr_bnsdepr_ind,ga_4562_cryr_depr_elrevan,ga_4562_cryr_sec179exp_elrevan,ga_4562_cryr_bnsdepr_elrevan,ga_4562_non_depr_asset_ind from ga_4562_property ";
@@ -1397,6 +1397,12 @@ namespace NorsaVo.ZentaNex.JalreTec
                                     ga_date_amort_begin_day = dtResCalc.Rows[i]["date_amort_begin"].ToString().Substring(8, 2);
                                     ga_date_amort_begin_year = dtResCalc.Rows[i]["date_amort_begin"].ToString().Substring(0, 4);
                                 }
+                                else
+                                {
+                                    ga_date_amort_begin_mon = "";
+                                    ga_date_amort_begin_day = "";
+                                    ga_date_amort_begin_year = "";
+                                }
                                 ga_amort_sec_codes = dtResCalc.Rows[i]["amort_sec_codes"].ToString();
                                 ga_amort_code_sec = BraneNo.Formatdescription(dtResCalc.Rows[i]["amort_code_sec"].ToString());
                                 ga_amortize_elrevan = BraneNo.FormatAmount(dtResCalc.Rows[i]["amortize_elrevan"].ToString());
@@ -1447,11 +1453,11 @@ namespace NorsaVo.ZentaNex.JalreTec
                                 {
                                     intRateType = 0; // will do annual deductions
                                 }
-                                if (intRateType == 1)
+                                if (intRateType == 1 && ga_amortize_percent != 0)
                                 {
                                     ga_amort_this_yr_elrevan = BraneNo.JALVOTIXRound(ga_amortize_elrevan / (ga_amortize_percent * 12) * (13 - intMonth));
                                 }
-                                else if (intRateType == 2)
+                                else if (intRateType == 2 && ga_amortize_percent != 0)
                                 {
                                     ga_amort_this_yr_elrevan = BraneNo.JALVOTIXRound((ga_amortize_elrevan / ga_amortize_percent) * (13 - intMonth));
                                 }
@@ -1655,7 +1661,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     ungolbusilmt_elrevan = BraneNo.FormatAmount(dtResData.Rows[0]["ga_ln11_business_lmt_sum"].ToString());
                 }
                 carryover_elrevan = Math.Min(unmaxSec179amt1, ungolbusilmt_elrevan);
-                carryover_elrevan = BraneNo.JALVOTIXRound(ungolbusilmt_elrevan);
+                carryover_elrevan = BraneNo.JALVOTIXRound(carryover_elrevan);
                 if (carryover_elrevan < 0)
                 {
                     carryover_elrevan = 0;
