@@ -56,11 +56,12 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             catch (Exception ex)
             {
-                // A failed read is reported in a dialog and is not rethrown, so the calculation
-                // goes on with whatever inputs were loaded before the failure.
+                // A failed read is reported in a dialog and is not rethrown; the calculation
+                // then stops without writing anything.
                 NorsaVo.TalviRel.draveLia fmESR = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 fmESR.ShowDialog();
                 fmESR.Dispose();
+                return;
             } 
 
 
@@ -359,9 +360,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                 NorsaVo.TalviRel.draveLia fmESR = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 fmESR.ShowDialog();
                 fmESR.Dispose();
+                return;
             }
 
-            // Both indicators default to 0 when no row is read or the read fails. In that case the
+            // Both indicators default to 0 when no row is read. In that case the
             // else branch runs and zeros are written.
             if (ga_tp2_fed_income_ind == 1 && ga_tp2_design_depend_ind == 1)
             {
