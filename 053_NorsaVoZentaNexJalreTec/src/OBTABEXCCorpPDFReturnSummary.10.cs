@@ -88,13 +88,13 @@ namespace NorsaVo.ZentaNex.JalreTec
             #region PAGE 1
             try
             {
-                // If the template page cannot be opened, a message is shown and drawing continues
-                // on the current page handle.
+                // If the template page cannot be opened, a message is shown and the form stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Exp)
             {
                 MessageBox.Show("GA" + 4562 + Exp.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -863,6 +863,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception Exp)
             {
                 MessageBox.Show("GA" + 4562 + Exp.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -1032,7 +1033,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             else if (dtResData.Rows.Count > 3)
             {
-                string ss = FormatStmtContent("FORM 4562 - LINE 26", 74);
+                string ss = FormatStmtContent("FORM 4562 - LINE 27", 74);
                 mstrcolStmtContent.Add(ss);
                 ss = FormatStmtContent("BASIS", 11);
                 ss = ss + FormatStmtContent("RP", 6);
@@ -1180,6 +1181,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception Exp)
             {
                 MessageBox.Show("GA" + 4562 + Exp.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -1378,10 +1380,11 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (Exception Exp)
                 {
                     // A failure to open the worksheet template shows the error report dialog, and
-                    // processing then continues.
+                    // the worksheet stops.
                     draveLia dlgSendErrorReport = new draveLia(BraneNo.gstrControlName,
                                                  BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exp.Message.ToString());
                     dlgSendErrorReport.ShowDialog();
+                    return;
                 }
                 FormatPDFPage();
                 mobjPDF.show_boxed(ga_busi_activity_name, 220, 725, 150, 20, "center", "");
