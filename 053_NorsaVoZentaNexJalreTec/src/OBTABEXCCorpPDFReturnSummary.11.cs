@@ -32,6 +32,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("GAIT303" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("GAIT560C" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -449,6 +451,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("GA Extension" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -499,6 +502,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITConsv" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -765,6 +769,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -812,6 +817,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
