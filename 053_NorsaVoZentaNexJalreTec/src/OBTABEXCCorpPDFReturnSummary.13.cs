@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             // Only the first two characters of the state are kept. This overwrites strCcorpState
             // itself, so later readers of the field see the shortened value.
-            if (strCcorpState.Length > 0)
+            if (strCcorpState.Length > 2)
             {
                 strCcorpState = strCcorpState.Substring(0, 2);
             }
