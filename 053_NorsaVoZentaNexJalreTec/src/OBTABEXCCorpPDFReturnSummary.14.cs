@@ -71,7 +71,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 
             // The PNG is read back from disk, so SaveImage must finish before load_image is
             // called.
-            mobjPDF.fit_image(mobjPDF.load_image("png", FullName, ""), Xpos, Ypos, "");
+            int intImage = mobjPDF.load_image("png", FullName, "");
+            mobjPDF.fit_image(intImage, Xpos, Ypos, "");
+            mobjPDF.close_image(intImage);
 
 
         }
@@ -370,10 +372,10 @@ namespace NorsaVo.ZentaNex.JalreTec
         {
             int i;
 
-            // The loop runs over the trimmed length but indexes the untrimmed string. Leading
-            // spaces therefore take up positions, and the same number of trailing characters are
-            // not drawn.
-            for (i = 0; i < value.Trim().Length; i++)
+            // The value is trimmed first, so leading and trailing spaces are not drawn and every
+            // remaining character is.
+            value = value.Trim();
+            for (i = 0; i < value.Length; i++)
             {
                 mobjPDF.show_xy(value.Substring(i, 1), x_value, y_value);
 
