@@ -521,6 +521,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // As in the other stages, the dialog is modal and the method continues once the
                 // user closes it.
                 formheader.ShowDialog();
+                formheader.Dispose();
 			}
 
             // This query runs outside any try. An exception here reaches the caller instead of
