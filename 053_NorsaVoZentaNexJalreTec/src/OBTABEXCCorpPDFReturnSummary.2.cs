@@ -267,7 +267,7 @@ int ga_scanline_enable=1;//1-scanlin is printable  0-scanline is not printable
               string strPDFPath = "";
               // With more than one form the files are left separate. Merging happens only for one
               // form plus extra pages or statements.
-              if (mstrcolStForms.Count > 1) //Government forms with Customer Submission. Need to go to T42 and generate it.
+              if (mstrcolStForms == null || mstrcolStForms.Count > 1) //Government forms with Customer Submission. Need to go to T42 and generate it.
               {
                   //Don't touch the other files in this case...
               }
@@ -353,6 +353,7 @@ int ga_scanline_enable=1;//1-scanlin is printable  0-scanline is not printable
                           // opened.
                           mobjPDF.close_pdi_page(mintPDFPage);
                       }
+                      mobjPDF.close_pdi(mintPDFpdi);
                   }
                   // Closing finishes writing the merged file to mstrOutPDFName.
                   mobjPDF.close();
