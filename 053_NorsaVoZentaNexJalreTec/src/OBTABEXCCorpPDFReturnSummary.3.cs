@@ -62,8 +62,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -90,8 +89,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 					PdfProcess.StartInfo.FileName = mstrOutPDFName;
 					PdfProcess.StartInfo.Arguments = "Acrobat";
 					PdfProcess.StartInfo.CreateNoWindow = false;
-					PdfProcess.Start();
-					if (PdfProcess.HasExited)
+					if (PdfProcess.Start() && PdfProcess.HasExited)
 					{
 						PdfProcess.Dispose();
 					}
@@ -155,8 +153,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 				// than show it.
 				PdfPrintProcess.StartInfo.Verb = "Print";
 				PdfPrintProcess.StartInfo.CreateNoWindow = true;
-				PdfPrintProcess.Start();
-				if (PdfPrintProcess.HasExited) 
+				if (PdfPrintProcess.Start() && PdfPrintProcess.HasExited) 
 				{
 					PdfPrintProcess.Close();
 				}
@@ -165,6 +162,10 @@ namespace NorsaVo.ZentaNex.JalreTec
 			{
 				MessageBox.Show("Print" + objException.Message);
 				return;
+			}
+			finally
+			{
+				PdfPrintProcess.Close();
 			}
 		}
 		#endregion OLTPDF
