@@ -39,6 +39,7 @@ namespace NorsaVo.ZentaNex.JalreTec
               catch (System.Exception e)
               {
                   System.Windows.Forms.MessageBox.Show("ShowGA6001" + e.Message);
+                  return;
               }
               
               FormatPDFPage();
@@ -244,6 +245,7 @@ namespace NorsaVo.ZentaNex.JalreTec
               catch (System.Exception e)
               {
                   System.Windows.Forms.MessageBox.Show("ShowGA6002" + e.Message);
+                  return;
               }
               FormatPDFPage();
               mstrPDFfontFace = "Courier New";
@@ -304,8 +306,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                   // produced and no reference is printed.
                   if ((dtResData.Rows.Count > 0) && (BraneNo.FormatAmount(ga_600sch4_oth_addition) > 0))
                   {
-                      string[] strDesc = new string[50];
-                      string[] strAmount = new string[50];
+                      string[] strDesc = new string[dtResData.Rows.Count];
+                      string[] strAmount = new string[dtResData.Rows.Count];
                       // The statement is a title row, then a two-column header, then one row per
                       // detail record. Each column is padded to width 50 and separated by two
                       // spaces.
@@ -362,8 +364,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                   // exist and the other-subtractions total is above zero.
                   if ((dtResData.Rows.Count > 0) && (BraneNo.FormatAmount(ga_600sch5_oth_subtract) > 0))
                   {
-                      string[] strDesc = new string[50];
-                      string[] strAmount = new string[50];
+                      string[] strDesc = new string[dtResData.Rows.Count];
+                      string[] strAmount = new string[dtResData.Rows.Count];
                       string stmcontent = FormatStmtContent("SCH 5 OTHER SUBTRACTIONS", 84);
                       mstrcolSTStmtContent.Add(stmcontent);
                       stmcontent = FormatStmtContent("DESCRIPTION", 50);
@@ -440,6 +442,7 @@ namespace NorsaVo.ZentaNex.JalreTec
               catch (System.Exception e)
               {
                   System.Windows.Forms.MessageBox.Show("ShowGA6003" + e.Message);
+                  return;
               }
               FormatPDFPage();
               mstrPDFfontFace = "Courier New";
@@ -722,6 +725,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (System.Exception e)
                 {
                     System.Windows.Forms.MessageBox.Show("ShowGA6004" + e.Message);
+                    return;
                 }
                 FormatPDFPage();
               mstrPDFfontFace = "Courier New";
@@ -905,6 +909,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                   catch (System.Exception e)
                   {
                       System.Windows.Forms.MessageBox.Show("ShowGA6005" + e.Message);
+                      return;
                   }
                   FormatPDFPage();
                   mstrPDFfontFace = "Courier New";
@@ -983,8 +988,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                               mobjPDF.show_xy(strCredit_Cd, xpos, ypos);
                               mobjPDF.show_xy(SetStmLineData(strCredit_name, 20), 114.35, ypos);
                               // The FEIN is split as two digits, a hyphen, then the rest, for
-                              // example "581234567" to "58-1234567". Empty values are skipped.
-                              if (strCredit_fein.Length > 0)
+                              // example "581234567" to "58-1234567". Values shorter than two
+                              // characters are skipped.
+                              if (strCredit_fein.Length > 1)
                               {
                                   mobjPDF.show_xy(strCredit_fein.Substring(0, 2) + "-" + strCredit_fein.Substring(2), 303, ypos);
                               }
@@ -1008,6 +1014,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                   catch (System.Exception e)
                   {
                       System.Windows.Forms.MessageBox.Show("ShowGA6006" + e.Message);
+                      return;
                   }
                   FormatPDFPage();
                   mstrPDFfontFace = "Courier New";
@@ -1387,6 +1394,7 @@ namespace NorsaVo.ZentaNex.JalreTec
               {
                   jalriFenProShowMultiLineWarning frmMultiLineWarning = new jalriFenProShowMultiLineWarning(dtErrCols);
                   frmMultiLineWarning.ShowDialog();
+                  frmMultiLineWarning.Dispose();
                   mblnShowPrepSignNotAvailAlert = true;
               }
           }
