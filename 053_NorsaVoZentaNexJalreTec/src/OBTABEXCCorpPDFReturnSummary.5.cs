@@ -20,14 +20,14 @@ namespace NorsaVo.ZentaNex.JalreTec
 		
 			try
 			{
-				// If the page cannot be opened, the error is shown and filling carries on with
-				// whatever mintPDFPage already holds, so the calls that follow run against that
-				// handle.
+				// If the page cannot be opened, the error is shown and the form is not filled
+				// or listed.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi,1,"");
 			}
 			catch(Exception ex)
 			{
 				MessageBox.Show("ITADDBACK" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 		
@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch(Exception ex)
 			{
 				MessageBox.Show("ITADDBACK" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
@@ -172,6 +173,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch(Exception ex)
 			{
 				MessageBox.Show("ITADDBACK" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
@@ -271,6 +273,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch(Exception ex)
 			{
 				MessageBox.Show("ITADDBACK" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
@@ -411,6 +414,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch(Exception ex)
 			{
 				MessageBox.Show("RD1061" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
@@ -543,6 +547,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch(Exception ex)
 			{
 				MessageBox.Show("RD1061" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 	
@@ -621,6 +626,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 				// This message uses the RD1061 prefix, although the page being opened here belongs
 				// to this refund claim.
 				MessageBox.Show("RD1061" + ex.Message);
+				return;
 			}
 			FormatPDFPage();
 
