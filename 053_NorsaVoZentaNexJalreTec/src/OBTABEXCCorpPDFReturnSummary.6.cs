@@ -106,22 +106,24 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             catch (Exception exc)
             {
-                // A failed read is reported and the method then goes on, so the PDF is still
-                // produced with the fields that were loaded before the failure.
+                // A failed read is reported and the method then stops, so no PDF is produced
+                // from partly loaded fields.
                 draveLia frmerror = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmerror.ShowDialog();
                 frmerror.Dispose();
+                return;
             }
 
             try
             {
                 // Only page 1 of the template is used. If opening it fails, the error is shown and
-                // processing continues, and FormatPDFPage then runs without a valid page handle.
+                // the method stops before FormatPDFPage runs.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("GAIT552" + exc.Message);
+                return;
             }
             FormatPDFPage();
 	    	
