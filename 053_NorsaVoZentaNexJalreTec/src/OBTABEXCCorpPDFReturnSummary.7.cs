@@ -32,9 +32,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 			}
 			catch (Exception excp)
 			{
-				// A failure here is only shown to the user. Drawing then goes on with whatever
-				// mintPDFPage already held.
+				// A failure here is shown to the user and the form stops.
 				MessageBox.Show("GA8453C" + excp.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -97,11 +97,10 @@ namespace NorsaVo.ZentaNex.JalreTec
 			}
 
 			strWorkState = "";
-			// Substring(0, 2) throws for a one-letter state, because the check only requires a
-			// length above zero.
+			// At most the first two characters of the state are kept.
 			if (ga_ccorp_locaudit_state.Length > 0)
 			{
-				strWorkState = ga_ccorp_locaudit_state.Substring(0, 2);
+				strWorkState = ga_ccorp_locaudit_state.Substring(0, Math.Min(2, ga_ccorp_locaudit_state.Length));
 			}
 
 			strWorkCity = strWorkCity + "  " + strWorkState;
@@ -459,6 +458,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception excp)
 			{
 				MessageBox.Show("GA8453C" + excp.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			{
 				jalriFenProShowMultiLineWarning jalriFenProShowMultiLineWarningObj = new jalriFenProShowMultiLineWarning(dtErrCols);
 				jalriFenProShowMultiLineWarningObj.ShowDialog();
+				jalriFenProShowMultiLineWarningObj.Dispose();
 				mblnShowPrepSignNotAvailAlert = true;
 			}
 		}
@@ -510,6 +511,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception excp)
 			{
 				MessageBox.Show("GAPVCORP" + excp.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -751,7 +753,14 @@ namespace NorsaVo.ZentaNex.JalreTec
 					mobjPDF.show_xy(chk_count_str_total, 59.25, 36.97);
 				}
 
-				mstrcolStForms.Add("GA PV CORP" + "#" + mstrOutPDFName);
+				if (blnRetBool)
+				{
+					mstrcolStForms.Add("GA PV CORP" + "#" + mstrOutPDFName);
+				}
+				else
+				{
+					BraneNo.gstrcolProductErrMsg.Add("10002");
+				}
 
 			}
 			else
