@@ -55,6 +55,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception ex)
 			{
 				System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+				obj_pdf.delete();
+				return;
 			}
 
 			// Load the first page
@@ -85,6 +87,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception ext)
 			{
 				MessageBox.Show("FormatStatement" + ext.Message);
+				obj_pdf.delete();
+				return;
 			}
 			//Processed for Standard Form Data
 			//Set Fonts
@@ -654,7 +658,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 			// The template page handle is placed on every new page, so it must stay open until the
 			// last page has ended.
 			obj_pdf.close_pdi_page(page);
+			obj_pdf.close_pdi(doc);
 			obj_pdf.close();
+			obj_pdf.delete();
 			//HANDLE THE EXPORT FILE CREATION - START
             mstrcolStForms.Add("GA-Work Pad#" + strCreateFilePath);
 			//HANDLE THE EXPORT FILE CREATION - END
@@ -707,6 +713,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception ex)
 			{
 				System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+				obj_pdf.delete();
+				return;
 			}
 
 			// Load the first page
@@ -735,6 +743,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 			catch (Exception ext)
 			{
 				MessageBox.Show("FormatStatement" + ext.Message);
+				obj_pdf.delete();
+				return;
 			}
 			//Processed for Standard Form Data
 
@@ -805,7 +815,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 			//End Statement
 			obj_pdf.end_page();
 			obj_pdf.close_pdi_page(page);
+			obj_pdf.close_pdi(doc);
 			obj_pdf.close();
+			obj_pdf.delete();
 			#endregion
 		}
 		//Format the selection as per PRINT Output Print rules
