@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                             dtYears = XMLFormConnect.XMLQuery("select ga_date_year from ga_4562_property where ga_main_frm4562_id='" + mint4562ParentID + "'");
                             for (int j = 0; j < dtYears.Rows.Count; j++)
                             {
-                                if (FormatInt(dtYears.Rows[j]["ga_date_year"].ToString()) < intStartYear)
+                                if (FormatInt(dtYears.Rows[j]["ga_date_year"].ToString()) > 0 && FormatInt(dtYears.Rows[j]["ga_date_year"].ToString()) < intStartYear)
                                 {
                                     intStartYear = FormatInt(dtYears.Rows[j]["ga_date_year"].ToString());
                                 }
@@ -728,7 +728,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                                             double dbSplElrevan = 0;
                                             if (dbSplPer != 0 && intServiceYear == BraneNo.TaxYear)
                                             {
-                                                double dbSplCalc = (dbCost - dbElectedCost) * dbSplPer;
+                                                double dbSplCalc = (dbCost * dbBusiUse / 100 - dbElectedCost) * dbSplPer;
                                                 dbSplAllow = FormatAmount(dbSplCalc.ToString());
                                                 dbSplElrevan = BraneNo.JALVOTIXRound(dbSplAllow);
                                                 if (strMethod != "OTHER" && intVehProp == 1 && intVehType != 0 && (intVehType != 3 || intVehType == 3 && intSuv == 1) && intVehType != 5)
@@ -1057,7 +1057,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                                             }
                                         }
                                         dbDepr = FormatAmount(dbDepr.ToString());
-                                        dbDepr = Math.Min(dbDepr, dbBasis - dbPriorDepr);
+                                        dbDepr = Math.Max(0, Math.Min(dbDepr, dbBasis - dbPriorDepr));
                                         strRateSQL = "select ga_4562_cryr_depr_ind,ga_4562_cryr_sec179exp_ind,ga_4562_cryr_bnsdepr_ind,ga_4562_cryr_depr_elrevan,ga_4562_cryr_sec179exp_elrevan,ga_4562_cryr_bnsdepr_elrevan,ga_4562_non_depr_asset_ind from ga_4562_property ";
                                         strRateSQL += "where ga_main_frm4562_id='" + mint4562ParentID + "' & ga_4562_propertyID='" + strPropID + "'";
                                         dtRate = XMLFormConnect.XMLQuery(strRateSQL);
@@ -1425,6 +1425,12 @@ namespace NorsaVo.ZentaNex.JalreTec
                                     ga_date_amort_begin_day = dt4562.Rows[i]["date_amort_begin"].ToString().Substring(8, 2);
                                     ga_date_amort_begin_year = dt4562.Rows[i]["date_amort_begin"].ToString().Substring(0, 4);
                                 }
+                                else
+                                {
+                                    ga_date_amort_begin_mon = "";
+                                    ga_date_amort_begin_day = "";
+                                    ga_date_amort_begin_year = "";
+                                }
 
                                 ga_amort_sec_codes = dt4562.Rows[i]["amort_sec_codes"].ToString();
                                 ga_amort_code_sec = BraneNo.Formatdescription(dt4562.Rows[i]["amort_code_sec"].ToString());
@@ -1477,11 +1483,11 @@ namespace NorsaVo.ZentaNex.JalreTec
                             {
                                 intAmortType = 0;
                             }
-                            if (intAmortType == 1)
+                            if (intAmortType == 1 && ga_amortize_percent != 0)
                             {
                                 ga_amort_this_yr_elrevan = BraneNo.JALVOTIXRound(ga_amortize_elrevan / (ga_amortize_percent * 12) * (13 - gdbMonth));
                             }
-                            else if (intAmortType == 2)
+                            else if (intAmortType == 2 && ga_amortize_percent != 0)
                             {
                                 ga_amort_this_yr_elrevan = BraneNo.JALVOTIXRound(ga_amortize_elrevan / (ga_amortize_percent) * (13 - gdbMonth));
                             }
@@ -1719,7 +1725,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     ga_ln11_business_lmt = BraneNo.FormatAmount(dt4562ln11.Rows[0]["ga_ln11_business_lmt_sum"].ToString());
                 }
 
-                ga_ln11_business_lmt = BraneNo.JALVOTIXRound(ga_ln11_business_lmt);
+                ga_ln11_business_lmt = BraneNo.JALVOTIXRound(Math.Min(ga_ln5_dollar_limit, ga_ln11_business_lmt));
                 if (ga_ln11_business_lmt < 0)
                 {
                     ga_ln11_business_lmt = 0;
