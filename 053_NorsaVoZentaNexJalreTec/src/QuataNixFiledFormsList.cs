@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                    // ga_file_form_itcr equal to 1 and that shareholder's SSN occurs in the joined
                    // K-1 SSN string. One match is enough, and the flag is never reset inside the
                    // loop.
-                   if ((ghbtctbstring.Contains(ga_stockhdr_ssn)).ToString() == "True" && icr_ind == 1)
+                   if (ga_stockhdr_ssn.Trim() != "" && (ghbtctbstring.Contains(ga_stockhdr_ssn)).ToString() == "True" && icr_ind == 1)
                     itcrftgtctstrong1  = 1;
                }
             }
