@@ -738,12 +738,12 @@ namespace NorsaVo.ZentaNex.JalreTec
                     strdtinseryearsmonsRNRGA = dtResData.Rows[0]["ga_date_in_service_mon"].ToString() + "-";
                     strdtinseryearsmonsRNRGA = strdtinseryearsmonsRNRGA + dtResData.Rows[0]["ga_date_in_service_year"].ToString();
                 }
-                // A single 39-year reservation asset is drawn at y 167–170, which is a different
-                // row from where the dt509 single case prints (about y 95).
-                mobjPDF.show_xy(strdtinseryearsmonsRNRGA, 148, 170);
-                mobjPDF.show_xy("22", 305, 170);
-                mobjPDF.show_boxed(dblBasisgdsRNRGA.ToString(), 206, 167, 65, 13, "right", "");
-                mobjPDF.show_boxed(dblDeprcDeduc_gdsRNRGA.ToString(), 492, 167, 65, 13, "right", "");
+                // A single 39-year reservation asset is drawn on the same row as the dt509 single
+                // case (about y 95).
+                mobjPDF.show_xy(strdtinseryearsmonsRNRGA, 149, 98);
+                mobjPDF.show_xy("22", 275, 95);
+                mobjPDF.show_boxed(dblBasisgdsRNRGA.ToString(), 206, 96, 65, 13, "right", "");
+                mobjPDF.show_boxed(dblDeprcDeduc_gdsRNRGA.ToString(), 492, 94, 65, 13, "right", "");
             }
             else if (dt509.Rows.Count > 0 && dt509.Rows.Count == 1)
             {
@@ -871,9 +871,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                     mstrcolStmtContent.Add(strLineContentADSNAAGA1);  
                 }
                 strLineContentADSNAAGA1 = "";
-                // This total is padded to 28 even though the rows have no METHOD column, so it
-                // sits 9 characters to the right of the deduction column.
-                strLineContentADSNAAGA1 = FormatStmtContent("TOTAL", 28);
+                // This total is padded to 19, which is 11+4+4, because the rows have no METHOD
+                // column.
+                strLineContentADSNAAGA1 = FormatStmtContent("TOTAL", 19);
                 strLineContentADSNAAGA1 = strLineContentADSNAAGA1 + dblTotaldepADSRN1.ToString();
                 mstrcolStmtContent.Add(strLineContentADSNAAGA1);  
                 GenerateStmt(mstrcolStmtContent, false);
@@ -928,7 +928,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     mstrcolStmtContent.Add(strLineContentADSNAAGA1);  
                 }
                 strLineContentADSNAAGA1 = "";
-                strLineContentADSNAAGA1 = FormatStmtContent("TOTAL", 28);
+                strLineContentADSNAAGA1 = FormatStmtContent("TOTAL", 19);
                 strLineContentADSNAAGA1 = strLineContentADSNAAGA1 + dblTotaldepADSRR.ToString();
                 mstrcolStmtContent.Add(strLineContentADSNAAGA1);  
                 GenerateStmt(mstrcolStmtContent, false);
@@ -996,8 +996,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             strQueryClause = "";
             strQueryClause = "select ";
             strQueryClause += "ga_prop_discrip,ga_date_in_service_mon,ga_date_in_service_day,ga_depre_ded_elrevan,ga_date_in_service_year,ga_cost_or_oth_basis,ga_busi_invest_use,ga_elected_cost,ga_property_type,ga_basis_for_depre,ga_4562_reserve_prop_ind";
-            // Business use is compared as quoted text, so the comparison may be by string and not
-            // by number. Rows above 50 go to the first listed-property block.
+            // Business use is compared by number, the quoted '50' as well (the query is XPath).
+            // Rows above 50 go to the first listed-property block.
             strQueryClause += ",ga_sec179_prop_ind,ga_classification,ga_method_use,ga_convention_use from ga_4562_property where ga_main_frm4562_id='" + strIDDetails + "' & ga_property_type='LIST' & ga_busi_invest_use > '50'";
             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
             // Up to three assets fit on the form, from y 407 down in steps of 11. More than three
@@ -1173,7 +1173,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             else if (dtResData.Rows.Count > 3)
             {
-                string strLineContentListPRoperty1 = FormatStmtContent("FORM 4562 - LINE 26", 74);  
+                string strLineContentListPRoperty1 = FormatStmtContent("FORM 4562 - LINE 27", 74);  
                 mstrcolStmtContent.Add(strLineContentListPRoperty1);  
                 strLineContentListPRoperty1 = FormatStmtContent("BASIS", 11);
                 strLineContentListPRoperty1 = strLineContentListPRoperty1 + FormatStmtContent("RP", 6);
