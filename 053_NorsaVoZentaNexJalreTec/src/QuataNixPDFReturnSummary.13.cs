@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             TbarCode.SaveImage(openImagePath, TBarCode11Lib.tag_ImageType.eIMPng, LPI, DPI, 300, 300);
             int _barcodeImg = mobjPDF.load_image("png", openImagePath, "");
             mobjPDF.fit_image(_barcodeImg, Xpos, Ypos, "");            
+            mobjPDF.close_image(_barcodeImg);
         }
 
         /// <summary>
@@ -105,9 +106,11 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception PDFExp)
             {
                 MessageBox.Show("CreateStmtPDF" + PDFExp.Message);
+                objPDFCopy.delete();
+                return;
             }
-            // Each step shows a message on failure and carries on, so a failed open still reaches
-            // the drawing calls below with zero handles.
+            // A template page that cannot be opened ends the statement; the later stages report
+            // their own error but continue.
             try
             {
                 pdiPage = objPDFCopy.open_pdi_page(pdfImportFile, 1, "");
@@ -115,6 +118,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception PDFExp)
             {
                 MessageBox.Show("OpenStmtPDF" + PDFExp.Message);
+                objPDFCopy.delete();
+                return;
             }
             try
             {
@@ -184,7 +189,9 @@ namespace NorsaVo.ZentaNex.JalreTec
             // The page must end before the PDI page is closed and before the document is closed.
             objPDFCopy.end_page();
             objPDFCopy.close_pdi_page(pdiPage);
+            objPDFCopy.close_pdi(pdfImportFile);
             objPDFCopy.close();
+            objPDFCopy.delete();
         }
 
         /// <summary>
@@ -478,11 +485,11 @@ namespace NorsaVo.ZentaNex.JalreTec
         {
             int j = 0;
 
-            // The loop bound uses the trimmed length but indexes the untrimmed string. NAME fields
+            // The trimmed value is drawn one character at a time. NAME fields
             // advance 14.5 points per character and all others 20.
             for (j = 0; j < value.Trim().Length; ++j)
             {
-                mobjPDF.show_xy(value.Substring(j, 1), x_value, y_value);
+                mobjPDF.show_xy(value.Trim().Substring(j, 1), x_value, y_value);
                 if (field == "NAME")
                 {
                     x_value = x_value + 14.5;
