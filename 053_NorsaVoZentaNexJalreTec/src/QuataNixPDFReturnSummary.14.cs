@@ -155,11 +155,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                     {
                         if (dtResData.Rows[j]["ga_k1_partici_composret"].ToString().Trim() == "1")
                         {
-                            // This is a substring test on the joined list, not a match on whole
-                            // entries. An identifier that appears inside a longer one, or an empty
-                            // identifier, also counts as found. Comparing the lowercased text of
-                            // the bool to "true" gives the same result as testing the bool itself.
-                            if (strNRShareSSNAll.Contains(dtResData.Rows[j]["ga_k1_share_ssn"].ToString()).ToString().ToLower() == "true")
+                            // The identifier must match a whole entry of the joined list; an
+                            // empty identifier is never counted as found.
+                            string strShareSSN = dtResData.Rows[j]["ga_k1_share_ssn"].ToString();
+                            if (strShareSSN != "" && Array.IndexOf(strNRShareSSNAll.Split('#'), strShareSSN) >= 0)
                             {
                                 intNRSharehdrInclCnt++;
                             }
@@ -544,10 +543,9 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             catch (Exception eErrInfo)
             {
-                // Unlike the other handlers, this one does not dispose the report form after the
-                // dialog closes.
                 draveLia ErrReportFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eErrInfo.Message.ToString());
                 ErrReportFrm.ShowDialog();
+                ErrReportFrm.Dispose();
             }
 
             // This query is outside any try block, so a failure here propagates to the caller
