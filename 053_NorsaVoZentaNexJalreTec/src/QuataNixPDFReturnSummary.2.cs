@@ -781,6 +781,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 						mobjPDF.end_page();
 						mobjPDF.close_pdi_page(mintPDFPage);
 					}
+					mobjPDF.close_pdi(mintPDFpdi);
 				}
 				mobjPDF.close();
 				// After merging, the form list holds exactly one entry, "name#mergedPath". Callers
@@ -936,10 +937,9 @@ namespace NorsaVo.ZentaNex.JalreTec
 					objPdfProcess.StartInfo.FileName=mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments="Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow=false;
-					objPdfProcess.Start();
 					// The process object is disposed only if the viewer has already exited. A
 					// viewer that is still running keeps its handle.
-					if(objPdfProcess.HasExited)
+					if(objPdfProcess.Start() && objPdfProcess.HasExited)
 						objPdfProcess.Dispose();
 				}
 			}
