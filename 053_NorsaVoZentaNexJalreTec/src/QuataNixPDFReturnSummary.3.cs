@@ -24,8 +24,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     PdfProcess.StartInfo.FileName = mstrOutPDFName;
                     PdfProcess.StartInfo.Arguments = "Acrobat";
                     PdfProcess.StartInfo.CreateNoWindow = false;
-                    PdfProcess.Start();
-                    if (PdfProcess.HasExited == true)
+                    if (PdfProcess.Start() && PdfProcess.HasExited == true)
                     {
                         PdfProcess.Dispose();
                     }
@@ -89,8 +88,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // for its type.
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
-                myProcess.Start();
-                if (myProcess.HasExited == true)
+                if (myProcess.Start() && myProcess.HasExited == true)
                 {
                     myProcess.Close();
                 }
@@ -100,6 +98,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // Only Win32Exception is caught here; anything else propagates, and
                 // Show_Print_Stmt_Pdf's own handler reports it.
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                myProcess.Dispose();
             }
         }
 
