@@ -508,8 +508,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // reference.
                 if (dtResData.Rows.Count > 0 && BraneNo.FormatAmount(ga_sch5_other_additions) > 0)
                 {
-                    string[] desc1 = new string[50];
-                    string[] AmountVal1 = new string[50];
+                    string[] desc1 = new string[dtResData.Rows.Count];
+                    string[] AmountVal1 = new string[dtResData.Rows.Count];
                     // The title is padded to 84 characters. Each detail line is a 50-character
                     // description, two spaces, and a 50-character amount, matching the header line
                     // below.
@@ -549,6 +549,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 // A failure is reported in a dialog and rendering goes on, so the rest of the page
                 // is still filled.
+                mstrcolSTStmtContent.Clear();
                 draveLia frmSendErrrorPopupSummary = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrrorPopupSummary.ShowDialog();
                 frmSendErrrorPopupSummary.Dispose();
@@ -579,8 +580,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                 if (dtResData.Rows.Count > 0 && BraneNo.FormatAmount(ga_sch6_other_subtractions) > 0)
                 {
                  
-                    string[] desc1 = new string[50];
-                    string[] AmountVal1 = new string[50];
+                    string[] desc1 = new string[dtResData.Rows.Count];
+                    string[] AmountVal1 = new string[dtResData.Rows.Count];
                     string stmtcontent1 = FormatStmtContent("SCH 6 OTHER SUBTRACTIONS", 84);
                     mstrcolSTStmtContent.Add(stmtcontent1);
                     stmtcontent1 = FormatStmtContent("DESCRIPTION", 50);
