@@ -694,11 +694,11 @@ namespace NorsaVo.ZentaNex.JalreTec
             mobjPDF.show_xy(SetStmLineData(strScorpState, 2), 290, 320);
             mobjPDF.show_xy(SetStmLineData(strScorpZip, 10), 502, 320);
 
-            // The shareholder SSN is split after two characters in the same way as the EIN. Values
-            // of three characters or fewer are not printed.
-            if (strSSN.Length > 3)
+            // The shareholder SSN is printed in three-two-four form, e.g. "123456789" becomes
+            // "123-45-6789". Values of four characters or fewer are not printed.
+            if (strSSN.Length > 4)
             {
-                mobjPDF.show_xy(strSSN.Substring(0, 2) + "-" + strSSN.Substring(2), 400, 269);
+                mobjPDF.show_xy(strSSN.Substring(0, 3) + "-" + strSSN.Substring(3, 2) + "-" + strSSN.Substring(5), 400, 269);
             }
             mobjPDF.show_xy(strStockHdrName, 43, 269);
             mobjPDF.show_xy(strStockHdrAdd1, 43, 242);
