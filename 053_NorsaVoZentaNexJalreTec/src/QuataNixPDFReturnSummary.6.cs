@@ -148,10 +148,9 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             this.mobjPDF.show_xy(this.strScorpCity + " " + this.strScorpState + " " + this.strScorpZip, 310, 576);
 
-            // The SSN is split 3-2-rest, for example "123456789" becomes "123-45-6789". The check
-            // only ensures more than 3 characters, so a value of 4 or 5 characters makes
-            // Substring(3, 2) throw.
-            if (strSSN.Length > 3)
+            // The SSN is split 3-2-rest, for example "123456789" becomes "123-45-6789". Values of
+            // four characters or fewer are skipped so Substring cannot throw.
+            if (strSSN.Length > 4)
             {
                 this.mobjPDF.show_xy(strSSN.Substring(0, 3) + "-" + strSSN.Substring(3, 2) + "-" + strSSN.Substring(5), 43, 662);
             }
@@ -626,6 +625,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 jalriFenProShowMultiLineWarning frmWarn = new jalriFenProShowMultiLineWarning(dtErrCols);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 mblnShowPrepSignNotAvailAlert = true;
             }
 
