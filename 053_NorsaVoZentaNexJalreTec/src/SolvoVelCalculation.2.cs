@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             // whether the line holds carried depreciation.
             string strUpdateQuery = "";
             strUpdateQuery = "update ga_pship_700 set ";
-            strUpdateQuery = strUpdateQuery + "ga_700sch4_othaddi_desc='" + ga_700sch4_othaddi_desc + "'";
+            strUpdateQuery = strUpdateQuery + "ga_700sch4_othaddi_desc='" + BraneNo.FixText(ga_700sch4_othaddi_desc) + "'";
             strUpdateQuery = strUpdateQuery + ",ga_700sch4_oth_addition1='" + ga_700sch4_oth_addition1 + "'";
             XMLFormConnect.XMLQuery(strUpdateQuery);
 
