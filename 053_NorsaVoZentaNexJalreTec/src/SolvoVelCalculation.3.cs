@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             else
             {
                 // For example, payments of 3,000 against 2,100 due give an overpayment of 900.
+                ga_itcr_balance_due = 0;
                 ga_itcr_overpayment = BraneNo.JALVOTIXRound(ga_itcr_lesspay_estitax - ga_itcr_balandue_aftint);
                 double ga_int_penel_total = 0;
                 ga_int_penel_total = BraneNo.JALVOTIXRound(ga_itcr_interest_due + ga_itcr_penalty_due);
