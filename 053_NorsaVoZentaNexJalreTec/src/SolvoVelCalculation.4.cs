@@ -456,10 +456,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 						dtGFColumn = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ga_date_year from ga_4562_property where ga_main_frm4562_id='" + mint4562ParentID + "'");
 						for (int J1 = 0; J1 < dtGFColumn.Rows.Count; J1++)
 						{
-							// A blank or non-numeric year is read as 0 (assumed from FormatInt).
-							// It would then become the earliest year and stretch the loop back
-							// from year 0.
-							if (FormatInt(dtGFColumn.Rows[J1]["ga_date_year"].ToString()) < intEnd)
+							// A blank or non-numeric year is read as 0 and passed over.
+							if (FormatInt(dtGFColumn.Rows[J1]["ga_date_year"].ToString()) > 0 && FormatInt(dtGFColumn.Rows[J1]["ga_date_year"].ToString()) < intEnd)
 							{
 								intEnd = FormatInt(dtGFColumn.Rows[J1]["ga_date_year"].ToString());
 							}
@@ -1073,11 +1071,11 @@ namespace NorsaVo.ZentaNex.JalreTec
 											double intbonus = 0;
 
 											// Bonus applies only in the year placed. It is worked
-											// out on the cost less expensing. Example: (20,000 -
+											// out on the business-use cost less expensing. Example: (20,000 -
 											// 5,000) × 0.5 = 7,500.
 											if ((intLSplAllow != 0 && intRYear == NorsaVo.TalviRel.BraneNo.TaxYear))
 											{
-												double dblBonusCalc = ((intCost - intElectCost) * intLSplAllow);
+												double dblBonusCalc = ((intCost * intBusPer / 100 - intElectCost) * intLSplAllow);
 												intRBonus = FormatAmount(dblBonusCalc.ToString());
 												intbonus = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(intRBonus);
 
@@ -1114,9 +1112,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 												intRBonus = 0;
 											}
 
-											// The business-use share is applied to the cost only
-											// after the bonus, which was worked out on the full
-											// cost.
+											// The business-use share is applied to the cost here,
+											// the same share the bonus above was worked out on.
 											if (intBusPer != 100)
 											{
 												intCost = intCost * intBusPer / 100;
@@ -1514,9 +1511,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 										dblDeprElrevan = FormatAmount(dblDeprElrevan.ToString());
 
 										// The total taken can never go past the basis. When prior
-										// depreciation already passes the basis, this turns
-										// negative.
-										dblDeprElrevan = System.Math.Min(dblDeprElrevan, intAdjBasis - intRDepr);
+										// depreciation already passes the basis, this is 0.
+										dblDeprElrevan = System.Math.Max(0, System.Math.Min(dblDeprElrevan, intAdjBasis - intRDepr));
 
 										strQry = "select ga_4562_cryr_depr_ind,ga_4562_cryr_sec179exp_ind,ga_4562_cryr_bnsdepr_ind,ga_4562_cryr_depr_elrevan,ga_4562_cryr_sec179exp_elrevan,ga_4562_cryr_bnsdepr_elrevan,ga_4562_non_depr_asset_ind from ga_4562_property ";
 										strQry = strQry + "where ga_main_frm4562_id='" + mint4562ParentID + "' & ga_4562_propertyID='" + dtResData.Rows[Int1]["ga_4562_propertyID"].ToString() + "'";
@@ -2008,8 +2004,14 @@ namespace NorsaVo.ZentaNex.JalreTec
 								ga_date_amort_begin_mon = dtable4562Main.Rows[Inti]["date_amort_begin"].ToString().Substring(5, 2);
 								ga_date_amort_begin_day = dtable4562Main.Rows[Inti]["date_amort_begin"].ToString().Substring(8, 2);
 								// When the date is not 10 characters long, the month, day and year
-								// keep the values from the previous row.
+								// are cleared.
 								ga_date_amort_begin_year = dtable4562Main.Rows[Inti]["date_amort_begin"].ToString().Substring(0, 4);
+							}
+							else
+							{
+								ga_date_amort_begin_mon = "";
+								ga_date_amort_begin_day = "";
+								ga_date_amort_begin_year = "";
 							}
 							ga_amort_sec_codes = dtable4562Main.Rows[Inti]["amort_sec_codes"].ToString();
 							ga_amort_code_sec = NorsaVo.TalviRel.BraneNo.Formatdescription(dtable4562Main.Rows[Inti]["amort_code_sec"].ToString());
@@ -2072,13 +2074,12 @@ namespace NorsaVo.ZentaNex.JalreTec
 						// left. Example: 12,000 / (5 × 12) × (13 - 7) = 1,200. Type 2 divides the
 						// amount by the field and then multiplies by the months left. Type 3 takes
 						// the entered deduction. Any other type uses a yearly percent times the
-						// share of months left. A 0 in the field for types 1 or 2 divides by zero,
-						// which gives infinity in double.
-						if (intAmor_Ind == 1)
+						// share of months left. A 0 in the field for types 1 or 2 gives 0.
+						if (intAmor_Ind == 1 && ga_amortize_percent != 0)
 						{
 							ga_amort_this_yr_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound((ga_amortize_elrevan / (ga_amortize_percent * 12)) * (13 - intPlaceIn_Mon));
 						}
-						else if (intAmor_Ind == 2)
+						else if (intAmor_Ind == 2 && ga_amortize_percent != 0)
 						{
 							ga_amort_this_yr_elrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound((ga_amortize_elrevan / ga_amortize_percent) * (13 - intPlaceIn_Mon));
 						}
@@ -2358,9 +2359,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 				}
 
 				dblBonusLimitElrevan = System.Math.Min(dblLimitElrevan, intldtlimit);
-				// The second assignment replaces the Min, so the business limit is the stored
-				// value and is not held to the dollar limit.
-				dblBonusLimitElrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(intldtlimit);
+				// The business limit is the stored value held to the dollar limit.
+				dblBonusLimitElrevan = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblBonusLimitElrevan);
 
 				if (dblBonusLimitElrevan < 0)
 				{
@@ -2630,13 +2630,13 @@ namespace NorsaVo.ZentaNex.JalreTec
 				}
 
 				// A positive total is written as the other subtraction with the description
-				// Depreciation. It replaces the value returned by GetOverRideAmount, and the
+				// Depreciation. The value returned by GetOverRideAmount is written, and the
 				// update has no where clause.
 				if (ga_ln22_total_4562amt > 0)
 				{
 					ga_700sch5_oth_subtract1 = GetOverRideAmount("ga_pship_700", "ga_700sch5_oth_subtract1", "1001", ga_ln22_total_4562amt, "");
 					strQryMain = "update ga_pship_700 set ";
-					strQryMain = strQryMain + "ga_700sch5_oth_subtract1='" + ga_ln22_total_4562amt.ToString() + "'";
+					strQryMain = strQryMain + "ga_700sch5_oth_subtract1='" + ga_700sch5_oth_subtract1.ToString() + "'";
 					strQryMain = strQryMain + ",ga_700sch5_othsubt_desc1=Depreciation";
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQryMain);
 				}
