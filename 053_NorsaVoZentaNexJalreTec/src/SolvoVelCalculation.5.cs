@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 draveLia myErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                 myErrRep.ShowDialog();
                 myErrRep.Dispose();
+                return;
             }
 
             // Calculation
