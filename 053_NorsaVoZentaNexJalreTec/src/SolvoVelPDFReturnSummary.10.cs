@@ -19,8 +19,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             double top;
             double yaxis;
             string strResult;
-            // If the template page fails to open, the error is shown, but drawing continues on the
-            // same handle.
+            // If the template page fails to open, the error is shown and the form is not
+            // generated.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("GAIT303" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -201,6 +202,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("GAIT560C" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -220,9 +222,9 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             taxyear = NorsaVo.TalviRel.BraneNo.TaxYear;
-            // This assumes the EIN has at least two characters. It is shown as "NN-NNNNNNN" in an
+            // When the EIN has at least two characters, it is shown as "NN-NNNNNNN" in an
             // 11-wide field.
-            mobjPDF.show_xy(SetStmLineData(strPartnershipEin.Substring(0, 2) + "-" + strPartnershipEin.Substring(2), 11), 44.28, 146.12);
+            mobjPDF.show_xy(SetStmLineData(strPartnershipEin.Length >= 2 ? strPartnershipEin.Substring(0, 2) + "-" + strPartnershipEin.Substring(2) : strPartnershipEin, 11), 44.28, 146.12);
             if ((strTaxBeginMonth.Length > 0) && (strTaxBeginDate.Length > 0) && (strTaxBeginYear.Length > 0))
             {
                 mobjPDF.show_xy(strTaxBeginMonth + "-" + strTaxBeginDate + "-" + strTaxBeginYear, 239.72, 146.12);
@@ -473,6 +475,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("GA Extension" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -512,6 +515,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("ShowGA500ES:" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -553,6 +557,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("ShowGA500ES:" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -591,6 +596,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("ShowGA500ES:" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -629,6 +635,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception e)
             {
                 MessageBox.Show("ShowGA500ES:" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
