@@ -111,10 +111,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // HasExited is read right after Start, so the process object is disposed only if
                 // the viewer has already quit.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -390,15 +389,15 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 // The decimal point is skipped without taking a box, so i still counts every
                 // character, the point included. The extra 9-point gaps fall after the 3rd and 6th
-                // characters from the right, e.g. after the cents and the point in "1234.56".
+                // characters from the right, e.g. after the point and the 2 in "1234.56".
                 if (value.Substring(ds, 1) != ".")
                 {
                     mobjPDF.show_xy(value.Substring(ds, 1), x_value, y_value);
                     x_value = x_value - 17.5;
-                    if (i == 3 || i == 6)
-                    {
-                        x_value -= 9;
-                    }
+                }
+                if (i == 3 || i == 6)
+                {
+                    x_value -= 9;
                 }
             }
         }
@@ -412,12 +411,12 @@ namespace NorsaVo.ZentaNex.JalreTec
         private void ga_show_field(string value, double x_value, double y_value, string field)
         {
             int i = 0;
-            // The count comes from the trimmed length, but characters are taken from the untrimmed
-            // value, so leading spaces are drawn and trailing ones dropped. NAME fields use
+            // The count and the characters both come from the trimmed value, so leading and
+            // trailing spaces are not drawn. NAME fields use
             // 14.5-point spacing, all others 20.
             for (i = 0; i < value.Trim().Length; i++)
             {
-                mobjPDF.show_xy(value.Substring(i, 1), x_value, y_value);
+                mobjPDF.show_xy(value.Trim().Substring(i, 1), x_value, y_value);
                 if (field == "NAME")
                     x_value = x_value + 14.5;
                 else
