@@ -160,9 +160,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                     // be filled first.
                     if (dtResData.Rows[iCnt]["ga_k1_partici_composret"].ToString().Trim() == "1")
                     {
-                        // The comparison of the bool's text to "true" is the same as testing the
-                        // Contains result directly.
-                        if(strNRPartnerSSNAll.Contains(dtResData.Rows[iCnt]["ga_k1_part_ssn"].ToString()).ToString().ToLower()=="true"){
+                        // The identifier must equal one whole entry of the '#'-separated list.
+                        if(strNRPartnerSSNAll != "" && Array.IndexOf(strNRPartnerSSNAll.Split('#'), dtResData.Rows[iCnt]["ga_k1_part_ssn"].ToString()) >= 0){
                             intNRPartneInclCnt++;
                         }
                     }
