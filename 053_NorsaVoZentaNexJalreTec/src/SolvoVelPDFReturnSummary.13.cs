@@ -22,10 +22,15 @@ namespace NorsaVo.ZentaNex.JalreTec
                 string strActiveXMlFile = XMLConnect.gstrFileName;
                 XMLConnect.gstrFileName = "OLTPRO30009";
                 DataTable dtSig = new DataTable();
-                if (BraneNo.gstrSoftwareModeInd == "SQL")
-                    dtSig = objDBExec.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + (BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
-                else
-                    dtSig = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                try
+                {
+                    if (BraneNo.gstrSoftwareModeInd == "SQL")
+                        dtSig = objDBExec.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + (BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
+                    else
+                        dtSig = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                }
+                catch { objDBExec.ForceDBClose(); throw; }
+                finally { XMLConnect.gstrFileName = strActiveXMlFile; }
                 // No setup row, or the model "DONTUSE", means signatures are off, so no warning is
                 // collected either.
                 if (dtSig.Rows.Count > 0 && dtSig.Rows[0]["ModelName"].ToString().Trim()!="DONTUSE")    //- 5311- DonT USE signature
