@@ -353,10 +353,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                 StrLName = BraneNo.FormatName(dtResData.Rows[0]["last_name"].ToString());
                 strInitial = BraneNo.FormatName(dtResData.Rows[0]["middle_initial"].ToString());
                 strPrimarySsn = dtResData.Rows[0]["ssn"].ToString();
-                // The stored SSN is expected as bare digits and is split 3-2-rest, so 123456789
-                // becomes 123-45-6789. Substring throws if the value has fewer than 5 characters.
-                strSsn = dtResData.Rows[0]["ssn"].ToString().Substring(0, 3) + "-" + dtResData.Rows[0]["ssn"].ToString().Substring(3, 2) +
-                    "-" + dtResData.Rows[0]["ssn"].ToString().Substring(5);
+                // The stored SSN is expected as bare digits and is shown 3-2-4, so 123456789
+                // becomes 123-45-6789. Any other value, such as a blank one, is used as it is.
+                strSsn = BraneNo.ConfigSSN(dtResData.Rows[0]["ssn"].ToString());
             }
 
             // relation 'S' selects the spouse. With no such row, the spouse fields keep whatever
@@ -367,8 +366,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 strSpFname = BraneNo.FormatName(dtResData.Rows[0]["first_name"].ToString());
                 strSpLname = BraneNo.FormatName(dtResData.Rows[0]["last_name"].ToString());
                 strSpInitial = BraneNo.FormatName(dtResData.Rows[0]["middle_initial"].ToString());
-                StrSpSsn = dtResData.Rows[0]["ssn"].ToString().Substring(0, 3) + "-" + dtResData.Rows[0]["ssn"].ToString().Substring(3, 2) +
-                    "-" + dtResData.Rows[0]["ssn"].ToString().Substring(5);
+                StrSpSsn = BraneNo.ConfigSSN(dtResData.Rows[0]["ssn"].ToString());
                 StrSpouseSsn = dtResData.Rows[0]["ssn"].ToString();
             }
 
@@ -539,6 +537,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         // released before the next page.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
 
                 // Closing writes the merged file. Until then the output on disk is not complete.
@@ -673,11 +672,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // HasExited is checked right after Start, so the process is disposed only if
                     // the viewer has already finished. A viewer that stays open keeps this Process
                     // object.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -706,8 +704,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     PdfProcess.StartInfo.FileName = mstrOutPDFName;
                     PdfProcess.StartInfo.Arguments = "Acrobat";
                     PdfProcess.StartInfo.CreateNoWindow = false;
-                    PdfProcess.Start();
-                    if (PdfProcess.HasExited)
+                    if (PdfProcess.Start() && PdfProcess.HasExited)
                     {
                         PdfProcess.Dispose();
                     }
@@ -794,8 +791,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // a Win32Exception.
                 pProc.StartInfo.Verb = "Print";
                 pProc.StartInfo.CreateNoWindow = true;
-                pProc.Start();
-                if (pProc.HasExited)
+                if (pProc.Start() && pProc.HasExited)
                 {
                     pProc.Close();
                 }
