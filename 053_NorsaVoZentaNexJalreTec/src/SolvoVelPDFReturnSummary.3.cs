@@ -902,7 +902,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     {
                         dblXLF = 63.750;
                         dblXF = 144.01;
-                        dblXTF = 320.280;
+                        dblXTF = 330.280;
                         dblXSF = 423.110;
                         dblXPF = 502.94;
                         dblYFcredit = 395.57;
@@ -911,7 +911,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     {
                         dblXLF = 63.75;
                         dblXF = 144.330;
-                        dblXTF = 320.24;
+                        dblXTF = 330.24;
                         dblXSF = 423.05;
                         dblXPF = 502.960;
                         dblYFcredit = 383.05;
@@ -1393,6 +1393,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 jalriFenProShowMultiLineWarning objfrmJALVOTIXProShowWarning = new jalriFenProShowMultiLineWarning(dtErrCols);
                 objfrmJALVOTIXProShowWarning.ShowDialog();
+                objfrmJALVOTIXProShowWarning.Dispose();
                 mblnShowPrepSignNotAvailAlert = true;
             }
         }
