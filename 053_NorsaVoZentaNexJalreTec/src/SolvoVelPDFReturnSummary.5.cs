@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             if (dtResData.Rows.Count > 0)
             {
                 intGAK1Cnt++;
-                txtssn = BraneNo.FormatInt(dtResData.Rows[0]["ga_k1_part_ssn"].ToString()).ToString();
+                txtssn = BraneNo.FormatSSN(dtResData.Rows[0]["ga_k1_part_ssn"].ToString());
                 txtname = BraneNo.FormatName(dtResData.Rows[0]["ga_k1_part_name"].ToString()).ToString();
                 txtaddress = BraneNo.FormatAddress(dtResData.Rows[0]["ga_k1_part_addr"].ToString()).ToString();
                 txtcity = dtResData.Rows[0]["ga_k1_part_city"].ToString().ToString();
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 txtline5 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_fedded_domesprod"].ToString()).ToString();
                 txtline6 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_intangi_expense"].ToString()).ToString();
                 txtline7 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_oth_additions"].ToString()).ToString();
-                txtline8 = BraneNo.Formatdescription(dtResData.Rows[0]["ga_k1_oth_addi_desc"].ToString()).ToString();
+                txtline8 = dtResData.Rows[0]["ga_k1_oth_addi_desc"].ToString();
                 txtline9 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_oth_additions1"].ToString()).ToString();
                 txtline10 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_total_additions"].ToString()).ToString();
                 txtline11 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_int_obligUS"].ToString()).ToString();
@@ -104,8 +104,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                 txtline13 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_oth_subtraction"].ToString()).ToString();
                 txtline14 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_oth_subtraction1"].ToString()).ToString();
                 txtline15 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_oth_subtraction2"].ToString()).ToString();
-                txtline16 = BraneNo.Formatdescription(dtResData.Rows[0]["ga_k1_oth_subt_desc1"].ToString()).ToString();
-                txtline17 = BraneNo.Formatdescription(dtResData.Rows[0]["ga_k1_oth_subt_desc2"].ToString()).ToString();
+                txtline16 = dtResData.Rows[0]["ga_k1_oth_subt_desc1"].ToString();
+                txtline17 = dtResData.Rows[0]["ga_k1_oth_subt_desc2"].ToString();
                 txtline18 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_total_subtraction"].ToString()).ToString();
                 txtline19 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_tot_inc_purpose"].ToString()).ToString();
                 txtline20 = BraneNo.FormatAmount(dtResData.Rows[0]["ga_k1_netbusi_income"].ToString()).ToString();
@@ -185,8 +185,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 
             }
 
-            // Uses the same 2-then-rest split as the EIN. The value comes from FormatInt, so only
-            // digits are expected.
+            // Uses the same 2-then-rest split as the EIN. Only the digits of the stored value are
+            // kept, so only digits are expected.
             if (txtssn.Length > 3)
             {
                 mobjPDF.show_xy(txtssn.Substring(0, 2) + "-" + txtssn.Substring(2), 43, 662);
@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     // 25% gives 1000 * 0.25 = 250. A zero or negative percentage prints 0 instead
                     // of the full amount.
                     if (dblpartperc > 0)
-                        amount = amount * (dblpartperc / 100);
+                        amount = BraneNo.JALVOTIXRound(amount * (dblpartperc / 100), 2);
                     else
                         amount = 0;
                     if (k1cnt < 10)
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     // This uses the same pro-rating rule as the on-form branch, so a credit shows
                     // the same amount whether it is printed on the form or in the statement.
                     if (dblpartperc > 0)
-                        amount = amount * (dblpartperc / 100);
+                        amount = BraneNo.JALVOTIXRound(amount * (dblpartperc / 100), 2);
                     else
                         amount = 0;
                     strStmtContent = "";
@@ -701,6 +701,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 jalriFenProShowMultiLineWarning objProError = new jalriFenProShowMultiLineWarning(dtErrCols);
                 objProError.ShowDialog();
+                objProError.Dispose();
                 mblnShowPrepSignNotAvailAlert = true;
             }
         }
