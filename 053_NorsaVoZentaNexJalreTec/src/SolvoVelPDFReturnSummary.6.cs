@@ -67,13 +67,13 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             try
             {
-                // A failure here only shows a message. The drawing calls below still run against
-                // whatever page handle remains.
+                // A failure here shows a message and the form is not produced.
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
             }
             catch (Exception firstPageException)
             {
                 MessageBox.Show("RD1061" + firstPageException.Message);
+                return;
             }
             this.FormatPDFPage();
             // Only an exact 10-digit value is hyphenated, as 4045551234 -> 404-555-1234. Any other
@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception secondPageException)
             {
                 MessageBox.Show("RD1061" + secondPageException.Message);
+                return;
             }
             this.FormatPDFPage();
             // Only designees 1 to 3 are placed. The fourth designee, license state and license
@@ -252,9 +253,9 @@ namespace NorsaVo.ZentaNex.JalreTec
         {
             int statementNumber = 0;
             // Example: with a count of 30, statement 1 holds indices 5..21 and statement 2 holds
-            // 22..29. Because the outer test uses <=, a count equal to a start index produces a
-            // page with no rows and a total of 0.
-            for (int startIndex = 5; startIndex <= intGASch3TotCount; startIndex += 0x11)
+            // 22..29. Because the outer test uses <, a count equal to a start index produces no
+            // further page.
+            for (int startIndex = 5; startIndex < intGASch3TotCount; startIndex += 0x11)
             {
                 statementNumber++;
                 this.mstrOriPDFName = BraneNo.gstrApplicationStartPath + @"\Original\";
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 catch (Exception pageException)
                 {
                     MessageBox.Show("showGASCH4STMT" + pageException.Message);
+                    return;
                 }
                 this.FormatPDFPage();
                 double endIndex = 0.0;
@@ -341,8 +343,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 process.Close();
             }
-            // A failure to open the output or template only shows a message. Later calls then run
-            // with a zero document handle.
+            // A failure to open the output or template shows a message and the work pad is not
+            // produced.
             try
             {
                 if (pdf != null)
@@ -357,6 +359,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception openException)
             {
                 MessageBox.Show("CreateStmtPDF" + openException.Message);
+                return;
             }
             try
             {
@@ -365,6 +368,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception pageException)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pageException.Message.ToString()).ShowDialog();
+                return;
             }
             try
             {
