@@ -31,16 +31,19 @@ namespace NorsaVo.ZentaNex.JalreTec
 			// CreatePDF must run before open_pdi_page, because mintPDFpdi and mobjPDF are used
 			// from here on.
 			CreatePDF();
+			try
+			{
             try
             {
                 // Page 1 of the template is reopened for each quarter; the template has one
-                // voucher page. If this throws, only a message is shown and the page is still
-                // formatted and filled.
+                // voucher page. If this throws, a message is shown and the form is not
+                // produced.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             // Runs before any drawing. end_page and close_pdi_page at the end of the block close
@@ -168,8 +171,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 				    }
 				    catch (System.Exception) 
 				    {
-					    // A failure here sets blnSuccess to false, yet the scan line below is
-					    // still built and drawn on this page with whatever font is current.
+					    // A failure here sets blnSuccess to false, so the scan line below is
+					    // still built but not drawn on this page.
 					    // Because blnSuccess is never set back to true, every later page skips its
 					    // fields and the file is not added to mstrcolStForms.
 					    blnSuccess = false;
@@ -320,7 +323,8 @@ namespace NorsaVo.ZentaNex.JalreTec
                     strScanFinal = strChkStr + strScanStr;
                     // The scan line is drawn at the bottom of the page in the OCR-A font set
                     // above.
-                    mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
+                    if (blnSuccess)
+                        mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
                 }
 
 			}
@@ -343,6 +347,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
             FormatPDFPage();
             try
@@ -553,7 +558,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 
                     strScanStr += ga_check_count(chk_count_str_temp1, chk_weight_arr, 49);
                     strScanFinal = strChkStr + strScanStr;
-                    mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
+                    if (blnSuccess)
+                        mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
 				}
 
 			} 
@@ -572,6 +578,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
             FormatPDFPage();
             try
@@ -782,7 +789,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 
                     strScanStr += ga_check_count(chk_count_str_temp1, chk_weight_arr, 49);
                     strScanFinal = strChkStr + strScanStr;
-                    mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
+                    if (blnSuccess)
+                        mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
 				}
 
 			} 
@@ -801,6 +809,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1011,7 +1020,8 @@ namespace NorsaVo.ZentaNex.JalreTec
 
                     strScanStr += ga_check_count(chk_count_str_temp1, chk_weight_arr, 49);
                     strScanFinal = strChkStr + strScanStr;
-                    mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
+                    if (blnSuccess)
+                        mobjPDF.show_xy(strScanFinal, 58.85, 37.2);
 				}
 
 			} 
@@ -1021,6 +1031,12 @@ namespace NorsaVo.ZentaNex.JalreTec
 			}
 			mobjPDF.end_page();
 			mobjPDF.close_pdi_page(mintPDFPage);
+			}
+			catch
+			{
+				mobjPDF.delete();
+				throw;
+			}
 			
 			// The document is closed and written even when fields were skipped.
 			mobjPDF.close();
