@@ -32,8 +32,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             // open a Blank PDF file and PDF PDI ORIGINAL File
             CreatePDF();
 
-            // If opening the template page fails, the error is shown and the method carries on.
-            // FormatPDFPage and the drawing calls then work with an invalid page handle.
+            // If opening the template page fails, the error is shown and the method stops.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -41,6 +40,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch(Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGAITConsv" + ex.Message);
+                return;
             }
 
             // Get Page size, Create the page, from which output object is created, Loads the Original form.
@@ -348,6 +348,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch(Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
 
             // Get Page size, Create the page, from which output object is created, Loads the Original form.
@@ -368,10 +369,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                 ga_show_field(strPartnershipName, 44, 567, "NAME");
             }
 
-            // The guard tests mstrEIN, but the substrings are taken from strPartnershipEin.
+            // The guard tests strPartnershipEin, from which the substrings are taken.
             // Splitting into 3 + 2 + rest needs strPartnershipEin to be at least five characters
             // long, or Substring throws.
-            if (mstrEIN.Length > 5)
+            if (strPartnershipEin.Length > 5)
             {
                 ga_show_field(strPartnershipEin.Substring(0, 3), 302, 567, "EIN");
                 ga_show_field(strPartnershipEin.Substring(3, 2), 364, 567, "EIN");
@@ -419,6 +420,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch(Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGAITQEE" + ex.Message);
+                return;
             }
 
             // Get Page size, Create the page, from which output object is created, Loads the Original form.
@@ -497,6 +499,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + ex.Message);
+                objNewPDF.delete();
+                return;
             }
 
             try
@@ -506,6 +510,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("OpenStmtPDF" + ex.Message);
+                objNewPDF.delete();
+                return;
             }
             try
             {
@@ -539,8 +545,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             inty -= 14;
                     
 
-            // Each later entry takes one 14-point row, starting two rows below 296, so the fifth
-            // entry lands at 296 - 4*14 = 240. Nothing checks for the bottom of the page, and
+            // Each later entry starts on a new 14-point row, starting two rows below 296, so with
+            // short entries the fifth entry lands at 296 - 4*14 = 240. Nothing checks for the bottom of the page, and
             // every entry goes on this single page.
             for (int inti = 2; inti < strStmtCollection.Count; inti++)
             {
@@ -555,10 +561,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                 {
                     int intStPos = 0;
 
-                    // Lines over 82 characters are split into 82-character chunks, but every chunk
-                    // is drawn at the same intx and inty, because inty only moves after the loop.
-                    // A 200-character line gives chunks of 82, 82 and 36, all drawn at one
-                    // position.
+                    // Lines over 82 characters are split into 82-character chunks, each drawn on
+                    // its own 14-point row. A 200-character line gives chunks of 82, 82 and 36,
+                    // drawn on three rows.
                     while (intLen > 0)
                     {
                         int intInWidth = 0;
@@ -577,6 +582,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                         // the loop.
                         intStPos = intStPos + 82;
                         intLen = intLen - intInWidth;
+                        if (intLen > 0)
+                        {
+                            inty -= 14;
+                        }
                     }
                 }
                 inty -= 14;
@@ -588,7 +597,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                     
             objNewPDF.end_page();
             objNewPDF.close_pdi_page(intPDFpdi);
+            objNewPDF.close_pdi(intMPDFPage);
             objNewPDF.close();
+            objNewPDF.delete();
    
             #endregion
         }
