@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             // one row each. Only a lone row from exactly one set is printed directly on the form.
             if (dtResData.Rows.Count > 1 || dtGA4562ADS.Rows.Count > 1 || (dtResData.Rows.Count == 1 && dtGA4562ADS.Rows.Count == 1))
             {
-                string strStmtConten = FormatStmtContent("FORM 4562 - LINE 19i", 74);
+                string strStmtConten = FormatStmtContent("FORM 4562 - LINE 19j", 74);
                 mstrcolStmtContent.Add(strStmtConten);
                 strStmtConten = FormatStmtContent("BASIS", 11);
                 strStmtConten += FormatStmtContent("RP", 4);
@@ -703,13 +703,12 @@ namespace NorsaVo.ZentaNex.JalreTec
                     strMonYr = dtResData.Rows[0]["ga_date_in_service_mon"].ToString() + "-";
                     strMonYr += dtResData.Rows[0]["ga_date_in_service_year"].ToString();
                 }
-                // The lone reservation row and the lone other row are drawn at different heights
-                // (170 and 95–98). The first set's coordinates are not the ones used by the
-                // statement label at 97.
-                mobjPDF.show_xy(strMonYr, 148, 170);
-                mobjPDF.show_xy("22", 305, 170);
-                mobjPDF.show_boxed(dblBasisForDepre.ToString(), 206, 167, 65, 13, "right", "");
-                mobjPDF.show_boxed(dblDeprDed.ToString(), 492, 167, 65, 13, "right", "");
+                // The lone reservation row and the lone other row are drawn at the same heights
+                // (94–98), on the row used by the statement label at 97.
+                mobjPDF.show_xy(strMonYr, 149, 98);
+                mobjPDF.show_xy("22", 275, 95);
+                mobjPDF.show_boxed(dblBasisForDepre.ToString(), 206, 96, 65, 13, "right", "");
+                mobjPDF.show_boxed(dblDeprDed.ToString(), 492, 94, 65, 13, "right", "");
             }
             else if (dtGA4562ADS.Rows.Count > 0 && dtGA4562ADS.Rows.Count == 1)
             {
@@ -834,9 +833,9 @@ namespace NorsaVo.ZentaNex.JalreTec
                     mstrcolStmtContent.Add(strStmtConten);
                 }
                 strStmtConten = "";
-                // This pad of 28 is wider than the 19 characters of data columns in this
-                // statement, so here the total does not line up under the deduction column.
-                strStmtConten = FormatStmtContent("TOTAL", 28);
+                // This total is padded to 19, which is 11+4+4, because the rows have no METHOD
+                // column.
+                strStmtConten = FormatStmtContent("TOTAL", 19);
                 strStmtConten += dblTotal.ToString();
                 mstrcolStmtContent.Add(strStmtConten);
                 GenerateStmt(mstrcolStmtContent, false);
@@ -892,7 +891,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     mstrcolStmtContent.Add(strStmtConten);
                 }
                 strStmtConten = "";
-                strStmtConten = FormatStmtContent("TOTAL", 28);
+                strStmtConten = FormatStmtContent("TOTAL", 19);
                 strStmtConten += dblTotal.ToString();
                 mstrcolStmtContent.Add(strStmtConten);
                 GenerateStmt(mstrcolStmtContent, false);
@@ -1103,7 +1102,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             else if (dtResData.Rows.Count > 3)
             {
-                string strStmtConten = FormatStmtContent("FORM 4562 - LINE 26", 74);
+                string strStmtConten = FormatStmtContent("FORM 4562 - LINE 27", 74);
                 mstrcolStmtContent.Add(strStmtConten);
                 strStmtConten = FormatStmtContent("BASIS", 11);
                 strStmtConten += FormatStmtContent("RP", 6);
