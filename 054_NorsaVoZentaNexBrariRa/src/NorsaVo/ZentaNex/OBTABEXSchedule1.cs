@@ -118,7 +118,9 @@ namespace NorsaVo.ZentaNex
                         draveLia draveLia =
                             new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                         draveLia.ShowDialog();
+                        draveLia.Dispose();
                         this.Dispose();
+                        return;
                     }
                     BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                     try
@@ -131,6 +133,7 @@ namespace NorsaVo.ZentaNex
                         draveLia draveLia =
                             new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                         draveLia.ShowDialog();
+                        draveLia.Dispose();
                         this.Dispose();
                     }
                 }
