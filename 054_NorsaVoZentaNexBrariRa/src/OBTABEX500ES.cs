@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objdraveLia.ShowDialog();
                 Dispose();
+                return;
             }
             
             
@@ -420,8 +421,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objdraveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
-                // This step runs even if the update above failed and disposed the control.
+                // This step runs only if the update above succeeded.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -454,7 +456,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             // Starts from a clean state so marks from an earlier run do not linger on quarters
             // that are now valid.
             ResetAllErrProMsgs();
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == cboGaQ1YearPayment.Name)
             {
                 if (Convert.ToString(cboGaQ1YearPayment.Value) != "" || Convert.ToString(cboGaQ1MonPayment.Value) != "" || Convert.ToString(cboGaQ1DayPayment.Value) != "")
                 {
@@ -482,7 +484,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     }
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == cboGaQ1YearPayment.Name)
             {
                 if (Convert.ToString(cboGaQ2YearPayment.Value) != "" || Convert.ToString(cboGaQ2MonPayment.Value) != "" || Convert.ToString(cboGaQ2DayPayment.Value) != "")
                 {
@@ -506,7 +508,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     }
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == cboGaQ1YearPayment.Name)
             {
                 if (Convert.ToString(cboGaQ3YearPayment.Value) != "" || Convert.ToString(cboGaQ3MonPayment.Value) != "" || Convert.ToString(cboGaQ3DayPayment.Value) != "")
                 {
@@ -530,7 +532,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     }
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == cboGaQ1YearPayment.Name)
             {
                 if (Convert.ToString(cboGaQ4YearPayment.Value) != "" || Convert.ToString(cboGaQ4MonPayment.Value) != "" || Convert.ToString(cboGaQ4DayPayment.Value) != "")
                 {
@@ -774,37 +776,37 @@ namespace NorsaVo.ZentaNex.BrariRa
         {
             // Lets the arrow and page keys scroll the control; other keys go to the default
             // handling.
-            if (this.GetScrollState(2)) //Scroll arrow keys enabling only for the horizontal bar
+            if (this.GetScrollState(2)) //Scroll arrow keys enabling only for the vertical bar
             {
                 if (keyData == (Keys.Next)) //Press pagedown key to scroll down
                 {
                     // AutoScrollPosition reads back negative but is set with positive offsets,
                     // hence the sign change. Scrolled 100 pixels down, the read gives -100 and
                     // Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == (Keys.Prior))//press pageup key to scroll 
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == (Keys.Down))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 
                 }
                 else if (keyData == (Keys.Up))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == (Keys.Right))
                 {
 
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == (Keys.Left))
                 {
 
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 else
                 {
