@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             cboGaUetInstalYearB.SelectedIndex = -1;
             cboGaUetInstalYearC.SelectedIndex = -1;
             cboGaUetInstalYearD.SelectedIndex = -1;
+            chkGa500UetFishInd.Checked = false;
             ResetAllErrProMsgs();
         }
 
@@ -118,6 +119,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 TalviRel.draveLia fm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, excError.Message.ToString());
                 fm.ShowDialog();
                 this.Dispose();
+                return;
             }
             TalviRel.BraneNo.changeApprIfScracthPad("GA", "ga_500uet", "ga_uet_preced_tax", "1001", txtGaUetPrecedTax);
             TalviRel.BraneNo.changeApprIfScracthPad("GA", "ga_500uet", "ga_uet_amtpaid_a", "1001", txtGaUetAmtpaidA);
@@ -249,9 +251,11 @@ namespace NorsaVo.ZentaNex.BrariRa
                 }
                 catch (Exception excError)
                 {
+                    mblnIsExceptionThrown = true;
                     TalviRel.draveLia fm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, excError.Message.ToString());
                     fm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
