@@ -199,10 +199,10 @@ namespace NorsaVo.ZentaNex.BrariRa
                     txtAfterPaidElrevan.Text=BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["after_paid_elrevan"].ToString()).ToString();
                     
                 }
-                dtResData = XMLFormConnect.XMLQuery("select ga_new_overpay from ga_500x");
+                dtResData = XMLFormConnect.XMLQuery("select orig_elrevan_refund from ga_500");
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtOrigElrevanRefund.Text=BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ga_new_overpay"].ToString()).ToString();
+                    txtOrigElrevanRefund.Text=BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["orig_elrevan_refund"].ToString()).ToString();
                     
                 }
                 
@@ -232,12 +232,12 @@ namespace NorsaVo.ZentaNex.BrariRa
                 // After an error report the control disposes itself. mblnIsExceptionThrown then
                 // keeps cmdSave_Click from reloading into a disposed control.
                 this.Dispose();
+                return;
             }
 
             #region "Processing scratch pad to display"
 
-            // These calls restyle each field when a scratch pad holds its value. They run even
-            // after the catch above has disposed the control.
+            // These calls restyle each field when a scratch pad holds its value.
             BraneNo.changeApprIfScracthPad("GA", "state_amended_org", "after_paid_elrevan", "1001", txtAfterPaidElrevan);
             BraneNo.changeApprIfScracthPad("GA", "ga_500", "orig_elrevan_refund", "1001", txtOrigElrevanRefund);
             BraneNo.changeApprIfScracthPad("GA", "ga_500x", "ga_elrevan_esttax", "1001", txtGaElrevanEsttax);
@@ -316,10 +316,10 @@ namespace NorsaVo.ZentaNex.BrariRa
 
                         XMLFormConnect.XMLQuery(strQueryClause);
 
-                        // The refund amount is stored only for amendment type "1", matching the
-                        // field being enabled in IntializeControls. Any other type blanks the
-                        // stored value.
-                        if (st_amd_type_ind == "1")
+                        // The refund amount is stored for any amendment type other than "0",
+                        // matching the field being enabled in IntializeControls. Type "0" blanks
+                        // the stored value.
+                        if (st_amd_type_ind != "0")
                         {
                             XMLFormConnect.XMLQuery("update ga_500 set orig_elrevan_refund='" + txtOrigElrevanRefund.Text + "'");
                         }
@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //Refund Meter Calculation
@@ -628,27 +629,27 @@ namespace NorsaVo.ZentaNex.BrariRa
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the Y value is negated before adding. Example: scrolled 100 pixels
                     // down, the getter returns Y = -100, and Page Down sets Y to 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
