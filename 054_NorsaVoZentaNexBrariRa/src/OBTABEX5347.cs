@@ -222,6 +222,11 @@ namespace NorsaVo.ZentaNex.BrariRa
                     }
                     intGA5347PartOneInd = BraneNo.FormatInt(dtGeneralCBTemp.Rows[0]["ga_5347_part_one_ind"].ToString());
                 }
+                else
+                {
+                    intGA5347Id = 0;
+                    intGA5347PartOneInd = 0;
+                }
                 // The survivors list appears only when the stored part-one indicator for this
                 // decedent is 3.
                 if (intGA5347PartOneInd == 3)
@@ -366,6 +371,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     draveLia sndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sndErrRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is switched so that an error report names the refund meter step,
                 // not the save.
@@ -527,39 +533,39 @@ namespace NorsaVo.ZentaNex.BrariRa
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while the horizontal scroll bar is visible.
+            // Custom scrolling applies only while the vertical scroll bar is visible.
             // AutoScrollPosition reads back negative, so it is negated before the offset is added.
             // Scrolled 100 down, PageDown sets 100 + 50 = 150.
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else
