@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             {
                 draveLia objJALVOTIXReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objJALVOTIXReport.ShowDialog();
+                objJALVOTIXReport.Dispose();
             }
 
             mstrStFormsList = "";
