@@ -53,11 +53,11 @@ namespace NorsaVo.ZentaNex.BrariRa
                             // this, since index 0 writes 0 and indexes 1 and 2 write 1.
                             if (intStPartyearResInd == 1)
                             {
-                                rdoResidentType.CheckedIndex = 1;
                                 // intStateFilingIndPrevious holds the index as loaded.
                                 // rdoResidentType_ValueChanged compares against it to decide
                                 // whether the user changed the stored status.
                                 intStateFilingIndPrevious = 1;
+                                rdoResidentType.CheckedIndex = 1;
                                 gbxPartYearInfo.Enabled = true;
                                 if (mstrFilingStatus == "joint")
                                 {
@@ -80,8 +80,8 @@ namespace NorsaVo.ZentaNex.BrariRa
                             }
                             else
                             {
-                                rdoResidentType.CheckedIndex = 2;
                                 intStateFilingIndPrevious = 2;
+                                rdoResidentType.CheckedIndex = 2;
                             }
 
                             // The enabled state of the part-year group stands for "part-year".
@@ -109,8 +109,8 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         // A non-part-year filer does not read ind_state_info at all, and the
                         // Allocate link is left as cleared.
-                        rdoResidentType.CheckedIndex = 0;
                         intStateFilingIndPrevious = 0;        
+                        rdoResidentType.CheckedIndex = 0;
                     }
                 }
 
@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             frmZentaNexCommonPart objJALVOTIXAllocateForm = new frmZentaNexCommonPart("GA");
             objJALVOTIXAllocateForm.Dock = DockStyle.Fill;
             objJALVOTIXAllocateForm.ShowDialog();
+            objJALVOTIXAllocateForm.Dispose();
 
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -526,6 +527,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     objErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The refund estimate is recalculated after the update, under its own region name,
                 // so its errors are reported separately from save errors.
