@@ -351,9 +351,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                         //checking whether from date is less than to date or not
                         if (intNumDays < 0)
                         {
-                            // This error sets the flag and the icons but adds no row to dtErrors
-                            // and changes no colours. If it is the only error, Rows.Count stays 0
-                            // and the error dialog is not shown.
+                            // This error sets the flag and the icons and adds a row to dtErrors,
+                            // but changes no colours.
+                            dtErrors.Rows.Add("The given primary from date must be less than to date", "C");
                             errproSTGA.SetError(cboFromYear, "The given primary from date must be less than to date");
                             errproSTGA.SetError(cboToYear, "The given primary from date must be less than to date");
                             mblnErrFlag = true;
@@ -402,6 +402,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                             //checking whether from date is less than to date or not
                             if (intNumDays < 0)
                             {
+                                dtErrors.Rows.Add("The given spouse from date must be less than to date", "C");
                                 errproSTGA.SetError(cboFromYearSP, "The given spouse from date must be less than to date");
                                 errproSTGA.SetError(cboToYearSP, "The given spouse from date must be less than to date");
                                 mblnErrFlag = true;
