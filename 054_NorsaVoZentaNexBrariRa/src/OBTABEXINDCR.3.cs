@@ -708,9 +708,9 @@ namespace NorsaVo.ZentaNex.BrariRa
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
 
-            // Arrow and page keys scroll the page only while a horizontal scroll bar is shown. The
+            // Arrow and page keys scroll the page only while a vertical scroll bar is shown. The
             // keys are passed on to the base handler either way.
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 //NOTE:Vertical scroll bar logic goes here
 
@@ -719,28 +719,28 @@ namespace NorsaVo.ZentaNex.BrariRa
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, so the value is negated first. For example, a Y of -100 is
                     // set to 150, which scrolls down 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.PageUp || keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) - 5);
                 }
                 //Horizontal scroll bar logic goes here
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, -(AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, -(AutoScrollPosition.Y));
                 }
 
                 // The base call still runs, so the key keeps its normal focus handling after the
