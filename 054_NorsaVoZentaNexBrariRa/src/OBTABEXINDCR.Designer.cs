@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             txtGaDiasAgencyName.Text = txtGaDiasAgencyName.NullText;
             txtGaDisaAssisRecElrevan.Text = txtGaDisaAssisRecElrevan.NullText;
             txtGaNationalGuardCred.Text = txtGaNationalGuardCred.NullText;
-            txtGaQualCareExp.Text = txtGaNationalGuardCred.NullText;
+            txtGaQualCareExp.Text = txtGaQualCareExp.NullText;
             txtGaNumHospiBed.Text = txtGaNumHospiBed.NullText;
             txtGaPracticeType.Text = txtGaPracticeType.NullText;
             txtGaPurchaseNewHome.Text = txtGaPurchaseNewHome.NullText;
