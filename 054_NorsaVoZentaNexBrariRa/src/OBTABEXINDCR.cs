@@ -116,9 +116,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                 // After a load error the control disposes itself, which also triggers the
                 // save-on-dispose handler.
                 this.Dispose();
+                return;
             }
-            // These run even after a load failure and restyle the listed fields according to their
-            // scratch-pad or override state.
+            // These restyle the listed fields according to their scratch-pad or override state.
             BraneNo.changeApprIfScracthPad("GA", "ga_IND_CR", "ga_disabled_crdt_pryr", "1001", txtGaDisabledCrdtPryr);
             BraneNo.changeApprIfScracthPad("GA", "ga_IND_CR", "ga_guard_crdt_pryr", "1001", txtGaGuardCrdtPryr);
             BraneNo.changeApprIfScracthPad("GA", "ga_IND_CR", "ga_guard_cdt_elrevan", "1001", txtGaNationalGuardCred);
@@ -245,9 +245,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                 for (int ablecalc = 0; ablecalc < dtResData1.Rows.Count; ablecalc++)
                 {
                     // Age is taken as tax year minus birth year, so a person born in the tax year
-                    // minus 62 counts as aged for the whole year; a blank birth year goes through
-                    // FormatInt before the subtraction.
-                    if (BraneNo.TaxYear - BraneNo.FormatInt(dtResData1.Rows[ablecalc]["birthyear"].ToString().Trim()) >= 62 || dtResData1.Rows[ablecalc]["disabled_ind"].ToString().Trim() == "Y")
+                    // minus 62 counts as aged for the whole year; a blank birth year is not
+                    // treated as aged.
+                    if ((dtResData1.Rows[ablecalc]["birthyear"].ToString().Trim() != "" && BraneNo.TaxYear - BraneNo.FormatInt(dtResData1.Rows[ablecalc]["birthyear"].ToString().Trim()) >= 62) || dtResData1.Rows[ablecalc]["disabled_ind"].ToString().Trim() == "Y")
                     {
                         intTotDep++;
                         // The SSN test is a substring match on the comma-joined list, so an SSN
@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         if(ssnSalBalanceDue.Contains(dtResData1.Rows[ablecalc]["ssn"].ToString().Trim()).ToString()=="False")
                             intQualSSNCount++;
                     }
-                    else
+                    else if (dtResData1.Rows[ablecalc]["birthyear"].ToString().Trim() != "")
                     {
                         // Anyone in this household list who is neither aged 62+ nor disabled loses
                         // any caregiving entry made under their SSN, so saved entries follow
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         if (ssnSalBalanceDue.Contains(dtResData.Rows[ablecalc]["ssn"].ToString().Trim()).ToString() == "False")
                             intDriverSSNCount++;
                     }
-                    else
+                    else if (dtResData.Rows[ablecalc]["birthyear"].ToString().Trim() != "")
                     {
                         // Dependents aged 18 or more lose any driver-education entry made under
                         // their SSN, which keeps saved entries in step with the ages on file.
