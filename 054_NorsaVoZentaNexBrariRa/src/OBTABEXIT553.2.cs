@@ -18,10 +18,10 @@ namespace NorsaVo.ZentaNex.BrariRa
     {
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            // Saves first and stops if saving set mblnErrFlag, so the override dialog never opens
-            // over unsaved errors.
+            // Saves first and stops if saving set mblnErrFlag or threw, so the override dialog
+            // never opens over unsaved errors.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == true)
+            if (mblnErrFlag == true || mblnIsExceptionThrown)
             {
                 return;
             }
@@ -156,27 +156,27 @@ namespace NorsaVo.ZentaNex.BrariRa
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, so Y is negated first. At 100 px down, -(-100) + 50 moves to
                     // 150. Page keys move 50 px and arrow keys 5 px.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 // The base handler still runs after scrolling, so the key also keeps its normal
