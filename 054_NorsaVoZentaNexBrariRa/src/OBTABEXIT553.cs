@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         // The form is saved before the pad opens, so the pad works from the values
                         // currently on screen. If validation flags an error, the pad never opens.
                         this.VerifyAndSaveCustomerInfo();
-                        if (!this.mblnErrFlag)
+                        if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                         {
                             string formname = "";
                             string tablename = "";
@@ -199,8 +199,9 @@ namespace NorsaVo.ZentaNex.BrariRa
                 // Disposing the control ends this screen after the error report is sent. The
                 // Disposed handler then writes the in-memory data to file.
                 base.Dispose();
+                return;
             }
-            // These run after the try/catch, so they still execute when the query failed. Each one
+            // These run after the try/catch, only when the query succeeded. Each one
             // changes the field's look when a scratch-pad entry exists for that column under
             // sequence 1001.
             BraneNo.changeApprIfScracthPad("GA", "ga_it553", "ga_it553_nonbus_caploss", "1001", this.txtGAIT553NonbusCaploss);
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     this.mblnIsExceptionThrown = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
