@@ -284,13 +284,13 @@ namespace NorsaVo.ZentaNex.BrariRa
 
             // the following IF statements tell the control to send the value of the selected Mask text box up to the manual override popup for some additional values
             if (ga_ln22_total_4562amt > 0) txtGAOthSubtracElrevan1.EditorButtonClick += OverrideButtonClickTypeOne;
-            // Because of the else-if chain, only the first row from 2 to 4 whose description reads
-            // "OTHER STATE REFUNDS" gets the override hook.
+            // Every row from 2 to 4 whose description reads "OTHER STATE REFUNDS" gets the
+            // override hook.
             if (txtGAOthSubtracDesc2.Text == "OTHER STATE REFUNDS")
                 txtGAOthSubtracElrevan2.EditorButtonClick += OverrideButtonClickTypeOne;
-            else if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
                 txtGAOthSubtracElrevan3.EditorButtonClick += OverrideButtonClickTypeOne;
-            else if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
                 txtGAOthSubtracElrevan4.EditorButtonClick += OverrideButtonClickTypeOne;
             // "Depreciation" is compared exactly, matching the scratch pad test above.
             if (OthAddDesc == "Depreciation") txtGAOtherAddiElrevan.EditorButtonClick += OverrideButtonClickTypeOne;
