@@ -159,6 +159,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 // Disposing here raises the Disposed handler, which writes the in-memory XML to
                 // file.
                 Dispose();
+                return;
             }
             //Filling contorls based on Ratio form and 1001 form
             BraneNo.changeApprIfScracthPad("GA", "ind_joint_income", "pri_stateexempt", "1001", txtGAPriStateExempt);
@@ -240,18 +241,16 @@ namespace NorsaVo.ZentaNex.BrariRa
                 BraneNo.changeApprIfOverride("ga", "ga_schd1", "ga_oth_subtractions1", "1001", txtGAOthSubtracElrevan1);
             }
 
-            // This else-if chain marks only the first slot whose description is "OTHER STATE
-            // REFUNDS"; if slots 2 and 3 both carry it, slot 3 gets neither scratch-pad nor
-            // override marking.
+            // Every slot whose description is "OTHER STATE REFUNDS" gets override marking.
             if (txtGAOthSubtracDesc2.Text == "OTHER STATE REFUNDS")
             {
                 BraneNo.changeApprIfOverride("ga", "ga_schd1", "ga_oth_subtractions2", "1001", txtGAOthSubtracElrevan2);
             }
-            else if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
             {
                 BraneNo.changeApprIfOverride("ga", "ga_schd1", "ga_oth_subtractions3", "1001", txtGAOthSubtracElrevan3);
             }
-            else if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
             {
                 BraneNo.changeApprIfOverride("ga", "ga_schd1", "ga_oth_subtractions4", "1001", txtGAOthSubtracElrevan4);
             }
@@ -261,18 +260,17 @@ namespace NorsaVo.ZentaNex.BrariRa
                 BraneNo.changeApprIfOverride("ga", "ga_schd1", "ga_other_additions", "1001", txtGAOtherAddiElrevan);
             }
 
-            // Same first-match order as the override chain above, so only one description box
-            // becomes read-only. Nothing here sets ReadOnly back to false, so a box made read-only
-            // stays that way after a reload.
+            // Every such description box becomes read-only. Nothing here sets ReadOnly back to
+            // false, so a box made read-only stays that way after a reload.
             if (txtGAOthSubtracDesc2.Text == "OTHER STATE REFUNDS")
             {
                 txtGAOthSubtracDesc2.ReadOnly = true;
             }
-            else if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc3.Text == "OTHER STATE REFUNDS")
             {
                 txtGAOthSubtracDesc3.ReadOnly = true;
             }
-            else if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
+            if (txtGAOthSubtracDesc4.Text == "OTHER STATE REFUNDS")
             {
                 txtGAOthSubtracDesc4.ReadOnly = true;
             }
