@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         {
                             talsaNorNew lobjDialog = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             lobjDialog.ShowDialog();
+                            lobjDialog.Dispose();
                             // The dialog reports the user's choice through this shared flag, so it
                             // is read only after ShowDialog returns.
                             if (BraneNo.gblnWarningConfirmInd == true)
