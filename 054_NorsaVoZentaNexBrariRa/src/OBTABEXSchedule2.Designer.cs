@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaNonIndcrCrdtCuryr.NullText = " 0.00";
             this.txtGaNonIndcrCrdtCuryr.Padding = 0;
             this.txtGaNonIndcrCrdtCuryr.PromptChar = ' ';
-            this.txtGaNonIndcrCrdtCuryr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtGaNonIndcrCrdtCuryr.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtGaNonIndcrCrdtCuryr.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtGaNonIndcrCrdtCuryr.Size = new System.Drawing.Size(106, 15);
             this.txtGaNonIndcrCrdtCuryr.TabIndex = 4;
