@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             // 0 marks a new record, which has no row yet. The first save replaces it with the
             // inserted ID.
             mstrRecordID = 0;
+            dblPassDetCredit = 0;
             this.gbxPassCdt.Controls["cboGaCredTypeCode"].Focus();
             CalculateRefundMeter();
         }
@@ -484,7 +485,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 dgvGAPassThrCreditDetails.Rows.Add(new string[]{dt.Rows[i]["ga_pass_thru_cdt_detailID"].ToString(),
                                                                 intctr.ToString(),
                                                                 strCompName,
-                                                                "$" + BraneNo.FormatAmount(dt.Rows[i]["ga_non_indcr_crdt_gen"].ToString()) });
+                                                                "$" + BraneNo.InputFieldFmtAmount(dt.Rows[i]["ga_non_indcr_crdt_gen"].ToString()) });
                 dblPassDetCredit = dblPassDetCredit + BraneNo.FormatAmount(dt.Rows[i]["ga_non_indcr_crdt_gen"].ToString());
             }
             lblCreditDet.Text = BraneNo.InputFieldFmtMoney(dblPassDetCredit.ToString());
@@ -661,7 +662,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (oTempMaskControl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strEditForm = "";
                             string strSourceTable = "";
@@ -712,7 +713,7 @@ namespace NorsaVo.ZentaNex.BrariRa
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strEditForm = "";
                 string strSourceTable = "";
