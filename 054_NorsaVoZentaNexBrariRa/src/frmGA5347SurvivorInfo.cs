@@ -484,6 +484,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 {
                     draveLia fRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, E.Message.ToString());
                     fRpt.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -516,7 +517,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 }
             }
 
-            if (strCheckName == "ALL" || strCheckName == "txtGa5347SurAge")
+            if (strCheckName == "ALL" || strCheckName == "txtGa5347SurAge" || strCheckName == "txtGa5347SurGurName")
             {
                 if (BraneNo.IsNumeric(this.txtGa5347SurAge.Text.Trim()) == 0 || this.txtGa5347SurAge.Text == "")
                 {
@@ -675,9 +676,9 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strHelpFilesToReq = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilesToReq = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilesToReq = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpFilesToReq != "")
                 {
