@@ -227,7 +227,10 @@ namespace NorsaVo.ZentaNex.BrariRa
                         // In EDIT mode the stored SSN was filtered out of the list because a
                         // record exists for it. Adding it back lets the combo show it as the
                         // selected value.
-                        cboGaDepSsn.Items.Add(dtResData.Rows[0]["ga_dep_ssn"].ToString().Trim());
+                        if (cboGaDepSsn.Items.FindByDataValue(dtResData.Rows[0]["ga_dep_ssn"].ToString().Trim()) == null)
+                        {
+                            cboGaDepSsn.Items.Add(dtResData.Rows[0]["ga_dep_ssn"].ToString().Trim());
+                        }
                         cboGaDepSsn.Value = dtResData.Rows[0]["ga_dep_ssn"].ToString().Trim();
                         cboGaCompDay.Text = dtResData.Rows[0]["ga_comp_day"].ToString().Trim();
                         cboGaCompMonth.Text = dtResData.Rows[0]["ga_comp_month"].ToString().Trim();
@@ -582,6 +585,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 {
                     draveLia objErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrRep.ShowDialog();
+                    blnErrFlag = true;
                     // After the error report is shown, the form is disposed even though the save
                     // did not finish.
                     this.Dispose();
@@ -755,11 +759,11 @@ namespace NorsaVo.ZentaNex.BrariRa
             // otherwise from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lstrHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     lstrHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -812,11 +816,11 @@ namespace NorsaVo.ZentaNex.BrariRa
             String lstrHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lstrHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     lstrHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -838,8 +842,10 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         objHistData.Rows.Add(new Object[] { lstrHelpIndex });
                     }
-                    frmHelpShow objHelp = new frmHelpShow("KY", objHistData);
-                    objHelp.ShowDialog();
+                    using (frmHelpShow objHelp = new frmHelpShow("GA", objHistData))
+                    {
+                        objHelp.ShowDialog();
+                    }
                 }
             }
         }
