@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 {
                     NorsaVo.TalviRel.draveLia sendrep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     sendrep.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
@@ -482,13 +483,13 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strHelpTag = "";
             if ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpTag = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpTag = ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -554,13 +555,13 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strHelpTag = "";
             if ((ActiveControl.Tag != null) || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpTag = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpTag = ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -582,7 +583,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         dtblHelpInfo.Rows.Add(new string[] { strHelpTag });
                     }
-                    NorsaVo.TalviRel.frmHelpShow hlpfrm = new NorsaVo.TalviRel.frmHelpShow("KY", dtblHelpInfo);
+                    NorsaVo.TalviRel.frmHelpShow hlpfrm = new NorsaVo.TalviRel.frmHelpShow("GA", dtblHelpInfo);
                     hlpfrm.ShowDialog();
                 }
             }
