@@ -182,6 +182,10 @@ namespace NorsaVo.ZentaNex.BrariRa
 			txtGAAdjustFiled.Enter += AfterMaskedTextBoxEnter;
 			txtGAAdjustFiled.Leave += AfterMaskedTextBoxLeaveVerify;
 			txtGAAdjustFiled.KeyDown += ChangeTabNavOnKeyUpDown;
+
+			txtGAAdjustCryback.Enter += AfterMaskedTextBoxEnter;
+			txtGAAdjustCryback.Leave += AfterMaskedTextBoxLeaveVerify;
+			txtGAAdjustCryback.KeyDown += ChangeTabNavOnKeyUpDown;
 			
 				
 			txtGADeductFiled.Enter += AfterMaskedTextBoxEnter;
