@@ -607,13 +607,12 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strToolTip = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // Any control with a name uses its own Tag here, even when the parent Tag was the
-                // one that was set.
-                if ((this.ActiveControl.Name) != "")
+                // A named control with a Tag uses its own Tag; any other uses its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strToolTip = (this.ActiveControl.Tag).ToString().Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strToolTip = (this.ActiveControl.Parent.Tag).ToString().Trim();
                 }
@@ -987,6 +986,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                      // disposed without saving.
                      draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                      objdraveLia.ShowDialog();
+                     blnErrFlag = true;
                      this.Dispose();
                 }
 
@@ -1307,11 +1307,11 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strToolTip = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name) != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strToolTip = (this.ActiveControl.Tag).ToString().Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strToolTip = (this.ActiveControl.Parent.Tag).ToString().Trim();
                 }
