@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             this.txtGaNonIndcrCrdtGen.Text = this.txtGaNonIndcrCrdtGen.NullText;
             this.txtGaNonIndcrFein.Text = this.txtGaNonIndcrFein.NullText;
             this.txtGaNonIndcrCertificate.Text = this.txtGaNonIndcrCertificate.NullText;
+            this.txtGaNonIndcrPercentage.Text = this.txtGaNonIndcrPercentage.NullText;
             this.ResetAllErrProMsgs();
         }
         private void ResetAllErrProMsgs()
@@ -428,6 +429,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 }// end of try
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
@@ -539,11 +541,11 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strFirstFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFirstFile = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFirstFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -563,11 +565,11 @@ namespace NorsaVo.ZentaNex.BrariRa
             string strFirstFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFirstFile = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFirstFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -587,7 +589,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         dtHelpFiles.Rows.Add(strFirstFile);
                     }
-                    frmHelpShow frmEMailConf = new frmHelpShow("KY", dtHelpFiles);
+                    frmHelpShow frmEMailConf = new frmHelpShow("GA", dtHelpFiles);
                     frmEMailConf.ShowDialog();
                 }
             }
