@@ -191,6 +191,8 @@ namespace NorsaVo.ZentaNex.BrariRa
 				catch (Exception ex)
 				{
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+					NorsaVo.TalviRel.draveLia objLoadErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
+					objLoadErrorReport.ShowDialog();
 				}
 
 
@@ -624,6 +626,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 					NorsaVo.TalviRel.draveLia objSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
 					objSendErrorReport.ShowDialog();
 
+					blnErrFlag = true;
 					this.Dispose();
 				}
             }
@@ -768,11 +771,11 @@ namespace NorsaVo.ZentaNex.BrariRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTemp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -800,11 +803,11 @@ namespace NorsaVo.ZentaNex.BrariRa
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTemp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -826,7 +829,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     {
                         dtHelp.Rows.Add(new object[] { strTemp });
                     }
-                    NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelp);
+                    NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("GA", dtHelp);
                     objHelpShow.ShowDialog();
                 }
             }
