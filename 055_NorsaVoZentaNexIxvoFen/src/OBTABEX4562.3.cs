@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
             // These named fields open the business-limit scratch pad. Every other field uses the
             // record-bound one.
-            if (this.ActiveControl.Name == "txtCrpLn11BusinessLimitSum" || this.ActiveControl.Name == "txtPropPlacedSepSp" || this.ActiveControl.Name == "txtPropPlacedSepSp")
+            if (this.ActiveControl.Name == "txtCrpLn11BusinessLimitSum" || this.ActiveControl.Name == "txtLn11BusinessLimitSum" || this.ActiveControl.Name == "txtPropPlacedSepSp")
             {
                 fnBussLtScratchPadValue(sender, e);
             }
@@ -607,7 +607,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -615,12 +615,12 @@ namespace NorsaVo.ZentaNex.IxvoFen
                             // positive ones, so Y is negated before stepping. For example,
                             // scrolled 100 down, the getter gives -100 and the new position is
                             // 150.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
 
@@ -922,38 +922,38 @@ namespace NorsaVo.ZentaNex.IxvoFen
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key only happens when GetScrollState(2) reports true.
-            if (GetScrollState(2) == true)
+            // Scrolling by key only happens while a scroll bar is shown.
+            if (GetScrollState(ScrollStateVScrollVisible) == true || GetScrollState(ScrollStateHScrollVisible) == true)
             {
                 if (keyData == (Keys.Next))
                 {
                     // Page Down and Page Up move by 50 pixels and the arrow keys by 5. The key is
                     // still passed to base afterwards, so normal focus handling also runs.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == (Keys.Prior))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 
                 }
                 else if (keyData == (Keys.Down))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == (Keys.Up))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == (Keys.Right))
                 {
-                    // The horizontal case negates X for the same sign reason as Y. Here Y is
-                    // passed through as it was read.
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    // The horizontal case negates X for the same sign reason as Y. Y is
+                    // negated as well so the vertical position is kept.
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == (Keys.Left))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 
             }
