@@ -10,9 +10,9 @@ namespace NorsaVo.ZentaNex.IxvoFen
             string tagText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagText != "")
                 {
@@ -30,8 +30,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     {
                         dt.Rows.Add(tagText);
                     }
-                    frmHelpShow var = new frmHelpShow(this.Name.Substring(5,2), dt);
-                    var.ShowDialog();
+                    using (frmHelpShow var = new frmHelpShow(this.Name.Substring(5,2), dt))
+                    {
+                        var.ShowDialog();
+                    }
                 }
             }
         }
