@@ -319,6 +319,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
 		{
 			//Call function to verify and save the register information and then enabling the controls
 			VerifyAndSaveCustomerInfo();
+			if (this.IsDisposed)
+				return;
 			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				//Call function to reload the Register Summary
@@ -327,7 +329,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 			fnCorpSaveVisibility();
 			fnIndSaveVisibility();
 			//To remove the scratchpad entries when saved with override set.
-			if (chkGAOverrideInd.Checked)
+			if (chkGAOverrideInd.Checked && !mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				XMLFormConnect.XMLQuery("delete from ga_scratchpad_info where table_name='ga_4562_property'");
 				XMLFormConnect.XMLQuery("delete from ga_scratchpad_info where table_name='ga_frm4562_amort'");
@@ -391,6 +393,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 					NorsaVo.TalviRel.draveLia frmErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
 					frmErrorReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				//Call function to calculate Refund Meter
