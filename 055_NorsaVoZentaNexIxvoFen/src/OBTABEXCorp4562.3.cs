@@ -609,19 +609,19 @@ namespace NorsaVo.ZentaNex.IxvoFen
                           System.Windows.Forms.SendKeys.Send("+{Tab}");
 
                   }
-                  else if (GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                  else if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                   {
                       if (e.KeyCode == Keys.PageDown)
                       {
                           // AutoScrollPosition reads as negative but must be set as positive,
                           // hence the sign flip. Example: a read of -100 followed by PageDown sets
                           // 150.
-                          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                           e.Handled = true;
                       }
                       else if (e.KeyCode == Keys.PageUp)
                       {
-                          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                           e.Handled = true;
                       }
                   }
@@ -897,33 +897,33 @@ namespace NorsaVo.ZentaNex.IxvoFen
          /// </summary>
          protected override bool ProcessDialogKey(Keys keyData)
          {
-             if (this.GetScrollState(2) == true)
+             if (this.GetScrollState(ScrollStateVScrollVisible) == true)
              {
                  if (keyData == Keys.PageDown)
                  {
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                   }
                   else if (keyData == Keys.PageUp)
                   {
-                      this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); 
+                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); 
                   }
                   else if (keyData == Keys.Down)
                   {
-                      this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                   }
                   else if (keyData == Keys.Up)
                   {
-                      this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); 
+                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); 
                   }
                   else if (keyData == Keys.Right)
                   {
                       // Left and Right flip the sign of X the same way Y is flipped for vertical
                       // scrolling.
-                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); 
+                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); 
                   }
                   else if (keyData == Keys.Left)
                   {
-                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); 
+                      this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); 
                   }
 
                   return base.ProcessDialogKey(keyData);
