@@ -13,13 +13,13 @@ namespace NorsaVo.ZentaNex.IxvoFen
             string str = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A focused control with a name takes its own tag, even when that tag is empty.
-                // Only an unnamed control falls back to its parent's tag.
-                if (ActiveControl.Name != "")
+                // A focused control with a name and a tag takes its own tag, even when that tag is
+                // empty. Any other control falls back to its parent's tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
