@@ -293,13 +293,17 @@ namespace NorsaVo.ZentaNex.IxvoFen
         private void cmd4562Save_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (this.IsDisposed)
+            {
+                return;
+            }
             if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 ReloadGA4562Summary();
             }
             fnCorpSaveVisibility();
             fnIndSaveVisibility();
-            if (chkGAOverrideInd.Checked)
+            if (chkGAOverrideInd.Checked && mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 XMLFormConnect.XMLQuery("delete from ga_scratchpad_info where table_name='ga_4562_property'");
                 XMLFormConnect.XMLQuery("delete from ga_scratchpad_info where table_name='ga_frm4562_amort'");
@@ -373,6 +377,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
