@@ -63,7 +63,9 @@ namespace NorsaVo.ZentaNex.IxvoFen
 					TalviRel.draveLia frmErrRpt;
 					frmErrRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName ,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLFormConnect.gstrFileName,Ex.Message.ToString());
 					frmErrRpt.ShowDialog();
+					mblnErrFlag = true;
 					this.Dispose();
+					return;
 				}
 				TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -207,31 +209,31 @@ namespace NorsaVo.ZentaNex.IxvoFen
 		}
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)	
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)	
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)	
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)	
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
