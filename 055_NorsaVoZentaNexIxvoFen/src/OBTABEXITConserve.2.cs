@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 {
                     string strQueryClause = "update ga_it_consv set ";
                     strQueryClause = strQueryClause + "ga_it_busi_indiv_fname='" + BraneNo.FormatName(this.txtGaItBusiIndivFname.Text) + "'";
-                    strQueryClause = strQueryClause + ",ga_it_busi_indiv_intial='" + this.txtGaItBusiIndivIntial.Text + "'";
+                    strQueryClause = strQueryClause + ",ga_it_busi_indiv_intial='" + BraneNo.FixText(this.txtGaItBusiIndivIntial.Text) + "'";
                     strQueryClause = strQueryClause + ",ga_it_busi_indiv_lname='" + BraneNo.FormatName(this.txtGaItBusiIndivLname.Text) + "'";
                     strQueryClause = strQueryClause + ",ga_it_busi_fein_ssn='" + this.txtGaItBusiFeinSsn.Text + "'";
                     strQueryClause = strQueryClause + ",ga_it_typeofbusi='" + rdoGaItTypeofbusi.Value + "'";
@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     strQueryClause = strQueryClause + ",ga_it_taxend_year='" + this.cboGaItTaxendYear.Value + "'";
                     strQueryClause = strQueryClause + ",ga_it_contact_name='" + BraneNo.FormatName(this.txtGaItContactName.Text) + "'";
                     strQueryClause = strQueryClause + ",ga_it_contact_title='" + BraneNo.Formatdescription(this.txtGaItContactTitle.Text) + "'";
-                    strQueryClause = strQueryClause + ",ga_it_contact_email='" + this.txtGaItContactEmail.Text + "'";
+                    strQueryClause = strQueryClause + ",ga_it_contact_email='" + BraneNo.FixText(this.txtGaItContactEmail.Text) + "'";
                     strQueryClause = strQueryClause + ",ga_it_st_incorp='" + this.cboGaItStIncorp.Value + "'";
                     strQueryClause = strQueryClause + ",ga_it_contri_date='" + this.cboGaItContriDate.Value + "'";
                     strQueryClause = strQueryClause + ",ga_it_contri_month='" + this.cboGaItContriMonth.Value + "'";
