@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             // The arrow and page keys scroll the panel only while this scroll state holds.
             // Otherwise they are passed straight on.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
