@@ -361,9 +361,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 }
                 catch (System.Exception Excep)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excep.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
 
@@ -378,9 +380,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 }
                 catch (System.Exception Excep)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excep.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -411,7 +415,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
             mblnErrFlag = false;
 
             //to reset all error providers
-            ResetAllErrProMsgs();
+            if (strCheckName == "ALL")
+            {
+                ResetAllErrProMsgs();
+            }
             //Ext is yes, and not a scratchpad record.
             if (rdoGAExtInd.CheckedIndex == 1 && mblnisScratchPad == false)
             {
@@ -737,31 +744,31 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true || GetScrollState(ScrollStateHScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
