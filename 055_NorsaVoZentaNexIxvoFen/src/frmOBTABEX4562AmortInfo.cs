@@ -199,9 +199,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 {
                     draveLia frmTSendRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strXmlFile, ex.Message.ToString());
                     frmTSendRep.ShowDialog();
-                    // After a load failure is reported, the hosting form is disposed instead of
-                    // showing partial data.
-                    this.ParentForm.Dispose();
+                    // After a load failure is reported, the hosting form, if any, is disposed
+                    // instead of showing partial data.
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 // These two amount fields have scratch pads. Their appearance is changed when
@@ -415,6 +416,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         catch (Exception ex)
                         {
                             draveLia frmTSendRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strXmlFile, ex.Message.ToString());
+                            mblnErrFlag = true;
                             frmTSendRep.ShowDialog();
                             this.ParentForm.Dispose();
                         }
@@ -423,6 +425,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 catch (Exception ex)
                 {
                     draveLia frmTSendRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                    mblnErrFlag = true;
                     frmTSendRep.ShowDialog();
                     this.Dispose();
                 }
@@ -595,8 +598,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
             this.txtDescripOfCost.ReadOnly = false;
             this.txtAmortCodeSec.ReadOnly = false;
             this.txtAmortizePercent.ReadOnly = false;
-            this.txtDescripOfCost.Text = "0.00";
-            this.txtAmortCodeSec.Text = "0.00";
+            this.txtDescripOfCost.Text = "";
+            this.txtAmortCodeSec.Text = "";
             this.txtAmortizePercent.Text = "0.00";
             ResetAllErrProMsgs();
         }
@@ -737,9 +740,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 this.txtAmortizePercent.Appearance.BackColor = Color.White;
                 errproSTGA.SetError(txtAmortizePercent, "");
                 // The 100 limit applies only to the percentage type "0". A years or months count
-                // may be larger, up to the mask's MaxValue.
+                // may be larger, up to the mask's MaxValue, but not 0.
                 if (this.txtAmortizePercent.Text.Trim() == "" || this.txtAmortizePercent.Text.Trim().Length == 0 || 
-                    (this.rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(this.txtAmortizePercent.Text.Trim()) > 100))
+                    (this.rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(this.txtAmortizePercent.Text.Trim()) > 100) ||
+                    ((this.rdoAmortTypeInd.Value.ToString() == "1" || this.rdoAmortTypeInd.Value.ToString() == "2") && BraneNo.FormatDouble(this.txtAmortizePercent.Text) == 0))
                 {
                     errproSTGA.SetError(txtAmortizePercent, BraneNo.getErrorMessage("PercentageErr"));
                     this.txtAmortizePercent.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -815,34 +819,34 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true || this.GetScrollState(ScrollStateHScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown || keyData == Keys.Next)
                 {
                     // Reading AutoScrollPosition returns negative offsets but setting it takes
-                    // positive ones. That is why the current value is negated before the step is
+                    // positive ones. That is why the current values are negated before the step is
                     // added.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp || keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 // The key is still passed to the base class after scrolling, so normal dialog key
@@ -1083,14 +1087,14 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             string strIndexVar = "";
             // The help key comes from the control's own tag, or from its parent's tag when the
-            // control has no name, such as an inner edit box inside an editor.
+            // control has no name or no tag, such as an inner edit box inside an editor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                    strIndexVar = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strIndexVar = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -1317,18 +1321,18 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         }
                     }
 
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
