@@ -407,6 +407,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 		{
 		objSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 		objSendErrReport.ShowDialog();
+		mblnErrFlag = true;
 		Dispose();
 		}
 		}
