@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
             }
         }
         /// <summary>
-        /// Arrow and page keys scroll the form only while the horizontal scroll bar is shown.
+        /// Arrow and page keys scroll the form only while a scroll bar is shown.
         /// Either way the key is still passed to the base handler, so normal dialog-key handling
         /// also runs. AutoScrollPosition reads back as negative offsets but is set with positive
         /// ones, hence the negation. For example, scrolled 120 px down, Y reads -120 and PageDown
@@ -159,32 +159,32 @@ namespace NorsaVo.ZentaNex.IxvoFen
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true || this.GetScrollState(ScrollStateHScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 
                 }
 
@@ -196,15 +196,15 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             string carrHelpFlag = "";
 
-            // The help key comes from the focused control's Tag when that control has a name,
-            // otherwise from its parent's Tag. An empty key shows nothing.
+            // The help key comes from the focused control's Tag when that control has a name and a
+            // Tag, otherwise from its parent's Tag. An empty key shows nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     carrHelpFlag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     carrHelpFlag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -386,16 +386,16 @@ namespace NorsaVo.ZentaNex.IxvoFen
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }
