@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         cboMethodUse.Value = objTbl.Rows[0]["ga_method_use"].ToString();
                         // Reads back the combo just assigned, so an unknown method value that the
                         // combo rejects changes whether the other-method fields load.
-                        if (cboMethodUse.Value.ToString() == "OTHER")
+                        if (Convert.ToString(cboMethodUse.Value) == "OTHER")
                         {
                             txtOthMethodUse.Text = objTbl.Rows[0]["ga_oth_method_use"].ToString();
                             txtOthMtdPercent.Text = objTbl.Rows[0]["ga_oth_mtd_percent"].ToString();
