@@ -300,7 +300,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+					{
+						this.ParentForm.Dispose();
+					}
 				}
 				BraneNo.changeApprIfScracthPad("GA", "ga_frm4562_amort", "ga_amortize_elrevan", this.mintRecordID.ToString(), this.txtGA4562AmortizeElrevan);
 				BraneNo.changeApprIfScracthPad("GA", "ga_frm4562_amort", "ga_amort_ded_elrevan", this.mintRecordID.ToString(), this.txtAmortDedElrevan);
@@ -436,6 +439,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 						}
 						catch (Exception ex)
 						{
+							this.mblnErrFlag = true;
 							draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
 							draveLia.ShowDialog();
 							this.ParentForm.Dispose();
@@ -582,8 +586,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
 			this.txtDescripOfCost.ReadOnly = false;
 			this.txtAmortCodeSec.ReadOnly = false;
 			this.txtAmortizePercent.ReadOnly = false;
-			this.txtDescripOfCost.Text = "0.00";
-			this.txtAmortCodeSec.Text = "0.00";
+			this.txtDescripOfCost.Text = "";
+			this.txtAmortCodeSec.Text = "";
 			this.txtAmortizePercent.Text = "0.00";
 			this.ResetAllErrProMsgs();
 		}
@@ -695,7 +699,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
 			{
 				this.txtAmortizePercent.Appearance.BackColor = System.Drawing.Color.White;
 				this.errproSTGA.SetError(this.txtAmortizePercent, "");
-				if (this.txtAmortizePercent.Text.Trim() == "" || this.txtAmortizePercent.Text.Trim().Length == 0 || (this.rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(this.txtAmortizePercent.Text.Trim()) > 100.0))
+				if (this.txtAmortizePercent.Text.Trim() == "" || this.txtAmortizePercent.Text.Trim().Length == 0 || (this.rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(this.txtAmortizePercent.Text.Trim()) > 100.0) || ((this.rdoAmortTypeInd.Value.ToString() == "1" || this.rdoAmortTypeInd.Value.ToString() == "2") && BraneNo.FormatDouble(this.txtAmortizePercent.Text) == 0.0))
 				{
 					this.errproSTGA.SetError(this.txtAmortizePercent, BraneNo.getErrorMessage("PercentageErr"));
 					this.txtAmortizePercent.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -757,31 +761,31 @@ namespace NorsaVo.ZentaNex.IxvoFen
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (base.GetScrollState(2))
+			if (base.GetScrollState(ScrollStateVScrollVisible) || base.GetScrollState(ScrollStateHScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -982,11 +986,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
 			{
 				return;
 			}
-			if (base.ActiveControl.Name != "")
+			if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 			{
 				value = base.ActiveControl.Tag.ToString().Trim();
 			}
-			else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
 			{
 				value = base.ActiveControl.Parent.Tag.ToString().Trim();
 			}
@@ -1170,17 +1174,17 @@ namespace NorsaVo.ZentaNex.IxvoFen
 							return;
 						}
 					}
-					else if (base.GetScrollState(2) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (base.GetScrollState(ScrollStateVScrollVisible) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{
-							base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+							base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 							e.Handled = true;
 							return;
 						}
 						if (e.KeyCode == Keys.Prior)
 						{
-							base.AutoScrollPosition = new System.Drawing.Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+							base.AutoScrollPosition = new System.Drawing.Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}
