@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                   }
                   else
                   {
-                       if ((cboPropertyType.Text.ToString()!="GDS") && (cboPropertyType.Text.ToString() != "ADS"))
+                       if ((Convert.ToString(cboPropertyType.Value) != "GDS") && (Convert.ToString(cboPropertyType.Value) != "ADS"))
                        {
                          strSql += ",ga_reco_sys_type=''";
                       }
@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
             {
                draveLia frmErr = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                frmErr.ShowDialog();
+               mblnErrFlag = true;
                this.Dispose();
             }
          }
