@@ -273,7 +273,8 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     frmErr.ShowDialog();
                     // A failed load disposes the hosting parent form after the report, not just
                     // this screen.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
 
@@ -290,8 +291,9 @@ namespace NorsaVo.ZentaNex.IxvoFen
         private void cmdSave_Click(object eventSender, EventArgs eventArgs)
         {
             VerifyAndSaveCustomerInfo();
-            // The file is written and the form closed only when validation passed. mblnErrFlag is
-            // set by ValidateInputs, which VerifyAndSaveCustomerInfo runs first.
+            // The file is written and the form closed only when validation and the update passed.
+            // mblnErrFlag is set by ValidateInputs, which VerifyAndSaveCustomerInfo runs first, and
+            // by a failed update.
             if (!mblnErrFlag)
             {
                 XMLFormConnect.StoreMemoryContentToFile();
@@ -467,6 +469,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         // Marks the failure so the rest of the save is skipped after the error
                         // report has been shown.
                         this.mblnIsExceptionThrown = true;
+                        mblnErrFlag = true;
                         NorsaVo.TalviRel.draveLia frmErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, BraneNo.gstrRegionName, fileName, ex.Message.ToString());
                         frmErr.ShowDialog();
                         this.ParentForm.Dispose();
@@ -703,27 +706,27 @@ namespace NorsaVo.ZentaNex.IxvoFen
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
@@ -735,12 +738,12 @@ namespace NorsaVo.ZentaNex.IxvoFen
         {
             string strHelpIndex = "";
             // The help key comes from the active control's Tag, or its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpIndex != "")
@@ -941,12 +944,12 @@ namespace NorsaVo.ZentaNex.IxvoFen
                         {
                             if (eventArgs.KeyCode == Keys.Next)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 eventArgs.Handled = true;
                             }
                             else if (eventArgs.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 eventArgs.Handled = true;
                             }
                         }
