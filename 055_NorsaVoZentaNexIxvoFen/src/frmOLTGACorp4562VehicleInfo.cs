@@ -267,7 +267,10 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     draveLia ofrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, xmlFileName, ex.Message.ToString());
                     ofrmSendErrorReport.ShowDialog();
                     // A load failure disposes the parent form, not only this one.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
 
@@ -504,6 +507,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     {
                         // This flag is set only here, and the parent form is disposed right after.
                         mblnIsExceptionThrown = true;
+                        mblnErrFlag = true;
                         // INSERT ERROR MESSAGE CODE HERE
                         draveLia ofrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, xmlFileName, exUpdate.Message.ToString());
                         ofrmSendErrorReport.ShowDialog();
@@ -775,46 +779,46 @@ namespace NorsaVo.ZentaNex.IxvoFen
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //CheckScroll Bar is visible or not
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 // Page Down and Page Up scroll by 50 pixels and the arrow keys by 5.
-                // AutoScrollPosition reads back as negative, which is why Y is negated before the
+                // AutoScrollPosition reads back as negative, which is why both are negated before the
                 // offset is added.
                 if (keyData == Keys.Next)
                 {
                     this.AutoScrollPosition = new
-                    Point(this.AutoScrollPosition.X,
+                    Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     this.AutoScrollPosition = new
-                    Point(this.AutoScrollPosition.X,
+                    Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition = new
-                    Point(this.AutoScrollPosition.X,
+                    Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition = new
-                    Point(this.AutoScrollPosition.X,
+                    Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new
                     Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new
                     Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y);
+                    -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so normal dialog-key handling such
                 // as focus movement also runs.
@@ -834,13 +838,13 @@ namespace NorsaVo.ZentaNex.IxvoFen
             string strHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // When the active control has a name, its own Tag is used. The parent's Tag is
-                    // used only for unnamed inner controls.
+                    // When the active control has a name and a Tag, its own Tag is used. The
+                    // parent's Tag is used otherwise.
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -1125,19 +1129,19 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     else
                     {
                         //CheckScroll Bar is visible or not
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 this.AutoScrollPosition = new
-                                Point(this.AutoScrollPosition.X,
+                                Point(-this.AutoScrollPosition.X,
                                 -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 this.AutoScrollPosition = new
-                                Point(this.AutoScrollPosition.X,
+                                Point(-this.AutoScrollPosition.X,
                                 -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
