@@ -74,10 +74,6 @@ namespace NorsaVo.ZentaNex.IxvoFen
             this.txtGaCorpFein.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             txtGaCorpFein.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            this.txtGaCorpFein.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            this.txtGaCorpFein.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-            txtGaCorpFein.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
             this.txtGaCorpElrevanCredit.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
             this.txtGaCorpElrevanCredit.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             txtGaCorpElrevanCredit.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -526,6 +522,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmSendError.ShowDialog();
                     this.Dispose();
@@ -650,11 +647,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -689,11 +686,11 @@ namespace NorsaVo.ZentaNex.IxvoFen
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -713,7 +710,7 @@ namespace NorsaVo.ZentaNex.IxvoFen
                     {
                         dataTable.Rows.Add(strTag);
                     }
-                    frmHelpShow frmHelp = new frmHelpShow("KY", dataTable);
+                    frmHelpShow frmHelp = new frmHelpShow("GA", dataTable);
                     frmHelp.ShowDialog();
                 }
             }
