@@ -317,10 +317,12 @@ namespace NorsaVo.ZentaNex.SolvoVel
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     #region Exception
                     draveLia objSendRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     objSendRep.ShowDialog();
                     this.Dispose();
+                    return;
                     #endregion
                 }
 
@@ -600,34 +602,34 @@ namespace NorsaVo.ZentaNex.SolvoVel
            Keys keyData
        )
         {
-            bool mblnVScrollBarValue = this.GetScrollState(2);
+            bool mblnVScrollBarValue = this.GetScrollState(ScrollStateVScrollVisible);
             if (mblnVScrollBarValue)
             {
                 if (keyData == Keys.Next)
                 {
                     // The getter returns negative offsets while the setter takes positive ones,
                     // hence the negation. At Y = -100 from the getter, Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to base processing, so focus may also move after the
                 // scroll.
