@@ -454,8 +454,8 @@ namespace NorsaVo.ZentaNex.SolvoVel
                     strQueryClause = strQueryClause + ",ga_pship_es_4qtr_year='" + FormatComboDigits(cboGaPshipEs4QtrYear.Value) + "'";
                     strQueryClause = strQueryClause + ",ga_pship_es_4qtr_month='" + FormatComboDigits(cboGaPshipEs4QtrMonth.Value) + "'";
                     strQueryClause = strQueryClause + ",ga_pship_es_4qtr_day='" + FormatComboDigits(cboGaPshipEs4QtrDay.Value) + "'";
-                    // Updates the existing ga_pship_es row with no WHERE clause. When the table
-                    // has no row, nothing is inserted here.
+                    // Updates the ga_pship_es row with no WHERE clause. When the table has no
+                    // row, as after a delete, the update creates it.
                     XMLFormConnect.XMLQuery(strQueryClause);
 
                     // Sets the ga_pship_700 indicator to '1' after every successful update. The
@@ -472,8 +472,9 @@ namespace NorsaVo.ZentaNex.SolvoVel
                     draveLia frmSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErr.ShowDialog();
                     Dispose();
+                    return;
                 }
-                // The refund meter is recalculated even when the update above threw, as long as
+                // The refund meter is recalculated only when the update above succeeded and
                 // validation passed.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -806,43 +807,43 @@ namespace NorsaVo.ZentaNex.SolvoVel
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // Custom scrolling runs only while the horizontal scroll bar is visible, and the key
+            // Custom scrolling runs only while the vertical scroll bar is visible, and the key
             // is always passed on to the base handler afterwards.
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, hence the negation. For example, a read of Y = -100 followed by
                     // PageDown sets 150, which scrolls down 50 pixels.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 50); //down scroll
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 50); //up scroll
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll by 5 pixels, and PageUp and PageDown by 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y + 5); //down scroll
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                     -this.AutoScrollPosition.Y - 5); //up scroll
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,
-                    this.AutoScrollPosition.Y); //right scroll
+                    -this.AutoScrollPosition.Y); //right scroll
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,
-                    this.AutoScrollPosition.Y); //left scroll
+                    -this.AutoScrollPosition.Y); //left scroll
                 }
 
                 return base.ProcessDialogKey(keyData);
