@@ -456,6 +456,8 @@ namespace NorsaVo.ZentaNex.SolvoVel
                     // After an error report this control is disposed, and the Disposed handler
                     // writes the in-memory store to file.
                     this.Dispose();
+                    mblnIsExceptionThrown = true;
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -465,9 +467,8 @@ namespace NorsaVo.ZentaNex.SolvoVel
                 }
                 catch (Exception ex)
                 {
-                    // Only a failed recalculation sets the exception flag, which stops
-                    // cmdSave_Click from reloading a disposed control; a failed update does not
-                    // set it.
+                    // A failed recalculation, like a failed update, sets the exception flag, which
+                    // stops cmdSave_Click from reloading a disposed control.
                     mblnIsExceptionThrown = true;
                     draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmSendReport.ShowDialog();
@@ -488,9 +489,9 @@ namespace NorsaVo.ZentaNex.SolvoVel
             dtErrMessage.Columns.Add("ErrType");
             mblnErrFlag = false;
 
-            // Zip and state checks run when a zip is typed or the state combo is anywhere except
-            // the blank first item, and index -1 (nothing selected) also counts as "not 0".
-            if ((txtGAZipLastyr.Text != "" || cboGAStateLastyr.SelectedIndex != 0))
+            // Zip and state checks run when a zip or a state is given; the blank first item and
+            // nothing selected both count as no state.
+            if ((txtGAZipLastyr.Text != "" || Convert.ToString(cboGAStateLastyr.Value) != ""))
             {
                 if (strCheckName == "ALL" || strCheckName == "txtGAZipLastyr")
                 {
@@ -736,41 +737,41 @@ namespace NorsaVo.ZentaNex.SolvoVel
 
             // Keys scroll the screen only while a vertical scroll bar is shown; the key still goes
             // on to the base handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but takes positive ones when
                     // set, hence the negation. Page keys move 50 pixels, Up and Down move 5, and
                     // Left and Right move 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                   -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                   -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                   -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,
                                                   -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,
-                                                  this.AutoScrollPosition.Y);
+                                                  -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,
-                                                  this.AutoScrollPosition.Y);
+                                                  -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
 
