@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
             txtGaPshipCrdtGen.Text = txtGaPshipCrdtGen.NullText;
             txtGaPshipFein.Text = txtGaPshipFein.NullText;
             txtGaPshipCertificate.Text = txtGaPshipCertificate.NullText;
+            txtGaPshipPercentage.Text = txtGaPshipPercentage.NullText;
             ResetAllErrProMsgs();
         }
 
@@ -421,6 +422,7 @@ namespace NorsaVo.ZentaNex.SolvoVel
                     NorsaVo.TalviRel.draveLia SHOWsnderr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                   XMLConnect.gstrFileName, errException.Message.ToString());
                     SHOWsnderr.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                     return;
                 }
