@@ -217,10 +217,11 @@ namespace NorsaVo.ZentaNex.QuataNix
             catch (Exception ex)
             {
                 // Unlike the two summary reloads, this handler does not set mblnIsExceptionThrown.
-                // Execution also continues into the appearance calls below after Dispose.
+                // Loading stops here after Dispose.
                 draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 sendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // These fields are checked for scratch-pad values against record id "1001", so their
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.QuataNix
 
             // Only the addition row whose description is exactly 'DEPRECIATION' is bound to the
             // amount box. Its id is kept so the override check can look at that row.
+            strSch5OthAddId = "";
             strQueryClause = "select ga_scorp_sch5_additionID,ga_scorp_sch5_add_elrevan from ga_scorp_sch5_addition where ga_scorp_sch5_add_desc ='DEPRECIATION'";
             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
             if (dtResData.Rows.Count > 0)
@@ -263,8 +265,8 @@ namespace NorsaVo.ZentaNex.QuataNix
                 strSch5OthAddId = dtResData.Rows[0]["ga_scorp_sch5_additionID"].ToString().Trim();
                 txtGAScorpSch5AddElrevan.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ga_scorp_sch5_add_elrevan"].ToString());
             }
-            // strSch5OthAddId is not cleared at the start of this method. An id found on an
-            // earlier load therefore keeps the box enabled even if the row is no longer returned.
+            // strSch5OthAddId is cleared before the query, so the box is enabled only when the
+            // row is returned by this load.
             if (strSch5OthAddId != "")
             {
                 txtGAScorpSch5AddElrevan.Enabled = true;
@@ -348,11 +350,13 @@ namespace NorsaVo.ZentaNex.QuataNix
                 }
                 catch (Exception ex)
                 {
-                    // An update failure does not set mblnIsExceptionThrown, so the refund meter
-                    // step below still runs.
+                    // An update failure sets mblnIsExceptionThrown and skips the refund meter
+                    // step below.
+                    mblnIsExceptionThrown = true;
                     draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     sendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The refund meter is recalculated only after a save with no blocking validation
