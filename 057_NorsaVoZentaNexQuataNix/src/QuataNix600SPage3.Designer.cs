@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             txtGaScorpCrdtCuryr.Text = txtGaScorpCrdtCuryr.NullText;
 
             lblCreditDet.Text = "$0.00";
+            dblPassDetCredit = 0.0;
 
             cboGaScorpCredCode.SelectedIndex = -1;
 
@@ -431,7 +432,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             {
                 intRowCount = intRow + 1;
                 dgvGAPassThrCreditDetails.Rows.Add(new string[] { dtResData.Rows[intRow]["ga_scorp_tax_crd_detID"].ToString(), intRowCount.ToString(), dtResData.Rows[intRow]["ga_scorp_comp_name"].ToString(),
-                    "$" + BraneNo.FormatAmount(dtResData.Rows[intRow]["ga_scorp_crdt_gen"].ToString())
+                    "$" + BraneNo.InputFieldFmtAmount(dtResData.Rows[intRow]["ga_scorp_crdt_gen"].ToString())
                 });
                 dblPassDetCredit = dblPassDetCredit + BraneNo.FormatAmount(dtResData.Rows[intRow]["ga_scorp_crdt_gen"].ToString());
             }
@@ -462,6 +463,16 @@ namespace NorsaVo.ZentaNex.QuataNix
             }
         }
 
+        private string GetSelectedCreditCode()
+        {
+            string strCode = cboGaScorpCredCode.Value.ToString();
+            if (strCode.StartsWith("114J") || strCode.StartsWith("114M"))
+            {
+                return strCode.Substring(0, 4);
+            }
+            return strCode.Substring(0, Math.Min(3, strCode.Length));
+        }
+
         private void cmdCancel_Click(object sender, EventArgs e)
         {
             ReloadPassThrSummary();
@@ -486,17 +497,17 @@ namespace NorsaVo.ZentaNex.QuataNix
                 if (mstrAction.ToUpper() == "EDIT")
                 {
                     string strUpdQry = "update ga_scorp_tax_credits set ";
-                    if (cboGaScorpCredCode.Value.ToString().Substring(0, 4) == "114J")
+                    if (cboGaScorpCredCode.Value.ToString().StartsWith("114J"))
                     {
                         strUpdQry += "ga_scorp_cred_code='114J'";
                     }
-                    else if (cboGaScorpCredCode.Value.ToString().Substring(0, 4) == "114M")
+                    else if (cboGaScorpCredCode.Value.ToString().StartsWith("114M"))
                     {
                         strUpdQry += "ga_scorp_cred_code='114M'";
                     }
                     else
                     {
-                        strUpdQry += "ga_scorp_cred_code='" + cboGaScorpCredCode.Value.ToString().Substring(0, 3) + "'";
+                        strUpdQry += "ga_scorp_cred_code='" + GetSelectedCreditCode() + "'";
                     }
                     strUpdQry += ",ga_scorp_crdt_pryr='" + txtGaScorpCrdtPryr.Text + "'";
                     strUpdQry += ",ga_scorp_crdt_sold='" + txtGaScorpCrdtSold.Text + "'";
@@ -535,6 +546,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     if (cboGaScorpCredCode.Text.Trim() == "")
                     {
                         errproSTGA.SetError(cboGaScorpCredCode, "Select Credit Type Code");
+                        dtError.Rows.Add(new object[] { "Select Credit Type Code", "C" });
                         cboGaScorpCredCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -550,7 +562,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     if (cboGaScorpCredCode.Text.Trim() != "")
                     {
                         DataTable dtTable11_1 = XMLFormConnect.XMLQuery("select ga_corp_elrevan_credit from ga_corp_tax_credit where ga_corp_schd_type ='ASSIGN' and ga_corp_credit_code ='" +
-                            Convert.ToString(cboGaScorpCredCode.Value.ToString().Substring(0, 3)) + "'");
+                            Convert.ToString(GetSelectedCreditCode()) + "'");
                         for (int intRowNo = 0; intRowNo < dtTable11_1.Rows.Count; intRowNo++)
                         {
                             dblScheculeUsed += BraneNo.FormatAmount(dtTable11_1.Rows[intRowNo]["ga_corp_elrevan_credit"].ToString());
@@ -747,17 +759,17 @@ namespace NorsaVo.ZentaNex.QuataNix
             if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 return base.ProcessDialogKey(keyData);
             }
