@@ -95,6 +95,8 @@ namespace NorsaVo.ZentaNex.QuataNix
 			cmdSave.TabIndex=this.txtGaScorpEs4QtrPaymt.TabIndex+1;
 			gbxInputs.Controls.Add(cmdSave);
 
+			this.Disposed +=new System.EventHandler(QuataNixES_Disposed);
+
 			IntializeControls();
 			
 			LoadStoredValues();
@@ -195,8 +197,6 @@ namespace NorsaVo.ZentaNex.QuataNix
 			this.txtGaScorpEs2QtrPaymt.DoubleClick += new System.EventHandler(fnScratchPadValue);
 			this.txtGaScorpEs3QtrPaymt.DoubleClick += new System.EventHandler(fnScratchPadValue);
 			this.txtGaScorpEs4QtrPaymt.DoubleClick += new System.EventHandler(fnScratchPadValue);
-						
-			this.Disposed +=new System.EventHandler(QuataNixES_Disposed);	
 		}
 
 		private void IntializeControls()
@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.QuataNix
 				NorsaVo.TalviRel.draveLia SendReport =new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());
 				SendReport.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			//Important To call 
 			NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("GA","ga_scorp_es","ga_scorp_es_1qtr_paymt","1001",this.txtGaScorpEs1QtrPaymt);
@@ -491,6 +492,7 @@ namespace NorsaVo.ZentaNex.QuataNix
 					NorsaVo.TalviRel.draveLia SendReport =new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());
 					SendReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				
 				//ReCalculate Refund meter
@@ -944,36 +946,36 @@ namespace NorsaVo.ZentaNex.QuataNix
 					// before the step is added. For example, when scrolled 100 px down, the
 					// getter's Y is -100 and Page Down sets 150. Page keys move 50 px and arrow
 					// keys move 5 px. The key is still passed to the base class afterwards.
-					if (this.GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical ))
+					if (this.GetScrollState(ScrollStateVScrollVisible))
 					{
 						if (keyData == Keys.Next)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 						}
 						else
 							if (keyData == Keys.Prior)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 						}
 						else
 							if (keyData == Keys.Down)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 						}
 						else
 							if (keyData == Keys.Up)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 						}
 						else
 							if (keyData == Keys.Right)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 						}
 						else
 							if (keyData == Keys.Left)
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 						}
 					    return base.ProcessDialogKey(keyData);
 					}
