@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.QuataNix
 				draveLia frmErrorReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,ex.Message.ToString());
 				frmErrorReport.ShowDialog();
 				Dispose();
+				return;
 			}
 
 			BraneNo.changeApprIfScracthPad("GA","ga_scorp_600s","ga_scorp_elrevan_nr_wthpd","1001",this.txtGAElrevanNrWthPd);
@@ -383,9 +384,11 @@ namespace NorsaVo.ZentaNex.QuataNix
 				}// Try
 				catch (Exception ex)
 				{
+					mblnIsExceptionThrown=true;
 					draveLia frmErrorReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,ex.Message.ToString());
 					frmErrorReport.ShowDialog();
 					Dispose();
+					return;
 				}
 
 				BraneNo.gstrRegionName="ZaldaTialRefundMeter";
