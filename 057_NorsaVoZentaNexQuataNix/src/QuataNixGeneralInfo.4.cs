@@ -491,19 +491,6 @@ namespace NorsaVo.ZentaNex.QuataNix {
                             mblnErrFlag = true;
                         }
                     }
-
-                    // This check also runs when a single-field call names either account-type
-                    // control, so the radio group can be rechecked on its own outside "ALL" mode.
-                    // The bank-information option and chkGaScorpAccOutUs conditions above do not
-                    // apply to it.
-                    if (strCheckName == "ALL" || strCheckName == "rdoGACcorpAccCheck" || strCheckName == "rdoGAScorpAccType") {
-                        if ((rdoGAScorpAccType.CheckedIndex == -1)) {
-                            dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("ComboSelectErr"), "C" });
-                            errproSTGA.SetError(rdoGAScorpAccType, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            rdoGAScorpAccType.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                            mblnErrFlag = true;
-                        }
-                    }
                 }
             }
 
@@ -515,7 +502,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
                 errproSTGA.SetError(txtGaScorpDorNotifyEmail, "");
 
                 if (txtGaScorpDorNotifyEmail.Text.Length > 0) {
-                    if (txtGaScorpDorNotifyEmail.Text.Length > 50 || txtGaScorpDorNotifyEmail.Text.IndexOf("@") < 1 || txtGaScorpDorNotifyEmail.Text.IndexOf(".") < 1 || txtGaScorpDorNotifyEmail.Text.Substring(0, 4).ToUpper() == "WWW.") {
+                    if (txtGaScorpDorNotifyEmail.Text.Length > 50 || txtGaScorpDorNotifyEmail.Text.IndexOf("@") < 1 || txtGaScorpDorNotifyEmail.Text.IndexOf(".") < 1 || txtGaScorpDorNotifyEmail.Text.ToUpper().StartsWith("WWW.")) {
                         dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("EmailErr"), "C" });
                         errproSTGA.SetError(txtGaScorpDorNotifyEmail, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                         txtGaScorpDorNotifyEmail.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -535,6 +522,7 @@ namespace NorsaVo.ZentaNex.QuataNix {
                 // If the user chooses to continue despite the errors, all error markers are
                 // cleared, so the listed errors no longer show on the controls.
                 if (valvaNix.mblnContinueWithErrors) ResetAllErrProMsgs();
+                valvaNix.Dispose();
             }
         }
 
