@@ -94,6 +94,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objJALVOTIXScratchPad.Dispose();
 
                         }
 
@@ -168,6 +169,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     // The control's Name must be at least 7 characters long, or Substring throws.
                     frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -179,29 +181,29 @@ namespace NorsaVo.ZentaNex.QuataNix
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 // AutoScrollPosition reads back negative offsets but is set with positive ones,
                 // hence the negation. Example: scrolled 100 down, the getter gives Y = -100 and
                 // Page Down sets 150. Page keys move 50 pixels, arrow keys 5.
                 if (keyData == Keys.Next)
                 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
                 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                 
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                 
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 // The key still reaches the base handler after scrolling, so focus and tab
                 // handling are not suppressed.
                 return base.ProcessDialogKey(keyData);
