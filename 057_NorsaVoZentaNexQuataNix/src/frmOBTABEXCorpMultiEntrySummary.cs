@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             {
                 NorsaVo.TalviRel.draveLia objBug = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objBug.ShowDialog();
-                this.ParentForm.Dispose();
+                (this.ParentForm ?? this).Dispose();
             }
             CalculateTotalAmount();
         }
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 {
                     NorsaVo.TalviRel.draveLia objBug = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     objBug.ShowDialog();
-                    this.ParentForm.Dispose();
+                    (this.ParentForm ?? this).Dispose();
                 }
             }
         }
