@@ -537,6 +537,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     {
                         draveLia crReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
                         crReport.ShowDialog();
+                        this.blnErrFlag = true;
                         Dispose();
                     }
                 }
