@@ -281,9 +281,10 @@ public partial class MELTEZA39NR : System.Windows.Forms.UserControl
             objdraveLia.ShowDialog();
             // The control is disposed after the report dialog closes.
             this.Dispose();
+            return;
         }
         // The marking calls come after all the text is loaded so each field's look is set against
-        // its final value. They also run after the catch block, once the error dialog has closed.
+        // its final value. They are skipped when the load fails and the control is disposed.
         NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ID", "id_39NR", "id_39NRnet", "1001", txtId39Nrnettot);
         NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ID", "id_39NR", "id_39NRcontri", "1001", txtId39Nrcontri);
         NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ID", "id_39NR", "id_39NRInterest", "1001", txtId39NrInterest);
