@@ -644,6 +644,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     this.ResetAllErrProMsgs();
                 }
+                ContinueMessages.Dispose();
             }
 
         }
