@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
                 txtId39NrHomebuyerContri.Text = txtId39NrHomebuyerContri.NullText;
                 txtId39NrHomebuyerInt.Text = txtId39NrHomebuyerInt.NullText;
-                txtId39NrHomebuyerFinan.Text = txtId39NrHomebuyerAccnbr.NullText;
+                txtId39NrHomebuyerFinan.Text = txtId39NrHomebuyerFinan.NullText;
                 txtId39NrHomebuyerAccnbr.Text = txtId39NrHomebuyerAccnbr.NullText;
                 chkId39NrHomebuyerInd.Checked = false;
             // Runs after the fields are emptied so that no error marker is left beside a field
