@@ -339,6 +339,12 @@ namespace PDFlib_dotnet
             return mcolImages.Count - 1;
         }
 
+        /// <summary>Releases an image handle of load_image.</summary>
+        public void close_image(int image)
+        {
+            mcolImages[image] = null;
+        }
+
         /// <summary>
         /// Draws a loaded image with its lower left corner at (x, y): at its own size (pixels at
         /// the image's resolution), or with "boxsize {w h} fitmethod meet" as large as fits the
