@@ -481,5 +481,23 @@ namespace NorsaVo.Tests
             Assert.Equal("1234", Value("ga_500es_new_zipext", "ga_500es"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SCorporationITConserveStoresAContactEmailWithAnApostrophe()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAITCONSV"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OBTABEXITConserve");
+            Click(ctlPage, "cmdITConsvAdd");
+            Find<Control>(ctlPage, "txtGaItBusiIndivFname").Text = "ACME";
+            Find<Control>(ctlPage, "txtGaItBusiFeinSsn").Text = "581234567";
+            Find<Control>(ctlPage, "txtGaItContactEmail").Text = "o'hara@acme.com";
+            Click(ctlPage, "cmdSave");
+            Assert.Equal("o'hara@acme.com", Value("ga_it_contact_email", "ga_it_consv"));
+            frmMain.Dispose();
+        }
     }
 }
