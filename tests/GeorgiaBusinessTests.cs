@@ -499,5 +499,24 @@ namespace NorsaVo.Tests
             Assert.Equal("o'hara@acme.com", Value("ga_it_contact_email", "ga_it_consv"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SCorporationIT303KeepsTheOtherErrorMarksWhenOneFieldIsLeftAfterARefusedSave()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAIT303"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OBTABEXQuariMex303");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoGAExtInd").CheckedIndex = 1;
+            Find<Control>(ctlPage, "txtGASSN").Text = "123";
+            Find<Control>(ctlPage, "txtGAZip").Text = "12";
+            Click(ctlPage, "cmdSave");
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(ctlPage, "txtGASSN"), new object[] { EventArgs.Empty });
+            var errPro = (ErrorProvider)ctlPage.GetType().GetField("errproSTGA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage);
+            Assert.Equal(BraneNo.getErrorMessage("ZipErr"), errPro.GetError(Find<Control>(ctlPage, "txtGAZip")));
+            frmMain.Dispose();
+        }
     }
 }
