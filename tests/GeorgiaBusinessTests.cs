@@ -518,5 +518,21 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.getErrorMessage("ZipErr"), errPro.GetError(Find<Control>(ctlPage, "txtGAZip")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartnershipsOtherAdditionDescribedWithAnApostropheIsCalculated()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page3", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGASch4OtherAddiDesc").Text = "Partner's meals";
+            Find<Control>(frmMain, "txtGASch4OthAddi1").Text = "1000";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            // The forms page calculates the return: the description is written back as typed, the 1,000 added to the 500.
+            Program.CreateWindow("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", XMLConnect.gstrFileName);
+            Assert.Equal("Partner's meals", Value("ga_700sch4_othaddi_desc", "ga_pship_700"));
+            Assert.Equal("1500", Value("ga_700sch4_tot_addition", "ga_pship_700"));
+        }
+
     }
 }
