@@ -534,5 +534,18 @@ namespace NorsaVo.Tests
             Assert.Equal("1500", Value("ga_700sch4_tot_addition", "ga_pship_700"));
         }
 
+        [Fact]
+        public void PartnershipsBonusDepreciationIsTakenOnTheBusinessShareOfTheCost()
+        {
+            // The federal Form 4562: a 20,000 press placed in service in March 2023, 60% business use, with the
+            // 50% special allowance.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", "GA700SAMPLE",
+                "insert into main_frm4562 where attached_with='1065'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2023-03-01' & date_year='2023' & cost_or_oth_basis='20000' & busi_invest_use='60' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & spl_deduction_per='50'");
+
+            // Half of the 12,000 business share is the bonus; the other 6,000 is the basis left to depreciate.
+            Assert.Equal("6000", Value("ga_sec179_splallw_elrevan", "ga_4562_property"));
+            Assert.Equal("6000", Value("ga_basis_for_depre", "ga_4562_property"));
+        }
     }
 }
