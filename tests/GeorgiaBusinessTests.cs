@@ -547,5 +547,17 @@ namespace NorsaVo.Tests
             Assert.Equal("6000", Value("ga_sec179_splallw_elrevan", "ga_4562_property"));
             Assert.Equal("6000", Value("ga_basis_for_depre", "ga_4562_property"));
         }
+
+        [Fact]
+        public void CorporationsPropertyDepreciatedBeyondItsBasisTakesNoMore()
+        {
+            // The federal Form 4562: machinery of 10,000 placed in service in March 2021, 12,000 of it entered as
+            // depreciation of earlier years.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.OBTABEXCCorpFiledFormsList", "GA600SAMPLE",
+                "insert into main_frm4562 where attached_with='1120'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2021-03-01' & date_year='2021' & cost_or_oth_basis='10000' & busi_invest_use='100' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & f4562_pryr_depr_ind='1' & f4562_pryr_depr_elrevan_inp='12000'");
+
+            Assert.Equal("0", Value("ga_depre_ded_elrevan", "ga_4562_property"));
+        }
     }
 }
