@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             // FormatPDFPage has to run after open_pdi_page so that the page it sets up uses the
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -670,6 +672,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -945,6 +948,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowGA500ES:" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
