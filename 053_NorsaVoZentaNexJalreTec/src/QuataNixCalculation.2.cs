@@ -623,7 +623,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                             strQueryClause = "";
                             strQueryClause += "update ga_scorp_sch5_addition set ";
                             strQueryClause += "ga_scorp_sch5_add_elrevan='" + ga_sch5_other_additions + "'";
-                            strQueryClause += ",ga_scorp_sch5_add_desc='" + ga_sch5_other_addi_desc + "'";
+                            strQueryClause += ",ga_scorp_sch5_add_desc='" + BraneNo.FixText(ga_sch5_other_addi_desc) + "'";
                             strQueryClause += " where ga_scorp_sch5_additionID='" + strgetaddiReamdepreAndID + "'";
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                             strQueryClause = "";
                             strQueryClause += "update ga_scorp_sch5_addition set ";
                             strQueryClause += "ga_scorp_sch5_add_elrevan='" + ga_sch5_other_additions + "'";
-                            strQueryClause += ",ga_scorp_sch5_add_desc='" + ga_sch5_other_addi_desc + "'";
+                            strQueryClause += ",ga_scorp_sch5_add_desc='" + BraneNo.FixText(ga_sch5_other_addi_desc) + "'";
                             strQueryClause += " where ga_scorp_sch5_additionID='" + strgetaddiReamdepreAndID + "'";
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
@@ -838,7 +838,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         strQueryClause = "";
                         strQueryClause += "update ga_scorp_sch6_sub set ";
                         strQueryClause += "ga_scorp_sch6_sub_elrevan='" + ga_sch6_other_subtractions + "'";
-                        strQueryClause += ",ga_scorp_sch6_sub_desc='" + ga_sch6_oth_subtrac_desc + "'";
+                        strQueryClause += ",ga_scorp_sch6_sub_desc='" + BraneNo.FixText(ga_sch6_oth_subtrac_desc) + "'";
                         strQueryClause += " where ga_scorp_sch6_subID='" + strSubID + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
                     }
@@ -1159,10 +1159,10 @@ namespace NorsaVo.ZentaNex.JalreTec
                 {
                     ga_stockhdr_ssn = dtResData.Rows[Scorpcount]["ga_stockhdr_ssn"].ToString();
                     ga_file_form_itcr = NorsaVo.TalviRel.BraneNo.FormatInt(dtResData.Rows[Scorpcount]["ga_file_form_itcr"].ToString());
-                    // This is a substring test on the joined SSN string, so any SSN contained in
+                    // This is a substring test on the joined SSN string, so any non-blank SSN in
                     // the text matches. ITCR is flagged when such a shareholder also has the file
                     // indicator set to 1.
-                    if (strK1SSN.Contains(ga_stockhdr_ssn).ToString() == "True"
+                    if (ga_stockhdr_ssn.Trim() != "" && strK1SSN.Contains(ga_stockhdr_ssn).ToString() == "True"
                         && ga_file_form_itcr == 1)
                     {
                         intITCRInd = 1;
