@@ -559,5 +559,17 @@ namespace NorsaVo.Tests
 
             Assert.Equal("0", Value("ga_depre_ded_elrevan", "ga_4562_property"));
         }
+
+        [Fact]
+        public void SCorporationsDepreciationOfAnUndatedAssetStartsTheBusinessInTheTaxYear()
+        {
+            // The federal Form 4562: seven-year machinery with no date placed in service.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.QuataNixFiledFormsList", "GA600SSAMPLE",
+                "insert into main_frm4562 where attached_with='1120S'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='TOOL' & cost_or_oth_basis='500' & busi_invest_use='100' & property_type='MACRS' & classification='7' & reco_sys_type='GDS'");
+
+            // A blank year is no year 0: the start stays the tax year.
+            Assert.Equal("2023", Value("ga_busi_start_year", "ga_main_frm4562"));
+        }
     }
 }
