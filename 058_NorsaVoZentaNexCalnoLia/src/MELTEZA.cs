@@ -540,10 +540,14 @@ namespace NorsaVo.ZentaNex.CalnoLia
             {
                 // Order matters: the target must be stored before Dispose, because
                 // UserInputScrControlRemoved runs during the Dispose and reads it. "NAVLINKCTRL"
-                // keeps the history as it is. A RETRIEVE result of "" leaves no target tag to
-                // match.
-                BraneNo.gstrPRONextUserCtrlName = "NAVLINKCTRL#" + manageSessionHistory("RETRIEVENEXT", mstrCurCtrlIndexVal, "");
-                SplitNaviInput.Panel2.Controls[mstrCurCtrlIndexVal[1]].Dispose();//UserInputScrControlRemoved will get hit automatically
+                // keeps the history as it is. A RETRIEVE result of "" leaves the current form in
+                // place.
+                string strNextTag = manageSessionHistory("RETRIEVENEXT", mstrCurCtrlIndexVal, "");
+                if (strNextTag != "")
+                {
+                    BraneNo.gstrPRONextUserCtrlName = "NAVLINKCTRL#" + strNextTag;
+                    SplitNaviInput.Panel2.Controls[mstrCurCtrlIndexVal[1]].Dispose();//UserInputScrControlRemoved will get hit automatically
+                }
             }
         }
 
@@ -1904,8 +1908,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -2318,7 +2321,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
         /// <summary>
         /// After a resize the stored base splitter distances are recalculated. In the minimized
-        /// ("MAX") state 196 is subtracted from the current distance.
+        /// ("MAX") state the 215 that minimizing added is subtracted from the current distance.
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
         {
@@ -2327,7 +2330,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 string strRefMin = cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim();
                 if (strRefMin == "MAX")
                 {
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 215;
                 }
                 else
                 {
@@ -2340,7 +2343,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 string strShowMin = cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim();
                 if (strShowMin == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 215;
                 }
                 else
                 {
