@@ -439,6 +439,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 40's link to 44 and Prev back to 40 leave Next on; a form then opened by the search has no later form, and Next keeps it shown.</summary>
+        [Fact]
+        public void NextWithNoLaterFormKeepsTheFormTheSearchOpened()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(Node(ucHub, "ID40"), "lnkID44"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucHub, "cmdPrev")).PerformClick();
+            Application.DoEvents();
+            Find<Control>(ucHub, "txtSearchForm").Text = "ID 56";
+            ucHub.GetType().GetMethod("cmdSearchIDForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucHub, "cmdNext")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZA56", string.Join(",", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Select(ctl => ctl.GetType().Name)));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Form43SavesWithThePreparerQuestionUnanswered()
         {
