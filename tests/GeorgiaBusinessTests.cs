@@ -262,6 +262,35 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PartnershipCreditEntityResetBeforeItsSaveStoresNoPercentageTypedBeforeIt()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page2", "GA700SAMPLE");
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipCredCode").SelectedIndex = 1;
+            // The entity dialog (modal) is filled, reset and filled again as the user does.
+            mtmrClose.Stop();
+            System.Windows.Forms.Timer tmrEntity = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrEntity.Tick += (sender, e) =>
+            {
+                Form frmEntity = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmPShipCreditOrgInfo");
+                if (frmEntity == null)
+                    return;
+                tmrEntity.Stop();
+                Find<Control>(frmEntity, "txtGaPshipPercentage").Text = "50";
+                frmEntity.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+                Find<Control>(frmEntity, "txtGaPshipCompName").Text = "Acme Film";
+                Find<Control>(frmEntity, "txtGaPshipFein").Text = "581234567";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmEntity, "cmdSave")).PerformClick();
+            };
+            tmrEntity.Start();
+            Click(frmMain, "cmdPassThrDetAdd");
+            mtmrClose.Start();
+            Assert.Equal("Acme Film", Value("ga_pship_comp_name", "ga_pship_tax_crd_det"));
+            Assert.Equal(0, BraneNo.FormatAmount(Value("ga_pship_percentage", "ga_pship_tax_crd_det")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PartnershipEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
         {
             Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelES", "GA700SAMPLE");
