@@ -44,6 +44,8 @@ namespace NorsaVo.ZentaNex.QuataNix
         ListBox lstSearchList = null;
         int mintRefMtrSplitDist = -1;
         int mintFiledFormsSplitDist = -1;
+        Font mfntTvwNodeRegular = new Font("Arial", 9, FontStyle.Regular);
+        Font mfntTvwNodeBold = new Font("Arial", 9, FontStyle.Bold);
         #endregion
         string strQueryClause = "";
         DataTable dtResData = new DataTable();
@@ -1795,8 +1797,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";                
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1851,7 +1852,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             // bold on a refresh.
             for (int iLoop = 0; iLoop < tvwAllForms.Nodes.Count; iLoop++)
             {
-                tvwAllForms.Nodes[iLoop].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                tvwAllForms.Nodes[iLoop].NodeFont = mfntTvwNodeRegular;
             }
 
             DataTable dtFiledFormInfo = new QuataNixFiledFormsList().StateFiledTvwNodeList();
@@ -1866,7 +1867,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                         // surrounding spaces.
                         if (tvwAllForms.Nodes[iCtrlTvwind].Tag.ToString().ToUpper().Trim() == dtFiledFormInfo.Rows[iloop]["TagValue"].ToString().ToUpper().Trim())
                         {
-                            tvwAllForms.Nodes[iCtrlTvwind].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                            tvwAllForms.Nodes[iCtrlTvwind].NodeFont = mfntTvwNodeBold;
                         }
                     }
                 }
@@ -2046,10 +2047,10 @@ namespace NorsaVo.ZentaNex.QuataNix
             if (cmdRefundMeterMinMax.Tag != null)
             {
                 // In the minimized state, the splitter sits below the remembered position, so that
-                // offset (196 px here) is subtracted to recover the position to restore.
+                // offset (192 px here) is subtracted to recover the position to restore.
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 192;
                 }
                 else
                 {
@@ -2061,7 +2062,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 166;
                 }
                 else
                 {
