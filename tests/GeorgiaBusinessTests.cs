@@ -600,5 +600,17 @@ namespace NorsaVo.Tests
             // A blank year is no year 0: the start stays the tax year.
             Assert.Equal("2023", Value("ga_busi_start_year", "ga_main_frm4562"));
         }
+
+        /// <summary>600S page 3: a credit code typed without the list's description is stored as typed.</summary>
+        [Fact]
+        public void SCorporationCreditsStoreACodeTypedWithoutItsDescription()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix600SPage3", "GA600SSAMPLE");
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Control>(frmMain, "cboGaScorpCredCode").Text = "101";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("101", Value("ga_scorp_cred_code", "ga_scorp_tax_credits"));
+            frmMain.Dispose();
+        }
     }
 }
