@@ -612,5 +612,38 @@ namespace NorsaVo.Tests
             Assert.Equal("101", Value("ga_scorp_cred_code", "ga_scorp_tax_credits"));
             frmMain.Dispose();
         }
+
+        /// <summary>600S page 3: a new credit's use is held to its own entities' credit, not to the last credit edited.</summary>
+        [Fact]
+        public void SCorporationNewCreditsUseIsHeldToItsOwnEntitiesCredit()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix600SPage3", "GA600SSAMPLE");
+            mtmrClose.Stop();
+            mtmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            mtmrClose.Tick += (sender, e) =>
+            {
+                Form frmOrg = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmScorpCreditOrgInfo");
+                if (frmOrg != null)
+                {
+                    mtmrClose.Stop();
+                    Find<Control>(frmOrg, "txtGaScorpCompName").Text = "Acme Pass";
+                    Find<Control>(frmOrg, "txtGaScorpFein").Text = "581234567";
+                    Find<Control>(frmOrg, "txtGaScorpCrdtGen").Text = "1000";
+                    frmOrg.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmOrg, new object[] { null, EventArgs.Empty });
+                }
+            };
+            mtmrClose.Start();
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaScorpCredCode").SelectedIndex = 1;
+            Click(frmMain, "cmdPassThrDetAdd");
+            Click(frmMain, "cmdCancel");
+
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaScorpCredCode").SelectedIndex = 2;
+            Find<Control>(frmMain, "txtGaScorpCrdtCuryr").Text = "500";
+            Click(frmMain, "cmdSave");
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ga_scorp_tax_creditsID from ga_scorp_tax_credits").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
