@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     var objBox = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objBox.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
