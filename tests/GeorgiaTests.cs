@@ -664,5 +664,45 @@ namespace NorsaVo.Tests
             Assert.Equal("5 25", Stored("ga_low_inc_credita", "ga_500") + " " + Stored("ga_low_inc_creditc", "ga_500"));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample whose amended packet came from another site (so the hub opens the 500X with its inputs), the refund of the original return saved shows again and stays at the next save.</summary>
+        [Fact]
+        public void Form500xsOriginalRefundSavedShowsAgainAndStays()
+        {
+            string strReturn = SampleCopy();
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("update auth_access set OtherSiteAmdInd='1'");
+            Form frmMain = Open(mstrHub, strReturn);
+            OpenNode(frmMain, "GA500X");
+            Find<Control>(frmMain, "txtOrigElrevanRefund").Text = "300";
+            Find<Control>(frmMain, "txtGAStateAmdExpln").Text = "REFUND CORRECTED";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("300.00", Find<Control>(frmMain, "txtOrigElrevanRefund").Text.Trim());
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(300, BraneNo.FormatAmount(Stored("orig_elrevan_refund", "ga_500")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, the 500UET deleted while its farmers and fishermen box is ticked shows the box clear, and the next save stores it clear.</summary>
+        [Fact]
+        public void Form500UetDeletedWithItsFishermenBoxTickedSavesItClear()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GA500UET");
+            Find<CheckBox>(frmMain, "chkGa500UetFishInd").Checked = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("1", Stored("ga_500uet_fish_ind", "ga_500uet"));
+            using (WhenShown("talsaNorNew", frmConfirm => ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmConfirm, "cmdWarningYes")).PerformClick()))
+            {
+                Find<Control>(frmMain, "OBTABEX500UET").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("0", Stored("ga_500uet_fish_ind", "ga_500uet"));
+            frmMain.Dispose();
+        }
     }
 }
