@@ -67,10 +67,10 @@ namespace NorsaVo.ZentaNex.GA
             if (st_amd_type_ind == 1)
             {
                 txtOrigElrevanRefund.Enabled = true;
-                dtResData = XMLConnect.XMLQuery("select ga_new_overpay from ga_500x");
+                dtResData = XMLConnect.XMLQuery("select orig_elrevan_refund from ga_500");
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtOrigElrevanRefund.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["ga_new_overpay"].ToString()).ToString();
+                    txtOrigElrevanRefund.JALVOTIXText = BraneNo.FormatAmount(dtResData.Rows[0]["orig_elrevan_refund"].ToString()).ToString();
                 }
             }
             else
