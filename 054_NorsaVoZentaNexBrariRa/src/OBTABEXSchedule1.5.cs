@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 				{
 					VerifyAndSaveCustomerInfo();
 
-					if (!this.mblnErrFlag)
+					if (!(this.mblnErrFlag || this.mblnIsExceptionThrown))
 					{
 						string strCalcTablename = "";
 						string strCalcFormNo = "";
@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 			this.mblnisScratchPad = true;
 			VerifyAndSaveCustomerInfo();
 			this.mblnisScratchPad = false;
-			if (!this.mblnErrFlag)
+			if (!(this.mblnErrFlag || this.mblnIsExceptionThrown))
 			{
 				string CalcMappID = "";
 				string strtablename = "";
@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 		{
 			VerifyAndSaveCustomerInfo();
 			//'If checks to verify data is validated
-			if (!this.mblnErrFlag)
+			if (!(this.mblnErrFlag || this.mblnIsExceptionThrown))
 			{
 				LinkLabel LLtxtBox = (LinkLabel) sender;
 				// A blank tag keeps this screen open; otherwise the target name is upper-cased
@@ -572,27 +572,27 @@ namespace NorsaVo.ZentaNex.BrariRa
 					// AutoScrollPosition reads back negative, so it is negated before adding the
 					// step: with Y at -100, Page Down sets 150. Page keys move 50 pixels, arrow
 					// keys 5.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
