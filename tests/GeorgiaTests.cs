@@ -704,5 +704,62 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Stored("ga_500uet_fish_ind", "ga_500uet"));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedule 1's other subtractions described OTHER STATE REFUNDS on both rows 2 and 3: row 3's override button stores its override too.</summary>
+        [Fact]
+        public void Schedule1sSecondOtherStateRefundsRowTakesItsOverride()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GASCH1");
+            Find<Control>(frmMain, "txtGAOthSubtracDesc2").Text = "OTHER STATE REFUNDS";
+            Find<Control>(frmMain, "txtGAOthSubtracDesc3").Text = "OTHER STATE REFUNDS";
+            Find<Control>(frmMain, "txtGAOthSubtracElrevan2").Text = "60";
+            Find<Control>(frmMain, "txtGAOthSubtracElrevan3").Text = "40";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            OpenNode(frmMain, "GI");
+            OpenNode(frmMain, "GASCH1");
+            using (WhenShown("frmSTGAOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "75";
+                Find<Button>(frmOverride, "cmdSave").PerformClick();
+            }))
+            {
+                Find<Control>(frmMain, "txtGAOthSubtracElrevan3").Controls.OfType<Button>().First().PerformClick();
+            }
+            Assert.Equal("75|ga_oth_subtractions3", Stored("override_elrevan", "ga_override") + "|" + Stored("field_name", "ga_override"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, Schedule 2: after a credit whose company generated 500 is opened and cancelled, a new credit has no company credit, so 400 used this year is refused.</summary>
+        [Fact]
+        public void Schedule2sNewCreditTakesNoCompanyCreditOfTheCreditOpenedBefore()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "GASCH2");
+            Control ctlSchedule2 = Find<Control>(frmMain, "OBTABEXSchedule2");
+            Action<string> actClick = strButton => { ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlSchedule2, strButton)).PerformClick(); Application.DoEvents(); };
+            var cboType = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlSchedule2, "cboGaCredTypeCode");
+            actClick("cmdPassThrAdd");
+            cboType.SelectedIndex = 1;
+            using (WhenShown("frmGAPassThruCred", frmDetail =>
+            {
+                Find<Control>(frmDetail, "txtGaNonIndcrCrdtGen").Text = "500";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDetail, "cmdSave")).PerformClick();
+            }))
+            {
+                actClick("cmdPassThrDetAdd");
+            }
+            actClick("cmdSave");
+            Find<DataGridView>(ctlSchedule2, "dgvGAPassThrCredits").Rows[0].Selected = true;
+            actClick("cmdPassThrEdit");
+            actClick("cmdCancel");
+            actClick("cmdPassThrAdd");
+            cboType.SelectedIndex = 1;
+            Find<Control>(ctlSchedule2, "txtGaNonIndcrCrdtCuryr").Text = "400";
+            actClick("cmdSave");
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ga_pass_thru_cdtID from ga_pass_thru_cdt").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
