@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 }
                 this.mobjPDF.show_xy(this.strEstateTrustCity, 433.35, 196.12);
                 this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustState, 2), 491.29, 196.12);
-                this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustZip + "-" + this.strEstateTrustZipext, 10), 512.5, 196.12);
+                this.mobjPDF.show_xy(SetStmLineData(this.strEstateTrustZipext.Length > 0 ? this.strEstateTrustZip + "-" + this.strEstateTrustZipext : this.strEstateTrustZip, 10), 512.5, 196.12);
                 this.mobjPDF.setfont(this.mintPDFfont, 11.24);
                 // The amount is padded with leading spaces to 8 characters and given ".00". For
                 // example, 1234 becomes "    1234.00", which keeps the digits right-aligned at
