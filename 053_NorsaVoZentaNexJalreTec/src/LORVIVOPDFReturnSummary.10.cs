@@ -181,14 +181,15 @@ namespace NorsaVo.ZentaNex.JalreTec
         }
 
         /// <summary>
-        /// Draws left to right; the loop bound uses the trimmed length but indexes the untrimmed
-        /// string, so leading spaces shift the output.
+        /// Draws left to right; the value is trimmed first, so leading and trailing spaces are
+        /// not drawn and every remaining character is.
         /// </summary>
         private void ga_show_field(string value, double x_value, double y_value, string field)
         {
             int i;
 
-            for (i = 0; i < value.Trim().Length; i++)
+            value = value.Trim();
+            for (i = 0; i < value.Length; i++)
             {
                 mobjPDF.show_xy(value.Substring(i, 1), x_value, y_value);
 
