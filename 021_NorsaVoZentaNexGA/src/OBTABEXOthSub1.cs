@@ -192,25 +192,24 @@ namespace NorsaVo.ZentaNex.GA
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
-            // This runs after loading, so it tests the loaded text. Because of the else-if chain
-            // only the first matching row is locked. If loading failed, all descriptions are empty
-            // and nothing is locked.
+            // This runs after loading, so it tests the loaded text. Every matching row is locked.
+            // If loading failed, all descriptions are empty and nothing is locked.
             if (txtOtherSubDesc1.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc1.Enabled = false;
                 txtOtherSubElrevan1.Enabled = false;
             }
-            else if (txtOtherSubDesc2.JALVOTIXText == "OTHER STATE REFUNDS")
+            if (txtOtherSubDesc2.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc2.Enabled = false;
                 txtOtherSubElrevan2.Enabled = false;
             }
-            else if (txtOtherSubDesc3.JALVOTIXText == "OTHER STATE REFUNDS")
+            if (txtOtherSubDesc3.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc3.Enabled = false;
                 txtOtherSubElrevan3.Enabled = false;
             }
-            else if (txtOtherSubDesc4.JALVOTIXText == "OTHER STATE REFUNDS")
+            if (txtOtherSubDesc4.JALVOTIXText == "OTHER STATE REFUNDS")
             {
                 txtOtherSubDesc4.Enabled = false;
                 txtOtherSubElrevan4.Enabled = false;
