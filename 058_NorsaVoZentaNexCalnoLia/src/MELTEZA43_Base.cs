@@ -83,35 +83,35 @@ namespace NorsaVo.ZentaNex.CalnoLia
         //--------------SCROLL USER CONTROL (CONTROL PGDN,UP & ARROW KEYS)**************
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys only scroll the panel while scroll-state bit 2 is set. Otherwise they go
+            // Keys only scroll the panel while the vertical scroll bar shows. Otherwise they go
             // straight to base processing.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     //setting to 50  - to get the pg down effect
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,- this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,- this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //setting to 50  - to get the pg up effect
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,- this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,- this.AutoScrollPosition.Y - 50);
                 }
                else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,- this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,- this.AutoScrollPosition.Y + 5);
                 }
                else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,- this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,- this.AutoScrollPosition.Y - 5);
                 }
                else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is never consumed here; base processing still runs after the scroll.
                 return base.ProcessDialogKey(keyData);
