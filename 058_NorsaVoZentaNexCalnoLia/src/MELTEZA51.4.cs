@@ -21,39 +21,39 @@ namespace NorsaVo.ZentaNex.CalnoLia
         #region --Process Diagonal Keys--
 
         /// <summary>
-        /// Arrow and page keys scroll the panel only while the horizontal scroll bar is showing.
+        /// Arrow and page keys scroll the panel only while the vertical scroll bar is showing.
         /// Page keys move 50 pixels, Up and Down move 5, Left and Right move 50.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets but the setter takes
                     // positive ones, so the value is negated first. For example, scrolled 120
                     // down, Y reads -120 and the new Y becomes 120 + 50 = 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50, (-1 * this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50, (-1 * this.AutoScrollPosition.Y));
                 }
 
                 // The key still goes to the base handler, so normal dialog key handling happens
