@@ -272,36 +272,36 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Manual scrolling applies only while scroll state bit 2 is set.
-            if (base.GetScrollState(2))
+            // Manual scrolling applies only while the vertical scroll bar shows.
+            if (base.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, hence the negation. If Y reads -100, Page Down (Keys.Next)
                     // sets 150.
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys move 5 pixels vertically. Page keys and Left/Right move 50.
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base class, so normal dialog-key handling also runs
                 // after the scroll.
