@@ -646,6 +646,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     if (cboGa501Sch4CreditCode.Text.Trim() == "")
                     {
                         errproSTGA.SetError(this.cboGa501Sch4CreditCode, "Select Credit Type Code");
+                        dtError.Rows.Add(new object[] { "Select Credit Type Code", "C" });
                         cboGa501Sch4CreditCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
