@@ -451,8 +451,7 @@ public partial class OLTSCorpFormHdr : NorriLor
             objPdfProcess.StartInfo.FileName = strOutPDFName;
             objPdfProcess.StartInfo.Arguments = "Acrobat";
             objPdfProcess.StartInfo.CreateNoWindow = false;
-            objPdfProcess.Start();
-            if (objPdfProcess.HasExited)
+            if (objPdfProcess.Start() && objPdfProcess.HasExited)
             { objPdfProcess.Dispose(); }
         }
         catch (Exception ex)
