@@ -477,8 +477,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 				objPdfProcess.StartInfo.FileName = strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
-				if (objPdfProcess.HasExited)
+				if (objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}
