@@ -1493,10 +1493,9 @@ namespace NorsaVo.ZentaNex.WelreRia
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // Disposed only if the viewer has already exited. A viewer that is still running
                 // keeps the object in use for the next call.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 { objPdfProcess.Dispose(); }
                 return;
             }
@@ -1911,8 +1910,8 @@ namespace NorsaVo.ZentaNex.WelreRia
 
         /// <summary>
         /// Re-derives the base splitter distances after a resize so the toggles restore the right
-        /// position. In the "MAX" state, 196 is subtracted from the current distance rather than
-        /// the offset added when hiding.
+        /// position. In the "MAX" state the offset that hiding added (280 for the summary, 160
+        /// for the filed forms) is subtracted from the current distance.
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
         {
@@ -1920,7 +1919,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 280;
                 }
                 else
                 {
@@ -1932,7 +1931,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 160;
                 }
                 else
                 {
