@@ -639,8 +639,7 @@ namespace NorsaVo.ZentaNex.OR
                     process.StartInfo.FileName = strOutPDFName;
                     process.StartInfo.Arguments = "Acrobat";
                     process.StartInfo.CreateNoWindow = false;
-                    process.Start();
-                    if (process.HasExited)
+                    if (process.Start() && process.HasExited)
                         process.Dispose();
                 }
                 catch (Exception ex)
