@@ -585,10 +585,9 @@ namespace NorsaVo.ZentaNex.OR
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // HasExited is checked only once, straight after Start. A viewer that is still
                 // running when this check happens keeps the Process object undisposed.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
