@@ -908,10 +908,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // The process object is disposed only if the viewer has already exited.
                     // Otherwise it stays referenced by objPdfProcess.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -933,8 +932,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 // Win32Exception is caught, so any other exception reaches the caller.
                 myProcess.StartInfo.Verb = "Print";
                 myProcess.StartInfo.CreateNoWindow = true;
-                myProcess.Start();
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
                     myProcess.Close();
                 }
