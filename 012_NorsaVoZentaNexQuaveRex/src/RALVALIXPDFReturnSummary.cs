@@ -2757,8 +2757,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start(); 
-					if(objPdfProcess.HasExited)
+					if(objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -2783,8 +2782,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 				PdfPrintProcess.StartInfo.FileName = FileName;
 				PdfPrintProcess.StartInfo.Verb = "Print";
 				PdfPrintProcess.StartInfo.CreateNoWindow = true;
-				PdfPrintProcess.Start();
-				if(PdfPrintProcess.HasExited)
+				if(PdfPrintProcess.Start() && PdfPrintProcess.HasExited)
 				{
 					PdfPrintProcess.Close();
 				}
