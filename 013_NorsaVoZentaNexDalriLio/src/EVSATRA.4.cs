@@ -136,8 +136,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 objPdfProcess.StartInfo.CreateNoWindow = false;
                 // The PDF path is started as a file, so the program the shell associates with PDF
                 // files opens it.
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
