@@ -354,8 +354,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                     this.objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                     this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                    this.objPdfProcess.Start();
-                    if (this.objPdfProcess.HasExited) {
+                    if (this.objPdfProcess.Start() && this.objPdfProcess.HasExited) {
                         this.objPdfProcess.Dispose();
                     }
                 }
@@ -417,8 +416,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                 PDFprocess.StartInfo.FileName = FileName;
                 PDFprocess.StartInfo.Verb = "Print";
                 PDFprocess.StartInfo.CreateNoWindow = true;
-                PDFprocess.Start();
-                if (PDFprocess.HasExited) {
+                if (PDFprocess.Start() && PDFprocess.HasExited) {
                     PDFprocess.Close();
                 }
             }
