@@ -52,8 +52,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // viewer.
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -73,8 +72,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // sends output to a printer directly.
                 p.StartInfo.Verb = "Print";
                 p.StartInfo.CreateNoWindow = false;
-                p.Start();
-                if (p.HasExited)
+                if (p.Start() && p.HasExited)
                 {
                     p.Close();
                 }
