@@ -1269,8 +1269,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1293,8 +1292,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objprocess.StartInfo.FileName = FileName;
                 objprocess.StartInfo.Verb = "Print";
                 objprocess.StartInfo.CreateNoWindow = false;
-                objprocess.Start();
-                if (objprocess.HasExited)
+                if (objprocess.Start() && objprocess.HasExited)
                 {
                     objprocess.Close();
                 }
