@@ -1892,8 +1892,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     objPdfProcess.Dispose();
             }
             catch { }
@@ -1911,8 +1910,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 Proc.StartInfo.FileName = FileName;
                 Proc.StartInfo.Verb = "print";
                 Proc.StartInfo.CreateNoWindow = false;
-                Proc.Start();
-                if (Proc.HasExited)
+                if (Proc.Start() && Proc.HasExited)
                     Proc.Close();
 
                 
