@@ -2376,9 +2376,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 
-                if (objPdfProcess.HasExited == true)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
                    
@@ -2405,8 +2404,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 printProcess.StartInfo.FileName = FileName;
                 printProcess.StartInfo.Verb = "Print";
                 printProcess.StartInfo.CreateNoWindow = false;
-                printProcess.Start();
-                if (printProcess.HasExited == true)
+                if (printProcess.Start() && printProcess.HasExited == true)
                 {
                     printProcess.Close();
                 }
