@@ -1788,8 +1788,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				// "Acrobat" argument is passed to that viewer.
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1811,8 +1810,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // fails, the catch opens the file for viewing so the user can print it by hand.
                 pdfPrintProcess.StartInfo.Verb = "Print";
                 pdfPrintProcess.StartInfo.CreateNoWindow = false;
-                pdfPrintProcess.Start();
-                if (pdfPrintProcess.HasExited)
+                if (pdfPrintProcess.Start() && pdfPrintProcess.HasExited)
                 {
                     pdfPrintProcess.Close();
                 }
