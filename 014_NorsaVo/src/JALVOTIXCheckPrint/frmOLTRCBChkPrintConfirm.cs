@@ -2446,10 +2446,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // The viewer normally keeps running. The process object is disposed only if it has
                 // already ended.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -2475,8 +2474,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // opened for viewing instead.
                 oProcess.StartInfo.Verb = "Print";
                 oProcess.StartInfo.CreateNoWindow = false;
-                oProcess.Start();
-                if (oProcess.HasExited)
+                if (oProcess.Start() && oProcess.HasExited)
                 {
                     oProcess.Close();
                 }
