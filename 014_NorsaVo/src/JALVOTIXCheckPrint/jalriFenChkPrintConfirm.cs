@@ -1941,8 +1941,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1968,8 +1967,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 printJob.StartInfo.FileName = FileName;
                 printJob.StartInfo.Verb = "Print";
                 printJob.StartInfo.CreateNoWindow = false;
-                printJob.Start();
-                if (printJob.HasExited)
+                if (printJob.Start() && printJob.HasExited)
                 {
                     printJob.Close();
                 }
