@@ -1540,10 +1540,9 @@ namespace NorsaVo.LanraNix
 				objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
 				// HasExited is checked right after Start, so the object is disposed only if the
 				// viewer has already finished.
-				if (objPdfProcess.HasExited)
+				if (objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}
@@ -1565,8 +1564,7 @@ namespace NorsaVo.LanraNix
 				objPdfPrintProcess.StartInfo.FileName = FileName;
 				objPdfPrintProcess.StartInfo.Verb = "Print";
 				objPdfPrintProcess.StartInfo.CreateNoWindow = false;
-				objPdfPrintProcess.Start();
-				if (objPdfPrintProcess.HasExited)
+				if (objPdfPrintProcess.Start() && objPdfPrintProcess.HasExited)
 				{
 					objPdfPrintProcess.Close();
 				}
