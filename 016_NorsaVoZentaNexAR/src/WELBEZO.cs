@@ -633,8 +633,7 @@ namespace NorsaVo.ZentaNex.AR
                 p.StartInfo.FileName = strOutPDFName;
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
-                p.Start();
-                if (p.HasExited)
+                if (p.Start() && p.HasExited)
                     p.Dispose();
             }
             catch (Exception ex)
