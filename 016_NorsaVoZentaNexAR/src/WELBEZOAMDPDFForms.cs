@@ -597,8 +597,7 @@ namespace NorsaVo.ZentaNex.AR
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 { objPdfProcess.Dispose(); }
             }
             catch (Exception e)
