@@ -578,8 +578,7 @@ namespace NorsaVo.ZentaNex.CO
 				process.StartInfo.FileName = strOutPDFName;
 				process.StartInfo.Arguments = "Acrobat";
 				process.StartInfo.CreateNoWindow = false;
-				process.Start();
-				if (process.HasExited)
+				if (process.Start() && process.HasExited)
 				{
 					process.Dispose();
 				}
