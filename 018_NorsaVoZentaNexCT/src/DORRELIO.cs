@@ -1467,8 +1467,7 @@ namespace NorsaVo.ZentaNex.CT
                 AcrobatProcess.StartInfo.FileName = strOutPDFName;
                 AcrobatProcess.StartInfo.Arguments = @"Acrobat";
                 AcrobatProcess.StartInfo.CreateNoWindow = false;
-                AcrobatProcess.Start();
-                if (AcrobatProcess.HasExited == true)
+                if (AcrobatProcess.Start() && AcrobatProcess.HasExited == true)
                 {
                     AcrobatProcess.Dispose();
                 }
