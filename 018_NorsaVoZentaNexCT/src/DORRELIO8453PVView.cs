@@ -89,10 +89,9 @@ namespace NorsaVo.ZentaNex.CT
                     MyPDFProcess.StartInfo.FileName = mstrOutPDFName;
                     MyPDFProcess.StartInfo.Arguments = "Acrobat";
                     MyPDFProcess.StartInfo.CreateNoWindow = false;
-                    MyPDFProcess.Start();
                     // HasExited is checked once, straight after Start; if the viewer is still
                     // running, the process object is left undisposed.
-                    if (MyPDFProcess.HasExited)
+                    if (MyPDFProcess.Start() && MyPDFProcess.HasExited)
                     {
                         MyPDFProcess.Dispose();
                     }
@@ -114,8 +113,7 @@ namespace NorsaVo.ZentaNex.CT
                 // without opening the viewer window.
                 myprocess.StartInfo.Verb = "Print";
                 myprocess.StartInfo.CreateNoWindow = true;
-                myprocess.Start();
-                if (myprocess.HasExited)
+                if (myprocess.Start() && myprocess.HasExited)
                 {
                     myprocess.Close();
                 }
