@@ -585,8 +585,7 @@ namespace NorsaVo.ZentaNex.DC
                 oPDFProcess.StartInfo.FileName = strOutPDFName;
                 oPDFProcess.StartInfo.Arguments = "Acrobat";
                 oPDFProcess.StartInfo.CreateNoWindow = false;
-                oPDFProcess.Start();
-                if (oPDFProcess.HasExited)
+                if (oPDFProcess.Start() && oPDFProcess.HasExited)
                 {
                     oPDFProcess.Dispose();
                 }
