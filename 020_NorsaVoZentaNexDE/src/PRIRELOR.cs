@@ -688,8 +688,7 @@ namespace NorsaVo.ZentaNex.DE
                 proExecute.StartInfo.FileName = strOutPDFName;
                 proExecute.StartInfo.Arguments = "Acrobat";
                 proExecute.StartInfo.CreateNoWindow = false;
-                proExecute.Start();
-                if (proExecute.HasExited)
+                if (proExecute.Start() && proExecute.HasExited)
                     proExecute.Dispose();
             }
             catch (Exception exp)
