@@ -115,8 +115,7 @@ namespace NorsaVo.ZentaNex.DE
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
 					
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -139,9 +138,8 @@ namespace NorsaVo.ZentaNex.DE
 				PrintProcess.StartInfo.FileName = FileName;
 				PrintProcess.StartInfo.Verb = "Print";
 				PrintProcess.StartInfo.CreateNoWindow = true;
-				PrintProcess.Start();
 				
-				if (PrintProcess.HasExited)
+				if (PrintProcess.Start() && PrintProcess.HasExited)
 				{
 					PrintProcess.Close();
 				}
