@@ -488,11 +488,10 @@ namespace NorsaVo.ZentaNex.DE
                 // the argument string goes to that viewer.
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
                 // HasExited is read right after Start, so Dispose runs only when the viewer has
                 // already quit; the same Process object is used again on the next click.
-                if (objPdfProcess.HasExited == true)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
                 }
