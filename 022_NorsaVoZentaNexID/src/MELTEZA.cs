@@ -1550,8 +1550,7 @@ namespace NorsaVo.ZentaNex.ID
                 process.StartInfo.FileName = strOutPDFName;
                 process.StartInfo.Arguments = "Acrobat";
                 process.StartInfo.CreateNoWindow = false;
-                process.Start();
-                if (process.HasExited)
+                if (process.Start() && process.HasExited)
                 {
                     process.Dispose();
                 }
