@@ -108,8 +108,7 @@ namespace NorsaVo.ZentaNex.ID
         			objPdfProcess.StartInfo.FileName = mstrOutPDFName;
         			objPdfProcess.StartInfo.Arguments = "Acrobat";
         			objPdfProcess.StartInfo.CreateNoWindow = false;
-        			objPdfProcess.Start();
-        			if(objPdfProcess.HasExited)
+        			if(objPdfProcess.Start() && objPdfProcess.HasExited)
         			{
         				objPdfProcess.Dispose();
         			}
@@ -131,8 +130,7 @@ namespace NorsaVo.ZentaNex.ID
 				// instead of opening it for viewing.
 				objProcess.StartInfo.Verb = "Print";
 				objProcess.StartInfo.CreateNoWindow = true;
-				objProcess.Start();
-				if (objProcess.HasExited)
+				if (objProcess.Start() && objProcess.HasExited)
 				{
 					objProcess.Close();
 				}
