@@ -479,8 +479,7 @@ namespace NorsaVo.ZentaNex.KS
 				pdfProcess.StartInfo.FileName = strOutPDFName;
 				pdfProcess.StartInfo.Arguments = "Acrobat";
 				pdfProcess.StartInfo.CreateNoWindow = false;
-				pdfProcess.Start();
-				if (pdfProcess.HasExited)
+				if (pdfProcess.Start() && pdfProcess.HasExited)
 				{
 					pdfProcess.Dispose();
 				}
