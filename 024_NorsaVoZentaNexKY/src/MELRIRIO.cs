@@ -721,8 +721,7 @@ namespace NorsaVo.ZentaNex.KY
                 myProcess.StartInfo.FileName = strOutPDFName;
                 myProcess.StartInfo.Arguments = "Acrobat";
                 myProcess.StartInfo.CreateNoWindow = false;
-                myProcess.Start();
-                if (myProcess.HasExited)
+                if (myProcess.Start() && myProcess.HasExited)
                 {
                     myProcess.Dispose();
                 }
