@@ -159,8 +159,7 @@ namespace NorsaVo.ZentaNex.KY
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
                 }
             }
             catch (Exception ee)
@@ -179,10 +178,9 @@ namespace NorsaVo.ZentaNex.KY
                 // does, a Win32Exception is raised and reported below.
                 aprocess.StartInfo.Verb = "Print";
                 aprocess.StartInfo.CreateNoWindow = true;
-                aprocess.Start();
                 // Only close our handle if the process has already finished. Otherwise the printer
                 // application keeps running on its own.
-                if (aprocess.HasExited)
+                if (aprocess.Start() && aprocess.HasExited)
                 {
                     aprocess.Close();
                 }
