@@ -595,8 +595,7 @@ namespace NorsaVo.ZentaNex.MA
                 proShow.StartInfo.FileName = strOutPDFName;
                 proShow.StartInfo.Arguments = "Acrobat";
                 proShow.StartInfo.CreateNoWindow = false;
-                proShow.Start();
-                if (proShow.HasExited)
+                if (proShow.Start() && proShow.HasExited)
                 {
                     proShow.Dispose();
                 }
