@@ -651,10 +651,9 @@ namespace NorsaVo.ZentaNex.MA
                 this.objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                 this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                this.objPdfProcess.Start();
                 // HasExited is checked right after Start, so the Process is disposed only if it
                 // has already finished by then.
-                if (this.objPdfProcess.HasExited)
+                if (this.objPdfProcess.Start() && this.objPdfProcess.HasExited)
                 {
                     this.objPdfProcess.Dispose();
                 }
