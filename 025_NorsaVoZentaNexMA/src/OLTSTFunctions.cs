@@ -204,10 +204,9 @@ namespace NorsaVo.ZentaNex.MA
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // HasExited is checked right after Start, so a viewer that is still open keeps
                     // this shared Process object undisposed, and later clicks reuse it.
-                    if (objPdfProcess.HasExited == true)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -228,8 +227,7 @@ namespace NorsaVo.ZentaNex.MA
                 // only Win32Exception is caught, so other failures reach the caller.
                 p.StartInfo.Verb = "Print";
                 p.StartInfo.CreateNoWindow = true;
-                p.Start();
-                if (p.HasExited == true)
+                if (p.Start() && p.HasExited == true)
                 {
                     p.Close();
                 }
