@@ -566,11 +566,10 @@ namespace NorsaVo.ZentaNex.MD
                 objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
                 #region "Detect trigger to close process"
 
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
