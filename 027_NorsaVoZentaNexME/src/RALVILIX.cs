@@ -651,8 +651,7 @@ namespace NorsaVo.ZentaNex.ME
                 oSTPdfProcess.StartInfo.FileName = strOutPDFName;
                 oSTPdfProcess.StartInfo.Arguments = @"Acrobat";
                 oSTPdfProcess.StartInfo.CreateNoWindow = false;
-                oSTPdfProcess.Start();
-                if (oSTPdfProcess.HasExited)
+                if (oSTPdfProcess.Start() && oSTPdfProcess.HasExited)
                 { 
                     oSTPdfProcess.Dispose();
                 }
