@@ -126,10 +126,9 @@ namespace NorsaVo.ZentaNex.ME
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // The process is disposed only if it has already exited at this instant;
                     // otherwise the same object is reused by the next click.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -153,9 +152,8 @@ namespace NorsaVo.ZentaNex.ME
                 objPdfPrintProcess.StartInfo.FileName = FileName;
                 objPdfPrintProcess.StartInfo.Verb = "Print";
                 objPdfPrintProcess.StartInfo.CreateNoWindow = true;
-                objPdfPrintProcess.Start();
 
-                if (objPdfPrintProcess.HasExited)
+                if (objPdfPrintProcess.Start() && objPdfPrintProcess.HasExited)
                 {
                     objPdfPrintProcess.Close();
                 }
