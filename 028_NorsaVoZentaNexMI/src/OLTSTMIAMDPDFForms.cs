@@ -582,9 +582,8 @@ namespace NorsaVo.ZentaNex.MI
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
 
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                     objPdfProcess = new System.Diagnostics.Process();
