@@ -172,10 +172,9 @@ namespace NorsaVo.ZentaNex.NM
                     // depends on what the machine has registered for PDF.
                     objPdfProcess.StartInfo.Arguments = "";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
                     // The shared Process is disposed only if the viewer has already exited right
                     // after Start; otherwise it stays alive.
-                    if (objPdfProcess.HasExited == true)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
                         objPdfProcess = new Process();
@@ -201,8 +200,7 @@ namespace NorsaVo.ZentaNex.NM
                 // application that supports that verb.
                 CommandProcess.StartInfo.Verb = "Print";
                 CommandProcess.StartInfo.CreateNoWindow = true;
-                CommandProcess.Start();
-                if (CommandProcess.HasExited == true)
+                if (CommandProcess.Start() && CommandProcess.HasExited == true)
                 {
                     CommandProcess.Close();
                 }
