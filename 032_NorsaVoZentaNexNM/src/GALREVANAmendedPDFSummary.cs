@@ -223,10 +223,9 @@ namespace NorsaVo.ZentaNex.NM
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
 					// The process is disposed only if it had already exited right after starting;
 					// otherwise it stays with this control.
-					if(objPdfProcess.HasExited==true)
+					if(objPdfProcess.Start() && objPdfProcess.HasExited==true)
 					{
 						objPdfProcess.Dispose();
 						objPdfProcess = new Process();
@@ -252,8 +251,7 @@ namespace NorsaVo.ZentaNex.NM
 			           // without it being opened for viewing.
 			           objPDFPrintProcess.StartInfo.Verb="Print";  
 			           objPDFPrintProcess.StartInfo.CreateNoWindow = true;  
-			           objPDFPrintProcess.Start();  
-			           if(objPDFPrintProcess.HasExited==true)
+			           if(objPDFPrintProcess.Start() && objPDFPrintProcess.HasExited==true)
 			           {
 			               objPDFPrintProcess.Close();
 			           }
