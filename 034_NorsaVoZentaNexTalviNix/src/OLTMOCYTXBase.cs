@@ -881,10 +881,9 @@ namespace NorsaVo.ZentaNex.TalviNix
 
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // The process handle is released only if the viewer has already exited. When it
                 // has been released, later calls on this object fail and land in the catch below.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
