@@ -402,9 +402,8 @@ namespace NorsaVo.ZentaNex.LordaRen
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
 
-					if (objPdfProcess.HasExited == true)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
 						objPdfProcess.Dispose();
 
 				}
@@ -424,8 +423,7 @@ namespace NorsaVo.ZentaNex.LordaRen
 				StampProc.StartInfo.FileName = FileName;
 				StampProc.StartInfo.Verb = "Print";
 				StampProc.StartInfo.CreateNoWindow = true;
-				StampProc.Start();
-				if (StampProc.HasExited == true)
+				if (StampProc.Start() && StampProc.HasExited == true)
 					StampProc.Close();
 			}
 			catch (System.ComponentModel.Win32Exception e)
