@@ -1659,11 +1659,10 @@ namespace NorsaVo.ZentaNex.TorveLin
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
                 // Disposes only if the viewer has already exited. A running viewer keeps the
                 // shared Process object alive.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
