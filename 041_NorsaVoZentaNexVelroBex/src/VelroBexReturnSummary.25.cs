@@ -63,8 +63,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -84,8 +83,7 @@ namespace NorsaVo.ZentaNex.VelroBex
 				process.StartInfo.FileName = FileName;
 				process.StartInfo.Verb = "Print";
 				process.StartInfo.CreateNoWindow = true;
-				process.Start();
-				if (process.HasExited)
+				if (process.Start() && process.HasExited)
 				{
 					process.Close();
 				}
