@@ -1129,8 +1129,7 @@ public partial class NORRILIA : UserControl
             objPdfProcess.StartInfo.FileName = strOutPDFName;
             objPdfProcess.StartInfo.Arguments = "Acrobat";
             objPdfProcess.StartInfo.CreateNoWindow = false;
-            objPdfProcess.Start();
-            if (objPdfProcess.HasExited)
+            if (objPdfProcess.Start() && objPdfProcess.HasExited)
             {
                 objPdfProcess.Dispose();
             }
