@@ -640,9 +640,8 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     objPdfProcess.StartInfo.FileName = strFileToPrint;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
