@@ -608,8 +608,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     PdfProcess.StartInfo.FileName = mstrOutPDFName;
                     PdfProcess.StartInfo.Arguments = "Acrobat";
                     PdfProcess.StartInfo.CreateNoWindow = false;
-                    PdfProcess.Start();
-                    if (PdfProcess.HasExited == true)
+                    if (PdfProcess.Start() && PdfProcess.HasExited == true)
                     {
                         PdfProcess.Dispose();
                     }
@@ -684,8 +683,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 pProcess.StartInfo.FileName = FileName;
                 pProcess.StartInfo.Verb = "Print";
                 pProcess.StartInfo.CreateNoWindow = true;
-                pProcess.Start();
-                if (pProcess.HasExited == true)
+                if (pProcess.Start() && pProcess.HasExited == true)
                 {
                     pProcess.Close();
                 }
