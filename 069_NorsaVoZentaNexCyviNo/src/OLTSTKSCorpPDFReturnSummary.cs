@@ -3480,8 +3480,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow = false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{ objPdfProcess.Dispose();}
 					
 				}
@@ -3502,10 +3501,9 @@ namespace  NorsaVo.ZentaNex.CyviNo
 				// printing needs a PDF handler that supports that verb.
 				objPrintPdfProcess.StartInfo.Verb = "Print";
 				objPrintPdfProcess.StartInfo.CreateNoWindow = true;
-				objPrintPdfProcess.Start();
 				// Start returns at once, so HasExited is usually false and the process object is
 				// not closed.
-				if (objPrintPdfProcess.HasExited)
+				if (objPrintPdfProcess.Start() && objPrintPdfProcess.HasExited)
 				{objPrintPdfProcess.Close();}
 			}
 			catch(System.ComponentModel.Win32Exception Ex)
