@@ -2925,9 +2925,8 @@ namespace NorsaVo.ZentaNex.CyviNo
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
 
                         objPdfProcess.Dispose();
@@ -2955,8 +2954,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                 Proc.StartInfo.FileName = FileName;
                 Proc.StartInfo.Verb = "Print";
                 Proc.StartInfo.CreateNoWindow = true;
-                Proc.Start();
-                if (Proc.HasExited)
+                if (Proc.Start() && Proc.HasExited)
                     Proc.Close();
                 return;
             }
