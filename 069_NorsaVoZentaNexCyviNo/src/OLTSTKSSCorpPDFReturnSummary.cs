@@ -3868,8 +3868,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited == true)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -3895,8 +3894,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                 printProcess.StartInfo.FileName = FileName;
                 printProcess.StartInfo.Verb = "Print";
                 printProcess.StartInfo.CreateNoWindow = true;
-                printProcess.Start();
-                if (printProcess.HasExited == true)
+                if (printProcess.Start() && printProcess.HasExited == true)
                 {
                     printProcess.Close();
                 }
