@@ -820,8 +820,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -846,8 +845,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                 objPdfProcess1.StartInfo.FileName = FileName;
                 objPdfProcess1.StartInfo.Verb = "Print";
                 objPdfProcess1.StartInfo.CreateNoWindow = true;
-                objPdfProcess1.Start();
-                if (objPdfProcess1.HasExited)
+                if (objPdfProcess1.Start() && objPdfProcess1.HasExited)
                 {
                     objPdfProcess1.Close();
                 }
