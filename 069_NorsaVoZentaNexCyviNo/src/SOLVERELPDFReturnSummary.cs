@@ -2339,8 +2339,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                     this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                    this.objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (this.objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -2363,9 +2362,8 @@ namespace NorsaVo.ZentaNex.CyviNo
                 objPDFPrint.StartInfo.FileName = FileName;
                 objPDFPrint.StartInfo.Verb = "Print";
                 objPDFPrint.StartInfo.CreateNoWindow = true;
-                objPDFPrint.Start();
 
-                if (objPDFPrint.HasExited)
+                if (objPDFPrint.Start() && objPDFPrint.HasExited)
                 {
                     objPDFPrint.Close();
                 }
