@@ -1264,8 +1264,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				objPdfProcess.StartInfo.FileName = strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
-				if (objPdfProcess.HasExited == true) {
+				if (objPdfProcess.Start() && objPdfProcess.HasExited == true) {
 					objPdfProcess.Dispose();
 				}
 				
