@@ -131,8 +131,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
