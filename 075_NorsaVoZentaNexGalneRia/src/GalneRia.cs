@@ -1370,8 +1370,7 @@ try
 objPdfProcess.StartInfo.FileName = strOutPDFName;
 objPdfProcess.StartInfo.Arguments = "Acrobat";
 objPdfProcess.StartInfo.CreateNoWindow = false;
-objPdfProcess.Start();
-if (objPdfProcess.HasExited)
+if (objPdfProcess.Start() && objPdfProcess.HasExited)
 {
 objPdfProcess.Dispose();
 }
