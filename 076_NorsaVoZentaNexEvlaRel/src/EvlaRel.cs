@@ -1130,8 +1130,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				objPdfProcess.StartInfo.FileName = strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false; 
-				objPdfProcess.Start();
-				if(objPdfProcess.HasExited)
+				if(objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}                
