@@ -1232,8 +1232,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1478,8 +1477,6 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 UltraToolTipInfo TaxToolTipInfo = new UltraToolTipInfo();
                 if (strTagStatus == "MIN")
                 {
-                    // The PDF panel uses 160 here, but the resize handler below subtracts 196 for
-                    // both panels.
                     this.SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist + 160;
                     TaxToolTipInfo.ToolTipText = "Maximize State Forms";
                     this.cmdShowPDFMinMax.Tag = "MAX";
@@ -1560,7 +1557,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
         }
         /// <summary>
         /// On resize the saved restore distance is recomputed from the current splitter. In the MAX
-        /// state 196 is subtracted to undo the minimize offset.
+        /// state the minimize offset is subtracted (162 for the summary, 160 for the PDF panel).
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
         {
@@ -1569,7 +1566,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 string strTagStatus = this.cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim();
                 if (strTagStatus == "MAX")
                 {
-                    mintRefMtrSplitDist = this.splitFormsSummary.SplitterDistance - 196;
+                    mintRefMtrSplitDist = this.splitFormsSummary.SplitterDistance - 162;
                 }
                 else
                 {
@@ -1581,7 +1578,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 string strTagStatus = this.cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim();
                 if (strTagStatus == "MAX")
                 {
-                    mintFiledFormsSplitDist = this.SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = this.SplitInstructPreview.SplitterDistance - 160;
                 }
                 else
                 {
