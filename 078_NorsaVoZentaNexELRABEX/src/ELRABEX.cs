@@ -1533,8 +1533,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1936,7 +1935,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
         }
 
         /// <summary>
-        /// On resize the stored base distances are derived again from the current splitters, 170
+        /// On resize the stored base distances are derived again from the current splitters, 164
         /// pixels less when a panel is shrunk. A later restore then fits the new size.
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
@@ -1945,7 +1944,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = this.splitFormsSummary.SplitterDistance - 170;
+                    mintRefMtrSplitDist = this.splitFormsSummary.SplitterDistance - 164;
                 }
                 else mintRefMtrSplitDist = this.splitFormsSummary.SplitterDistance;
             }
@@ -1953,7 +1952,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = this.SplitInstructPreview.SplitterDistance - 170;
+                    mintFiledFormsSplitDist = this.SplitInstructPreview.SplitterDistance - 164;
                 }
                 else mintFiledFormsSplitDist = this.SplitInstructPreview.SplitterDistance;
             }
