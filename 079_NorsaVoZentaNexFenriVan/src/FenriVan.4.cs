@@ -219,10 +219,9 @@ namespace NorsaVo.ZentaNex.FenriVan
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // Checked right after Start, so the process object is disposed only when it has
                 // already exited by then.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -693,11 +692,11 @@ namespace NorsaVo.ZentaNex.FenriVan
 
             if (cmdRefundMeterMinMax.Tag != null)
             {
-                // Rebuilds the baseline after a resize. In the "MAX" state 170 is taken off the
-                // current distance, so a distance of 627 gives a baseline of 457.
+                // Rebuilds the baseline after a resize. In the "MAX" state 157 is taken off the
+                // current distance, so a distance of 614 gives a baseline of 457.
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 170;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 157;
                 }
                 else
                 {
@@ -710,7 +709,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 170;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 157;
                 }
                 else
                 {
