@@ -1119,11 +1119,10 @@ namespace NorsaVo.ZentaNex.NorraNor
 				objPdfProcess.StartInfo.FileName = strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
 
 				// HasExited is read right after Start, so the Process is disposed only if the
 				// viewer has already exited.
-				if (objPdfProcess.HasExited)
+				if (objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
 				}
