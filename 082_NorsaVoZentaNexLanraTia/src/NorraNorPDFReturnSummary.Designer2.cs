@@ -817,8 +817,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                        objPdfProcess.Dispose();
                     }
@@ -847,9 +846,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                objProc.StartInfo.FileName = FileName;
                objProc.StartInfo.Verb = "Print";
                objProc.StartInfo.CreateNoWindow = true;
-               objProc.Start();
 
-               if (objProc.HasExited)
+               if (objProc.Start() && objProc.HasExited)
                {
                    objProc.Close();
                }
