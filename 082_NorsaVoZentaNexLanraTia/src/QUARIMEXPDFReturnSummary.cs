@@ -2300,8 +2300,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
                 }
             }
@@ -2323,8 +2322,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 objPrintProcess.StartInfo.FileName = FileName;
                 objPrintProcess.StartInfo.Verb = "Print";
                 objPrintProcess.StartInfo.CreateNoWindow = true;
-                objPrintProcess.Start();
-                if (objPrintProcess.HasExited)
+                if (objPrintProcess.Start() && objPrintProcess.HasExited)
                     objPrintProcess.Close();
             }
             catch (System.ComponentModel.Win32Exception ex)
