@@ -2246,9 +2246,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
-                    if (objPdfProcess.HasExited == true)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -2272,9 +2271,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                 // caller.
                 MyProcess.StartInfo.Verb = "Print";
                 MyProcess.StartInfo.CreateNoWindow = true;
-                MyProcess.Start();
 
-                if (MyProcess.HasExited == true)
+                if (MyProcess.Start() && MyProcess.HasExited == true)
                 {
                     MyProcess.Close();
                 }
