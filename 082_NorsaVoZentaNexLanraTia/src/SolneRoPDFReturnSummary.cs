@@ -2037,8 +2037,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         //after exiting from process
                         objPdfProcess.Dispose();
@@ -2066,9 +2065,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                 // you should use os default program "print" here
                 PrintPdfProcess.StartInfo.Verb = "Print";
                 PrintPdfProcess.StartInfo.CreateNoWindow = true;
-                PrintPdfProcess.Start();
                 // check till prcess does not exite
-                if (PrintPdfProcess.HasExited)
+                if (PrintPdfProcess.Start() && PrintPdfProcess.HasExited)
                 {
                     //close the process
                     PrintPdfProcess.Close();
