@@ -1277,8 +1277,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -1669,10 +1668,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
                 if (strRefndMtrMinMaxIndicator == "MAX")
                 {
-                    // When maximized, the stored distance is the current distance minus 196 to get
-                    // back to the restored size. The toggle adds 190, so each resize then maximize
-                    // cycle drifts by 6 pixels.
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    // When maximized, the stored distance is the current distance minus the 190 that
+                    // the toggle added, which gets back to the restored size.
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 190;
                 }
                 else
                 {
@@ -1686,7 +1684,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
                 if (strFiledFormsMinMaxIndicator == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 190;
                 }
                 else
                 {
