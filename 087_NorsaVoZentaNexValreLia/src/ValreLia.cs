@@ -1057,8 +1057,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     objPdfProcess.Dispose();
             }
             catch (Exception exp)
