@@ -309,8 +309,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited == true)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                         objPdfProcess.Dispose();
                 }
             }
@@ -382,8 +381,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 pd.StartInfo.FileName = FileName;
                 pd.StartInfo.Verb = "Print";
                 pd.StartInfo.CreateNoWindow = true;
-                pd.Start();
-                if (pd.HasExited == true)
+                if (pd.Start() && pd.HasExited == true)
                     pd.Close();
             }
             catch (System.ComponentModel.Win32Exception excep)
