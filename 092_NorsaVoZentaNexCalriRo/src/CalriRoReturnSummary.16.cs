@@ -512,11 +512,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                 {
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
                     // The handle is released only if the viewer process has already ended. A
                     // viewer that is still running keeps objPdfProcess alive.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -649,9 +648,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                 // so printing depends on a PDF handler being registered for that verb.
                 PrintForm.StartInfo.Verb = "Print";
                 PrintForm.StartInfo.CreateNoWindow = true;
-                PrintForm.Start();
 
-                if (PrintForm.HasExited)
+                if (PrintForm.Start() && PrintForm.HasExited)
                 {
                     PrintForm.Close();
                 }
