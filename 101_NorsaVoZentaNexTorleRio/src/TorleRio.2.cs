@@ -144,10 +144,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // The process is disposed only if it has already exited at this point. A viewer
                 // that is still running is left alone.
-                if (objPdfProcess.HasExited == true)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
                 }
