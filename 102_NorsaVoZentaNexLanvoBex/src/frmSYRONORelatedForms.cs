@@ -73,9 +73,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     objPdfProcess.Dispose();
             }
             catch (Exception ex)
