@@ -668,8 +668,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 objProcess.StartInfo.FileName = FileName;
                 objProcess.StartInfo.Verb = "Print";
                 objProcess.StartInfo.CreateNoWindow = true;
-                objProcess.Start();
-                if (objProcess.HasExited)
+                if (objProcess.Start() && objProcess.HasExited)
                 { objProcess.Close(); }
             }
             catch (Win32Exception ex)
