@@ -191,8 +191,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 // The process is disposed only if it has already exited by the time of the check.
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
