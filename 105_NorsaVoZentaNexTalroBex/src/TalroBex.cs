@@ -1734,8 +1734,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				objPdfProcess.StartInfo.FileName = strOutPDFName;
 				objPdfProcess.StartInfo.Arguments = "Acrobat";
 				objPdfProcess.StartInfo.CreateNoWindow = false;
-				objPdfProcess.Start();
-				if (objPdfProcess.HasExited)
+				if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					objPdfProcess.Dispose();
 			}
 			catch (Exception Ex)
@@ -2157,8 +2156,8 @@ namespace NorsaVo.ZentaNex.TalroBex
 		}
 
 		/// <summary>
-		/// The restore points are recomputed after a resize, taking 196 px off the current splitter
-		/// position while a panel is minimized.
+		/// The restore points are recomputed after a resize, taking the minimize offset (156 px for the
+		/// summary, 166 px for the State Forms) off the current splitter position while minimized.
 		/// </summary>
 		private void ZentaNexHeader_Resize(System.Object Sender, System.EventArgs e)
 		{
@@ -2166,7 +2165,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			{
 				if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
 				{
-					mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+					mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 156;
 				}
 				else
 				{
@@ -2178,7 +2177,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			{
 				if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
 				{
-					mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+					mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 166;
 				}
 				else
 				{
