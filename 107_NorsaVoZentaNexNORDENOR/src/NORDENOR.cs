@@ -667,8 +667,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 this.objPdfProcess.StartInfo.FileName = strOutPDFName;
                 this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                 this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                this.objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (this.objPdfProcess.Start() && objPdfProcess.HasExited)
                     this.objPdfProcess.Dispose();
             }
             catch (Exception ex)
