@@ -357,11 +357,10 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                     objPdfProcess.StartInfo.CreateNoWindow = false;
 
-                    objPdfProcess.Start();
 
                     // This is checked right after start, so the process is disposed only when the
                     // viewer has already exited.
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -387,8 +386,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 // caller.
                 printJob.StartInfo.Verb = "Print";
                 printJob.StartInfo.CreateNoWindow = true;
-                printJob.Start();
-                if (printJob.HasExited)
+                if (printJob.Start() && printJob.HasExited)
                 {
                     printJob.Close();
                 }
