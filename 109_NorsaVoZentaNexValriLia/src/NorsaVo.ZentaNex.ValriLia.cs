@@ -231,8 +231,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 					objPdfProcess.StartInfo.FileName = mstrOutPDFName;
 					objPdfProcess.StartInfo.Arguments = "Acrobat";
 					objPdfProcess.StartInfo.CreateNoWindow=false;
-					objPdfProcess.Start();
-					if (objPdfProcess.HasExited)
+					if (objPdfProcess.Start() && objPdfProcess.HasExited)
 					{
 						objPdfProcess.Dispose();
 					}
@@ -255,9 +254,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 				// Win32Exception is caught.
 				proc.StartInfo.Verb = "Print";
 				proc.StartInfo.CreateNoWindow = true;
-				proc.Start();
 
-				if (proc.HasExited)
+				if (proc.Start() && proc.HasExited)
 				{
 					proc.Close();
 				}
