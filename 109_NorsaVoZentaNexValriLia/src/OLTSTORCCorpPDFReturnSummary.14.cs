@@ -208,8 +208,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -233,8 +232,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 objPrintProcess.StartInfo.FileName = FileName;
                 objPrintProcess.StartInfo.Verb = "Print";
                 objPrintProcess.StartInfo.CreateNoWindow = true;
-                objPrintProcess.Start();
-                if (objPrintProcess.HasExited)
+                if (objPrintProcess.Start() && objPrintProcess.HasExited)
                 {
                     objPrintProcess.Close();
                 }
