@@ -966,11 +966,10 @@ namespace NorsaVo.ZentaNex.ValriLia
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
 
                     // The process object is disposed only if the launched program has already
                     // exited.
-                    if (objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited) { objPdfProcess.Dispose(); }
                 }
             }
             catch (Exception er)
@@ -993,8 +992,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 PrintProcess.StartInfo.FileName = FileName;
                 PrintProcess.StartInfo.Verb = "Print";
                 PrintProcess.StartInfo.CreateNoWindow = true;
-                PrintProcess.Start();
-                if (PrintProcess.HasExited) { PrintProcess.Close(); }
+                if (PrintProcess.Start() && PrintProcess.HasExited) { PrintProcess.Close(); }
             }
             catch (System.ComponentModel.Win32Exception er)
             {
