@@ -891,8 +891,7 @@ namespace NorsaVo.ZentaNex.AlriZo
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited) objPdfProcess.Dispose();
+                if (objPdfProcess.Start() && objPdfProcess.HasExited) objPdfProcess.Dispose();
             }
             catch (Exception eggException)
             {
