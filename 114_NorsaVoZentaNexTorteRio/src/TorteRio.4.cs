@@ -293,10 +293,9 @@ namespace NorsaVo.ZentaNex.TorteRio
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
                     // While the panel is maximized, the stored base distance is taken as the
-                    // current distance minus 196. Restoring applies the stored value, and
-                    // minimizing adds 221, so the two offsets differ by 25. Example: a current
-                    // distance of 500 stores 304, and the next minimize moves the splitter to 525.
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    // current distance minus the 221 that minimizing added, so restoring returns
+                    // to the base. Example: a current distance of 500 stores 279.
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 221;
                 }
                 else
                 {
@@ -310,9 +309,9 @@ namespace NorsaVo.ZentaNex.TorteRio
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    // Same rule as the refund-meter splitter: subtract 196 while in the "MAX"
+                    // Same rule as the refund-meter splitter: subtract 221 while in the "MAX"
                     // state, otherwise keep the current distance.
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 221;
                 }
                 else
                 {
@@ -685,10 +684,9 @@ namespace NorsaVo.ZentaNex.TorteRio
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // The process is disposed only if it has already exited right after starting.
                 // Otherwise it stays open for later use.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
