@@ -896,10 +896,9 @@ namespace NorsaVo.ZentaNex.NorriMex
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat"; //argument
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
 
 
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
