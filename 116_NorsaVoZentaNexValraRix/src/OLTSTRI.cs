@@ -1236,8 +1236,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     objPdfProcess.Dispose();
             }
             catch (Exception e)
