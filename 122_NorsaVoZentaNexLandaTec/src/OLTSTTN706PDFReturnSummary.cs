@@ -1354,8 +1354,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
                 }
             }
@@ -1372,8 +1371,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                 strPdfProcess.StartInfo.FileName = FileName;
                 strPdfProcess.StartInfo.Verb = "Print";
                 strPdfProcess.StartInfo.CreateNoWindow = true;
-                strPdfProcess.Start();
-                if (strPdfProcess.HasExited)
+                if (strPdfProcess.Start() && strPdfProcess.HasExited)
                     strPdfProcess.Close();
             }
             catch (Win32Exception win32ex)
