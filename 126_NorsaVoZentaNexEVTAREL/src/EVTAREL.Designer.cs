@@ -1645,8 +1645,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
@@ -2065,7 +2064,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 170;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 265;
                 }
                 else
                 {
@@ -2077,7 +2076,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 170;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 265;
                 }
                 else
                 {
