@@ -502,10 +502,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
-                objPdfProcess.Start();
                 // The shared process object is disposed only if the viewer has already exited.
                 // Otherwise it stays in use.
-                if (objPdfProcess.HasExited)
+                if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
                 }
