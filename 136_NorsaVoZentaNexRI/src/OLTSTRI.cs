@@ -501,8 +501,7 @@ namespace NorsaVo.ZentaNex.RI
                 p.StartInfo.FileName = strOutPDFName;
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
-                p.Start();
-                if (p.HasExited) p.Dispose();
+                if (p.Start() && p.HasExited) p.Dispose();
             }
             catch (Exception exCom)
             {
