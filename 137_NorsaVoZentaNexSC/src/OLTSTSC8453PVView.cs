@@ -120,10 +120,9 @@ namespace NorsaVo.ZentaNex.SC
                     objPdfProcess.StartInfo.CreateNoWindow = false;
 
                     // Start pdf process in a new process window
-                    objPdfProcess.Start();
 
                     // Close pdf if process has exited
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                         objPdfProcess.Dispose();
                 }
             }
@@ -146,9 +145,8 @@ namespace NorsaVo.ZentaNex.SC
                 objPrint.StartInfo.Verb = "Print";
                 objPrint.StartInfo.CreateNoWindow = true;
 
-                objPrint.Start();
 
-                if (objPrint.HasExited)
+                if (objPrint.Start() && objPrint.HasExited)
                     objPrint.Close();
 
              }
