@@ -398,8 +398,7 @@ namespace NorsaVo.ZentaNex.TN
                 proc.StartInfo.FileName = strOutPDFName;
                 proc.StartInfo.Arguments = "Acrobat";
                 proc.StartInfo.CreateNoWindow = false;
-                proc.Start();
-                if (proc.HasExited)
+                if (proc.Start() && proc.HasExited)
                 {
                     proc.Dispose();
                 }
