@@ -464,8 +464,7 @@ namespace NorsaVo.ZentaNex.VT
                 p.StartInfo.FileName = strOutPDFName;
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
-                p.Start();
-                if (p.HasExited)
+                if (p.Start() && p.HasExited)
                 {
                     p.Dispose();
                 }
