@@ -160,8 +160,7 @@ namespace NorsaVo.ZentaNex.VT
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
-                    objPdfProcess.Start();
-                    if (objPdfProcess.HasExited)
+                    if (objPdfProcess.Start() && objPdfProcess.HasExited)
                     {
                         objPdfProcess.Dispose();
                     }
@@ -183,8 +182,7 @@ namespace NorsaVo.ZentaNex.VT
                 // the user opening it.
                 objProcess.StartInfo.Verb = "Print";
                 objProcess.StartInfo.CreateNoWindow = true;
-                objProcess.Start();
-                if (objProcess.HasExited)
+                if (objProcess.Start() && objProcess.HasExited)
                 { objProcess.Close(); }
             }
             catch (System.ComponentModel.Win32Exception objEx)
