@@ -94,9 +94,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 // leaves the stored distance unchanged.
                 if (this.cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    // When maximised, the stored distance is 196 less than the current one, e.g.
-                    // 500 gives 304.
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    // When maximised, the stored distance is 192 less than the current one, e.g.
+                    // 500 gives 308.
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 192;
                 }
                 else
                 {
@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 166;
                 }
                 else
                 {
