@@ -86,9 +86,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
       {
         if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
         {
-          // With the refund meter maximised, 196 is taken off the current splitter distance so the
+          // With the refund meter maximised, 192 is taken off the current splitter distance so the
           // stored value matches the minimised layout; otherwise the distance is kept as is.
-          mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+          mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 192;
         }
         else
         {
@@ -101,8 +101,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
         {
           // Same rule as the refund meter: a maximised PDF panel stores its splitter distance less
-          // 196.
-          mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+          // 166, what minimising it added.
+          mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 166;
         }
         else
         {
