@@ -78,9 +78,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    // In the "MAX" state the stored distance is 196 pixels less than the live
-                    // splitter, e.g. 500 becomes 304.
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    // In the "MAX" state the stored distance is 192 pixels less than the live
+                    // splitter, e.g. 500 becomes 308.
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 192;
                 }
                 else
                 {
@@ -92,9 +92,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
                 {
-                    // Same 196-pixel offset as the refund meter when the preview button reads
-                    // "MAX".
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    // The 166 pixels that minimising the preview added, when its button reads "MAX".
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 166;
                 }
                 else
                 {
