@@ -262,6 +262,35 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PartnershipCreditEntityResetBeforeItsSaveStoresNoPercentageTypedBeforeIt()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page2", "GA700SAMPLE");
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaPshipCredCode").SelectedIndex = 1;
+            // The entity dialog (modal) is filled, reset and filled again as the user does.
+            mtmrClose.Stop();
+            System.Windows.Forms.Timer tmrEntity = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrEntity.Tick += (sender, e) =>
+            {
+                Form frmEntity = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmPShipCreditOrgInfo");
+                if (frmEntity == null)
+                    return;
+                tmrEntity.Stop();
+                Find<Control>(frmEntity, "txtGaPshipPercentage").Text = "50";
+                frmEntity.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+                Find<Control>(frmEntity, "txtGaPshipCompName").Text = "Acme Film";
+                Find<Control>(frmEntity, "txtGaPshipFein").Text = "581234567";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmEntity, "cmdSave")).PerformClick();
+            };
+            tmrEntity.Start();
+            Click(frmMain, "cmdPassThrDetAdd");
+            mtmrClose.Start();
+            Assert.Equal("Acme Film", Value("ga_pship_comp_name", "ga_pship_tax_crd_det"));
+            Assert.Equal(0, BraneNo.FormatAmount(Value("ga_pship_percentage", "ga_pship_tax_crd_det")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PartnershipEstimatesRefuseAPaymentDateWithoutItsDayThenStoreThePayment()
         {
             Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVelES", "GA700SAMPLE");
@@ -479,6 +508,141 @@ namespace NorsaVo.Tests
             Find<Control>(frmMain, "txtGa500EsNewZipext").Text = "1234";
             Click(frmMain, "cmdSave");
             Assert.Equal("1234", Value("ga_500es_new_zipext", "ga_500es"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SCorporationITConserveStoresAContactEmailWithAnApostrophe()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAITCONSV"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OBTABEXITConserve");
+            Click(ctlPage, "cmdITConsvAdd");
+            Find<Control>(ctlPage, "txtGaItBusiIndivFname").Text = "ACME";
+            Find<Control>(ctlPage, "txtGaItBusiFeinSsn").Text = "581234567";
+            Find<Control>(ctlPage, "txtGaItContactEmail").Text = "o'hara@acme.com";
+            Click(ctlPage, "cmdSave");
+            Assert.Equal("o'hara@acme.com", Value("ga_it_contact_email", "ga_it_consv"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SCorporationIT303KeepsTheOtherErrorMarksWhenOneFieldIsLeftAfterARefusedSave()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix", "GA600SSAMPLE");
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            typeof(TreeView).GetMethod("OnNodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tvwForms, new object[] {
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "GAIT303"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OBTABEXQuariMex303");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoGAExtInd").CheckedIndex = 1;
+            Find<Control>(ctlPage, "txtGASSN").Text = "123";
+            Find<Control>(ctlPage, "txtGAZip").Text = "12";
+            Click(ctlPage, "cmdSave");
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(ctlPage, "txtGASSN"), new object[] { EventArgs.Empty });
+            var errPro = (ErrorProvider)ctlPage.GetType().GetField("errproSTGA", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage);
+            Assert.Equal(BraneNo.getErrorMessage("ZipErr"), errPro.GetError(Find<Control>(ctlPage, "txtGAZip")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartnershipsOtherAdditionDescribedWithAnApostropheIsCalculated()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.SolvoVel.SolvoVel700Page3", "GA700SAMPLE");
+            Find<Control>(frmMain, "txtGASch4OtherAddiDesc").Text = "Partner's meals";
+            Find<Control>(frmMain, "txtGASch4OthAddi1").Text = "1000";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+
+            // The forms page calculates the return: the description is written back as typed, the 1,000 added to the 500.
+            Program.CreateWindow("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", XMLConnect.gstrFileName);
+            Assert.Equal("Partner's meals", Value("ga_700sch4_othaddi_desc", "ga_pship_700"));
+            Assert.Equal("1500", Value("ga_700sch4_tot_addition", "ga_pship_700"));
+        }
+
+        [Fact]
+        public void PartnershipsBonusDepreciationIsTakenOnTheBusinessShareOfTheCost()
+        {
+            // The federal Form 4562: a 20,000 press placed in service in March 2023, 60% business use, with the
+            // 50% special allowance.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.SolvoVelFiledFormsList", "GA700SAMPLE",
+                "insert into main_frm4562 where attached_with='1065'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2023-03-01' & date_year='2023' & cost_or_oth_basis='20000' & busi_invest_use='60' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & spl_deduction_per='50'");
+
+            // Half of the 12,000 business share is the bonus; the other 6,000 is the basis left to depreciate.
+            Assert.Equal("6000", Value("ga_sec179_splallw_elrevan", "ga_4562_property"));
+            Assert.Equal("6000", Value("ga_basis_for_depre", "ga_4562_property"));
+        }
+
+        [Fact]
+        public void CorporationsPropertyDepreciatedBeyondItsBasisTakesNoMore()
+        {
+            // The federal Form 4562: machinery of 10,000 placed in service in March 2021, 12,000 of it entered as
+            // depreciation of earlier years.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.OBTABEXCCorpFiledFormsList", "GA600SAMPLE",
+                "insert into main_frm4562 where attached_with='1120'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='PRESS' & date_in_service='2021-03-01' & date_year='2021' & cost_or_oth_basis='10000' & busi_invest_use='100' & property_type='MACRS' & classification='7' & method_use='200 DB' & convention_use='HY' & reco_sys_type='GDS' & f4562_pryr_depr_ind='1' & f4562_pryr_depr_elrevan_inp='12000'");
+
+            Assert.Equal("0", Value("ga_depre_ded_elrevan", "ga_4562_property"));
+        }
+
+        [Fact]
+        public void SCorporationsDepreciationOfAnUndatedAssetStartsTheBusinessInTheTaxYear()
+        {
+            // The federal Form 4562: seven-year machinery with no date placed in service.
+            OpenFormsPage("NorsaVo.ZentaNex.JalreTec.QuataNixFiledFormsList", "GA600SSAMPLE",
+                "insert into main_frm4562 where attached_with='1120S'",
+                "insert into form4562_property where main_frm4562_id='1001' & prop_discrip='TOOL' & cost_or_oth_basis='500' & busi_invest_use='100' & property_type='MACRS' & classification='7' & reco_sys_type='GDS'");
+
+            // A blank year is no year 0: the start stays the tax year.
+            Assert.Equal("2023", Value("ga_busi_start_year", "ga_main_frm4562"));
+        }
+
+        /// <summary>600S page 3: a credit code typed without the list's description is stored as typed.</summary>
+        [Fact]
+        public void SCorporationCreditsStoreACodeTypedWithoutItsDescription()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix600SPage3", "GA600SSAMPLE");
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Control>(frmMain, "cboGaScorpCredCode").Text = "101";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("101", Value("ga_scorp_cred_code", "ga_scorp_tax_credits"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>600S page 3: a new credit's use is held to its own entities' credit, not to the last credit edited.</summary>
+        [Fact]
+        public void SCorporationNewCreditsUseIsHeldToItsOwnEntitiesCredit()
+        {
+            Form frmMain = OpenScreen("NorsaVo.ZentaNex.QuataNix.QuataNix600SPage3", "GA600SSAMPLE");
+            mtmrClose.Stop();
+            mtmrClose = new System.Windows.Forms.Timer { Interval = 100 };
+            mtmrClose.Tick += (sender, e) =>
+            {
+                Form frmOrg = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmScorpCreditOrgInfo");
+                if (frmOrg != null)
+                {
+                    mtmrClose.Stop();
+                    Find<Control>(frmOrg, "txtGaScorpCompName").Text = "Acme Pass";
+                    Find<Control>(frmOrg, "txtGaScorpFein").Text = "581234567";
+                    Find<Control>(frmOrg, "txtGaScorpCrdtGen").Text = "1000";
+                    frmOrg.GetType().GetMethod("cmdSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmOrg, new object[] { null, EventArgs.Empty });
+                }
+            };
+            mtmrClose.Start();
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaScorpCredCode").SelectedIndex = 1;
+            Click(frmMain, "cmdPassThrDetAdd");
+            Click(frmMain, "cmdCancel");
+
+            Click(frmMain, "cmdPassThrAdd");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboGaScorpCredCode").SelectedIndex = 2;
+            Find<Control>(frmMain, "txtGaScorpCrdtCuryr").Text = "500";
+            Click(frmMain, "cmdSave");
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ga_scorp_tax_creditsID from ga_scorp_tax_credits").Rows.Count);
             frmMain.Dispose();
         }
     }
