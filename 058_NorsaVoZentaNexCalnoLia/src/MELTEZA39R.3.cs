@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                                                            exc.Message.ToString());
                 custmsg.ShowDialog();
                 Dispose();
+                return;
             }
             //code added for scratchpad functionality
             BraneNo.changeApprIfScracthPad("ID", "id_add_income", "id_Federal_netloss", "1001", txtIdFederalNetloss);
@@ -326,7 +327,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             BraneNo.changeApprIfOverride("id", "id_40", "id_educate_crdte", "1001", txtIDCrdedu);
             BraneNo.changeApprIfOverride("id", "id_40", "id_conte_credt", "1001", txtIDCrdYuth);
             // The other-state credit summary is reloaded last, so the grid reflects the current
-            // stored records whether or not the field load succeeded.
+            // stored records once the field load has succeeded.
             ReloadIDOthSTSummary();
         }
         /// <summary>
