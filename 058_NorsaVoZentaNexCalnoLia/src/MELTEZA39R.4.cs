@@ -320,13 +320,14 @@ namespace NorsaVo.ZentaNex.CalnoLia
 				}
 				catch (Exception exc1) 
 				{
-					// After a failed save the error is reported and the control is disposed, but
-					// execution continues to the refund meter step below. A second failure there
-					// reports again and disposes again.
+					// After a failed save the error is reported and the control is disposed, and
+					// the method returns without running the refund meter step below.
 					mblnIsExceptionThrown = true;
 					draveLia frmOne = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc1.Message.ToString());
 					frmOne.ShowDialog();
 					this.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 				//---Calculate Refund Meter---
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -340,6 +341,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					draveLia frmOne = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc2.Message.ToString());
 					frmOne.ShowDialog();
 					this.Dispose();
+					mblnErrFlag = true;
 				}
 			}
 		}
