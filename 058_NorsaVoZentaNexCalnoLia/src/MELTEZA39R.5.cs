@@ -186,9 +186,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                 txtIdDependentdayB.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
-                            // For this row a blank year is required, but its length is not
-                            // checked.
-                            if (txtIdDependentyearB.Text == "")
+                            // For this row the year is required and must be exactly 4 characters
+                            // long.
+                            if (txtIdDependentyearB.Text == "" || !(txtIdDependentyearB.Text.Length == 4))
                             {
                                 oErrorMessage.Rows.Add(new object[] { BraneNo.getErrorMessage("YearErr").ToString(), "C" });
                                 errproID39R.SetError(txtIdDependentyearB, oErrorMessage.Rows[oErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                 txtIdDependentdayC.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
-                            if (txtIdDependentyearC.Text == "")
+                            if (txtIdDependentyearC.Text == "" || !(txtIdDependentyearC.Text.Length == 4))
                             {
                                 oErrorMessage.Rows.Add(new object[] { BraneNo.getErrorMessage("YearErr").ToString(), "C" });
                                 errproID39R.SetError(txtIdDependentyearC, oErrorMessage.Rows[oErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
