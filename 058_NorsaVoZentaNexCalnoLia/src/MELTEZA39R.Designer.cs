@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             rdoIdMaintainDepedent2.Value = "0";
             txtIdHomebuyerContri.Text = txtIdHomebuyerContri.NullText;
             txtIdHomebuyerInterest.Text = txtIdHomebuyerInterest.NullText;
-            txtIdHomebuyerFinancialint.Text = txtIdHomebuyerAccountnbr.NullText;
+            txtIdHomebuyerFinancialint.Text = txtIdHomebuyerFinancialint.NullText;
             txtIdHomebuyerAccountnbr.Text = txtIdHomebuyerAccountnbr.NullText;
             chkIdHomebuyerInd.Checked = false;
             ResetAllErrProMsgs();
