@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.dtSubResData.Rows.Count > 0)
             {
               this.id_grosscdt_wrkshtID = this.dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
-              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + this.dtResData.Rows[index]["first_name"].ToString() + "'" + ",id_gross_exempt_ind='Y'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='P'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
+              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + BraneNo.FixText(this.dtResData.Rows[index]["first_name"].ToString()) + "'" + ",id_gross_exempt_ind='Y'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='P'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
               XMLFormConnect.XMLQuery(this.strSubQueryClause);
             }
           }
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.dtSubResData.Rows.Count > 0)
             {
               this.id_grosscdt_wrkshtID = this.dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
-              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + this.dtResData.Rows[index]["first_name"].ToString() + "'" + ",id_gross_exempt_ind='Y'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='S'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
+              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + BraneNo.FixText(this.dtResData.Rows[index]["first_name"].ToString()) + "'" + ",id_gross_exempt_ind='Y'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='S'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
               XMLFormConnect.XMLQuery(this.strSubQueryClause);
             }
           }
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.dtSubResData.Rows.Count > 0)
             {
               this.id_grosscdt_wrkshtID = this.dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
-              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + this.dtResData.Rows[index]["first_name"].ToString() + "'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='D'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
+              this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + BraneNo.FixText(this.dtResData.Rows[index]["first_name"].ToString()) + "'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_months='12'" + ",id_gross_relation='D'" + " where id_grosscdt_wrkshtID = '" + this.id_grosscdt_wrkshtID + "'";
               XMLFormConnect.XMLQuery(this.strSubQueryClause);
             }
           }
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         else
         {
           this.id_grosscdt_wrkshtID = this.dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
-          this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + this.dtResData.Rows[index]["first_name"].ToString() + "'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_exempt_ind='Y'" + " where id_grosscdt_wrkshtID =  '" + this.id_grosscdt_wrkshtID + "'";
+          this.strSubQueryClause = "update id_grosscdt_wrksht set" + " id_gross_name='" + BraneNo.FixText(this.dtResData.Rows[index]["first_name"].ToString()) + "'" + ",id_gross_ssn='" + this.dtResData.Rows[index]["ssn"].ToString() + "'" + ",id_gross_exempt_ind='Y'" + " where id_grosscdt_wrkshtID =  '" + this.id_grosscdt_wrkshtID + "'";
           XMLFormConnect.XMLQuery(this.strSubQueryClause);
         }
       }
@@ -106,6 +106,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
       for (int index = 0; index < dataTable.Rows.Count; ++index)
       {
         string str3 = dataTable.Rows[index]["id_gross_ssn"].ToString().Trim();
+        w7_itin_not_updated_ind = "";
+        selnono_itin_not_updated_ind = "";
         this.dtResData = XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + str3 + "'");
         if (this.dtResData.Rows.Count > 0)
         {
@@ -150,7 +152,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
       this.chkIdgrosscdt.Checked = false;
       this.chkIdDonotQualifygrosscdt.Checked = false;
       this.txtId40PassThrTax.Text = this.txtId40PassThrTax.NullText;
-      this.txtId40PaidbyEnt.Text = this.txtId40PassThrTax.NullText;
+      this.txtId40PaidbyEnt.Text = this.txtId40PaidbyEnt.NullText;
       this.TxtId40ReimIncCrd.Text = this.TxtId40ReimIncCrd.NullText;
       this.txtId40ClaimofRightCrd.Text = this.txtId40ClaimofRightCrd.NullText;
       this.ResetAllErrProMsgs();
