@@ -166,11 +166,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
             for (int i = 0; i < id_43query.Rows.Count; i++)
             {
                 strssn = id_43query.Rows[i]["id_gross_ssn"].ToString().Trim();
-                dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_gross_ssn'");
+                w7_itin_ind = "";
+                selnono_itin_ind = "";
+                dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strssn + "'");
                 if (dtResData.Rows.Count > 0)
                 {
-                    w7_itin_ind = dtResData.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                    selnono_itin_ind = dtResData.Rows[i]["selnono_itin_not_updated_ind"].ToString();
+                    w7_itin_ind = dtResData.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                    selnono_itin_ind = dtResData.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                 }
                 if (w7_itin_ind == "1" || selnono_itin_ind == "1") strssn = "Filing Form W7/SELNONO";
                 else strssn = id_43query.Rows[i]["id_gross_ssn"].ToString();              
@@ -243,11 +245,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 for (int i = 0; i < dtChldCdt.Rows.Count; i++)
                 {
                     strssn = dtChldCdt.Rows[i]["id_dep_ssn"].ToString().Trim();
-                    dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_dep_ssn'");
+                    w7_itin_ind = "";
+                    selnono_itin_ind = "";
+                    dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strssn + "'");
                     if (dtResData.Rows.Count > 0)
                     {
-                        w7_itin_ind = dtResData.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                        selnono_itin_ind = dtResData.Rows[i]["selnono_itin_not_updated_ind"].ToString();
+                        w7_itin_ind = dtResData.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                        selnono_itin_ind = dtResData.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                     }
                     if (w7_itin_ind == "1" || selnono_itin_ind == "1") strssn = "Filing Form W7/SELNONO";
                     else strssn = dtChldCdt.Rows[i]["id_dep_ssn"].ToString(); 
