@@ -338,6 +338,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     TalviRel.draveLia objdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 double dbgross_months;
@@ -403,6 +405,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     TalviRel.draveLia objdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
