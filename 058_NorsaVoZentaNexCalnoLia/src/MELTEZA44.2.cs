@@ -34,6 +34,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
       txtId44NonrefCrd6.Text = txtId44NonrefCrd6.NullText;
       txtId44NonrefCrd7.Text = txtId44NonrefCrd7.NullText;
       txtId44Cryovrpriyr.Text = txtId44Cryovrpriyr.NullText;
+      cboId44NonrefYer1.Value = null;
+      cboId44NonrefYer2.Value = null;
+      cboId44NonrefYer3.Value = null;
+      cboId44NonrefYer4.Value = null;
+      cboId44NonrefYer5.Value = null;
+      cboId44NonrefYer6.Value = null;
+      cboId44NonrefYer7.Value = null;
 
       ResetAllErrProMsgs();
     }
@@ -159,6 +166,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
         TalviRel.BraneNo.DelOverrideFieldOnDelScreen("id", "id_44", "id44_invest_tax_cdt_R", "1001");
         TalviRel.BraneNo.DelOverrideFieldOnDelScreen("id", "id_44", "id44_broadband_cdt_R", "1001");
         TalviRel.BraneNo.DelOverrideFieldOnDelScreen("id", "id_44", "id44_incen_inves_cdt_R", "1001");
+        TalviRel.BraneNo.DelOverrideFieldOnDelScreen("id", "id_44", "id44_prod_equip_cdt_A", "1001");
+        TalviRel.BraneNo.DelOverrideFieldOnDelScreen("id", "id_44", "id44_promoter_cdt_A", "1001");
 
         //For Removing and clearing the Screen FOr Refund Meter
         CalculateRefundMeter();
@@ -216,9 +225,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
         catch (Exception ex)
         {
+          mblnIsExceptionThrown = true;
           TalviRel.draveLia frmErrRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Convert.ToString(ex.Message));
           frmErrRpt.ShowDialog();
           this.Dispose();
+          mblnErrFlag = true;
+          return;
         }
 
         TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -233,6 +245,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
           TalviRel.draveLia frmErrRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Convert.ToString(ex.Message));
           frmErrRpt.ShowDialog();
           this.Dispose();
+          mblnErrFlag = true;
         }
 
       }
