@@ -123,6 +123,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 XMLFormConnect.XMLQuery("delete from id_49");
                 XMLFormConnect.XMLQuery("delete from id_49_itcequip");
 
+                BraneNo.DelOverrideFieldOnDelScreen("id", "id_49", "id_sharecredit", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("id", "id_49", "id_sharecredit_used", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("id", "id_49", "id_priorinvest", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("id", "id_49", "id_otherstateincometax", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("id", "id_49", "id_education_entitie", "1001");
