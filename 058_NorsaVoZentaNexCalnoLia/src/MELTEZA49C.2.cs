@@ -62,6 +62,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             // Loading in the constructor can dispose this control if the read fails.
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             this.Disposed += new EventHandler(MELTEZA49C_Disposed);
 
@@ -405,6 +409,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     frmErrReport.ShowDialog();
                     // Code Added for Error Logging - End
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 // The refund meter is refreshed in its own try, after the yearly rows are written.
@@ -421,6 +427,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     frmErrReport.ShowDialog();
                     // Code Added for Error Logging - End
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
 
 
