@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					draveLia fSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exErrMsg.Message.ToString());
 					fSndErrRpt.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -279,9 +280,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 			string strHlpDispName = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strHlpDispName = Convert.ToString(ActiveControl.Tag).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					strHlpDispName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				if (strHlpDispName != "")
 				{
@@ -295,9 +296,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 			string strInxName = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strInxName = Convert.ToString(ActiveControl.Tag).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					strInxName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				if (strInxName != "")
 				{
@@ -321,31 +322,31 @@ namespace NorsaVo.ZentaNex.CalnoLia
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(System.Convert.ToInt32(ScrollBars.Vertical)))
+			if (GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
