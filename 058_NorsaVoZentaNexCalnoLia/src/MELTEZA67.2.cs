@@ -121,15 +121,16 @@ namespace NorsaVo.ZentaNex.CalnoLia
             catch (Exception ex)
             {
                 // The flag stops cmdSave_Click from reloading after a failure, and the control is
-                // disposed once the error report dialog closes, so the code after the try block
-                // runs against a disposed control.
+                // disposed once the error report dialog closes, so the method returns without
+                // touching the disposed control.
                 mblnIsExceptionThrown = true;
                 draveLia ifrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ifrmSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // The Part A / Part B choice is made after the try block so it still runs when a query
-            // fails, and it must follow the loads because it blanks the section that does not
+            // The Part A / Part B choice is made after the try block,
+            // and it must follow the loads because it blanks the section that does not
             // apply; moving it earlier would let stored values reappear in the disabled section.
             if (!chkId67startupfed.Checked && !chkId67startupst.Checked)
             {
