@@ -217,9 +217,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // is used. A nameless control whose parent Tag is null throws at ToString.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHText != "")
                 {
@@ -239,9 +239,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHText != "")
                 {
@@ -275,42 +275,42 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(0x2) tests whether vertical scrolling is active; without it every key
+            // GetScrollState(0x4) tests whether vertical scrolling is active; without it every key
             // goes straight to the base handling. The negated Y and X turn the negative
             // AutoScrollPosition reading back into the positive offset that the setter expects.
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(0x4))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // Page keys scroll 50 pixels and arrow keys 5 pixels vertically, while Left
                     // and Right scroll 50 pixels. The key is still passed to the base handling
                     // afterwards.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else
