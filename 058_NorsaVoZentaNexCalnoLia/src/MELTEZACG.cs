@@ -162,11 +162,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     for(int i=0;i<dtbl.Rows.Count;i++)
                     {
                         intCounter = i + 1;
-                        // Each stored ID is matched by substring search against the whole saved ID
-                        // list, not split on commas, so an ID that is a substring of another saved
-                        // ID (for example 1 inside 12) also comes up checked. The bool is compared
+                        // Each stored ID is matched as a whole comma-separated entry of the saved
+                        // ID list, so an ID that is a substring of another saved ID (for example 1
+                        // inside 12) does not come up checked. The bool is compared
                         // through its string form, which is "True" only when the match is found.
-                        if (strCapIds.Contains(dtbl.Rows[i]["capital_gainID"].ToString().Trim()).ToString() == "True")
+                        if (("," + strCapIds + ",").Contains("," + dtbl.Rows[i]["capital_gainID"].ToString().Trim() + ",").ToString() == "True")
                         {
                             // Column order must match the designer grid: sno, TaxOthStCont,
                             // chkCapgain, capgainID, CapgainAmount. The check value 1 or 0 is
@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 );
 
                 frmErrorFile.ShowDialog();
+                frmErrorFile.Dispose();
                 // On a failed load the error is reported and the control disposes itself. The
                 // scratch pad and override lookups below still run after the catch.
                 this.Dispose();
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
         {
             talsaNorNew frmCW = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?",2);
             frmCW.ShowDialog();
+            frmCW.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -322,7 +324,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     );
 
                     frmErrorFile.ShowDialog();
+                    frmErrorFile.Dispose();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -332,6 +337,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception err)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmErrorFile = new draveLia(BraneNo.gstrControlName
                         , BraneNo.gstrRegionName
                         , XMLConnect.gstrFileName
@@ -339,6 +345,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     );
 
                     frmErrorFile.ShowDialog();
+                    frmErrorFile.Dispose();
                     this.Dispose();
                 }
             }
@@ -368,6 +375,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErr.Dispose();
             }
         }
 
@@ -410,6 +418,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frm.Dispose();
                         }
                     }
                
@@ -460,6 +469,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTIDOverride frmsd = new frmSTIDOverride(strFormatName, strFormDesc, strTableName, strFieldName, strFieldDesc);
                 frmsd.ShowDialog();
+                frmsd.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -478,9 +488,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // null parent tag on that branch would throw.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelp != "")
                 {
@@ -498,9 +508,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strhelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelp != "")
                 {
@@ -521,6 +531,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -528,36 +539,36 @@ namespace NorsaVo.ZentaNex.CalnoLia
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // 0x02 is the vertical scroll flag for ScrollableControl.GetScrollState. Keys scroll
+            // 0x04 is the vertical scroll flag for ScrollableControl.GetScrollState. Keys scroll
             // the panel only while it has a vertical scrollbar. The key is still passed to the
             // base class either way.
-            if (this.GetScrollState(0x02))
+            if (this.GetScrollState(0x04))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative, so its sign is flipped before adding
                     // the offset. PageDown moves 50 pixels and the arrow keys move 5.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -801,6 +812,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             talsaNorNew frmCW = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmCW.ShowDialog();
+                            frmCW.Dispose();
 
                             if (BraneNo.gblnWarningConfirmInd)
                             {
