@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
       string id_39NRcapital = "";
       string id_tot_busi_inctax_cdt = "";
       string id_recap_inctaxcdt_tax = "";
-      string id_priorinvest = "";
+      string id_priorinvest = "0";
       
       string id44_invest_tax_cdt_R = "";
       string id44_invest_tax_cdt_A = "";
