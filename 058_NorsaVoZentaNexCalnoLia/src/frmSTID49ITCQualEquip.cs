@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia gfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     gfrmSendErrorReport.ShowDialog();
                     Dispose();
+                    blnErrFlag = true;
                 }
             }
         }
@@ -336,7 +337,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     if (BraneNo.IsValidDate(iYear, iMonth, iDay) == 0)
                     {
-                        if (cboId49dateyear.SelectedIndex > 0)
+                        if (cboId49dateyear.SelectedIndex < 1)
                             errproID49Info.SetError(cboId49dateyear, BraneNo.getErrorMessage("YearErr"));
                         else
                             errproID49Info.SetError(cboId49dateyear, BraneNo.getErrorMessage("DateErr"));
@@ -416,15 +417,16 @@ namespace NorsaVo.ZentaNex.CalnoLia
             errproID49Info.SetError(cboId49dateday, "");
             cboId49dateyear.Appearance.BackColor = System.Drawing.Color.White;
             errproID49Info.SetError(cboId49dateyear, "");
+            errproID49Info.SetError(txtId49desc, "");
         }
         private void showHelpOnIndex()
         {
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (strTag != "")
@@ -438,9 +440,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (strTag != "")
