@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     draveLia f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
                     f.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -268,9 +269,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string tagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagValue != "")
                 {
