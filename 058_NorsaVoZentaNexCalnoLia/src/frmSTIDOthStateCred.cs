@@ -306,6 +306,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia objErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     objErr.ShowDialog();
                     this.Dispose();
+                    blnErrFlag = true;
+                    return;
                 }
 
 
@@ -493,9 +495,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
@@ -512,9 +514,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
