@@ -196,6 +196,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia oSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oSendErrorReport.ShowDialog();
                     base.Dispose();                    
+                    blnErrFlag = true;
+                    return;
                 }
                 strsql = "select id_cr_oth_st_inc,id_cr_tax,id_crID,state_manualentry_ind from id_cr where id_cr_oth_st_name = '" + cboIdCrPyOthStName.Text + "'";
                 DataTable3 = XMLFormConnect.XMLQuery(strsql);
@@ -311,9 +313,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //=========Get the Tagvalue for respective Control  ========
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelp != "")
                 {
@@ -327,9 +329,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
