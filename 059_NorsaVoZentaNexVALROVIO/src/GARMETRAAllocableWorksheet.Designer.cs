@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             this.txtIlAwkBOtherIncome.NullText = " 0.00";
             this.txtIlAwkBOtherIncome.Padding = 0;
             this.txtIlAwkBOtherIncome.PromptChar = ' ';
-            this.txtIlAwkBOtherIncome.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtIlAwkBOtherIncome.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtIlAwkBOtherIncome.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtIlAwkBOtherIncome.Size = new System.Drawing.Size(106, 15);
             this.txtIlAwkBOtherIncome.TabIndex = 20;
