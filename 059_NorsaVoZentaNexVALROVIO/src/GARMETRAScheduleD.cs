@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 					// This flag is never cleared in this class, so after a failure Save no longer
 					// requests recalculation.
 					mblnIsExceptionThrown =true;
+					mblnErrFlag = true;
 					draveLia Errfrm = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,serr.Message.ToString());	
 					Errfrm.ShowDialog();	
 					this.Dispose();
