@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             catch (Exception oSQLErr)
             {
                 mblnIsExceptionThrown = true;
+                this.mblnErrFlag = true;
                 NorsaVo.TalviRel.draveLia oErrMsg = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oSQLErr.Message.ToString());
                 oErrMsg.ShowDialog();
                 Dispose();
