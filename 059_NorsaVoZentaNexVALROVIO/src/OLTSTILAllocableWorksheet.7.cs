@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.VALROVIO {
             this.txtIlAwkNbOtherIncome.NullText = " 0.00";
             this.txtIlAwkNbOtherIncome.Padding = 0;
             this.txtIlAwkNbOtherIncome.PromptChar = ' ';
-            this.txtIlAwkNbOtherIncome.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtIlAwkNbOtherIncome.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtIlAwkNbOtherIncome.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtIlAwkNbOtherIncome.Size = new System.Drawing.Size(106, 15);
             this.txtIlAwkNbOtherIncome.TabIndex = 10;
