@@ -411,7 +411,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
                                                         strScratchPadTaxReturn);
                         frmOLTSTILscratchpad.ShowDialog();
 
-                        if (frmOLTSTILscratchpad.gblnNeedToCallCalculation)
+                        bool blnNeedToCallCalculation = frmOLTSTILscratchpad.gblnNeedToCallCalculation;
+                        frmOLTSTILscratchpad.Dispose();
+
+                        if (blnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();
