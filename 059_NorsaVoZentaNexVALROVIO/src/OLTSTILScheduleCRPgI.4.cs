@@ -226,8 +226,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				// and the error message. ShowDialog blocks until the user closes it.
 				new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 				base.Dispose();
+				return;
 			}
-			// This marking runs outside the try block, so it also runs after a load error. It
+			// This marking runs outside the try block, after a load without error. It
 			// covers only the state editors filled from il_1041_schd_CR. Each call names the state
 			// code, table and column, plus "1001", and passes the editor whose look should change
 			// when that column is a scratch-pad field.
