@@ -118,10 +118,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // show help on the hidden control
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 // show help on the parent control
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (controlName != "")
                 {
