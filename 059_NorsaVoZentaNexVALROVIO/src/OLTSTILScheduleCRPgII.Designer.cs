@@ -1092,7 +1092,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             this.txtIl1041NrHighInpIl.Size = new System.Drawing.Size(75, 15);
             this.txtIl1041NrHighInpIl.TabIndex = 14;
             this.txtIl1041NrHighInpIl.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.Field;
-            this.txtIl1041NrHighInpIl.Tag = "645001071";
+            this.txtIl1041NrHighInpIl.Tag = "645001072";
             ultraToolTipInfo16.ToolTipText = "Enter High Impact Business Dividend subtraction";
             this.ttmSTIL.SetUltraToolTip(this.txtIl1041NrHighInpIl, ultraToolTipInfo16);
             this.txtIl1041NrHighInpIl.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
