@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            scratchPadForm.Dispose();
                       }
                    }
                 }
