@@ -278,6 +278,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
         }
         private void cmdAdd_Click(object sender, System.EventArgs e)
         {
+            strRecordId = "";
+            strIlSchiEntityType = "";
+            intIlSchiEntityFrgnInd = 0;
+            ClearInputScreen();
+            IntializeControls();
             gbxScheduleIInputs.Visible = true;
             mstrAction = "ADD";
         }
@@ -715,7 +720,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxScheduleIInputs.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(dgvScheduleISummary.SelectedRows[0].Cells["SCHDIID"].Value.ToString().Trim());
+                        if (mstrAction == "EDIT" && strRecordId != "") strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
