@@ -160,17 +160,16 @@ namespace NorsaVo.ZentaNex.VALROVIO
         #region Right Click Context Menu Functionality
         /// <summary>
         /// Opens help for the focused control. The control's own Tag is used when the control has a
-        /// name, otherwise the parent's Tag. Convert.ToString turns a null Tag into an empty
-        /// string, so no help window opens in that case.
+        /// name and a Tag, otherwise the parent's Tag. A blank Tag opens no help window.
         /// </summary>
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpctr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpctr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpctr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelpctr != "")
                 {
