@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     SplitNaviInput.Panel2.Controls[i].Dispose();
                     NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = false;
                     blnCanAddNextCtrl = true;
+                    i--;
                 }
             }
         }       
