@@ -34,12 +34,14 @@ namespace NorsaVo.ZentaNex.VALROVIO
                             mstrFormatSpec = strVal[3];
                             mstrDesc = strVal[4];
 
-                            frmZentaNexScratchPad objJALVOTIXScratch = new frmZentaNexScratchPad("il", mstrTableName, mstrFieldName, mstrRltnFieldName, mstrFormatSpec, mstrDesc);
-                            objJALVOTIXScratch.ShowDialog();
-                            if (objJALVOTIXScratch.gblnNeedToCallCalculation)
+                            using (frmZentaNexScratchPad objJALVOTIXScratch = new frmZentaNexScratchPad("il", mstrTableName, mstrFieldName, mstrRltnFieldName, mstrFormatSpec, mstrDesc))
                             {
-                                CalculateRefundMeter();
-                                LoadStoredValues();
+                                objJALVOTIXScratch.ShowDialog();
+                                if (objJALVOTIXScratch.gblnNeedToCallCalculation)
+                                {
+                                    CalculateRefundMeter();
+                                    LoadStoredValues();
+                                }
                             }
                         }
                     }
@@ -112,6 +114,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
                     this.Dispose();
@@ -173,9 +176,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                             mstrHelpHardCodeValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                             mstrHelpHardCodeValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                         if (mstrHelpHardCodeValue != "")
