@@ -165,11 +165,12 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 // and the exception message.
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 frmError.ShowDialog();
-                // Disposing does not return from the method. Execution falls through to the
-                // appearance calls below, which then run against a disposed control.
+                // Disposing does not return from the method, so return here to skip the
+                // appearance calls below.
                 this.Dispose();
+                return;
             }
-            // This block runs after the try as well as after the catch, and only after the values
+            // This block runs only when the try completes, and only after the values
             // are loaded. Each call passes the state code, the schedule table, the column and the
             // box showing it, so that a field holding a worksheet value can be marked. Every input
             // box loaded above has a matching call here; the check box does not. Keep the two
