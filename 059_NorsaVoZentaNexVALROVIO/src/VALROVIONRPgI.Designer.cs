@@ -131,9 +131,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string vstrTmp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     vstrTmp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     vstrTmp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (vstrTmp != "")
                 {
@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     strQry += ",il_1041_NR_tot_sales_il='0'";
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQry);
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_int_inc_fid' & table_name='il_1041_schd_NR'");
+					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_int_inc_il' & table_name='il_1041_schd_NR'");
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_div_fid' & table_name='il_1041_schd_NR'");
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_div_il' & table_name='il_1041_schd_NR'");
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_buss_inc_fid' & table_name='il_1041_schd_NR'");
@@ -216,6 +217,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_sale_exg_fid' & table_name='il_1041_schd_NR'");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_sale_exg_il' & table_name='il_1041_schd_NR'");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_rent_royalty_fid' & table_name='il_1041_schd_NR'");
+                    NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_rent_royalty_il' & table_name='il_1041_schd_NR'");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_inc_part_scorp_fid' & table_name='il_1041_schd_NR'");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_inc_part_scorp_il' & table_name='il_1041_schd_NR'");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from il_scratchpad_info where field_name ='il_1041_NR_trust_estate_fid' & table_name='il_1041_schd_NR'");
