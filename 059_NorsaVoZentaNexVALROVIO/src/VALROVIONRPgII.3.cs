@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 NorsaVo.TalviRel.draveLia draveLiaInst = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLiaInst.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // These calls run after both loads and after ClearInputScreen, so the marking of
@@ -218,11 +219,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // The body is entered only when the control or its parent has a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag, which may be null and then gives an empty
-                // name. Only an unnamed control falls back to the parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag. Any other control falls back to
+                // the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty or all-blank help name opens nothing.
