@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
