@@ -1570,7 +1570,7 @@ namespace NorsaVo.ZentaNex.VALROVIO {
             this.txtIl1041FedNetOnlDed.Size = new System.Drawing.Size(90, 15);
             this.txtIl1041FedNetOnlDed.TabIndex = 1;
             this.txtIl1041FedNetOnlDed.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextField;
-            this.txtIl1041FedNetOnlDed.Tag = "641001130";
+            this.txtIl1041FedNetOnlDed.Tag = "641001131";
             ultraToolTipInfo20.ToolTipText = "Enter Federal Taxable Income from U.S. Form 1041 for fiduciary";
             this.ttmSTIL.SetUltraToolTip(this.txtIl1041FedNetOnlDed, ultraToolTipInfo20);
             this.txtIl1041FedNetOnlDed.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
