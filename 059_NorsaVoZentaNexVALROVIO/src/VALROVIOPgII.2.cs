@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.VALROVIO{
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        fnScratchPadForm.Dispose();
                     }
                 }
             }
@@ -468,6 +469,7 @@ namespace NorsaVo.ZentaNex.VALROVIO{
 
                 frmOLTSTILMultiEntrySummary dlg = new frmOLTSTILMultiEntrySummary(strFormIDVals, strTransIDVals, strBusUseType, strTabIDVals, dtbl);
                 dlg.ShowDialog();
+                dlg.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange){
                     this.CalculateRefundMeter();
