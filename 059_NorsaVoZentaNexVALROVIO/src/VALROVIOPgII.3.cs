@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
@@ -149,10 +150,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Get the Control tag values
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strBookmarkName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 //Get the Parent tag value to Show Help File call                
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strBookmarkName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 //Set the NavigationBag to SHOWHELP#BookMark to Unload and LostFocus Event to Navigate located in BraneNo
