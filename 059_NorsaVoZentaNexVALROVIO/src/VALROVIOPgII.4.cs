@@ -81,6 +81,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The styling calls run after the values are filled because they act on the loaded
             // controls. These four deduction and credit lines are checked for stored overrides.
@@ -211,9 +212,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // itself yields nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagValue != "")
                 {
