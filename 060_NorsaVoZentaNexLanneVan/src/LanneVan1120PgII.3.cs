@@ -87,11 +87,11 @@ namespace NorsaVo.ZentaNex.LanneVan
             // control has none.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own tag; an unnamed one falls back to its parent's
-                // tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag supplies its own tag; otherwise the parent's tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     StrTagText = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     StrTagText = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (StrTagText != "")
                 {
