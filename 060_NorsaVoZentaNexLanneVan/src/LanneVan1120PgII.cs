@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 			// Following a link first saves this screen, and navigation happens only when the save
 			// left the error flag clear, so invalid input keeps the user here.
 			VerifyAndSaveCustomerInfo();
-			if (!this.mblnErrFlag)
+			if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
 			{
 				LinkLabel obj = (LinkLabel)sender;
 				// An empty or blank Tag leaves the screen open after saving. A null Tag throws.
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 					// The screen is saved before the pad opens, so the worksheet works from the
 					// values currently on screen. A validation error stops the pad from opening.
 					VerifyAndSaveCustomerInfo();
-					if (!this.mblnErrFlag)
+					if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
 					{
 						String strWSpd ="";
 						String strYear ="";
@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						ObroRex00010.Dispose();
 					}
 				}
 			}
