@@ -19,19 +19,18 @@ namespace NorsaVo.ZentaNex.LanneVan
     {
         /// <summary>
         /// Builds the help key from the focused control's Tag, or from its parent's Tag when the
-        /// control has an empty Name. It hands the key to the host form through a shared global
-        /// rather than a direct call.
+        /// control has an empty Name or no Tag. It hands the key to the host form through a shared
+        /// global rather than a direct call.
         /// </summary>
         private void showHelpOnIndex()
         {
             string showHelpOnPage = "";
-            // A control with a non-empty Name always uses its own Tag, even when that Tag is null.
-            // Convert.ToString turns a null Tag into "", so no help is requested.
+            // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     showHelpOnPage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     showHelpOnPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (showHelpOnPage != "")
                 {
@@ -53,7 +52,7 @@ namespace NorsaVo.ZentaNex.LanneVan
         private void OverrideButtonClickTypeOne(Object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strParentID = "";
                 string strTableName = "";
@@ -159,9 +158,10 @@ namespace NorsaVo.ZentaNex.LanneVan
                 draveLia objfrmOLTErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmOLTErrorReport.ShowDialog();
                 Dispose();
+                return;
             }
             // The override and scratch-pad marking runs after the values are set, and runs even
-            // when the query failed or returned no rows. Moving it before the assignments would
+            // when the query returned no rows. Moving it before the assignments would
             // let the loaded text follow the marking.
             BraneNo.changeApprIfOverride("il", "il_corp_1120", "il_1120_recap_inv_crd_col", "1001", txtIl1120RecapInvCrdCol);
             BraneNo.changeApprIfOverride("il", "il_corp_1120", "il_1120_inc_tax_crd", "1001", txtIl1120IncTaxCrd);
@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.LanneVan
             txtIl1120NetLossDed.Text = txtIl1120NetLossDed.NullText;
             txtIl1120ForeignInsReplTax.Text = txtIl1120ForeignInsReplTax.NullText;
             txtIl1120ForeignInsIncTax.Text = txtIl1120ForeignInsIncTax.NullText;
+            txtIl1120DisIndebtAdj.Text = txtIl1120DisIndebtAdj.NullText;
 
             // Only the scratch-pad lines are reset to white and editable here. This undoes what
             // the scratch-pad marking may have applied on an earlier load.
@@ -208,6 +209,7 @@ namespace NorsaVo.ZentaNex.LanneVan
             txtIl1120TotEstiPay.Appearance.BackColor = Color.White;
             txtIl1120PayExt.Appearance.BackColor = Color.White;
             txtIl1120PayPassThro.Appearance.BackColor = Color.White;
+            txtIl1120DisIndebtAdj.Appearance.BackColor = Color.White;
 
             txtIl1120MedCanPgm.ReadOnly = false;
             txtIl1120UnderpayEstiTax.ReadOnly = false;
@@ -217,15 +219,16 @@ namespace NorsaVo.ZentaNex.LanneVan
             txtIl1120TotEstiPay.ReadOnly = false;
             txtIl1120PayExt.ReadOnly = false;
             txtIl1120PayPassThro.ReadOnly = false;
+            txtIl1120DisIndebtAdj.ReadOnly = false;
         }
         private void SolviVo_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string showHelpOnPage = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     showHelpOnPage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     showHelpOnPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (showHelpOnPage != "")
                 {
