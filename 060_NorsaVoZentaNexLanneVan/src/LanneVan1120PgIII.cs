@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.LanneVan
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel myLabel = (LinkLabel)sender;
                 if (myLabel.Tag.ToString().Trim() != "")
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.LanneVan
                     && leftCtrl1.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string bndCat = "";
                         string lbelName = "";
@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.LanneVan
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frm1.Dispose();
                     }
                 }
             }
