@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 				//verify and save the values as the scratch value fuctionnality opens a new form
 				VerifyAndSaveCustomerInfo();
 
-				if(!mblnErrFlag)
+				if(!mblnErrFlag && !mblnIsExceptionThrown)
 				{
 					string lstrFormType="";
 					string lstrLine="";
@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 						//reload the values to reflect the calculation
 						LoadStoredValues();
 					}
+					lScratchPad.Dispose();
 				}
 			}
 		}
@@ -523,9 +524,9 @@ namespace NorsaVo.ZentaNex.LanneVan
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				//get tag value
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strTagID = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strTagID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strTagID !="")
@@ -585,7 +586,7 @@ namespace NorsaVo.ZentaNex.LanneVan
 				//calling function to read data
 				DataTable dtblTemp = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strRetrive);
 				// With no stored row, the inputs keep the cleared NullText values and the labels
-				// keep whatever they last showed.
+				// are reset to their empty values.
 				if(dtblTemp.Rows.Count>0)
 				{
 					lblIlInsStateCountryDisp.Text = dtblTemp.Rows[0]["il_ins_state_country"].ToString().Trim();
@@ -626,6 +627,26 @@ namespace NorsaVo.ZentaNex.LanneVan
 						chkIlInsTaxInsuCompCheck.Checked =true;
 					else
 						chkIlInsTaxInsuCompCheck.Checked =false;
+				}
+				else
+				{
+					lblIlInsStateCountryDisp.Text = "";
+					lblIlInsBaseIncElrevan.Text = "0.00";
+					lblIlInsNetIncElrevan.Text = "0.00";
+					lblIlInsTaxReductionLmtElrevan.Text = "0.00";
+					lblIlInsTaxLmtTotalElrevan.Text = "0.00";
+					lblIlInsTaxLmtNetTotalElrevan.Text = "0.00";
+					lblIlInsNetRplTaxElrevan.Text = "0.00";
+					lblIlInsNetIncTaxElrevan.Text = "0.00";
+					lblIlInsTentativeTaxElrevan.Text = "0.00";
+					lblIlInsProformaTaxElrevan.Text = "0.00";
+					lblIlInsTaxReductionLmtTotElrevan.Text = "0.00";
+					lblIlInsGreaterTaxElrevan.Text = "0.00";
+					lblIlInsRplTaxElrevan.Text = "0.00";
+					lblIlInsRplTaxSubElrevan.Text = "0.00";
+					lblIlInsCrdTaxElrevan.Text = "0.00";
+					lblIlInsNetCrdTaxElrevan.Text = "0.00";
+					lblIlInsNetIncRplTaxElrevan.Text = "0.00";
 				}
 			}
 			catch(Exception ex)
@@ -684,9 +705,9 @@ namespace NorsaVo.ZentaNex.LanneVan
 			{
 				string strTagID="";
 
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strTagID = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strTagID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strTagID !="")
