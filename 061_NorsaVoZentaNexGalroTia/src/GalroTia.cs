@@ -1260,9 +1260,9 @@ namespace NorsaVo.ZentaNex.GalroTia
 		}
 
 		/// <summary>
-		/// The same Process object is reused for every PDF. FileName is the PDF path and it is
-		/// started through the shell. The object is disposed only if the process has already exited
-		/// right after starting.
+		/// The same Process field is used for every PDF. FileName is the PDF path and it is
+		/// started through the shell. The object is disposed and replaced with a new one only if
+		/// the process has already exited right after starting.
 		/// </summary>
 		private void Show_Print_Pdf(string strOutPDFName)
 		{
@@ -1274,6 +1274,7 @@ namespace NorsaVo.ZentaNex.GalroTia
 				if(objPdfProcess.Start() && objPdfProcess.HasExited)
 				{
 					objPdfProcess.Dispose();
+					objPdfProcess = new Process();
 				}
 			}
 			catch (Exception pdfEx)
@@ -1581,7 +1582,10 @@ namespace NorsaVo.ZentaNex.GalroTia
         {            
             for (int intIndx = 0; intIndx < tvwAllForms.Nodes.Count; intIndx++)
             {
+                System.Drawing.Font objOldFont = tvwAllForms.Nodes[intIndx].NodeFont;
                 tvwAllForms.Nodes[intIndx].NodeFont = new System.Drawing.Font("Arial", (float)(9), System.Drawing.FontStyle.Regular);
+                if (objOldFont != null && objOldFont != tvwAllForms.Font)
+                    objOldFont.Dispose();
             }
             GalroTiaFiledFormsList objFiledFormsList = new GalroTiaFiledFormsList();
             System.Data.DataTable dtFiledFormsList = objFiledFormsList.StateFiledTvwNodeList();
@@ -1593,7 +1597,10 @@ namespace NorsaVo.ZentaNex.GalroTia
                     {
                         if (tvwAllForms.Nodes[intTvwCnt].Tag.ToString().ToUpper().Trim() == dtFiledFormsList.Rows[intIndx]["TagValue"].ToString().ToUpper().Trim())
                         {
+                            System.Drawing.Font objOldFont = tvwAllForms.Nodes[intTvwCnt].NodeFont;
                             tvwAllForms.Nodes[intTvwCnt].NodeFont = new System.Drawing.Font("Arial", (float)(9), System.Drawing.FontStyle.Bold);
+                            if (objOldFont != null && objOldFont != tvwAllForms.Font)
+                                objOldFont.Dispose();
                         }
                     }
                 }
@@ -1889,7 +1896,7 @@ namespace NorsaVo.ZentaNex.GalroTia
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
