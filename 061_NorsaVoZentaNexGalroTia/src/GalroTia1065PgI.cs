@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     // The screen is saved first so the scratch pad works on the values currently
                     // on screen. A validation failure stops the scratch pad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         //when they invoke the scratchpad, retrieve the tag value of embedded button
                         //there will be form, column, MasterDBTable_Main, FieldName, MasterID
@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalvotixFmDiff.Dispose();
 
                     }
                 }
@@ -533,9 +534,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             // this will be implicitly avoid null and space values to load the help information
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strSelectedControlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strSelectedControlIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strSelectedControlIndex != "")
@@ -568,7 +569,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             VerifyAndSaveCustomerInfo();
             // A validation failure stops the override form from opening, so an override is never
             // made against unsaved or invalid entries.
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //Declare the local variables to get the values from tags
                 string strform = "";
@@ -668,6 +669,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // To Change / Apply Over Ride Values
@@ -736,9 +738,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             // this will be implicitly avoid null and space values to load the help information
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strSelectedControlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strSelectedControlIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strSelectedControlIndex != "")
                 {
