@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.GalroTia
         private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnkText = (LinkLabel)sender;
                 if (lnkText.Tag.ToString().Trim() != "")
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 if (txt.ButtonsRight.Count == 1 && txt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strElrevanTagValue = "";
                         string strCTElrevanTagValue = "";
@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -303,9 +304,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             string strHelpCtrlIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCtrlIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCtrlIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCtrlIndex != "")
                 {
@@ -317,7 +318,7 @@ namespace NorsaVo.ZentaNex.GalroTia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strElrevanTagValue = "";
                 string strCTElrevanTagValue = "";
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTILOverride frmOV = new frmOLTSTILOverride(strElrevanTagValue, strCTElrevanTagValue, strFormName, strControlName, strMenuControlName);
                 frmOV.ShowDialog();
+                frmOV.Dispose();
                 if (TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
