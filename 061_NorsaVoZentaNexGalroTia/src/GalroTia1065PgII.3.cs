@@ -74,9 +74,10 @@ namespace NorsaVo.ZentaNex.GalroTia
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                 this.Dispose();
+                return;
             }
             // This marking step runs after the values are loaded and outside the try, so it runs
-            // whether or not the load succeeded. Each call looks up the override state for one
+            // whether or not a row was found. Each call looks up the override state for one
             // field of il_pship_1065 and restyles the box bound to it.
             BraneNo.changeApprIfOverride("il", "il_pship_1065", "il_1065_chari_cont", "1001", this.txtIl1065ChariCont);
             BraneNo.changeApprIfOverride("il", "il_pship_1065", "il_1065_exp_ded_IRC179", "1001", this.txtIl1065ExpDedIrc179);
@@ -134,6 +135,10 @@ namespace NorsaVo.ZentaNex.GalroTia
             this.txtIl1065RelatedPartySub.Text = this.txtIl1065RelatedPartySub.NullText;
             this.txtIl1065DisShareSub.Text = this.txtIl1065DisShareSub.NullText;
             this.txtIl1065OthSubSchm.Text = this.txtIl1065OthSubSchm.NullText;
+            this.txtIl1065GuaranteedPay.Text = this.txtIl1065GuaranteedPay.NullText;
+            this.txtIl1065UsObli.Text = this.txtIl1065UsObli.NullText;
+            this.txtIl1065Schdf.Text = this.txtIl1065Schdf.NullText;
+            this.txtIl1065PersonalSerInc.Text = this.txtIl1065PersonalSerInc.NullText;
             this.txtIl1065StateInc.Appearance.BackColor = Color.White;
             this.txtIl1065ReplaceTax.Appearance.BackColor = Color.White;
             this.txtIl1065DisShareAdd.Appearance.BackColor = Color.White;
@@ -172,11 +177,11 @@ namespace NorsaVo.ZentaNex.GalroTia
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
