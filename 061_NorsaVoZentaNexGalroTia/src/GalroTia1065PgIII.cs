@@ -80,9 +80,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.GalroTia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strSchName = "";
                 string strLnName = "";
@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                 draveLia errRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 errRpt.ShowDialog();
                 Dispose();
+                return;
             }
             #region changing appearance on load
             BraneNo.changeApprIfOverride("il", "il_pship_1065", "il_1065_recap_inv_crd", "1001", this.txtIl1065RecapInvCrd);
@@ -286,9 +287,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             string strHelpFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFilename != "")
                 {
