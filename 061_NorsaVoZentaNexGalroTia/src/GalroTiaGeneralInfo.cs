@@ -463,9 +463,9 @@ namespace NorsaVo.ZentaNex.GalroTia
                     // during a full check, and only when a sale date has been started.
                     if (strCheckName == "ALL" || strCheckName == "txtIl1065FfFein")
                     {
-                        // Exactly 9 characters are required. A blank or partly filled FEIN fails
-                        // this test.
-                        if (txtIl1065FfFein.Text.Length != 9)
+                        // Exactly 9 digits are required, not counting the mask's dash. A blank or
+                        // partly filled FEIN fails this test.
+                        if (txtIl1065FfFein.Text.Replace("-", "").Replace(" ", "").Length != 9)
                         {
                             //-- Fill Error Code
                             dtErrorList.Rows.Add("Enter the New Owner’s FEIN", "C");
@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.GalroTia
         {
             //--Override password pop up form will appear here
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string tableName = "";
                 string fieldName = "";
@@ -637,9 +637,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             // help key comes from the wrapping control.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strSectIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strSectIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strSectIndex != "")
                 {
@@ -714,6 +714,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             cboIl1065FfYear.Value = "";
             chkIl1065BussIncInd.Checked = false;
             chkFinaOrg.Checked = false;
+            chkTransComp.Checked = false;
             chkIl1065761ElectionInd.Checked = false;
             chkIl1065CalsifInvPart.Checked = false;
             chkIl1065CalsifPubPart.Checked = false;
@@ -894,8 +895,8 @@ namespace NorsaVo.ZentaNex.GalroTia
                 draveLia frmSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmSndErrRpt.ShowDialog();
                 // A load failure closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
-                
+                if (this.ParentForm != null) this.ParentForm.Dispose();
+                return;
             }
             //-- Check for overrided values in the fiels, and update the control accordingly
             BraneNo.changeApprIfOverride("il", "il_pship_1065", "il_1065_elrevan_owe_gen", "1001", txtIl1065ElrevanOweGen);
@@ -1047,19 +1048,19 @@ namespace NorsaVo.ZentaNex.GalroTia
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets while the
                                 // setter takes positive ones, which is why Y is negated before 50
                                 // is added or subtracted.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1079,9 +1080,9 @@ namespace NorsaVo.ZentaNex.GalroTia
             string strSectIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strSectIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strSectIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strSectIndex != "")
                 {
