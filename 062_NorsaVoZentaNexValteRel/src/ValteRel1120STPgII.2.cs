@@ -302,9 +302,9 @@ namespace NorsaVo.ZentaNex.ValteRel
 			// the focused control is an unnamed inner editor box.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strNodeId = Convert.ToString(ActiveControl.Tag).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					strNodeId = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 				if (strNodeId != "")
@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.ValteRel
 			// stored values; a validation error stops the dialog from opening.
 			VerifyAndSaveCustomerInfo();
 
-			if (mblnErrFlag == false)
+			if (mblnErrFlag == false & mblnIsExceptionThrown == false)
 			{
 				string strOverRideName = "";
 				string strSchemaName = "";
