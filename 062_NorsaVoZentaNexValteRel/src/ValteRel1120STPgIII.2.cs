@@ -41,6 +41,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     draveLia.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -82,11 +83,11 @@ namespace NorsaVo.ZentaNex.ValteRel
             string strInputParameter = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strInputParameter = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strInputParameter = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -143,11 +144,11 @@ namespace NorsaVo.ZentaNex.ValteRel
             string strInputParameter = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strInputParameter = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strInputParameter = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             BraneNo.changeApprIfOverride("il", "il_scorp_1120s", "il_1120s_net_loss_ded", "1001", txtIl1120SNetLossDed);
