@@ -483,6 +483,7 @@ namespace NorsaVo.ZentaNex.ValteRel {
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        obj.Dispose();
                     }
                 }
             }
