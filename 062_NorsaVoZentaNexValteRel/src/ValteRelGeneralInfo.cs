@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     }
                     if (strCheckName == "ALL" || strCheckName == "txtIl1120SFfFein")
                     {
-                        if (this.txtIl1120SFfFein.Text.Length != 9)
+                        if (this.txtIl1120SFfFein.Text.Replace("-", "").Length != 9)
                         {
                             dtErrorDetail.Rows.Add("Enter the New Owner’s FEIN", "C");
                             errproSTIL.SetError(txtIl1120SFfFein, dtErrorDetail.Rows[dtErrorDetail.Rows.Count - 1]["ErrMessage"].ToString());
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.ValteRel
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag ==false)
+            if (mblnErrFlag ==false && mblnIsExceptionThrown == false)
             {
                 string strForm = "";
                 string strFormName = "";
@@ -506,8 +506,8 @@ namespace NorsaVo.ZentaNex.ValteRel
             string strToolTips = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strToolTips = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strToolTips = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strToolTips = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strToolTips = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strToolTips != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strToolTips;
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                 mblnIsExceptionThrown = true;
                 draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 jalriFenErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             BraneNo.changeApprIfOverride("il", "il_scorp_1120s", "il_1120s_elrevan_owe_gen", "1001", txtIl1120SElrevanOweGen);
         }
@@ -844,16 +844,16 @@ namespace NorsaVo.ZentaNex.ValteRel
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -869,8 +869,8 @@ namespace NorsaVo.ZentaNex.ValteRel
             string strTags = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strTags = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTags = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTags != "")
                 {
                     DataTable dtTags = new DataTable();
