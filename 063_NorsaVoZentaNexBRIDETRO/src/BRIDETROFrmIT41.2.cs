@@ -146,7 +146,8 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                 mblnIsExceptionThrown = true;
                 draveLia shwErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 shwErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
 
             // Both summaries are refreshed outside the try block, on every load.
@@ -189,14 +190,14 @@ namespace NorsaVo.ZentaNex.BRIDETRO
             string strCntrlName = "";
 
             // A help topic comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strCntrlName = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCntrlName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -509,11 +510,11 @@ namespace NorsaVo.ZentaNex.BRIDETRO
             string strCntrlName = "";
             if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strCntrlName = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCntrlName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -531,9 +532,9 @@ namespace NorsaVo.ZentaNex.BRIDETRO
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The custom paging and arrow steps apply only while this scroll state bit is set.
+            // The custom paging and arrow steps apply only while a scroll bar is shown.
             // Otherwise keys go straight to the base handling.
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if ((keyData == Keys.Next))
                 {
@@ -541,27 +542,27 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                     // positive ones, so the sign is flipped before the step is added. For example,
                     // a current Y of -120 becomes 120 + 50 = 170, which scrolls 50 pixels further
                     // down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if ((keyData == Keys.Prior))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if ((keyData == Keys.Down))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if ((keyData == Keys.Up))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if ((keyData == Keys.Right))
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if ((keyData == Keys.Left))
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs after the manual scroll, so normal dialog key
                 // processing such as focus movement is kept.
