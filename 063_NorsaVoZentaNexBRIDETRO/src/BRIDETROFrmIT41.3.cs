@@ -54,6 +54,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                 }
                 frmBRIDETROMultiEntrySummary frmBRIDETROMultiEntrySummaryObj = new frmBRIDETROMultiEntrySummary(fSBtblName, fSBfldName, fSBfldValue, fSBTitleInStr, fDtOverRides);
                 frmBRIDETROMultiEntrySummaryObj.ShowDialog();
+                frmBRIDETROMultiEntrySummaryObj.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 {
                     CalculateRefundMeter();
@@ -456,6 +457,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadObj.Dispose();
                     }
                 }
             }
@@ -569,6 +571,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                         {
                             talsaNorNew talsaNorNewObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNewObj.ShowDialog();
+                            talsaNorNewObj.Dispose();
                             // Overrides are deleted only when the warning dialog sets the shared
                             // confirm flag; declining leaves the data and the displayed values
                             // unchanged.
