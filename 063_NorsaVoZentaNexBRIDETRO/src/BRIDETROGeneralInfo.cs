@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
             txtIn1041OtherExpl.Text = "";
             chkIn1041ESBTInd.Checked = false;
             chkIn1041AdminExpInd.Checked = false;
+            chkIn1041AmendInd.Checked = false;
             chkIn1041OtherInd.Checked = false;
             chkIn1041FinalDecInd.Checked = false;
             chkIn1041NonresInd.Checked = false;
@@ -243,7 +244,8 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
