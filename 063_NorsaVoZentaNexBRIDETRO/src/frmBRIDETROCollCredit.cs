@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO {
 				string empty = string.Empty;
 				// When no reference row matches the institution, the code stays empty and an empty
 				// in_1041_codes is written rather than the save failing.
-				DataTable dataTable = XMLConnect.XMLQuery("select in_codes from ref_in_college_credit_stin where in_institution='" + cboInCcorpInstitution.Value.ToString().ToUpper()
+				DataTable dataTable = XMLConnect.XMLQuery("select in_codes from ref_in_college_credit_stin where in_institution='" + Convert.ToString(cboInCcorpInstitution.Value).ToUpper()
 					.Trim() + "'");
 				if (dataTable.Rows.Count > 0) {
 					empty = dataTable.Rows[0]["in_codes"].ToString();
@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO {
 				XMLFormConnect.XMLQuery(strQueryClause);
 			} catch (Exception ex) {
 				mblnIsExceptionThrown = true;
+				mblnErrFlag = true;
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				Dispose();
@@ -505,6 +506,8 @@ namespace NorsaVo.ZentaNex.BRIDETRO {
 		/// unblocks it.
 		/// </summary>
 		private void ResetAllErrProMsgs() {
+			errproSTIN1041.Clear();
+			cboInCcorpInstitution.Appearance.BackColor = Color.White;
 			mblnErrFlag = false;
 			mblnIsBlockValidation = true;
 		}
