@@ -125,7 +125,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 				_with3.ShowDialog();
 				// After the error report closes, the whole hosting form is disposed rather than
 				// leaving the screen in a partly loaded state.
-				ParentForm.Dispose();
+				if (ParentForm != null)
+					ParentForm.Dispose();
 			}
 		}
 
@@ -161,8 +162,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 			// Several keys may be joined with '#', and each becomes one row of the help table.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
-					helpKey = ActiveControl.Tag.ToString().Trim(); else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
+					helpKey = ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					helpKey = ActiveControl.Parent.Tag.ToString().Trim();
 				if (helpKey != "")
 				{
@@ -284,8 +285,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string helpKey = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
-					helpKey = ActiveControl.Tag.ToString().Trim(); else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
+					helpKey = ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					helpKey = ActiveControl.Parent.Tag.ToString().Trim();
 				if (helpKey != "")
 				{
