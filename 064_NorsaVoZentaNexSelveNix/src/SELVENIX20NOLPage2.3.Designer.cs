@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             ultraButton11.Appearance = appearance20;
             ultraButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoftExtended;
             ultraButton11.Key = "SCRATCH";
-            ultraButton11.Tag = "IN CCORP 20NOL#5th year (Column 4)#in_ccorp_selviria0NOL#in_ccorp_NOL_loss_ded6#1001";
+            ultraButton11.Tag = "IN CCORP 20NOL#6th year (Column 4)#in_ccorp_selviria0NOL#in_ccorp_NOL_loss_ded6#1001";
             this.txtInCcorpNolLossDed6.ButtonsRight.Add(ultraButton11);
             this.txtInCcorpNolLossDed6.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInCcorpNolLossDed6.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
