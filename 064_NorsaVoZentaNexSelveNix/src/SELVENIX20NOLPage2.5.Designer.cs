@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             this.txtInCcorpNolLossDed3.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtInCcorpNolLossDed3.ShowInkButton = Infragistics.Win.ShowInkButton.WhenInkAvailable;
             this.txtInCcorpNolLossDed3.Size = new System.Drawing.Size(105, 15);
-            this.txtInCcorpNolLossDed3.TabIndex = 13;
+            this.txtInCcorpNolLossDed3.TabIndex = 32;
             this.txtInCcorpNolLossDed3.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtInCcorpNolLossDed3.Tag = "303501072";
             this.txtInCcorpNolLossDed3.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
