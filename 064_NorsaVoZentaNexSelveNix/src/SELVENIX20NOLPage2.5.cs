@@ -60,9 +60,9 @@ namespace NorsaVo.ZentaNex.SelveNix
             strJALVOTIXHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strJALVOTIXHelpFile = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strJALVOTIXHelpFile = ActiveControl.Parent.Tag.ToString().Trim();
 
 
@@ -335,9 +335,9 @@ namespace NorsaVo.ZentaNex.SelveNix
             strJALVOTIXHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strJALVOTIXHelpFile = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strJALVOTIXHelpFile = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strJALVOTIXHelpFile != "")
