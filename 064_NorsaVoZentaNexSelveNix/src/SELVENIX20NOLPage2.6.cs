@@ -59,20 +59,20 @@ namespace NorsaVo.ZentaNex.SelveNix
                     {
                         //Bug 9998 : providing page up, page donw keys use with comboboxes and controls which has scrollbar
                         //this.AutoScrollPosition will calcualte the vertical and horizontal position of the scroll bars
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
 
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets, while
-                                // the setter takes positive ones, so Y is negated first. For
+                                // the setter takes positive ones, so X and Y are negated first. For
                                 // example, a page scrolled 120 down reads -120 and becomes 170.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -206,35 +206,35 @@ namespace NorsaVo.ZentaNex.SelveNix
         //Bug 9998 : Keyboard shortcut keys functionality
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            //GetScrollState() method returns whether the control has HorizontalScrollBar or not.. Used bit mask to get that
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            //GetScrollState() method returns whether the control has VerticalScrollBar or not.. Used bit mask to get that
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 //this.AutoScrollPosition will calcualte the vertical and horizontal position of the scroll bars
                 if (keyData == Keys.Next)
                 {
-                    // Page keys step 50 pixels and arrow keys step 5. Y is negated because
+                    // Page keys step 50 pixels and arrow keys step 5. X and Y are negated because
                     // AutoScrollPosition reads back as negative.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, (this.AutoScrollPosition.Y));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, (-this.AutoScrollPosition.Y));
                 }
                 // The key is always passed on to the base handler as well, so normal dialog key
                 // handling still runs after the scroll.
