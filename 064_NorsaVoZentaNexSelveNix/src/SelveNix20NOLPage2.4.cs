@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 // The report dialog is modal. It must close before the parent form is disposed, so
                 // the user sees the report while the form still exists.
                 frmSendReport.ShowDialog();
+                frmSendReport.Dispose();
                 // Any failure during the load, including a single bad column name among the many
                 // in the query, ends the whole parent form rather than leaving a half-filled
                 // screen open.
