@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             VerifyAndSaveCustomerInfo();
             bool blnIsCCorp = false;
             //CHECK IF NO ERROR IN M2 CALCULATIONS IS FOUND..
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormName;
                 string strGrandTot;
@@ -271,12 +271,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//HELP
             {
                 //On entering above field, check if any index number is present if so display help..
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
                 //As some field do have index name..
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -297,25 +297,25 @@ namespace NorsaVo.ZentaNex.SelveNix
         protected override bool ProcessDialogKey(Keys keyData) //SCROLL
         {
             //Only when scroll is present run the code
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
 
                 if (keyData == Keys.Prior)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
 
                 if (keyData == Keys.Down)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 5));
 
                 if (keyData == Keys.Up)
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 5));
 
                 if (keyData == Keys.Right)
-                    AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X + 50), -AutoScrollPosition.Y);
 
                 if (keyData == Keys.Left)
-                    AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X - 50), -AutoScrollPosition.Y);
 
                 return base.ProcessDialogKey(keyData);
             }
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.SelveNix
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lnkLblClickName = (LinkLabel)sender;
                 if (lnkLblClickName.Tag.ToString().Trim() != "")
@@ -587,16 +587,16 @@ namespace NorsaVo.ZentaNex.SelveNix
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, ((-AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 {
                     VerifyAndSaveCustomerInfo();
                     //CHECK IF NO ERROR IN M2 CALCULATIONS IS FOUND..
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strFormName;
                         string strGrandTot;
