@@ -1042,16 +1042,16 @@ namespace NorsaVo.ZentaNex.SelveNix
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets, while
-                                // the setter takes positive ones. The Y value is therefore negated
+                                // the setter takes positive ones. X and Y are therefore negated
                                 // before adding, for example a getter Y of -100 becomes 100 + 50 =
                                 // 150.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else
                                 if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                         }
@@ -1165,32 +1165,32 @@ namespace NorsaVo.ZentaNex.SelveNix
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else
                     if (keyData == System.Windows.Forms.Keys.Prior)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     }
                     else
                         if (keyData == System.Windows.Forms.Keys.Down)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                         }
                         else
                             if (keyData == System.Windows.Forms.Keys.Up)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                             }
                             else
                                 if (keyData == System.Windows.Forms.Keys.Right)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                                 }
                                 else
                                     if (keyData == System.Windows.Forms.Keys.Left)
                                     {
-                                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                                     }
                 return base.ProcessDialogKey(keyData);
             }
