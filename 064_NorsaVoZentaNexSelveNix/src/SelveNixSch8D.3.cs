@@ -126,9 +126,9 @@ namespace NorsaVo.ZentaNex.SelveNix {
                     {
                         if (BraneNo.IsValidZip(cboInSch8dCorpSt.Value.ToString(), strZipCode) == 0)
                         {
-                            dtErr.Rows.Add("Please select any state", "C");
-                            errproSTIN.SetError(cboInSch8dCorpSt, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
-                            cboInSch8dCorpSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                            dtErr.Rows.Add("Please enter the valid zip code", "C");
+                            errproSTIN.SetError(txtInSch8dCorpZip, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                            txtInSch8dCorpZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
@@ -318,9 +318,9 @@ namespace NorsaVo.ZentaNex.SelveNix {
             string strControlHelpTag = "";
             // Use the parent control's tag as well, so that more than one help file can be launched.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
-                    strControlHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+                    strControlHelpTag = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlHelpTag != "") {
                     DataTable dtTagNames = new DataTable();
@@ -369,9 +369,9 @@ namespace NorsaVo.ZentaNex.SelveNix {
         public void showHelpOnIndex() {
             string strControlHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strControlHelpTag != "") {
                     // The global is set before the label is moved, so it already holds the value
