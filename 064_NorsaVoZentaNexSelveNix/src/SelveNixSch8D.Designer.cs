@@ -759,7 +759,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             this.txtInSch8dTaxPaid.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInSch8dTaxPaid.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInSch8dTaxPaid.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
-            this.txtInSch8dTaxPaid.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Integer;
+            this.txtInSch8dTaxPaid.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
             this.txtInSch8dTaxPaid.InputMask = "{double:11.2}";
             this.txtInSch8dTaxPaid.Location = new System.Drawing.Point(384, 298);
             this.txtInSch8dTaxPaid.Margin = new System.Windows.Forms.Padding(0);
