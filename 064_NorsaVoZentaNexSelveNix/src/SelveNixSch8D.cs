@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 
     /// <summary>
     /// Holds the screen mode as text. Reset compares it case-insensitively with ADD and EDIT. It
-    /// starts null, so it has to be set before the reset menu runs.
+    /// starts null, and reset does nothing until it is set.
     /// </summary>
     private string mstrAction = null;
     private int mstrRecordId = 0;
@@ -448,7 +448,11 @@ namespace NorsaVo.ZentaNex.SelveNix
       // Reset depends on the current mode. In ADD mode it only blanks the form. In EDIT mode it
       // blanks the form and then reloads the stored record, so the entry goes back to its saved
       // values rather than staying empty. Any other mode value leaves the screen untouched.
-      // ToUpper is called on mstrAction, so a mode must be set before this menu item is used.
+      // When no mode has been set yet, the screen is also left untouched.
+      if (mstrAction == null)
+      {
+        return;
+      }
       if (mstrAction.ToUpper().ToString() == "ADD")
       {
         ClearInputScreen();
