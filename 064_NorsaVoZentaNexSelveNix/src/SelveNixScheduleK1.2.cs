@@ -266,19 +266,17 @@ namespace NorsaVo.ZentaNex.SelveNix
         private void cmdAddbakadd_Click(object sender, System.EventArgs e)
         {
             int dblGentProrataPct = 0;
-            // This query has no where clause, so the figure passed to the Add dialog always comes
-            // from the first row of in_scorp_schdK1, whichever shareholder is open. If the table
-            // is empty, 0 is passed.
-            string strQueryForProrataPct = "select in_scorp_schdK1ID,in_scorp_share_fin from in_scorp_schdK1";
+            // The prorata figure is read after VerifyAndSaveCustomerInfo runs, so the value
+            // handed to the dialog reflects the saved current shareholder.
+            VerifyAndSaveCustomerInfo();
+            // The figure passed to the Add dialog comes from the row of the shareholder that is
+            // open. If no row is found, 0 is passed.
+            string strQueryForProrataPct = "select in_scorp_schdK1ID,in_scorp_share_fed_pro_perct from in_scorp_schdK1 where in_scorp_schdK1ID=" + mintRecordID.ToString();
             DataTable DataTableForProrataPct = XMLFormConnect.XMLQuery(strQueryForProrataPct);
             if (DataTableForProrataPct.Rows.Count > 0)
             {
-                dblGentProrataPct = BraneNo.FormatInt(DataTableForProrataPct.Rows[0]["in_scorp_share_fin"].ToString());
+                dblGentProrataPct = BraneNo.FormatInt(DataTableForProrataPct.Rows[0]["in_scorp_share_fed_pro_perct"].ToString());
             }
-            // The prorata figure is read before VerifyAndSaveCustomerInfo runs. Any unsaved edit
-            // to the current shareholder is therefore not reflected in the value handed to the
-            // dialog.
-            VerifyAndSaveCustomerInfo();
             // For "ADD" the second argument is the shareholder record id and the third is the
             // prorata figure. This differs from the Edit calls, which pass the addback row id
             // second and the record id third.
