@@ -389,9 +389,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 			// name, and the parent's Tag otherwise.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) 
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					Value = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					Value = this.ActiveControl.Parent.Tag.ToString().Trim();	
 
 				if(Value !="")
@@ -457,9 +457,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) 
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					Value = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					Value = this.ActiveControl.Parent.Tag.ToString().Trim();	
 
 				if(Value !="")
