@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                         // the child tables first would leave those overrides with nothing to find
                         // them by.
                         XMLFormConnect.XMLQuery("delete from in_scorp_schdK1 where in_scorp_schdK1ID='" + dgvSchK1Summary.SelectedRows[0].Cells["k1f1120sid"].Value.ToString() + "'");
-                        XMLFormConnect.XMLQuery("delete from in_scorp_pass_crdts where in_scorp_pass_crdtsID='" + dgvSchK1Summary.SelectedRows[0].Cells["k1f1120sid"].Value.ToString() + "'");
+                        XMLFormConnect.XMLQuery("delete from in_scorp_pass_crdts where in_scorp_pass_crdts_id='" + dgvSchK1Summary.SelectedRows[0].Cells["k1f1120sid"].Value.ToString() + "'");
                        
                         // dtResData is a shared field and is overwritten by each lookup below.
                         // Each result is used before the next query replaces it.
