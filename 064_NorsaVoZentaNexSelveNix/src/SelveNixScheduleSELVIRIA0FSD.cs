@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			
 			for(int intLoop=0; intLoop<dgvIN20FSD.Rows.Count;intLoop++)
 			{
-				dtEntriesToDelete.Rows.Add(new object[]{dgvIN20FSD["INSchVK1SSN",intLoop].Value.ToString(),dgvIN20FSD["INSchVK1OwnName",intLoop].Value.ToString(),dgvIN20FSD["in_corp_sch_fsdID",intLoop].Value.ToString()});
+				dtEntriesToDelete.Rows.Add(new object[]{dgvIN20FSD["SchFSDRecFID",intLoop].Value.ToString(),dgvIN20FSD["SchFSDPayName",intLoop].Value.ToString(),dgvIN20FSD["in_corp_sch_fsdID",intLoop].Value.ToString()});
 			}
 
 			frmMultiEntryDelete frmDelMult=new frmMultiEntryDelete("IN","Schedule K1",false,dtEntriesToDelete);
@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			{
 				XMLFormConnect.XMLQuery("delete from in_corp_sch_fsd where in_corp_sch_fsdID='" + strcolRecIDtoDel[intLoopCount] + "'");
 			}
+			ReloadSELVIRIA0FSDSummary();
 			CalculateRefundMeter();
 		}
 	}
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 			try
 			{
 				string strSelect="select in_sch_fsd_reci_fid,in_sch_fsd_pay_name,in_sch_fsd_pay_fid,in_sch_fsd_perc_vot,in_sch_fsd_div,in_sch_fsd_div_code";
+				mintRecordID=BraneNo.FormatInt(dgvIN20FSD.SelectedRows[0].Cells["in_corp_sch_fsdID"].Value.ToString().Trim());
 				strSelect=strSelect + " from in_corp_sch_fsd where in_corp_sch_fsdID='" + dgvIN20FSD.SelectedRows[0].Cells["in_corp_sch_fsdID"].Value.ToString().Trim() + "'";
 				dtResData=XMLFormConnect.XMLQuery(strSelect);
 				if(dtResData.Rows.Count>0)
@@ -530,9 +532,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 		if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 		{
-			if(this.ActiveControl.Name!="")
+			if(this.ActiveControl.Name!="" && this.ActiveControl.Tag != null)
 				strHlpID=Convert.ToString(this.ActiveControl.Tag).Trim();
-			else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+			else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				strHlpID=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 		}
 
@@ -644,6 +646,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 				blnCancelScroll=false;
 			}
 		}
+		if(e is HandledMouseEventArgs)
+			((HandledMouseEventArgs)e).Handled=blnCancelScroll;
 	}
 
 
@@ -967,7 +971,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 				}
 				else
 				{
-					if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)==true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)==true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{						
 						if(e.KeyCode==Keys.Next)
 						{
@@ -1031,7 +1035,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 	protected override bool ProcessDialogKey(Keys keyData)
 	{
-		if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)==true)
+		if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)==true)
 		{
 			if(keyData==Keys.Next)
 			{
@@ -1072,9 +1076,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 		if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 		{
-			if(this.ActiveControl.Name!="")
+			if(this.ActiveControl.Name!="" && this.ActiveControl.Tag != null)
 				strHlpID=Convert.ToString(this.ActiveControl.Tag).Trim();
-			else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+			else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				strHlpID=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 		}
 
