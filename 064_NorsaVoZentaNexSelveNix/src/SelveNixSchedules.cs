@@ -339,19 +339,19 @@ namespace NorsaVo.ZentaNex.SelveNix
                         if (e.KeyCode == Keys.Down) { SendKeys.Send("{Tab}"); }
                         else if (e.KeyCode == Keys.Up) { SendKeys.Send("+{Tab}"); }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but must be set with positive
-                            // offsets, so Y is negated. For example, if scrolled 100 px down, Y
+                            // offsets, so X and Y are negated. For example, if scrolled 100 px down, Y
                             // reads -100 and the new position is 150, one 50 px page step.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -815,44 +815,44 @@ namespace NorsaVo.ZentaNex.SelveNix
         #region Key Press Events
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests whether the vertical scroll bar is shown. Only then do the
+            // GetScrollState tests whether the vertical scroll bar is shown. Only then do the
             // arrow and page keys scroll the panel: 5 px per arrow step, 50 px per page step or
             // sideways step.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return true;
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return true;
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
-                // While the scroll bar is shown, any other dialog key is reported as not handled
-                // without reaching the base class.
-                return false;
+                // While the scroll bar is shown, any other dialog key goes to the normal dialog
+                // processing.
+                return base.ProcessDialogKey(keyData);
             }
             else
             {
@@ -867,13 +867,13 @@ namespace NorsaVo.ZentaNex.SelveNix
         {
             string strCntrTage = "";
             // The help tag comes from the active control, or from its parent when the active
-            // control has no name, as with the inner box of a composite editor.
+            // control has no name or no tag, as with the inner box of a composite editor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strCntrTage = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else
-                { if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strCntrTage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); } }
+                { if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { strCntrTage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); } }
                 if (strCntrTage != "")
                 {
                     // The value has the form "SHOWHELP#<tag>". For example, the Less than 50%
@@ -955,8 +955,8 @@ namespace NorsaVo.ZentaNex.SelveNix
                 mblnIsExceptionThrown = true;
                 draveLia jalriFenSndEroRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expException.Message.ToString());
                 jalriFenSndEroRpt.ShowDialog();
-                // On a load error the hosting form is disposed, not just this control.
-                this.ParentForm.Dispose();
+                // On a load error the hosting form, if there is one, is disposed, not just this control.
+                if (this.ParentForm != null) { this.ParentForm.Dispose(); }
             }
             // The grids are reloaded outside the try block, so they refresh even when the header
             // query failed.
@@ -989,10 +989,10 @@ namespace NorsaVo.ZentaNex.SelveNix
             string strCntrTage = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strCntrTage = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else
-                { if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strCntrTage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); } }
+                { if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { strCntrTage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); } }
                 if (strCntrTage != "")
                 {
                     DataTable dtbHelpInfo = new DataTable();
@@ -1034,8 +1034,8 @@ namespace NorsaVo.ZentaNex.SelveNix
             jalriFenWarn.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
-                // Every schedule table is emptied, along with the worksheet rows of the two
-                // single-row tables.
+                // Every schedule table is emptied, along with the worksheet rows of those
+                // tables.
                 XMLFormConnect.XMLQuery("delete from in_ccorp_schedulePIC");
                 XMLFormConnect.XMLQuery("delete from in_ccorp_property");
                 XMLFormConnect.XMLQuery("delete from in_ccorp_scheduleH");
@@ -1044,6 +1044,9 @@ namespace NorsaVo.ZentaNex.SelveNix
                 XMLFormConnect.XMLQuery("delete from in_ccorp_college_cdt");
                 XMLFormConnect.XMLQuery("delete from in_scratchpad_info where table_name='in_ccorp_schedulePIC'");
                 XMLFormConnect.XMLQuery("delete from in_scratchpad_info where table_name='in_ccorp_frgn_div_wksht'");
+                XMLFormConnect.XMLQuery("delete from in_scratchpad_info where table_name='in_ccorp_property'");
+                XMLFormConnect.XMLQuery("delete from in_scratchpad_info where table_name='in_ccorp_scheduleH'");
+                XMLFormConnect.XMLQuery("delete from in_scratchpad_info where table_name='in_ccorp_college_cdt'");
                 // The recalculation comes before the reload so the meter reflects the deleted
                 // data, and the empty values are then shown.
                 CalculateRefundMeter();
