@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                     // scratch pad. An error flag from validation stops the scratch pad from
                     // opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string stateId = "";
                         string buttonText = "";
