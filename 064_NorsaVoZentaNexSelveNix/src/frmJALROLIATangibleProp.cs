@@ -55,6 +55,9 @@ namespace NorsaVo.ZentaNex.SelveNix {
 
             
             LoadStoredValues();
+            if (this.IsDisposed) {
+                return;
+            }
 
             this.txtInCcorpPropRecpName.Enter += new EventHandler(AfterInfraTextBoxEnter);
             this.txtInCcorpPropRecpName.Leave += new EventHandler(AfterInfraTextBoxLeave);
@@ -235,7 +238,7 @@ namespace NorsaVo.ZentaNex.SelveNix {
                 if (objActiveControl.ButtonsRight.Count == 1) {
                     if (objActiveControl.ButtonsRight[0].Key == "SCRATCH") {
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false) {
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false) {
                             String strScreenCode = "";
                             String strScreenName = "";
                             String strTableName = "";
@@ -399,6 +402,7 @@ namespace NorsaVo.ZentaNex.SelveNix {
                     objdraveLia.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("in", "in_ccorp_property", "in_ccorp_prop_sch_elrevan", mstrRecordID, txtInCcorpPropSchElrevan);
             }
