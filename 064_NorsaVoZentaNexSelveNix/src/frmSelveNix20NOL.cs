@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                     {
                         //---Instead of saving to xml and restoring from xml for scratchpad switching, save here, call the scratchpad and load here
                         VerifyAndSaveCustomerInfo();
-                        if (!(mblnErrFlag))
+                        if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
                         {
                             // The button Tag must hold at least four '#'-separated parts: screen
                             // name, path, alias and the fourth value. Fewer parts throw.
@@ -388,6 +388,9 @@ namespace NorsaVo.ZentaNex.SelveNix
                     blncancel = false;
                 }
             }
+            HandledMouseEventArgs objHandledArgs = e as HandledMouseEventArgs;
+            if (blncancel && objHandledArgs != null)
+                objHandledArgs.Handled = true;
         }
         //SECTION Command Buttons Events Begin
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
@@ -672,12 +675,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             //Assign Ctrl name and call help
             string strHelp = "";
             // Help text comes from the control's Tag, or from its parent's Tag when the control
-            // has no name. A '#' in it splits it into several help file rows.
+            // has no name or no Tag. A '#' in it splits it into several help file rows.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelp = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
