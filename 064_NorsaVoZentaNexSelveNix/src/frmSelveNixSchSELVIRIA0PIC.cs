@@ -462,6 +462,8 @@ namespace NorsaVo.ZentaNex.SelveNix
                     BlockScroll = false;
                 }
             }
+            if (BlockScroll && e is HandledMouseEventArgs)
+                ((HandledMouseEventArgs)e).Handled = true;
         }
         #endregion
 
@@ -542,6 +544,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicPayName.Text == "")
                 {
                     errproCCorpSchPic.SetError(txtInSchPicPayName, "Please enter valid paying entity name.");
+                    mdatValFlag.Rows.Add("Please enter valid paying entity name.", "C");
                     txtInSchPicPayName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -553,6 +556,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicPayFid.Text == "")
                 {
                     errproCCorpSchPic.SetError(txtInSchPicPayFid, "Please enter valid paying entity FEIN.");
+                    mdatValFlag.Rows.Add("Please enter valid paying entity FEIN.", "C");
                     txtInSchPicPayFid.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -564,6 +568,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicReciName.Text == "")
                 {
                     errproCCorpSchPic.SetError(txtInSchPicReciName, "Please enter valid recipient name.");
+                    mdatValFlag.Rows.Add("Please enter valid recipient name.", "C");
                     txtInSchPicReciName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -575,6 +580,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicReciFid.Text == "")
                 {
                     errproCCorpSchPic.SetError(txtInSchPicReciFid, "Please enter valid recipient FEIN.");
+                    mdatValFlag.Rows.Add("Please enter valid recipient FEIN.", "C");
                     txtInSchPicReciFid.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -586,6 +592,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (cboInSchPicStatCtry.SelectedIndex < 1)
                 {
                     errproCCorpSchPic.SetError(cboInSchPicStatCtry, "Please select the state or country of domicile.");
+                    mdatValFlag.Rows.Add("Please select the state or country of domicile.", "C");
                     cboInSchPicStatCtry.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -597,6 +604,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (cboInSchPicRelaCode.SelectedIndex < 0)
                 {
                     errproCCorpSchPic.SetError(cboInSchPicRelaCode, "Please select the relationship code.");
+                    mdatValFlag.Rows.Add("Please select the relationship code.", "C");
                     cboInSchPicRelaCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -608,6 +616,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (cboInSchPicExceCode.SelectedIndex < 0)
                 {
                     errproCCorpSchPic.SetError(cboInSchPicExceCode, "Please select the exception code.");
+                    mdatValFlag.Rows.Add("Please select the exception code.", "C");
                     cboInSchPicExceCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -619,6 +628,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicElrevanPaid.Text!="" && BraneNo.FormatAmount(txtInSchPicElrevanPaid.Text) <= 0)
                 {
                     errproCCorpSchPic.SetError(txtInSchPicElrevanPaid, "Please enter the valid amount paid.");
+                    mdatValFlag.Rows.Add("Please enter the valid amount paid.", "C");
                     txtInSchPicElrevanPaid.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -630,6 +640,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 if (txtInSchPicAddbackElrevan.Text != "" && BraneNo.FormatAmount(txtInSchPicAddbackElrevan.Text) <= 0)
                 {
                     errproCCorpSchPic.SetError(txtInSchPicAddbackElrevan, "Please enter the valid addback amount.");
+                    mdatValFlag.Rows.Add("Please enter the valid addback amount.", "C");
                     txtInSchPicAddbackElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -833,9 +844,9 @@ namespace NorsaVo.ZentaNex.SelveNix
             String strActiveControl = "";
             if ((this.ActiveControl.Tag != null)||(this.ActiveControl.Parent.Tag!=null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveControl = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveControl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strActiveControl != "")
