@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                     txtTemp.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strTableName, strTextboxName, strTableColumnName, strCalculationType, strRecordId;
                         string[] strTextBoxTag = txtTemp.ButtonsRight[0].Tag.ToString().Split('#');
@@ -641,6 +641,9 @@ namespace NorsaVo.ZentaNex.SelveNix
         private void ResetAllErrProMsgs()
         {
             mblnErrFlag = false;
+            errproCCorpSchF.Clear();
+            txtInCcorpSchdfSource.Appearance.BackColor = Color.White;
+            txtInCcorpPercent.Appearance.BackColor = Color.White;
 
             mblnIsBlockValidation = true;
         }
@@ -654,11 +657,11 @@ namespace NorsaVo.ZentaNex.SelveNix
             string strHelpFiles = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
