@@ -140,7 +140,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia frmrErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myEx.Message.ToString());
                 frmrErr.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
