@@ -141,12 +141,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
             //Show Error
             if (mblnErrFlag && dtErrFlags.Rows.Count > 0 && strCheckName == "ALL")
             {
-                // Clears the block flag before the dialog opens; the dialog takes focus, which
+                // Sets the block flag before the dialog opens; the dialog takes focus, which
                 // fires Leave handlers that test this flag.
-                mblnIsBlockValidation = false;
+                mblnIsBlockValidation = true;
                 NorsaVo.TalviRel.valvaNix frmFormErrMsg = new NorsaVo.TalviRel.valvaNix(
                 "IN", "IN Sales/Usetax", dtErrFlags);
                 frmFormErrMsg.ShowDialog();
+                mblnIsBlockValidation = false;
                 // If the user chooses to go on despite the errors, the markings are removed so the
                 // screen is not left shown in error.
                 if (frmFormErrMsg.mblnContinueWithErrors)
@@ -208,9 +209,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // itself has no name, as with the inner box of an editor.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = ActiveControl.Parent.Tag.ToString().Trim();
                 // Nothing happens when neither Tag gives a file name.
                 if (strHelpFile != "")
@@ -444,19 +445,19 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     {
                         // Page keys scroll only when the scroll bar is shown and focus is inside a
                         // text editor; elsewhere the key passes on.
-                        if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so the Y is negated and then moved 50 pixels; for
                                 // example a read value of -120 becomes 170.
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -556,33 +557,33 @@ namespace NorsaVo.ZentaNex.DaldeRix
         {
             // Arrow and page keys scroll by 5 and 50 pixels only while the scroll bar is shown;
             // the key is still passed to the base class either way.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The X part is negated and moved the same way as Y above; the read value is
                     // negative, the set value positive.
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
