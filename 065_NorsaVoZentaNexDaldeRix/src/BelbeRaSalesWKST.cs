@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 				llbINtotShare.Tag = "IT65";
 				label46.Text = "Other information from line 20 of federal K-1 related to investment interest and expenses not listed elsewhere......................................................................................................................";
 				label32.Text = "Total distributive share income received by the partnership from other partnerships, estates and trusts that were derived from or allocated to Indiana..................................................................................................";
-				label28.Text = "Worksheet for S Corporation Distributive Share Income, Deductions and Credits";
+				label28.Text = "Worksheet for Partnership Distributive Share Income, Deductions and Credits";
 
 			}
 			
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			else if(BraneNo.gstrProductFormType == "1065")
 			{
 				txtInScorpPortionInvstPolio.ButtonsRight[0].Tag = "IN PCORP WSHT#Portion of expenses related to investment portfolio income, including investment interest expense and other (federal non-itemized) deductions#in_pship_it65#in_pship_portion_invst_polio#1001";
-				txtInScorpInvestIntExp.ButtonsRight[0].Tag = "IN PCORP WSHT#Other information from line 17 of federal K-1 related to investment interest and expenses not listed elsewhere#in_pship_it65#in_pship_invest_int_exp#1001";
+				txtInScorpInvestIntExp.ButtonsRight[0].Tag = "IN PCORP WSHT#Other information from line 20 of federal K-1 related to investment interest and expenses not listed elsewhere#in_pship_it65#in_pship_invest_int_exp#1001";
 				txtInScorpDistShareLine13C.ButtonsRight[0].Tag = "IN PCORP WSHT#Total distributive share income received by the corporation from partnerships, estates and trusts that were derived from or allocated to Indiana#in_pship_it65#in_pship_dist_share_line13c#1001";
 				txtInScorpIndianaPssCrd.ButtonsRight[0].Tag = "IN PCORP WSHT#Total of Indiana state modifications to distributive share income#in_pship_it65#in_pship_indiana_pss_crd#1001";
 
