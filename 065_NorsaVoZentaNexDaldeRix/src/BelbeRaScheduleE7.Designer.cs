@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             this.txtInScorpNonTransRentEvry.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInScorpNonTransRentEvry.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInScorpNonTransRentEvry.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.SignedNumeric;
-            this.txtInScorpNonTransRentEvry.InputMask = "{double:11.3}";
+            this.txtInScorpNonTransRentEvry.InputMask = "{double:11.2}";
             this.txtInScorpNonTransRentEvry.Location = new System.Drawing.Point(487, 380);
             this.txtInScorpNonTransRentEvry.Margin = new System.Windows.Forms.Padding(0);
             appearance32.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             this.txtInScorpTransRentEvry.Name = "txtInScorpTransRentEvry";
             this.txtInScorpTransRentEvry.NonAutoSizeHeight = 0;
             this.txtInScorpTransRentEvry.Nullable = false;
-            this.txtInScorpTransRentEvry.NullText = " 0.000";
+            this.txtInScorpTransRentEvry.NullText = " 0.00";
             this.txtInScorpTransRentEvry.Padding = 0;
             this.txtInScorpTransRentEvry.PromptChar = ' ';
             this.txtInScorpTransRentEvry.RightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             this.txtInScorpTransPropEvry.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInScorpTransPropEvry.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtInScorpTransPropEvry.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.SignedNumeric;
-            this.txtInScorpTransPropEvry.InputMask = "{double:11.3}";
+            this.txtInScorpTransPropEvry.InputMask = "{double:11.2}";
             this.txtInScorpTransPropEvry.Location = new System.Drawing.Point(487, 308);
             this.txtInScorpTransPropEvry.Margin = new System.Windows.Forms.Padding(0);
             appearance41.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
