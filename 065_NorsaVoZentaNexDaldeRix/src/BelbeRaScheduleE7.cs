@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         {
             this.txtInScorpRevMilesIndi.Text = txtInScorpRevMilesIndi.NullText;
             this.txtInScorpRevMilesEvry.Text = txtInScorpRevMilesEvry.NullText;
+            this.txtInScorpTransRevEvry.Text = txtInScorpTransRevEvry.NullText;
             this.txtInScorpNonTransRevEvry.Text = txtInScorpNonTransRevEvry.NullText;
             this.txtInScorpNonTransRevIndiana.Text = txtInScorpNonTransRevIndiana.NullText;
             ResetAllErrProMsgs();
@@ -164,9 +165,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 NorsaVo.TalviRel.draveLia objdraveLia1;
                 objdraveLia1 = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia1.ShowDialog();
-                // A load failure closes the host form, which also happens when this runs from the
-                // constructor.
-                this.ParentForm.Dispose();
+                // A load failure closes the host form when the control already has one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -208,13 +209,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpMessage = "";
-            // If the active control has no Tag, its Name is non-empty and its parent has a Tag,
-            // the first branch still calls Tag.ToString() on a null value.
+            // The active control's own Tag is used when it has a name and a Tag; otherwise the
+            // parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpMessage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpMessage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strhelpMessage != "")
@@ -498,9 +499,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strhelpMessage = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpMessage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpMessage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strhelpMessage != "")
@@ -751,34 +752,34 @@ namespace NorsaVo.ZentaNex.DaldeRix
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
             // Scrolls by page and arrow keys only while a vertical scroll bar is shown
-            // (GetScrollState(2)); the key is still passed on to the base handler.
-            if (this.GetScrollState(2) != false)
+            // (ScrollStateVScrollVisible); the key is still passed on to the base handler.
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) != false)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative but is set as positive, hence the
                     // negation. Page keys move 50 px and arrows move 5 px.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
