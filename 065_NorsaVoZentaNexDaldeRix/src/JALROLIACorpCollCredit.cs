@@ -405,6 +405,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 						{
 							LoadStoredValues();
 						}
+						frmScratchPad.Dispose();
 					}
 				}
 			}
@@ -509,6 +510,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
 		private void cmdSubDelete_Click( Object sender, EventArgs e )
 		{
 			gbxINState.Visible =  false ;
+			mstrAction =  "" ;
+			Controls["cmdSubAdd"].Enabled =  true ;
+			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled =  true ;
+			ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled =  false ;
 			if( dgvINColCdt.SelectedRows.Count == 1 )
 			{
                 var frmWarning = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
@@ -966,7 +971,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 		private void OLTDeleteScreen_ContextMenu( Object sender, EventArgs e )
 		{
 			// With a single row, or the edit panel open, the user confirms and then deletes
-			// directly. With the panel open only the selected row is removed. Otherwise all rows
+			// directly. With the panel open only the record being edited is removed. Otherwise all rows
 			// are removed, and on this branch that is just the one row.
 			if( dgvINColCdt.Rows.Count == 1 || gbxINState.Visible == true )
 			{
@@ -977,7 +982,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
 					if( gbxINState.Visible == true )
 					{
-						strcolRecIDtoDel.Add( dgvINColCdt.SelectedRows[0].Cells["CollId"].Value.ToString().Trim() ) ;
+						strcolRecIDtoDel.Add( strRecordId.Trim() ) ;
 						ActionOnDeleteRecord(strcolRecIDtoDel);
 					}
 					else
