@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmJALROLIACorpSchEz frmJALROLIACorpSchEzObj1 = new frmJALROLIACorpSchEz("Add","0",strINCorpSchEZID.ToString(),"carryback");
             frmJALROLIACorpSchEzObj1.ShowDialog();
+            frmJALROLIACorpSchEzObj1.Dispose();
 
             ReloadINCryBckSummary();
 
