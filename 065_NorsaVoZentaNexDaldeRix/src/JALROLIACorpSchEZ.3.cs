@@ -137,7 +137,8 @@ public partial class JALROLIACorpSchEZ : UserControl
             mblnIsExceptionThrown = true;
             var draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, caughtException.Message.ToString());
             draveLia.ShowDialog();
-            ParentForm.Dispose();
+            if (ParentForm != null)
+                ParentForm.Dispose();
         }
     } 
     private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -150,9 +151,9 @@ public partial class JALROLIACorpSchEZ : UserControl
         var strHelp = "";
         if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 strHelp = (ActiveControl.Tag.ToString().Trim());
-            else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 strHelp = (ActiveControl.Parent.Tag.ToString().Trim());
             if (strHelp != "")
             {
@@ -350,9 +351,9 @@ public partial class JALROLIACorpSchEZ : UserControl
         var strHelp = "";
         if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
         {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 strHelp = (ActiveControl.Tag.ToString().Trim());
-            else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 strHelp = (ActiveControl.Parent.Tag.ToString().Trim());
             if (strHelp != "")
             {
