@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                   CalculateRefundMeter();
                   LoadStoredValues();
                   }
+                frmScratch.Dispose();
                 }
               }
             }
