@@ -340,8 +340,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
 
 
             // Attached only after LoadStoredValues, so a stored checkbox state applied during
-            // loading does not raise this handler. The group box state for the loaded value comes
-            // from IntializeControls, which runs before loading.
+            // loading does not raise this handler. The group box state for the loaded value is set
+            // by LoadStoredValues itself.
             chkInSchEZInd.CheckedChanged += new System.EventHandler(chkInSchEZInd_CheckedChanged);
             dgvINCarryback.DoubleClick += new EventHandler(dgvINCarryback_DoubleClick);
             dgvINCarryforw.DoubleClick += new EventHandler(dgvINCarryforw_DoubleClick);
