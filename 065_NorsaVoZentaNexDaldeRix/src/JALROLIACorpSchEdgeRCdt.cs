@@ -17,6 +17,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         #region ---- Class Global Variables
 
         string mstrAction = "";
+        string mstrEditId = "";
         string strQueryClause = "";
         string strQueryClause1 = "";
         DataTable dtResData1;
@@ -416,6 +417,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void cmdSubDelete_Click(object sender, EventArgs e)
         {
             gbxINState.Visible = false;
+            mstrAction = "";
+            this.Controls["cmdSubAdd"].Enabled = true;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             // The grid has MultiSelect off, so the count here is either 0 or 1.
             if (dgvINCorpEdgeRCdt.SelectedRows.Count == 1)
             {
@@ -541,10 +546,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        // In EDIT mode the target is whatever grid row is selected at save time.
-                        // This is the row LoadStoredValues read, as long as the selection has not
-                        // changed.
-                        strIdVal = dgvINCorpEdgeRCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim();
+                        // In EDIT mode the target is the record LoadStoredValues read.
+                        strIdVal = mstrEditId;
                     }
                     // This local variable hides the field of the same name. The field keeps the K1
                     // query from IntializeControls.
@@ -554,10 +557,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     strQueryClause = strQueryClause + ",in_corp_eco_ret_proj_no='" + txtINEdgeRProNum.Text + "'";
                     strQueryClause = strQueryClause + ",in_corp_eco_ret_proj_pin='" + txtINEdgeRProPIN.Text + "'";
                     strQueryClause = strQueryClause + ",in_corp_eco_ret_elrevan_claim='" + txtInEdgeRElrevanClaim.Text + "'";
-                    // The certification year goes into the statement unquoted, so it must be a
-                    // number. The blank item is ruled out by the SelectedIndex < 1 check in
-                    // ValidateInputs.
-                    strQueryClause = strQueryClause + ",in_corp_eco_ret_cert_yr=" + cboINEdgeRCertYr.Text;
+                    // The certification year is quoted like the other fields, so a blank year
+                    // still gives a well-formed statement.
+                    strQueryClause = strQueryClause + ",in_corp_eco_ret_cert_yr='" + cboINEdgeRCertYr.Text + "'";
 
                     strQueryClause = strQueryClause + " where in_corp_eco_ret_cdtID='" + strIdVal.ToString() + "'";
                     XMLFormConnect.XMLQuery(strQueryClause);
@@ -787,6 +789,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     if (dtResData.Rows.Count > 0)
                     {
                         intINFlag++;
+                        mstrEditId = dtResData.Rows[0]["in_corp_eco_ret_cdtID"].ToString().Trim();
                         strINRetFedId = dtResData.Rows[0]["in_corp_eco_ret_fed_id"].ToString().Trim();
                         cboINEdgeRFedID.Value = dtResData.Rows[0]["in_corp_eco_ret_fed_id"].ToString().Trim();
                         txtINEdgeRProNum.Text = dtResData.Rows[0]["in_corp_eco_ret_proj_no"].ToString();
