@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     strQuery = "update in_corp_occ_cdt set";
                     strQuery = strQuery + " in_corp_occ_fed_id='" + cboINFedID.Text + "'";
                     strQuery = strQuery + ",in_corp_occ_proj_no='" + txtINProNumber.Text + "'";
-                    strQuery = strQuery + ",in_corp_occ_cdtdedadd_code='" + cboINcredit.Value.ToString().ToUpper().Trim() + "'";
+                    strQuery = strQuery + ",in_corp_occ_cdtdedadd_code='" + Convert.ToString(cboINcredit.Value).ToUpper().Trim() + "'";
                     strQuery = strQuery + ",in_corp_occ_elrevan_claim='" + txtInElrevanClaimed.Text + "'";
                     strQuery = strQuery + ",in_corp_occ_certifi_year=" + cboINCertYr.Text;
                     strQuery = strQuery + " where in_corp_occ_cdtID='" + strRecId.ToString() + "'";
