@@ -171,8 +171,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 					NorsaVo.TalviRel.draveLia objForm =new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,objExp.Message.ToString());
 					objForm.ShowDialog();
 					this.Dispose();
+					return;
 				}
-				// These run after the try block even when the load failed, so they still receive
+				// These run after the try block when the load succeeded, and receive
 				// strRecordId and the three amount boxes.
 				NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("in", "in_wh18", "elrevan_of_disttri", strRecordId, txtAmtdist);
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("in", "in_wh18", "in_state_withheld", strRecordId, txtSttaxwh);
@@ -289,8 +290,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			// Index -1 clears the combo selection; the blank item stays in the list.
 			cboPayerState.SelectedIndex = -1;
 			txtPayerZip.Text=txtPayerZip.NullText;
-			// This box is reset with the payer ID box's NullText rather than its own.
-			txtPayerfid.Text=txtPayertid.NullText;
+			// This box is reset with its own NullText.
+			txtPayerfid.Text=txtPayerfid.NullText;
 
 			txtReciptid.Text=txtReciptid.NullText;
 			txtRecipfid.Text=txtRecipfid.NullText;
