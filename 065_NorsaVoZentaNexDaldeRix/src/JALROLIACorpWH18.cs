@@ -34,6 +34,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             {
                 talsaNorNew WarnBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 WarnBox.ShowDialog();
+                WarnBox.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from in_wh18 where in_wh18ID=" + dgvINItmWh18Cdts.SelectedRows[0].Cells["PayerID"].Value.ToString());
