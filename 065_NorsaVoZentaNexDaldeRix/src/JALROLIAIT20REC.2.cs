@@ -20,14 +20,14 @@ namespace NorsaVo.ZentaNex.DaldeRix
         {
             string strHelpFiles = "";
 
-            // Either Tag may be null; when the control has a name its own Tag is read, so a named
-            // control with a null Tag but a tagged parent throws here.
+            // Either Tag may be null; a named control with a Tag uses its own Tag, otherwise the
+            // parent's Tag is read.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // check it is a control or usercontrol
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFiles = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpFiles != "")
@@ -446,9 +446,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // check it is a control or usercontrol
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFiles = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpFiles != "")
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strDaignosticName = "";
                 string strDiagnosticPage = "";
