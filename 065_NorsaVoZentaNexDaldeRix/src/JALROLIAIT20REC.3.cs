@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     blnDoWork = true;
                 }
                 // Page Up and Page Down only scroll when the focused control sits inside an
-                // UltraTextEditor and the panel shows a horizontal scroll bar. Otherwise those
+                // UltraTextEditor and the panel shows a vertical scroll bar. Otherwise those
                 // keys are left unhandled.
                 if (blnDoWork)
                 {
@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     else
                     {
                         //  Handle scroll position
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -129,14 +129,14 @@ namespace NorsaVo.ZentaNex.DaldeRix
                                 // with positive ones, so negating Y gives the current offset
                                 // before moving it 50 pixels down. For example, a read-back Y of
                                 // -200 becomes a new position of 250.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // This is the same negation as Page Down, moving 50 pixels up.
                                 // WinForms clamps a negative result to the top.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmSP.Dispose();
                     }
                 }
             }
@@ -219,6 +220,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                         if (objFrm.ZipValue != "") {
                             this.txtLineACity.Text = objFrm.ZipValue.ToString();
                         }
+                        objFrm.Dispose();
                     }
                     else
                         this.txtLineACity.Text = dtblZip.Rows[0]["city"].ToString();
@@ -240,6 +242,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                         if (objFrm.ZipValue != "") {
                             this.txtLineBCity.Text = objFrm.ZipValue.ToString();
                         }
+                        objFrm.Dispose();
                     }
                     else
                         this.txtLineBCity.Text = dtblZip.Rows[0]["city"].ToString();
@@ -261,6 +264,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                         if (objFrm.ZipValue != "") {
                             this.txtLineCCity.Text = objFrm.ZipValue.ToString();
                         }
+                        objFrm.Dispose();
                     }
                     else
                         this.txtLineCCity.Text = dtblZip.Rows[0]["city"].ToString();
@@ -313,28 +317,28 @@ namespace NorsaVo.ZentaNex.DaldeRix
         //  Override the parent control key event handler and let this control's events trigger
         protected override bool ProcessDialogKey(Keys keyData) {
             //  here user pressed the page down key and making the cursor more visible
-            if (this.GetScrollState(ScrollStateHScrollVisible)) {
+            if (this.GetScrollState(ScrollStateVScrollVisible)) {
                 if (keyData == Keys.Next) {
                     // AutoScrollPosition reads back negative, so the Y value is negated before
                     // adding the step. Page keys step 50 pixels and arrow keys step 5.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down) {
                     // Arrow Up and Down scroll only 5 pixels, so the base handling can still move
                     // focus without the view jumping.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right) {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left) {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The scroll offset is changed first and then the key still goes to the base
                 // handler. The key is never swallowed here.
@@ -393,6 +397,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                             //  Show confirmation dialog
                             talsaNorNew frmWARN = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWARN.ShowDialog();
+                            frmWARN.Dispose();
 
                             //  check response from confirmation box
                             if (BraneNo.gblnWarningConfirmInd) {
@@ -414,6 +419,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // confirm with user about screen deletion
             talsaNorNew frmWARN = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Indiana Schedule E information?", 2);
             frmWARN.ShowDialog();
+            frmWARN.Dispose();
             if (BraneNo.gblnWarningConfirmInd) {
                 // This deletes every row of both schedule tables and their scratch pad entries.
                 // There is no parent-ID filter.
