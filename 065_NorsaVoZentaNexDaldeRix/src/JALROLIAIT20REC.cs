@@ -412,9 +412,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
 				mblnIsExceptionThrown = true;
 				draveLia blockObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
 				blockObj.ShowDialog();
-				// The report dialog is modal. After it closes, the hosting form is disposed, so a
-				// failed load closes the whole screen rather than leaving it half-filled.
-				this.ParentForm.Dispose();
+				// The report dialog is modal. After it closes, the hosting form, if there is one yet,
+				// is disposed, so a failed load closes the whole screen rather than leaving it half-filled.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 		
