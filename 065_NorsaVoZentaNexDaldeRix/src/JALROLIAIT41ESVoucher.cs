@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 
             IntializeControls();
             // The stored entry is loaded during construction, so a query failure here already
-            // shows the error report and disposes ParentForm.
+            // shows the error report and disposes ParentForm when there is one.
             LoadStoredValues();
 
             txtINIT41ESFidIncome.Enter += new EventHandler(AfterMaskedTextBoxEnter);
@@ -139,9 +139,12 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLiaObj.ShowDialog();
-                // After the report dialog closes, the hosting form is disposed, so the screen does
-                // not stay open in a half-loaded state.
-                ParentForm.Dispose();
+                // After the report dialog closes, the hosting form, if any, is disposed, so the
+                // screen does not stay open in a half-loaded state.
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
