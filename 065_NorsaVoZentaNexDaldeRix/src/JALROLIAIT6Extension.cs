@@ -705,7 +705,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 //Creates E-mail window with populated details
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
@@ -856,7 +857,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             ChkNewAddr.Checked = false;
             txtIndTaxId.Text = txtIndTaxId.NullText;
             txtInLocCd.Text = txtInLocCd.NullText;
-            txtInElrevanPaid.Text = txtInLocCd.NullText;
+            txtInElrevanPaid.Text = txtInElrevanPaid.NullText;
             txtInNoretExp.Text = "";
             // An index of -1 clears the selection, so the combo shows no value.
             cboQtrInd.SelectedIndex = -1;
@@ -875,7 +876,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             txtInLocCd.Appearance.BackColor = Color.White;
             errproSTIN.SetError(txtInLocCd, "");
             txtInElrevanPaid.Appearance.BackColor = Color.White;
-            errproSTIN.SetError(txtInLocCd, "");
+            errproSTIN.SetError(txtInElrevanPaid, "");
             cboQtrInd.Appearance.BackColor = Color.White;
             errproSTIN.SetError(cboQtrInd, "");
             cboNxtQtrInd.Appearance.BackColor = Color.White;
