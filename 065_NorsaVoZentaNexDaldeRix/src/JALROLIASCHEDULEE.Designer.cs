@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             editorButton3.Appearance = Appearance11;
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton3.Key = "SCRATCH";
-            editorButton3.Tag = "IN SCORP SCHE#Other gross business receipts not previously apportioned#in_scorp_schdE#in_scorp_oth_gross_buss#1001";
+            editorButton3.Tag = "IN SCORP SCHE#Direct premiums and annuities#in_scorp_schdE#in_scorp_premiums_annu#1001";
             this.txtInScorpPremiumsAnnu.ButtonsRight.AddRange(new Infragistics.Win.UltraWinEditors.EditorButton[] {
             editorButton3});
             this.txtInScorpPremiumsAnnu.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
