@@ -700,6 +700,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // finds errors unblocks it again.
             this.mblnErrFlag = false;
             this.mblnIsBlockValidation = true;
+            this.errproSTINSchE.Clear();
+            this.txtInScorpLocCity.Appearance.BackColor = System.Drawing.Color.White;
+            this.txtInScorpLocState.Appearance.BackColor = System.Drawing.Color.White;
+            this.txtInScorpNameBussAct.Appearance.BackColor = System.Drawing.Color.White;
         }
 
         #endregion
