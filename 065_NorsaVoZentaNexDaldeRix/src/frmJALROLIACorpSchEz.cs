@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                         // gives a new entry a record ID for the pad to attach to. If validation
                         // still fails, the pad does not open.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strBusCompFormName = "", strScrSection = "", strScrReferenceKey = "", strScrIdentifier = "", strRecordID = "";
 
@@ -584,9 +584,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     frmError.ShowDialog();
                     this.Dispose();
                 }
-                // Only the tax liability field's look is updated for scratch pad data here. The
-                // field name passed is "in_schEZ_elrevan_given".
-                BraneNo.changeApprIfScracthPad("in", "in_corp_schEZ_cryover", "in_schEZ_elrevan_given", strRecordID, txtInQualTaxLiab);
+                // Both amount fields have their look updated for scratch pad data here.
+                BraneNo.changeApprIfScracthPad("in", "in_corp_schEZ_cryover", "in_cry_qual_tax_liab", strRecordID, txtInQualTaxLiab);
+                BraneNo.changeApprIfScracthPad("in", "in_corp_schEZ_cryover", "in_cry_rema_exce_cdt", strRecordID, txtInRemaExceCdt);
             }
         }
         private void ClearInputScreen()
@@ -599,6 +599,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
         {
             mblnErrFlag = false;
             mblnIsBlockValidation = true;
+            errproSTIN.SetError(cboInEndYear, "");
+            cboInEndDay.Appearance.BackColor = Color.White;
+            cboInEndMonth.Appearance.BackColor = Color.White;
+            cboInEndYear.Appearance.BackColor = Color.White;
         }
 
         public DataTable GetSTHelpInfo()
