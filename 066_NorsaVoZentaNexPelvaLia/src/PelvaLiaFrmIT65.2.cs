@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.PelvaLia
 						}
 					else
 						{
-						if ( GetScrollState ( ( int )ScrollBars.Vertical ) )
+						if ( GetScrollState ( ScrollStateVScrollVisible ) )
 							{
 							// Page Up/Down are handled only inside UltraTextEditor hosts;
 							// elsewhere the key is left unhandled and passes on.
@@ -276,14 +276,14 @@ namespace NorsaVo.ZentaNex.PelvaLia
 									// positive values, so -Y + 50 scrolls down 50 pixels. When
 									// scrolled 200 pixels, Y reads -200 and the new position is
 									// 250.
-									this.AutoScrollPosition = new Point ( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50 ) ;
+									this.AutoScrollPosition = new Point ( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50 ) ;
 									e.Handled = true ;
 									}
 								else if ( e.KeyCode == Keys.Prior )
 									{
 									// Same sign flip as Page Down; this moves the view up 50
 									// pixels.
-									this.AutoScrollPosition = new Point ( this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50 ) ;
+									this.AutoScrollPosition = new Point ( -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50 ) ;
 									e.Handled = true ;
 									}
 								}
@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.PelvaLia
 								CalculateRefundMeter ( ) ;
 								LoadStoredValues ( ) ;
 								}
+							objScratchPad.Dispose ( ) ;
 
 							}
 						}
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.PelvaLia
 
 				frmPelvaLiaMultiEntrySummary objFrmOLTPINFedMultipleInputSummary = new frmPelvaLiaMultiEntrySummary ( objArrayFlds, objArrayFormatFlds, objArrayDefaultValues, objArrayProcessDetails, objComboDataTable ) ;
 				objFrmOLTPINFedMultipleInputSummary.ShowDialog ( ) ;
+				objFrmOLTPINFedMultipleInputSummary.Dispose ( ) ;
 
 				if ( BraneNo.gblnCanCallStateCalcInTabChange)
 					CalculateRefundMeter ( ) ;
@@ -463,6 +465,7 @@ namespace NorsaVo.ZentaNex.PelvaLia
 							{
 							talsaNorNew objtalsaNorNew = new talsaNorNew ( "Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2 ) ;
 							objtalsaNorNew.ShowDialog ( ) ;
+							objtalsaNorNew.Dispose ( ) ;
 
 							// Rows are deleted and totals recalculated only when the warning
 							// dialog leaves the confirm flag set.
