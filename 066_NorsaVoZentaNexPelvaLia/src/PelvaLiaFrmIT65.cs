@@ -29,6 +29,8 @@ namespace NorsaVo.ZentaNex.PelvaLia
             txtInPshipTotEdgeCdt.Text = "0.00";
             txtInPshipTotEdgeRCdt.Text = "0.00";
             txtInPshipOccCdt.Text = "0.00";
+            txtInPshipRefund.Text = "0.00";
+            txtInPshipOthPayments.Text = "0.00";
 
             txtInPshipTotNetInc.Appearance.BackColor = Color.White; 
             txtInPshipSalesUseTx.Appearance.BackColor = Color.White; 
@@ -120,9 +122,10 @@ namespace NorsaVo.ZentaNex.PelvaLia
                 mblnIsExceptionThrown = true; 
                 var frmErrHandler = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErrHandler.ShowDialog();
-                // After an error the parent form is disposed. The summary reloads below sit
-                // outside the try, so they still run.
+                // After an error the parent form is disposed, and the summary reloads below are
+                // skipped.
                 ParentForm.Dispose();
+                return;
             }
             // These reloads run on every load, whether or not a row was found.
             ReloadINSchdESummary();
@@ -161,14 +164,14 @@ namespace NorsaVo.ZentaNex.PelvaLia
         {
             string strMsgTxt = "";
             // The help text comes from the active control's own Tag when the control has a name.
-            // It falls back to the parent's Tag only when the control's Name is empty.
+            // It falls back to the parent's Tag when the control has no name or no Tag.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strMsgTxt = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strMsgTxt = ActiveControl.Parent.Tag.ToString().Trim();
                 }           
@@ -368,6 +371,9 @@ namespace NorsaVo.ZentaNex.PelvaLia
 
                     if (strCheckName == "ALL" || strCheckName == "txtInPshipZipcode")
                     {
+                        txtInPshipZipcode.Appearance.BackColor = Color.White;
+                        errproSTIN.SetError(txtInPshipZipcode, "");
+
                         // The ZIP must be exactly five characters after trimming. For example,
                         // "4625" or "462501" fails.
                         if (txtInPshipZipcode.Text.Trim().Length != 5)
@@ -524,11 +530,11 @@ namespace NorsaVo.ZentaNex.PelvaLia
             string strMsgTxt = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strMsgTxt = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strMsgTxt = ActiveControl.Parent.Tag.ToString().Trim();
                 }
