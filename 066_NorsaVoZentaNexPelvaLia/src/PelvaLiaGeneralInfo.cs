@@ -172,7 +172,8 @@ namespace NorsaVo.ZentaNex.PelvaLia
                 mblnIsExceptionThrown = true;
                 draveLia obrorexJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excExcep.Message.ToString());
                 obrorexJALVOTIXSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -203,9 +204,9 @@ namespace NorsaVo.ZentaNex.PelvaLia
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTag != "")
@@ -284,7 +285,8 @@ namespace NorsaVo.ZentaNex.PelvaLia
             DataTable dtErrInfo = new DataTable();
             dtErrInfo.Columns.Add("ErrMessage");
             dtErrInfo.Columns.Add("ErrType");
-            ResetAllErrProMsgs();
+            if (strCheckName == "ALL")
+                ResetAllErrProMsgs();
 
             if (strCheckName == "ALL" || strCheckName == "cboInPCounty")
             {
@@ -376,9 +378,9 @@ namespace NorsaVo.ZentaNex.PelvaLia
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTag != "")
                 {
