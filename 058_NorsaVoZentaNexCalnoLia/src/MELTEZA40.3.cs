@@ -93,6 +93,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia frmErrRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errors.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 // Check if months and food bank tax credits entered greater than 12 months and 250$ respectively
                 double dblGrossCDTMonth, dblGrossCDTClaimCost;
@@ -136,6 +138,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia frmErrRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errors.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
