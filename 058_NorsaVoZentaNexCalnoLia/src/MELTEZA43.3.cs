@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
                             this.strSubQueryClause += ",id_gross_relation='D'";
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                     this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                    this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                    this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                     this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                     this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                     this.strSubQueryClause = this.strSubQueryClause + " where id_grosscdt_wrkshtID =  '" + this.id_grosscdt_wrkshtID + "'";
@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_child_tax_cdtID = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                             this.strSubQueryClause = "update id_child_tax_cdt set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_dep_name= '" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_dep_name= '" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_tot_resi_months= '0'";
                             this.strSubQueryClause = this.strSubQueryClause + " where id_child_tax_cdtID = '" + this.id_child_tax_cdtID + "'";
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     {
                         this.id_child_tax_cdtID = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                         this.strSubQueryClause = "update id_child_tax_cdt set";
-                        this.strSubQueryClause = this.strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                        this.strSubQueryClause = this.strSubQueryClause + " id_dep_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                         this.strSubQueryClause = this.strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                         this.strSubQueryClause = this.strSubQueryClause + " where id_child_tax_cdtID =  '" + this.id_child_tax_cdtID + "'";
                         TalviRel.XMLFormConnect.XMLQuery(this.strSubQueryClause);
