@@ -271,9 +271,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string helpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (helpTag != "")
@@ -287,9 +287,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string helpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (helpTag != "")
