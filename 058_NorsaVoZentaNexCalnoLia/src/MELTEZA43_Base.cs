@@ -24,12 +24,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             strPRONextUserCtrlName = "";
             // The help key comes from the active control's Tag. It falls back to the parent's Tag
-            // only when the control has an empty Name. An empty or whitespace key shows no help.
+            // when the control has an empty Name or no Tag. An empty or whitespace key shows no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPRONextUserCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strPRONextUserCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strPRONextUserCtrlName != "")
                 {
@@ -49,9 +49,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             strPRONextUserCtrlName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPRONextUserCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strPRONextUserCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strPRONextUserCtrlName != "")
                 {
