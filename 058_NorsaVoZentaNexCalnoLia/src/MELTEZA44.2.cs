@@ -378,9 +378,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           strActiveControlTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           strActiveControlTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         if (strActiveControlTagValue != "")
@@ -398,9 +398,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
       string strActiveControlTagValue = "";
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           strActiveControlTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           strActiveControlTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
         if (strActiveControlTagValue != "")
