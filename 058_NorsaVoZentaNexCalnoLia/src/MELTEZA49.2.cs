@@ -203,11 +203,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strFileIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag and an unnamed one uses its parent's Tag. A
-                // null own Tag becomes "" through Convert.ToString and shows no help.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileIndex != "")
@@ -231,9 +230,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strFileIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileIndex != "")
