@@ -495,13 +495,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             string strHelpTextMessage = "";
 
-            // A named active control supplies its own Tag, and Convert.ToString gives "" for a
-            // null Tag. An unnamed control uses its parent's Tag.
+            // A named active control with a Tag supplies its own Tag; otherwise the parent's Tag
+            // is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTextMessage != "")
@@ -521,9 +521,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTextMessage != "")
