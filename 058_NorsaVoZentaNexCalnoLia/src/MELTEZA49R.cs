@@ -538,11 +538,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHlpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // When the active control has a name, its own Tag is used even if that Tag is
-                // null. Convert.ToString turns a null Tag into an empty string, and then no help
-                // is shown.
-                if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // When the active control has a name and a Tag, its own Tag is used; otherwise
+                // the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHlpFileName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHlpFileName;
@@ -557,8 +556,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHlpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHlpFileName != "")
                 {
                     DataTable dtHelpFiles = new DataTable();
