@@ -419,18 +419,16 @@ namespace NorsaVo.ZentaNex.CalnoLia
         {
             string strControlTag = "";
 
-            // The test passes if either Tag is non-null, but the branch taken depends on Name
-            // instead. A nameless control whose parent Tag is null throws NullReferenceException
-            // at the ToString call.
+            // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlTag != "")
                 {
@@ -454,10 +452,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")
