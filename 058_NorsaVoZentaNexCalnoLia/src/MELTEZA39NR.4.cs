@@ -381,6 +381,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 				// The region name is switched before the refund step so that a failure there is
 				// reported under its own stage.
@@ -399,6 +401,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception2.Message.ToString());
 					draveLia2.ShowDialog();
 					base.Dispose();
+					mblnErrFlag = true;
 				}
 			}
 		}
