@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // After an error the control disposes itself, which also triggers the Disposed
                 // handler that stores the in-memory data to file.
                 this.Dispose();
+                return;
             }
 
             //ScratchPad Update
@@ -317,6 +318,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 // The refund meter is recalculated in its own try block, so its failure is
                 // reported under its own region name even when the update succeeded.
@@ -333,6 +336,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex2.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
