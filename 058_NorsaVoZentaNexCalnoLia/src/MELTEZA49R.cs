@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // Any load failure disposes the control, which fires the Disposed handler that
                 // writes memory to the file.
                 this.Dispose();
+                return;
             }
             // Override styling is applied only after the stored value has been written into the
             // share box.
@@ -399,6 +400,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         
                     
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -413,6 +416,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia fsenderrorRpt = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     fsenderrorRpt.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
