@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // ShowDialog blocks until the user closes the report.
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // These lines run outside the try block, so an exception from this query goes to the
