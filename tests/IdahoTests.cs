@@ -810,5 +810,46 @@ namespace NorsaVo.Tests
             Assert.Contains("Tax 2,830", PdfText(lblForms[0]));
             frmMain.Dispose();
         }
+
+        /// <summary>A dependent whose first name holds an apostrophe gets Form 40's grocery credit row under that name.</summary>
+        [Fact]
+        public void Form40ListsAGroceryCreditRowForANameWithAnApostrophe()
+        {
+            string strReturn = NewReturn("518567897");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & dep_dependent='1' & first_name='D''ARCY' & last_name='BOISE' & ssn='518567898'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CalnoLia.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            DataGridView dgvGross = Find<DataGridView>(Node(Find<Control>(frmMain, "MELTEZA"), "ID40"), "dgvIDGross");
+            Assert.Equal("D'ARCY", dgvGross.Rows[0].Cells["id_gross_name"].Value);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Form 44 deleted from its menu shows no year of its nonrefundable credits, and a later save stores none.</summary>
+        [Fact]
+        public void Form44DeletedKeepsNoCreditYearOnASaveAfter()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "ID44");
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboYear = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId44NonrefYer1");
+            cboYear.SelectedIndex = 1;
+            Find<Control>(ucPage, "txtId44NonrefCrd1").Text = "100";
+            Save(ucPage);
+            Assert.NotEqual("", XMLFormConnect.XMLQuery("select id44_nonref_yer1 from id_44").Rows[0][0]);
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
+            Assert.Equal("", cboYear.Text);
+            Save(ucPage);
+            Assert.Equal("", XMLFormConnect.XMLQuery("select id44_nonref_yer1 from id_44").Rows[0][0]);
+            frmMain.Dispose();
+        }
     }
 }
