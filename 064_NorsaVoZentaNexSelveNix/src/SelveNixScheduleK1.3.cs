@@ -319,9 +319,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 						{
 							if(BraneNo.IsValidZip(cboInK1ShareState.Value.ToString(),strZip) == 0)
 							{
-								dtError.Rows.Add(new object[]{"Please select any state", "C"});
-								errproSTIN.SetError(cboInK1ShareState,dtError.Rows[dtError.Rows.Count-1]["ErrMessage"].ToString());
-								cboInK1ShareState.Appearance.BackColor =BraneNo.JALVOTIXErrColor;
+								dtError.Rows.Add(new object[]{"Please enter the valid zip code", "C"});
+								errproSTIN.SetError(txtInK1ShareZip,dtError.Rows[dtError.Rows.Count-1]["ErrMessage"].ToString());
+								txtInK1ShareZip.Appearance.BackColor =BraneNo.JALVOTIXErrColor;
 								mblnErrFlag = true;
 							}
 						}
