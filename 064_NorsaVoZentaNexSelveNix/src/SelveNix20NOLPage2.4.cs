@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.SelveNix
                 // Any failure during the load, including a single bad column name among the many
                 // in the query, ends the whole parent form rather than leaving a half-filled
                 // screen open.
-                ParentForm.Dispose();
+                if (ParentForm != null) ParentForm.Dispose();
             }
         }
 
