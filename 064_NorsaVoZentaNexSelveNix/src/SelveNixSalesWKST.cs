@@ -413,8 +413,8 @@ namespace NorsaVo.ZentaNex.SelveNix
                 TalviRel.draveLia objfrmJALVOTIXResetErrorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmJALVOTIXResetErrorReport.ShowDialog();
                 // Disposing the parent form closes the whole screen, not just this control.
-                // ParentForm must be non-null here.
-                this.ParentForm.Dispose();
+                // Under construction there is no parent form yet.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
