@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				ParentForm.Dispose();
+				if (ParentForm != null) ParentForm.Dispose();
 			}
 		}
 
