@@ -531,7 +531,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 					}
 					else
 					{
-						if (GetScrollState(2))
+						if (GetScrollState(ScrollStateVScrollVisible))
 						{
 							if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{
@@ -541,12 +541,12 @@ namespace NorsaVo.ZentaNex.SelveNix
 									// with positive ones, hence the negation. For example, Y =
 									// -100 read back is set as 150, scrolling 50 pixels further
 									// down.
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 									e.Handled = true;
 								}
 							}
@@ -683,34 +683,34 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateVScrollVisible))
 			{
 				// Page keys scroll by 50 pixels and Up/Down by 5. The key is still passed to the
 				// base class afterwards, so normal dialog-key handling also happens.
 				if (keyData == Keys.Next)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
 					// The same sign rule applies horizontally: X read as -30 is set as 80.
-					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
