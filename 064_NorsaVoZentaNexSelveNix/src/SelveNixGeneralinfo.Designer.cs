@@ -267,11 +267,11 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = ActiveControl.Tag.ToString().Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = ActiveControl.Parent.Tag.ToString().Trim();
 				}
@@ -481,11 +481,11 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = ActiveControl.Tag.ToString().Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = ActiveControl.Parent.Tag.ToString().Trim();
 				}
