@@ -462,12 +462,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             // non-empty Name, the next ToString call throws.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDeatils = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpDeatils = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -798,12 +798,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             string strHelpDeatils = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDeatils = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpDeatils = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
