@@ -603,9 +603,9 @@ namespace NorsaVo.ZentaNex.SelveNix
 		
 		if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 		{
-			if(this.ActiveControl.Name!="")
+			if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 				strHlpID=this.ActiveControl.Tag.ToString().Trim();
-			else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+			else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				strHlpID=this.ActiveControl.Parent.Tag.ToString().Trim();
 			
 		}
