@@ -256,5 +256,50 @@ namespace NorsaVo.Tests
             BraneNo.gstrPRONextUserCtrlName = "";
             frmMain.Dispose();
         }
+
+        /// <summary>IT-20 Schedule FSD: of two dividends added on the page, the one picked in the delete list is deleted and the list shows the other.</summary>
+        [Fact]
+        public void ForeignSourceDividendPickedFromSeveralIsDeleted()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("SelveNix.SelveNixScheduleSELVIRIA0FSD", strReturn);
+            foreach (string strPayer in new[] { "ALPHA HOLDINGS", "BETA HOLDINGS" })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "txtInSchFsdReciFid").Text = "351234567";
+                Find<Control>(frmMain, "txtInSchFsdPayName").Text = strPayer;
+                Find<Control>(frmMain, "txtInSchFsdPayFid").Text = "357654321";
+                Find<Control>(frmMain, "txtInSchFsdPercVot").Text = "60";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboInSchFsdDivCode").SelectedIndex = 0;
+                Save(frmMain);
+            }
+            Timer tmrDialog = Answer("frmMultiEntryDelete", frmDialog =>
+            {
+                frmDialog.Controls.OfType<ListView>().First().Items.Cast<ListViewItem>().First(lviRow => lviRow.SubItems[1].Text == "ALPHA HOLDINGS").Checked = true;
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdDelete")).PerformClick();
+            });
+            Find<Control>(frmMain, "SelveNixScheduleSELVIRIA0FSD").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(1, Find<DataGridView>(frmMain, "dgvIN20FSD").Rows.Count);
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_sch_fsd_pay_name from in_corp_sch_fsd");
+            Assert.Equal(new[] { "BETA HOLDINGS" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr["in_sch_fsd_pay_name"].ToString()).ToArray());
+        }
+
+        /// <summary>IT-20 Schedule 8D: a zip outside the state chosen is marked on the zip, not on the state.</summary>
+        [Fact]
+        public void EnterpriseZipOutsideItsStateIsMarkedOnTheZip()
+        {
+            Form frmMain = Open("SelveNix.SelveNixSch8D", NewReturn("IN1120SAMPLE"));
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboInSch8dCorpSt").Value = "IN";
+            Find<Control>(frmMain, "txtInSch8dCorpZip").Text = "90210";
+            Save(frmMain);
+            Control ctlScreen = Find<Control>(frmMain, "SelveNixSch8D");
+            var errScreen = (ErrorProvider)ctlScreen.GetType().GetField("errproSTIN", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "txtInSch8dCorpZip")));
+            Assert.Equal("", errScreen.GetError(Find<Control>(ctlScreen, "cboInSch8dCorpSt")));
+            frmMain.Dispose();
+        }
     }
 }
