@@ -396,20 +396,20 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                         e.Handled = true;
                         SendKeys.Send("+{Tab}");
                     }
-                    else if (e.KeyCode == Keys.Next && this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (e.KeyCode == Keys.Next && this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // AutoScrollPosition reads back as negative offsets but is set with
                         // positive ones, so the Y value is negated before moving the view 50
                         // pixels down.
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                         e.Handled = true;
                     }
-                    else if (e.KeyCode == Keys.Prior && this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (e.KeyCode == Keys.Prior && this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // Same negation as for Page Down, here moving the view 50 pixels up; the
                         // move happens only when vertical scrolling is active and the focus sits
                         // inside an UltraTextEditor.
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                         e.Handled = true;
                     }
                 }
