@@ -146,10 +146,10 @@ namespace  NorsaVo.ZentaNex.PelvaLia
 			string strTag="";
 			if(this.ActiveControl.Tag!=null||this.ActiveControl.Parent.Tag!=null)
 			{
-				// When the active control has a non-empty Name, its own Tag is used, even if it is
-				// null and only the parent's Tag passed the check above.
-				if(this.ActiveControl.Name!="")strTag=this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")strTag= this.ActiveControl.Parent.Tag.ToString().Trim();
+				// When the active control has a non-empty Name and a Tag, its own Tag is used, else
+				// the parent's.
+				if(this.ActiveControl.Name!=""&&this.ActiveControl.Tag!=null)strTag=this.ActiveControl.Tag.ToString().Trim();
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")strTag= this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strTag!="")
 				{
 					DataTable dtHelp=new DataTable();
@@ -441,8 +441,8 @@ namespace  NorsaVo.ZentaNex.PelvaLia
 			string strTag="";
 			if(this.ActiveControl.Tag!=null||this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")strTag=this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")strTag= this.ActiveControl.Parent.Tag.ToString().Trim();
+				if(this.ActiveControl.Name!=""&&this.ActiveControl.Tag!=null)strTag=this.ActiveControl.Tag.ToString().Trim();
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")strTag= this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strTag!="")
 				{
 					BraneNo.gstrPRONextUserCtrlName="SHOWHELP#"+strTag;
