@@ -301,5 +301,23 @@ namespace NorsaVo.Tests
             Assert.Equal("", errScreen.GetError(Find<Control>(ctlScreen, "cboInSch8dCorpSt")));
             frmMain.Dispose();
         }
+
+        /// <summary>IT-65 general information: after a refused save, leaving one entry checks that entry alone; the other's mark stays.</summary>
+        [Fact]
+        public void PartnershipGeneralInfoKeepsTheOtherMarkWhenOneEntryIsLeft()
+        {
+            Form frmMain = Open("PelvaLia.PelvaLiaGeneralInfo", NewReturn("IN1065SAMPLE"));
+            Control ctlScreen = frmMain.Controls.Find("PelvaLiaGeneralInfo", true).First();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, "cboInPCounty").SelectedIndex = -1;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, "cboInIncorpSt").SelectedIndex = 0;
+            Save(frmMain);
+            var errScreen = (ErrorProvider)ctlScreen.GetType().GetField("errproSTINPship", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInIncorpSt")));
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(ctlScreen, "cboInPCounty"), new object[] { EventArgs.Empty });
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInPCounty")));
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInIncorpSt")));
+            frmMain.Dispose();
+        }
     }
 }
