@@ -415,11 +415,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				// A named active control supplies its own Tag. An unnamed one, such as an editor's
+				// A named active control with a Tag supplies its own. Any other, such as an editor's
 				// inner text box, falls back to its parent's Tag.
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")
@@ -470,9 +470,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")
@@ -568,9 +568,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")
