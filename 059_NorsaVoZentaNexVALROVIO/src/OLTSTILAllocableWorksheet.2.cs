@@ -286,9 +286,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
         string strFiles="";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
         {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
                 strFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             if (strFiles != "")
             {
