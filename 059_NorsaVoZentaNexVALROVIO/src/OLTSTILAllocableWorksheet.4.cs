@@ -136,10 +136,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			// Convert.ToString, so no dialog opens.
 			if(ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if(ActiveControl.Name != "")
+				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strImageIndex = Convert.ToString(ActiveControl.Tag).Trim();
 				else
-					if(ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 						strImageIndex = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				
 				if(strImageIndex != "")
