@@ -156,9 +156,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
             // a focused control that sits inside a container.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strControlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 // An empty key after trimming means there is no help to show, so the method
