@@ -78,11 +78,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			// A control with a name supplies its own Tag; an unnamed inner control, such as the
 			// edit part of a composite box, falls back to its parent's Tag. The parent's Tag is
 			// read only after the check above, which rules out both Tags being null.
-			if (ActiveControl.Name != "")
+			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 			{
 				str = System.Convert.ToString(ActiveControl.Tag).Trim();
 			}
-			else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 			{
 				str = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 			}
