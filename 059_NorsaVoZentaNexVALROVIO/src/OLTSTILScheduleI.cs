@@ -488,8 +488,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpIndex;
@@ -534,8 +534,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     DataTable dtPdfs = new DataTable();
@@ -673,8 +673,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     DataTable dtPdfs = new DataTable();
