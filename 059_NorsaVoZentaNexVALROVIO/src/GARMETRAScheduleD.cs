@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						scratchpadFrm.Dispose();
 					}
 				}
 			}
