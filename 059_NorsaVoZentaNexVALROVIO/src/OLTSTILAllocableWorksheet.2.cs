@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        oFrmScratchPad.Dispose();
                         
                     }
                         
