@@ -50,6 +50,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception objException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName,
                                                                                   BraneNo.gstrRegionName,
                                                                                   XMLConnect.gstrFileName,
