@@ -394,6 +394,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia oErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     oErrorReport.ShowDialog();
                     this.Dispose();
