@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia errfrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     errfrm.ShowDialog();
                     this.Dispose();
