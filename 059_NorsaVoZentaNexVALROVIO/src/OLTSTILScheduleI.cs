@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
         }
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            if (this.Controls["cmdAdd"].Enabled)
+            if (this.Controls["cmdAdd"] != null && this.Controls["cmdAdd"].Enabled)
             {
                 cmdAdd_Click(sender, e);
             }
