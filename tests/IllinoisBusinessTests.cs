@@ -417,5 +417,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal("1 MAIN ST", XMLFormConnect.XMLQuery("select IL_K1T_mail_add from IL_K1T_form where IL_K1T_formID='1001'").Rows[0][0].ToString());
         }
+
+        /// <summary>IL-1041 Schedule I: the page's menu Add, on a page that builds no Add button, leaves the page as it is.</summary>
+        [Fact]
+        public void Il1041ScheduleIMenuAddLeavesThePageAsItIs()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "ILSCHEDULEI");
+            ucPage.ContextMenuStrip.Items["addButtonToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            Assert.False(Find<Control>(ucPage, "gbxScheduleIInputs").Visible);
+            Assert.Same(ucPage, Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0]);
+            frmMain.Dispose();
+        }
     }
 }
