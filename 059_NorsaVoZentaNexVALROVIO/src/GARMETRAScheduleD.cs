@@ -548,6 +548,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				draveLia Errfrm = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,serr.Message.ToString());	
 				Errfrm.ShowDialog();	
 				this.Dispose();
+				return;
 			}
 			// The override appearance is applied after the text is loaded, so the box reflects any
 			// stored override for field 1001.
