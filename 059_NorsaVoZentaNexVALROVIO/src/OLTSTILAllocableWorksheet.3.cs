@@ -17,8 +17,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 		/// <summary>
 		/// Clears the screen, reads the single worksheet row from il_1041_allocable_wk into the
 		/// input fields, then colours the fields whose stored values are overridden or came from a
-		/// scratch pad. The colouring runs after the try/catch, so it runs whether or not the read
-		/// succeeded and whether or not a row was found.
+		/// scratch pad. The colouring runs after a read without error, whether or not a row was found.
 		/// </summary>
 		private void LoadStoredValues()
 		{
@@ -114,6 +113,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				// The control disposes itself only after the error report dialog has closed,
 				// because ShowDialog blocks until the user dismisses it.
 				this.Dispose();
+				return;
 			}
 
 			//Change the backgrund color for Appropriation Overridden
