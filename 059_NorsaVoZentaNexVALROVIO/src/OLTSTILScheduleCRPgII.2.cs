@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                                                                               objException.Message.ToString());
                 errorReport.ShowDialog();
                 base.Dispose();
+                return;
             }
 
             // Updating the scratchpad values for the text boxes
