@@ -230,9 +230,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 }
               else
                 {
-                // Page keys scroll the form only when the horizontal scroll bar is visible and the
+                // Page keys scroll the form only when the vertical scroll bar is visible and the
                 // focus is inside an UltraTextEditor. Otherwise they are left unhandled.
-                if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+                if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
                   {
                   if(ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
@@ -242,12 +242,12 @@ namespace NorsaVo.ZentaNex.DaldeRix
                       // ones, so -Y turns the current offset into a distance before adding 50.
                       // Example: scrolled 120 pixels down, Y reads -120 and the new position is
                       // 170.
-                      AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y+50);
+                      AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y+50);
                       e.Handled=true;
                       }
                     else if(e.KeyCode==Keys.PageUp)
                       {
-                      AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-50);
+                      AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-50);
                       e.Handled=true;
                       }
                     }
@@ -350,35 +350,35 @@ namespace NorsaVo.ZentaNex.DaldeRix
         //Overriden Function that Checks for any out of bound keys that are to be handled separately
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
           {
-          // Scrolling happens only while the horizontal scroll bar is visible. Both branches still
+          // Scrolling happens only while the vertical scroll bar is visible. Both branches still
           // pass the key to the base class, so normal dialog-key handling runs after the scroll.
-          if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+          if(this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
             if(keyData==Keys.PageDown)
               {
-              AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y+50);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y+50);
               }
             else if(keyData==Keys.PageUp)
               {
-              AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-50);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-50);
               }
             else if(keyData==Keys.Down)
               {
-              AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y+5);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y+5);
               }
             else if(keyData==Keys.Up)
               {
-              AutoScrollPosition=new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-5);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-5);
               }
             else if(keyData==Keys.Right)
               {
               // The same sign flip as the vertical case, applied to X. Right and Left move 50
               // pixels, while Down and Up move only 5.
-              AutoScrollPosition=new Point(-AutoScrollPosition.X+50,AutoScrollPosition.Y);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X+50,-AutoScrollPosition.Y);
               }
             else if(keyData==Keys.Left)
               {
-              AutoScrollPosition=new Point(-AutoScrollPosition.X-50,AutoScrollPosition.Y);
+              AutoScrollPosition=new Point(-AutoScrollPosition.X-50,-AutoScrollPosition.Y);
               }
             return base.ProcessDialogKey (keyData);
             }
