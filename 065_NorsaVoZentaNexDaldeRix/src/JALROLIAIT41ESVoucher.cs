@@ -594,20 +594,20 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        if (GetScrollState(2))//Will return true if it's property was set to true, but not neccessarily visible.
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//Will return true if it's property was set to true, but not neccessarily visible.
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.PageDown)
                                 {
                                     // show the area of the last visible line
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
                                     // scroll up the area of one visible line
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -618,37 +618,37 @@ namespace NorsaVo.ZentaNex.DaldeRix
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))//Will return true if it's property was set to true, but not neccessarily visible.
+            if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//Will return true if it's property was set to true, but not neccessarily visible.
             {
                 if (keyData == Keys.PageDown)
                 {
                     // show the area of the last visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
                     // scroll up the area of one visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // show the area of the last visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     // scroll up the area of one visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // scroll right the area of one visible line
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     // scroll left the area of one visible line
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handling after scrolling, so normal dialog
                 // navigation also happens.
