@@ -892,7 +892,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             // The confirmation is shown when there is exactly one row or the editor is open. With
-            // the editor open only the selected row is deleted. Otherwise every row is deleted,
+            // the editor open only the record being edited is deleted. Otherwise every row is deleted,
             // which with a single row is just that row.
             if (dgvINCorpEdgeRCdt.Rows.Count == 1 || gbxINState.Visible == true)
             {
@@ -904,7 +904,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
                     if (gbxINState.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(dgvINCorpEdgeRCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(mstrEditId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
