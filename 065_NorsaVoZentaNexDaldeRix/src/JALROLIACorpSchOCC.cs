@@ -13,6 +13,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
     public class JALROLIACorpSchOCC : System.Windows.Forms.UserControl
     {
         private string mstrAction = "";
+        private string mstrEditId = "";
         private DataTable dtResData;
         private DataTable dtResData1;
         private bool mblnErrFlag = false;
@@ -350,6 +351,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void cmdSubDelete_Click(System.Object sender, System.EventArgs e)
         {
             gbxINState.Visible = false;
+            mstrAction = "";
+            this.Controls["cmdSubAdd"].Enabled = true;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             if (dgvINOcc.SelectedRows.Count == 1)
             {
                 talsaNorNew ofrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -441,7 +446,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        strRecId = dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim();
+                        strRecId = mstrEditId;
                     }
 
                     strQuery = "update in_corp_occ_cdt set";
@@ -606,6 +611,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     if (dtResData.Rows.Count > 0)
                     {
                         intINFlag++;
+                        mstrEditId = dtResData.Rows[0]["in_corp_occ_cdtID"].ToString().Trim();
                         strINFedId = dtResData.Rows[0]["in_corp_occ_fed_id"].ToString().Trim();
                         cboINFedID.Value = dtResData.Rows[0]["in_corp_occ_fed_id"].ToString().Trim();
                         txtINProNumber.Text = dtResData.Rows[0]["in_corp_occ_proj_no"].ToString();
@@ -699,7 +705,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     System.Collections.Specialized.StringCollection strcolSelectedIds = new System.Collections.Specialized.StringCollection();
                     if (gbxINState.Visible)
                     {
-                        strcolSelectedIds.Add(dgvINOcc.SelectedRows[0].Cells["OccId"].Value.ToString().Trim());
+                        strcolSelectedIds.Add(mstrEditId);
                         ActionOnDeleteRecord(strcolSelectedIds);
                     }
                     else
