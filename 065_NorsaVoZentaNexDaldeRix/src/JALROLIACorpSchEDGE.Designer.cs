@@ -18,6 +18,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         DataTable dtResData = null;
         DataTable dtResData1 = null;    
         private string mstrAction = "";
+        private string mstrEditId = "";
         private bool mblnErrFlag = false;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
@@ -432,6 +433,10 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void cmdSubDelete_Click(object sender, EventArgs e)
         {
             gbxINState.Visible = false;
+            mstrAction = "";
+            this.Controls["cmdSubAdd"].Enabled = true;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
 
             if (dgvINEdgeCdt.SelectedRows.Count == 1)
             {
@@ -536,7 +541,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        strEdgeID = dgvINEdgeCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim();
+                        strEdgeID = mstrEditId;
                     }
 
                     string strQuery = "update in_corp_eco_cdt set";
@@ -718,6 +723,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     if (dtResData.Rows.Count > 0)
                     {
                         intINFlag++;
+                        mstrEditId = dtResData.Rows[0]["in_corp_eco_cdtID"].ToString().Trim();
                         strINFedId = dtResData.Rows[0]["in_corp_eco_fed_id"].ToString().Trim();
                         cboINFedID.Value = dtResData.Rows[0]["in_corp_eco_fed_id"].ToString().Trim();
                         txtINProNumber.Text = dtResData.Rows[0]["in_corp_eco_proj_no"].ToString();
@@ -822,7 +828,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxINState.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(dgvINEdgeCdt.SelectedRows[0].Cells["EdgeId"].Value.ToString().Trim());
+                        strcolRecIDtoDel.Add(mstrEditId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
