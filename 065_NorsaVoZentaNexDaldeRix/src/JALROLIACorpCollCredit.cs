@@ -766,9 +766,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			if(  ( this.ActiveControl.Tag != null ) ||  ( this.ActiveControl.Parent.Tag != 
 				null ) )
 			{
-				if( this.ActiveControl.Name != ( "" ) )
+				if( this.ActiveControl.Name != ( "" ) && this.ActiveControl.Tag != null )
 					strIndex =  System.Convert.ToString(this.ActiveControl.Tag).Trim() ;
-				else if( this.ActiveControl.Parent.Tag.ToString().Trim() != ( "" ) )
+				else if( Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ( "" ) )
 					strIndex =  System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() ;
 
 				if( strIndex != ( "" ) )
@@ -926,9 +926,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			if(  ( this.ActiveControl.Tag != null ) ||  ( this.ActiveControl.Parent.Tag != 
 				null ) )
 			{
-				if( this.ActiveControl.Name != ( "" ) )
+				if( this.ActiveControl.Name != ( "" ) && this.ActiveControl.Tag != null )
 					strIndex =  System.Convert.ToString(this.ActiveControl.Tag).Trim() ;
-				else if( this.ActiveControl.Parent.Tag.ToString().Trim() != ( "" ) )
+				else if( Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ( "" ) )
 					strIndex =  System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() ;
 
 				if( strIndex != ( "" ) )
