@@ -653,9 +653,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strActiveCtrlHelpInd = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveCtrlHelpInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveCtrlHelpInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strActiveCtrlHelpInd != "")
@@ -776,9 +776,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strActiveCtrlHelpInd = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveCtrlHelpInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveCtrlHelpInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strActiveCtrlHelpInd != "")
