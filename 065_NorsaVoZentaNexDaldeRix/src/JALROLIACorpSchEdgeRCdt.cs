@@ -701,9 +701,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // unnamed inner editors.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -850,9 +850,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strFileName = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
