@@ -25,15 +25,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
 		private void showHelpOnIndex()
 		{
 			string strHelpFile="";
-			// A control with a non-empty Name uses its own Tag, even when that Tag is null, which
-			// gives an empty help file; the parent Tag is read only for unnamed controls.
+			// A control with a non-empty Name uses its own Tag when it has one; otherwise the
+			// parent Tag is read.
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				// Convert.ToString turns a null Tag into an empty string, so the check below then
-				// skips the help request.
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				{
 					strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -372,9 +370,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			string strHelpFile="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				{
 					strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
