@@ -177,17 +177,17 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            // The help topic comes from the focused control's Tag when that control has a Name.
-            // Otherwise it comes from its parent's Tag.
+            // The help topic comes from the focused control's Tag when that control has a Name and a
+            // Tag. Otherwise it comes from its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFileName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
@@ -343,15 +343,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strHelpFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    // Tag must be non-null when the control has a Name. Otherwise ToString throws,
-                    // because the outer test also passes when only the parent's Tag is set.
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFileName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
