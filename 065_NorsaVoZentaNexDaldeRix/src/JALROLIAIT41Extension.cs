@@ -192,9 +192,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // either may be a single help id or ids separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if(ActiveControl.Name!="")
+                if(ActiveControl.Name!="" && ActiveControl.Tag!=null)
                     riHelpText = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     riHelpText = ActiveControl.Parent.Tag.ToString().Trim();
                 if (riHelpText != "")
                 {
@@ -395,9 +395,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string riHelpText = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     riHelpText = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     riHelpText = ActiveControl.Parent.Tag.ToString().Trim();
                 if (riHelpText != "")
                 {
