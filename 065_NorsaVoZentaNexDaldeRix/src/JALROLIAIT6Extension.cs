@@ -764,9 +764,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // as an inner editor, uses its parent's Tag instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndexNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndexNo != "")
                 {
@@ -895,9 +895,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strHelpIndexNo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndexNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndexNo != "")
                 {
