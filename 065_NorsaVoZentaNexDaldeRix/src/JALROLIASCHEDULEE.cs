@@ -309,10 +309,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // composite controls often carry the tag on the parent.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // When the active control has a name, its own Tag is used even if only the
-                // parent's Tag is non-null. In that case ToString on the null tag throws.
-                if (this.ActiveControl.Name != "") strControlName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                // A named control uses its own Tag when it has one; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strControlName = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strControlName != "")
                 {
                     System.Data.DataTable cHelpFiles = new System.Data.DataTable();
@@ -610,8 +609,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
             //Show help about the Focused Controll
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strControlName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strControlName = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strControlName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strControlName;
