@@ -288,7 +288,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia err1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 err1.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // The business list reloads even after a failure above. Its own catch sets the flag
             // and disposes the parent again.
@@ -389,7 +390,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia err1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exception_err.Message.ToString());
                 err1.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
