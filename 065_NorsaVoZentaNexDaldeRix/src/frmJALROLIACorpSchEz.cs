@@ -583,6 +583,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                                                        XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // Both amount fields have their look updated for scratch pad data here.
                 BraneNo.changeApprIfScracthPad("in", "in_corp_schEZ_cryover", "in_cry_qual_tax_liab", strRecordID, txtInQualTaxLiab);
