@@ -319,5 +319,60 @@ namespace NorsaVo.Tests
             Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInIncorpSt")));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule OCC: a record opened for editing is saved to itself even after another row of the list is clicked.</summary>
+        [Fact]
+        public void OtherCertifiedCreditSavesTheRecordBeingEdited()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("DaldeRix.JALROLIACorpSchOCC", strReturn);
+            foreach (string[] strRow in new[] { new[] { "OCC001", "100" }, new[] { "OCC002", "200" } })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "txtINProNumber").Text = strRow[0];
+                Find<Control>(frmMain, "txtInElrevanClaimed").Text = strRow[1];
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboINCertYr").SelectedIndex = 1;
+                Save(frmMain);
+            }
+            DataGridView dgvList = Find<DataGridView>(frmMain, "dgvINOcc");
+            dgvList.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            Find<Control>(frmMain, "txtInElrevanClaimed").Text = "150";
+            dgvList.Rows[1].Selected = true;
+            Save(frmMain);
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_corp_occ_proj_no,in_corp_occ_elrevan_claim from in_corp_occ_cdt");
+            Assert.Equal(new[] { "OCC001 150", "OCC002 200" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr[0] + " " + Digits(dr[1].ToString())).OrderBy(strRow => strRow).ToArray());
+        }
+
+        /// <summary>Schedule CC-20: Delete Screen with a contribution open for editing removes that one, not a row clicked since.</summary>
+        [Fact]
+        public void CollegeCreditDeleteRemovesTheContributionBeingEdited()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("DaldeRix.JALROLIACorpCollCredit", strReturn);
+            foreach (string[] strRow in new[] { new[] { "BALL STATE UNIVERSITY", "300" }, new[] { "PURDUE UNIVERSITY", "400" } })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "cboInCorpInstitution").Text = strRow[0];
+                foreach (string strDate in new[] { "cboInCorpInMonth", "cboInCorpInDay", "cboInCorpInYear" })
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate).SelectedIndex = 1;
+                }
+                Find<Control>(frmMain, "txtInCorpElrevanGiven").Text = strRow[1];
+                Save(frmMain);
+            }
+            Control ctlScreen = frmMain.Controls.Find("JALROLIACorpCollCredit", true).First();
+            DataGridView dgvList = Find<DataGridView>(ctlScreen, "dgvINColCdt");
+            dgvList.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlScreen, "cmdSubEdit")).PerformClick();
+            dgvList.Rows[1].Selected = true;
+            Timer tmrConfirm = Answer("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_corp_institution from in_corp_college_cdt");
+            Assert.Equal(new[] { "PURDUE UNIVERSITY" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr[0].ToString()).ToArray());
+        }
     }
 }
