@@ -374,5 +374,23 @@ namespace NorsaVo.Tests
             DataTable dtRows = XMLFormConnect.XMLQuery("select in_corp_institution from in_corp_college_cdt");
             Assert.Equal(new[] { "PURDUE UNIVERSITY" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr[0].ToString()).ToArray());
         }
+
+        /// <summary>Schedule E-7: after Delete Screen every line shows empty, so a Save that follows stores no amount of the deleted schedule.</summary>
+        [Fact]
+        public void InterstateTransportationDeleteLeavesNoAmountToSaveAgain()
+        {
+            string strReturn = NewReturn("IN1120SSAMPLE");
+            Form frmMain = Open("DaldeRix.BelbeRaScheduleE7", strReturn);
+            Find<Control>(frmMain, "txtInScorpTransRevEvry").Text = "5000";
+            Save(frmMain);
+            Assert.Equal("5000", Digits(Stored("in_scorp_trans_rev_evry", "in_scorp_schdE7")));
+            Control ctlScreen = frmMain.Controls.Find("BelbeRaScheduleE7", true).First();
+            Timer tmrConfirm = Answer("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Save(frmMain);
+            frmMain.Dispose();
+            Assert.Equal("0", Digits(Stored("in_scorp_trans_rev_evry", "in_scorp_schdE7")));
+        }
     }
 }
