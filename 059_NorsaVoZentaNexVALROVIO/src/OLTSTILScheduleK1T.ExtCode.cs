@@ -85,10 +85,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strFile = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own Tag, and Convert.ToString turns a null Tag
-                // into "". Only an unnamed control falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "") strFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control with a Tag uses its own Tag. Any other control falls back
+                // to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFile = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // An empty tag means there is no help topic, so nothing is sent.
                 if (strFile != "")
                 {
@@ -192,8 +192,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strFile = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFile = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFile != "")
                 {
                     #region Help
