@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     // Set before the dialog so callers can see the failure even after this control
                     // is disposed below.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia lfrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lfrmSendError.ShowDialog();
                     // The page disposes itself after reporting, so no further save or help call
@@ -134,14 +135,13 @@ namespace NorsaVo.ZentaNex.VALROVIO
         {
             string help_Category = "";
 
-            // ActiveControl is assumed non-null. When the control itself has a name, its own Tag
-            // is used even if only the parent's Tag was set, which then gives an empty category
-            // and shows no help.
+            // ActiveControl is assumed non-null. A named control with a Tag uses its own Tag, any
+            // other control its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//Some controls dont have the tag property set.
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     help_Category = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     help_Category = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (help_Category != "")
