@@ -510,9 +510,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
 					draveLia frmErrSubmit=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,excp.Message.ToString());
 					frmErrSubmit.ShowDialog();	
                     // After a load failure the error report is shown and the form is disposed.
-                    // Code after the catch still runs, so the button tags below are set on a
-                    // disposed form.
-                    this.Dispose();					
+                    this.Dispose();
+                    return;
 				}
 				//Set tag for Override screen
 				this.txtIlScSchbBaseIncome.ButtonsRight[0].Tag="Schedule D" + "#" + "Total amount of base income (loss) distributable" + "#" + "il_1041_SchdD" + "#" + "il_sc_schD_base_income" + "#" + strRecordId;
@@ -537,11 +536,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			 //Get the Tag 
 			 if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null  )
 			 {
-					// A control with a non-empty Name supplies its own Tag for help, even when
-					// that Tag is null, which gives "". The parent's Tag is used only for unnamed
-					// controls.
-					if (this.ActiveControl.Name!="") strTag=Convert.ToString(this.ActiveControl.Tag).Trim();
-					else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="" ) strTag=Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
+					// A control with a non-empty Name and a Tag supplies its own Tag for help. The
+					// parent's Tag is used for any other control.
+					if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strTag=Convert.ToString(this.ActiveControl.Tag).Trim();
+					else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="" ) strTag=Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
 					if (strTag!="")
 					{
 						//Create Datatable
@@ -622,10 +620,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			//Get the Tag 
 			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null  )
 			{
-				// Same tag lookup as OLTProcess_ContextMenu: a named control uses its own Tag, and
-				// an unnamed one uses its parent's.
-				if (this.ActiveControl.Name!="") strTag=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="" ) strTag=Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
+				// Same tag lookup as OLTProcess_ContextMenu: a named control with a Tag uses its
+				// own Tag, any other its parent's.
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strTag=Convert.ToString(this.ActiveControl.Tag).Trim();
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="" ) strTag=Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
 				if (strTag!="")
 				{
 					//Create Datatable
