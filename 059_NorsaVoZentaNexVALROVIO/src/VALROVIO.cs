@@ -596,12 +596,14 @@ namespace NorsaVo.ZentaNex.VALROVIO
         {
             NorsaVo.EvdaRix.jalriFenFedAuditBlankForm frmFedAuditBlankForm = new NorsaVo.EvdaRix.jalriFenFedAuditBlankForm("VIEWMYRETURN");
             frmFedAuditBlankForm.ShowDialog();
+            frmFedAuditBlankForm.Dispose();
         }
 
         private void JALVOTIXOpenForms_Click(object sender, EventArgs e)
         {
             NorsaVo.TalviRel.jalriFenOpenForms frmFedOpenForms = new NorsaVo.TalviRel.jalriFenOpenForms(strNodeTextTooltip);
             frmFedOpenForms.ShowDialog();
+            frmFedOpenForms.Dispose();
             // The dialog leaves the chosen name in gstrTreeNodeName, which then goes through the
             // same search as typed text.
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
