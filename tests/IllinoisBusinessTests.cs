@@ -435,5 +435,42 @@ namespace NorsaVo.Tests
             Assert.Same(ucPage, Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls[0]);
             frmMain.Dispose();
         }
+
+        /// <summary>IL-1041 Schedule NR page I: Delete screen drops the scratch pad of the Illinois interest line with the line's amount.</summary>
+        [Fact]
+        public void Il1041NrPageIsDeleteScreenDropsTheIllinoisInterestScratchPad()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.VALROVIO.VALROVIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "VALROVIO"), "IL1041NRPAGEI");
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().LastOrDefault(frmOpen => frmOpen.Visible && (frmOpen is frmZentaNexScratchPad || frmOpen is talsaNorNew));
+                if (frmDialog is frmZentaNexScratchPad)
+                {
+                    frmDialog.Controls.OfType<DataGridView>().Single().Rows.Add("BANK INTEREST", "250");
+                    Find<Button>(frmDialog, "cmdSave").PerformClick();
+                }
+                else if (frmDialog != null)
+                    Find<Button>(frmDialog, "cmdWarningYes").PerformClick();
+            };
+            tmrDialog.Start();
+            Control txtLine = Find<Control>(ucPage, "txtIl1041NrIntIncIl");
+            txtLine.Select();
+            Application.DoEvents();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Single(XMLFormConnect.XMLQuery("select line_elrevan from il_scratchpad_info where field_name='il_1041_NR_int_inc_il'").Rows);
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Empty(XMLFormConnect.XMLQuery("select line_elrevan from il_scratchpad_info where field_name='il_1041_NR_int_inc_il'").Rows);
+            frmMain.Dispose();
+        }
     }
 }
