@@ -52,13 +52,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 catch (Exception exception)
                 {
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                    // Disposing ends this screen after a failed save. The refund meter step below
-                    // still runs.
+                    // Disposing ends this screen after a failed save, and the refund meter step
+                    // below is skipped.
                     base.Dispose();
+                    return;
                 }
-                // Recalculation runs even if the update threw. Only this step's failure sets
-                // mblnIsExceptionThrown, which cmdSave_Click checks.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -67,6 +67,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception exception2)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception2.Message.ToString()).ShowDialog();
                     base.Dispose();
                 }
