@@ -282,6 +282,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                                                         oExcep.Message.ToString());
                     oErr.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -291,6 +293,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception oExcep)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia oErr = new draveLia(BraneNo.gstrControlName,
                                                         BraneNo.gstrRegionName,
                                                         XMLConnect.gstrFileName,
@@ -489,10 +492,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -511,10 +514,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
