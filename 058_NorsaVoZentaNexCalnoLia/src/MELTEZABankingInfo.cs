@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // Clears first, so fields the stored row does not set are left blank rather than
             // keeping earlier values.
             ClearInputScreen();
+            id_fed_bankdetail_use_ind = "";
             resstatus = "40";
             dtResData = XMLFormConnect.XMLQuery("select resstatus from id_43");
             if (dtResData.Rows.Count > 0)
@@ -919,6 +920,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     // With the outside-U.S. box checked, the full validation always flags an
                     // error. Saving still happens if the user continues past the error dialog.
+                    dtStOweDetailsList.Rows.Add("The IAT direct deposit refund or payment is not allowed.Please choose a domestic bank account", "C");
                     errproSTID.SetError(chkIDFinalDepoutUSInd,"The IAT direct deposit refund or payment is not allowed.Please choose a domestic bank account");
                     chkIDFinalDepoutUSInd.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
