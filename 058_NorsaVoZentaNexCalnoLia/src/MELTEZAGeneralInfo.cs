@@ -148,6 +148,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // Stored values must be loaded before DynamicAllow, which enables, blanks and defaults
             // fields according to the loaded statuses.
             LoadStoredValues();//Retain the Values if Already Entered           
+            if (this.IsDisposed)
+                return;
             DynamicAllow();
             //-------------------------------------------------------------------------------------------------------------            
             //Event Handling to Change the Color of the Back Color of Input controls to lightsteelblue
@@ -662,7 +664,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // side asks again.
             if (intStOverrideResidentStatus == 0)
             {
-                // The intStateFilingIndPrevious values are set only by LoadStoredValues. Several
+                // The intStateFilingIndPrevious values are set by LoadStoredValues, or default to
+                // Resident (1) when a change is declined with no stored status. Several
                 // changes made before a save are therefore all compared with the stored status,
                 // not with the previous selection.
                 if (intStateFilingIndPreviousPr != intStateFilingIndCur)
@@ -681,6 +684,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         intStOverrideResidentStatus = 0;
                         // Putting the old value back raises ValueChanged again. Current now equals
                         // previous, so there is no second prompt, but DynamicAllow runs twice.
+                        if (intStateFilingIndPreviousPr == 0)
+                            intStateFilingIndPreviousPr = 1;
                         rdoId43Resstatus.Value = intStateFilingIndPreviousPr.ToString();
                     }
                 }
@@ -710,6 +715,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         intStOverrideResidentStatus = 0;
                         // Same as for the primary: restoring the stored spouse status re-enters
                         // this handler once, without a prompt.
+                        if (intStateFilingIndPreviousSp == 0)
+                            intStateFilingIndPreviousSp = 1;
                         rdoId43Resstatussp.Value = intStateFilingIndPreviousSp.ToString();
                     }
                 }
@@ -836,6 +843,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     strComQuery = strComQuery + ",id_form72_ind='" + rdoIdform72ind.Value + "'";
                     JALVOTIXDsktpFuncs.XMLFormConnect.XMLQuery(strComQuery);
 
+                    if (resstatus == "40")
+                        JALVOTIXDsktpFuncs.XMLFormConnect.XMLQuery("update id_40 set id_40_force_std_ind='" + rdochkIDForceStdDec.Value.ToString() + "'");
+                    else
+                        JALVOTIXDsktpFuncs.XMLFormConnect.XMLQuery("update id_43 set id_43_force_std_ind='" + rdochkIDForceStdDec.Value.ToString() + "'");
+
                     DataTable dt = JALVOTIXDsktpFuncs.XMLFormConnect.XMLQuery("select id_39NRID from id_39NR");
                     // id_39NR is given its two column rows, A and B, on first save. The update
                     // below has no where clause, so it writes the same income values into both
@@ -888,12 +900,14 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception errGeneral)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(JALVOTIXDsktpFuncs.BraneNo.gstrControlName,
                         JALVOTIXDsktpFuncs.BraneNo.gstrRegionName, JALVOTIXDsktpFuncs.XMLConnect.gstrFileName, errGeneral.Message.ToString());
                     errorReport.ShowDialog();                    
-                    // After a save error the screen disposes itself. The refund-meter step below
-                    // still runs on the disposed control.
+                    // After a save error the screen disposes itself and the refund-meter step
+                    // below is skipped.
                     this.Dispose();
+                    return;
                 }
 
                 JALVOTIXDsktpFuncs.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -904,6 +918,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception errCalMeter)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(JALVOTIXDsktpFuncs.BraneNo.gstrControlName,
                         JALVOTIXDsktpFuncs.BraneNo.gstrRegionName, JALVOTIXDsktpFuncs.XMLConnect.gstrFileName, errCalMeter.Message.ToString());
                     errorReport.ShowDialog();
@@ -982,9 +997,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
             }
 
-            // resstatus holds the type from the last load or save, not from the option sets now on
-            // screen. Changing the status without saving does not switch these checks on or off.
-            if (resstatus == "43")
+            // The type is worked out from the option sets now on screen, the same way the save
+            // does, so these checks follow the status about to be saved.
+            if (!((rdoId43Resstatus.Value.ToString() == "1" && filing_status != "joint") || (rdoId43Resstatus.Value.ToString() == "1" && rdoId43Resstatussp.Value.ToString() == "1")))
             {
                 txtId43TipsDedElrevan.BackColor = Color.White;
                 errproSTID.SetError(txtId43TipsDedElrevan, "");
