@@ -1167,11 +1167,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strTempHelpFilesForScreen = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The control's own Tag is used whenever it has a name. The parent's Tag is used
-                // only for an unnamed inner control, as in an editor's embedded text box.
-                if(this.ActiveControl.Name != "")
+                // The control's own Tag is used when it has a name and a Tag. Otherwise the
+                // parent's Tag is used, as for an editor's embedded text box.
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                                 strTempHelpFilesForScreen = Convert.ToString(this.ActiveControl.Tag).Trim();
-                            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                                 strTempHelpFilesForScreen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strTempHelpFilesForScreen != "")
@@ -1193,9 +1193,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strTempHelpFilesForScreen = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if(this.ActiveControl.Name != "")
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                                 strTempHelpFilesForScreen = Convert.ToString(this.ActiveControl.Tag).Trim();
-                            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                                 strTempHelpFilesForScreen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 
                 if (strTempHelpFilesForScreen != "")
