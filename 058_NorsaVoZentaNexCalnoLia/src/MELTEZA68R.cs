@@ -482,9 +482,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
                 // The control's own Tag is read when it has a non-empty name. The parent's Tag is
                 // used only for unnamed controls.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strValue != "")
@@ -548,9 +548,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strValue != "")
