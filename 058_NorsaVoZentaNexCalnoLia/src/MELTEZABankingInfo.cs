@@ -1320,9 +1320,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // shown.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
@@ -1346,9 +1346,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
