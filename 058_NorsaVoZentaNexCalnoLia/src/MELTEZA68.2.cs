@@ -212,11 +212,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
             {
                 // The test is on Name, not Tag. A named control uses its own Tag even when that
                 // Tag is null, and Convert.ToString turns null into an empty string.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -236,11 +236,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
