@@ -442,9 +442,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
                 // A named control uses its own tag, and the editors' tag is "11001333". The
                 // parent's tag is used only for a control with an empty name.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     RightClkHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     RightClkHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (RightClkHelp != "")
                 {
@@ -471,9 +471,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     RightClkHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     RightClkHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (RightClkHelp != "")
                 {
