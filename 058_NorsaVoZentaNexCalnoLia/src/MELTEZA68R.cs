@@ -374,6 +374,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia fr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     fr.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 // The region name is changed before the refresh, so an error report names this
@@ -386,6 +388,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (System.Exception errExp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia fr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errExp.Message.ToString());
                     fr.ShowDialog();
                     this.Dispose();
