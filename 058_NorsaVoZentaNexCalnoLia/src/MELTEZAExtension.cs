@@ -279,6 +279,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia frmerr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmerr.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 // Refund totals are recalculated only after the update, so they read the values
                 // just saved.
@@ -291,6 +293,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
 
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmerr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmerr.ShowDialog();
                     this.Dispose();
