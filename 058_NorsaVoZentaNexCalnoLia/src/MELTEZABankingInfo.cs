@@ -800,12 +800,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 catch (Exception ex)
                 {
-                    // A failed save shows the error report and disposes the control.
-                    // mblnIsExceptionThrown is not set here, so only a refund-meter failure stops
-                    // the reload in cmdSave_Click.
+                    // A failed save shows the error report, disposes the control and stops.
+                    mblnErrFlag = true;
                     draveLia rpterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                     rpterror.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -817,6 +817,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     // Tells cmdSave_Click not to reload a control that has just been disposed.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia rpterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     rpterror.ShowDialog();
                     base.Dispose();
