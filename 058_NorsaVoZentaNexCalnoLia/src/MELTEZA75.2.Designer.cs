@@ -512,6 +512,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, errStr.Message.ToString());
                         frmObj.ShowDialog();
                         Dispose();
+                        mblnErrFlag = true;
+                        return;
                     }
 
                     BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -522,6 +524,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     catch (Exception errStr)
                     {
                         mblnIsExceptionThrown = true;
+                        mblnErrFlag = true;
                         draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, errStr.Message.ToString());
                         frmObj.ShowDialog();
                         Dispose();
