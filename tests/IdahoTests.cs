@@ -851,5 +851,52 @@ namespace NorsaVo.Tests
             Assert.Equal("", XMLFormConnect.XMLQuery("select id44_nonref_yer1 from id_44").Rows[0][0]);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample (no residency stored), a change of residency the user declines puts the page back on Resident, and that is what is saved.</summary>
+        [Fact]
+        public void ADeclinedResidencyChangeGoesBackToResident()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "GI");
+            Timer tmrDecline = new Timer { Interval = 100 };
+            tmrDecline.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                    Find<Button>(frmConfirm, "cmdWarningNo").PerformClick();
+            };
+            tmrDecline.Start();
+            var rdoStatus = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoId43Resstatus");
+            rdoStatus.Value = "3";
+            tmrDecline.Stop();
+            Assert.Equal("1", rdoStatus.Value.ToString());
+            Save(ucPage);
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select id_43resstatus from id_43").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, ticking the outside-U.S. box on the banking page and saving lists the IAT error for the user.</summary>
+        [Fact]
+        public void TheBankingPagesOutsideTheUSBoxListsItsErrorOnSave()
+        {
+            Form frmMain = OpenSample();
+            Control ucPage = Node(Find<Control>(frmMain, "MELTEZA"), "IDBANKINFO");
+            string strShown = "";
+            Timer tmrWatch = new Timer { Interval = 100 };
+            tmrWatch.Tick += (sender, e) =>
+            {
+                Form frmErrors = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "valvaNix");
+                if (frmErrors == null)
+                    return;
+                strShown = string.Join(" ", frmErrors.Controls.Find("rtbErrorMsg", true).Select(ctl => ctl.Text));
+                frmErrors.Close();
+            };
+            tmrWatch.Start();
+            Find<CheckBox>(ucPage, "chkIDFinalDepoutUSInd").Checked = true;
+            Save(ucPage);
+            tmrWatch.Stop();
+            Assert.Contains("IAT direct deposit", strShown);
+            frmMain.Dispose();
+        }
     }
 }
