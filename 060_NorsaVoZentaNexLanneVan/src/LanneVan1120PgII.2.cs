@@ -104,11 +104,11 @@ namespace NorsaVo.ZentaNex.LanneVan
             string strCntlName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCntlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCntlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.LanneVan
         void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if ((mblnErrFlag == false))
+            if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
             {
                 var strRegionName = "";
                 var strModule = "";
