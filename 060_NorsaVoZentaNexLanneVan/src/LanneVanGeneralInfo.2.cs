@@ -431,12 +431,12 @@ namespace NorsaVo.ZentaNex.LanneVan
         {
             string strHelpTagValue = "";
             // The tag comes from the active control, or from its parent when the control has no
-            // name. Parent.Tag is only read when the control's Name is empty.
+            // name or no tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTagValue != "")
                 {
