@@ -313,11 +313,11 @@ namespace NorsaVo.ZentaNex.LanneVan
             string strTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control supplies its own tag; an unnamed one, such as the inner
-                // box of an editor, falls back to its parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a tag supplies it; an unnamed one, such as the inner
+                // box of an editor, or an untagged one falls back to its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
