@@ -54,7 +54,7 @@ namespace NorsaVo.ZentaNex.GalroTia
             if (txt != null && txt.ButtonsRight.Count == 1 && txt.ButtonsRight[0].Key == "SCRATCH")
             {
                 VerifyAndSaveCustomerInfo();
-                if (!mblnErrFlag)
+                if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     string[] strTag = txt.ButtonsRight[0].Tag.ToString().Split('#');
                     frmZentaNexScratchPad ScratchPad = new frmZentaNexScratchPad("il", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }
+                    ScratchPad.Dispose();
                 }
             }
         }
