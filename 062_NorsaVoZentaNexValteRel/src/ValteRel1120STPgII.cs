@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.ValteRel
         void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // Every link label needs a non-null Tag. An empty or blank Tag keeps the user on
                 // this page, although the save has already run.
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                     // Values are saved before the scratch pad opens, so that it works from stored
                     // data. Any save error cancels the scratch pad.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFieldName = "", strScrHeader = "", strsTable = "", strsField = "", strsKey = "";
                         // The button Tag must hold at least five '#'-separated parts, in this
@@ -387,6 +387,7 @@ namespace NorsaVo.ZentaNex.ValteRel
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
