@@ -472,5 +472,59 @@ namespace NorsaVo.Tests
             Assert.Empty(XMLFormConnect.XMLQuery("select line_elrevan from il_scratchpad_info where field_name='il_1041_NR_int_inc_il'").Rows);
             frmMain.Dispose();
         }
+
+        /// <summary>IL-1120-ST general information: a final return sold on a date, with the new owner's full FEIN, saves.</summary>
+        [Fact]
+        public void Il1120STFinalReturnSavesTheNewOwnersFullFein()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRelGeneralInfo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Find<CheckBox>(frmMain, "chkIl1120SFinalReturn").Checked = true;
+            foreach (string strDate in new[] { "cboIl1120SFf", "cboIl1120SFfSold" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate + "Day").SelectedIndex = 15;
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate + "Month").SelectedIndex = 6;
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate + "Year").SelectedIndex = 2;
+            }
+            foreach (string[] strEntry in new[] { new[] { "txtIl1120SZip", "60601" }, new[] { "txtIl1120SState", "IL" }, new[] { "txtIl1120SCity", "CHICAGO" }, new[] { "txtIl1120SNaics", "541110" }, new[] { "txtIl1120SFfFein", "366549999" } })
+                Find<Control>(frmMain, strEntry[0]).Text = strEntry[1];
+            int intDialogs = 0;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => { intDialogs++; frmOpen.Close(); });
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            frmMain.Dispose();
+            Assert.Equal(0, intDialogs);
+            Assert.Equal("36-6549999", XMLFormConnect.XMLQuery("select il_1120s_ff_FEIN from il_scorp_1120s").Rows[0][0].ToString());
+        }
+
+        /// <summary>IL Schedule INS: deleting the screen, confirmed, leaves no line of the deleted figures shown.</summary>
+        [Fact]
+        public void Il1120ScheduleInsDeletedShowsNoneOfItsFigures()
+        {
+            string strReturn = "IlTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IL1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanneVan.OLTSTILScheduleINS", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Find<Control>(frmMain, "OLTSTILScheduleINS");
+            Assert.Equal("40000.00", Find<Control>(ucPage, "lblIlInsBaseIncElrevan").Text);
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+            tmrDialog.Start();
+            ucPage.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            tmrDialog.Stop();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select il_ins_base_inc from il_schd_ins").Rows.Count);
+            Assert.Equal("0.00", Find<Control>(ucPage, "lblIlInsBaseIncElrevan").Text);
+            frmMain.Dispose();
+        }
     }
 }
