@@ -835,7 +835,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // e.Handled and SendKeys.Send("") together suppress the grid's default Enter
                 // behavior of moving to the next row. The PDF opened is therefore the one for the
                 // row the user pressed Enter on.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
