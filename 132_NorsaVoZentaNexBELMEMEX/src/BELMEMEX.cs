@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Return)
 			{
-				if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+				if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 				{
 					// Start of Return Pressed
 					ShowPDFSummaryGridEvent();
