@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
