@@ -776,7 +776,7 @@ namespace NorsaVo.ZentaNex.PelviLin
             if (e.KeyCode == Keys.Return)
             {
                 // Enter acts on the current cell's row, and the key is marked handled.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
