@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             if (e.KeyCode == Keys.Return)
             {
                 // If CurrentCell is null, as in an empty grid, this throws before the row check.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
