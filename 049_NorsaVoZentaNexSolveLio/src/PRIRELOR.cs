@@ -1712,7 +1712,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
