@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
             if (e.KeyCode == Keys.Return)
             {
                 // CurrentCell is assumed set. Enter on a grid with no current cell throws here.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
