@@ -1775,7 +1775,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
