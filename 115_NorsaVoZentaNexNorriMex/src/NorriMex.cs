@@ -1430,7 +1430,7 @@ namespace NorsaVo.ZentaNex.NorriMex
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 e.Handled = true;
                 // Sending an empty keystroke after handling Return appears to keep the Enter key
