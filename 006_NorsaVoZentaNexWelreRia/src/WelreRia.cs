@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.WelreRia
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
