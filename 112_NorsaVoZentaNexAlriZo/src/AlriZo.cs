@@ -1493,7 +1493,7 @@ namespace NorsaVo.ZentaNex.AlriZo
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1) ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 e.Handled = true;
                 SendKeys.Send("");
             }
