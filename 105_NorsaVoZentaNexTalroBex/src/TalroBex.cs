@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 		{
 			if ((Keys)e.KeyCode == Keys.Enter)
 			{
-				if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+				if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 				{
 					ShowPDFSummaryGridEvent();
 				}
