@@ -243,7 +243,7 @@ namespace NorsaVo.GalriTia
             if (e.KeyCode == Keys.Return)
             {
                 // Row index -1 means no data row is current, so nothing is opened.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
                 }
