@@ -1985,7 +1985,7 @@ private void dgvShowPDFSummary_KeyDown(object sender, KeyEventArgs e)
 {
 if (e.KeyCode == Keys.Return)
 {
-if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 {
 ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
 }
