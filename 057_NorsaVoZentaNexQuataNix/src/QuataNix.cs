@@ -2457,7 +2457,7 @@ namespace NorsaVo.ZentaNex.QuataNix
             {
                 // Enter opens the PDF for the current cell, with the same column rule as a mouse
                 // click.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                     ShowPDFSummaryGridEvent();
 
                 // Marking Enter handled stops the grid from moving to the next row. The empty
