@@ -1672,7 +1672,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             {
                 // CurrentCell is null when the grid has no rows, so Enter on an empty grid throws
                 // here.
-                if (dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 e.Handled = true;
                 SendKeys.Send("");
