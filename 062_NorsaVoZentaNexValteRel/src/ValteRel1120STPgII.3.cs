@@ -67,11 +67,11 @@ namespace NorsaVo.ZentaNex.ValteRel
             string support_link = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own tag. Otherwise the help files come from the
+                // A named control with a tag uses its own tag. Otherwise the help files come from the
                 // parent's tag.
-                if (!(this.ActiveControl.Name == ""))
+                if (!(this.ActiveControl.Name == "") && this.ActiveControl.Tag != null)
                     support_link = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+                else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
                     support_link = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 
                 if (support_link != "")
