@@ -235,10 +235,9 @@ namespace NorsaVo.ZentaNex.SelveNix
             string tagFlNm = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // Convert.ToString returns an empty string for a null Tag, in which case no help
-                // dialog is shown.
-                if (ActiveControl.Name != "") tagFlNm = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") tagFlNm = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                // A named control without a Tag hands on to its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) tagFlNm = Convert.ToString(ActiveControl.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") tagFlNm = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (tagFlNm != "")
                 {
                     DataTable dtPlnRef = new DataTable();
