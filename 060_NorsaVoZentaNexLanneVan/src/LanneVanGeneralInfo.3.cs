@@ -286,16 +286,16 @@ namespace NorsaVo.ZentaNex.LanneVan
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((base.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) && (e.KeyCode == Keys.Next))
+                    else if ((base.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) && (e.KeyCode == Keys.Next))
                     {
                         // AutoScrollPosition reads back as negative but must be set positive,
                         // hence the negation; e.g. a reading of -100 becomes 150 after Page Down.
-                        base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                        base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                         e.Handled = true;
                     }
-                    else if ((base.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) && (e.KeyCode == Keys.Prior))
+                    else if ((base.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) && (e.KeyCode == Keys.Prior))
                     {
-                        base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                        base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                         e.Handled = true;
                     }
                 }
