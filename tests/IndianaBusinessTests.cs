@@ -256,5 +256,141 @@ namespace NorsaVo.Tests
             BraneNo.gstrPRONextUserCtrlName = "";
             frmMain.Dispose();
         }
+
+        /// <summary>IT-20 Schedule FSD: of two dividends added on the page, the one picked in the delete list is deleted and the list shows the other.</summary>
+        [Fact]
+        public void ForeignSourceDividendPickedFromSeveralIsDeleted()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("SelveNix.SelveNixScheduleSELVIRIA0FSD", strReturn);
+            foreach (string strPayer in new[] { "ALPHA HOLDINGS", "BETA HOLDINGS" })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "txtInSchFsdReciFid").Text = "351234567";
+                Find<Control>(frmMain, "txtInSchFsdPayName").Text = strPayer;
+                Find<Control>(frmMain, "txtInSchFsdPayFid").Text = "357654321";
+                Find<Control>(frmMain, "txtInSchFsdPercVot").Text = "60";
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboInSchFsdDivCode").SelectedIndex = 0;
+                Save(frmMain);
+            }
+            Timer tmrDialog = Answer("frmMultiEntryDelete", frmDialog =>
+            {
+                frmDialog.Controls.OfType<ListView>().First().Items.Cast<ListViewItem>().First(lviRow => lviRow.SubItems[1].Text == "ALPHA HOLDINGS").Checked = true;
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmDialog, "cmdDelete")).PerformClick();
+            });
+            Find<Control>(frmMain, "SelveNixScheduleSELVIRIA0FSD").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(1, Find<DataGridView>(frmMain, "dgvIN20FSD").Rows.Count);
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_sch_fsd_pay_name from in_corp_sch_fsd");
+            Assert.Equal(new[] { "BETA HOLDINGS" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr["in_sch_fsd_pay_name"].ToString()).ToArray());
+        }
+
+        /// <summary>IT-20 Schedule 8D: a zip outside the state chosen is marked on the zip, not on the state.</summary>
+        [Fact]
+        public void EnterpriseZipOutsideItsStateIsMarkedOnTheZip()
+        {
+            Form frmMain = Open("SelveNix.SelveNixSch8D", NewReturn("IN1120SAMPLE"));
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboInSch8dCorpSt").Value = "IN";
+            Find<Control>(frmMain, "txtInSch8dCorpZip").Text = "90210";
+            Save(frmMain);
+            Control ctlScreen = Find<Control>(frmMain, "SelveNixSch8D");
+            var errScreen = (ErrorProvider)ctlScreen.GetType().GetField("errproSTIN", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "txtInSch8dCorpZip")));
+            Assert.Equal("", errScreen.GetError(Find<Control>(ctlScreen, "cboInSch8dCorpSt")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>IT-65 general information: after a refused save, leaving one entry checks that entry alone; the other's mark stays.</summary>
+        [Fact]
+        public void PartnershipGeneralInfoKeepsTheOtherMarkWhenOneEntryIsLeft()
+        {
+            Form frmMain = Open("PelvaLia.PelvaLiaGeneralInfo", NewReturn("IN1065SAMPLE"));
+            Control ctlScreen = frmMain.Controls.Find("PelvaLiaGeneralInfo", true).First();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, "cboInPCounty").SelectedIndex = -1;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlScreen, "cboInIncorpSt").SelectedIndex = 0;
+            Save(frmMain);
+            var errScreen = (ErrorProvider)ctlScreen.GetType().GetField("errproSTINPship", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlScreen);
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInIncorpSt")));
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<Control>(ctlScreen, "cboInPCounty"), new object[] { EventArgs.Empty });
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInPCounty")));
+            Assert.NotEqual("", errScreen.GetError(Find<Control>(ctlScreen, "cboInIncorpSt")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule OCC: a record opened for editing is saved to itself even after another row of the list is clicked.</summary>
+        [Fact]
+        public void OtherCertifiedCreditSavesTheRecordBeingEdited()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("DaldeRix.JALROLIACorpSchOCC", strReturn);
+            foreach (string[] strRow in new[] { new[] { "OCC001", "100" }, new[] { "OCC002", "200" } })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "txtINProNumber").Text = strRow[0];
+                Find<Control>(frmMain, "txtInElrevanClaimed").Text = strRow[1];
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboINCertYr").SelectedIndex = 1;
+                Save(frmMain);
+            }
+            DataGridView dgvList = Find<DataGridView>(frmMain, "dgvINOcc");
+            dgvList.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            Find<Control>(frmMain, "txtInElrevanClaimed").Text = "150";
+            dgvList.Rows[1].Selected = true;
+            Save(frmMain);
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_corp_occ_proj_no,in_corp_occ_elrevan_claim from in_corp_occ_cdt");
+            Assert.Equal(new[] { "OCC001 150", "OCC002 200" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr[0] + " " + Digits(dr[1].ToString())).OrderBy(strRow => strRow).ToArray());
+        }
+
+        /// <summary>Schedule CC-20: Delete Screen with a contribution open for editing removes that one, not a row clicked since.</summary>
+        [Fact]
+        public void CollegeCreditDeleteRemovesTheContributionBeingEdited()
+        {
+            string strReturn = NewReturn("IN1120SAMPLE");
+            Form frmMain = Open("DaldeRix.JALROLIACorpCollCredit", strReturn);
+            foreach (string[] strRow in new[] { new[] { "BALL STATE UNIVERSITY", "300" }, new[] { "PURDUE UNIVERSITY", "400" } })
+            {
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubAdd")).PerformClick();
+                Find<Control>(frmMain, "cboInCorpInstitution").Text = strRow[0];
+                foreach (string strDate in new[] { "cboInCorpInMonth", "cboInCorpInDay", "cboInCorpInYear" })
+                {
+                    Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate).SelectedIndex = 1;
+                }
+                Find<Control>(frmMain, "txtInCorpElrevanGiven").Text = strRow[1];
+                Save(frmMain);
+            }
+            Control ctlScreen = frmMain.Controls.Find("JALROLIACorpCollCredit", true).First();
+            DataGridView dgvList = Find<DataGridView>(ctlScreen, "dgvINColCdt");
+            dgvList.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlScreen, "cmdSubEdit")).PerformClick();
+            dgvList.Rows[1].Selected = true;
+            Timer tmrConfirm = Answer("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            frmMain.Dispose();
+            DataTable dtRows = XMLFormConnect.XMLQuery("select in_corp_institution from in_corp_college_cdt");
+            Assert.Equal(new[] { "PURDUE UNIVERSITY" }, dtRows.Rows.Cast<DataRow>().Select(dr => dr[0].ToString()).ToArray());
+        }
+
+        /// <summary>Schedule E-7: after Delete Screen every line shows empty, so a Save that follows stores no amount of the deleted schedule.</summary>
+        [Fact]
+        public void InterstateTransportationDeleteLeavesNoAmountToSaveAgain()
+        {
+            string strReturn = NewReturn("IN1120SSAMPLE");
+            Form frmMain = Open("DaldeRix.BelbeRaScheduleE7", strReturn);
+            Find<Control>(frmMain, "txtInScorpTransRevEvry").Text = "5000";
+            Save(frmMain);
+            Assert.Equal("5000", Digits(Stored("in_scorp_trans_rev_evry", "in_scorp_schdE7")));
+            Control ctlScreen = frmMain.Controls.Find("BelbeRaScheduleE7", true).First();
+            Timer tmrConfirm = Answer("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Save(frmMain);
+            frmMain.Dispose();
+            Assert.Equal("0", Digits(Stored("in_scorp_trans_rev_evry", "in_scorp_schdE7")));
+        }
     }
 }

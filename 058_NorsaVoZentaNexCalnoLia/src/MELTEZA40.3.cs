@@ -93,6 +93,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia frmErrRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errors.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 // Check if months and food bank tax credits entered greater than 12 months and 250$ respectively
                 double dblGrossCDTMonth, dblGrossCDTClaimCost;
@@ -136,6 +138,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     NorsaVo.TalviRel.draveLia frmErrRep = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errors.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
@@ -268,9 +271,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string helpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (helpTag != "")
@@ -284,9 +287,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string helpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (helpTag != "")

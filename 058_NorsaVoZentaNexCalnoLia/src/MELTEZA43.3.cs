@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                             this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_gross_months='12'";
                             this.strSubQueryClause += ",id_gross_relation='D'";
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     this.id_grosscdt_wrkshtID = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                     this.strSubQueryClause = "update id_grosscdt_wrksht set";
-                    this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                    this.strSubQueryClause = this.strSubQueryClause + " id_gross_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                     this.strSubQueryClause = this.strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                     this.strSubQueryClause += ",id_gross_exempt_ind='Y'";
                     this.strSubQueryClause = this.strSubQueryClause + " where id_grosscdt_wrkshtID =  '" + this.id_grosscdt_wrkshtID + "'";
@@ -166,11 +166,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
             for (int i = 0; i < id_43query.Rows.Count; i++)
             {
                 strssn = id_43query.Rows[i]["id_gross_ssn"].ToString().Trim();
-                dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_gross_ssn'");
+                w7_itin_ind = "";
+                selnono_itin_ind = "";
+                dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strssn + "'");
                 if (dtResData.Rows.Count > 0)
                 {
-                    w7_itin_ind = dtResData.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                    selnono_itin_ind = dtResData.Rows[i]["selnono_itin_not_updated_ind"].ToString();
+                    w7_itin_ind = dtResData.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                    selnono_itin_ind = dtResData.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                 }
                 if (w7_itin_ind == "1" || selnono_itin_ind == "1") strssn = "Filing Form W7/SELNONO";
                 else strssn = id_43query.Rows[i]["id_gross_ssn"].ToString();              
@@ -221,7 +223,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         {
                             this.id_child_tax_cdtID = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                             this.strSubQueryClause = "update id_child_tax_cdt set";
-                            this.strSubQueryClause = this.strSubQueryClause + " id_dep_name= '" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            this.strSubQueryClause = this.strSubQueryClause + " id_dep_name= '" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                             this.strSubQueryClause = this.strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             this.strSubQueryClause += ",id_tot_resi_months= '0'";
                             this.strSubQueryClause = this.strSubQueryClause + " where id_child_tax_cdtID = '" + this.id_child_tax_cdtID + "'";
@@ -232,7 +234,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     {
                         this.id_child_tax_cdtID = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                         this.strSubQueryClause = "update id_child_tax_cdt set";
-                        this.strSubQueryClause = this.strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                        this.strSubQueryClause = this.strSubQueryClause + " id_dep_name='" + BraneNo.FixText(dtResData.Rows[i]["first_name"].ToString()) + "'";
                         this.strSubQueryClause = this.strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                         this.strSubQueryClause = this.strSubQueryClause + " where id_child_tax_cdtID =  '" + this.id_child_tax_cdtID + "'";
                         TalviRel.XMLFormConnect.XMLQuery(this.strSubQueryClause);
@@ -243,11 +245,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 for (int i = 0; i < dtChldCdt.Rows.Count; i++)
                 {
                     strssn = dtChldCdt.Rows[i]["id_dep_ssn"].ToString().Trim();
-                    dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_dep_ssn'");
+                    w7_itin_ind = "";
+                    selnono_itin_ind = "";
+                    dtResData = TalviRel.XMLFormConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strssn + "'");
                     if (dtResData.Rows.Count > 0)
                     {
-                        w7_itin_ind = dtResData.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                        selnono_itin_ind = dtResData.Rows[i]["selnono_itin_not_updated_ind"].ToString();
+                        w7_itin_ind = dtResData.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                        selnono_itin_ind = dtResData.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                     }
                     if (w7_itin_ind == "1" || selnono_itin_ind == "1") strssn = "Filing Form W7/SELNONO";
                     else strssn = dtChldCdt.Rows[i]["id_dep_ssn"].ToString(); 

@@ -62,6 +62,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             // Loading in the constructor can dispose this control if the read fails.
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             this.Disposed += new EventHandler(MELTEZA49C_Disposed);
 
@@ -405,6 +409,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     frmErrReport.ShowDialog();
                     // Code Added for Error Logging - End
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 // The refund meter is refreshed in its own try, after the yearly rows are written.
@@ -421,6 +427,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     frmErrReport.ShowDialog();
                     // Code Added for Error Logging - End
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
 
 
@@ -488,13 +495,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             string strHelpTextMessage = "";
 
-            // A named active control supplies its own Tag, and Convert.ToString gives "" for a
-            // null Tag. An unnamed control uses its parent's Tag.
+            // A named active control with a Tag supplies its own Tag; otherwise the parent's Tag
+            // is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTextMessage != "")
@@ -514,9 +521,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTextMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTextMessage != "")

@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // Any load failure disposes the control, which fires the Disposed handler that
                 // writes memory to the file.
                 this.Dispose();
+                return;
             }
             // Override styling is applied only after the stored value has been written into the
             // share box.
@@ -399,6 +400,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         
                     
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -413,6 +416,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia fsenderrorRpt = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     fsenderrorRpt.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
@@ -538,11 +542,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHlpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // When the active control has a name, its own Tag is used even if that Tag is
-                // null. Convert.ToString turns a null Tag into an empty string, and then no help
-                // is shown.
-                if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // When the active control has a name and a Tag, its own Tag is used; otherwise
+                // the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHlpFileName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHlpFileName;
@@ -557,8 +560,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strHlpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHlpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHlpFileName != "")
                 {
                     DataTable dtHelpFiles = new DataTable();
@@ -584,35 +587,35 @@ namespace NorsaVo.ZentaNex.CalnoLia
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            // The arrow and page keys scroll only while this scroll state flag is set. Every key
+            // The arrow and page keys scroll only while the vertical scroll bar shows. Every key
             // still reaches the base handler afterwards.
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back negative, so it is negated before adding the
                     // step. For example, reading -100 and pressing Page Down sets 150.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

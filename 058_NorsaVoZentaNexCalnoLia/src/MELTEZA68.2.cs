@@ -52,13 +52,13 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 catch (Exception exception)
                 {
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                    // Disposing ends this screen after a failed save. The refund meter step below
-                    // still runs.
+                    // Disposing ends this screen after a failed save, and the refund meter step
+                    // below is skipped.
                     base.Dispose();
+                    return;
                 }
-                // Recalculation runs even if the update threw. Only this step's failure sets
-                // mblnIsExceptionThrown, which cmdSave_Click checks.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -67,6 +67,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (Exception exception2)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception2.Message.ToString()).ShowDialog();
                     base.Dispose();
                 }
@@ -211,11 +212,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
             {
                 // The test is on Name, not Tag. A named control uses its own Tag even when that
                 // Tag is null, and Convert.ToString turns null into an empty string.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -235,11 +236,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -374,6 +374,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     draveLia fr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     fr.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 // The region name is changed before the refresh, so an error report names this
@@ -386,6 +388,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 catch (System.Exception errExp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia fr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, errExp.Message.ToString());
                     fr.ShowDialog();
                     this.Dispose();
@@ -482,9 +485,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
 
                 // The control's own Tag is read when it has a non-empty name. The parent's Tag is
                 // used only for unnamed controls.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strValue != "")
@@ -548,9 +551,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strValue != "")

@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // Clears first, so fields the stored row does not set are left blank rather than
             // keeping earlier values.
             ClearInputScreen();
+            id_fed_bankdetail_use_ind = "";
             resstatus = "40";
             dtResData = XMLFormConnect.XMLQuery("select resstatus from id_43");
             if (dtResData.Rows.Count > 0)
@@ -799,12 +800,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 }
                 catch (Exception ex)
                 {
-                    // A failed save shows the error report and disposes the control.
-                    // mblnIsExceptionThrown is not set here, so only a refund-meter failure stops
-                    // the reload in cmdSave_Click.
+                    // A failed save shows the error report, disposes the control and stops.
+                    mblnErrFlag = true;
                     draveLia rpterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                     rpterror.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -816,6 +817,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     // Tells cmdSave_Click not to reload a control that has just been disposed.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia rpterror = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     rpterror.ShowDialog();
                     base.Dispose();
@@ -919,6 +921,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 {
                     // With the outside-U.S. box checked, the full validation always flags an
                     // error. Saving still happens if the user continues past the error dialog.
+                    dtStOweDetailsList.Rows.Add("The IAT direct deposit refund or payment is not allowed.Please choose a domestic bank account", "C");
                     errproSTID.SetError(chkIDFinalDepoutUSInd,"The IAT direct deposit refund or payment is not allowed.Please choose a domestic bank account");
                     chkIDFinalDepoutUSInd.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
@@ -1318,9 +1321,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             // shown.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
@@ -1344,9 +1347,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")

@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						scratchpadFrm.Dispose();
 					}
 				}
 			}
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 					// This flag is never cleared in this class, so after a failure Save no longer
 					// requests recalculation.
 					mblnIsExceptionThrown =true;
+					mblnErrFlag = true;
 					draveLia Errfrm = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,serr.Message.ToString());	
 					Errfrm.ShowDialog();	
 					this.Dispose();
@@ -414,11 +416,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				// A named active control supplies its own Tag. An unnamed one, such as an editor's
+				// A named active control with a Tag supplies its own. Any other, such as an editor's
 				// inner text box, falls back to its parent's Tag.
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")
@@ -469,9 +471,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")
@@ -546,6 +548,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
 				draveLia Errfrm = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,serr.Message.ToString());	
 				Errfrm.ShowDialog();	
 				this.Dispose();
+				return;
 			}
 			// The override appearance is applied after the text is loaded, so the box reflects any
 			// stored override for field 1001.
@@ -567,9 +570,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
 			string strsHelp="";
 			if ( this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strsHelp=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strsHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strsHelp !="")

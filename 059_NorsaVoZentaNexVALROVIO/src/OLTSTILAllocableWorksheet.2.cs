@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        oFrmScratchPad.Dispose();
                         
                     }
                         
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
             catch (Exception oSQLErr)
             {
                 mblnIsExceptionThrown = true;
+                this.mblnErrFlag = true;
                 NorsaVo.TalviRel.draveLia oErrMsg = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oSQLErr.Message.ToString());
                 oErrMsg.ShowDialog();
                 Dispose();
@@ -285,9 +287,9 @@ namespace NorsaVo.ZentaNex.VALROVIO
         string strFiles="";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
         {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
                 strFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             if (strFiles != "")
             {

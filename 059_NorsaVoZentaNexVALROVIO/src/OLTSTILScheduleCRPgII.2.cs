@@ -50,6 +50,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception objException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName,
                                                                                   BraneNo.gstrRegionName,
                                                                                   XMLConnect.gstrFileName,
@@ -118,10 +119,10 @@ namespace NorsaVo.ZentaNex.VALROVIO
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // show help on the hidden control
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlName = Convert.ToString(ActiveControl.Tag).Trim();
                 // show help on the parent control
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     controlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (controlName != "")
                 {
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                                                                               objException.Message.ToString());
                 errorReport.ShowDialog();
                 base.Dispose();
+                return;
             }
 
             // Updating the scratchpad values for the text boxes

@@ -278,6 +278,11 @@ namespace NorsaVo.ZentaNex.VALROVIO
         }
         private void cmdAdd_Click(object sender, System.EventArgs e)
         {
+            strRecordId = "";
+            strIlSchiEntityType = "";
+            intIlSchiEntityFrgnInd = 0;
+            ClearInputScreen();
+            IntializeControls();
             gbxScheduleIInputs.Visible = true;
             mstrAction = "ADD";
         }
@@ -378,6 +383,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 catch (Exception exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia errfrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     errfrm.ShowDialog();
                     this.Dispose();
@@ -483,8 +489,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpIndex;
@@ -529,8 +535,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     DataTable dtPdfs = new DataTable();
@@ -668,8 +674,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     DataTable dtPdfs = new DataTable();
@@ -715,7 +721,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     if (gbxScheduleIInputs.Visible == true)
                     {
-                        strcolRecIDtoDel.Add(dgvScheduleISummary.SelectedRows[0].Cells["SCHDIID"].Value.ToString().Trim());
+                        if (mstrAction == "EDIT" && strRecordId != "") strcolRecIDtoDel.Add(strRecordId);
                         ActionOnDeleteRecord(strcolRecIDtoDel);
                     }
                     else
@@ -765,7 +771,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
         }
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            if (this.Controls["cmdAdd"].Enabled)
+            if (this.Controls["cmdAdd"] != null && this.Controls["cmdAdd"].Enabled)
             {
                 cmdAdd_Click(sender, e);
             }

@@ -54,6 +54,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                 }
                 frmBRIDETROMultiEntrySummary frmBRIDETROMultiEntrySummaryObj = new frmBRIDETROMultiEntrySummary(fSBtblName, fSBfldName, fSBfldValue, fSBTitleInStr, fDtOverRides);
                 frmBRIDETROMultiEntrySummaryObj.ShowDialog();
+                frmBRIDETROMultiEntrySummaryObj.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 {
                     CalculateRefundMeter();
@@ -395,20 +396,20 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                         e.Handled = true;
                         SendKeys.Send("+{Tab}");
                     }
-                    else if (e.KeyCode == Keys.Next && this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (e.KeyCode == Keys.Next && this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // AutoScrollPosition reads back as negative offsets but is set with
                         // positive ones, so the Y value is negated before moving the view 50
                         // pixels down.
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                         e.Handled = true;
                     }
-                    else if (e.KeyCode == Keys.Prior && this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (e.KeyCode == Keys.Prior && this.GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         // Same negation as for Page Down, here moving the view 50 pixels up; the
                         // move happens only when vertical scrolling is active and the focus sits
                         // inside an UltraTextEditor.
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                         e.Handled = true;
                     }
                 }
@@ -456,6 +457,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadObj.Dispose();
                     }
                 }
             }
@@ -569,6 +571,7 @@ namespace NorsaVo.ZentaNex.BRIDETRO
                         {
                             talsaNorNew talsaNorNewObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNewObj.ShowDialog();
+                            talsaNorNewObj.Dispose();
                             // Overrides are deleted only when the warning dialog sets the shared
                             // confirm flag; declining leaves the data and the displayed values
                             // unchanged.

@@ -125,7 +125,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 				_with3.ShowDialog();
 				// After the error report closes, the whole hosting form is disposed rather than
 				// leaving the screen in a partly loaded state.
-				ParentForm.Dispose();
+				if (ParentForm != null)
+					ParentForm.Dispose();
 			}
 		}
 
@@ -161,8 +162,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 			// Several keys may be joined with '#', and each becomes one row of the help table.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
-					helpKey = ActiveControl.Tag.ToString().Trim(); else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
+					helpKey = ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					helpKey = ActiveControl.Parent.Tag.ToString().Trim();
 				if (helpKey != "")
 				{
@@ -284,8 +285,8 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string helpKey = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
-					helpKey = ActiveControl.Tag.ToString().Trim(); else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
+					helpKey = ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					helpKey = ActiveControl.Parent.Tag.ToString().Trim();
 				if (helpKey != "")
 				{
@@ -530,7 +531,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 					}
 					else
 					{
-						if (GetScrollState(2))
+						if (GetScrollState(ScrollStateVScrollVisible))
 						{
 							if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{
@@ -540,12 +541,12 @@ namespace NorsaVo.ZentaNex.SelveNix
 									// with positive ones, hence the negation. For example, Y =
 									// -100 read back is set as 150, scrolling 50 pixels further
 									// down.
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 									e.Handled = true;
 								}
 							}
@@ -682,34 +683,34 @@ namespace NorsaVo.ZentaNex.SelveNix
 
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateVScrollVisible))
 			{
 				// Page keys scroll by 50 pixels and Up/Down by 5. The key is still passed to the
 				// base class afterwards, so normal dialog-key handling also happens.
 				if (keyData == Keys.Next)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+					AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
 					// The same sign rule applies horizontally: X read as -30 is set as 80.
-					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new System.Drawing.Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

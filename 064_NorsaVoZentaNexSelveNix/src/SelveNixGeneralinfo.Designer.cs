@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.SelveNix
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				ParentForm.Dispose();
+				if (ParentForm != null) ParentForm.Dispose();
 			}
 		}
 
@@ -267,11 +267,11 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = ActiveControl.Tag.ToString().Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = ActiveControl.Parent.Tag.ToString().Trim();
 				}
@@ -481,11 +481,11 @@ namespace NorsaVo.ZentaNex.SelveNix
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = ActiveControl.Tag.ToString().Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = ActiveControl.Parent.Tag.ToString().Trim();
 				}
@@ -661,16 +661,16 @@ namespace NorsaVo.ZentaNex.SelveNix
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{
-							AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							e.Handled = true;
 						}
 						else if (e.KeyCode == Keys.Prior)
 						{
-							AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

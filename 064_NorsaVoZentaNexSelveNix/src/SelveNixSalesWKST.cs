@@ -413,8 +413,8 @@ namespace NorsaVo.ZentaNex.SelveNix
                 TalviRel.draveLia objfrmJALVOTIXResetErrorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmJALVOTIXResetErrorReport.ShowDialog();
                 // Disposing the parent form closes the whole screen, not just this control.
-                // ParentForm must be non-null here.
-                this.ParentForm.Dispose();
+                // Under construction there is no parent form yet.
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -462,12 +462,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             // non-empty Name, the next ToString call throws.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDeatils = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpDeatils = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -798,12 +798,12 @@ namespace NorsaVo.ZentaNex.SelveNix
             string strHelpDeatils = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDeatils = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpDeatils = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -1042,16 +1042,16 @@ namespace NorsaVo.ZentaNex.SelveNix
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets, while
-                                // the setter takes positive ones. The Y value is therefore negated
+                                // the setter takes positive ones. X and Y are therefore negated
                                 // before adding, for example a getter Y of -100 becomes 100 + 50 =
                                 // 150.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else
                                 if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                         }
@@ -1165,32 +1165,32 @@ namespace NorsaVo.ZentaNex.SelveNix
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else
                     if (keyData == System.Windows.Forms.Keys.Prior)
                     {
-                        this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     }
                     else
                         if (keyData == System.Windows.Forms.Keys.Down)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                         }
                         else
                             if (keyData == System.Windows.Forms.Keys.Up)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                             }
                             else
                                 if (keyData == System.Windows.Forms.Keys.Right)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                                 }
                                 else
                                     if (keyData == System.Windows.Forms.Keys.Left)
                                     {
-                                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                                        this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                                     }
                 return base.ProcessDialogKey(keyData);
             }

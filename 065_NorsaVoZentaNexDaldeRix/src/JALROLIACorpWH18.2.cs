@@ -25,15 +25,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
 		private void showHelpOnIndex()
 		{
 			string strHelpFile="";
-			// A control with a non-empty Name uses its own Tag, even when that Tag is null, which
-			// gives an empty help file; the parent Tag is read only for unnamed controls.
+			// A control with a non-empty Name uses its own Tag when it has one; otherwise the
+			// parent Tag is read.
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				// Convert.ToString turns a null Tag into an empty string, so the check below then
-				// skips the help request.
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				{
 					strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -171,8 +169,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 					NorsaVo.TalviRel.draveLia objForm =new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,objExp.Message.ToString());
 					objForm.ShowDialog();
 					this.Dispose();
+					return;
 				}
-				// These run after the try block even when the load failed, so they still receive
+				// These run after the try block when the load succeeded, and receive
 				// strRecordId and the three amount boxes.
 				NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("in", "in_wh18", "elrevan_of_disttri", strRecordId, txtAmtdist);
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("in", "in_wh18", "in_state_withheld", strRecordId, txtSttaxwh);
@@ -289,8 +288,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			// Index -1 clears the combo selection; the blank item stays in the list.
 			cboPayerState.SelectedIndex = -1;
 			txtPayerZip.Text=txtPayerZip.NullText;
-			// This box is reset with the payer ID box's NullText rather than its own.
-			txtPayerfid.Text=txtPayertid.NullText;
+			// This box is reset with its own NullText.
+			txtPayerfid.Text=txtPayerfid.NullText;
 
 			txtReciptid.Text=txtReciptid.NullText;
 			txtRecipfid.Text=txtRecipfid.NullText;
@@ -371,9 +370,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
 			string strHelpFile="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 				{
 					strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
 
             IntializeControls();
             // The stored entry is loaded during construction, so a query failure here already
-            // shows the error report and disposes ParentForm.
+            // shows the error report and disposes ParentForm when there is one.
             LoadStoredValues();
 
             txtINIT41ESFidIncome.Enter += new EventHandler(AfterMaskedTextBoxEnter);
@@ -139,9 +139,12 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLiaObj.ShowDialog();
-                // After the report dialog closes, the hosting form is disposed, so the screen does
-                // not stay open in a half-loaded state.
-                ParentForm.Dispose();
+                // After the report dialog closes, the hosting form, if any, is disposed, so the
+                // screen does not stay open in a half-loaded state.
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -174,17 +177,17 @@ namespace NorsaVo.ZentaNex.DaldeRix
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            // The help topic comes from the focused control's Tag when that control has a Name.
-            // Otherwise it comes from its parent's Tag.
+            // The help topic comes from the focused control's Tag when that control has a Name and a
+            // Tag. Otherwise it comes from its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFileName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
@@ -340,15 +343,13 @@ namespace NorsaVo.ZentaNex.DaldeRix
             string strHelpFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    // Tag must be non-null when the control has a Name. Otherwise ToString throws,
-                    // because the outer test also passes when only the parent's Tag is set.
                     strHelpFileName = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFileName = ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
@@ -591,20 +592,20 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        if (GetScrollState(2))//Will return true if it's property was set to true, but not neccessarily visible.
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//Will return true if it's property was set to true, but not neccessarily visible.
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.PageDown)
                                 {
                                     // show the area of the last visible line
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
                                     // scroll up the area of one visible line
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -615,37 +616,37 @@ namespace NorsaVo.ZentaNex.DaldeRix
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))//Will return true if it's property was set to true, but not neccessarily visible.
+            if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible))//Will return true if it's property was set to true, but not neccessarily visible.
             {
                 if (keyData == Keys.PageDown)
                 {
                     // show the area of the last visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
                     // scroll up the area of one visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // show the area of the last visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     // scroll up the area of one visible line
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // scroll right the area of one visible line
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     // scroll left the area of one visible line
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handling after scrolling, so normal dialog
                 // navigation also happens.

@@ -288,7 +288,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia err1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 err1.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // The business list reloads even after a failure above. Its own catch sets the flag
             // and disposes the parent again.
@@ -309,10 +310,9 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // composite controls often carry the tag on the parent.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // When the active control has a name, its own Tag is used even if only the
-                // parent's Tag is non-null. In that case ToString on the null tag throws.
-                if (this.ActiveControl.Name != "") strControlName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                // A named control uses its own Tag when it has one; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strControlName = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strControlName != "")
                 {
                     System.Data.DataTable cHelpFiles = new System.Data.DataTable();
@@ -390,7 +390,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
                 mblnIsExceptionThrown = true;
                 draveLia err1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exception_err.Message.ToString());
                 err1.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
@@ -610,8 +611,8 @@ namespace NorsaVo.ZentaNex.DaldeRix
             //Show help about the Focused Controll
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strControlName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strControlName = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strControlName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strControlName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strControlName;
@@ -888,21 +889,21 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     }
                     else
                     {
-                        // Page keys scroll the form only when scroll-state bit 2 is set, and only
+                        // Page keys scroll the form only when the vertical scroll bar is shown, and only
                         // when the active control sits inside an UltraTextEditor.
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if ((e.KeyCode == Keys.PageDown) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
                                 // AutoScrollPosition reads back negative but must be set positive,
                                 // hence the negation. Example: scrolled 100 down, the getter gives
                                 // -100, and setting 150 moves 50 further.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if ((e.KeyCode == Keys.PageUp) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1015,31 +1016,31 @@ namespace NorsaVo.ZentaNex.DaldeRix
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -172,7 +172,8 @@ namespace NorsaVo.ZentaNex.PelvaLia
                 mblnIsExceptionThrown = true;
                 draveLia obrorexJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excExcep.Message.ToString());
                 obrorexJALVOTIXSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -203,9 +204,9 @@ namespace NorsaVo.ZentaNex.PelvaLia
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTag != "")
@@ -284,7 +285,8 @@ namespace NorsaVo.ZentaNex.PelvaLia
             DataTable dtErrInfo = new DataTable();
             dtErrInfo.Columns.Add("ErrMessage");
             dtErrInfo.Columns.Add("ErrType");
-            ResetAllErrProMsgs();
+            if (strCheckName == "ALL")
+                ResetAllErrProMsgs();
 
             if (strCheckName == "ALL" || strCheckName == "cboInPCounty")
             {
@@ -376,9 +378,9 @@ namespace NorsaVo.ZentaNex.PelvaLia
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTag != "")
                 {
@@ -607,16 +609,16 @@ namespace NorsaVo.ZentaNex.PelvaLia
                     }
                     else
                     {
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (e.KeyCode == Keys.Next && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -663,31 +665,31 @@ namespace NorsaVo.ZentaNex.PelvaLia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
