@@ -390,8 +390,8 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 // The request is cleared before loading so a later control removal is not taken as
                 // another navigation.
                 BraneNo.gstrPRONextUserCtrlName = "";
-                // An empty tag still records history but leaves the current page and the tree as
-                // they are.
+                // An empty tag still records history and reloads the current page, leaving the
+                // tree as it is.
                 if (strTreeNodeName[1].Trim() != "")
                 {
                     for (int ncount = 0; ncount < tvwAllForms.Nodes.Count; ncount++)
@@ -417,6 +417,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                             break;
                         }
                     }
+                }
+                else
+                {
+                    LoadUserControlOnSelection(mstrCurCtrlIndexVal[0]);
                 }
             }
         }
