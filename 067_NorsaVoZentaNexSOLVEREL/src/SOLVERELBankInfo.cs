@@ -456,10 +456,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                         {
                             strQueryClause += " ks_account_type='S'";
                         }
-                        // Routing and account text is joined into the query as typed, so a quote
-                        // character in either field would change the statement.
+                        // The routing number is validated as digits; the account number is
+                        // quoted, so a quote character in it is stored as typed.
                         strQueryClause = strQueryClause + ",ks_routing_nbr='" + txtRoutingNumber.Text + "'";
-                        strQueryClause = strQueryClause + ",ks_account_nbr='" + txtAccountNumber.Text + "'";
+                        strQueryClause = strQueryClause + ",ks_account_nbr='" + BraneNo.FixText(txtAccountNumber.Text) + "'";
 
                         DateTime today = System.DateTime.Today;
                         // When the notice is visible the combos are hidden, so today's date is
