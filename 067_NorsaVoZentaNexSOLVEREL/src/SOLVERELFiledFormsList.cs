@@ -96,9 +96,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     if (NorsaVo.TalviRel.BraneNo.FormatAmount(dt.Rows[x]["ks_k120ex_exp_ded"].ToString()) != 0)
                     {
                         mstrStFormsList += "KS K120EX#";
-                        // Unlike the credit forms, a tree node is added for every qualifying
-                        // K120EX row, so several rows give duplicate nodes.
-                        mdtFiledTvwNodes.Rows.Add("KS K120EX", "KSK120EX", "Kansas k120EX");
+                        // Like the credit forms, one tree node is added for the first qualifying
+                        // K120EX row only.
+                        if (mdtFiledTvwNodes.Select("TagValue = 'KSK120EX'").Length == 0)
+                            mdtFiledTvwNodes.Rows.Add("KS K120EX", "KSK120EX", "Kansas k120EX");
                         strk120exid = dt.Rows[x]["ks_k120exID"].ToString();
                         // The suffix uses the row index, so skipped zero rows leave gaps: rows 1
                         // and 3 qualifying give "- 1" and "- 3".
