@@ -148,6 +148,15 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                         ctrl.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
                         ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
+                    else if (ctrl.GetType().ToString().Equals(typeof(Infragistics.Win.UltraWinEditors.UltraComboEditor).ToString()))
+                    {
+                        Infragistics.Win.UltraWinEditors.UltraComboEditor cbo = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ctrl;
+                        cbo.Enter += new System.EventHandler(AfterInfraComboEnter);
+                        cbo.Leave += new System.EventHandler(AfterInfraComboLeave);
+                        cbo.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
+                        cbo.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
+                        cbo.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+                    }
                 }
             }
             // The in-memory data is written to file when the control is disposed, including
@@ -431,6 +440,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     draveLia FrmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     FrmError.ShowDialog();
                     // After any failure the error dialog is shown and the control disposes itself.
