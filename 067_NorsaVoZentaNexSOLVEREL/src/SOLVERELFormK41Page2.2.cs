@@ -22,9 +22,8 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string HelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control takes its own tag even when only the parent's tag is set,
-                // in which case the help name ends up empty and nothing is shown.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a tag uses it; otherwise the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     HelpFileName = (Convert.ToString(this.ActiveControl.Tag)).Trim();
                 }
@@ -53,7 +52,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string HelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     HelpFileName = (Convert.ToString(this.ActiveControl.Tag)).Trim();
                 }
@@ -153,8 +152,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             //To call the Query retrive the stored value in table
             BraneNo.gstrRegionName = "SOLVERELRetrive";
             // If the query or binding throws, the error report is shown and the page disposes
-            // itself; the override highlighting after the catch still runs on the disposed
-            // controls.
+            // itself; the override highlighting after the catch is then skipped.
             try
             {
                 strQueryClause = "select ks_st_loc_bond_int,ks_st_local_taxes,ks_admin_expense,ks_exp_recap,ks_other_add,ks_int_US_gov,ks_st_inc_tax_refund,ks_exempt_retire_ben,ks_exp_ded,ks_other_sub, ";
@@ -229,6 +227,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 draveLia cobj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 cobj.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //To Call the Function to change Appr colour if value is not null
@@ -253,8 +252,8 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             {
                 //To Convert and Round the Value
                 inAmountVal = Convert.ToDouble(strAmountVal);
-                // Math.Round uses banker's rounding, so 2.5 gives 2 and 3.5 gives 4.
-                inAmountVal = Math.Round(inAmountVal);
+                // Halves round away from zero, so 2.5 gives 3 and 3.5 gives 4.
+                inAmountVal = Math.Round(inAmountVal, MidpointRounding.AwayFromZero);
             }
 
             return inAmountVal;
