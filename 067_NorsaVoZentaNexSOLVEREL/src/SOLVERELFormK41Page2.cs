@@ -368,9 +368,9 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     // worksheet reads the current entries; if validation fails the scratch pad is
                     // not shown.
                     VerifyAndSaveCustomerInfo();
-                    // mblnErrFlag is read here, while ValidateInputs only ever sets blnErrFlag, so
-                    // this check does not follow the result of the call above.
-                    if (!mblnErrFlag)
+                    // blnErrFlag is read here, as set by ValidateInputs, so this check follows
+                    // the result of the call above.
+                    if (!blnErrFlag)
                     {
                         string strScratchpadScreenName = "";
                         string strTaxYear = "";
