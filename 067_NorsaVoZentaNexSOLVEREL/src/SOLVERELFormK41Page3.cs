@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     {
                         // Saving first means the scratch pad opens against what is on screen
                         // rather than the last stored values. The dialog opens only while
-                        // mblnErrFlag is false, and nothing in this class ever sets that field.
+                        // mblnErrFlag is false, and a failed save sets that field.
                         VerifyAndSaveCustomerInfo();
                         if (mblnErrFlag == false)
                         {
@@ -461,6 +461,8 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     objError.ShowDialog();
                     // After a failed save the error is reported and the page disposes itself.
                     // Callers must not touch the control after this returns.
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     this.Dispose();
 
                 }
