@@ -502,6 +502,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     //Open the Error Form 
                     NorsaVo.TalviRel.draveLia objdraveLia;
                     objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
