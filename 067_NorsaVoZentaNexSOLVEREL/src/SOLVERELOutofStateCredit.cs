@@ -546,6 +546,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 NorsaVo.TalviRel.talsaNorNew OLTWarnMessageBox = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS other state credit", 1);
                 OLTWarnMessageBox.ShowDialog();
             }
+            if (mstrAction != "")
+            {
+                ReloadKSOutStCrdtSummary();
+            }
         }
 
         #endregion
@@ -604,12 +608,12 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         #endregion
         #region Verify Save
         /// <summary>
-        /// Writes the panel to storage. It is gated on blnErrFlag, which in this class is set only
-        /// by ValidateInputs.
+        /// Validates, then writes the panel to storage. It is gated on blnErrFlag, which is set by
+        /// ValidateInputs and also by a storage error here.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-
+            ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTKSUpdate";
@@ -639,6 +643,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorForm.ShowDialog();
                     // After any storage error the report is shown and the screen is disposed, and
