@@ -430,6 +430,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
         // After a failure is reported, the control disposes itself instead of staying open in a
         // partly saved state.
         int num = (int) ((Form) new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString())).ShowDialog();
+        this.blnErrFlag = true;
         this.Dispose();
       }
     }
@@ -552,15 +553,15 @@ namespace NorsaVo.ZentaNex.QuaroRen
         }
       }
       // The income method is required.
-      if ((strCheckName == "ALL" || strCheckName == "cboKSIncomeMethod") && this.cboKSIncomeMethod.Value.ToString() == "")
+      if ((strCheckName == "ALL" || strCheckName == "cboKSIncomeMethod") && Convert.ToString(this.cboKSIncomeMethod.Value) == "")
       {
         this.errproSTKSSCorp.SetError((Control) this.cboKSIncomeMethod, "Please select the method used to determine income of corporation in Kansas");
         this.cboKSIncomeMethod.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
         this.blnErrFlag = true;
       }
-      // A qualified year is required only when the method is "6". This reads SelectedItem, so it
-      // relies on an item being selected.
-      if ((strCheckName == "ALL" || strCheckName == "cboKsQualYear") && (this.cboKSIncomeMethod.SelectedItem.DataValue.ToString() == "6" && this.cboKsQualYear.Value.ToString() == ""))
+      // A qualified year is required only when the method is "6". With no item selected the
+      // check is skipped.
+      if ((strCheckName == "ALL" || strCheckName == "cboKsQualYear") && (this.cboKSIncomeMethod.SelectedItem != null && this.cboKSIncomeMethod.SelectedItem.DataValue.ToString() == "6" && Convert.ToString(this.cboKsQualYear.Value) == ""))
       {
         this.errproSTKSSCorp.SetError((Control) this.cboKsQualYear, "Please select the valid Qualified Year");
         this.cboKsQualYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -831,7 +832,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
     /// </summary>
     private void cboKSIncomeMethod_ValueChanged_1(object sender, EventArgs e)
     {
-      if (this.cboKSIncomeMethod.SelectedItem.DataValue.ToString() == "6")
+      if (this.cboKSIncomeMethod.SelectedItem != null && this.cboKSIncomeMethod.SelectedItem.DataValue.ToString() == "6")
       {
         ((Control) this.cboKsQualYear).Enabled = true;
       }
