@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     txtKsTotTax.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_total_tax"].ToString());
                     txtKsOtherTaxPay.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_other_tax_pay"].ToString());
                     txtKsExtensionElrevan.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_extension_elrevan"].ToString());
+                    txtKsPayRemitted.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_pay_remitted"].ToString());
                     txtKsOriginalOverpay.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_original_overpay"].ToString());
                     txtKsInterest.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_interest"].ToString());
                     txtKsPenalty.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_penalty"].ToString());
@@ -242,6 +243,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     );
                 errBugRep.ShowDialog();
                 Dispose();
+                return;
             }
 
 
