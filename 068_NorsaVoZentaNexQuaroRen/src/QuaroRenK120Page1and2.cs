@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 			this.VerifyAndSaveCustomerInfo();
 			// Navigation only happens when the save reported no error; otherwise the screen stays
 			// open with the entered values.
-			if (this.mblnErrFlag == false)
+			if (this.blnErrFlag == false)
 			{
 				LinkLabel activeLabel = (LinkLabel)sender;
 				// A link with a blank Tag still saves but stays on this screen; a null Tag would
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 					// Saving first lets the scratch pad work from the values currently on screen
 					// rather than the last stored ones.
 					this.VerifyAndSaveCustomerInfo();
-					if (this.mblnErrFlag == false)
+					if (this.blnErrFlag == false)
 					{
 						string formCode = "";
 						string ledgerCode = "";
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 		private void cmdSave_Click(object sender, EventArgs e)
 		{
 			this.VerifyAndSaveCustomerInfo();
-			// The refund is recalculated only when validation left the error flag unset.
+			// The refund is recalculated only when the save left the error flag unset.
 			if (blnErrFlag == false)
 			{
 				this.CalculateRefundMeter();
@@ -550,6 +550,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 				catch (Exception ex)
 				{
 					draveLia objFormSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+					blnErrFlag = true;
 					objFormSendErrorReport.ShowDialog();
 					// Disposing after the report raises the Disposed handler, which writes the
 					// in-memory store to file even though this update failed.
