@@ -618,6 +618,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     // "KS" is passed along with the topic list to the help dialog.
                     frmHelpShow objHelpShow = new frmHelpShow("KS", dtHelpFiles);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
