@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                         // Saves first so the scratchpad works on a stored row; in Add mode this
                         // insert also supplies the record ID that is passed to the scratchpad.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
                         {
                             String strFormName = "";
                             String strColumnName = "";
