@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                                             ks_k60_refund_elrevan = 0;
                                             ks_k60_cdt_cry_fwd = ks_k60_tot_cdt_avai - ks_k60_tax_lia;
                                         }
-                                        ks_tot_tax_lib = ks_tot_tax_lib - ks_k60_refund_elrevan;
+                                        ks_tot_tax_lib = ks_tot_tax_lib - ks_k60_elrevan_cdt;
                                         if (ks_tot_tax_lib < 0) ks_tot_tax_lib = 0;
                                     }
                                     else
@@ -846,8 +846,6 @@ namespace NorsaVo.ZentaNex.CyviNo
                             ks_k57_A_max_per = 0.00;
                             ks_k57_A_less_tot = 0.00;
                             ks_k57_B_crd_allow = ks_k57_A_tot_elrevan;
-
-                            if (strcorpEIN == "110000003") { ks_k57_B_crd_allow = 55453; }
                         }
                         else
                         {
@@ -938,6 +936,8 @@ namespace NorsaVo.ZentaNex.CyviNo
                         "ks_form59_partCID, ks_col2_mly_base_invest, ks_col3_mly_qlfy_invest" +
                         " from ks_form59_partC where ks_k59_main_id=" + ks_form59ID + "");
                         noOfRows_pc = dtUpRec1.Rows.Count;
+                        ks_11m_baseyear = 0;
+                        ks_11m_qlfy_year = 0;
                         for (int k = 0; k < dtUpRec1.Rows.Count; k++)
                         {
                             //FIELDS IN HDB
@@ -1106,7 +1106,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                                         ks_k60_refund_elrevan = 0;
                                         ks_k60_cdt_cry_fwd = ks_k60_tot_cdt_avai - ks_k60_tax_lia;
                                     }
-                                    ks_tot_tax_lib = ks_tot_tax_lib - ks_k60_refund_elrevan;
+                                    ks_tot_tax_lib = ks_tot_tax_lib - ks_k60_elrevan_cdt;
                                     if (ks_tot_tax_lib < 0) ks_tot_tax_lib = 0;
                                 }
                                 else
@@ -1580,7 +1580,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                             ks_tot_tax_lib = ks_tot_tax_lib - ks_k34_A_elrevan_crd;
                             if (ks_tot_tax_lib < 0)
                                 ks_tot_tax_lib = 0;
-                            ks_k34_A_cry_fwd = ks_k34_B_ret_shre_crd - ks_k34_A_elrevan_crd;
+                            ks_k34_B_cry_fwd = ks_k34_B_ret_shre_crd - ks_k34_A_elrevan_crd;
                             if (ks_k34_B_cry_fwd < 0)
                                 ks_k34_B_cry_fwd = 0;
                             //UPDATE
@@ -1628,7 +1628,10 @@ namespace NorsaVo.ZentaNex.CyviNo
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
                         //AMOUNT
-                        ks_k34_B_elrevan_crd_total = ks_k34_B_elrevan_crd_total + ks_k34_B_elrevan_crd;
+                        if (ks_k34_A_bus_act_ind == 1 || ks_k34_A_bus_act_ind == 3)
+                            ks_k34_B_elrevan_crd_total = ks_k34_B_elrevan_crd_total + ks_k34_A_elrevan_crd;
+                        else
+                            ks_k34_B_elrevan_crd_total = ks_k34_B_elrevan_crd_total + ks_k34_B_elrevan_crd;
                     }
                 }
 
@@ -1987,7 +1990,10 @@ namespace NorsaVo.ZentaNex.CyviNo
                         strQueryClause = strQueryClause + " where ks_k37ID     ='" + ks_k37ID.ToString() + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
                         //AMOUNT
-                        ks_k37_B_crd_limit_total = ks_k37_B_crd_limit_total + ks_k37_B_crd_limit;
+                        if (ks_k37_B_res_ind == 1)
+                            ks_k37_B_crd_limit_total = ks_k37_B_crd_limit_total + ks_k37_B_crd_limit;
+                        else
+                            ks_k37_B_crd_limit_total = ks_k37_B_crd_limit_total + (ks_k37_C_cur_crd_yr + ks_k37_C_cur_crd_yr1 + ks_k37_C_cur_crd_yr2 + ks_k37_C_cur_crd_yr3 + ks_k37_C_cur_crd_yr4);
                     }
                 }
 
