@@ -134,13 +134,13 @@ namespace  NorsaVo.ZentaNex.CyviNo
                 try
                 {
                     // Every page below depends on this handle; if the open fails the message is
-                    // shown and the code still goes on to place and fill the page, so the error
-                    // shows up later inside PDFlib.
+                    // shown and nothing is drawn.
                     mintPDFPage = objPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception Ex)
                 {
                     MessageBox.Show("Show_KSK120EX" + Ex.Message);
+                    return;
                 }
                 FormatPDFPage();
                 // FormatPDFPage has already loaded the font from the field values in place at that
@@ -217,6 +217,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXENTITY" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Courier New";
@@ -283,6 +284,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXENTITY" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Courier New";
@@ -346,6 +348,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXPARTB" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Courier New";
@@ -421,6 +424,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXPARTB" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     // This page and the two Part C pages switch to 12 pt Courier, while pages 1 to
@@ -496,6 +500,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXPARTC" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Courier";
@@ -566,6 +571,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
                     catch (Exception Ex)
                     {
                         MessageBox.Show("ShowKS120EXPARTC" + Ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Courier";
@@ -651,6 +657,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("ShowKS34" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
@@ -1027,6 +1034,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 			 MessageBox.Show("Show_KS36" + Ex.Message);
+			 return;
 			}
 			
 			FormatPDFPage();
@@ -1206,6 +1214,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("ShowKS37" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1573,6 +1582,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS60" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1748,6 +1758,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 				catch(Exception Ex)
 				{
 					MessageBox.Show("ShowKS59" + Ex.Message);
+					return;
 				}
 				FormatPDFPage();
 				mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1861,6 +1872,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
             {
 				MessageBox.Show("Show_KS60" + Ex.Message);
+				return;
             }
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1991,6 +2003,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS62" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -2058,12 +2071,11 @@ namespace  NorsaVo.ZentaNex.CyviNo
 					if (dtmachinery.Rows.Count > 0)
 					{
 						string machid = dtmachinery.Rows[0]["ks_k62_sec3ID"].ToString();
-                        // The year, month and day fields go into variables whose names do not
-                        // match; the line at 1961 prints umonth, uday, udate, so it comes out day,
-                        // month, year.
+                        // The year goes into udate; the line below prints umonth, uday, udate,
+                        // so it comes out month, day, year.
                         string udate = dtmachinery.Rows[0]["ks_k62_s3_service_yr"].ToString();
-						string uday = dtmachinery.Rows[0]["ks_k62_s3_service_mon"].ToString();
-                        string umonth = dtmachinery.Rows[0]["ks_k62_s3_service_day"].ToString();
+						string uday = dtmachinery.Rows[0]["ks_k62_s3_service_day"].ToString();
+                        string umonth = dtmachinery.Rows[0]["ks_k62_s3_service_mon"].ToString();
                         string comp = dtmachinery.Rows[0]["ks_k62_s3_exp_comp"].ToString();
                         string stor = dtmachinery.Rows[0]["ks_k62_s3_exp_storg"].ToString();
                         string deli = dtmachinery.Rows[0]["ks_k62_s3_exp_deliver"].ToString();
@@ -2104,6 +2116,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 				catch(Exception Ex)
 				{
 					MessageBox.Show("ShowKS62" + Ex.Message);
+					return;
 				}
 				FormatPDFPage();
 				mstrPDFfontFace = "Microsoft Sans Serif";
@@ -2437,6 +2450,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("ShowKS68" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -2563,6 +2577,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS70" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Microsoft Sans Serif";
@@ -2657,6 +2672,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS53" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
@@ -2842,6 +2858,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS57" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
@@ -3097,6 +3114,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS85" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
@@ -3175,6 +3193,7 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			catch(Exception Ex)
 			{
 				MessageBox.Show("Show_KS84" + Ex.Message);
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
@@ -3450,8 +3469,9 @@ namespace  NorsaVo.ZentaNex.CyviNo
 			{
 				if (objPDF != null)
 				{
-					// Every call starts from a new PDFlib instance, so any earlier document left
-					// open on the old object is dropped and never closed.
+					// Every call starts from a new PDFlib instance; the old object is released
+					// first, which frees its template and any document still open on it.
+					objPDF.delete();
 					objPDF = null;
 					objPDF = new PDFlib();
 				}
