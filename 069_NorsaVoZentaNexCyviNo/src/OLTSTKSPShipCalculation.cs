@@ -604,13 +604,13 @@ namespace NorsaVo.ZentaNex.CyviNo
                     //Update in to database
                     strQueryClause = "update ks_scorp_schk1 set";
                     strQueryClause = strQueryClause + " ks_part2_k1_fed_id='" + ks_part2_k1_fed_id.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_name='" + ks_part2_name.ToString() + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_name='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_name) + "'";
                     strQueryClause = strQueryClause + ", ks_part2_nonres_ind='" + ks_part2_nonres_ind.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_addr='" + ks_part2_addr.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_city='" + ks_part2_city.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_state='" + ks_part2_state.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_zip='" + ks_part2_zip.ToString() + "'";
-                    strQueryClause = strQueryClause + ", ks_part2_ein='" + ks_part2_ein.ToString() + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_addr='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_addr) + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_city='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_city) + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_state='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_state) + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_zip='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_zip) + "'";
+                    strQueryClause = strQueryClause + ", ks_part2_ein='" + NorsaVo.TalviRel.BraneNo.FixText(ks_part2_ein) + "'";
                     strQueryClause = strQueryClause + ", ks_part2_own_per='" + ks_part2_own_per.ToString() + "'";
                     strQueryClause = strQueryClause + ", ks_part2_pro_per='" + ks_part2_pro_per.ToString() + "'";
                     strQueryClause = strQueryClause + ", ks_part2_source_inc='" + ks_part2_source_inc.ToString() + "'";
