@@ -42,8 +42,8 @@ namespace NorsaVo.ZentaNex.CyviNo
                 // The forms list is a run of "#"-terminated codes, with one code per filed
                 // instance. For example, two K59 records and one K60 add "KS K59#KS K59#KS K60#".
                 this.mstrStFormsList = this.mstrStFormsList + "KS K120S#";
-                this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120S", "KSK120SPG1", "Kansas Partnership Tax Return" });
-                this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120S", "KSK120SPG2", "Kansas Partnership Tax Return" });
+                this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120S", "KSK120SPG1", "Kansas S Corporate Tax Return" });
+                this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120S", "KSK120SPG2", "Kansas S Corporate Tax Return" });
                 for (int i = 1; i <= 1; i++)
                 {
                     this.mdtFiledForms.Rows.Add(new object[] { "KS K120S", "KSK120S", "ks_scorp_k120s.pdf", "0", "0", "", "", "" });
