@@ -84,9 +84,10 @@ namespace NorsaVo.ZentaNex.CyviNo
                             mstrStFormsList = "KS K120EX" + "#";
                         else
                             mstrStFormsList += "KS K120EX" + "#";
-                        // A tree node is added for every K120EX record with a nonzero deduction,
-                        // unlike K59 and K60, which get one node however many records exist.
-                        mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120EX", "KSK120EX", "Kansas k120EX" });
+                        // One tree node stands for all K120EX records with a nonzero deduction,
+                        // like K59 and K60, which get one node however many records exist.
+                        if (mdtFiledTvwNodes.Select("TagValue = 'KSK120EX'").Length == 0)
+                            mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120EX", "KSK120EX", "Kansas k120EX" });
 
                         string lstr120sID1 = ldtbFormInfo.Rows[i]["ks_k120exID"].ToString();
                         // The number in the display text comes from the row's position among all
