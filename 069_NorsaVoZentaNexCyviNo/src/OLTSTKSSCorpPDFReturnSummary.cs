@@ -1087,6 +1087,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
           
             // FormatPDFPage loads whatever face mstrPDFfontFace holds at this moment, which may be
@@ -1375,7 +1376,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                         strPhoneACFirm = dtPrepInfo.Rows[0]["firmAreaCode"].ToString();
                         strPhoneFirm = dtPrepInfo.Rows[0]["firmPhoneNum"].ToString();
                         strSelfEmployee = dtPrepInfo.Rows[0]["prepSelfEmpInd"].ToString();
-                        strOltproPrefInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString();
+                        strOltproPrefInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                     }
 
 
@@ -1491,6 +1492,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1696,6 +1698,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1843,6 +1846,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120AS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -2035,6 +2039,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
 
@@ -2218,7 +2223,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                         strPhoneACFirm = dtPrepInfo.Rows[0]["firmAreaCode"].ToString();
                         strPhoneFirm = dtPrepInfo.Rows[0]["firmPhoneNum"].ToString();
                         strSelfEmployee = dtPrepInfo.Rows[0]["prepSelfEmpInd"].ToString();
-                        strOltproPrefInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString();
+                        strOltproPrefInd = dtPrepInfo.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                     }
 
                     string strTelePhone = "";
@@ -2290,6 +2295,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120FullFilled" + ex.Message);
+                return;
             }
 
 
@@ -2358,6 +2364,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS150BS" + ex.Message);
+                return;
             }
 
 
@@ -2558,6 +2565,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 draveLia objfrmAdminJalvotixMstRec = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmAdminJalvotixMstRec.ShowDialog();
+                return;
             }
             try
             {
@@ -3047,6 +3055,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120Sfullfilled" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -3179,6 +3188,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -3286,6 +3296,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120AS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -3434,6 +3445,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
 
@@ -3533,6 +3545,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120FullFilled" + ex.Message);
+                return;
             }
 
 
@@ -3828,7 +3841,7 @@ namespace NorsaVo.ZentaNex.CyviNo
         /// <summary>
         /// Starts a fresh PDFlib object and opens the output and template files. mstrOutPDFName and
         /// mstrOriPDFName must be set before this is called. A failure is only shown in a message
-        /// box, and drawing then goes on with the handles as they are.
+        /// box; a form whose template page then cannot be opened is not drawn.
         /// </summary>
         private void CreatePDF()
         {
@@ -3902,6 +3915,10 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                printProcess.Close();
             }
         }
 
