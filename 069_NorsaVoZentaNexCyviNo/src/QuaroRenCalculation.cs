@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 ks_total_taxes = tax_license;
             }
-            ks_total_add = ks_st_muni_int + ks_allow_ded + ks_fed_net_opt_loss_ded + ks_other_add;
+            ks_total_add = ks_st_muni_int + ks_total_taxes + ks_fed_net_opt_loss_ded + ks_other_add;
 
 
             // Federal-obligation interest defaults to the sum of every ks_ccorp_schint row.
