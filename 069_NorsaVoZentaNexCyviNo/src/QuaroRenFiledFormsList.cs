@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                             {
                                 idCounter++;
                                 strK96ID = dt.Rows[i]["ks_ccorp_frm121ID"].ToString();
-                                mdtFiledForms.Rows.Add("KS K121 - " + idCounter.ToString() + " ", "KSK121", "ks_ccorp_frm121ID.pdf", "0", strK96ID ?? "", "", "", "");
+                                mdtFiledForms.Rows.Add("KS K121 - " + idCounter.ToString() + " ", "KSK121", "ks_ccorp_k121.pdf", "0", strK96ID ?? "", "", "", "");
                             }
                             rowCounter++;
                         }
