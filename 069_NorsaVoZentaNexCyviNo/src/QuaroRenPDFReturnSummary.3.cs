@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception e)
             {
                 MessageBox.Show("ShowKS40" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception e)
             {
                 MessageBox.Show("ShowKS120" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -349,7 +351,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     strFirm_Phone = objPrepFirmInfoDs.Rows[0]["firmPhoneNum"].ToString();
                     strPrep_Select_Self = objPrepFirmInfoDs.Rows[0]["prepSelfEmpInd"].ToString();
 
-                    strPrep_jalvotixProPrefInd = objPrepFirmInfoDs.Rows[0]["oltproPrefIdInd"].ToString();
+                    strPrep_jalvotixProPrefInd = objPrepFirmInfoDs.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                 }
 
                 // Preparer details go on only when the return is not self-prepared, that is, when
@@ -466,6 +468,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception e)
             {
                 MessageBox.Show("ShowKS40" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -530,6 +533,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception e)
             {
                 MessageBox.Show("ShowKS40" + e.Message);
+                return;
             }
 
             FormatPDFPage();
