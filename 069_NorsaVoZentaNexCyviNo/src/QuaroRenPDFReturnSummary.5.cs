@@ -23,13 +23,14 @@ namespace NorsaVo.ZentaNex.CyviNo
             // Step 2 - Import page of State return original.
             try
             {
-                // If the template page cannot be opened the error is only shown and execution
-                // continues, so the drawing calls that follow run against an invalid page handle.
+                // If the template page cannot be opened the error is shown and the page is not
+                // drawn or added to the forms list.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception excep)
             {
                 System.Windows.Forms.MessageBox.Show("ShowKS40" + excep.Message);
+                return;
             }
             this.FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -169,6 +170,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception excep)
             {
                 System.Windows.Forms.MessageBox.Show("ShowKS120FullFilled" + excep.Message);
+                return;
             }
             this.FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -269,6 +271,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception excep)
             {
                 System.Windows.Forms.MessageBox.Show("ShowKS120FullFilled" + excep.Message);
+                return;
             }
             this.FormatPDFPage();
             mstrPDFfontFace = "CourierStd";
