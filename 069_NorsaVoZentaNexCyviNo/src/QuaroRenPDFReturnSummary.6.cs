@@ -114,14 +114,13 @@ namespace NorsaVo.ZentaNex.CyviNo
          double dblVerticalPos = 360.75;
          try
          {
-             // On failure the error is shown and the method goes on, using whatever page handle
-             // mintPDFPage holds.
+             // On failure the error is shown and the method returns without drawing the page.
              mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
          }
          catch (Exception ex)
          {
              MessageBox.Show("ShowKS121"  + ex.Message);
-
+             return;
          }
   
          /*attach the geometry of an existing page, so no need to specify the
@@ -372,12 +371,13 @@ namespace NorsaVo.ZentaNex.CyviNo
              #region 
          try
          {
-             // This is template page 2. As on page 1, a failure is only shown in a message.
+             // This is template page 2. As on page 1, a failure is shown and the method returns.
              mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
          }
          catch (Exception ex)
          {
              MessageBox.Show("ShowKS121" + ex.Message);
+             return;
          }
 
          /*attach the geometry of an existing page, so no need to specify the
