@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception er)
             {
                 MessageBox.Show("ShowKS40" + er.Message);
+                return;
             }
 
             FormatPDFPage();
