@@ -13,8 +13,9 @@ namespace NorsaVo.ZentaNex.CyviNo
         /// Builds the work-pad PDF from ks_scratchpad_info. Each form gets its own section, with a
         /// heading per distinct line description, one row per line with its amount, and a subtotal
         /// wherever the description changes. Every page stamps page 1 of the template and repeats
-        /// the year, title, name and EIN header. Errors in the opening steps only show a message,
-        /// and drawing still goes on.
+        /// the year, title, name and EIN header. If the output or template cannot be opened, a
+        /// message is shown and nothing is drawn. Errors in the later opening steps only show a
+        /// message, and drawing still goes on.
         /// </summary>
         private void Show_KSWorkPad()
         {
@@ -60,6 +61,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -72,6 +74,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 draveLia objSendErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                 objSendErrRep.ShowDialog();
+                return;
             }
             try
             {
