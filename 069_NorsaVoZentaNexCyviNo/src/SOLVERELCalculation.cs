@@ -361,13 +361,13 @@ namespace NorsaVo.ZentaNex.CyviNo
             }
 
             // Residents add the fiduciary's share of the modifications. When the fiduciary portion
-            // is zero, the whole net modification is used. A user override replaces the computed
+            // is zero, nothing is added. A user override replaces the computed
             // value. Nonresidents add nothing.
             if (ks_resident_status == 1)
             {
                 if (ks_fidu_por_adj == 0)
                 {
-                    ks_friduc_share = ks_net_mod;
+                    ks_friduc_share = 0;
                 }
                 else
                 {
@@ -384,9 +384,8 @@ namespace NorsaVo.ZentaNex.CyviNo
 
             // Two-bracket rate: 2.7% up to 15000, then 405 plus 4.6% of the excess. 405 is 15000 ×
             // 0.027, so the two pieces meet at the boundary. For example, 10000 gives 270, and
-            // 20000 gives 405 + 5000 × 0.046 = 635. Taxable income of zero or below matches
-            // neither branch, so ks_tax keeps whatever it already held, which is 0 on a fresh
-            // instance.
+            // 20000 gives 405 + 5000 × 0.046 = 635. Taxable income of zero or below gives a tax
+            // of 0.
             if (ks_taxable_inc > 0 & ks_taxable_inc <= 15000)
             {
                 ks_tax = Math.Round(ks_taxable_inc * 0.027);
@@ -396,6 +395,10 @@ namespace NorsaVo.ZentaNex.CyviNo
                 // Unlike the lower bracket, this result is not rounded, so it can carry cents into
                 // ks_total_tax.
                 ks_tax = 405 + ((ks_taxable_inc - 15000) * 0.046);
+            }
+            else
+            {
+                ks_tax = 0;
             }
 
             strQueryClause = "select f4972_taxonlump_distribute from form_4972";
@@ -432,6 +435,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             double dblKSRatio = 0;
             double dblTotalOSTax = 0;
             double dblotherStateCrd = 0;
+            ks_oth_state_crdt = 0;
             if (dtKsForeignCredit.Rows.Count > 0)
             {
                 for (int kfc = 0; kfc < dtKsForeignCredit.Rows.Count; kfc++)
@@ -465,9 +469,8 @@ namespace NorsaVo.ZentaNex.CyviNo
                     dblTotalOSTax = BraneNo.JALVOTIXRound(dblCalKSF2 * (dblKSRatio / 100));
                     dblotherStateCrd = Math.Min(dblCalKSF1, dblTotalOSTax);
 
-                    // Adds to the field rather than resetting it. ks_oth_state_crdt is selected in
-                    // Part 1 but never assigned from the result, so the total starts from whatever
-                    // the instance holds, which is 0 on a fresh instance.
+                    // Adds to the field, which is set to 0 before the loop. ks_oth_state_crdt is
+                    // selected in Part 1 but never assigned from the result.
                     ks_oth_state_crdt += BraneNo.JALVOTIXRound(dblotherStateCrd);
                 }
             }
@@ -721,12 +724,11 @@ namespace NorsaVo.ZentaNex.CyviNo
                         part2Num = BraneNo.FormatInt(dtValidationCheck.Rows[0]["ks_1041_frmk41_part2ID"].ToString());
                     }
 
-                    // Only the row at index 1, the second beneficiary, is floored to a whole
-                    // amount; every other row keeps the exact product. For example, a net
-                    // modification of 1001 at 50% gives 500 for that row and 500.5 for the others.
+                    // Every row keeps the exact product. For example, a net modification of 1001
+                    // at 50% gives 500.5.
                     if (index == 1)
                     {
-                        ks_share_fidu_adj = Math.Floor(ks_net_mod * (ks_distr_percen / 100));
+                        ks_share_fidu_adj = ks_net_mod * (ks_distr_percen / 100);
                     }
                     else
                     {
@@ -885,7 +887,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                 // The column D share of column B income, rounded to 4 decimals and scaled by 100.
                 // divide returns 0 when either amount is zero.
                 ks_exemp_formula_ln4 = BraneNo.JALVOTIXRound(divide(ks_exemp_formula_ln2 , ks_exemp_formula_ln3),4) * 100;
-                ks_exemtion_elrevan_colD = BraneNo.JALVOTIXRound(ks_exemp_formula_ln1 * ks_exemp_formula_ln4);
+                ks_exemtion_elrevan_colD = BraneNo.JALVOTIXRound(ks_exemp_formula_ln1 * (ks_exemp_formula_ln4 / 100));
 
                 ks_line48_colD = ks_estate_tax_ded_fid_colD + ks_exemtion_elrevan_colD;
 
