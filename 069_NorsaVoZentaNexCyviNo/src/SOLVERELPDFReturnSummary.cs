@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             GenerateStatePDFs("FLOW", "ALL FORMS");
         }
         /// <summary>
-        /// Generates one form for strPdfKey. strMultipleID may hold "id#...", "a:b:c" or a single
+        /// Generates the form for strPdfKey, once per id when a colon list is given. strMultipleID may hold "id#...", "a:b:c" or a single
         /// numeric id. Only the part before '#' is used. A colon list fills mstrcolMultipleID, and
         /// a plain value must be an integer or FormatInt throws.
         /// </summary>
@@ -286,7 +286,17 @@ namespace NorsaVo.ZentaNex.CyviNo
                 {
                     System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrEIN);
                 }
-                showStatePDF(strPdfKey, strMultipleID, "");
+                if (mstrcolMultipleID != null)
+                {
+                    foreach (string strID in mstrcolMultipleID)
+                    {
+                        showStatePDF(strPdfKey, strID.Trim(), "");
+                    }
+                }
+                else
+                {
+                    showStatePDF(strPdfKey, strMultipleID.Split('#')[0].Trim(), "");
+                }
             }
         }
         /// <summary>
@@ -301,6 +311,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             mstrcolStmtContent = new StringCollection();
             mstrcolOpenedFiles = new StringCollection();
             mstrcolSTALLForms = new StringCollection();
+            mstrcolSTForms = new StringCollection();
             GetTable();
             // The EIN is loaded before the output folder is built, because each form is written
             // under Returns\<EIN>.
@@ -615,13 +626,15 @@ namespace NorsaVo.ZentaNex.CyviNo
             CreatePDF();
             try
             {
-                // If the page cannot be opened, the error is only shown. Drawing then continues on
-                // an invalid page handle.
+            try
+            {
+                // If the page cannot be opened, the error is shown and the form is not drawn.
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -829,6 +842,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -931,6 +945,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -1064,6 +1079,12 @@ namespace NorsaVo.ZentaNex.CyviNo
             // Closing the document writes the file, and only then is it recorded in the list.
             mobjPDF.close();
             mstrcolSTForms.Add("KS K41#" + mstrOutPDFName);
+            }
+            catch
+            {
+                mobjPDF.delete();
+                throw;
+            }
         }
         /// <summary>
         /// Stamps fixed sample text and numbers into every K-41 field, with CourierStd, to check
@@ -1083,6 +1104,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41FullFilled" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "CourierStd";
@@ -1155,6 +1177,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41FullFilled" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "CourierStd";
@@ -1216,6 +1239,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSK41FullFilled" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "CourierStd";
@@ -1361,6 +1385,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSOSC" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1452,6 +1477,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKSForTax" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Microsoft Sans Serif";
@@ -1631,6 +1657,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
+                return;
             }
             try
             {
@@ -2301,8 +2328,8 @@ namespace NorsaVo.ZentaNex.CyviNo
         /// <summary>
         /// Replaces the PDFlib instance each time, so each form gets a fresh document. It opens the
         /// output file (mstrOutPDFName) and the template (mstrOriPDFName), so both paths must be
-        /// set before the call. Any failure is only shown in a message box, and later calls then
-        /// use invalid handles.
+        /// set before the call. Any failure is shown in a message box; a form whose template page
+        /// then cannot be opened is not drawn.
         /// </summary>
         private void CreatePDF()
         {
@@ -2371,6 +2398,10 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                objPDFPrint.Close();
             }
         }
         #endregion DefaultFunctions
