@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             mstrAction = "";
             gbxKSState.Visible = false;
 
-            cmdOutStCrdtAdd.Enabled = true;
+            cmdOutStCrdtAdd.Enabled = XMLFormConnect.XMLQuery("select ks_foreign_creditID from ks_foreign_credit where ks_osc_del_ind ='0'").Rows.Count < 10;
 
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
@@ -688,6 +688,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     // Any failure while saving shows the error report and then disposes the whole
                     // screen.
+                    blnErrFlag = true;
                     TalviRel.draveLia frmLoad = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmLoad.ShowDialog();
                     Dispose();
@@ -1027,9 +1028,9 @@ namespace NorsaVo.ZentaNex.DraneLio
 
                             strOvrTableName = tagName[2];
                             strOvrDropParentField = tagName[3];//Drop foreign key 
-                            // Undo takes the parent id from the fifth tag segment, unlike the
+                            // Undo takes the parent id from the current record, like the
                             // override dialog, which uses mstrRecordId.
-                            strOvrParentID = tagName[4];
+                            strOvrParentID = mstrRecordId;
 
                             DataTable dtStOverridetable = XMLFormConnect.XMLQuery("select ks_overrideID from ks_override where table_name='" + strOvrTableName + "' & field_name='" + strOvrDropParentField + "' & parent_id='" + strOvrParentID + "'");
 
