@@ -211,6 +211,8 @@ namespace NorsaVo.ZentaNex.DraneLio
 		private System.Diagnostics.Process objPdfProcess = new System.Diagnostics.Process();
 		private int mintRefMtrSplitDist = -1;
 		private int mintFiledFormsSplitDist = -1;
+		private System.Drawing.Font mfntNodeRegular = new System.Drawing.Font("Arial", 9, FontStyle.Regular);
+		private System.Drawing.Font mfntNodeBold = new System.Drawing.Font("Arial", 9, FontStyle.Bold);
 		
 		
 		#endregion
@@ -1515,7 +1517,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			//Reset all forms to normal before marking the filed ones bold
 			for (int kk = 0; kk < tvwAllForms.Nodes.Count; kk++) {
-				tvwAllForms.Nodes[kk].NodeFont = new System.Drawing.Font("Arial", 9, FontStyle.Regular);
+				tvwAllForms.Nodes[kk].NodeFont = mfntNodeRegular;
 			}
 			
 			DataTable dt = new DataTable();
@@ -1525,7 +1527,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				for (int iii = 0; iii <= dt.Rows.Count - 1; iii++) {
 					for (int xx = 0; xx <= tvwAllForms.Nodes.Count - 1; xx++) {
 						if (tvwAllForms.Nodes[xx].Tag.ToString().ToUpper().Trim() == dt.Rows[iii]["TagValue"].ToString().ToUpper().Trim()) {
-							tvwAllForms.Nodes[xx].NodeFont = new System.Drawing.Font("Arial", 9, FontStyle.Bold);
+							tvwAllForms.Nodes[xx].NodeFont = mfntNodeBold;
 						}
 					}
 				}
@@ -2008,6 +2010,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 				components.Dispose();
 			}
 			base.Dispose(disposing);
+			if (disposing) {
+				mfntNodeRegular.Dispose();
+				mfntNodeBold.Dispose();
+			}
 		}
 
 		private void InitializeComponent()
