@@ -14,6 +14,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (dgvKSK40UseSalesTax.SelectedRows.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == true) { return; }
 
                 var objfrmSTKSUseSalesTax = new frmSTKSUseSalesTax("Edit", dgvKSK40UseSalesTax.SelectedRows[0].Cells["ks_k40_use_taxID"].Value.ToString());
                 objfrmSTKSUseSalesTax.ShowDialog();
@@ -122,6 +123,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception objError)
                 {
+                    blnErrFlag = true;
                     var objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objError.Message.ToString());
                     objdraveLia.ShowDialog();
                     Dispose();
