@@ -541,6 +541,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmpopup.Dispose();
                         }
                     }
                 }
@@ -646,6 +647,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             VerifyAndSaveCustomerInfo();
             frmSTKSUseSalesTax child = new frmSTKSUseSalesTax("Add","0");
             child.ShowDialog();
+            child.Dispose();
             // The summary grid is reloaded after every close of the dialog, whether or not a row
             // was added.
             ReloadKSUseSalesTaxSummary();
@@ -663,6 +665,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // value there throws on ToString.
                 frmSTKSUseSalesTax child = new frmSTKSUseSalesTax("Edit", dgvKSK40UseSalesTax.SelectedRows[0].Cells["ks_k40_use_taxID"].Value.ToString());
                 child.ShowDialog();                
+                child.Dispose();
                 ReloadKSUseSalesTaxSummary();
             }
             else if (dgvKSK40UseSalesTax.Rows.Count >= 1)
