@@ -397,13 +397,15 @@ namespace NorsaVo.ZentaNex.DraneLio
                         strFormCode = temp[2];
                         strDBName = temp[3];
                         strInclusiveCode = temp[4];
-                        frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("ks", strKey, strDisplayText, strFormCode, strDBName, strInclusiveCode);
-                        frmscratchpad.ShowDialog();
-                        //Start Calculation
-                        if (frmscratchpad.gblnNeedToCallCalculation)
+                        using (frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("ks", strKey, strDisplayText, strFormCode, strDBName, strInclusiveCode))
                         {
-                            CalculateRefundMeter();
-                            LoadStoredValues();
+                            frmscratchpad.ShowDialog();
+                            //Start Calculation
+                            if (frmscratchpad.gblnNeedToCallCalculation)
+                            {
+                                CalculateRefundMeter();
+                                LoadStoredValues();
+                            }
                         }
                     }
                 }
@@ -488,6 +490,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
             talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KS-40ES?", 2);
             frmWarning.ShowDialog();
+            frmWarning.Dispose();
             // The result of the warning dialog is read from a shared global flag, not from the
             // dialog's return value.
             if (BraneNo.gblnWarningConfirmInd == true)
