@@ -169,7 +169,6 @@ namespace NorsaVo.ZentaNex.DraneLio
             ultraButton4.Name = "cmdK31ContEdit";
             ultraButton4.TabIndex = this.dgvKSK31Cont.TabIndex + 2;
             this.gbxKSState.Controls.Add(ultraButton4);
-            this.dgvKSK31Cont.DoubleClick += new EventHandler(this.cmdK31ContEdit_Click);
             UltraButton ultraButton5 = jalvoTixFedContextMenu.GenerateDeleteButton();
             ultraButton5.Click += new EventHandler(this.cmdK31ContDelete_Click);
             ultraButton5.Name = "cmdK31ContDelete";
@@ -439,6 +438,11 @@ namespace NorsaVo.ZentaNex.DraneLio
 		private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
 		{
 			OLTSTKSFunctions.ClearInputScreen(this);
+			if (this.mstrAction == "Add")
+			{
+				this.ResetdgvKSK31Cont();
+				return;
+			}
 			this.LoadStoredValues();
 		}
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -454,7 +458,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					StringCollection stringCollection = new StringCollection();
 					if (this.gbxKSState.Visible)
 					{
-						stringCollection.Add(this.dgvKSK31.Rows[0].Cells["KSK31id"].Value.ToString().Trim());
+						stringCollection.Add(this.mstrRecordId);
 						this.ActionOnDeleteRecord(stringCollection);
 						this.gbxKSState.Visible = false;
 						return;
@@ -793,6 +797,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					// Any failure while saving shows an error report and disposes the whole
 					// screen, so the caller must not use this control after a failed save.
+					this.blnErrFlag = true;
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 					base.Dispose();
 				}
@@ -808,7 +813,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				this.errproSTKS.SetError(this.txtKsk31Ein, "");
 				// The EIN mask is ##-####### with literals included in the text. An empty or short
 				// value sets the error flag, which blocks every save path.
-				if (this.txtKsk31Ein.Text.Trim() == "" || this.txtKsk31Ein.Text.Trim().Length < 9 || this.txtKsk31Ein.Text == "000000000")
+				if (this.txtKsk31Ein.Text.Trim() == "" || this.txtKsk31Ein.Text.Trim().Length < 9 || this.txtKsk31Ein.Text.Replace("-", "").Trim() == "000000000")
 				{
 					this.errproSTKS.SetError(this.txtKsk31Ein, "Please Enter the Valid Employer Identification Number");
 					this.txtKsk31Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -824,6 +829,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			this.dgvKSK31Cont.Rows.Clear();
 			this.dgvKSK31Cont.ClearSelection();
+			this.cmdK31ContAdd.Enabled = true;
 		}
 		private void ClearAllErrorFlags()
 		{
