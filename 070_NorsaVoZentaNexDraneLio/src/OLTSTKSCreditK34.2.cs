@@ -23,8 +23,15 @@ namespace NorsaVo.ZentaNex.DraneLio
 					System.Collections.Specialized.StringCollection stringCollection = new System.Collections.Specialized.StringCollection();
 					if (gbxKSState.Visible)
 					{
-						stringCollection.Add(dgvKSK34.Rows[0].Cells["KSK34id"].Value.ToString().Trim());
-						this.ActionOnDeleteRecord(stringCollection);
+						if (mstrAction == "Edit")
+						{
+							stringCollection.Add(mstrRecordId);
+							this.ActionOnDeleteRecord(stringCollection);
+						}
+						else
+						{
+							this.ReloadKSK34Summary();
+						}
 						gbxKSState.Visible = false;
 						return;
 					}
@@ -267,6 +274,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					draveLia jalvoTixSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					jalvoTixSendErrorReport.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
