@@ -101,9 +101,8 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     this.cboKsk34BDeferYr.Appearance.BackColor = Color.White;
                     errproSTKS.SetError(this.cboKsk34BDeferYr, "");
-                    // Index 0 is the placeholder entry of the combo, so choosing it means no year
-                    // was picked.
-                    if (this.cboKsk34BDeferYr.SelectedIndex == 0)
+                    // Index -1 (nothing selected) and 0 (placeholder) both mean no year was picked.
+                    if (this.cboKsk34BDeferYr.SelectedIndex < 1)
                     {
                         errproSTKS.SetError(this.cboKsk34BDeferYr, BraneNo.getErrorMessage("YearErr"));
                         this.cboKsk34BDeferYr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
