@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 draveLia objfrmJALVOTIX_ExceptionMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmJALVOTIX_ExceptionMail.ShowDialog();
+                objfrmJALVOTIX_ExceptionMail.Dispose();
                 // After a load failure the error report is shown first, then the control is
                 // disposed so a half-filled form is not left open for editing.
                 Dispose();
