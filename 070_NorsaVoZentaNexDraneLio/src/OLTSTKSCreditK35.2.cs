@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 catch (Exception ex)
                 {
                     new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 
