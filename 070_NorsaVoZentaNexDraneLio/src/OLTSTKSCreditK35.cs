@@ -608,9 +608,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                     StringCollection colSelectedRecID = new StringCollection();
                     if (gbxKSState.Visible)
                     {
-                        // The id is read from the first grid row.
-                        colSelectedRecID.Add(dgvKSK35.Rows[0].Cells["KSK35id"].Value.ToString().Trim());
-                        ActionOnDeleteRecord(colSelectedRecID);
+                        // The id is that of the record open in the detail group.
+                        if (mstrRecordId.Trim() != "")
+                        {
+                            colSelectedRecID.Add(mstrRecordId.Trim());
+                            ActionOnDeleteRecord(colSelectedRecID);
+                        }
                         gbxKSState.Visible = false;
                     }
                     else
