@@ -367,8 +367,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                     frmSendError.ShowDialog();
                     // When the save throws, the error report dialog is shown and then this whole
-                    // control is disposed. blnErrFlag is not set here, so cmdSave_Click still goes
+                    // control is disposed. blnErrFlag is set here, so cmdSave_Click does not go
                     // on to reload the summary and recalculate.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
