@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objSc.Dispose();
 
                     }
                 }
