@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                                             XMLConnect.gstrFileName,
                                                             ex.Message.ToString());
                     error.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
