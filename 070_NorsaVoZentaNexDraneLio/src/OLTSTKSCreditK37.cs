@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     StringCollection strcolRecIDs = new StringCollection();
                     if (gbxKSState.Visible == true)
                     {
-                        strcolRecIDs.Add(dgvKSK37.Rows[0].Cells["KSK37id"].Value.ToString().Trim());
+                        strcolRecIDs.Add(Convert.ToString(mstrRecordId).Trim());
                         ActionOnDeleteRecord(strcolRecIDs);
                         gbxKSState.Visible = false;
                         // Returning here keeps the ids from being passed to ActionOnDeleteRecord a
