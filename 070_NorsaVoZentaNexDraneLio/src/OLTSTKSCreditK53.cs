@@ -866,6 +866,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     objOltErrorReport.ShowDialog();
                     // On a storage error the report dialog is shown and then this control disposes
                     // itself, so no code after the failed call should touch its controls.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
@@ -888,7 +889,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // The mask keeps its literal hyphen (DataMode IncludeBoth), so a full entry such
                 // as "12-3456789" is 10 characters. Any entry shorter than 9 characters is
                 // rejected.
-                if (txtKsk53Ein.Text.Trim() == "" || txtKsk53Ein.Text.Trim().Length < 9 || txtKsk53Ein.Text == "000000000")
+                if (txtKsk53Ein.Text.Trim() == "" || txtKsk53Ein.Text.Trim().Length < 9 || txtKsk53Ein.Text.Replace("-", "").Trim() == "000000000")
                 {
                     errproSTKS.SetError(txtKsk53Ein, "Please Enter the Valid Employer Identification Number");
                     txtKsk53Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -913,6 +914,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             // Part D rows are cleared for a new entry because no parent id exists yet.
             dgvKSK53PardD.Rows.Clear();
             dgvKSK53PardD.ClearSelection();
+            cmdPartDAdd.Enabled = true;
         }
 
         private void ClearAllErrorFlags()
