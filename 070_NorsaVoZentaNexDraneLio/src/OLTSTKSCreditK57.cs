@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
 					if (gbxKSState.Visible == true)
 					{
-						strcolRecIDtoDel.Add(dgvKSK57.Rows[0].Cells["KSK57id"].Value.ToString().Trim());
+						strcolRecIDtoDel.Add(mstrRecordId);
 
 						ActionOnDeleteRecord(strcolRecIDtoDel);
 						gbxKSState.Visible = false;
@@ -801,6 +801,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					frm.ShowDialog();
 					// On a store error, the report is shown and the screen disposes itself, which
 					// also triggers the flush above.
+					blnErrFlag = true;
 					this.Dispose();
 					return;
 				}
@@ -977,6 +978,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
+				ResetAllValues();
 				LoadStoredValues();
 			}
 		}
