@@ -457,6 +457,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                         ex.Message.ToString());
                     SendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     // After an error report the control disposes itself, so the screen closes
                     // rather than continuing with a partly saved record.
                     Dispose();
