@@ -484,6 +484,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     // ShowDialog blocks this screen until the help dialog is closed.
                     frmHelpShow newHelpFile = new frmHelpShow("KS", dtHelpFiles);
                     newHelpFile.ShowDialog();
+                    newHelpFile.Dispose();
                 }
             }
         }
@@ -517,6 +518,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTKSOverride frmOpen = new frmOLTSTKSOverride(sControl, sCode, sEntityCode, sParentExists, sParentCode);
                 frmOpen.ShowDialog();
+                frmOpen.Dispose();
                 
                 // The refund figure and the stored values are reloaded only when the dialog leaves
                 // the flag false.
