@@ -497,16 +497,18 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					ActionOnDeleteRecord(frmMultiEntryDelete.gstrcolSelectedRecID);
 				}
+				frmMultiEntryDelete.Dispose();
 				return;
 			}
 			talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 			talsaNorNew.ShowDialog();
+			talsaNorNew.Dispose();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
 				StringCollection stringCollection = new StringCollection();
 				if (gbxKSState.Visible)
 				{
-					stringCollection.Add(dgvKSK59.Rows[0].Cells["KSK59id"].Value.ToString().Trim());
+					stringCollection.Add(dgvKSK59.SelectedRows[0].Cells["KSK59id"].Value.ToString().Trim());
 					ActionOnDeleteRecord(stringCollection);
 					gbxKSState.Visible = false;
 					return;
