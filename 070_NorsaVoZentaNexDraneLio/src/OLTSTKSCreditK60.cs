@@ -102,6 +102,13 @@ namespace NorsaVo.ZentaNex.DraneLio
             txtKsk60ZipCode.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtKsk60City.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
+			//Autoload state values in combo box
+			dtResData = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
+			for (int i = 0; i < dtResData.Rows.Count; i++)
+			{
+				cboKsk60State.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
+			}			
+
 			// Pull State and City value to auto pulate
 			DataTable DtAutoPolState=XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'KS'");
 			if(DtAutoPolState.Rows.Count>0)
@@ -115,13 +122,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 				txtKsk60ZipCode.Text=DtAutoPolState.Rows[0]["zip"].ToString();
 		
 			}
-
-			//Autoload state values in combo box
-			dtResData = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
-			for (int i = 0; i < dtResData.Rows.Count; i++)
-			{
-				cboKsk60State.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
-			}			
 
 			NorsaVo.TalviRel.JALVOTIXFedContextMenu OLTSTKSContextMenu=new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
 			ContextMenuStrip Mymenu=OLTSTKSContextMenu.GenerateContextMenu();
@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					{
 						ctrl.Enter += new EventHandler(AfterInfraTextBoxEnter);
 						ctrl.Leave += new EventHandler(AfterInfraTextBoxLeave);
+                        ctrl.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                         ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 					}
 				}
@@ -745,6 +746,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				}
 				catch(Exception oException)
 				{
+					blnErrFlag = true;
 					draveLia objOLTSendErrorReportNew=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,oException.Message.ToString());
 					objOLTSendErrorReportNew.ShowDialog();						
 					this.Dispose();
@@ -878,7 +880,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					if(strCheckName=="ALL"  || strCheckName=="cboKsk60State")
 					{
 						cboKsk60State.Appearance.BackColor = Color.White;
-						if (cboKsk60State.SelectedIndex == -1 || cboKsk60State.SelectedIndex == 0)
+						if (cboKsk60State.SelectedIndex == -1)
 						{
 							this.errproSTKS.SetError(cboKsk60State, BraneNo.getErrorMessage("StateErr"));
 							cboKsk60State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
