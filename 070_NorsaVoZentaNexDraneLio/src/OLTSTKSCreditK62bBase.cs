@@ -121,7 +121,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			cmdSec1Edit.Name = "cmdSec1Edit";
 			cmdSec1Edit.TabIndex = dgvKSK62Sec1.TabIndex + 2;
 			gbxKSState.Controls.Add(cmdSec1Edit);
-			dgvKSK62Sec1.DoubleClick += new EventHandler(cmdSec1Edit_Click);
 
 			cmdSec1Delete = jalvotix.GenerateDeleteButton();
 			cmdSec1Delete.Click += new EventHandler(cmdSec1Delete_Click);
@@ -151,7 +150,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			cmdSec2Edit.Name = "cmdSec2Edit";
 			cmdSec2Edit.TabIndex = dgvKSK62Sec2.TabIndex + 2;
 			gbxKSState.Controls.Add(cmdSec2Edit);
-			dgvKSK62Sec2.DoubleClick += new EventHandler(cmdSec2Edit_Click);
 
 			cmdSec2Delete = jalvotix.GenerateDeleteButton();
 			cmdSec2Delete.Click += new EventHandler(cmdSec2Delete_Click);
@@ -843,7 +841,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						}
 						else
 						{
-							mstrSec3RecordID = mstrRecordId;
+							mstrSec3RecordID = dtResData.Rows[0]["ks_k62_sec3ID"].ToString().Trim();
 						}
 
 						strQuery = "update ks_k62_sec3 set ";
@@ -861,6 +859,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				}
 				catch (Exception Ex)
 				{
+					blnErrFlag = true;
 					NorsaVo.TalviRel.draveLia osend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
 					osend.ShowDialog();
 					Dispose();
