@@ -95,6 +95,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 talsaNorNew confirmDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 confirmDelete.ShowDialog();
+                confirmDelete.Dispose();
                 // The warning dialog reports the user's answer through this global flag, not
                 // through a DialogResult.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -109,6 +110,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 talsaNorNew sendEmpty = new talsaNorNew("Warning", "Please select any one of the record from KS credit K64", 1);
                 sendEmpty.ShowDialog();
+                sendEmpty.Dispose();
             }
         }
         private void cmdCancel_Click(object sender, EventArgs e)
@@ -224,6 +226,8 @@ namespace NorsaVo.ZentaNex.DraneLio
                     draveLia conSndErrrr = new draveLia(
                     BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     conSndErrrr.ShowDialog();
+                    conSndErrrr.Dispose();
+                    blnErrFlag = true;
                     // After an error report the whole control is disposed, so the user leaves this
                     // screen.
                     this.Dispose();
@@ -356,6 +360,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     // same shape that GetSTHelpInfo returns.
                     frmHelpShow showHelp = new frmHelpShow("KS", helpCap);
                     showHelp.ShowDialog();
+                    showHelp.Dispose();
                 }
             }
         }
@@ -385,6 +390,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTKSOverride showScratchPad = new frmOLTSTKSOverride(strSubformDbCntrl, strDbTable, strTableFileldName, strParentIdField, strFieldName);
                 showScratchPad.ShowDialog();
+                showScratchPad.Dispose();
                 // The meter and field values are refreshed only when the dialog leaves the flag
                 // false.
                 if (!BraneNo.gblnCanBypassWarn)
@@ -463,6 +469,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia conSndErrrr = new draveLia(
                 BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 conSndErrrr.ShowDialog();
+                conSndErrrr.Dispose();
                 // The scratch-pad loop below still runs after a disposal here.
                 this.Dispose();
             }
