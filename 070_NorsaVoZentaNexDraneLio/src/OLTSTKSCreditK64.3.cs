@@ -74,14 +74,14 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                    // The filter compares against the EIN as a whole number. The table written
-                    // back below holds only the rows this filter returns.
-                    ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    // The filter compares against the EIN as a whole number. The matching row is
+                    // edited in place and the whole table is written back below.
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
                         // The indicator is stored as the string "1" or "0", not as a bool.
-                        ldtbCreditDB.Rows[0]["KSK64_SPARE_IND"] = chkKsk64APriSpareInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_SPARE_IND"] = chkKsk64APriSpareInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
@@ -130,11 +130,11 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                    ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
-                        ldtbCreditDB.Rows[0]["KSK64_SUPP_IND"] = chkKsk64APriSuppInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                        ldrCreditRows[0]["KSK64_SUPP_IND"] = chkKsk64APriSuppInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
@@ -177,11 +177,11 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                     ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
-                        ldtbCreditDB.Rows[0]["KSK64_OTH_IND"] = chkKsk64APriOthInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                        ldrCreditRows[0]["KSK64_OTH_IND"] = chkKsk64APriOthInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
@@ -225,11 +225,11 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                    ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
-                        ldtbCreditDB.Rows[0]["KSK64_SPARE_IND"] = chkKsk64ACurSpareInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                        ldrCreditRows[0]["KSK64_SPARE_IND"] = chkKsk64ACurSpareInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
@@ -273,11 +273,11 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                    ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
-                        ldtbCreditDB.Rows[0]["KSK64_SUPP_IND"] = chkKsk64ACurSuppInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                        ldrCreditRows[0]["KSK64_SUPP_IND"] = chkKsk64ACurSuppInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
@@ -321,11 +321,11 @@ namespace NorsaVo.ZentaNex.DraneLio
                 DataTable ldtbCreditDB = m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64");
                 if (ldtbCreditDB != null)
                 {
-                    ldtbCreditDB = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'").CopyToDataTable();
-                    if (ldtbCreditDB.Rows.Count > 0)
-                        ldtbCreditDB.Rows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                    DataRow[] ldrCreditRows = ldtbCreditDB.Select("KSK64_EIN = '" + Convert.ToInt64(txtKsk64Ein.Value) + "'");
+                    if (ldrCreditRows.Length > 0)
                     {
-                        ldtbCreditDB.Rows[0]["KSK64_OTH_IND"] = chkKsk64ACurOthInd.Checked == true ? "1" : "0";
+                        ldrCreditRows[0]["KSK64_EIN"] = Convert.ToInt64(txtKsk64Ein.Value);
+                        ldrCreditRows[0]["KSK64_OTH_IND"] = chkKsk64ACurOthInd.Checked == true ? "1" : "0";
                         m_lFedObjInputGlobal.FLFEDDataGrid("OLTSTKSK64", ldtbCreditDB);
                     }
                 }
