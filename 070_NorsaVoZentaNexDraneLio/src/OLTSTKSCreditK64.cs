@@ -648,11 +648,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     System.Collections.Specialized.StringCollection stkCol = new System.Collections.Specialized.StringCollection();
 
-                    // While the input box is visible, the record in grid row 0 is deleted, not a
-                    // record chosen by selection.
+                    // While the input box is visible, the record currently open in it is deleted.
                     if (gbxKSState.Visible)
                     {
-                        stkCol.Add(dgvKSK64.Rows[0].Cells["KSK64id"].Value.ToString().Trim());
+                        stkCol.Add(mstrRecordId.Trim());
                         ActionOnDeleteRecord(stkCol);
                         gbxKSState.Visible = false;
                     }
