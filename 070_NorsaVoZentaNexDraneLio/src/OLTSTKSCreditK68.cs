@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             //
             // Start - K68 Cont Buttons
             //
-            UltraButton cmdK68P1ContAdd = formContextMenu.GenerateAddButton();
+            UltraButton cmdK68P1ContAdd = cmdK68ContAdd = formContextMenu.GenerateAddButton();
             cmdK68P1ContAdd.Click += new System.EventHandler(this.cmdK68ContAdd_Click);
             cmdK68P1ContAdd.Name = "cmdK68ContAdd";
             cmdK68P1ContAdd.TabIndex = dgvKSK68Cont.TabIndex + 1;
@@ -105,9 +105,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             cmdK68P1ContEdit.Name = "cmdK68ContEdit";
             cmdK68P1ContEdit.TabIndex = dgvKSK68Cont.TabIndex + 2;
             gbxKSState.Controls.Add(cmdK68P1ContEdit);
-            // Double-clicking a contribution row is wired here to the edit handler and again below
-            // to dgvKSK68Cont_DoubleClick, so both handlers run.
-            dgvKSK68Cont.DoubleClick += new System.EventHandler(this.cmdK68ContEdit_Click);
+            // Double-clicking a contribution row is wired below to dgvKSK68Cont_DoubleClick.
             UltraButton cmdK68P1ContDelete = formContextMenu.GenerateDeleteButton();
             cmdK68P1ContDelete.Click += new System.EventHandler(this.cmdK68ContDelete_Click);
             cmdK68P1ContDelete.Name = "cmdK68ContDelete";
@@ -946,6 +944,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     NorsaVo.TalviRel.draveLia newError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     newError.ShowDialog();
                     // Any failure while saving reports the error and disposes this screen.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
