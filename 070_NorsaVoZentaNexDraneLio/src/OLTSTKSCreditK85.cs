@@ -565,6 +565,7 @@ namespace NorsaVo.ZentaNex.DraneLio
           errorReport.ShowDialog();
           // After a save or load error is reported, the whole control is disposed, which also
           // triggers the file flush.
+          blnErrFlag = true;
           base.Dispose();
         }
       }
@@ -582,7 +583,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
           // The EIN mask keeps its literal, so a full entry such as "12-3456789" is 10 characters.
           // A partial entry shorter than 9 characters fails. An empty EIN is allowed.
-          if (txtKsk85Ein.Text.Trim().Length < 9 || txtKsk85Ein.Text == "000000000")
+          if (txtKsk85Ein.Text.Trim().Length < 9 || txtKsk85Ein.Text.Replace("-", "").Trim() == "000000000")
           {
             errproSTKS.SetError(txtKsk85Ein, "Please Enter the Valid Employer Identification Number");
             txtKsk85Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
