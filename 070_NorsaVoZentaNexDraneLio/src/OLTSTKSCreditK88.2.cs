@@ -214,10 +214,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                     }
                     else if (mstrAction == "Edit")
                     {
-                        if ((rdoKsK88ASignInd.CheckedIndex == 1) || (rdoKsK88ALn2aInd.CheckedIndex == 1) ||
-                            (rdoKsK88ALn2bInd.CheckedIndex == 1) || (rdoKsK88ALn2cInd.CheckedIndex == 1) ||
-                            (rdoKsK88ALn2dInd.CheckedIndex == 1) || (rdoKsK88ALn2eInd.CheckedIndex == 1) ||
-                            (rdoKsK88ALn2fInd.CheckedIndex == 1) || (rdoKsK88ALn2gInd.CheckedIndex == 1) ||
+                        if ((rdoKsK88ASignInd.CheckedIndex == 1) || ((rdoKsK88ALn2aInd.CheckedIndex == 1) &&
+                            (rdoKsK88ALn2bInd.CheckedIndex == 1) && (rdoKsK88ALn2cInd.CheckedIndex == 1) &&
+                            (rdoKsK88ALn2dInd.CheckedIndex == 1) && (rdoKsK88ALn2eInd.CheckedIndex == 1) &&
+                            (rdoKsK88ALn2fInd.CheckedIndex == 1) && (rdoKsK88ALn2gInd.CheckedIndex == 1)) ||
                             (rdoKsK88BBusiInd.CheckedIndex == 1))
                         {
                             XMLFormConnect.XMLQuery("delete from ks_k88 where ks_k88ID ='" + mstrRecordId + "'");
@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     var err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message);
                     err.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
