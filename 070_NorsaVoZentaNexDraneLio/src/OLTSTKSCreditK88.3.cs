@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             // be nine zeros.
                             if (txtKsk88Ein.Text.Trim() != "")
                             {
-                                if (txtKsk88Ein.Text.Trim().Length < 9 || txtKsk88Ein.Text == "000000000")
+                                if (txtKsk88Ein.Text.Trim().Length < 9 || txtKsk88Ein.Text.Trim() == "000000000")
                                 {
                                     errproSTKS.SetError(txtKsk88Ein, "Please Enter the Valid Employer Identification Number");
                                     txtKsk88Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -458,8 +458,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                     {
                         dtHelp.Rows.Add(strTag);
                     }
-                    frmHelpShow fhs = new frmHelpShow("KS", dtHelp);
-                    fhs.ShowDialog();
+                    using (frmHelpShow fhs = new frmHelpShow("KS", dtHelp))
+                    {
+                        fhs.ShowDialog();
+                    }
                 }
             }
 
@@ -494,8 +496,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // Reset before the dialog so that an earlier true value cannot look like a bypass
                 // chosen in this dialog.
                 BraneNo.gblnCanBypassWarn = false;
-                frmOLTSTKSOverride frmNew = new frmOLTSTKSOverride(blhInputConrolName, pdfAuditControlName, validationType, blhInputLineItemName, blhErrorMessage);
-                frmNew.ShowDialog();
+                using (frmOLTSTKSOverride frmNew = new frmOLTSTKSOverride(blhInputConrolName, pdfAuditControlName, validationType, blhInputLineItemName, blhErrorMessage))
+                {
+                    frmNew.ShowDialog();
+                }
 
                 // When the warning was not bypassed, the refund meter and the stored values are
                 // refreshed. A bypass leaves the screen as it is.
