@@ -149,6 +149,13 @@ namespace NorsaVo.ZentaNex.DraneLio
             cboKsK88BBusiSt.AfterDropDown += new EventHandler(ComboAfterDropDown);
             txtKsK88BBusiZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtKsK88BBusiCity.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            // The state list is filled before the address is loaded, so the Value assigned below
+            // matches an item in the list.
+            dtResData = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
+            for (int i = 0; i < dtResData.Rows.Count; i++)
+            {
+                this.cboKsK88BBusiSt.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
+            }
             DataTable Dtresult = XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'KS'");
             if (Dtresult.Rows.Count > 0)
             {
@@ -160,13 +167,6 @@ namespace NorsaVo.ZentaNex.DraneLio
                 txtKsK88BBusiCity.Text = Dtresult.Rows[0]["city"].ToString();
                 cboKsK88BBusiSt.Value = Dtresult.Rows[0]["state"].ToString();
                 txtKsK88BBusiZip.Text = Dtresult.Rows[0]["zip"].ToString();
-            }
-            // The state list is filled after the address is loaded, so the Value assigned above
-            // may not yet match any item in the list.
-            dtResData = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
-            for (int i = 0; i < dtResData.Rows.Count; i++)
-            {
-                this.cboKsK88BBusiSt.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
             }
             cboKsK88BBusiMonth.Items.Add("");
             for (int mntLp = 1; mntLp < 13; mntLp++)
@@ -490,6 +490,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                     CalculateRefundMeter();
                                     LoadStoredValues();
                                 }
+                                objFrmScratchPad.Dispose();
                             }
                         }
                     }
