@@ -617,11 +617,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 		                // qualify.
 		                if (rdoKsk89RozResidency.CheckedIndex == 1 || rdoKsk89OutKS.CheckedIndex == 1)
 		                {
-		                    // The id comes from the grid's selected row, not from mstrRecordId, so
-		                    // this relies on that row still being selected while the entry is
-		                    // edited.
-		                    XMLFormConnect.XMLQuery("delete from ks_k89 where ks_k89ID=" + dgvKSK89.SelectedRows[0].Cells["KSK89id"].Value.ToString());
-		                    XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_k89' & parent_id='" + dgvKSK89.SelectedRows[0].Cells["KSK89id"].Value.ToString() + "'");
+		                    // The id comes from mstrRecordId, which holds the record opened for
+		                    // editing, so the grid selection plays no part here.
+		                    XMLFormConnect.XMLQuery("delete from ks_k89 where ks_k89ID=" + mstrRecordId);
+		                    XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_k89' & parent_id='" + mstrRecordId + "'");
 		                    this.ReloadKSK89Summary();
 		                    CalculateRefundMeter();
 		                }
@@ -658,6 +657,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		            mydraveLia.ShowDialog();
 		            // After any failure while saving, the screen is disposed, which also runs
 		            // OLTSTKSK89_Disposed and writes memory to file.
+		            blnErrFlag = true;
 		            Dispose();
 		        }
 		    }
