@@ -417,7 +417,8 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 cboKsSchDist.Items.Add(dtDistinctState.Rows[i]["sch_name"].ToString().ToUpper());
             }
-            cboKsSchDist.SelectedIndex = 0;
+            if (cboKsSchDist.Items.Count > 0)
+                cboKsSchDist.SelectedIndex = 0;
         }
 
         #region Event Handlers for Control Events
@@ -899,6 +900,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     TalviRel.draveLia errRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     errRpt.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
