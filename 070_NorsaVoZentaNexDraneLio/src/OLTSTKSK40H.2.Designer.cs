@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
             }
             age = BraneNo.TaxYear - BraneNo.FormatInt(birthyear);
+            age_over_55_ind = 0;
             if (BraneNo.FormatInt(birthmonth) == 1 && BraneNo.FormatInt(birthday) == 1)
             {
                 if (age == 55)
