@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia clientErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 clientErr.ShowDialog();
                 this.Dispose();
+                return;
             }
             //Change Appearance where Scratch Pad is there
             foreach (Control ctr in gbxInputs.Controls)
