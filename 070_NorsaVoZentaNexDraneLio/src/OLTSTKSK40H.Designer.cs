@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     NorsaVo.TalviRel.draveLia errorclass1 = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, except.Message.ToString());
                     errorclass1.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
