@@ -205,12 +205,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                 ks_taxpay_death_ind = dtTest.Rows[0]["ks_taxpay_death_ind"].ToString().Trim();
             }
 
-            // Only the first matching dependent row is used. A second qualifying dependent with a
-            // later birth year never affects dep_age.
+            // The latest birth year among the matching dependent rows is used, so the youngest
+            // qualifying dependent sets dep_age.
             DataTable dtDepBirth = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select birthyear from customer where relation='D' and dep_dependent='1' and dep_live_ind='Y'");
-            if (dtDepBirth.Rows.Count > 0)
+            foreach (DataRow drDep in dtDepBirth.Rows)
             {
-                dep_birthyear = (BraneNo.FormatInt(dtDepBirth.Rows[0]["birthyear"].ToString()));
+                dep_birthyear = Math.Max(dep_birthyear, BraneNo.FormatInt(drDep["birthyear"].ToString()));
             }
 
             // This runs even when the dependent query returns no rows. In that case dep_birthyear
