@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     frmSendError.ShowDialog();
 
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
