@@ -103,9 +103,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // report points at this loader.
                 TalviRel.draveLia ObjJALVOTIXSendErrorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 ObjJALVOTIXSendErrorReport.ShowDialog();
-                // After the report dialog closes this control disposes itself, yet execution
-                // continues into the marking loop below.
+                // After the report dialog closes this control disposes itself and the method
+                // returns before the marking loop below.
                 Dispose();
+                return;
             }
 
             //<Start- to change color if it was once appr>
@@ -135,7 +136,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             // indexed, which avoids an out-of-range error on short tags.
                             if (lstDirties.Length > 4)
                             {
-                                // This marking runs after the try block, so it still runs when the
+                                // This marking runs after the try block and is skipped when the
                                 // load failed and the error dialog was shown.
                                 TalviRel.BraneNo.changeApprIfScracthPad("ks", lstDirties[2], lstDirties[3], this.mstrRecordId, ulTempCtrl);
                             }
