@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 txtks_rtn_own_zip.Text = dtCityStateZIP.Rows[0]["zip"].ToString();
             }
 
-            this.label27.Text = "Total rent you paid for" + intTaxyear + "rental period ";
+            this.label27.Text = "Total rent you paid for " + intTaxyear + " rental period ";
             // The result is kept in dtResData, and each state_abbr is added upper-cased to the
             // owner state combo.
             dtResData = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
@@ -568,7 +568,9 @@ namespace NorsaVo.ZentaNex.DraneLio
                         // for them.
                         oTwF.ShowDialog();
 
-                        if (oTwF.gblnNeedToCallCalculation)
+                        bool blnNeedCalc = oTwF.gblnNeedToCallCalculation;
+                        oTwF.Dispose();
+                        if (blnNeedCalc)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();
