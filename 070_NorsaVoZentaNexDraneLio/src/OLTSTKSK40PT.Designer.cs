@@ -446,7 +446,9 @@ namespace NorsaVo.ZentaNex.DraneLio
 
                     frmZentaNexScratchPad scratchPad = new frmZentaNexScratchPad("ks", formName, description, tableName, fieldName, formId);
                     scratchPad.ShowDialog();
-                    if (scratchPad.gblnNeedToCallCalculation)
+                    bool needToCallCalculation = scratchPad.gblnNeedToCallCalculation;
+                    scratchPad.Dispose();
+                    if (needToCallCalculation)
                     {
                         CalculateRefundMeter();
                         LoadStoredValues();
