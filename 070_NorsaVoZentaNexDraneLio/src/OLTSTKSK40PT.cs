@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     frmErrRepObj.ShowDialog();
                     // After any save failure the error report is shown and this control disposes
                     // itself. The Disposed handler then stores memory contents to file.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
