@@ -41,8 +41,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
 				// Delete is disabled here, and the block below enables it again whenever gbxInputs
-				// is visible. JALVOTIXDeleteScreen_ContextMenu is never attached in this
-				// constructor, so clicking Delete does not run it from here.
+				// is visible. JALVOTIXDeleteScreen_ContextMenu is attached in that block.
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 				this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
 				this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
@@ -60,7 +59,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 			if (this.gbxInputs.Visible == true)
 			{
 				if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+				{
 					this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+					this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+				}
 				if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
 					this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = true;
 				if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
@@ -469,6 +471,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				}
 				catch (Exception ex)
 				{
+					mblnErrFlag = true;
 					draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
