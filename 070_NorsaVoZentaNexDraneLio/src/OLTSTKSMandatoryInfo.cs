@@ -85,6 +85,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 odraveLia.ShowDialog();
                 this.Dispose();
+                return;
 
             }
 
@@ -127,7 +128,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 cboKsSchDist.Items.Add(dtKSschDist.Rows[i]["sch_name"].ToString().ToUpper());
             }
-            cboKsSchDist.SelectedIndex = 0;
+            if (cboKsSchDist.Items.Count > 0)
+            {
+                cboKsSchDist.SelectedIndex = 0;
+            }
 
         }
         #endregion
