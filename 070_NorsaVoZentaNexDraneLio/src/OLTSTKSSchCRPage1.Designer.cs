@@ -512,6 +512,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     NorsaVo.TalviRel.draveLia objfrmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
