@@ -415,13 +415,17 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // This removes every scratchpad entry stored for table ks_sch_cr, not only the
-                // focused field's. The screen is then cleared, the totals recalculated and the
-                // stored values reloaded.
+                // focused field's. The screen is then cleared and saved, the totals recalculated
+                // and the stored values reloaded.
                 XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_sch_cr'");
 
                 OLTSTKSFunctions.ClearInputScreen(this);
-                CalculateRefundMeter();
-                LoadStoredValues();
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == false)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
         /// <summary>
