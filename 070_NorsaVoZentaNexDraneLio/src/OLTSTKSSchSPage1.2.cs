@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                                                                                XMLConnect.gstrFileName,
                                                                                                e.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     // After a failed save the control disposes itself. Its Disposed handler then
                     // still flushes memory content to file.
                     Dispose();
