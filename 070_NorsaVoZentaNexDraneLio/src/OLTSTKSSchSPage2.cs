@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception XMLE)
                 {
+                    blnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, XMLE.Message.ToString());
                     errorReport.ShowDialog();
                     this.Dispose();
@@ -649,11 +650,14 @@ namespace NorsaVo.ZentaNex.DraneLio
             catch (Exception exc)
             {
                 // Recording the failure blocks the refund meter recalculation in cmdSave_Click.
-                // The whole parent form is closed, not just this page.
+                // The whole parent form, when there is one, is closed, not just this page.
                 mblnIsExceptionThrown = true;
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 errorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
