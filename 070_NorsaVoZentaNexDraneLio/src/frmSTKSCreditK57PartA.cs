@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Location = new System.Drawing.Point(490, 200);
             // Places Save right after the amount box in the tab order.
-            cmdSave.TabIndex = txtKsK57AActElrevanPaid.TabIndex + 1;
+            cmdSave.TabIndex = pnlNxt12Month.TabIndex + 1;
             cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             this.Controls.Add(cmdSave);
 
@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     draveLia frmReporting = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmReporting.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
