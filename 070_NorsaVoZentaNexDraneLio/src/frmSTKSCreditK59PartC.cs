@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 UltraComboEditor cbo = (UltraComboEditor)sender;
                 cbo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-                ValidateInputs(cbo.Name);
+                ValidateInputs(cbo == cboKsCol1FillingPeriod ? "ks_col1_filling_period" : cbo.Name);
             }
         }
 
@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     // form is disposed.
                     draveLia JALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     JALVOTIXSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
