@@ -609,6 +609,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception excCatchErr)
                 {
+                    blnErrFlag = true;
                     draveLia errReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,excCatchErr.Message.ToString());
                     errReport.ShowDialog();
                     Dispose();
