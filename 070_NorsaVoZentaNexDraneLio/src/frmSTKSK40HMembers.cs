@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia frmErrorSend = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorSend.ShowDialog();
                     this.Dispose();
@@ -348,7 +349,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string Filename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
