@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception exce)
                 {
+                    blnErrFlag = true;
                     draveLia showErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exce.Message.ToString());
                     showErrForm.ShowDialog();
                     this.Dispose();
