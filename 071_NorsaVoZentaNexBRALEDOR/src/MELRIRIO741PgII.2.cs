@@ -137,9 +137,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 			string strHelpFile = "";
 			if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpFile = this.ActiveControl.Tag.ToString().Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if (strHelpFile != "")
 				{
@@ -312,9 +312,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 			string strHelpFile = "";
 			if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpFile = this.ActiveControl.Tag.ToString().Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if (strHelpFile != "")
 				{
