@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 // and an optional SEPCOM marker.
                 NorsaVo.ZentaNex.GardeVex.frmMELRIRIOMultiEntrySummary multiEntry = new NorsaVo.ZentaNex.GardeVex.frmMELRIRIOMultiEntrySummary(strBuilderSql, strBuilderWhereClause, strBuilderColumnNames, strBuilderController, ldtbColumnInfo);
                 multiEntry.ShowDialog();
+                multiEntry.Dispose();
                 // The flag was cleared before the dialog opened, so it reads true here only if the
                 // dialog set it, and only then does the refund meter get recalculated.
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -340,7 +341,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         /// <summary>
         /// Restores every input to its blank state: amounts to "0.00", explanation text to empty,
         /// each yes/no set to its first option, override colouring cleared, and the scratchpad
-        /// boxes made editable again. txtKy741AdditionsPship is not reset here.
+        /// boxes made editable again. txtKy741AdditionsPship is reset along with the other totals.
         /// </summary>
         private void ClearInputScreen()
         {
@@ -362,6 +363,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             this.txtKy741NetGain.Text = "0.00";
 
 
+            this.txtKy741AdditionsPship.Text = "0.00";
             this.txtKy741OtherAdditions.Text = "0.00";
 
             this.txtKy741SubPship.Text = "0.00";
