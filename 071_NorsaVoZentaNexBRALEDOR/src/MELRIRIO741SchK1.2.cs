@@ -114,6 +114,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_passive_depletion", Convert.ToString(mstrRecordID), txtKySchk1PassiveDepletion);
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_passive_amortiz", Convert.ToString(mstrRecordID), txtKySchk1PassiveAmortiz);
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_oth_rental_inc", Convert.ToString(mstrRecordID), txtKySchk1OthRentalInc);
+					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_othrent_depreciat", Convert.ToString(mstrRecordID), txtKySchk1OthrentDepreciat);
+					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_othrent_depletion", Convert.ToString(mstrRecordID), txtKySchk1OthrentDepletion);
+					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_othrent_amortiz", Convert.ToString(mstrRecordID), txtKySchk1OthrentAmortiz);
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_est_tax_ded", Convert.ToString(mstrRecordID), txtKySchk1EstTaxDed);
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_foreign_taxes", Convert.ToString(mstrRecordID), txtKySchk1ForeignTaxes);
 					BraneNo.changeApprIfOverride("ky", "ky_estate_frmsk1", "ky_schk1_excess_ded", Convert.ToString(mstrRecordID), txtKySchk1ExcessDed);
@@ -179,7 +182,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 				LoadStoredValues();
 				// Focus goes to the amended checkbox by control name, so renaming that control
 				// breaks this lookup.
-				gbxKYK1.Controls["chkKySchk1AmendedInd"].Focus();
+				if (!IsDisposed)
+					gbxKYK1.Controls["chkKySchk1AmendedInd"].Focus();
 
 			}
 		}
