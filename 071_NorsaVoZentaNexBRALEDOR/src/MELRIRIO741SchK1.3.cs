@@ -44,35 +44,35 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     string strSql1 = "update ky_estate_frmsk1 set ";
 
                     strSql1 = strSql1 + "ky_schk1_ben_name='" + BraneNo.FormatCorpdescription(txtKySchk1BenName.Text) + "'";
-                    strSql1 = strSql1 + ",ky_schk1_ben_in='" + txtKySchk1BenIn.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_share_percent='" + txtKySchk1SharePercent.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_interest='" + txtKySchk1Interest.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_dividend='" + txtKySchk1Dividend.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_short_cap_gain='" + txtKySchk1ShortCapGain.Text + "'";
+                    strSql1 = strSql1 + ",ky_schk1_ben_in='" + BraneNo.FixText(txtKySchk1BenIn.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_share_percent='" + BraneNo.FixText(txtKySchk1SharePercent.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_interest='" + BraneNo.FixText(txtKySchk1Interest.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_dividend='" + BraneNo.FixText(txtKySchk1Dividend.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_short_cap_gain='" + BraneNo.FixText(txtKySchk1ShortCapGain.Text) + "'";
                     strSql1 = strSql1 + ",ky_schk1_amended_ind='" + Convert.ToInt16(chkKySchk1AmendedInd.Checked) + "'";
                     strSql1 = strSql1 + ",ky_schk1_final_k1_ind='" + Convert.ToInt16(chkKySchk1FinalK1Ind.Checked) + "'";
-                    strSql1 = strSql1 + ",ky_schk1_long_cap_gain='" + txtKySchk1LongCapGain.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_nonpassive_inc='" + txtKySchk1NonpassiveInc.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_passive_depreciat='" + txtKySchk1PassiveDepreciat.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_passive_depletion='" + txtKySchk1PassiveDepletion.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_passive_amortiz='" + txtKySchk1PassiveAmortiz.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_oth_rental_inc='" + txtKySchk1OthRentalInc.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_othrent_depreciat='" + txtKySchk1OthrentDepreciat.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_othrent_depletion='" + txtKySchk1OthrentDepletion.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_othrent_amortiz='" + txtKySchk1OthrentAmortiz.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_est_tax_ded='" + txtKySchk1EstTaxDed.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_foreign_taxes='" + txtKySchk1ForeignTaxes.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_excess_ded='" + txtKySchk1ExcessDed.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_short_cap_loss='" + txtKySchk1ShortCapLoss.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_long_cap_loss='" + txtKySchk1LongCapLoss.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_net_oper_loss='" + txtKySchk1NetOperLoss.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_llet_crd='" + txtKySchk1LletCrd.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_nr_withholding='" + txtKySchk1NrWithholding.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_cer_rehcrd='" + txtKySchk1CerRehTaxcrd.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_film_indcrd='" + txtKySchk1FilmIndTaxcrd.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_fpassive_depreciat='" + txtKySchk1FpassiveDepreciat.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_fpassive_depletion='" + txtKySchk1FpassiveDepletion.Text + "'";
-                    strSql1 = strSql1 + ",ky_schk1_fpassive_amortiz='" + txtKySchk1FpassiveAmortiz.Text + "'";
+                    strSql1 = strSql1 + ",ky_schk1_long_cap_gain='" + BraneNo.FixText(txtKySchk1LongCapGain.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_nonpassive_inc='" + BraneNo.FixText(txtKySchk1NonpassiveInc.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_passive_depreciat='" + BraneNo.FixText(txtKySchk1PassiveDepreciat.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_passive_depletion='" + BraneNo.FixText(txtKySchk1PassiveDepletion.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_passive_amortiz='" + BraneNo.FixText(txtKySchk1PassiveAmortiz.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_oth_rental_inc='" + BraneNo.FixText(txtKySchk1OthRentalInc.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_othrent_depreciat='" + BraneNo.FixText(txtKySchk1OthrentDepreciat.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_othrent_depletion='" + BraneNo.FixText(txtKySchk1OthrentDepletion.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_othrent_amortiz='" + BraneNo.FixText(txtKySchk1OthrentAmortiz.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_est_tax_ded='" + BraneNo.FixText(txtKySchk1EstTaxDed.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_foreign_taxes='" + BraneNo.FixText(txtKySchk1ForeignTaxes.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_excess_ded='" + BraneNo.FixText(txtKySchk1ExcessDed.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_short_cap_loss='" + BraneNo.FixText(txtKySchk1ShortCapLoss.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_long_cap_loss='" + BraneNo.FixText(txtKySchk1LongCapLoss.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_net_oper_loss='" + BraneNo.FixText(txtKySchk1NetOperLoss.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_llet_crd='" + BraneNo.FixText(txtKySchk1LletCrd.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_nr_withholding='" + BraneNo.FixText(txtKySchk1NrWithholding.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_cer_rehcrd='" + BraneNo.FixText(txtKySchk1CerRehTaxcrd.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_film_indcrd='" + BraneNo.FixText(txtKySchk1FilmIndTaxcrd.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_fpassive_depreciat='" + BraneNo.FixText(txtKySchk1FpassiveDepreciat.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_fpassive_depletion='" + BraneNo.FixText(txtKySchk1FpassiveDepletion.Text) + "'";
+                    strSql1 = strSql1 + ",ky_schk1_fpassive_amortiz='" + BraneNo.FixText(txtKySchk1FpassiveAmortiz.Text) + "'";
                     strSql1 = strSql1 + " where ky_estate_frmsk1ID='" + mstrRecordID + "'";
                     XMLFormConnect.XMLQuery(strSql1);
 
@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 BraneNo.gblnCanBypassWarn = false;
                 frmMELRIRIOOverride objStateOverride = new frmMELRIRIOOverride(strOrigElrevan, strOverElrevan, strOverYorN, strLableName, strFormName, false);//owf-4.3 read only mode
                 objStateOverride.ShowDialog();
+                objStateOverride.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)//we want to calculate if not found,meane user closed override window using close button
                 {
                     CalculateRefundMeter();//owf-4.3 for Refund Meter
