@@ -157,6 +157,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_long_cap_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_net_oper_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_net_distr_inc", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_cer_rehcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_film_indcrd", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_llet_crd", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_nr_withholding", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_oth_rental_inc", "1001");
@@ -182,9 +184,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTagValue != "")
@@ -273,6 +275,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
 
@@ -460,9 +463,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTagValue != "")
@@ -489,12 +492,12 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         }
 
         /// <summary>
-        /// Scrolling happens only while scroll state bit 2, the horizontal bar, is visible. The key
-        /// is still passed to the base handler afterwards.
+        /// Scrolling happens only while either scroll bar is visible. The key is still passed to
+        /// the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2)) // Horizontal ScrollBar.
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -502,28 +505,28 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     // takes positive ones, hence the negation. For example, scrolled 120 pixels
                     // down, the getter gives Y = -120 and PageDown sets 170. Page keys move 50
                     // pixels, arrow keys 5.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Right and Left move 50 pixels horizontally, using the same sign flip on X.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
