@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     {
                         // Page keys scroll the form only when focus sits inside an
                         // UltraTextEditor; elsewhere they pass through unhandled.
-                        if (this.GetScrollState(2) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) & this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -273,13 +273,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                                 // setter takes positive ones, hence the negation. For example,
                                 // scrolled 200 px down, the getter gives Y = -200 and this sets
                                 // 250, moving 50 px further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                                                                     -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                                                                      -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
