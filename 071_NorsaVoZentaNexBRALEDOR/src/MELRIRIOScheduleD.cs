@@ -249,9 +249,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         mblnIsExceptionThrown=true;
         draveLia LoadDataXcptnDisp = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, LoadDataXcptn.Message.ToString());
         LoadDataXcptnDisp.ShowDialog();
-        // A failed load closes the whole host form instead of leaving the screen with partial
-        // values.
-        this.ParentForm.Dispose();
+        // A failed load closes the whole host form, once there is one, instead of leaving the
+        // screen with partial values.
+        if (this.ParentForm != null)
+          this.ParentForm.Dispose();
       }
     }
     #endregion
@@ -1351,7 +1352,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       JALVOTIXGeneralScratch1.Appearance = lbTxBoxAppearance3;
       JALVOTIXGeneralScratch1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
       JALVOTIXGeneralScratch1.Key = "SCRATCH";
-      JALVOTIXGeneralScratch1.Tag = "KY SCHEDULE D#Short-term capital loss carryover from 2015 Schedule D, line 36#ky_f" +
+      JALVOTIXGeneralScratch1.Tag = "KY SCHEDULE D#Long-term capital loss carryover from 2015 Schedule D, line 36#ky_f" +
           "741_scheduleD#ky_schd_lng_trm_caploss#1001";
       this.txtKySchdLngTrmCaploss.ButtonsRight.Add(JALVOTIXGeneralScratch1);
       this.txtKySchdLngTrmCaploss.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
