@@ -198,22 +198,22 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     }
                     else
                     {
-                        // Page keys scroll the page only when GetScrollState(2) holds and the
+                        // Page keys scroll the page only when the vertical scroll bar is shown and the
                         // focus sits inside an UltraTextEditor's inner edit box. In every other
                         // case the key is left to its default handling.
-                        if (((GetScrollState(2)) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if (((GetScrollState(ScrollStateVScrollVisible)) && (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back as negative offsets but is set
                                 // with positive ones, hence the negation. Scrolled 200 pixels
                                 // down, Y reads -200 and is set to 250, one 50-pixel step further.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
