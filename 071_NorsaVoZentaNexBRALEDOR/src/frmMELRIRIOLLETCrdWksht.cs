@@ -150,11 +150,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 }
                 catch (Exception objError)
                 {
+                    mblnErrFlag = true;
                     draveLia objErrorForm = new draveLia(BraneNo.gstrControlName,
                             BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                             objError.Message.ToString());
                     objErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             
             }
@@ -244,8 +246,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 draveLia objErrorForm = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, strXmlDoc, objError.Message.ToString());
                 objErrorForm.ShowDialog();
-                // A failed load disposes the parent form as well as this one.
-                this.ParentForm.Dispose();
+                // A failed load disposes the parent form, when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
