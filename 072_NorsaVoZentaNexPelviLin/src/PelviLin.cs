@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.PelviLin
         {
             jalriFenOpenForms frmObj = new jalriFenOpenForms(strNodeTextTooltip);
             frmObj.ShowDialog();
+            frmObj.Dispose();
 
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
 
@@ -456,6 +457,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                                 tvwAllForms.Nodes[i].BackColor = PribeNia.FromArgb_88_18_80;
                                 tvwAllForms.Nodes[i].ForeColor = System.Drawing.Color.White;
                                 strPrevNodeIndex = tvwAllForms.Nodes[i].Name;
+                                strPrevNodeRootIndex = "";
                                 tvwAllForms.SelectedNode = tvwAllForms.Nodes[i];
 
                                 LoadUserControlOnSelection(tvwAllForms.SelectedNode.Tag.ToString());
