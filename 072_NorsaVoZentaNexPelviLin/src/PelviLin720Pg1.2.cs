@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }            
+                        frmLIFO.Dispose();
          }
 
         private void llblKy741NonrefundCrds_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -43,6 +44,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                 CalculateRefundMeter();
                 LoadStoredValues();
             }	
+            objfrmKYLLET.Dispose();
         }
 
         //To start multiple entry form from gridinput type controltype link label
@@ -111,6 +113,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                 frmMELRIRIOMultiEntrySummary objfrmMultiEntry = new frmMELRIRIOMultiEntrySummary(strColumnNames, strDispName, strInputField, strMulticontrolProperties, dtExemptionReason);
                 objfrmMultiEntry.ShowDialog();
+                objfrmMultiEntry.Dispose();
 
                 
 
@@ -141,6 +144,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }            
+                objfrmKYLLET.Dispose();
         }
 
         private void IntializeControls()
@@ -192,10 +196,15 @@ namespace NorsaVo.ZentaNex.PelviLin
             txtKy720CrdLLETPen.Text = "0.00";
             txtKy720CrdIncInt.Text = "0.00";
             txtKy720CrdIncPen.Text = "0.00";
+            lblKy720WithholdingTax.Text = "0.00";
 
             // Colours and ReadOnly are reset here so that the marking calls in LoadStoredValues
             // always start from a plain field.
             txtKy720IncomeTax.Appearance.BackColor = Color.White;
+            txtKy720PenaltyLlet.Appearance.BackColor = Color.White;
+            txtKy720InterestLlet.Appearance.BackColor = Color.White;
+            txtKy720PenaltyIncome.Appearance.BackColor = Color.White;
+            txtKy720InterestIncome.Appearance.BackColor = Color.White;
             txtKy720NonRefundTaxCrd.Appearance.BackColor = Color.White;
             txtKy720NonRefLletWkst.Appearance.BackColor = Color.White;
             txtKy720LifoRecapture.Appearance.BackColor = Color.White;
@@ -301,7 +310,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                     txtKy720NonRefLletCrd.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_720_non_ref_llet_crd"].ToString().Trim());
                     txtKy720NonRefTaxCrd.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_720_non_ref_tax_crd"].ToString().Trim());
                     // Withholding tax goes to a label, not a text box, so the user cannot edit it
-                    // on this page. That is why ClearInputScreen does not reset it.
+                    // on this page. ClearInputScreen resets it to 0.00 as well.
                     lblKy720WithholdingTax.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_720_withholding_tax"].ToString().Trim());
                     txtKy720EstTaxPayments.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_720_est_tax_payments"].ToString().Trim());
                     txtKy720ExtensionPayments.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_720_extension_payments"].ToString().Trim());
@@ -422,6 +431,10 @@ namespace NorsaVo.ZentaNex.PelviLin
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_non_ref_llet_wkst", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_non_refund_tax_crd", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_taxable_net_income", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_penalty_llet", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_interest_llet", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_penalty_income", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_interest_income", "1001");
               
                 // The refund meter is recalculated after the delete so that it no longer counts
                 // the removed amounts. The page is then reloaded and shows the cleared state.
