@@ -14,10 +14,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string strHelpHash = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag; a nameless one uses its parent's. A named
-                // control with a null Tag gives an empty string, so no help is shown.
-                if (this.ActiveControl.Name != "") strHelpHash = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpHash = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named control with a Tag supplies it; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpHash = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpHash = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpHash != "")
                 {
@@ -326,7 +325,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                         // Page Up and Page Down only scroll the page when focus is inside an
                         // UltraTextEditor and the scroll state check passes. Otherwise the key is
                         // left unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
