@@ -92,6 +92,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_net_operating_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_lifo_recapture", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_taxable_net_income", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_other_additions", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_other_subtractions", "1001");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -315,8 +317,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 else if (keyData == Keys.Prior)   { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
                 else if (keyData == Keys.Down)   {this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);}
                 else if (keyData == Keys.Up)   {   this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
-                else if (keyData == Keys.Right)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);}
-                else if (keyData == Keys.Left)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);}
+                else if (keyData == Keys.Right)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);}
+                else if (keyData == Keys.Left)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);}
                 return base.ProcessDialogKey(keyData);
             }
             else{  return base.ProcessDialogKey(keyData);}
