@@ -669,7 +669,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 draveLia sendObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sendObj.ShowDialog();
                 //OLTuming - Start - Kill Parent Form handled in Desktop Main
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 //OLTuming - End - Kill Parent Form handled in Desktop Main
             }
         }
@@ -724,8 +725,10 @@ namespace NorsaVo.ZentaNex.PelviLin
                     else
                         dtHelpInfo.Rows.Add(new[] { tempstring });
 
-                    frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dtHelpInfo);
-                    objfrmHelpShow.ShowDialog();
+                    using (frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dtHelpInfo))
+                    {
+                        objfrmHelpShow.ShowDialog();
+                    }
                 }
             }
 
