@@ -109,27 +109,27 @@ namespace NorsaVo.ZentaNex.PelviLin
 					// The AutoScrollPosition getter returns a negative offset, so Y is negated
 					// before stepping. For example, scrolled 200 down reads as -200, and Page Down
 					// sets 250.
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(- AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X + 50, - AutoScrollPosition.Y);
 				}
 				else if(keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(- AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X - 50, - AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -413,6 +413,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmZentaNexCalcPad.Dispose();
 					}
 				}
 			}
