@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.PelviLin
             editorButton27.Appearance = appearance205;
             editorButton27.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton27.Key = "SCRATCH";
-            editorButton27.Tag = "KY SCH O-720#Internal Revenue Code amendments made after December 31,2006#ky_ccorp_frmscho#ky_scho_add_amendment#1001";
+            editorButton27.Tag = "KY SCH O-720#Internal Revenue Code amendments made after December 31, 2013#ky_ccorp_frmscho#ky_scho_add_amendment#1001";
             this.txtKyO720Amendment.ButtonsRight.Add(editorButton27);
             this.txtKyO720Amendment.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtKyO720Amendment.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
