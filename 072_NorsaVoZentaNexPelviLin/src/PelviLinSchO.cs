@@ -59,6 +59,37 @@ namespace NorsaVo.ZentaNex.PelviLin
         private void ClearInputScreen()
         {
             txtKyO720CapGain.Text = "0.00";
+            txtKyO7204797Loss.Text = "0.00";
+            txtKyO7204797Gain.Text = "0.00";
+            txtKyO720HarborAdj.Text = "0.00";
+            txtKyO720Depletion.Text = "0.00";
+            txtKyO720ContrDed.Text = "0.00";
+            txtKyO720RailroadAdj.Text = "0.00";
+            txtKyO720PassActLoss.Text = "0.00";
+            txtKyO720TaxLoss.Text = "0.00";
+            txtKyO720QualAdj.Text = "0.00";
+            txtKyO720SchK1Inc.Text = "0.00";
+            txtKyO720Amendment.Text = "0.00";
+            txtKyO720OthAdditions.Text = "0.00";
+            txtKyO720PartIICapGain.Text = "0.00";
+            txtKyO720PartIIGain4797.Text = "0.00";
+            txtKyO720PartII4797Loss.Text = "0.00";
+            txtKyO720PartIIHarborAdj.Text = "0.00";
+            txtKyO720RoyaltyInc.Text = "0.00";
+            txtKyO720SchHHded.Text = "0.00";
+            txtKyO720PartIIRailroadAdj.Text = "0.00";
+            txtKyO720PartIIPassActLoss.Text = "0.00";
+            txtKyO720PartIIDepletion.Text = "0.00";
+            txtKyO720PartIIContDed.Text = "0.00";
+            txtKyO720PartIIQualAdj.Text = "0.00";
+            txtKyO720PartIIExemptCorp.Text = "0.00";
+            txtKyO720TobaccoAgree.Text = "0.00";
+            txtKyO720TobaccoLossElrevan.Text = "0.00";
+            txtKyO720TobaccoQuota.Text = "0.00";
+            txtKyO720TobaccoRecPay.Text = "0.00";
+            txtKyO720PartIIAdditionSchK1.Text = "0.00";
+            txtKyO720PartIIAmendment.Text = "0.00";
+            txtKyO720OtherSub.Text = "0.00";
             ResetAllErrProMsgs();
         }
         /*------------------------------------------------------------------------------*/
@@ -185,7 +216,7 @@ namespace NorsaVo.ZentaNex.PelviLin
             try
             {
                 double dblFinalElrevan = 0;
-                DataTable pDataTable = XMLFormConnect.XMLQuery("select ky_amount from ky_ccorp_statements");
+                DataTable pDataTable = XMLFormConnect.XMLQuery("select ky_amount from ky_ccorp_statements where type='KYO720ADD'");
                 for (int iVal = 0; iVal < pDataTable.Rows.Count; iVal++)
                 {
                     dblFinalElrevan = dblFinalElrevan + BraneNo.FormatAmount(pDataTable.Rows[iVal]["ky_amount"].ToString());
@@ -238,9 +269,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strFileName != "")
                 {
