@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // whatever it holds then is put in the search box and selected.
             TalviRel.jalriFenOpenForms frmOpnForm = new TalviRel.jalriFenOpenForms(strNodeTextTooltip);
             frmOpnForm.ShowDialog();
+            frmOpnForm.Dispose();
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
             fnSelectTreeNodeBySearch();
         }
@@ -47,6 +48,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             TalviRel.jalriFenOpenForms frmCityOpnForm = new TalviRel.jalriFenOpenForms(strEachTreeNodeTextTooltip);
             frmCityOpnForm.ShowDialog();
+            frmCityOpnForm.Dispose();
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
             fnSelectTreeNodeBySearch();
         }
@@ -187,8 +189,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                         // its root.
                                         if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                         {
-                                            tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                            tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                            {
+                                                tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                                tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            }
                                         }
                                         else
                                         {
@@ -229,8 +234,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 {
                                     if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                     {
-                                        tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                    tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                        if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                        {
+                                            tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                            tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                        }
                                     }
                                     else
                                     {
