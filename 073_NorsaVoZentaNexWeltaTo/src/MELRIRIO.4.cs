@@ -210,10 +210,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // The closing flag is set only for the span of Dispose, so dispose handlers
                     // can tell a layout clear from a normal close.
                     BraneNo.gblnIsReturnClosing = true;
-                    // Disposing a child takes it out of Controls and shifts the later ones down
-                    // while i still goes up. So a matching control that sits right after a
-                    // disposed one is not visited in this pass.
+                    // Disposing a child takes it out of Controls and shifts the later ones down,
+                    // so i is stepped back to visit the control that moves into this slot.
                     this.SplitNaviInput.Panel2.Controls[i].Dispose();
+                    i--;
                     BraneNo.gblnIsReturnClosing = false;
                     blnCanAddNextCtrl = true;
                 }
@@ -509,6 +509,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             catch (Exception error)
             {
+                BraneNo.gblnIsApplicationBusy = false;
                 TalviRel.draveLia objSendErrorRpt = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                 objSendErrorRpt.ShowDialog();
                 // After any failure in the recalculation, an error report is shown and this whole
