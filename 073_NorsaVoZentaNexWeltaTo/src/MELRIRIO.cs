@@ -236,7 +236,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cmdLast.Click += new EventHandler(cmdLast_Click);
             cmdNext.Click += new EventHandler(cmdNext_Click);
             cmdStateRelatedForms.Click += new EventHandler(cmdStateRelatedForms_Click);
-            txtSearchForm.KeyDown += new KeyEventHandler(txtSearchForm_KeyDown);
             cmdShowPDFMinMax.Click += new EventHandler(cmdShowPDFMinMax_Click);
             cmdRefundMeterMinMax.Click += new EventHandler(cmdRefundMeterMinMax_Click);
             cmdPanelSetup.Click += new EventHandler(cmdPanelSetup_Click);
@@ -321,7 +320,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 if (tvwAllForms.Nodes[i].GetNodeCount(true) > 0)
                 {
-                    for (int j = 0; j < tvwAllForms.Nodes[i].GetNodeCount(true); j++)
+                    for (int j = 0; j < tvwAllForms.Nodes[i].GetNodeCount(false); j++)
                     {
                         // A match is case-insensitive after trimming, and either the node text or
                         // its tooltip can match. Only first-level children of a group are
@@ -373,7 +372,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 if (tvwAllForms.Nodes[i] != null)
                                     tvwAllForms.Nodes[i].Expand();
                             }
-                            break;
+                            return;
                         }
                     }
                 }
@@ -451,7 +450,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 }
                                 else
                                 {
-                                    if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex))
                                     {
                                         if (tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
                                         {
@@ -505,8 +504,16 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                             {
-                                tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+                                else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
 
                             }
                             else
