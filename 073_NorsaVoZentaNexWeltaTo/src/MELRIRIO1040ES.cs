@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // June 16" and the next begins "After June 15", so every date belongs to exactly one
             // choice.
             rdoKyEstTaxInd.Items[0].DisplayText = "On or before April 18, " + (BraneNo.TaxYear + 1);
-            rdoKyEstTaxInd.Items[1].DisplayText = "After April 17, " + (BraneNo.TaxYear + 1) + " and before June 16, " + (BraneNo.TaxYear + 1);
+            rdoKyEstTaxInd.Items[1].DisplayText = "After April 18, " + (BraneNo.TaxYear + 1) + " and before June 16, " + (BraneNo.TaxYear + 1);
             rdoKyEstTaxInd.Items[2].DisplayText = "After June 15, " + (BraneNo.TaxYear + 1) + " and before September 16, " + (BraneNo.TaxYear + 1);
             // The last choice runs into January of TaxYear + 2, because the fourth-quarter payment
             // falls due after the year ends.
@@ -279,9 +279,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // includes the Dispose call made after an error in IntializeControls.
             Disposed += MELRIRIO1040ES_Disposed;
             // This handler is attached after LoadStoredValues. Setting the stored method while
-            // loading therefore does not raise it, and IntializeControls has already applied the
-            // state for that load.
+            // loading therefore does not raise it, so it is called once here to apply the state
+            // for that load.
             rdoOptMethodInd.ValueChanged += rdoOptMethodInd_ValueChanged;
+            rdoOptMethodInd_ValueChanged(rdoOptMethodInd, EventArgs.Empty);
         }
 
        
