@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (ctrl.ButtonsRight.Count == 1 && ctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string scrtTableName = "";
                         string scrtTableGroup = "";
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void LinkLabelClickEvent(Object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 System.Windows.Forms.LinkLabel currentLink = (LinkLabel)sender;
                 if (currentLink.Tag.ToString().Trim() != "")
@@ -532,6 +532,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 TalviRel.draveLia sndErrorRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 sndErrorRpt.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadTPSummary();
         }
