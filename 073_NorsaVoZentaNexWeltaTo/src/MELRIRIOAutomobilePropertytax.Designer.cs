@@ -232,8 +232,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // LicPltNum
             // 
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle5.Format = "C2";
-            dataGridViewCellStyle5.NullValue = "0.00";
             this.LicPltNum.DefaultCellStyle = dataGridViewCellStyle5;
             this.LicPltNum.FillWeight = 140F;
             this.LicPltNum.HeaderText = "License Plate Number";
@@ -247,6 +245,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // NADAClean
             // 
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle6.Format = "C2";
+            dataGridViewCellStyle6.NullValue = "0.00";
             this.NADAClean.DefaultCellStyle = dataGridViewCellStyle6;
             this.NADAClean.HeaderText = "NADA Clean Trade-in Value";
             this.NADAClean.MaxInputLength = 20;
