@@ -414,7 +414,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // Value.ToString() throws if that cell is empty.
                 frmMELRIRIOAutomobilePropertyTax frmDetails = new frmMELRIRIOAutomobilePropertyTax("Edit", this.dgvKYAutomobile.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 frmDetails.ShowDialog();
-                CalculateRefundMeter();
                 ReloadAutomobileSummary();
                 if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -940,8 +939,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             btnContextSave.TabIndex = btnContextDelete.TabIndex + 1;
             this.gbxStateMain.Controls.Add(btnContextSave);
                         
+            this.Disposed += new System.EventHandler(OLTSTAutomobilePropertytax_Disposed);
+
             //Load the stored content
             LoadStoredValues();            
+            if (mblnIsExceptionThrown) return;
 
             //In case if you have input controls kindly follow the steps
             #region "Input Controls Help Implentation"
@@ -968,7 +970,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cboKyAutoCounty.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboKyAutoCounty.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
 
-            this.Disposed += new System.EventHandler(OLTSTAutomobilePropertytax_Disposed);
             dgvKYAutomobile.DoubleClick += new System.EventHandler(dgvKYAutomobile_DoubleClick);
 
             #endregion
