@@ -1327,6 +1327,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo();
                     chkKyInterPaymentInd.Text = " Check here if your funds be going to an account outside of the United States";
                     ultraToolTipInfo.ToolTipText = "Check here if your funds be going to an account outside of the United States";
+                    this.ttmSTKY.SetUltraToolTip(chkKyInterPaymentInd, ultraToolTipInfo);
 
                     UltraToolTipInfo ultraToolTipInfo7 = new UltraToolTipInfo();
                     lblKyRefundDDInd.Text = "Do you want to use direct debit to pay the taxes you owe?.................";
@@ -1339,6 +1340,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo();
                     chkKyInterPaymentInd.Text = " Check here if your funds come from an account located outside of the United States";
                     ultraToolTipInfo.ToolTipText = "Check here if your funds come from an account located outside of the United States";
+                    this.ttmSTKY.SetUltraToolTip(chkKyInterPaymentInd, ultraToolTipInfo);
 
                     UltraToolTipInfo ultraToolTipInfo7 = new UltraToolTipInfo();
                     lblKyRefundDDInd.Text = "Do you want your refund direct deposited? ........................................";
