@@ -232,8 +232,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // LicPltNum
             // 
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle10.Format = "C2";
-            dataGridViewCellStyle10.NullValue = "0.00";
             this.LicPltNum.DefaultCellStyle = dataGridViewCellStyle10;
             this.LicPltNum.FillWeight = 110F;
             this.LicPltNum.HeaderText = "License Number";
@@ -247,6 +245,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // NADAClean
             // 
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.Format = "C2";
+            dataGridViewCellStyle11.NullValue = "0.00";
             this.NADAClean.DefaultCellStyle = dataGridViewCellStyle11;
             this.NADAClean.FillWeight = 195F;
             this.NADAClean.HeaderText = "NADA Trade-in Value";
