@@ -621,7 +621,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     draveLia frmSendErrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmSendErrMsg.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     this.Dispose();
+                    return;
                 }
                 ReloadBoatSummary();
             }
@@ -724,7 +726,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // the AutoId column must only ever hold the numeric ky_form_boatID.
                     XMLFormConnect.XMLQuery("delete from ky_form_boat where ky_form_boatID=" + dgvKYBoatPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                     ReloadBoatSummary();
-                    CalculateRefundMeter();
+                    if (!mblnIsExceptionThrown)
+                        CalculateRefundMeter();
                 }
             }
             else
