@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // The page is saved first so the scratch pad works on the values now on
                         // screen. If validation fails, the pad is not opened.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strControlName = "";
                             string strEntityID = "";
@@ -776,7 +776,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
             // The consignor grid is refreshed on every load, including a reset from the context
             // menu.
-            ReloadConsignSummary();
+            if (mblnIsExceptionThrown == false)
+            {
+                ReloadConsignSummary();
+            }
         }
 
         /// <summary>
