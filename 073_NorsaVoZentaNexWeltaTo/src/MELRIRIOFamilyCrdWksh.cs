@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // The screen is saved first so the scratchpad works from the values currently
                     // typed. A set error flag stops the scratchpad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string key = "";
                         string description = "";
