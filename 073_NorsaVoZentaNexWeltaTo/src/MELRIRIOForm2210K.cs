@@ -45,11 +45,23 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             strSQL = strSQL + ",ky_2210_paydate_day_a='" + txtKy2210P3NoofdaysA.Text.Substring(2, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_year_a='" + txtKy2210P3NoofdaysA.Text.Substring(4) + "'";
                         }
+                        else
+                        {
+                            strSQL = strSQL + ",ky_2210_paydate_mon_a='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_day_a='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_year_a='" + "" + "'";
+                        }
                         if (txtKy2210P3NoofdaysB.Text.Length == 8)
                         {
                             strSQL = strSQL + ",ky_2210_paydate_mon_b='" + txtKy2210P3NoofdaysB.Text.Substring(0, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_day_b='" + txtKy2210P3NoofdaysB.Text.Substring(2, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_year_b='" + txtKy2210P3NoofdaysB.Text.Substring(4) + "'";
+                        }
+                        else
+                        {
+                            strSQL = strSQL + ",ky_2210_paydate_mon_b='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_day_b='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_year_b='" + "" + "'";
                         }
                         if (txtKy2210P3NoofdaysC.Text.Length == 8)
                         {
@@ -57,11 +69,23 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             strSQL = strSQL + ",ky_2210_paydate_day_c='" + txtKy2210P3NoofdaysC.Text.Substring(2, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_year_c='" + txtKy2210P3NoofdaysC.Text.Substring(4) + "'";
                         }
+                        else
+                        {
+                            strSQL = strSQL + ",ky_2210_paydate_mon_c='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_day_c='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_year_c='" + "" + "'";
+                        }
                         if (txtKy2210P3NoofdaysD.Text.Length == 8)
                         {
                             strSQL = strSQL + ",ky_2210_paydate_mon_d='" + txtKy2210P3NoofdaysD.Text.Substring(0, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_day_d='" + txtKy2210P3NoofdaysD.Text.Substring(2, 2) + "'";
                             strSQL = strSQL + ",ky_2210_paydate_year_d='" + txtKy2210P3NoofdaysD.Text.Substring(4) + "'";
+                        }
+                        else
+                        {
+                            strSQL = strSQL + ",ky_2210_paydate_mon_d='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_day_d='" + "" + "'";
+                            strSQL = strSQL + ",ky_2210_paydate_year_d='" + "" + "'";
                         }
                     }
                     else
