@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        f.Dispose();
                     }
                 }
             }
