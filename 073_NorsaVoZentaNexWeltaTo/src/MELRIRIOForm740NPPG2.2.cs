@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 
                 lblSumAmount1.Text = "$ " + BraneNo.InputFieldFmtAmount(Convert.ToString(tmpElrevan1));
                 lblSumAmount2.Text = "$ " + BraneNo.InputFieldFmtAmount(Convert.ToString(tmpElrevan2));
-                if (dgvLLECredit.Rows.Count == 0) dgvLLECredit.TabStop = false;
+                dgvLLECredit.TabStop = dgvLLECredit.Rows.Count != 0;
             }
             catch (Exception exc)
             {
