@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
             txtKyFilmIndutCred.Padding = 0;
             txtKyFilmIndutCred.PromptChar = ' ';
-            txtKyFilmIndutCred.RightToLeft = RightToLeft.Yes;
+            txtKyFilmIndutCred.RightToLeft = RightToLeft.No;
             txtKyFilmIndutCred.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             txtKyFilmIndutCred.Size = new System.Drawing.Size(105, 15);
             txtKyFilmIndutCred.TabIndex = 3;
