@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mdraveLia.ShowDialog();
                 // A failure here ends the whole hosting form, not just this page, because the page
                 // cannot decide which form to show.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) { this.ParentForm.Dispose(); }
             }
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
