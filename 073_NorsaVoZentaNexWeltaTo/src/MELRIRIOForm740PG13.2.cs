@@ -131,13 +131,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 }
                                 intAllchk++;
                             }
-                            // This adds 1 for every grid row, not once per return, while the
-                            // spouse flag is set. Example: 3 rows with 1 spouse-checked and the
-                            // flag set gives 1 + 3 = 4.
-                            if (intSpouseCredit == 1)
-                            {
-                               intAllchk++;
-                            }
                         }                            
                    }
                     if (intIsSpouse == 1)
@@ -150,6 +143,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             intControlCheck++;
                         }
+                    }
+                    // For sep_combined the spouse flag adds 1 once to the spouse count.
+                    if (mstrFilingStatus == "sep_combined" && intSpouseCredit == 1)
+                    {
+                        intAllchk++;
                     }
                     strSQLQuery = strSQLQuery + ",ky_dependent_ids_p='" + strCheckActiveID + "'";
                     strSQLQuery = strSQLQuery + ",ky_dependent_ids_s='" + strAllActivID + "'";
