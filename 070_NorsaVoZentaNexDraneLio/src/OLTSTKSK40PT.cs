@@ -342,10 +342,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // When the active control has a name, its own Tag is used even if that Tag is
-                    // empty. The parent's Tag is used only for an unnamed control.
+                    // When the active control has a name and a Tag, its own Tag is used. The parent's
+                    // Tag is used for an unnamed control or one with no Tag.
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
