@@ -536,11 +536,11 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			//Finding Control Name in Constant Form to Display Link
 			string strHelpTag = "";
-			// Help uses the focused control's Tag when the control has a name. Otherwise it falls
+			// Help uses the focused control's Tag when the control has a name and a Tag. Otherwise it falls
 			// back to the parent's Tag, which covers the inner box of an editor.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
