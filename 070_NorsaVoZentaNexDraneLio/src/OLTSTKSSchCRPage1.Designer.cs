@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string currentFocusTag = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentFocusTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string currentFocusTag = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentFocusTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
