@@ -555,10 +555,9 @@ namespace NorsaVo.ZentaNex.DraneLio
             var strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag, even when that Tag is null (which gives
-                // an empty index). The parent's Tag is used only when the active control has no
-                // name.
-                if (ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag. The parent's Tag is used when
+                // the active control has no name or no Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -582,7 +581,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             var strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
