@@ -296,11 +296,10 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
             string objJALVOTIXHelp1;
             objJALVOTIXHelp1 = "";
-            // Parent.Tag is read only when ActiveControl.Name is empty. A named control with a
-            // null Tag gives an empty string and so shows no help.
+            // Parent.Tag is read when ActiveControl.Name is empty or ActiveControl.Tag is null.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     objJALVOTIXHelp1 = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -325,7 +324,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             strFormNumber = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFormNumber = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
