@@ -399,10 +399,10 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
             string strControlTag = "";
             // Help is keyed by the active control's Tag, or by its parent's Tag when the control
-            // has no Name, as with the inner editor of an Infragistics control.
+            // has no Name or no Tag, as with the inner editor of an Infragistics control.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string strControlTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
