@@ -262,12 +262,12 @@ namespace NorsaVo.ZentaNex.DraneLio
             string HelpString = "";
 
             // Help text comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name. A '#' separates several help file names, each becoming one row.
+            // control has no name or no Tag. A '#' separates several help file names, each becoming one row.
             // For example, "a#b" gives rows "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     HelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
