@@ -314,10 +314,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             string strHelpTag = "";
 
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. A tag with '#' names several help files, so "a#b" adds two rows.
+            // no name or no tag. A tag with '#' names several help files, so "a#b" adds two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
