@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string sTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             strHelpIndex = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
