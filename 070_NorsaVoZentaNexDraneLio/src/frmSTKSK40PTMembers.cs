@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileToBeOpen = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
