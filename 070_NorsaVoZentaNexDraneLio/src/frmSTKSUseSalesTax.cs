@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             
             if(ActiveControl.Tag  != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strToolTipValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             
             if(ActiveControl.Tag  != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCallToolTipVal = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCallToolTipVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
