@@ -486,6 +486,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // to file.
                 var gFrmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 gFrmErrRep.ShowDialog();
+                blnErrFlag = true;
                 Dispose();
             }
             }
