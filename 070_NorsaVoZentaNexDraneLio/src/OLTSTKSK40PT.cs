@@ -575,9 +575,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 draveLia frmErrRepObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                 frmErrRepObj.ShowDialog();
-                // The same failure handling applies to loading. The scratch-pad and override
-                // marking below still runs after the report.
+                // The same failure handling applies to loading. The method then returns before
+                // the scratch-pad and override marking below.
                 Dispose();
+                return;
             }
 
             foreach(Control ctrl in this.gbxInputs.Controls)
