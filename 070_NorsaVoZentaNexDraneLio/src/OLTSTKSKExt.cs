@@ -691,10 +691,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}	
 
-			// This runs after the try block as well, so it still runs on the error path after
-			// Dispose.
+			// This runs after the try block; the error path returns before it.
 			BraneNo.changeApprIfScracthPad("ks","ks_extension","ks_ext_pay_elrevan","1001",txtKskextpayment);
 		}
 		#endregion
