@@ -95,6 +95,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ErrorReport.ShowDialog();
                 this.Dispose();
+                return;
 
             }
             BraneNo.changeApprIfScracthPad("ks", "ks_sch_cr", "ks_k30_tot_nonref_crdt", "1001", txtKsK30TotNonrefCrdt);
