@@ -704,6 +704,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 var gFrmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 gFrmErrRep.ShowDialog();
                 Dispose();
+                return;
             }
 
             // To Check Scratchpad Values.
