@@ -196,14 +196,14 @@ namespace NorsaVo.ZentaNex.DraneLio
             catch (Exception savExc)
             {
                 // On a failed query the error report dialog is shown and the control disposes
-                // itself; execution then continues into the marking calls below on a disposed
-                // control.
+                // itself; the method then returns before the marking calls below.
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, savExc.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // These calls run outside the try block, so they also run after a reload that failed
-            // or found no row. The first group marks fields that have a user override.
+            // These calls run outside the try block, so they also run after a reload that found no
+            // row. The first group marks fields that have a user override.
             BraneNo.changeApprIfOverride("ks", "ks_suppsch", "st_mun_bond", "1001", this.txtKsStMunBond);
             BraneNo.changeApprIfOverride("ks", "ks_suppsch", "ks_exp_recap", "1001", this.txtKsExpRecap);
             BraneNo.changeApprIfOverride("ks", "ks_suppsch", "ks_tax_ss_benefits", "1001", this.txtTaxSsBenefits);
