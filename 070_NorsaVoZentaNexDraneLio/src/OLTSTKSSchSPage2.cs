@@ -523,9 +523,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, XMLE.Message.ToString());
                 errorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Runs even after a load error, so the field's look always matches whether an override
-            // exists for key 1001.
+            // Runs after every load that did not fail, so the field's look matches whether an
+            // override exists for key 1001.
             BraneNo.changeApprIfOverride("ks", "ks_schs_non_resident", "net_modapp_ks_srcinc", "1001", txtNetModappKsSrcinc);
         }
 
