@@ -356,6 +356,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 								this.CalculateRefundMeter();
 								this.LoadStoredValues();
 							}
+							objScratchPad.Dispose();
 						}
 					}
 				}
