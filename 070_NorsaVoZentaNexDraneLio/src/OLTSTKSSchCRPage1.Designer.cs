@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             //'Load all the values from database onto the screen
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
