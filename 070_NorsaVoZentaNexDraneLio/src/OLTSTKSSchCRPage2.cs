@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        gFrmST.Dispose();
                     }
                 }
             }
