@@ -616,6 +616,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
