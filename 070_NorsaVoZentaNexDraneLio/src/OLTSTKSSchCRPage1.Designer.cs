@@ -446,8 +446,12 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_sch_cr'");
                 OLTSTKSFunctions.ClearInputScreen(this);
-                CalculateRefundMeter();
-                LoadStoredValues();
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == false)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
 
