@@ -53,8 +53,8 @@ namespace NorsaVo.ZentaNex.DraneLio
 			// Places the save button 15 pixels in from the bottom-right corner of gbxInputs. With
 			// the designer size 621x267, a 75x23 button would sit at (531, 229).
 			cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
-			// Puts the save button right after the payment field in tab order.
-			cmdSave.TabIndex = txtKskextpayment.TabIndex + 1;
+			// Puts the save button right after the payment field's panel in tab order.
+			cmdSave.TabIndex = KsKExtPanel.TabIndex + 1;
 			cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
 			if (this.gbxInputs.Visible == true)
 			{
