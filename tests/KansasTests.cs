@@ -598,5 +598,50 @@ namespace NorsaVo.Tests
             Assert.Equal("1086 $ 1086", Stored("refund", "ks_40") + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void K57PartAsSaveComesAfterTheAmountWhenTabbingFromTheMonth()
+        {
+            NewReturn(mstrStateRow, mstrCounty);
+            using (Form frmPartA = (Form)Activator.CreateInstance(Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DraneLio.dll")
+                .GetType("NorsaVo.ZentaNex.DraneLio.frmSTKSCreditK57PartA"), "Add", "0", "Add", "0"))
+            {
+                System.Collections.Generic.List<string> lstOrder = new System.Collections.Generic.List<string>();
+                for (Control ctlAt = Find<Control>(frmPartA, "cboKsK57AMonth"); ctlAt != null; ctlAt = frmPartA.GetNextControl(ctlAt, true))
+                {
+                    lstOrder.Add(ctlAt.Name);
+                }
+                Assert.True(lstOrder.IndexOf("txtKsK57AActElrevanPaid") < lstOrder.IndexOf("cmdSave"), string.Join(",", lstOrder));
+            }
+        }
+
+        [Fact]
+        public void K59PartCsFilingPeriodLeftEmptyIsMarkedWhenItLosesTheFocus()
+        {
+            NewReturn(mstrStateRow, mstrCounty);
+            using (Form frmPartC = (Form)Activator.CreateInstance(Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DraneLio.dll")
+                .GetType("NorsaVo.ZentaNex.DraneLio.frmSTKSCreditK59PartC"), "Add", "0", "Add", "0"))
+            {
+                frmPartC.Show();
+                Settle();
+                UltraComboEditor cboPeriod = Find<UltraComboEditor>(frmPartC, "cboKsCol1FillingPeriod");
+                Raise(cboPeriod, "OnLostFocus", EventArgs.Empty);
+                Assert.Equal(BraneNo.JALVOTIXErrColor, cboPeriod.Appearance.BackColor);
+            }
+        }
+
+        [Fact]
+        public void ScheduleCRPage2sDeleteClearsItsStoredAmounts()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty, "insert into ks_sch_cr where ks_k82_tot_nonref_crdt='100'"));
+            Control ucPage = OpenNode(frmMain, "SCHCRP2");
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList().ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ks_k82_tot_nonref_crdt", "ks_sch_cr")));
+            frmMain.Dispose();
+        }
     }
 }
