@@ -642,9 +642,10 @@ namespace NorsaVo.ZentaNex.DraneLio
         //Add - Click
         private void cmdAdd_Click(System.Object sender, System.EventArgs e)
         {
-            // The screen is saved before the dialog opens. The dialog opens whatever blnErrFlag
-            // ends up as, and "0" is passed as the record id for a new entry.
+            // The screen is saved before the dialog opens; a failed save (blnErrFlag) has disposed
+            // the screen, so the dialog stays closed. "0" is passed as the record id for a new entry.
             VerifyAndSaveCustomerInfo();
+            if (blnErrFlag == true) { return; }
             frmSTKSUseSalesTax child = new frmSTKSUseSalesTax("Add","0");
             child.ShowDialog();
             child.Dispose();
@@ -661,6 +662,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (dgvKSK40UseSalesTax.SelectedRows.Count == 1)
             {
                 VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == true) { return; }
                 // The record id comes from the ks_k40_use_taxID cell of the selected row. A null
                 // value there throws on ToString.
                 frmSTKSUseSalesTax child = new frmSTKSUseSalesTax("Edit", dgvKSK40UseSalesTax.SelectedRows[0].Cells["ks_k40_use_taxID"].Value.ToString());
