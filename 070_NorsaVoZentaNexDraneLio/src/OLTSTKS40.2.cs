@@ -18,6 +18,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
                 var objfrmSTKSUseSalesTax = new frmSTKSUseSalesTax("Edit", dgvKSK40UseSalesTax.SelectedRows[0].Cells["ks_k40_use_taxID"].Value.ToString());
                 objfrmSTKSUseSalesTax.ShowDialog();
+                objfrmSTKSUseSalesTax.Dispose();
                 ReloadKSUseSalesTaxSummary();
             }
         }
