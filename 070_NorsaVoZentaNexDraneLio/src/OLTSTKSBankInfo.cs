@@ -651,6 +651,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             XMLConnect.gstrFileName,
                             ex.Message.ToString());
                     objSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     // After any failure during save, the error report is shown and the screen
                     // disposes itself. The Disposed handler then writes memory content to file.
                     this.Dispose();
