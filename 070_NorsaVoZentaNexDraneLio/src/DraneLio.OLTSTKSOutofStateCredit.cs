@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmOLTScratchPad.Dispose();
                     }
                 }
 
