@@ -404,6 +404,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        GHScratchpad.Dispose();
                     }
 
                 }
