@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
