@@ -573,6 +573,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         //To call the load stored values
                         LoadStoredValues();
                     }
+                    ZentaNexScratchPad.Dispose();
                 }
             }
         }
