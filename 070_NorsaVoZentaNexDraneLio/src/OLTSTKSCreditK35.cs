@@ -507,6 +507,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }
+                    objJALVOTIXFedScratchPad.Dispose();
                 }
             }
         }
