@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frm.Dispose();
                         }
                     }
                 }
