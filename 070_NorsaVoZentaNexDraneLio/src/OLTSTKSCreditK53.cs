@@ -400,6 +400,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        oJalriFenScratchPad.Dispose();
                     }
                 }
             }
