@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frm.Dispose();
 						}
 					}
 				}
