@@ -70,6 +70,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // dialog is modal, so disposal waits until the user closes it.
                 draveLia ErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exceptionMsg.Message.ToString());
                 ErrorReport.ShowDialog();
+                ErrorReport.Dispose();
                 base.Dispose();
             }
             // These calls come after the try/catch. They run whether the query found a row, found
