@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // disposes itself.
                 draveLia f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 f.ShowDialog();
+                f.Dispose();
                 base.Dispose();
             }
             // One call per scratch-pad-capable amount field, keyed by state "ks", table ks_k37,
