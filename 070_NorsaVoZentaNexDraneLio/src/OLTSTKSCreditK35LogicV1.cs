@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, r.Message.ToString());
                 frmError.ShowDialog();
+                frmError.Dispose();
                 // After a load failure the error report is shown and the control disposes itself.
                 // Execution still falls through to the two calls after this block.
                 this.Dispose();
