@@ -73,6 +73,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				errorReport.ShowDialog();
+				errorReport.Dispose();
 				// After the error report is shown the control disposes itself, so no partly loaded
 				// screen stays usable.
 				base.Dispose();
