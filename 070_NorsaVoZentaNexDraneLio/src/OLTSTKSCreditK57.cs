@@ -910,6 +910,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			dgvKSK57PartA.Rows.Clear();
 			dgvKSK57PartA.ClearSelection();
+			cmdPartAAdd.Enabled = true;
 		}
 
 		private void ClearAllErrorFlags()
