@@ -643,5 +643,61 @@ namespace NorsaVo.Tests
             Assert.Equal(0, BraneNo.FormatAmount(Stored("ks_k82_tot_nonref_crdt", "ks_sch_cr")));
             frmMain.Dispose();
         }
+
+        /// <summary>K-31 on a copy of the sample: two partnerships its Add saves; Delete Screen on the second, open in its entries, deletes that one.</summary>
+        [Fact]
+        public void K31sDeleteScreenDeletesThePartnershipOpenNotTheFirst()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ucPage = OpenNode(frmMain, "KSK31");
+            DataGridView dgvPartnerships = Find<DataGridView>(ucPage, "dgvKSK31");
+            Func<string, Infragistics.Win.Misc.UltraButton> cmdButton = strText => ucPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == strText);
+            foreach (string strPartnership in new[] { "ALPHA FARMS=481234567", "BETA MILLS=481234568" })
+            {
+                cmdButton("Add").PerformClick();
+                Settle();
+                Find<Control>(ucPage, "txtKsk31PartName").Text = strPartnership.Split('=')[0];
+                Find<Control>(ucPage, "txtKsk31Ein").Text = strPartnership.Split('=')[1];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+                Settle();
+            }
+            dgvPartnerships.Rows.Cast<DataGridViewRow>().Single(row => row.Cells[0].Value.ToString() == "BETA MILLS").Selected = true;
+            cmdButton("Edit").PerformClick();
+            Settle();
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Control>(frmOpen, "cmdWarningYes").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOpen, "cmdWarningYes"), null));
+                tmrDialog.Start();
+                ucPage.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+                Settle();
+            }
+            Assert.Equal(new[] { "ALPHA FARMS" }, XMLFormConnect.XMLQuery("select ks_k31_part_name from ks_k31").Rows.Cast<DataRow>().Select(row => row[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-31: an EIN of zeros, shown with its mask's hyphen, is refused and nothing is stored.</summary>
+        [Fact]
+        public void K31RefusesAnEinOfZeros()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ucPage = OpenNode(frmMain, "KSK31");
+            ucPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == "Add").PerformClick();
+            Settle();
+            Find<Control>(ucPage, "txtKsk31PartName").Text = "ALPHA FARMS";
+            Control txtEin = Find<Control>(ucPage, "txtKsk31Ein");
+            txtEin.Text = "000000000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            ErrorProvider errproSTKS = (ErrorProvider)ucPage.GetType().GetField("errproSTKS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ucPage);
+            Assert.Equal("00-0000000 Please Enter the Valid Employer Identification Number 0", txtEin.Text + " " + errproSTKS.GetError(txtEin) + " " + XMLFormConnect.XMLQuery("select ks_k31ID from ks_k31").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
