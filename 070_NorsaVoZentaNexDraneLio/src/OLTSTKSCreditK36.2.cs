@@ -90,8 +90,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
         {
             // There are two single-record cases: the grid holds exactly one entry, or the entry
-            // panel is open. With the panel open, row 0 is deleted rather than the record being
-            // edited.
+            // panel is open. With the panel open, the record being edited is deleted.
             if(dgvKSK36.Rows.Count ==1 || gbxKSState.Visible == true)
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -101,7 +100,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     System.Collections.Specialized.StringCollection colData = new System.Collections.Specialized.StringCollection();
                     if (gbxKSState.Visible == true)
                     {
-                        colData.Add(dgvKSK36.Rows[0].Cells["KSK36id"].Value.ToString().Trim());
+                        colData.Add(mstrRecordId);
                         ActionOnDeleteRecord(colData);
                         gbxKSState.Visible = false;
                     }
