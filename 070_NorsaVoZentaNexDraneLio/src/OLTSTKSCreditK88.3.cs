@@ -178,8 +178,6 @@ namespace NorsaVo.ZentaNex.DraneLio
                         {
                             cboKsK88BBusiSt.Appearance.BackColor = Color.White;
                             errproSTKS.SetError(cboKsK88BBusiSt, "");
-                            // Only -1 is an error here. The stricter check further down also
-                            // rejects index 0, but it runs only for "ALL".
                             if (cboKsK88BBusiSt.SelectedIndex == -1)
                             {
                                 errproSTKS.SetError(cboKsK88BBusiSt, BraneNo.getErrorMessage("StateErr"));
@@ -269,9 +267,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiSt")
                                 {
                                     cboKsK88BBusiSt.Appearance.BackColor = Color.White;
-                                    // Index 0 is treated as no state, the same way the date combos
-                                    // treat it.
-                                    if (cboKsK88BBusiSt.SelectedIndex == -1 || cboKsK88BBusiSt.SelectedIndex == 0)
+                                    if (cboKsK88BBusiSt.SelectedIndex == -1)
                                     {
                                         errproSTKS.SetError(cboKsK88BBusiSt, BraneNo.getErrorMessage("StateErr"));
                                         cboKsK88BBusiSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
