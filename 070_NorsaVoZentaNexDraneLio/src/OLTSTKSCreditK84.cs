@@ -340,6 +340,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						string strCurRecordID=mstrRecordId;
 						NorsaVo.TalviRel.frmZentaNexScratchPad FIT_KYFrmSp = new NorsaVo.TalviRel.frmZentaNexScratchPad("ks",strScracthTable,strParentNode,strParentID,strColumnName,strCurRecordID);
 						FIT_KYFrmSp.ShowDialog();
+						FIT_KYFrmSp.Dispose();
 						// The recalculation and reload run only when the pad reports a change.
 						if(FIT_KYFrmSp.gblnNeedToCallCalculation)
 						{
@@ -430,14 +431,15 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				NorsaVo.TalviRel.talsaNorNew JALVOTIXConfirmDel = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				JALVOTIXConfirmDel.ShowDialog();
+				JALVOTIXConfirmDel.Dispose();
 				if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
 				{
 					StringCollection strToDel=new StringCollection();
-					// While the panel is open, the id in the first grid row is the one deleted,
-					// and the panel is then closed.
+					// While the panel is open, the record open in it is deleted, and the panel is
+					// then closed.
 					if(gbxKSState.Visible)
 					{
-						strToDel.Add(dgvKSK84.Rows[0].Cells["KSK84id"].Value.ToString().Trim());
+						strToDel.Add(mstrRecordId.Trim());
 						ActionOnDeleteRecord(strToDel);
                         gbxKSState.Visible = false;
 					}
@@ -468,6 +470,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				}
 				NorsaVo.TalviRel.frmMultiEntryDelete dlgChoices = new NorsaVo.TalviRel.frmMultiEntryDelete("KS","K-84",false,dt);
 				dlgChoices.ShowDialog();
+				dlgChoices.Dispose();
 				// Cancelling the picker leaves the selection empty, so nothing is deleted.
 				if(dlgChoices.gstrcolSelectedRecID.Count >0)
 				{
@@ -578,6 +581,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				NorsaVo.TalviRel.talsaNorNew newForm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);  
 				newForm.ShowDialog();
+				newForm.Dispose();
 				if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
 				{
 					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ks_k84 where ks_k84ID=" + dgvKSK84.SelectedRows[0].Cells["KSK84id"].Value.ToString());
@@ -590,6 +594,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				NorsaVo.TalviRel.talsaNorNew newForm = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS credit K84", 1);
 				newForm.ShowDialog();
+				newForm.Dispose();
 			}
 		}
 		private void cmdCancel_Click(object sender, System.EventArgs e)
@@ -676,8 +681,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,er.Message.ToString());
 					JALVOTIXError.ShowDialog();
+					JALVOTIXError.Dispose();
 					// Any failure during the save shows the error report and then disposes the
 					// screen. Disposing also triggers the file flush.
+					blnErrFlag = true;
 					this.Dispose();					
 				}
 			}
@@ -797,6 +804,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					}
 					NorsaVo.TalviRel.frmHelpShow frmhs=new NorsaVo.TalviRel.frmHelpShow("KS",dtHelpFiles);
 					frmhs.ShowDialog();
+					frmhs.Dispose();
 				}
 			}
 		}
@@ -826,6 +834,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn=false;
 				frmOLTSTKSOverride frmOver=new frmOLTSTKSOverride(strTableName,strFunctionProduced,strCombinationValues,strColumnsUsed,strFunctionToCalc);
 				frmOver.ShowDialog();
+				frmOver.Dispose();
 				if(NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn==false)
 				{
 					CalculateRefundMeter();
@@ -868,9 +877,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,er.Message.ToString());
 				JALVOTIXError.ShowDialog();
-				// A load failure shows the error report and disposes the screen. The loop below
-				// then runs on a disposed control.
-				this.Dispose();					
+				JALVOTIXError.Dispose();
+				// A load failure shows the error report and disposes the screen.
+				this.Dispose();
+				return;
 			}
 
 			//To change the Appearance color of Input boxes if ScratchPad information exists.
