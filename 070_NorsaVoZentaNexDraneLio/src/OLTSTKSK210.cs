@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             estimated = FormValues[4];
                             frmZentaNexScratchPad frmscratchpad = new frmZentaNexScratchPad("ks",form, parent, field, lower, estimated);
                             frmscratchpad.ShowDialog();
+                            frmscratchpad.Dispose();
                             // Recalculate before reloading, so the reloaded fields show amounts
                             // that include the scratch-pad result.
                             if (frmscratchpad.gblnNeedToCallCalculation == true)
@@ -489,6 +490,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             // Only proceeds when the confirmation dialog sets gblnWarningConfirmInd.
             talsaNorNew talsaNorObj = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this Form K-210?", 2);
             talsaNorObj.ShowDialog();
+            talsaNorObj.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // Scratch-pad rows for ks_210 are removed together with the form row, so no
@@ -563,6 +565,8 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     draveLia frmSendRptObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendRptObj.ShowDialog();
+                    frmSendRptObj.Dispose();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -768,6 +772,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
                     frmHelpShow frmHelp = new frmHelpShow("KS", fedHelpInfoTab);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -803,6 +808,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTKSOverride frmOverRide = new frmOLTSTKSOverride(form, parent, field, lower, estimated);
                 frmOverRide.ShowDialog();
+                frmOverRide.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
@@ -877,10 +883,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 draveLia frmSendRptObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendRptObj.ShowDialog();
+                frmSendRptObj.Dispose();
                 this.Dispose();
+                return;
             }
-            // Scratch-pad styling is applied even after a load error, since these calls sit
-            // outside the try block.
             BraneNo.changeApprIfScracthPad("ks", "ks_210", "pri_yr_tax", "1001", this.txtPriYrTax);
             BraneNo.changeApprIfScracthPad("ks", "ks_210", "cum_tax_pay_durI", "1001", this.txtcum_tax_pay_durI);
             BraneNo.changeApprIfScracthPad("ks", "ks_210", "cum_tax_pay_durII", "1001", this.txtcum_tax_pay_durII);
@@ -985,6 +991,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                         {
                             talsaNorNew talsaNorObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorObj.ShowDialog();
+                            talsaNorObj.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int i = 0; i < GroupList.Rows.Count; i++)
