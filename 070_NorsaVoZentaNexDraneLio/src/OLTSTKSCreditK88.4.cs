@@ -110,8 +110,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // name and the exception message.
                 NorsaVo.TalviRel.draveLia errReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 errReport.ShowDialog();
+                errReport.Dispose();
                 // After the report is closed, the control is disposed.
                 Dispose();
+                return;
 
             }
             // This pass runs after the values are loaded, so a scratch-pad control can change its
