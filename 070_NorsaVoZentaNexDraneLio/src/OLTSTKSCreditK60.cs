@@ -1131,6 +1131,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia objOLTSendErrorReportNew = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oException.Message.ToString());
                 objOLTSendErrorReportNew.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //*** added below code as custom code to change color back if any scratch pad value available.
