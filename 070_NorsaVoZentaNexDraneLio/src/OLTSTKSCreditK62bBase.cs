@@ -1153,6 +1153,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				NorsaVo.TalviRel.draveLia osend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
 				osend.ShowDialog();
 				Dispose();
+				return;
 			}
 
 			foreach (Control c in gbxKSState.Controls)
