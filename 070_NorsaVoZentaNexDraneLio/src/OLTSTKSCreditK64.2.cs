@@ -470,8 +470,8 @@ namespace NorsaVo.ZentaNex.DraneLio
                 BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 conSndErrrr.ShowDialog();
                 conSndErrrr.Dispose();
-                // The scratch-pad loop below still runs after a disposal here.
                 this.Dispose();
+                return;
             }
             //Show Scratch pad changes
             foreach (System.Windows.Forms.Control cnt in gbxKSState.Controls)
