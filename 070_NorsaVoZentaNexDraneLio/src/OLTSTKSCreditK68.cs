@@ -997,9 +997,9 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 NorsaVo.TalviRel.draveLia newError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 newError.ShowDialog();
-                // A failed load likewise reports and disposes the screen, but the highlight loop
-                // below still runs afterwards.
+                // A failed load likewise reports and disposes the screen.
                 Dispose();
+                return;
             }
             // Update Highlights for ScratchPad
             foreach (Control childCtrl in gbxKSState.Controls)
