@@ -749,6 +749,7 @@ namespace NorsaVo.ZentaNex.DraneLio
         draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
         errorReport.ShowDialog();
         base.Dispose();
+        return;
       }
 
       foreach (Control control in gbxKSState.Controls)
