@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     // An empty number is accepted. A filled one must have at least 9 characters
                     // after trimming and must not be exactly nine zeros.
-                    if (txtKsEIN.Text.Trim().Length < 9 || txtKsEIN.Text == "000000000")
+                    if (txtKsEIN.Text.Trim().Length < 9 || txtKsEIN.Text.Trim() == "000000000")
                     {
                         errproSTKS.SetError(txtKsEIN, "Please Enter the Valid Employer Identification Number");
                         txtKsEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
