@@ -256,9 +256,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partCEdit.Name = "cmdPartCEdit";
 			partCEdit.TabIndex = dgvKSK59PartC.TabIndex + 2;
 			gbxKSState.Controls.Add(partCEdit);
-			// PartC and PartE grids also get a second DoubleClick handler further down, so both
-			// run on a double click.
-			dgvKSK59PartC.DoubleClick += cmdPartCEdit_Click;
 			Infragistics.Win.Misc.UltraButton partCDelete = ourContextMenu.GenerateDeleteButton();
 			partCDelete.Click += cmdPartCDelete_Click;
 			partCDelete.Name = "cmdPartCDelete";
@@ -288,7 +285,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partEEdit.Name = "cmdPartEEdit";
 			partEEdit.TabIndex = dgvKSK59PartE.TabIndex + 2;
 			gbxKSState.Controls.Add(partEEdit);
-			dgvKSK59PartE.DoubleClick += cmdPartEEdit_Click;
 			Infragistics.Win.Misc.UltraButton partEDelete = ourContextMenu.GenerateDeleteButton();
 			partEDelete.Click += cmdPartEDelete_Click;
 			partEDelete.Name = "cmdPartEDelete";
