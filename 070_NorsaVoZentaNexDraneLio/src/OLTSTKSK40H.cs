@@ -381,10 +381,6 @@ namespace NorsaVo.ZentaNex.DraneLio
                 cmdEdit.Name = "cmdEdit";
                 cmdEdit.TabIndex = dgvKSK40HMem.TabIndex + 2;
                 this.gbxInputs.Controls.Add(cmdEdit);
-                // Double-clicking the grid calls the edit handler here. Another double-click
-                // handler is added after the formatting loop, so both run on each double-click
-                // when the inputs are visible.
-                this.dgvKSK40HMem.DoubleClick += new EventHandler(this.cmdEdit_Click);
 
                 UltraButton cmdDelete = objContxtMnu.GenerateDeleteButton();
                 cmdDelete.Click += new EventHandler(this.cmdDelete_Click);
