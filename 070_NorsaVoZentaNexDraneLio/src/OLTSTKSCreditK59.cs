@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			// list mode.
 			ReloadKSK59Summary();
 			gbxKSState.Visible = false;
-			Infragistics.Win.Misc.UltraButton partCAdd = ourContextMenu.GenerateAddButton();
+			Infragistics.Win.Misc.UltraButton partCAdd = cmdPartCAdd = ourContextMenu.GenerateAddButton();
 			partCAdd.Click += cmdPartCAdd_Click;
 			partCAdd.Name = "cmdPartCAdd";
 			partCAdd.TabIndex = dgvKSK59PartC.TabIndex + 1;
@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partCEdit.Location = new System.Drawing.Point(partCButtonX, partCButtonY);
 			partCButtonY = partCButtonY + partCEdit.Height + partCGap;
 			partCDelete.Location = new System.Drawing.Point(partCButtonX, partCButtonY);
-			Infragistics.Win.Misc.UltraButton partEAdd = ourContextMenu.GenerateAddButton();
+			Infragistics.Win.Misc.UltraButton partEAdd = cmdPartEAdd = ourContextMenu.GenerateAddButton();
 			partEAdd.Click += cmdPartEAdd_Click;
 			partEAdd.Name = "cmdPartEAdd";
 			partEAdd.TabIndex = dgvKSK59PartE.TabIndex + 1;
