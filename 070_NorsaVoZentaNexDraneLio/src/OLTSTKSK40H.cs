@@ -367,10 +367,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                 this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
-                // This local cmdAdd hides the field of the same name. The field's button is never
-                // added to the form, and only the generated button here gets the click handler and
-                // location. The same holds for cmdEdit and cmdDelete.
+                // This local cmdAdd hides the field of the same name. The generated button here
+                // gets the click handler and location, and becomes the field that the member
+                // reload disables at 15 members. cmdEdit and cmdDelete stay local.
                 UltraButton cmdAdd = objContxtMnu.GenerateAddButton();
+                cmdAdd.Enabled = this.cmdAdd.Enabled;
+                this.cmdAdd = cmdAdd;
                 cmdAdd.Click += new EventHandler(this.cmdAdd_Click);
                 cmdAdd.Name = "cmdAdd";
                 cmdAdd.TabIndex = dgvKSK40HMem.TabIndex + 1;
