@@ -287,6 +287,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     {
                         ctrl.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
                         ctrl.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+                        ctrl.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                         ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
                 }
