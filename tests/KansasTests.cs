@@ -699,5 +699,74 @@ namespace NorsaVo.Tests
             Assert.Equal("00-0000000 Please Enter the Valid Employer Identification Number 0", txtEin.Text + " " + errproSTKS.GetError(txtEin) + " " + XMLFormConnect.XMLQuery("select ks_k31ID from ks_k31").Rows.Count);
             frmMain.Dispose();
         }
+
+        /// <summary>K-60: a contribution to an organization in the first state of the list, Alabama, is saved with its state.</summary>
+        [Fact]
+        public void K60SavesAContributionToAnOrganizationInTheFirstStateOfTheList()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK60");
+            ((Infragistics.Win.Misc.UltraButton)ctlPage.GetType().GetField("cmdK60Add", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage)).PerformClick();
+            Settle();
+            foreach (string strEntry in new[] { "txtKsK60CerNumber=60123", "txtKsk60OrgName=MAGIC CITY FUND", "txtKsk60Street=1 MAIN ST", "txtKsk60City=BIRMINGHAM", "txtKsk60ZipCode=35203", "txtKsk60TotCont=1000" })
+            {
+                Find<Control>(ctlPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            Find<UltraComboEditor>(ctlPage, "cboKsk60State").SelectedIndex = 0;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.Equal("AL MAGIC CITY FUND", Stored("ks_k60_state", "ks_k60") + " " + Stored("ks_k60_org_name", "ks_k60"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-88: an investment that answers some of line 2's questions Yes and others No stays saved when it is edited and saved again.</summary>
+        [Fact]
+        public void K88KeepsAnInvestmentWithMixedLine2AnswersWhenItIsSavedAgain()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK88");
+            Func<string, Infragistics.Win.Misc.UltraButton> cmdButton = strText => ctlPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == strText);
+            cmdButton("Add").PerformClick();
+            Settle();
+            foreach (string strAnswer in new[] { "rdoKsK88ASignInd=0", "rdoKsK88ALn2aInd=0", "rdoKsK88ALn2bInd=1", "rdoKsK88BBusiInd=0" })
+            {
+                Find<UltraOptionSet>(ctlPage, strAnswer.Split('=')[0]).CheckedIndex = int.Parse(strAnswer.Split('=')[1]);
+            }
+            foreach (string strEntry in new[] { "txtKsK88BBusiName=PRAIRIE ANGELS", "txtKsK88BBusiEin=481234567", "txtKsK88BBusiAddr=100 MAIN ST", "txtKsK88BBusiCity=TOPEKA", "txtKsK88BBusiZip=66603" })
+            {
+                Find<Control>(ctlPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            foreach (string strDate in new[] { "cboKsK88BBusiSt", "cboKsK88BBusiMonth", "cboKsK88BBusiDay", "cboKsK88BBusiYear" })
+            {
+                UltraComboEditor cboDate = Find<UltraComboEditor>(ctlPage, strDate);
+                cboDate.SelectedIndex = strDate.EndsWith("St") ? cboDate.FindStringExact("KS") : 2;
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            DataGridView dgvKSK88 = Find<DataGridView>(ctlPage, "dgvKSK88");
+            dgvKSK88.Rows[0].Selected = true;
+            cmdButton("Edit").PerformClick();
+            Settle();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.Equal("PRAIRIE ANGELS", Stored("ks_k88_B_busi_name", "ks_k88"));
+            Assert.Equal(1, dgvKSK88.Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-40H: a claimant under 55 whose younger dependent, listed after an adult one, is under 18 may claim.</summary>
+        [Fact]
+        public void K40HTakesAClaimantWhoseYoungerDependentIsUnder18()
+        {
+            string strReturn = NewReturn(mstrStateRow, "insert into ks_40 where county='SHAWNEE' & sch_dist_name='TOPEKA' & ks_k40h_k40pt_ind='1'");
+            XMLFormConnect.XMLQuery("update customer set birthyear='" + (BraneNo.TaxYear - 40) + "' where relation!='D'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='DAVE' & dep_dependent='1' & dep_live_ind='Y' & birthyear='" + (BraneNo.TaxYear - 20) + "'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='EMMA' & dep_dependent='1' & dep_live_ind='Y' & birthyear='" + (BraneNo.TaxYear - 10) + "'");
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ctlPage = OpenNode(frmMain, "KSK40H");
+            Assert.True(Find<GroupBox>(ctlPage, "gbxInputs").Visible);
+            Assert.False(Find<Label>(ctlPage, "lblWarning").Visible);
+            frmMain.Dispose();
+        }
     }
 }
