@@ -345,7 +345,18 @@ namespace NorsaVo.ZentaNex.CyviNo
                     Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN);
                 }
 
-                showStatePDF(strPdfKey, strMultipleID, "");
+                // Each ID of a colon list gets its own copy; only the part before "#" is an ID.
+                if (mstrcolMultipleID != null)
+                {
+                    foreach (string strOneID in mstrcolMultipleID)
+                    {
+                        showStatePDF(strPdfKey, strOneID.Trim(), "");
+                    }
+                }
+                else
+                {
+                    showStatePDF(strPdfKey, strMultipleID.Split('#')[0].Trim(), "");
+                }
             }
         }
 
