@@ -2973,6 +2973,10 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 MessageBox.Show("Print" + Win32ExceptionErr.Message);
             }
+            finally
+            {
+                Proc.Close();
+            }
 
             return;
         }
