@@ -778,7 +778,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     firmareano = dtResTable.Rows[0]["firmAreaCode"].ToString();
                     firmphoneno = dtResTable.Rows[0]["firmPhoneNum"].ToString();
                     strprepSelfInd= dtResTable.Rows[0]["prepSelfEmpInd"].ToString();
-                    oltproprefind=dtResTable.Rows[0]["oltproPrefIdInd"].ToString();
+                    oltproprefind=dtResTable.Rows[0]["oltproPrefIdInd"].ToString().Trim();
                 }
                 //Preparor Information
                 if (self_prep_return_ind == "0")
