@@ -297,15 +297,15 @@ namespace NorsaVo.ZentaNex.CyviNo
 
             //K120EX
             dt = TalviRel.XMLFormConnect.XMLQuery("select ks_k120exID,ks_k120ex_exp_ded from ks_k120ex");
-            // Unlike the credit forms, K120EX adds a tree node for each record, so several records
-            // produce duplicate nodes with the same tag.
+            // Like the credit forms, K120EX gets one tree node however many records exist.
             if (dt.Rows.Count > 0)
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     double Ks_k120ex_exp_ded = (BraneNo.FormatAmount(dt.Rows[i]["ks_k120ex_exp_ded"].ToString()));
                     mstrStFormsList = mstrStFormsList + "KS K120EX#";
-                    mdtFiledTvwNodes.Rows.Add("KS K120EX", "KSK120EX", "Kansas k120EX");
+                    if (mdtFiledTvwNodes.Select("TagValue = 'KSK120EX'").Length == 0)
+                        mdtFiledTvwNodes.Rows.Add("KS K120EX", "KSK120EX", "Kansas k120EX");
 
                     string strK120exID = dt.Rows[i]["ks_k120exID"].ToString();
                     mdtFiledForms.Rows.Add("KS K120ex - " + (i + 1).ToString() + " ", "KSK120EX", "ks_k120ex_scan_form.pdf", "0", strK120exID??"", "", "", "");
