@@ -74,9 +74,10 @@ namespace NorsaVo.ZentaNex.CyviNo
                     if (NorsaVo.TalviRel.BraneNo.FormatAmount(dataTable.Rows[k]["ks_k120ex_exp_ded"].ToString()) != 0.0)
                     {
                         this.mstrStFormsList = this.mstrStFormsList + "KS K120EX#";
-                        // A tree node is added for every qualifying K120EX record. K59 and K60 get
-                        // a single node no matter how many records they have.
-                        this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120EX", "KSK120EX", "Kansas k120EX" });
+                        // One tree node stands for all qualifying K120EX records, as K59 and K60
+                        // get a single node no matter how many records they have.
+                        if (this.mdtFiledTvwNodes.Select("TagValue = 'KSK120EX'").Length == 0)
+                            this.mdtFiledTvwNodes.Rows.Add(new object[] { "KS K120EX", "KSK120EX", "Kansas k120EX" });
                         string str4 = dataTable.Rows[k]["ks_k120exID"].ToString();
                         this.mdtFiledForms.Rows.Add(new object[] { "KS K120ex - " + (k + 1).ToString() + " ", "KSK120EX", "ks_k120ex_scan_form.pdf", "0", (str4 == null) ? "" : str4, "", "", "" });
                     }
