@@ -868,13 +868,13 @@ namespace NorsaVo.ZentaNex.CyviNo
 
             try
             {
-                // If the template page fails to open, a message is shown but filling continues.
-                // The drawing calls that follow then fail with an invalid page handle.
+                // If the template page fails to open, a message is shown and nothing is drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
 
             // This starts the output page at the template's size and places the template
@@ -1233,6 +1233,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1416,6 +1417,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1553,6 +1555,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120AS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1703,6 +1706,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1934,6 +1938,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120FullFilled" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1999,6 +2004,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS150BS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -2215,6 +2221,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 NorsaVo.TalviRel.draveLia  objdraveLia = new  NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message).ToString());
                 objdraveLia.ShowDialog();
+                return;
             }
             try
             {
