@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception err)
             {
                 MessageBox.Show("ShowKS120FullFilled" + err.Message);
+                return;
             }
 
             // FormatPDFPage runs before any text is drawn, so the drawing calls below have a
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception err)
             {
                 MessageBox.Show("ShowKS120FullFilled" + err.Message);
+                return;
             }
 
 
@@ -257,6 +259,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception err)
             {
                 MessageBox.Show("ShowKS120FullFilled" + err.Message);
+                return;
             }
 
 
@@ -347,6 +350,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception err)
             {
                 MessageBox.Show("ShowKS40" + err.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -501,6 +505,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (System.Exception err)
             {
                 MessageBox.Show("ShowKS40" + err.Message);
+                return;
             }
 
             FormatPDFPage();
