@@ -78,6 +78,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                     // The closing flag is raised only for the duration of this Dispose call.
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[i].Dispose();
+                    // Disposing takes the screen out of Controls, so the next one moves into slot i.
+                    i--;
                     BraneNo.gblnIsReturnClosing = false;
                     // This is set only when a matching screen was disposed. Otherwise
                     // blnCanAddNextCtrl keeps its earlier value.
@@ -454,7 +456,10 @@ namespace NorsaVo.ZentaNex.PelviLin
             // loses its bold font. Only top-level nodes are checked, and each must have a Tag.
             for (int j = 0; j < tvwAllForms.Nodes.Count; j++)
             {
+                Font objOldFont = tvwAllForms.Nodes[j].NodeFont;
                 tvwAllForms.Nodes[j].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                if (objOldFont != null && objOldFont != tvwAllForms.Font)
+                    objOldFont.Dispose();
             }
             
             PelviLinFiledFormsList FiledTvwNodeList = new PelviLinFiledFormsList();
@@ -469,7 +474,10 @@ namespace NorsaVo.ZentaNex.PelviLin
                         // Tags are compared without regard to case or surrounding spaces.
                         if (tvwAllForms.Nodes[j].Tag.ToString().ToUpper().Trim() == dtviewFields.Rows[i]["TagValue"].ToString().ToUpper().Trim())
                         {
+                             Font objOldFont = tvwAllForms.Nodes[j].NodeFont;
                              tvwAllForms.Nodes[j].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                             if (objOldFont != null && objOldFont != tvwAllForms.Font)
+                                 objOldFont.Dispose();
                         }
                     }
                }
