@@ -155,14 +155,14 @@ namespace NorsaVo.ZentaNex.PelviLin
         public void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            // A named active control always takes its own Tag. Only an unnamed active control,
-            // such as the inner box of an editor, falls back to its parent's Tag when that Tag is
-            // non-blank. If the result is empty, no help request is sent.
+            // A named active control with a Tag takes it. Any other active control, such as the
+            // inner box of an editor, falls back to its parent's Tag when that Tag is non-blank.
+            // If the result is empty, no help request is sent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpIndex != "")
                 {
@@ -186,9 +186,9 @@ namespace NorsaVo.ZentaNex.PelviLin
 
         protected override  bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key happens only while the horizontal scroll bar is visible. Otherwise
-            // every key goes straight to the base handling.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            // Scrolling by key happens only while a scroll bar is visible. Otherwise every key goes
+            // straight to the base handling.
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -548,19 +548,19 @@ namespace NorsaVo.ZentaNex.PelviLin
                     else
                     {
                         // Page Up and Page Down scroll only when the focus is inside an
-                        // UltraTextEditor and the horizontal scroll bar is visible. Otherwise they
+                        // UltraTextEditor and the vertical scroll bar is visible. Otherwise they
                         // are left unhandled.
-                        if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
 
