@@ -19,11 +19,11 @@ namespace NorsaVo.ZentaNex.PelviLin
 
 			if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// A named control uses its own Tag. An unnamed one, such as the inner part of an
+				// A named control with a Tag uses it. Any other, such as the inner part of an
 				// editor, falls back to its parent's Tag.
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFiles =  this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles =  this.ActiveControl.Parent.Tag.ToString().Trim(); 
 				
 				if( strHelpFiles != "")
@@ -276,9 +276,9 @@ namespace NorsaVo.ZentaNex.PelviLin
 			string strHelpFiles = "";
 			if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFiles =  this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles =  this.ActiveControl.Parent.Tag.ToString().Trim(); 
 				
 				if( strHelpFiles != "")
@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if(this.GetScrollState(2))
+			if(this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if( keyData == Keys.Next)
 				{ 
@@ -310,28 +310,29 @@ namespace NorsaVo.ZentaNex.PelviLin
 					// takes positive ones, so the current value is negated first. For example, if
 					// the page is scrolled 120 pixels down, the getter's Y is -120 and Page Down
 					// sets 170.
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
 				}
 				else if( keyData == Keys.Prior)
 				{ 
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
 				}
 					else if( keyData == Keys.Down)
 				{ 
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+5);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+5);
 				}
 				else if( keyData == Keys.Up)
 				{ 
-					this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-5);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-5);
 				}
 				else if( keyData == Keys.Right)
 				{ 
-					// The X offset is negated the same way for horizontal steps of 50 pixels.
-					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X +50, this.AutoScrollPosition.Y);
+					// The X offset is negated the same way for horizontal steps of 50 pixels, and Y
+					// is handed back negated so the vertical position stays.
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X +50, -this.AutoScrollPosition.Y);
 				}
 				else if( keyData == Keys.Left)
 				{ 
-					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X -50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X -50, -this.AutoScrollPosition.Y);
 				}
 				// The base handler still runs after the scroll, so normal dialog key handling such
 				// as focus movement goes on.
@@ -349,9 +350,9 @@ namespace NorsaVo.ZentaNex.PelviLin
 
 			if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles =  Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); 
 				
 				if( strHelpFiles != "")
@@ -647,16 +648,16 @@ namespace NorsaVo.ZentaNex.PelviLin
 					{
                             // Page Up and Page Down scroll the page only when focus is inside an
                             // UltraTextEditor's child control. Otherwise the editor keeps them.
-                            if(this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if(this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if( e.KeyCode == Keys.Next)
                                 { 
-                                    this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
+                                    this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
                                     e.Handled = true;
                                 }
                                 else if( e.KeyCode == Keys.Prior)
                                 { 
-                                    this.AutoScrollPosition=new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
+                                    this.AutoScrollPosition=new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y-50);
                                     e.Handled = true;
                                 }
                             }
