@@ -1038,9 +1038,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string lstrHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//for  masked edit control's Help file name is stored in Parent tag.
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpFileName != "")
