@@ -100,9 +100,9 @@ namespace NorsaVo.ZentaNex.PelviLin
 		/// </param>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Arrow and page keys scroll the view only while the horizontal scroll bar is showing.
+			// Arrow and page keys scroll the view only while a scroll bar is showing.
 			// The key is still passed to the base handler afterwards.
-			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) )            
+			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) )            
 			{
 				if(keyData == Keys.Next)
 				{
@@ -359,17 +359,17 @@ namespace NorsaVo.ZentaNex.PelviLin
 					else
 					{
 						// Page keys scroll here only for the inner box of an UltraTextEditor while
-						// the horizontal bar shows. Other fields leave them to ProcessDialogKey.
-						if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						// the vertical bar shows. Other fields leave them to ProcessDialogKey.
+						if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if( e.KeyCode == Keys.Next)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
+								AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if( e.KeyCode == Keys.Prior)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
+								AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
