@@ -69,7 +69,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 mblnIsExceptionThrown = true;
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -311,12 +312,12 @@ namespace NorsaVo.ZentaNex.PelviLin
         private void gbxVTSCrop_Click(object sender, EventArgs e) { lblMainHead.Focus(); }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
-                if (keyData == Keys.Next)   { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
-                else if (keyData == Keys.Prior)   { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
-                else if (keyData == Keys.Down)   {this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);}
-                else if (keyData == Keys.Up)   {   this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
+                if (keyData == Keys.Next)   { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
+                else if (keyData == Keys.Prior)   { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
+                else if (keyData == Keys.Down)   {this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);}
+                else if (keyData == Keys.Up)   {   this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
                 else if (keyData == Keys.Right)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);}
                 else if (keyData == Keys.Left)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);}
                 return base.ProcessDialogKey(keyData);
