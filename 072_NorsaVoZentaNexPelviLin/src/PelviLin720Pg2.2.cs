@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones, hence the negated Y. Scrolled 120 px down, the
                                 // getter gives -120 and Page Down sets 170.
-                                base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                                base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             {
                                  // Same sign rule, moving up 50 px. A result below zero is treated
                                  // by Windows Forms as the top of the page.
-                                 base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                                 base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
