@@ -205,7 +205,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 // Display a message box prompting the user to send an error report
                 draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         /*------------------------------------------------------------------------------*/
