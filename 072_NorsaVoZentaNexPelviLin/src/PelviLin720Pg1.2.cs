@@ -395,7 +395,8 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                 // The parent form is disposed after the report closes. The user then has to
                 // restart instead of working on a page that was only partly loaded.
-                ParentForm.Dispose();//To force user to restart the application if there is an exception
+                if (ParentForm != null)
+                    ParentForm.Dispose();//To force user to restart the application if there is an exception
             }
 
         }
