@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.PelviLin
             editorButton72.Appearance = appearance205;
             editorButton72.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton72.Key = "SCRATCH";
-            editorButton72.Tag = "KY SCH O-720#Internal Revenue Code amendments made after December 31,2006#ky_ccorp_fr" +
+            editorButton72.Tag = "KY SCH O-720#Internal Revenue Code amendments made after December 31, 2013#ky_ccorp_fr" +
     "mscho#ky_scho_sub_amendment#1001";
             this.txtKyO720PartIIAmendment.ButtonsRight.Add(editorButton72);
             this.txtKyO720PartIIAmendment.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
