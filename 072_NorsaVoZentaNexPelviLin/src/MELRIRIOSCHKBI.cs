@@ -929,6 +929,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             LoadStoredValues();
 
                         }
+                        ofrmScratchPad.Dispose();
                     }
 
 
@@ -1061,6 +1062,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", dtemp);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
