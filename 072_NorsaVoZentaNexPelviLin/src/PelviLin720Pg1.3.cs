@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 					
 					frmHelpShow frmHelpScreen = new frmHelpShow("KY",dtbHelps);
 					frmHelpScreen.ShowDialog();
+					frmHelpScreen.Dispose();
 				}
 			}
 
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 					
 					frmHelpShow frmHelpScreen = new frmHelpShow("KY",dtbHelps);
 					frmHelpScreen.ShowDialog();
+					frmHelpScreen.Dispose();
 				}
 			}
 		}
@@ -703,6 +705,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmScratchPad.Dispose();
 					}
 				}
 			}
