@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                     NorsaVo.TalviRel.frmHelpShow objHlp = new NorsaVo.TalviRel.frmHelpShow("KY", objHlpTable);
                     objHlp.ShowDialog();
+                    objHlp.Dispose();
                 }
             }
         }
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScr.Dispose();
                     }
                 }
             }
