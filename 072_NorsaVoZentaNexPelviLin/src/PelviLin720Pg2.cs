@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                     else dtbHelpFileList.Rows.Add(new object[] { strHelpName });
                     frmHelpShow frmHS = new frmHelpShow("KY", dtbHelpFileList);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }    
