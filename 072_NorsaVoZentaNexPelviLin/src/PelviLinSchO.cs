@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                 }
                 frmMELRIRIOMultiEntrySummary pfrmMultiSummary = new frmMELRIRIOMultiEntrySummary(strColumnNames, strDefaultValues, strDisabledColumns, strSummaryQuery, dtAutoComplete);
                 pfrmMultiSummary.ShowDialog();
+                pfrmMultiSummary.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                     pfrmHelpShow = new frmHelpShow("KY", pTableNames);
                     pfrmHelpShow.ShowDialog();
+                    pfrmHelpShow.Dispose();
                 }
             }
         }
