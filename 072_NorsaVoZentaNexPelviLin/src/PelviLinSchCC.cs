@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
+            frmPad.Dispose();
         }
 
         /// <summary>An override line's dialog (its button's tag: form#line#table#column#parent), the page saved first; then the meter and the lines again.</summary>
