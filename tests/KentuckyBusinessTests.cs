@@ -314,5 +314,32 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "7500", "2000" }, new[] { "income_tax", "refund_inctax" }.Select(strLine => Stored("ky_720_" + strLine, "ky_ccorp_frm720")));
             frmMain.Dispose();
         }
+
+        /// <summary>Deleting KY Schedule O-720 clears each of its boxes on the page (not only line 1's), so a save after it stores no deleted amount again.</summary>
+        [Fact]
+        public void ScheduleO720DeleteClearsEveryBoxOnThePage()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KYSCHO");
+            Control txtRailroad = Find<Control>(frmMain, "txtKyO720RailroadAdj");
+            txtRailroad.Text = "900";
+            Save(frmMain);
+            Assert.Equal(900, BraneNo.FormatAmount(Stored("ky_scho_add_railroad_adj", "ky_ccorp_frmscho")));
+            Control ctlPage = txtRailroad;
+            while (ctlPage.GetType().Name != "PelviLinSchO")
+            {
+                ctlPage = ctlPage.Parent;
+            }
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Equal(0, BraneNo.FormatAmount(txtRailroad.Text));
+            Save(frmMain);
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ky_scho_add_railroad_adj", "ky_ccorp_frmscho")));
+            frmMain.Dispose();
+        }
     }
 }
