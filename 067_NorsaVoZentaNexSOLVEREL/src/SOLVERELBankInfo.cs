@@ -167,6 +167,15 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                         ctr.Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
                         ctr.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                     }
+                    else if (ctr.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor"))
+                    {
+                        UltraComboEditor ctrComboCtr = (UltraComboEditor)ctr;
+                        ctrComboCtr.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+                        ctrComboCtr.Leave += new System.EventHandler(this.AfterInfraComboLeave);
+                        ctrComboCtr.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
+                        ctrComboCtr.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
+                        ctrComboCtr.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
+                    }
                 }
             }
             this.Disposed += new System.EventHandler(this.SOLVERELBankInfo_Disposed);
@@ -518,6 +527,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception ex)
                 {
+                    this.blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrReport = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrReport.ShowDialog();
                     // On a failed update the error is reported and the screen is disposed, which
@@ -693,7 +703,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
         /// <summary>
         /// A help index is only published for a named control's own Tag, or for the parent's Tag
-        /// when the control is unnamed. The caller is then signalled by moving a label seven levels
+        /// when the control is unnamed or has no Tag. The caller is then signalled by moving a label seven levels
         /// up.
         /// </summary>
         private void showHelpOnIndex()
@@ -701,7 +711,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -723,7 +733,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
