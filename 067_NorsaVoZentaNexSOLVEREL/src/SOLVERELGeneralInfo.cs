@@ -149,6 +149,16 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                         //To Change the Tab navigation for the Input Text box
                         ctlTemp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
+                    else if (ctlTemp.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor"))
+                    {
+                        Infragistics.Win.UltraWinEditors.UltraComboEditor cbosenderTemp;
+                        cbosenderTemp = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ctlTemp;
+                        cbosenderTemp.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+                        cbosenderTemp.Leave += new System.EventHandler(this.AfterInfraComboLeave);
+                        cbosenderTemp.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
+                        cbosenderTemp.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
+                        cbosenderTemp.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
+                    }
                 }
             }
 
@@ -672,10 +682,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         {
             string strHelpinfo = "";
             // A help key is taken from the active control's Tag, or from its parent's Tag when the
-            // active control has no name, which covers inner edit boxes hosted inside an editor.
+            // active control has no name or no Tag, which covers inner edit boxes of an editor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpinfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -709,7 +719,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string sHelpinfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sHelpinfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
