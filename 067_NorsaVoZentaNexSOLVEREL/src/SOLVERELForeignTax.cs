@@ -508,12 +508,12 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         private void showHelpOnIndex()
         {
             string strTagVal = "";
-            // The help tag comes from the control itself when it has a name. Otherwise it comes
-            // from its parent, which covers the inner editor of a composite control. An empty tag
-            // shows no help.
+            // The help tag comes from the control itself when it has a name and a tag. Otherwise it
+            // comes from its parent, which covers the inner editor of a composite control. An
+            // empty tag shows no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             string strTagVal = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
