@@ -515,9 +515,9 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             strValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag as the help key. An unnamed one, such as an
+                // A named control with a Tag supplies it as the help key. Any other, such as an
                 // editor's inner text box, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValues = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             strValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValues = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
