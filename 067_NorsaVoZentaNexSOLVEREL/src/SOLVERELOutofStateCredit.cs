@@ -749,11 +749,11 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         private void showHelpOnIndex()
         {
             string strHelpName = "";
-            // The help topic comes from the control's Tag when the control has a name. Otherwise
-            // it comes from its parent's Tag, which covers the inner text box of an editor.
+            // The help topic comes from the control's Tag when the control has a name and a Tag.
+            // Otherwise it comes from its parent's Tag, which covers the inner text box of an editor.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -780,7 +780,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
