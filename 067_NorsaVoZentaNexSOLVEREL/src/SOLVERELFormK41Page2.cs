@@ -542,6 +542,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia sendErr = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
                     // After the error report the control disposes itself, which also runs the
                     // Disposed handler that writes memory contents to file.
