@@ -167,5 +167,28 @@ namespace NorsaVo.Tests
             Assert.Equal(5000, BraneNo.FormatAmount(Stored("ks_Total_qulify_cash", "ks_form59")));
             frmMain.Dispose();
         }
+
+        /// <summary>The K-41 hub's other-state credit: Save with no state chosen keeps the entry open and stores no record.</summary>
+        [Fact]
+        public void OtherStateCreditSavesNoEntryWithoutAState()
+        {
+            string strReturn = "KS1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "KS1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SOLVEREL.SOLVEREL", strReturn);
+            frmMain.Show();
+            Settle();
+            TreeView tvwForms = Find<TreeView>(frmMain, "tvwAllForms");
+            Raise(tvwForms, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("OTSTCRDT", true)[0], MouseButtons.Left, 1, 0, 0));
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls;
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            ctlPage.Controls["cmdAdd"].GetType().GetMethod("PerformClick").Invoke(ctlPage.Controls["cmdAdd"], null);
+            Find<Control>(ctlPage, "txtOthStAdjSrcInc").Text = "4000";
+            Find<Control>(ctlPage, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(ctlPage, "cmdSave"), null);
+            Settle();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ks_foreign_creditID from ks_foreign_credit").Rows.Count);
+            Assert.True(Find<Control>(ctlPage, "gbxKSState").Visible);
+            frmMain.Dispose();
+        }
     }
 }
