@@ -649,7 +649,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             if (dblKSBalanceDue > 0 & strKSRoutingNbr.Length > 0)
             {
                 strXMLFormConnect.Append(",routing_number='" + strKSRoutingNbr + "'");
-                strXMLFormConnect.Append(",account_number='" + strKSAccountNbr + "'");
+                strXMLFormConnect.Append(",account_number='" + BraneNo.FixText(strKSAccountNbr) + "'");
                 strXMLFormConnect.Append(",payment_ind='" + strKSAccountType + "'");
                 strXMLFormConnect.Append(",ew_date='" + strKSEwDay + "'");
                 strXMLFormConnect.Append(",ew_month='" + strKSEwMonth + "'");
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             else if (dblKSRefund > 0 & strKSRoutingNbr.Length > 0)
             {
                 strXMLFormConnect.Append(",routing_number='" + strKSRoutingNbr + "'");
-                strXMLFormConnect.Append(",account_number='" + strKSAccountNbr + "'");
+                strXMLFormConnect.Append(",account_number='" + BraneNo.FixText(strKSAccountNbr) + "'");
                 strXMLFormConnect.Append(",payment_ind='" + strKSAccountType + "'");
                 strXMLFormConnect.Append(",ew_date=''");
                 strXMLFormConnect.Append(",ew_month=''");
