@@ -312,9 +312,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       // joined with '#', and each becomes one row of the table passed to frmHelpShow.
       if ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
       {
-        if (this.ActiveControl.Name!="")
+        if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
           strHelpName=this.ActiveControl.Tag.ToString().Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
           strHelpName=this.ActiveControl.Parent.Tag.ToString().Trim();
         if (strHelpName!="")
         {
@@ -530,9 +530,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       // host instead of being shown in a dialog here.
       if ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
       {
-        if (this.ActiveControl.Name!="")
+        if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
           strHelpName=this.ActiveControl.Tag.ToString().Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
           strHelpName=this.ActiveControl.Parent.Tag.ToString().Trim();
         if (strHelpName!="")
         {
