@@ -561,36 +561,36 @@ namespace NorsaVo.ZentaNex.BRALEDOR
     /// <returns>true if any of the key for navigation are pressed else return the base class method</returns>
     protected override bool ProcessDialogKey(Keys keyData)
     {
-      // Keys scroll the screen only when scroll state flag 2 is set; otherwise they go straight to
+      // Keys scroll the screen only when either scroll bar is shown; otherwise they go straight to
       // the base class.
-      if (this.GetScrollState(2))
+      if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
       {
         if (keyData == Keys.Next)
         {
           // AutoScrollPosition reads back negative but is set with positive offsets, so the
           // current value is negated first. Example: a reading of Y = -100 with Page Down sets Y
           // to 150, which moves 50 pixels further down.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
         }
         else if (keyData == Keys.Prior)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
         }
         else if (keyData == Keys.Down)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 5);
         }
         else if (keyData == Keys.Up)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 5);
         }
         else if (keyData == Keys.Right)//right scroll event
         {
-          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y));
         }
         else if (keyData == Keys.Left)//left scroll event
         {
-          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y));
         }
         // The key still goes to the base class after scrolling, so normal dialog handling of the
         // same key also runs.
@@ -995,18 +995,18 @@ namespace NorsaVo.ZentaNex.BRALEDOR
           }
           else
           {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
               if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true))
               {
                 if (e.KeyCode == Keys.Next)
                 {
-                  this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                  this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
                   e.Handled = true;
                 }
                 else if (e.KeyCode == Keys.Prior)
                 {
-                  this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                  this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
                   e.Handled = true;
                 }
               }
