@@ -100,7 +100,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 				mblnIsExceptionThrown = true;
 				draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 				objJALVOTIXSendErrorReport.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
@@ -330,20 +331,20 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				else if (keyData == Keys.PageUp)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				else if (keyData == Keys.Down)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				else if (keyData == Keys.Up)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				else if (keyData == Keys.Right)
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				else if (keyData == Keys.Left)
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				return base.ProcessDialogKey(keyData);
 			}
 			else
