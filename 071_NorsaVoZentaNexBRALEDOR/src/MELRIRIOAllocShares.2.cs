@@ -113,7 +113,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 objdraveLia.ShowDialog();
 
                 // because the form is not closed properly , closes itself
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
             #endregion
