@@ -549,10 +549,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 					}
 					else
 					{
-						// Page Up and Page Down scroll the form only when a horizontal scroll bar
+						// Page Up and Page Down scroll the form only when a vertical scroll bar
 						// is showing and the focus is inside an UltraTextEditor. Otherwise the key
 						// passes through.
-						if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							//Code to scroll down on pressing Page Down
 							if (e.KeyCode == Keys.Next)
@@ -560,13 +560,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 								// The AutoScrollPosition getter returns negative offsets, but the
 								// setter takes positive ones, so Y is negated first. For example,
 								// when scrolled 100 down the getter gives -100, and 150 is set.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							//Code to scroll up on pressing Page Up
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
