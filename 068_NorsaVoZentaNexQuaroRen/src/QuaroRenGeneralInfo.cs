@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       string empty = string.Empty;
       if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
         return;
-      if (this.ActiveControl.Name != "")
+      if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         empty = Convert.ToString(this.ActiveControl.Tag).Trim();
       else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
         empty = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       string empty = string.Empty;
       if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
         return;
-      if (this.ActiveControl.Name != "")
+      if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         empty = Convert.ToString(this.ActiveControl.Tag).Trim();
       else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
         empty = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
