@@ -586,13 +586,13 @@ namespace NorsaVo.ZentaNex.QuaroRen
             // each one becomes its own row. The EIN tag "1201042" gives a single row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own Tag. Otherwise the parent's Tag is used,
+                // A named active control with a Tag uses it. Otherwise the parent's Tag is used,
                 // which covers the inner box of an editor.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
