@@ -588,14 +588,14 @@ namespace NorsaVo.ZentaNex.QuaroRen
             String strFileName = "";
 
             // Reads the help file names from the focused control's Tag, or from its parent's Tag
-            // when the control has no name. A Tag of null with a named control throws here.
+            // when the control has no name or no Tag of its own.
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName =  this.ActiveControl.Tag.ToString().Trim();                        
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
