@@ -163,5 +163,14 @@ namespace NorsaVo.Tests
             Assert.True(Find<GroupBox>(ctlScreen, "gbxFormOverrideMsg").Visible);
             frmMain.Close();
         }
+
+        [Fact]
+        public void PagesOneAndTwoShowTheStoredPaymentRemittedWithTheOriginalReturn()
+        {
+            Control ctlScreen;
+            Form frmMain = Open("QuaroRenK120Page1and2", out ctlScreen, "insert into ks_ccorp_frm120 where ks_pay_remitted='300'");
+            Assert.Equal("300", Find<Control>(ctlScreen, "txtKsPayRemitted").Text.Split('.')[0]);
+            frmMain.Close();
+        }
     }
 }
