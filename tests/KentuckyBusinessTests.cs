@@ -341,5 +341,27 @@ namespace NorsaVo.Tests
             Assert.Equal(0, BraneNo.FormatAmount(Stored("ky_scho_add_railroad_adj", "ky_ccorp_frmscho")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form741ScheduleDsLongTermCarryoverPadNamesItsOwnLine()
+        {
+            string strReturn = NewReturn("insert into f1041_label where estate_trust_name='ESTATE OF HENRY CLAYTON' & estate_trust_ein='611234569'");
+            Form frmMain = Open("NorsaVo.ZentaNex.BRALEDOR.MELRIRIOScheduleD", strReturn);
+            Control txtLine = Find<Control>(frmMain, "txtKySchdLngTrmCaploss");
+            string strShown = null;
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                strShown = string.Join("|", frmPad.Controls.OfType<Label>().Select(lbl => lbl.Text));
+                frmPad.Close();
+            }))
+            {
+                txtLine.Select();
+                Application.DoEvents();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+            }
+            Assert.Contains("Long-term capital loss carryover", strShown);
+            frmMain.Dispose();
+        }
     }
 }
