@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 					}
 					frmHelpShow objfrmHelpShow = new frmHelpShow("KY",dtbl);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -270,6 +271,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 				BraneNo.gblnCanBypassWarn = false;
 				frmMELRIRIOOverride objApproval = new frmMELRIRIOOverride(strApprScreenName,strApprTable,strApprKeyField,strApprKeyValue,strApprField,false);
 				objApproval.ShowDialog();
+				objApproval.Dispose();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
 					CalculateRefundMeter();
