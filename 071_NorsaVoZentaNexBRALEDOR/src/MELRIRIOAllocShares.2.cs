@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     // Help is always opened under the "KY" key, whichever control was active.
                     frmHelpShow objFrmHelpShow = new frmHelpShow("KY", objInfo);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 // But left it as two daldetec we can use these fields in future.
                 frmMELRIRIOOverride objfrm = new frmMELRIRIOOverride(rootNodeName, screen, tableName, fieldName, completefieldname, false);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
