@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             dtblFileName.Rows.Add(new object[]{strHelpName});
           frmHelpShow frmHelpCalled = new frmHelpShow("KY", dtblFileName);
           frmHelpCalled.ShowDialog();
+          frmHelpCalled.Dispose();
         }
       }
     }
@@ -469,6 +470,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         BraneNo.gblnCanBypassWarn = false;
         frmMELRIRIOOverride frmOverrideCalled = new frmMELRIRIOOverride(strCalled_FormName, strCalled_RegionName, strCalled_TableName, strCalled_FieldName, strCalled_ParentID,false);
         frmOverrideCalled.ShowDialog();
+        frmOverrideCalled.Dispose();
         if (!BraneNo.gblnCanBypassWarn)
         {
           CalculateRefundMeter();
