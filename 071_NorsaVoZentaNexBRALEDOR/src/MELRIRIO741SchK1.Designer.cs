@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 
                     NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KY", dtblTopics);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
