@@ -112,6 +112,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     }
                     frmHelpShow jalvoTixHelp = new frmHelpShow("KS", dtHelp);
                     jalvoTixHelp.ShowDialog();
+                    jalvoTixHelp.Dispose();
                 }
             }
 
@@ -154,6 +155,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 
                 frmOLTSTKSOverride frmSTKSOvr = new frmOLTSTKSOverride(strTableName, strFieldName, strParentID, strEntryID, strFormInstID);
                 frmSTKSOvr.ShowDialog();
+                frmSTKSOvr.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
