@@ -622,6 +622,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 
                         NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtTemp);
                         objHelpShow.ShowDialog();
+                        objHelpShow.Dispose();
                     }
                 }
         }
