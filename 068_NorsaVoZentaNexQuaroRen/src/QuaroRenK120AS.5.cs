@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
             {
                 string[] strKey = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                 BraneNo.gblnCanBypassWarn = false;
-                new frmOLTSTKSOverride(strKey[0], strKey[1], strKey[2], strKey[3], strKey[4]).ShowDialog();
+                using (Form frmOverride = new frmOLTSTKSOverride(strKey[0], strKey[1], strKey[2], strKey[3], strKey[4])) frmOverride.ShowDialog();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 {
                     dtHelp.Rows.Add(strFile);
                 }
-                new frmHelpShow("KS", dtHelp).ShowDialog();
+                using (Form frmHelp = new frmHelpShow("KS", dtHelp)) frmHelp.ShowDialog();
             }
         }
 
