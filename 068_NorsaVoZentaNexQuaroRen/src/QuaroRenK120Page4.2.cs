@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                 {
                     dtHelp.Rows.Add(strFile);
                 }
-                new frmHelpShow("KS", dtHelp).ShowDialog();
+                using (Form frmHelp = new frmHelpShow("KS", dtHelp)) frmHelp.ShowDialog();
             }
         }
 
