@@ -681,7 +681,8 @@ namespace NorsaVo.ZentaNex.QuaroRen
       }
       else
         dtData.Rows.Add((object) empty);
-      int num = (int) ((Form) new frmHelpShow("KS", dtData)).ShowDialog();
+      using (Form frmHelp = new frmHelpShow("KS", dtData))
+        frmHelp.ShowDialog();
     }
 
     private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
