@@ -361,14 +361,14 @@ namespace NorsaVo.ZentaNex.QuaroRen
         {
             string tag = "";
             // Help is looked up from the focused control's Tag, or from its parent's Tag when the
-            // control has no name, as with an editor's inner box.
+            // control has no name or no Tag, as with an editor's inner box.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
