@@ -355,8 +355,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
                     AlreDorReturnSummary objAudit1 = new AlreDorReturnSummary(dgvShowPDFSummary["showPdfKey", intDGVRowIndex].Value.ToString(), lstrDispPDFParentFormDet);
                     objStateFormNames = objAudit1.getStateFormNames();
-                    string[] strstateformnames = objStateFormNames[0].ToString().Split('#');
-                    Show_Print_Pdf(strstateformnames[1]);
+                    if (objStateFormNames.Count > 0)
+                    {
+                        string[] strstateformnames = objStateFormNames[0].ToString().Split('#');
+                        Show_Print_Pdf(strstateformnames[1]);
+                    }
 
                 }
 
