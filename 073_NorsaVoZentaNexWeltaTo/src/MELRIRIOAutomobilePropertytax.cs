@@ -449,7 +449,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         TalviRel.XMLFormConnect.XMLQuery("delete from ky_form_automobile where ky_form_automobileID=" + lngAutoId.ToString());
                     }
                     ReloadAutomobileSummary();
-                    CalculateRefundMeter();
+                    if (!mblnIsExceptionThrown)
+                        CalculateRefundMeter();
                 }
             }
             else
