@@ -376,7 +376,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // rows always reflect what is stored, not what was on screen.
                     XMLFormConnect.XMLQuery("delete from ky_form_lessee where ky_form_lesseeID=" + dgvKYLessPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                     ReloadLesseeSummary();
-                    CalculateRefundMeter();
+                    if (!mblnIsExceptionThrown)
+                        CalculateRefundMeter();
                 }
             }
             else
