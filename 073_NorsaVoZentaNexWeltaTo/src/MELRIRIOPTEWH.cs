@@ -393,7 +393,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     XMLFormConnect.XMLQuery("delete from ky_withholding_info where ky_withholding_infoID=" + dgvPTEWH.SelectedRows[0].Cells["LLEID"].Value.ToString());
                     ReloadWithholdSummary();
-                    CalculateRefundMeter();
+                    if (!mblnIsExceptionThrown)
+                        CalculateRefundMeter();
                 }
             }
             else
