@@ -370,7 +370,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     TalviRel.XMLFormConnect.XMLQuery("delete from ky_proptax_aircrft where ky_proptax_aircrftID=" + dgvAircraftAsstmnt.SelectedRows[0].Cells["AIRCRFTID"].Value.ToString());
                     ReloadTPSummary();
                 }
-                CalculateRefundMeter();
+                if (!mblnIsExceptionThrown)
+                    CalculateRefundMeter();
             }
             else
             {
