@@ -484,7 +484,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     ReloadConsignSummary();
                 }
                 // calculate all the values related to consignee screen
-                CalculateRefundMeter();
+                if (!mblnIsExceptionThrown)
+                    CalculateRefundMeter();
             }
             else
             {
