@@ -415,7 +415,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 }
                 // Recalculation runs even when the user declines the delete, as long as one row
                 // was selected.
-                CalculateRefundMeter();                
+                if (!mblnIsExceptionThrown)
+                    CalculateRefundMeter();
             }
             else
             {
