@@ -751,11 +751,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     TalviRel.draveLia jalriFenErrorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenErrorReport.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     Dispose();
+                    return;
                 }
 
-                // The vehicle grid reloads even if reading the header fields failed in the inner
-                // try.
                 ReloadAutomobileSummary();
             }
             catch (Exception ex)
