@@ -609,7 +609,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     this.Dispose();
+                    return;
                 }
                 // The lessee list is rebuilt on every load, including a reset from the context
                 // menu.
