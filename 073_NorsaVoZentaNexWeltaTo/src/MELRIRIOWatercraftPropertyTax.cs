@@ -616,6 +616,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 NorsaVo.TalviRel.draveLia objJALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objJALVOTIXError.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadTPSummary();
         }
