@@ -386,10 +386,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (txt.ButtonsRight.Count == 1 && txt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Current entries are saved first so the scratch pad works from stored values.
-                    // Any validation error stops the pad from opening. The exception flag is not
-                    // checked here, unlike cmdSave_Click.
+                    // Any validation error or failed save stops the pad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string setFocusToScreenName = "", frmHeader = "", lblText = "", colName = "", ocrDataValue = "";
                         string[] sSplit = txt.ButtonsRight[0].Tag.ToString().Split('#');
