@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			this.txtKyRefundRehabCred.NullText = " 0.00";
 			this.txtKyRefundRehabCred.Padding = 0;
 			this.txtKyRefundRehabCred.PromptChar = ' ';
-			this.txtKyRefundRehabCred.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.txtKyRefundRehabCred.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.txtKyRefundRehabCred.ShowInkButton = Infragistics.Win.ShowInkButton.Auto;
 			this.txtKyRefundRehabCred.Size = new System.Drawing.Size(105, 15);
 			this.txtKyRefundRehabCred.TabIndex = 2;
