@@ -1557,7 +1557,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 errorMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 errorMessage.ShowDialog();
                 // On failure here, the whole parent form is disposed, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
