@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.WeltaTo {
                 sendErrorReport.ShowDialog();
                 // Unlike the failure path in LoadStoredValues, which disposes only this control,
                 // this disposes the whole host form.
-                ParentForm.Dispose();
+                if (ParentForm != null) ParentForm.Dispose();
             }
         }
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
