@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
 				objdraveLia.ShowDialog();
 				//Close and Dispose/Destory Main window instance
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null) this.ParentForm.Dispose();
 			}
 		}
 
