@@ -680,5 +680,19 @@ namespace NorsaVo.Tests
             Assert.Equal("S 35000 622222222", Stored("ky_LLE_whose", "ky_LLE_tax_crd") + " " + BraneNo.FormatAmount(Stored("ky_LLE_tax_inc", "ky_LLE_tax_crd")) + " " + Stored("ky_LLE_fien", "ky_LLE_tax_crd"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form740Page13CountsTheSpousesCreditOnceOnACombinedSeparateReturn()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("update ky_740 set ky_filing_status='sep_combined',ky_credit_natgud_mem_sp='1'",
+                "insert into customer where relation='D' & dep_dependent='1' & first_name='BEN' & last_name='BLUEGRASS' & ssn='345678913'",
+                "insert into customer where relation='D' & dep_dependent='1' & first_name='CORA' & last_name='BLUEGRASS' & ssn='345678914'"));
+            OpenNode(frmMain, "740P13");
+            Assert.Equal(2, Find<DataGridView>(frmMain, "dgvPersonalCrd").Rows.Count);
+            Click(Find<Control>(frmMain, "cmdSave"));
+            // No dependent ticked for the spouse: the spouse's own credit once, not once a dependent row.
+            Assert.Equal("1", Stored("ky_st_perincome_sp", "ky_740"));
+            frmMain.Dispose();
+        }
     }
 }
