@@ -694,5 +694,20 @@ namespace NorsaVo.Tests
             Assert.Equal("1", Stored("ky_st_perincome_sp", "ky_740"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form2210kClearsAPaymentDateTheUserEmptied()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "2210K");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKy2210AnnualPayInd").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtKy2210P3NoofdaysA").Text = "0501" + BraneNo.TaxYear;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("05", Stored("ky_2210_paydate_mon_a", "ky_2210k"));
+            Find<Control>(frmMain, "txtKy2210P3NoofdaysA").Text = "";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("", Stored("ky_2210_paydate_mon_a", "ky_2210k") + Stored("ky_2210_paydate_year_a", "ky_2210k"));
+            frmMain.Dispose();
+        }
     }
 }
