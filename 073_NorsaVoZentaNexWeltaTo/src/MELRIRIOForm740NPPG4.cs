@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // Entries are saved first so the scratch pad works on stored values. A
                     // validation error stops it from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!(this.mblnErrFlag))
+                    if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
                     {
                         string mstrFormNumber = "";
                         string mstrFormPage = "";
