@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // Data is saved before the scratch pad opens. A failed save keeps the dialog
                     // closed.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strScreenName = "";
                         string strXMLGroupField = "";
