@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // The form is saved first so the scratchpad works on stored values. A
                         // validation error stops it from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag != true)
+                        if (mblnErrFlag != true && mblnIsExceptionThrown != true)
                         {
                             string strformName = "";
                             string strgbxName = "";
