@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // opening it over unsaved or invalid input would lose or contradict that
                     // input. If validation fails, the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String strScratchInd = "";
                         String strBlpackId = "";
