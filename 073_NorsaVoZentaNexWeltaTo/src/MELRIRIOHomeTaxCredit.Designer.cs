@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 					{
 						//validating input fields before calling scratch pad
 						VerifyAndSaveCustomerInfo();
-						if (mblnErrFlag == false)
+						if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 						{ 
 							string strCUST_CODE = "";
 							string strSTATE_CODE = "";
