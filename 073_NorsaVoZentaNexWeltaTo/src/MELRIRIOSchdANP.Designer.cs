@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 		private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag) {
+			if (!mblnErrFlag && !mblnIsExceptionThrown) {
 				LinkLabel lnk = (LinkLabel)sender;
 				if (lnk.Tag.ToString().Trim() != "") {
 					BraneNo.gstrPRONextUserCtrlName = "LINKCTRL" + "#" + lnk.Tag.ToString().ToUpper().Trim();
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				if (oSel.ButtonsRight.Count == 1) {
 					if (oSel.ButtonsRight[0].Key == "SCRATCH") {
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag) {
+						if (!mblnErrFlag && !mblnIsExceptionThrown) {
 							string strTableName = "";
 							string strFieldName = "";
 							string strPrimayColName = "";
