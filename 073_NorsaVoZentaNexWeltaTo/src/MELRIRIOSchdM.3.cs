@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Current entries are saved first, and navigation is cancelled when the save flags an
             // error, so edits are never lost by following a link.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lnklblSelection = (LinkLabel)sender;
                 if (lnklblSelection.Tag.ToString().Trim() != "")
@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (cntUltraTextEditor.ButtonsRight.Count == 1 && cntUltraTextEditor.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strBCPName = "";
                         string strPTKey = "";
