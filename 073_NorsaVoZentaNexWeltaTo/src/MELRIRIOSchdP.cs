@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 						// The screen is saved first so the scratch pad works on current stored
 						// values. After a failed save (mblnErrFlag) the pad is not opened.
 						this.VerifyAndSaveCustomerInfo();
-						if(!mblnErrFlag)
+						if(!mblnErrFlag && !mblnIsExceptionThrown)
 						{
 							string strFormName="";
 							string strRegName="";
