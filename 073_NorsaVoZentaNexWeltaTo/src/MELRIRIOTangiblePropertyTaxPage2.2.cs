@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // pad works on stored values. If that step sets mblnErrFlag, the pad is
                         // not shown at all.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strboxName = "";
                             string strboxText = "";
