@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // The screen is saved first, so the scratch pad works on current data. It
                     // opens only if the save set no error flag.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTemplateNo = "";
                         string strTemplateName = "";
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnkLbl = ((LinkLabel)(sender));
                 //if on the fly change of screens, store in this variable
