@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // a stored record; in ADD mode this also creates the record and sets
                         // mstrRecordID.
                         this.VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strCYCode = "";
                             string strScratchCodeName = "";
