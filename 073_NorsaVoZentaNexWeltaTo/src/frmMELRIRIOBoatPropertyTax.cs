@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				if (myTxtBox.ButtonsRight.Count == 1 && myTxtBox.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strDDNumber="";
 						string strTableName="";
