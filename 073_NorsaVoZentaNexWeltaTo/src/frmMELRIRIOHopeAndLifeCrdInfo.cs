@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
 
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
 
                         string strstate = "";
