@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (MyMaskTxtBox.ButtonsRight.Count == 1 && MyMaskTxtBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strForm = "";
                         String strControlName = "";
