@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // mstrRecordID is set before the pad opens. If validation fails, the pad is
                     // not shown.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string[] strArrTag;
                         string strFormGroupID = "";
