@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     if (ActiveCtrl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string tmpParentTitle = "";
                             string tmpFieldTitle = "";
