@@ -738,6 +738,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchPadSCR.Dispose();
                         }
                     }
                 }
