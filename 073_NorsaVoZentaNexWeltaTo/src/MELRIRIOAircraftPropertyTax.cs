@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }                        
+                        pad.Dispose();
                     }
                 }
             }
