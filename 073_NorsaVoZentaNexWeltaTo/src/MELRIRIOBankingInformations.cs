@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratchPad.Dispose();
                         }
                     }
                 }
