@@ -340,6 +340,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratchPadForm.Dispose();
                         }
                     }
                 }
