@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchPad.Dispose();
                     }
                 }
             }
