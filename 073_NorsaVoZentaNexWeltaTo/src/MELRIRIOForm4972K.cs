@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        OLTScratchPad.Dispose();
                     }
                 }
             }
