@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmSTKYScratchPad.Dispose();
                         }
                     }                    
                 }
