@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        mfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
