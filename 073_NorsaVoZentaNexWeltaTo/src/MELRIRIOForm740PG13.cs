@@ -531,6 +531,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmObj.Dispose();
                     }
                 }
             }
