@@ -455,6 +455,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            f.Dispose();
                         }
 
                     }
