@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             LoadStoredValues();
 
                         }
+                        jalriFenScratchPad.Dispose();
                     }
                 }
             }
