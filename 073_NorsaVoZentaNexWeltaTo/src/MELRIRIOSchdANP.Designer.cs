@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frmZentaNexScratchPadNew.Dispose();
 						}
 
 					}
