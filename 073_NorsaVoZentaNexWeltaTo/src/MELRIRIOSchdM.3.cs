@@ -216,6 +216,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        FRM.Dispose();
                     }
                 }
             }
