@@ -483,6 +483,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							objScratch.Dispose();
 						}
 					}
 				}
