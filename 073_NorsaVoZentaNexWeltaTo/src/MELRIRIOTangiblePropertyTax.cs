@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						oScratchPad.Dispose();
 					}
 				}
 			}
