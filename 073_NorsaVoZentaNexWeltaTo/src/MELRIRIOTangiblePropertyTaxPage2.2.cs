@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objfrmOLTSTScratchPad.Dispose();
                         }
 
                     }
