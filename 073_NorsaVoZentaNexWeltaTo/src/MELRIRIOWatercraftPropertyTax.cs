@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalvotixFrmStateScratchPad.Dispose();
                     }
                 }
             }
