@@ -297,6 +297,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 // pad reports that a recalculation is needed.
                                 LoadStoredValues();
                             }
+                            objZentaNexScratchPad.Dispose();
                         }
                     }
                 }
