@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 							LoadStoredValues();
 						}
 
+						objfrmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
