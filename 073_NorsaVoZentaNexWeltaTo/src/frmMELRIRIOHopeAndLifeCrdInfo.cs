@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             LoadStoredValues();
                         }
+                        frmObjSPad.Dispose();
                     }
                 }
             }
