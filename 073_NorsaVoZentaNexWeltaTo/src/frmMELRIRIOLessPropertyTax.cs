@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             this.LoadStoredValues();
                         }
+                        frmOSP.Dispose();
                     }
                 }
             }
