@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             LoadStoredValues();
                         }
+                        oTempfrmJALVOTIXScratchPad.Dispose();
                     }
                 }
             }
