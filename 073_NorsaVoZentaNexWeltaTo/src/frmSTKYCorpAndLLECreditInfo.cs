@@ -425,6 +425,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             LoadStoredValues();
                         }
+                        f2s.Dispose();
                     }
                 }
             }
