@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 this.LoadStoredValues();
                             }
 
+                            objScrPad.Dispose();
                         }
                     }
                 }
