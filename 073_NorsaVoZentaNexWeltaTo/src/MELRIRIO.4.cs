@@ -191,6 +191,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             frmKYCYTXSummary objKYCYODSummary = new frmKYCYTXSummary();
             objKYCYODSummary.ShowDialog();
+            objKYCYODSummary.Dispose();
         }
 
         #region Methods
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 frmMELRIRIORelatedForms objMELRIRIORelatedForms = new frmMELRIRIORelatedForms(this.dtPdfInfo);
                 objMELRIRIORelatedForms.ShowDialog();
+                objMELRIRIORelatedForms.Dispose();
             }
         }
 
@@ -756,6 +758,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             TalviRel.jalriFenPanelConfigure jalriFenPanelConfigure = new TalviRel.jalriFenPanelConfigure();
             jalriFenPanelConfigure.ShowDialog();
+            jalriFenPanelConfigure.Dispose();
             // Layout is applied again after the configure dialog closes.
             this.ManagePanels();
         }
