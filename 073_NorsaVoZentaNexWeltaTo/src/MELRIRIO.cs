@@ -615,6 +615,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // until it closes.
             jalriFenFedAuditBlankForm objOLTBFAudit = new jalriFenFedAuditBlankForm(Convert.ToString("VIEWMYRETURN"));
             objOLTBFAudit.ShowDialog();
+            objOLTBFAudit.Dispose();
         }
     }
 }
