@@ -172,5 +172,40 @@ namespace NorsaVo.Tests
             Assert.Equal("300", Find<Control>(ctlScreen, "txtKsPayRemitted").Text.Split('.')[0]);
             frmMain.Close();
         }
+
+        [Fact]
+        public void PageFourScheduleVTaxesAddBackNoMoreThanTheFederalTaxesAndLicensesDeduction()
+        {
+            // The sample as the program opens it: 250,000 federal taxable income, 1,200 municipal
+            // interest added back and no federal taxes and licenses deduction.
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            mstrReturn = "KS1120SAMPLE" + Guid.NewGuid().ToString("N");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KS1120SAMPLE.xml"), System.IO.Path.Combine(strReturns, mstrReturn + ".xml"));
+            Control ctlScreen;
+            Form frmMain = Reopen("QuaroRenK120Page4", out ctlScreen);
+            // Schedule V's Add opens its dialog; a timer types 4,000 of property tax and saves.
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmSchV = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmSTKSCorpK120PartIVandV" && f.Visible);
+                if (frmSchV != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Control>(frmSchV, "txtIncomeType").Text = "Property tax";
+                    Find<Control>(frmSchV, "txtElrevan").Text = "4000";
+                    Save(frmSchV);
+                }
+            };
+            tmrDialog.Start();
+            Control cmdAdd = Find<Control>(ctlScreen, "cmdSchVAdd");
+            cmdAdd.GetType().GetMethod("PerformClick").Invoke(cmdAdd, null);
+            Assert.Equal("Property tax", Find<DataGridView>(ctlScreen, "dgvSchVSmry").Rows[0].Cells[0].Value);
+            frmMain.Close();
+            // The forms page runs the K-120 calculation as the shell does on save: the 4,000 of taxes
+            // add back no more than the federal deduction (0), so the additions stay 1,200.
+            Program.CreateWindow("NorsaVo.ZentaNex.CyviNo.QuaroRenFiledFormsList", mstrReturn).Dispose();
+            Assert.Equal("4000", BraneNo.FormatAmount(Stored("ks_allow_ded", "ks_ccorp_frm120")).ToString());
+            Assert.Equal("1200", BraneNo.FormatAmount(Stored("ks_total_add", "ks_ccorp_frm120")).ToString());
+        }
     }
 }
