@@ -598,5 +598,175 @@ namespace NorsaVo.Tests
             Assert.Equal("1086 $ 1086", Stored("refund", "ks_40") + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void K57PartAsSaveComesAfterTheAmountWhenTabbingFromTheMonth()
+        {
+            NewReturn(mstrStateRow, mstrCounty);
+            using (Form frmPartA = (Form)Activator.CreateInstance(Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DraneLio.dll")
+                .GetType("NorsaVo.ZentaNex.DraneLio.frmSTKSCreditK57PartA"), "Add", "0", "Add", "0"))
+            {
+                System.Collections.Generic.List<string> lstOrder = new System.Collections.Generic.List<string>();
+                for (Control ctlAt = Find<Control>(frmPartA, "cboKsK57AMonth"); ctlAt != null; ctlAt = frmPartA.GetNextControl(ctlAt, true))
+                {
+                    lstOrder.Add(ctlAt.Name);
+                }
+                Assert.True(lstOrder.IndexOf("txtKsK57AActElrevanPaid") < lstOrder.IndexOf("cmdSave"), string.Join(",", lstOrder));
+            }
+        }
+
+        [Fact]
+        public void K59PartCsFilingPeriodLeftEmptyIsMarkedWhenItLosesTheFocus()
+        {
+            NewReturn(mstrStateRow, mstrCounty);
+            using (Form frmPartC = (Form)Activator.CreateInstance(Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DraneLio.dll")
+                .GetType("NorsaVo.ZentaNex.DraneLio.frmSTKSCreditK59PartC"), "Add", "0", "Add", "0"))
+            {
+                frmPartC.Show();
+                Settle();
+                UltraComboEditor cboPeriod = Find<UltraComboEditor>(frmPartC, "cboKsCol1FillingPeriod");
+                Raise(cboPeriod, "OnLostFocus", EventArgs.Empty);
+                Assert.Equal(BraneNo.JALVOTIXErrColor, cboPeriod.Appearance.BackColor);
+            }
+        }
+
+        [Fact]
+        public void ScheduleCRPage2sDeleteClearsItsStoredAmounts()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty, "insert into ks_sch_cr where ks_k82_tot_nonref_crdt='100'"));
+            Control ucPage = OpenNode(frmMain, "SCHCRP2");
+            System.Windows.Forms.Timer tmrConfirm = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList().ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ks_k82_tot_nonref_crdt", "ks_sch_cr")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-31 on a copy of the sample: two partnerships its Add saves; Delete Screen on the second, open in its entries, deletes that one.</summary>
+        [Fact]
+        public void K31sDeleteScreenDeletesThePartnershipOpenNotTheFirst()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ucPage = OpenNode(frmMain, "KSK31");
+            DataGridView dgvPartnerships = Find<DataGridView>(ucPage, "dgvKSK31");
+            Func<string, Infragistics.Win.Misc.UltraButton> cmdButton = strText => ucPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == strText);
+            foreach (string strPartnership in new[] { "ALPHA FARMS=481234567", "BETA MILLS=481234568" })
+            {
+                cmdButton("Add").PerformClick();
+                Settle();
+                Find<Control>(ucPage, "txtKsk31PartName").Text = strPartnership.Split('=')[0];
+                Find<Control>(ucPage, "txtKsk31Ein").Text = strPartnership.Split('=')[1];
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+                Settle();
+            }
+            dgvPartnerships.Rows.Cast<DataGridViewRow>().Single(row => row.Cells[0].Value.ToString() == "BETA MILLS").Selected = true;
+            cmdButton("Edit").PerformClick();
+            Settle();
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Control>(frmOpen, "cmdWarningYes").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOpen, "cmdWarningYes"), null));
+                tmrDialog.Start();
+                ucPage.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+                Settle();
+            }
+            Assert.Equal(new[] { "ALPHA FARMS" }, XMLFormConnect.XMLQuery("select ks_k31_part_name from ks_k31").Rows.Cast<DataRow>().Select(row => row[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-31: an EIN of zeros, shown with its mask's hyphen, is refused and nothing is stored.</summary>
+        [Fact]
+        public void K31RefusesAnEinOfZeros()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ucPage = OpenNode(frmMain, "KSK31");
+            ucPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == "Add").PerformClick();
+            Settle();
+            Find<Control>(ucPage, "txtKsk31PartName").Text = "ALPHA FARMS";
+            Control txtEin = Find<Control>(ucPage, "txtKsk31Ein");
+            txtEin.Text = "000000000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Settle();
+            ErrorProvider errproSTKS = (ErrorProvider)ucPage.GetType().GetField("errproSTKS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ucPage);
+            Assert.Equal("00-0000000 Please Enter the Valid Employer Identification Number 0", txtEin.Text + " " + errproSTKS.GetError(txtEin) + " " + XMLFormConnect.XMLQuery("select ks_k31ID from ks_k31").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-60: a contribution to an organization in the first state of the list, Alabama, is saved with its state.</summary>
+        [Fact]
+        public void K60SavesAContributionToAnOrganizationInTheFirstStateOfTheList()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK60");
+            ((Infragistics.Win.Misc.UltraButton)ctlPage.GetType().GetField("cmdK60Add", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlPage)).PerformClick();
+            Settle();
+            foreach (string strEntry in new[] { "txtKsK60CerNumber=60123", "txtKsk60OrgName=MAGIC CITY FUND", "txtKsk60Street=1 MAIN ST", "txtKsk60City=BIRMINGHAM", "txtKsk60ZipCode=35203", "txtKsk60TotCont=1000" })
+            {
+                Find<Control>(ctlPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            Find<UltraComboEditor>(ctlPage, "cboKsk60State").SelectedIndex = 0;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.Equal("AL MAGIC CITY FUND", Stored("ks_k60_state", "ks_k60") + " " + Stored("ks_k60_org_name", "ks_k60"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-88: an investment that answers some of line 2's questions Yes and others No stays saved when it is edited and saved again.</summary>
+        [Fact]
+        public void K88KeepsAnInvestmentWithMixedLine2AnswersWhenItIsSavedAgain()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", NewReturn(mstrStateRow, mstrCounty));
+            Control ctlPage = OpenNode(frmMain, "KSK88");
+            Func<string, Infragistics.Win.Misc.UltraButton> cmdButton = strText => ctlPage.Controls.OfType<Infragistics.Win.Misc.UltraButton>().Single(cmd => cmd.Text == strText);
+            cmdButton("Add").PerformClick();
+            Settle();
+            foreach (string strAnswer in new[] { "rdoKsK88ASignInd=0", "rdoKsK88ALn2aInd=0", "rdoKsK88ALn2bInd=1", "rdoKsK88BBusiInd=0" })
+            {
+                Find<UltraOptionSet>(ctlPage, strAnswer.Split('=')[0]).CheckedIndex = int.Parse(strAnswer.Split('=')[1]);
+            }
+            foreach (string strEntry in new[] { "txtKsK88BBusiName=PRAIRIE ANGELS", "txtKsK88BBusiEin=481234567", "txtKsK88BBusiAddr=100 MAIN ST", "txtKsK88BBusiCity=TOPEKA", "txtKsK88BBusiZip=66603" })
+            {
+                Find<Control>(ctlPage, strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            foreach (string strDate in new[] { "cboKsK88BBusiSt", "cboKsK88BBusiMonth", "cboKsK88BBusiDay", "cboKsK88BBusiYear" })
+            {
+                UltraComboEditor cboDate = Find<UltraComboEditor>(ctlPage, strDate);
+                cboDate.SelectedIndex = strDate.EndsWith("St") ? cboDate.FindStringExact("KS") : 2;
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            DataGridView dgvKSK88 = Find<DataGridView>(ctlPage, "dgvKSK88");
+            dgvKSK88.Rows[0].Selected = true;
+            cmdButton("Edit").PerformClick();
+            Settle();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdSave")).PerformClick();
+            Settle();
+            Assert.Equal("PRAIRIE ANGELS", Stored("ks_k88_B_busi_name", "ks_k88"));
+            Assert.Equal(1, dgvKSK88.Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-40H: a claimant under 55 whose younger dependent, listed after an adult one, is under 18 may claim.</summary>
+        [Fact]
+        public void K40HTakesAClaimantWhoseYoungerDependentIsUnder18()
+        {
+            string strReturn = NewReturn(mstrStateRow, "insert into ks_40 where county='SHAWNEE' & sch_dist_name='TOPEKA' & ks_k40h_k40pt_ind='1'");
+            XMLFormConnect.XMLQuery("update customer set birthyear='" + (BraneNo.TaxYear - 40) + "' where relation!='D'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='DAVE' & dep_dependent='1' & dep_live_ind='Y' & birthyear='" + (BraneNo.TaxYear - 20) + "'");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & first_name='EMMA' & dep_dependent='1' & dep_live_ind='Y' & birthyear='" + (BraneNo.TaxYear - 10) + "'");
+            Form frmMain = Open("NorsaVo.ZentaNex.DraneLio.OLTSTKS", strReturn);
+            Control ctlPage = OpenNode(frmMain, "KSK40H");
+            Assert.True(Find<GroupBox>(ctlPage, "gbxInputs").Visible);
+            Assert.False(Find<Label>(ctlPage, "lblWarning").Visible);
+            frmMain.Dispose();
+        }
     }
 }

@@ -680,5 +680,34 @@ namespace NorsaVo.Tests
             Assert.Equal("S 35000 622222222", Stored("ky_LLE_whose", "ky_LLE_tax_crd") + " " + BraneNo.FormatAmount(Stored("ky_LLE_tax_inc", "ky_LLE_tax_crd")) + " " + Stored("ky_LLE_fien", "ky_LLE_tax_crd"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form740Page13CountsTheSpousesCreditOnceOnACombinedSeparateReturn()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("update ky_740 set ky_filing_status='sep_combined',ky_credit_natgud_mem_sp='1'",
+                "insert into customer where relation='D' & dep_dependent='1' & first_name='BEN' & last_name='BLUEGRASS' & ssn='345678913'",
+                "insert into customer where relation='D' & dep_dependent='1' & first_name='CORA' & last_name='BLUEGRASS' & ssn='345678914'"));
+            OpenNode(frmMain, "740P13");
+            Assert.Equal(2, Find<DataGridView>(frmMain, "dgvPersonalCrd").Rows.Count);
+            Click(Find<Control>(frmMain, "cmdSave"));
+            // No dependent ticked for the spouse: the spouse's own credit once, not once a dependent row.
+            Assert.Equal("1", Stored("ky_st_perincome_sp", "ky_740"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form2210kClearsAPaymentDateTheUserEmptied()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy());
+            OpenNode(frmMain, "2210K");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoKy2210AnnualPayInd").CheckedIndex = 0;
+            Find<Control>(frmMain, "txtKy2210P3NoofdaysA").Text = "0501" + BraneNo.TaxYear;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("05", Stored("ky_2210_paydate_mon_a", "ky_2210k"));
+            Find<Control>(frmMain, "txtKy2210P3NoofdaysA").Text = "";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal("", Stored("ky_2210_paydate_mon_a", "ky_2210k") + Stored("ky_2210_paydate_year_a", "ky_2210k"));
+            frmMain.Dispose();
+        }
     }
 }

@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     {
                         // Saving first means the scratch pad opens against what is on screen
                         // rather than the last stored values. The dialog opens only while
-                        // mblnErrFlag is false, and nothing in this class ever sets that field.
+                        // mblnErrFlag is false, and a failed save sets that field.
                         VerifyAndSaveCustomerInfo();
                         if (mblnErrFlag == false)
                         {
@@ -461,6 +461,8 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     objError.ShowDialog();
                     // After a failed save the error is reported and the page disposes itself.
                     // Callers must not touch the control after this returns.
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     this.Dispose();
 
                 }
@@ -513,9 +515,9 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             strValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag as the help key. An unnamed one, such as an
+                // A named control with a Tag supplies it as the help key. Any other, such as an
                 // editor's inner text box, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValues = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -542,7 +544,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
             strValues = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValues = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

@@ -546,6 +546,10 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 NorsaVo.TalviRel.talsaNorNew OLTWarnMessageBox = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS other state credit", 1);
                 OLTWarnMessageBox.ShowDialog();
             }
+            if (mstrAction != "")
+            {
+                ReloadKSOutStCrdtSummary();
+            }
         }
 
         #endregion
@@ -604,12 +608,12 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         #endregion
         #region Verify Save
         /// <summary>
-        /// Writes the panel to storage. It is gated on blnErrFlag, which in this class is set only
-        /// by ValidateInputs.
+        /// Validates, then writes the panel to storage. It is gated on blnErrFlag, which is set by
+        /// ValidateInputs and also by a storage error here.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
-
+            ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTKSUpdate";
@@ -639,6 +643,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrorForm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorForm.ShowDialog();
                     // After any storage error the report is shown and the screen is disposed, and
@@ -744,11 +749,11 @@ namespace NorsaVo.ZentaNex.SOLVEREL
         private void showHelpOnIndex()
         {
             string strHelpName = "";
-            // The help topic comes from the control's Tag when the control has a name. Otherwise
-            // it comes from its parent's Tag, which covers the inner text box of an editor.
+            // The help topic comes from the control's Tag when the control has a name and a Tag.
+            // Otherwise it comes from its parent's Tag, which covers the inner text box of an editor.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -775,7 +780,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }

@@ -112,6 +112,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     }
                     frmHelpShow jalvoTixHelp = new frmHelpShow("KS", dtHelp);
                     jalvoTixHelp.ShowDialog();
+                    jalvoTixHelp.Dispose();
                 }
             }
 
@@ -154,6 +155,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
 
                 frmOLTSTKSOverride frmSTKSOvr = new frmOLTSTKSOverride(strTableName, strFieldName, strParentID, strEntryID, strFormInstID);
                 frmSTKSOvr.ShowDialog();
+                frmSTKSOvr.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
@@ -204,6 +206,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     txtKsTotTax.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_total_tax"].ToString());
                     txtKsOtherTaxPay.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_other_tax_pay"].ToString());
                     txtKsExtensionElrevan.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_extension_elrevan"].ToString());
+                    txtKsPayRemitted.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_pay_remitted"].ToString());
                     txtKsOriginalOverpay.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_original_overpay"].ToString());
                     txtKsInterest.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_interest"].ToString());
                     txtKsPenalty.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ks_penalty"].ToString());
@@ -242,6 +245,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
                     );
                 errBugRep.ShowDialog();
                 Dispose();
+                return;
             }
 
 

@@ -345,7 +345,18 @@ namespace NorsaVo.ZentaNex.CyviNo
                     Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN);
                 }
 
-                showStatePDF(strPdfKey, strMultipleID, "");
+                // Each ID of a colon list gets its own copy; only the part before "#" is an ID.
+                if (mstrcolMultipleID != null)
+                {
+                    foreach (string strOneID in mstrcolMultipleID)
+                    {
+                        showStatePDF(strPdfKey, strOneID.Trim(), "");
+                    }
+                }
+                else
+                {
+                    showStatePDF(strPdfKey, strMultipleID.Split('#')[0].Trim(), "");
+                }
             }
         }
 
@@ -857,13 +868,13 @@ namespace NorsaVo.ZentaNex.CyviNo
 
             try
             {
-                // If the template page fails to open, a message is shown but filling continues.
-                // The drawing calls that follow then fail with an invalid page handle.
+                // If the template page fails to open, a message is shown and nothing is drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
 
             // This starts the output page at the template's size and places the template
@@ -1222,6 +1233,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120SScanForm" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1405,6 +1417,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1542,6 +1555,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120AS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1692,6 +1706,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS40" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1923,6 +1938,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS120FullFilled" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1988,6 +2004,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Exception ex)
             {
                 MessageBox.Show("ShowKS150BS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -2204,6 +2221,7 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 NorsaVo.TalviRel.draveLia  objdraveLia = new  NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message).ToString());
                 objdraveLia.ShowDialog();
+                return;
             }
             try
             {
@@ -2961,6 +2979,10 @@ namespace NorsaVo.ZentaNex.CyviNo
             catch (Win32Exception Win32ExceptionErr)
             {
                 MessageBox.Show("Print" + Win32ExceptionErr.Message);
+            }
+            finally
+            {
+                Proc.Close();
             }
 
             return;

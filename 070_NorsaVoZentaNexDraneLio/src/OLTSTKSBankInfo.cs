@@ -404,6 +404,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        GHScratchpad.Dispose();
                     }
 
                 }
@@ -651,6 +652,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             XMLConnect.gstrFileName,
                             ex.Message.ToString());
                     objSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     // After any failure during save, the error report is shown and the screen
                     // disposes itself. The Disposed handler then writes memory content to file.
                     this.Dispose();

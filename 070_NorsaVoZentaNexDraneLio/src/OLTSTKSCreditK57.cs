@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frm.Dispose();
 						}
 					}
 				}
@@ -487,7 +488,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
 					if (gbxKSState.Visible == true)
 					{
-						strcolRecIDtoDel.Add(dgvKSK57.Rows[0].Cells["KSK57id"].Value.ToString().Trim());
+						strcolRecIDtoDel.Add(mstrRecordId);
 
 						ActionOnDeleteRecord(strcolRecIDtoDel);
 						gbxKSState.Visible = false;
@@ -801,6 +802,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 					frm.ShowDialog();
 					// On a store error, the report is shown and the screen disposes itself, which
 					// also triggers the flush above.
+					blnErrFlag = true;
 					this.Dispose();
 					return;
 				}
@@ -908,6 +910,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			dgvKSK57PartA.Rows.Clear();
 			dgvKSK57PartA.ClearSelection();
+			cmdPartAAdd.Enabled = true;
 		}
 
 		private void ClearAllErrorFlags()
@@ -977,6 +980,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
+				ResetAllValues();
 				LoadStoredValues();
 			}
 		}

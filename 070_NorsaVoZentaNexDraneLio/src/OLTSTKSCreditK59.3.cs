@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     // An empty number is accepted. A filled one must have at least 9 characters
                     // after trimming and must not be exactly nine zeros.
-                    if (txtKsEIN.Text.Trim().Length < 9 || txtKsEIN.Text == "000000000")
+                    if (txtKsEIN.Text.Trim().Length < 9 || txtKsEIN.Text.Trim() == "000000000")
                     {
                         errproSTKS.SetError(txtKsEIN, "Please Enter the Valid Employer Identification Number");
                         txtKsEIN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -484,6 +484,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     // ShowDialog blocks this screen until the help dialog is closed.
                     frmHelpShow newHelpFile = new frmHelpShow("KS", dtHelpFiles);
                     newHelpFile.ShowDialog();
+                    newHelpFile.Dispose();
                 }
             }
         }
@@ -517,6 +518,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTKSOverride frmOpen = new frmOLTSTKSOverride(sControl, sCode, sEntityCode, sParentExists, sParentCode);
                 frmOpen.ShowDialog();
+                frmOpen.Dispose();
                 
                 // The refund figure and the stored values are reloaded only when the dialog leaves
                 // the flag false.

@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			// list mode.
 			ReloadKSK59Summary();
 			gbxKSState.Visible = false;
-			Infragistics.Win.Misc.UltraButton partCAdd = ourContextMenu.GenerateAddButton();
+			Infragistics.Win.Misc.UltraButton partCAdd = cmdPartCAdd = ourContextMenu.GenerateAddButton();
 			partCAdd.Click += cmdPartCAdd_Click;
 			partCAdd.Name = "cmdPartCAdd";
 			partCAdd.TabIndex = dgvKSK59PartC.TabIndex + 1;
@@ -256,9 +256,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partCEdit.Name = "cmdPartCEdit";
 			partCEdit.TabIndex = dgvKSK59PartC.TabIndex + 2;
 			gbxKSState.Controls.Add(partCEdit);
-			// PartC and PartE grids also get a second DoubleClick handler further down, so both
-			// run on a double click.
-			dgvKSK59PartC.DoubleClick += cmdPartCEdit_Click;
 			Infragistics.Win.Misc.UltraButton partCDelete = ourContextMenu.GenerateDeleteButton();
 			partCDelete.Click += cmdPartCDelete_Click;
 			partCDelete.Name = "cmdPartCDelete";
@@ -278,7 +275,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partCEdit.Location = new System.Drawing.Point(partCButtonX, partCButtonY);
 			partCButtonY = partCButtonY + partCEdit.Height + partCGap;
 			partCDelete.Location = new System.Drawing.Point(partCButtonX, partCButtonY);
-			Infragistics.Win.Misc.UltraButton partEAdd = ourContextMenu.GenerateAddButton();
+			Infragistics.Win.Misc.UltraButton partEAdd = cmdPartEAdd = ourContextMenu.GenerateAddButton();
 			partEAdd.Click += cmdPartEAdd_Click;
 			partEAdd.Name = "cmdPartEAdd";
 			partEAdd.TabIndex = dgvKSK59PartE.TabIndex + 1;
@@ -288,7 +285,6 @@ namespace NorsaVo.ZentaNex.DraneLio
 			partEEdit.Name = "cmdPartEEdit";
 			partEEdit.TabIndex = dgvKSK59PartE.TabIndex + 2;
 			gbxKSState.Controls.Add(partEEdit);
-			dgvKSK59PartE.DoubleClick += cmdPartEEdit_Click;
 			Infragistics.Win.Misc.UltraButton partEDelete = ourContextMenu.GenerateDeleteButton();
 			partEDelete.Click += cmdPartEDelete_Click;
 			partEDelete.Name = "cmdPartEDelete";
@@ -497,16 +493,18 @@ namespace NorsaVo.ZentaNex.DraneLio
 				{
 					ActionOnDeleteRecord(frmMultiEntryDelete.gstrcolSelectedRecID);
 				}
+				frmMultiEntryDelete.Dispose();
 				return;
 			}
 			talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 			talsaNorNew.ShowDialog();
+			talsaNorNew.Dispose();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
 				StringCollection stringCollection = new StringCollection();
 				if (gbxKSState.Visible)
 				{
-					stringCollection.Add(dgvKSK59.Rows[0].Cells["KSK59id"].Value.ToString().Trim());
+					stringCollection.Add(dgvKSK59.SelectedRows[0].Cells["KSK59id"].Value.ToString().Trim());
 					ActionOnDeleteRecord(stringCollection);
 					gbxKSState.Visible = false;
 					return;

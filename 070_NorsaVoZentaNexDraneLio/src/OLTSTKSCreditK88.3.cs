@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             // be nine zeros.
                             if (txtKsk88Ein.Text.Trim() != "")
                             {
-                                if (txtKsk88Ein.Text.Trim().Length < 9 || txtKsk88Ein.Text == "000000000")
+                                if (txtKsk88Ein.Text.Trim().Length < 9 || txtKsk88Ein.Text.Trim() == "000000000")
                                 {
                                     errproSTKS.SetError(txtKsk88Ein, "Please Enter the Valid Employer Identification Number");
                                     txtKsk88Ein.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -178,8 +178,6 @@ namespace NorsaVo.ZentaNex.DraneLio
                         {
                             cboKsK88BBusiSt.Appearance.BackColor = Color.White;
                             errproSTKS.SetError(cboKsK88BBusiSt, "");
-                            // Only -1 is an error here. The stricter check further down also
-                            // rejects index 0, but it runs only for "ALL".
                             if (cboKsK88BBusiSt.SelectedIndex == -1)
                             {
                                 errproSTKS.SetError(cboKsK88BBusiSt, BraneNo.getErrorMessage("StateErr"));
@@ -269,9 +267,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                                 if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiSt")
                                 {
                                     cboKsK88BBusiSt.Appearance.BackColor = Color.White;
-                                    // Index 0 is treated as no state, the same way the date combos
-                                    // treat it.
-                                    if (cboKsK88BBusiSt.SelectedIndex == -1 || cboKsK88BBusiSt.SelectedIndex == 0)
+                                    if (cboKsK88BBusiSt.SelectedIndex == -1)
                                     {
                                         errproSTKS.SetError(cboKsK88BBusiSt, BraneNo.getErrorMessage("StateErr"));
                                         cboKsK88BBusiSt.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -458,8 +454,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                     {
                         dtHelp.Rows.Add(strTag);
                     }
-                    frmHelpShow fhs = new frmHelpShow("KS", dtHelp);
-                    fhs.ShowDialog();
+                    using (frmHelpShow fhs = new frmHelpShow("KS", dtHelp))
+                    {
+                        fhs.ShowDialog();
+                    }
                 }
             }
 
@@ -494,8 +492,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // Reset before the dialog so that an earlier true value cannot look like a bypass
                 // chosen in this dialog.
                 BraneNo.gblnCanBypassWarn = false;
-                frmOLTSTKSOverride frmNew = new frmOLTSTKSOverride(blhInputConrolName, pdfAuditControlName, validationType, blhInputLineItemName, blhErrorMessage);
-                frmNew.ShowDialog();
+                using (frmOLTSTKSOverride frmNew = new frmOLTSTKSOverride(blhInputConrolName, pdfAuditControlName, validationType, blhInputLineItemName, blhErrorMessage))
+                {
+                    frmNew.ShowDialog();
+                }
 
                 // When the warning was not bypassed, the refund meter and the stored values are
                 // refreshed. A bypass leaves the screen as it is.

@@ -205,12 +205,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                 ks_taxpay_death_ind = dtTest.Rows[0]["ks_taxpay_death_ind"].ToString().Trim();
             }
 
-            // Only the first matching dependent row is used. A second qualifying dependent with a
-            // later birth year never affects dep_age.
+            // The latest birth year among the matching dependent rows is used, so the youngest
+            // qualifying dependent sets dep_age.
             DataTable dtDepBirth = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select birthyear from customer where relation='D' and dep_dependent='1' and dep_live_ind='Y'");
-            if (dtDepBirth.Rows.Count > 0)
+            foreach (DataRow drDep in dtDepBirth.Rows)
             {
-                dep_birthyear = (BraneNo.FormatInt(dtDepBirth.Rows[0]["birthyear"].ToString()));
+                dep_birthyear = Math.Max(dep_birthyear, BraneNo.FormatInt(drDep["birthyear"].ToString()));
             }
 
             // This runs even when the dependent query returns no rows. In that case dep_birthyear
@@ -367,10 +367,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                 this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
                 this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
-                // This local cmdAdd hides the field of the same name. The field's button is never
-                // added to the form, and only the generated button here gets the click handler and
-                // location. The same holds for cmdEdit and cmdDelete.
+                // This local cmdAdd hides the field of the same name. The generated button here
+                // gets the click handler and location, and becomes the field that the member
+                // reload disables at 15 members. cmdEdit and cmdDelete stay local.
                 UltraButton cmdAdd = objContxtMnu.GenerateAddButton();
+                cmdAdd.Enabled = this.cmdAdd.Enabled;
+                this.cmdAdd = cmdAdd;
                 cmdAdd.Click += new EventHandler(this.cmdAdd_Click);
                 cmdAdd.Name = "cmdAdd";
                 cmdAdd.TabIndex = dgvKSK40HMem.TabIndex + 1;
@@ -381,10 +383,6 @@ namespace NorsaVo.ZentaNex.DraneLio
                 cmdEdit.Name = "cmdEdit";
                 cmdEdit.TabIndex = dgvKSK40HMem.TabIndex + 2;
                 this.gbxInputs.Controls.Add(cmdEdit);
-                // Double-clicking the grid calls the edit handler here. Another double-click
-                // handler is added after the formatting loop, so both run on each double-click
-                // when the inputs are visible.
-                this.dgvKSK40HMem.DoubleClick += new EventHandler(this.cmdEdit_Click);
 
                 UltraButton cmdDelete = objContxtMnu.GenerateDeleteButton();
                 cmdDelete.Click += new EventHandler(this.cmdDelete_Click);

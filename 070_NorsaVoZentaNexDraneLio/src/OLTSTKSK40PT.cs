@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     frmErrRepObj.ShowDialog();
                     // After any save failure the error report is shown and this control disposes
                     // itself. The Disposed handler then stores memory contents to file.
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
@@ -341,10 +342,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // When the active control has a name, its own Tag is used even if that Tag is
-                    // empty. The parent's Tag is used only for an unnamed control.
+                    // When the active control has a name and a Tag, its own Tag is used. The parent's
+                    // Tag is used for an unnamed control or one with no Tag.
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -374,7 +375,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -574,9 +575,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 draveLia frmErrRepObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                 frmErrRepObj.ShowDialog();
-                // The same failure handling applies to loading. The scratch-pad and override
-                // marking below still runs after the report.
+                // The same failure handling applies to loading. The method then returns before
+                // the scratch-pad and override marking below.
                 Dispose();
+                return;
             }
 
             foreach(Control ctrl in this.gbxInputs.Controls)

@@ -41,8 +41,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 			{
 				this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
 				// Delete is disabled here, and the block below enables it again whenever gbxInputs
-				// is visible. JALVOTIXDeleteScreen_ContextMenu is never attached in this
-				// constructor, so clicking Delete does not run it from here.
+				// is visible. JALVOTIXDeleteScreen_ContextMenu is attached in that block.
 				this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 				this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
 				this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
@@ -54,13 +53,16 @@ namespace NorsaVo.ZentaNex.DraneLio
 			// Places the save button 15 pixels in from the bottom-right corner of gbxInputs. With
 			// the designer size 621x267, a 75x23 button would sit at (531, 229).
 			cmdSave.Location = new System.Drawing.Point(this.gbxInputs.Width - cmdSave.Width - 15, this.gbxInputs.Height - cmdSave.Height - 15);
-			// Puts the save button right after the payment field in tab order.
-			cmdSave.TabIndex = txtKskextpayment.TabIndex + 1;
+			// Puts the save button right after the payment field's panel in tab order.
+			cmdSave.TabIndex = KsKExtPanel.TabIndex + 1;
 			cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
 			if (this.gbxInputs.Visible == true)
 			{
 				if (this.ContextMenuStrip.Items.ContainsKey("deleteScreenToolStripMenuItem"))
+				{
 					this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+					this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
+				}
 				if (this.ContextMenuStrip.Items.ContainsKey("saveButtonToolStripMenuItem"))
 					this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Enabled = true;
 				if (this.ContextMenuStrip.Items.ContainsKey("resetScreenToolStripMenuItem"))
@@ -354,6 +356,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 								this.CalculateRefundMeter();
 								this.LoadStoredValues();
 							}
+							objScratchPad.Dispose();
 						}
 					}
 				}
@@ -469,6 +472,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				}
 				catch (Exception ex)
 				{
+					mblnErrFlag = true;
 					draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
@@ -533,11 +537,11 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			//Finding Control Name in Constant Form to Display Link
 			string strHelpTag = "";
-			// Help uses the focused control's Tag when the control has a name. Otherwise it falls
+			// Help uses the focused control's Tag when the control has a name and a Tag. Otherwise it falls
 			// back to the parent's Tag, which covers the inner box of an editor.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -688,10 +692,10 @@ namespace NorsaVo.ZentaNex.DraneLio
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}	
 
-			// This runs after the try block as well, so it still runs on the error path after
-			// Dispose.
+			// This runs after the try block; the error path returns before it.
 			BraneNo.changeApprIfScracthPad("ks","ks_extension","ks_ext_pay_elrevan","1001",txtKskextpayment);
 		}
 		#endregion

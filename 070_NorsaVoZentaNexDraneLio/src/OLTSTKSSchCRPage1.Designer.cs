@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             //'Load all the values from database onto the screen
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -445,8 +446,12 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_sch_cr'");
                 OLTSTKSFunctions.ClearInputScreen(this);
-                CalculateRefundMeter();
-                LoadStoredValues();
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == false)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
 
@@ -512,6 +517,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     NorsaVo.TalviRel.draveLia objfrmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -584,7 +590,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string currentFocusTag = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentFocusTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -605,7 +611,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string currentFocusTag = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentFocusTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

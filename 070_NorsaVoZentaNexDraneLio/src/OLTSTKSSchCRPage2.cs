@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        gFrmST.Dispose();
                     }
                 }
             }
@@ -415,13 +416,17 @@ namespace NorsaVo.ZentaNex.DraneLio
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // This removes every scratchpad entry stored for table ks_sch_cr, not only the
-                // focused field's. The screen is then cleared, the totals recalculated and the
-                // stored values reloaded.
+                // focused field's. The screen is then cleared and saved, the totals recalculated
+                // and the stored values reloaded.
                 XMLFormConnect.XMLQuery("delete from ks_scratchpad_info where table_name='ks_sch_cr'");
 
                 OLTSTKSFunctions.ClearInputScreen(this);
-                CalculateRefundMeter();
-                LoadStoredValues();
+                VerifyAndSaveCustomerInfo();
+                if (blnErrFlag == false)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
         /// <summary>
@@ -482,6 +487,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // to file.
                 var gFrmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 gFrmErrRep.ShowDialog();
+                blnErrFlag = true;
                 Dispose();
             }
             }
@@ -551,10 +557,9 @@ namespace NorsaVo.ZentaNex.DraneLio
             var strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag, even when that Tag is null (which gives
-                // an empty index). The parent's Tag is used only when the active control has no
-                // name.
-                if (ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag. The parent's Tag is used when
+                // the active control has no name or no Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -578,7 +583,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             var strHelpIndex = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -700,6 +705,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 var gFrmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 gFrmErrRep.ShowDialog();
                 Dispose();
+                return;
             }
 
             // To Check Scratchpad Values.

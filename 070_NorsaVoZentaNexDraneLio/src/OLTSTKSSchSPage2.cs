@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 }
                 catch (Exception XMLE)
                 {
+                    blnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, XMLE.Message.ToString());
                     errorReport.ShowDialog();
                     this.Dispose();
@@ -398,10 +399,10 @@ namespace NorsaVo.ZentaNex.DraneLio
         {
             string strControlTag = "";
             // Help is keyed by the active control's Tag, or by its parent's Tag when the control
-            // has no Name, as with the inner editor of an Infragistics control.
+            // has no Name or no Tag, as with the inner editor of an Infragistics control.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -426,7 +427,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             string strControlTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -522,9 +523,10 @@ namespace NorsaVo.ZentaNex.DraneLio
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, XMLE.Message.ToString());
                 errorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Runs even after a load error, so the field's look always matches whether an override
-            // exists for key 1001.
+            // Runs after every load that did not fail, so the field's look matches whether an
+            // override exists for key 1001.
             BraneNo.changeApprIfOverride("ks", "ks_schs_non_resident", "net_modapp_ks_srcinc", "1001", txtNetModappKsSrcinc);
         }
 
@@ -649,11 +651,14 @@ namespace NorsaVo.ZentaNex.DraneLio
             catch (Exception exc)
             {
                 // Recording the failure blocks the refund meter recalculation in cmdSave_Click.
-                // The whole parent form is closed, not just this page.
+                // The whole parent form, when there is one, is closed, not just this page.
                 mblnIsExceptionThrown = true;
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 errorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 

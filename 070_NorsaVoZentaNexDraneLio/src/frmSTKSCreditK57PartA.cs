@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Location = new System.Drawing.Point(490, 200);
             // Places Save right after the amount box in the tab order.
-            cmdSave.TabIndex = txtKsK57AActElrevanPaid.TabIndex + 1;
+            cmdSave.TabIndex = pnlNxt12Month.TabIndex + 1;
             cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             this.Controls.Add(cmdSave);
 
@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 {
                     draveLia frmReporting = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmReporting.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -261,12 +262,12 @@ namespace NorsaVo.ZentaNex.DraneLio
             string HelpString = "";
 
             // Help text comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name. A '#' separates several help file names, each becoming one row.
+            // control has no name or no Tag. A '#' separates several help file names, each becoming one row.
             // For example, "a#b" gives rows "a" and "b".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     HelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }

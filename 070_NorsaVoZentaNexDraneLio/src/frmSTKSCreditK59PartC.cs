@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             {
                 UltraComboEditor cbo = (UltraComboEditor)sender;
                 cbo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
-                ValidateInputs(cbo.Name);
+                ValidateInputs(cbo == cboKsCol1FillingPeriod ? "ks_col1_filling_period" : cbo.Name);
             }
         }
 
@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                     // form is disposed.
                     draveLia JALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     JALVOTIXSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -313,10 +314,10 @@ namespace NorsaVo.ZentaNex.DraneLio
             string strHelpTag = "";
 
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. A tag with '#' names several help files, so "a#b" adds two rows.
+            // no name or no tag. A tag with '#' names several help files, so "a#b" adds two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }

@@ -100,7 +100,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 				mblnIsExceptionThrown = true;
 				draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 				objJALVOTIXSendErrorReport.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
@@ -137,9 +138,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 			string strHelpFile = "";
 			if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpFile = this.ActiveControl.Tag.ToString().Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if (strHelpFile != "")
 				{
@@ -159,6 +160,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 					}
 					frmHelpShow objfrmHelpShow = new frmHelpShow("KY",dtbl);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -269,6 +271,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 				BraneNo.gblnCanBypassWarn = false;
 				frmMELRIRIOOverride objApproval = new frmMELRIRIOOverride(strApprScreenName,strApprTable,strApprKeyField,strApprKeyValue,strApprField,false);
 				objApproval.ShowDialog();
+				objApproval.Dispose();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
 					CalculateRefundMeter();
@@ -312,9 +315,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 			string strHelpFile = "";
 			if ( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name !="")
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpFile = this.ActiveControl.Tag.ToString().Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if (strHelpFile != "")
 				{
@@ -330,20 +333,20 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(ScrollStateHScrollVisible))
+			if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
 			{
 				if (keyData == Keys.PageDown)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				else if (keyData == Keys.PageUp)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				else if (keyData == Keys.Down)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				else if (keyData == Keys.Up)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				else if (keyData == Keys.Right)
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				else if (keyData == Keys.Left)
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				return base.ProcessDialogKey(keyData);
 			}
 			else

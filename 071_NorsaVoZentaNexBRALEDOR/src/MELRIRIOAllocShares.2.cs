@@ -113,7 +113,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 objdraveLia.ShowDialog();
 
                 // because the form is not closed properly , closes itself
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
             #endregion
@@ -157,6 +158,8 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_long_cap_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_net_oper_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_net_distr_inc", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_cer_rehcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_film_indcrd", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_llet_crd", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_nr_withholding", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_alloc_share", "ky_alloc_oth_rental_inc", "1001");
@@ -182,9 +185,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTagValue != "")
@@ -206,6 +209,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     // Help is always opened under the "KY" key, whichever control was active.
                     frmHelpShow objFrmHelpShow = new frmHelpShow("KY", objInfo);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -273,6 +277,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
 
@@ -392,6 +397,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 // But left it as two daldetec we can use these fields in future.
                 frmMELRIRIOOverride objfrm = new frmMELRIRIOOverride(rootNodeName, screen, tableName, fieldName, completefieldname, false);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -460,9 +466,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTagValue != "")
@@ -489,12 +495,12 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         }
 
         /// <summary>
-        /// Scrolling happens only while scroll state bit 2, the horizontal bar, is visible. The key
-        /// is still passed to the base handler afterwards.
+        /// Scrolling happens only while either scroll bar is visible. The key is still passed to
+        /// the base handler afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2)) // Horizontal ScrollBar.
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -502,28 +508,28 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                     // takes positive ones, hence the negation. For example, scrolled 120 pixels
                     // down, the getter gives Y = -120 and PageDown sets 170. Page keys move 50
                     // pixels, arrow keys 5.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Right and Left move 50 pixels horizontally, using the same sign flip on X.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

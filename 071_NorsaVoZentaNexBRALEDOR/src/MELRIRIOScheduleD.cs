@@ -249,9 +249,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         mblnIsExceptionThrown=true;
         draveLia LoadDataXcptnDisp = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, LoadDataXcptn.Message.ToString());
         LoadDataXcptnDisp.ShowDialog();
-        // A failed load closes the whole host form instead of leaving the screen with partial
-        // values.
-        this.ParentForm.Dispose();
+        // A failed load closes the whole host form, once there is one, instead of leaving the
+        // screen with partial values.
+        if (this.ParentForm != null)
+          this.ParentForm.Dispose();
       }
     }
     #endregion
@@ -311,9 +312,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       // joined with '#', and each becomes one row of the table passed to frmHelpShow.
       if ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
       {
-        if (this.ActiveControl.Name!="")
+        if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
           strHelpName=this.ActiveControl.Tag.ToString().Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
           strHelpName=this.ActiveControl.Parent.Tag.ToString().Trim();
         if (strHelpName!="")
         {
@@ -332,6 +333,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
             dtblFileName.Rows.Add(new object[]{strHelpName});
           frmHelpShow frmHelpCalled = new frmHelpShow("KY", dtblFileName);
           frmHelpCalled.ShowDialog();
+          frmHelpCalled.Dispose();
         }
       }
     }
@@ -468,6 +470,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
         BraneNo.gblnCanBypassWarn = false;
         frmMELRIRIOOverride frmOverrideCalled = new frmMELRIRIOOverride(strCalled_FormName, strCalled_RegionName, strCalled_TableName, strCalled_FieldName, strCalled_ParentID,false);
         frmOverrideCalled.ShowDialog();
+        frmOverrideCalled.Dispose();
         if (!BraneNo.gblnCanBypassWarn)
         {
           CalculateRefundMeter();
@@ -529,9 +532,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       // host instead of being shown in a dialog here.
       if ((this.ActiveControl.Tag!=null) || (this.ActiveControl.Parent.Tag!=null))
       {
-        if (this.ActiveControl.Name!="")
+        if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
           strHelpName=this.ActiveControl.Tag.ToString().Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
           strHelpName=this.ActiveControl.Parent.Tag.ToString().Trim();
         if (strHelpName!="")
         {
@@ -560,36 +563,36 @@ namespace NorsaVo.ZentaNex.BRALEDOR
     /// <returns>true if any of the key for navigation are pressed else return the base class method</returns>
     protected override bool ProcessDialogKey(Keys keyData)
     {
-      // Keys scroll the screen only when scroll state flag 2 is set; otherwise they go straight to
+      // Keys scroll the screen only when either scroll bar is shown; otherwise they go straight to
       // the base class.
-      if (this.GetScrollState(2))
+      if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
       {
         if (keyData == Keys.Next)
         {
           // AutoScrollPosition reads back negative but is set with positive offsets, so the
           // current value is negated first. Example: a reading of Y = -100 with Page Down sets Y
           // to 150, which moves 50 pixels further down.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
         }
         else if (keyData == Keys.Prior)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
         }
         else if (keyData == Keys.Down)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 5);
         }
         else if (keyData == Keys.Up)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 5);
         }
         else if (keyData == Keys.Right)//right scroll event
         {
-          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y));
         }
         else if (keyData == Keys.Left)//left scroll event
         {
-          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y));
         }
         // The key still goes to the base class after scrolling, so normal dialog handling of the
         // same key also runs.
@@ -994,18 +997,18 @@ namespace NorsaVo.ZentaNex.BRALEDOR
           }
           else
           {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
               if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true))
               {
                 if (e.KeyCode == Keys.Next)
                 {
-                  this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                  this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
                   e.Handled = true;
                 }
                 else if (e.KeyCode == Keys.Prior)
                 {
-                  this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                  this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
                   e.Handled = true;
                 }
               }
@@ -1351,7 +1354,7 @@ namespace NorsaVo.ZentaNex.BRALEDOR
       JALVOTIXGeneralScratch1.Appearance = lbTxBoxAppearance3;
       JALVOTIXGeneralScratch1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
       JALVOTIXGeneralScratch1.Key = "SCRATCH";
-      JALVOTIXGeneralScratch1.Tag = "KY SCHEDULE D#Short-term capital loss carryover from 2015 Schedule D, line 36#ky_f" +
+      JALVOTIXGeneralScratch1.Tag = "KY SCHEDULE D#Long-term capital loss carryover from 2015 Schedule D, line 36#ky_f" +
           "741_scheduleD#ky_schd_lng_trm_caploss#1001";
       this.txtKySchdLngTrmCaploss.ButtonsRight.Add(JALVOTIXGeneralScratch1);
       this.txtKySchdLngTrmCaploss.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

@@ -150,11 +150,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 }
                 catch (Exception objError)
                 {
+                    mblnErrFlag = true;
                     draveLia objErrorForm = new draveLia(BraneNo.gstrControlName,
                             BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                             objError.Message.ToString());
                     objErrorForm.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             
             }
@@ -244,8 +246,9 @@ namespace NorsaVo.ZentaNex.BRALEDOR
                 draveLia objErrorForm = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, strXmlDoc, objError.Message.ToString());
                 objErrorForm.ShowDialog();
-                // A failed load disposes the parent form as well as this one.
-                this.ParentForm.Dispose();
+                // A failed load disposes the parent form, when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -546,10 +549,10 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 					}
 					else
 					{
-						// Page Up and Page Down scroll the form only when a horizontal scroll bar
+						// Page Up and Page Down scroll the form only when a vertical scroll bar
 						// is showing and the focus is inside an UltraTextEditor. Otherwise the key
 						// passes through.
-						if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							//Code to scroll down on pressing Page Down
 							if (e.KeyCode == Keys.Next)
@@ -557,13 +560,13 @@ namespace NorsaVo.ZentaNex.BRALEDOR
 								// The AutoScrollPosition getter returns negative offsets, but the
 								// setter takes positive ones, so Y is negated first. For example,
 								// when scrolled 100 down the getter gives -100, and 150 is set.
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							//Code to scroll up on pressing Page Up
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}

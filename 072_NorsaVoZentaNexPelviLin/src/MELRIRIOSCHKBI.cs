@@ -281,7 +281,8 @@ namespace NorsaVo.ZentaNex.PelviLin
             {
                 draveLia ofrmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ofrmErrReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -928,6 +929,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             LoadStoredValues();
 
                         }
+                        ofrmScratchPad.Dispose();
                     }
 
 
@@ -1037,9 +1039,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string lstrHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//for  masked edit control's Help file name is stored in Parent tag.
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpFileName != "")
@@ -1060,6 +1062,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", dtemp);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }

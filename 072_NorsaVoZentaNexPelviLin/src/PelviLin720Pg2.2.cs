@@ -14,10 +14,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string strHelpHash = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag; a nameless one uses its parent's. A named
-                // control with a null Tag gives an empty string, so no help is shown.
-                if (this.ActiveControl.Name != "") strHelpHash = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpHash = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named control with a Tag supplies it; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpHash = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpHash = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpHash != "")
                 {
@@ -37,6 +36,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
                     NorsaVo.TalviRel.frmHelpShow objHlp = new NorsaVo.TalviRel.frmHelpShow("KY", objHlpTable);
                     objHlp.ShowDialog();
+                    objHlp.Dispose();
                 }
             }
         }
@@ -326,14 +326,14 @@ namespace NorsaVo.ZentaNex.PelviLin
                         // Page Up and Page Down only scroll the page when focus is inside an
                         // UltraTextEditor and the scroll state check passes. Otherwise the key is
                         // left unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones, hence the negated Y. Scrolled 120 px down, the
                                 // getter gives -120 and Page Down sets 170.
-                                base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                                base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             {
                                  // Same sign rule, moving up 50 px. A result below zero is treated
                                  // by Windows Forms as the top of the page.
-                                 base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                                 base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScr.Dispose();
                     }
                 }
             }

@@ -69,7 +69,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 mblnIsExceptionThrown = true;
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
@@ -92,6 +93,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_net_operating_loss", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_lifo_recapture", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_taxable_net_income", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_other_additions", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_ccorp_frm720", "ky_720_other_subtractions", "1001");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -115,6 +118,7 @@ namespace NorsaVo.ZentaNex.PelviLin
                     else dtbHelpFileList.Rows.Add(new object[] { strHelpName });
                     frmHelpShow frmHS = new frmHelpShow("KY", dtbHelpFileList);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }    
@@ -309,14 +313,14 @@ namespace NorsaVo.ZentaNex.PelviLin
         private void gbxVTSCrop_Click(object sender, EventArgs e) { lblMainHead.Focus(); }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
-                if (keyData == Keys.Next)   { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
-                else if (keyData == Keys.Prior)   { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
-                else if (keyData == Keys.Down)   {this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);}
-                else if (keyData == Keys.Up)   {   this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
-                else if (keyData == Keys.Right)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);}
-                else if (keyData == Keys.Left)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);}
+                if (keyData == Keys.Next)   { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
+                else if (keyData == Keys.Prior)   { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
+                else if (keyData == Keys.Down)   {this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);}
+                else if (keyData == Keys.Up)   {   this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
+                else if (keyData == Keys.Right)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);}
+                else if (keyData == Keys.Left)   {  this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);}
                 return base.ProcessDialogKey(keyData);
             }
             else{  return base.ProcessDialogKey(keyData);}

@@ -389,16 +389,16 @@ namespace NorsaVo.ZentaNex.PelviLin
                     }
                     else
                     {
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -581,9 +581,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string tempstring = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tempstring = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tempstring = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (tempstring != "")
                 {
@@ -669,7 +669,8 @@ namespace NorsaVo.ZentaNex.PelviLin
                 draveLia sendObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sendObj.ShowDialog();
                 //OLTuming - Start - Kill Parent Form handled in Desktop Main
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 //OLTuming - End - Kill Parent Form handled in Desktop Main
             }
         }
@@ -703,9 +704,9 @@ namespace NorsaVo.ZentaNex.PelviLin
             string tempstring = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempstring = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempstring = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tempstring != "")
@@ -724,8 +725,10 @@ namespace NorsaVo.ZentaNex.PelviLin
                     else
                         dtHelpInfo.Rows.Add(new[] { tempstring });
 
-                    frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dtHelpInfo);
-                    objfrmHelpShow.ShowDialog();
+                    using (frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dtHelpInfo))
+                    {
+                        objfrmHelpShow.ShowDialog();
+                    }
                 }
             }
 

@@ -100,36 +100,36 @@ namespace NorsaVo.ZentaNex.PelviLin
 		/// </param>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Arrow and page keys scroll the view only while the horizontal scroll bar is showing.
+			// Arrow and page keys scroll the view only while a scroll bar is showing.
 			// The key is still passed to the base handler afterwards.
-			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) )            
+			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) )            
 			{
 				if(keyData == Keys.Next)
 				{
 					// The AutoScrollPosition getter returns a negative offset, so Y is negated
 					// before stepping. For example, scrolled 200 down reads as -200, and Page Down
 					// sets 250.
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(- AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X + 50, - AutoScrollPosition.Y);
 				}
 				else if(keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(- AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(- AutoScrollPosition.X - 50, - AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -359,17 +359,17 @@ namespace NorsaVo.ZentaNex.PelviLin
 					else
 					{
 						// Page keys scroll here only for the inner box of an UltraTextEditor while
-						// the horizontal bar shows. Other fields leave them to ProcessDialogKey.
-						if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						// the vertical bar shows. Other fields leave them to ProcessDialogKey.
+						if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if( e.KeyCode == Keys.Next)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
+								AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if( e.KeyCode == Keys.Prior)
 							{
-								AutoScrollPosition = new Point(AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
+								AutoScrollPosition = new Point(- AutoScrollPosition.X,- AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -413,6 +413,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmZentaNexCalcPad.Dispose();
 					}
 				}
 			}

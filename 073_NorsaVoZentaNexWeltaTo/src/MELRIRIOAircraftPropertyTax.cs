@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (ctrl.ButtonsRight.Count == 1 && ctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string scrtTableName = "";
                         string scrtTableGroup = "";
@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }                        
+                        pad.Dispose();
                     }
                 }
             }
@@ -267,7 +268,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void LinkLabelClickEvent(Object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 System.Windows.Forms.LinkLabel currentLink = (LinkLabel)sender;
                 if (currentLink.Tag.ToString().Trim() != "")
@@ -370,7 +371,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     TalviRel.XMLFormConnect.XMLQuery("delete from ky_proptax_aircrft where ky_proptax_aircrftID=" + dgvAircraftAsstmnt.SelectedRows[0].Cells["AIRCRFTID"].Value.ToString());
                     ReloadTPSummary();
                 }
-                CalculateRefundMeter();
+                if (!mblnIsExceptionThrown)
+                    CalculateRefundMeter();
             }
             else
             {
@@ -532,6 +534,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 TalviRel.draveLia sndErrorRpt = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 sndErrorRpt.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadTPSummary();
         }

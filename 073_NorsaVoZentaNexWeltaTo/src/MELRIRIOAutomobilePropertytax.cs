@@ -414,7 +414,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // Value.ToString() throws if that cell is empty.
                 frmMELRIRIOAutomobilePropertyTax frmDetails = new frmMELRIRIOAutomobilePropertyTax("Edit", this.dgvKYAutomobile.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 frmDetails.ShowDialog();
-                CalculateRefundMeter();
                 ReloadAutomobileSummary();
                 if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -450,7 +449,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         TalviRel.XMLFormConnect.XMLQuery("delete from ky_form_automobile where ky_form_automobileID=" + lngAutoId.ToString());
                     }
                     ReloadAutomobileSummary();
-                    CalculateRefundMeter();
+                    if (!mblnIsExceptionThrown)
+                        CalculateRefundMeter();
                 }
             }
             else
@@ -751,11 +751,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     TalviRel.draveLia jalriFenErrorReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenErrorReport.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     Dispose();
+                    return;
                 }
 
-                // The vehicle grid reloads even if reading the header fields failed in the inner
-                // try.
                 ReloadAutomobileSummary();
             }
             catch (Exception ex)
@@ -940,8 +940,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             btnContextSave.TabIndex = btnContextDelete.TabIndex + 1;
             this.gbxStateMain.Controls.Add(btnContextSave);
                         
+            this.Disposed += new System.EventHandler(OLTSTAutomobilePropertytax_Disposed);
+
             //Load the stored content
             LoadStoredValues();            
+            if (mblnIsExceptionThrown) return;
 
             //In case if you have input controls kindly follow the steps
             #region "Input Controls Help Implentation"
@@ -968,7 +971,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cboKyAutoCounty.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboKyAutoCounty.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
 
-            this.Disposed += new System.EventHandler(OLTSTAutomobilePropertytax_Disposed);
             dgvKYAutomobile.DoubleClick += new System.EventHandler(dgvKYAutomobile_DoubleClick);
 
             #endregion

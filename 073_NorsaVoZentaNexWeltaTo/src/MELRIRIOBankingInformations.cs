@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratchPad.Dispose();
                         }
                     }
                 }
@@ -1327,6 +1328,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo();
                     chkKyInterPaymentInd.Text = " Check here if your funds be going to an account outside of the United States";
                     ultraToolTipInfo.ToolTipText = "Check here if your funds be going to an account outside of the United States";
+                    this.ttmSTKY.SetUltraToolTip(chkKyInterPaymentInd, ultraToolTipInfo);
 
                     UltraToolTipInfo ultraToolTipInfo7 = new UltraToolTipInfo();
                     lblKyRefundDDInd.Text = "Do you want to use direct debit to pay the taxes you owe?.................";
@@ -1339,6 +1341,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     UltraToolTipInfo ultraToolTipInfo = new UltraToolTipInfo();
                     chkKyInterPaymentInd.Text = " Check here if your funds come from an account located outside of the United States";
                     ultraToolTipInfo.ToolTipText = "Check here if your funds come from an account located outside of the United States";
+                    this.ttmSTKY.SetUltraToolTip(chkKyInterPaymentInd, ultraToolTipInfo);
 
                     UltraToolTipInfo ultraToolTipInfo7 = new UltraToolTipInfo();
                     lblKyRefundDDInd.Text = "Do you want your refund direct deposited? ........................................";
@@ -1555,7 +1558,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 errorMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 errorMessage.ShowDialog();
                 // On failure here, the whole parent form is disposed, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 

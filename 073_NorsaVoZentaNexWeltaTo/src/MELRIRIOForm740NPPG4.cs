@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // Entries are saved first so the scratch pad works on stored values. A
                     // validation error stops it from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!(this.mblnErrFlag))
+                    if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
                     {
                         string mstrFormNumber = "";
                         string mstrFormPage = "";
@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        mfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -562,7 +563,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mdraveLia.ShowDialog();
                 // A failure here ends the whole hosting form, not just this page, because the page
                 // cannot decide which form to show.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) { this.ParentForm.Dispose(); }
             }
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)

@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // The screen is saved first, so the scratch pad works on current data. It
                     // opens only if the save set no error flag.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTemplateNo = "";
                         string strTemplateName = "";
@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalvotixFrmStateScratchPad.Dispose();
                     }
                 }
             }
@@ -288,7 +289,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnkLbl = ((LinkLabel)(sender));
                 //if on the fly change of screens, store in this variable
@@ -415,7 +416,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 }
                 // Recalculation runs even when the user declines the delete, as long as one row
                 // was selected.
-                CalculateRefundMeter();                
+                if (!mblnIsExceptionThrown)
+                    CalculateRefundMeter();
             }
             else
             {
@@ -615,6 +617,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 NorsaVo.TalviRel.draveLia objJALVOTIXError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objJALVOTIXError.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadTPSummary();
         }
