@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && this.mblnIsExceptionThrown == false)
                     {
                         string strfrmName = "", strtabName = "", strcolName = "", strparentID = "", strchildID = "";
                         string[] strTags = activectrl.ButtonsRight[0].Tag.ToString().Split('#');
