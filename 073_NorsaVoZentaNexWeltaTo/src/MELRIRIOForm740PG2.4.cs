@@ -155,14 +155,15 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mblnIsExceptionThrown = true;
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
-                // Execution does not stop here. After the error dialog closes and base.Dispose
-                // runs, control falls through to the marking calls and summary reloads below.
+                // After the error dialog closes and base.Dispose runs, the method returns without
+                // running the marking calls and summary reloads below.
                 base.Dispose();
+                return;
             }
 
             // The override and scratch-pad marks are applied only after all text has been
             // assigned, so each mark lands on a field that already holds its loaded value. These
-            // calls run whether the load succeeded or went through the catch block.
+            // calls run only when the load did not go through the catch block.
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_2210k_penalty", "1001", txtKy2210KPenalty);
             // Only the 2210-K penalty and the two food donation credit fields are checked for
             // overrides. All other marks on this page come from the scratch-pad check below.
