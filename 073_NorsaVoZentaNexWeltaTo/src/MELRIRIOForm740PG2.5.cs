@@ -97,9 +97,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			this.errproSTKY.SetError (this.txtKyLocalFundContrib, "");
 			this.txtKyEnergyEffCrdP.Appearance.BackColor = Color.White;
 			this.txtKyEnergyEffCrdS.Appearance.BackColor = Color.White;
-			// Only the primary energy efficiency box gets its error text cleared here. The spouse
-			// box has only its colour reset.
+			// Both energy efficiency boxes get their colour and error text cleared here.
 			this.errproSTKY.SetError (this.txtKyEnergyEffCrdP, "");
+			this.errproSTKY.SetError (this.txtKyEnergyEffCrdS, "");
 
 		}
 
@@ -107,13 +107,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
 		{
 			string strHelpItems = "";
 
-			// The active control's own Tag is read only when its Name is not empty. The parent's
-			// Tag is used only for unnamed controls. If the parent Tag is null in that branch,
-			// ToString throws.
+			// The active control's own Tag is read when it is named and has a Tag. Otherwise the
+			// parent's Tag is used; if that is null too, no help items are read.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strHelpItems = Convert.ToString (this.ActiveControl.Tag).Trim ();
-				} else if (this.ActiveControl.Parent.Tag.ToString ().Trim () != "") {
+				} else if (Convert.ToString (this.ActiveControl.Parent.Tag).Trim () != "") {
 					strHelpItems = Convert.ToString (this.ActiveControl.Parent.Tag).Trim ();
 				}
 				if (strHelpItems != "") {
