@@ -138,9 +138,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         private void dgvLLECredit_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The column is taken from CurrentCell, not from e.ColumnIndex. Only clicks in the
-            // MoreInfo column open the detail form.
-            if (dgvLLECredit.Columns[dgvLLECredit.CurrentCell.ColumnIndex].Name == "MoreInfo")
+            // The column is taken from e.ColumnIndex, and header clicks are ignored. Only clicks in
+            // the MoreInfo column open the detail form.
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgvLLECredit.Columns[e.ColumnIndex].Name == "MoreInfo")
             {
                 // The clicked row is remembered before saving so the save step can use it.
                 mintDgvSelectedRowIndex = e.RowIndex;
