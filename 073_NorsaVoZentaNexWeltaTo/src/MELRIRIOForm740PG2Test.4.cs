@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia tmpfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     tmpfrm.ShowDialog();
                     base.Dispose();
@@ -421,13 +422,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string value = "";
             if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
             {
-                if (base.ActiveControl.Name != "")
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
                 {
                     value = Convert.ToString(base.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         value = Convert.ToString(base.ActiveControl.Parent.Tag).Trim();
                     }
