@@ -172,12 +172,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia loErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 loErrorReport.ShowDialog();
-                // The control is disposed after the report is closed. Execution still continues to
-                // the appearance calls and summary reloads below.
+                // The control is disposed after the report is closed, and the method returns
+                // without running the appearance calls and summary reloads below.
                 base.Dispose();
+                return;
             }
-            // These appearance calls sit after the try block, so they run even when a query failed
-            // and the fields are still cleared. Withholding and the 2210-K penalty are checked for
+            // These appearance calls sit after the try block and run only when both queries
+            // succeeded. Withholding and the 2210-K penalty are checked for
             // override. The others are checked for scratch pad entries.
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_inc_tax_withheld", "1001", txtKyIncTaxWithheld);
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_2210k_penalty", "1001", txtKy2210KPenalty);
