@@ -162,9 +162,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
 					AssociatedFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					AssociatedFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (AssociatedFileNames != "")
@@ -441,12 +441,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
 							strIncome = "0.00";
 						}
 
+						bool blnWhoseBlank = (strFilingStatus == "");
 						if (strFilingStatus == "SPOUSE")
 							strFilingStatus = "S";
 						else
 							strFilingStatus = "P";
 
-						if (strStateID != "" && strFilingStatus == "" && strFEIN == "" && (strIncome == "" || strIncome == "0.00")
+						if (strStateID != "" && blnWhoseBlank && strFEIN == "" && (strIncome == "" || strIncome == "0.00")
 							&& (strTaxCredit == "" || strTaxCredit == "0.00"))
 						{
 							XMLFormConnect.XMLQuery("delete from " + mstrTableName + " where " + mstrTableName + "ID='" + strStateID + "'");
