@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             this.txtKyTotInfundP.ShowInkButton = global::Infragistics.Win.ShowInkButton.Never;
             this.txtKyTotInfundP.Size = new System.Drawing.Size(90, 15);
             this.txtKyTotInfundP.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
-            this.txtKyTotInfundP.TabIndex = 30;
+            this.txtKyTotInfundP.TabIndex = 27;
             this.txtKyTotInfundP.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtKyTotInfundP.Tag = "1001092";
             pitxtKyTotInfundP.ToolTipText = "Enter Kentucky Investment Fund credit";
@@ -638,7 +638,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             this.txtKyTotUnempP.ShowInkButton = global::Infragistics.Win.ShowInkButton.Never;
             this.txtKyTotUnempP.Size = new System.Drawing.Size(90, 15);
             this.txtKyTotUnempP.UseOsThemes = global::Infragistics.Win.DefaultableBoolean.False;
-            this.txtKyTotUnempP.TabIndex = 26;
+            this.txtKyTotUnempP.TabIndex = 23;
             this.txtKyTotUnempP.TabNavigation = global::Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtKyTotUnempP.Tag = "1001090";
             pitxtKyTotUnempP.ToolTipText = "Enter unemployment credit";
