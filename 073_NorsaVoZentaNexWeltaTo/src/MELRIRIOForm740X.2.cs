@@ -311,22 +311,20 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         objStringBuilder.Append(",ky_family_credit_old='" + txtKyFamilyCreditOld.Text + "'");
                         objStringBuilder.Append(",ky_education_credit_old='" + txtKyEducationCreditOld.Text + "'");
                         objStringBuilder.Append(",ky_child_dep_care_cdt_old='" + txtKyChildDepCareCdtOld.Text + "'");
-                        // These columns are always written as fixed values and have no input on
-                        // this screen.
-                        objStringBuilder.Append(",ky_740_home_tax_cdt_old='" + 0 + "'");
+                        objStringBuilder.Append(",ky_740_home_tax_cdt_old='" + txtKy740HomeTaxCdtOld.Text + "'");
                         objStringBuilder.Append(",ky_use_tax_old='" + txtKyUseTaxOld.Text + "'");
                         objStringBuilder.Append(",ky_inc_tax_withheld_old='" + txtKyIncTaxWithheldOld.Text + "'");
                         objStringBuilder.Append(",ky_2002_esti_payment_old='" + txtKy2002EstiPaymentOld.Text + "'");
-                        objStringBuilder.Append(",ky_ref_corp_credit_old='" + 0 + "'");
+                        objStringBuilder.Append(",ky_ref_corp_credit_old='" + txtKyRefCorpCreditOld.Text + "'");
                         objStringBuilder.Append(",ky_refund_rehab_cred_old='" + txtKyRefundRehabCredOld.Text + "'");
                         objStringBuilder.Append(",ky_film_indut_cred_old='" + txtKyFilmIndutCredOld.Text + "'");
                         objStringBuilder.Append(",ky_amd_elrevan_paid='" + txtKyAmdElrevanPaid.Text + "'");
-                        objStringBuilder.Append(",ky_amd_check_no=''");
+                        objStringBuilder.Append(",ky_amd_check_no='" + BraneNo.FixText(txtKyAmdCheckNo.Text) + "'");
                         objStringBuilder.Append(",ky_amd_overpaid_old='" + txtKyAmdOverpaidOld.Text + "'");
                         objStringBuilder.Append(",ky_total_credits_ln8_old='" + txtKyTotalCreditsLn8Old.Text + "'");
                         objStringBuilder.Append(",ky_personaltax_expln='" + BraneNo.Formatdescription(txtKyPersonaltaxExpln.Text) + "'");
                         objStringBuilder.Append(",ky_familysize_expln='" + BraneNo.Formatdescription(txtKyFamilysizeExpln.Text) + "'");
-                        objStringBuilder.Append(",ky_compute_interest='" + 0 + "'");
+                        objStringBuilder.Append(",ky_compute_interest='" + txtKyComputeInterest.Text + "'");
                         // When no family size option is checked (CheckedIndex -1), an empty string
                         // is stored instead of the control value.
                         if (rdoKyFamilysizeOld.CheckedIndex != -1)

@@ -49,6 +49,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     txtKyFamilyCredit.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_family_credit"].ToString().Trim());
                     txtKyEducationCredit.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_edu_credit"].ToString().Trim());
                     txtKyChildDepCareCdt.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_fed_f2441_elrevan"].ToString().Trim());                  
+                    txtKy740HomeTaxCdt.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_740_home_tax_cdt"].ToString().Trim());
                     txtKyUseTax.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_use_tax"].ToString().Trim());
                     txtKyIncTaxWithheld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_inc_tax_withheld"].ToString().Trim());
                     txtKy2002EstiPayment.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_2002_esti_payment"].ToString().Trim());
@@ -58,6 +59,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     txtKyUseTax.ReadOnly = true;
                     txtKy2002EstiPayment.ReadOnly = true;
                 }                
+                txtKy740HomeTaxCdtOld.Text = "0";
+                txtKyAmdCheckNo.Text = "";
+                txtKyRefCorpCreditOld.Text = "0";
+                txtKyComputeInterest.Text = "0";
                 if (intOtherSiteAmdInd == 1)
                 {
                     objStringBuilder.Remove(0, objStringBuilder.Length);
@@ -114,6 +119,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         txtKyFilmIndutCredOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_film_indut_cred_old"].ToString().Trim());
                         txtKyAmdElrevanPaid.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_amd_elrevan_paid"].ToString().Trim());
                         txtKyAmdOverpaidOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_amd_overpaid_old"].ToString().Trim());
+                        txtKy740HomeTaxCdtOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_740_home_tax_cdt_old"].ToString().Trim());
+                        txtKyRefCorpCreditOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_ref_corp_credit_old"].ToString().Trim());
+                        txtKyAmdCheckNo.Text = drwKY740.Rows[0]["ky_amd_check_no"].ToString().Trim();
+                        txtKyComputeInterest.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_compute_interest"].ToString().Trim());
                         if (drwKY740.Rows[0]["ky_familysize_old"].ToString().Trim() == "1")
                             rdoKyFamilysizeOld.CheckedIndex = 0;
                         else if (drwKY740.Rows[0]["ky_familysize_old"].ToString().Trim() == "2")
@@ -138,6 +147,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         lintAsprData = BraneNo.FormatInt(drwKY740.Rows[0]["amended_ctr"].ToString().Trim());
 
                     string lstrBaseEfinFileName = XMLConnect.gstrFileName + "AMD" + lintAsprData;
+                    try
+                    {
                     XMLConnect.gstrFileName = XMLConnect.gstrFileName + "AMD" + lintAsprData;
                     XMLFormConnect.LoadFileContentToMemory();
                     objStringBuilder.Remove(0, objStringBuilder.Length);
@@ -183,6 +194,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         txtKyFamilyCreditOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_family_credit"].ToString().Trim());
                         txtKyEducationCreditOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_edu_credit"].ToString().Trim());
                         txtKyChildDepCareCdtOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_fed_f2441_elrevan"].ToString().Trim());
+                        txtKy740HomeTaxCdtOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_740_home_tax_cdt"].ToString().Trim());
                         txtKyUseTaxOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_use_tax"].ToString().Trim());
                         txtKyIncTaxWithheldOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_inc_tax_withheld"].ToString().Trim());
                         txtKy2002EstiPaymentOld.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_2002_esti_payment"].ToString().Trim());
@@ -215,8 +227,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
                     }
                     
+                    }
+                    finally
+                    {
                     XMLConnect.gstrFileName = lstrAmdFileName;
                     XMLFormConnect.LoadFileContentToMemory();
+                    }
 
                   
                     objStringBuilder.Remove(0, objStringBuilder.Length);
@@ -226,18 +242,15 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     if (drwKY740.Rows.Count > 0)
                     {
                         txtKyAmdElrevanPaid.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_amd_elrevan_paid"].ToString().Trim());
+                        txtKyAmdCheckNo.Text = drwKY740.Rows[0]["ky_amd_check_no"].ToString().Trim();
+                        txtKyComputeInterest.Text = BraneNo.InputFieldFmtAmount(drwKY740.Rows[0]["ky_compute_interest"].ToString().Trim());
                         txtKyPersonaltaxExpln.Text = drwKY740.Rows[0]["ky_personaltax_expln"].ToString().Trim();
                         txtKyFamilysizeExpln.Text = drwKY740.Rows[0]["ky_familysize_expln"].ToString().Trim();
                     }
 
 
                 }
-                txtKy740HomeTaxCdtOld.Text = "0";
-                txtKyAmdCheckNo.Text = "";
-                txtKyRefCorpCreditOld.Text = "0";
                 
-                txtKyComputeInterest.Text = "0";
-
                 //KY Amended Explanation
                 objStringBuilder.Remove(0, objStringBuilder.Length);
                 objStringBuilder.Append("select state_amd_expln from state_amend_expln where state_abbr='KY'");
