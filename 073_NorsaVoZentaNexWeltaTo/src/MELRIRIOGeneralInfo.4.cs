@@ -449,9 +449,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // The help topic comes from the Tag of the active control or of its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
