@@ -344,7 +344,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // is the only link between a grid row and its stored record.
                 frmMELRIRIOLessPropertyTax clsFetchDispForm = new frmMELRIRIOLessPropertyTax("Edit", dgvKYLessPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 clsFetchDispForm.ShowDialog();
-                CalculateRefundMeter();
                 ReloadLesseeSummary();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
