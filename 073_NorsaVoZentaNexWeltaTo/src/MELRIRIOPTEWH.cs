@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (!gbxFormOverrideMsg.Visible)
+            if (!gbxFormOverrideMsg.Visible && gbxKYState.Visible)
             {
                 VerifyAndSaveCustomerInfo();
             }
@@ -788,7 +788,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     }
                     else dt.Rows.Add(strHelpTags);
 
-                    frmHelpShow objHelpShow = new frmHelpShow("VA", dt);
+                    frmHelpShow objHelpShow = new frmHelpShow("KY", dt);
                     objHelpShow.ShowDialog();
                 }
             }
