@@ -86,9 +86,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             #endregion
             // The grids are filled only after the buttons exist. A failed load disposes the
             // control during construction.
+            this.Disposed += new System.EventHandler(MELRIRIOSchAandBPropTax_Disposed);
             ReloadSchASummary();
             ReloadSchBSummary();
-            this.Disposed += new System.EventHandler(MELRIRIOSchAandBPropTax_Disposed);
             // Double-clicking a row runs the same handler as the Edit button, so the single-row
             // rule applies here too.
             dgvPropTaxSchA.DoubleClick += new System.EventHandler(cmdEdit_Click);
@@ -410,9 +410,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpId = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
