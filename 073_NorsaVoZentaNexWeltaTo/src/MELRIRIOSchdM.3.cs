@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strBCPName = "";
                 string strPTKey = "";
