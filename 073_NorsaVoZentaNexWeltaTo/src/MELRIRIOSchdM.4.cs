@@ -100,6 +100,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 var sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception1.Message.ToString());
                 sendError.ShowDialog();
                 Dispose();
+                return;
             }
 
             // to override the appr for parts
@@ -182,6 +183,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             txtKySchmKyNolS.Text = txtKySchmKyNolS.NullText;
             txtKyDomestProdExclP.Text = txtKyDomestProdExclP.NullText;
             txtKyDomestProdExclS.Text = txtKyDomestProdExclS.NullText;
+            txtKySchmKyDomP.Text = txtKySchmKyDomP.NullText;
+            txtKySchmKyDomS.Text = txtKySchmKyDomS.NullText;
             // After clearing, both indicators default to ticked.
             chkKyPart2Line12PriInd.Checked = true;
             chkKyPart2Line13PriInd.Checked = true;
@@ -195,11 +198,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // help topics.
             if (!(ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     helpFile = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -267,6 +270,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // The refund meter is recalculated before reloading, so the totals no longer
                 // include the removed amounts.
                 CalculateRefundMeter();
+                ClearInputScreen();
                 LoadStoredValues();
             }
         }
