@@ -632,9 +632,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			for(int n=0;n<objQry.Rows.Count;n++)
 			{
 				dTotElrevanPri=dTotElrevanPri+ NorsaVo.TalviRel.BraneNo.FormatAmount(objQry.Rows[n]["ky_part1_primary_elrevan"].ToString());
-				// The spouse total always adds the stored spouse amount, whatever the filing
-				// status.
-				dTotElrevanSp=dTotElrevanSp+ NorsaVo.TalviRel.BraneNo.FormatAmount(objQry.Rows[n]["ky_part1_spouse_elrevan"].ToString());
+				// The spouse total adds the stored spouse amount only for sep_combined or joint,
+				// matching the Spouse column.
+				if ((strKYFillingStatus == "sep_combined" ) || (strKYFillingStatus == "joint")) dTotElrevanSp=dTotElrevanSp+ NorsaVo.TalviRel.BraneNo.FormatAmount(objQry.Rows[n]["ky_part1_spouse_elrevan"].ToString());
 				// The Spouse column shows the stored spouse amount only for sep_combined or joint.
 				// For other statuses dTotElrevan is never assigned and the column shows 0.
 				if ((strKYFillingStatus == "sep_combined" ) || (strKYFillingStatus == "joint")) 
@@ -764,6 +764,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				{
 					// On any save failure the error report is shown and the whole screen is
 					// disposed. The Disposed handler then writes memory to file.
+					mblnErrFlag = true;
 					NorsaVo.TalviRel.draveLia objdraveLia=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,err.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
@@ -919,12 +920,15 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				objQry=NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQry);
 				if(objQry.Rows.Count>0)
 				{
-					// Part I/II is enabled when either stored answer is Yes. If both are No the
-					// group keeps whatever state it already had, and it is disabled only when no
-					// worksheet row exists.
+					// Part I/II is enabled when either stored answer is Yes. If both are No, or
+					// no worksheet row exists, the group is disabled.
 					if (objQry.Rows[0]["ky_wksh_step3_pri_ind"].ToString().Trim() == "1" || objQry.Rows[0]["ky_wksh_step3_sp_ind"].ToString().Trim() == "1")
 					{
 						this.gbxStateMain.Enabled=true;
+					}
+					else
+					{
+						this.gbxStateMain.Enabled=false;
 					}
 
 					// A stored spouse "No" removes spouse data from the payer dialogs, even when
