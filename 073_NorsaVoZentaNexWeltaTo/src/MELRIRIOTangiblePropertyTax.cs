@@ -31,6 +31,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				txtKyTangNaicsCode.Text = oBusinessCodeInfo.SelectCode;
 				txtKyPropNaicsBusiType.Text = oBusinessCodeInfo.SelectMainBusi.Replace("[:COMMA:]", ",");
 			}
+			oBusinessCodeInfo.Dispose();
 		}
 
 		private void LinkLabelClickEvent(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -207,7 +208,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				{
 					VerifyAndSaveCustomerInfo();
 
-					if (!(this.mblnErrFlag))
+					if (!(this.mblnErrFlag) && !(mblnIsExceptionThrown))
 					{
 
 						string gstrSTKYTable = "";
@@ -391,9 +392,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				gstrHelpRef = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				gstrHelpRef = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (!(gstrHelpRef == ""))
@@ -407,7 +408,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 		private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!(mblnErrFlag))
+			if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
 			{
 				string gstrFedTable = "";
 				string gstrFedField = "";
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				BraneNo.gblnCanBypassWarn = false;
 				frmMELRIRIOOverride oOverrid = new frmMELRIRIOOverride(gstrFedTable, gstrFedField, gstrFedValue, gstrFedParticularsField, gstrFedParticularsValue);
 				oOverrid.ShowDialog();
+				oOverrid.Dispose();
 				if (!(BraneNo.gblnCanBypassWarn))
 				{
 					//Perform Calculation Here
