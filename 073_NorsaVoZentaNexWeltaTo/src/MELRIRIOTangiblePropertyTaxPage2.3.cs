@@ -159,9 +159,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string lstrvalue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrvalue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lstrvalue != "")
@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia frmnotsr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmnotsr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //Change Appraiser Value
@@ -323,9 +324,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string lstrvalue = "";
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                             lstrvalue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                             lstrvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                         if (lstrvalue != "")
