@@ -42,11 +42,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // tag; the help dialog then never opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control always uses its own tag, even when that tag is null;
-                // Convert.ToString turns a null tag into an empty string, which skips the dialog.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag uses its own tag, else the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strActiveControlTag != "")
                 {
