@@ -126,9 +126,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mblnIsExceptionThrown = true;
                 draveLia jalvotixSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, LoadException.Message.ToString());
                 jalvotixSendError.ShowDialog();
-                // The control is disposed, yet execution continues to the override calls below,
-                // which still touch its editors.
+                // The control is disposed and the override calls below are skipped, since they
+                // would touch its editors.
                 this.Dispose();
+                return;
             }
             // This runs after the try block, so overridden lines are marked even when no saved row
             // was found. Each call pairs a table and column with its editor; the "1001" argument
