@@ -450,8 +450,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             ResetAllErrProMsgs();
             mblnErrFlag = false;
             // SelectedIndex is -1 after ClearInputScreen. Index 0 is the blank item added in
-            // IntializeControls, so choosing the blank still passes this check.
-            if (cboKyAutoYear.SelectedIndex < 0)
+            // IntializeControls, so choosing the blank is reported as a missing year too.
+            if (cboKyAutoYear.SelectedIndex <= 0)
             {
                 errproSTKY.SetError(cboKyAutoYear, "Please select any one year");
                 cboKyAutoYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         /// <returns>none</returns>
         private void IntializeControls()
         {
-            // The blank first item allows an empty year. The years then run down from TaxYear to
+            // The blank first item stands for no year. The years then run down from TaxYear to
             // 1901 inclusive, so a TaxYear of 2015 gives 115 year entries after the blank.
             cboKyAutoYear.Items.Add("");
             int strTaxYear = BraneNo.TaxYear;
