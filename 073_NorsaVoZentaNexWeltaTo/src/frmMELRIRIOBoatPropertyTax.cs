@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			ResetAllErrProMsgs();
 
 			this.mblnErrFlag = false;
-			if (cboKyBoatYear.SelectedIndex < 0)
+			if (cboKyBoatYear.SelectedIndex <= 0)
 			{
 				errproSTKY.SetError(cboKyBoatYear,"Please select any one year");
 				cboKyBoatYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
