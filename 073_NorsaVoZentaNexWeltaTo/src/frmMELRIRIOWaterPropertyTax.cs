@@ -301,7 +301,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     mblnIsExceptionThrown = true;
                     draveLia fedSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fedSendErrorReport.ShowDialog();
-                    Dispose();
+                    if (IsHandleCreated)
+                        Dispose();
+                    else
+                        Shown += delegate { Close(); };
 
                 }
 
@@ -368,6 +371,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
