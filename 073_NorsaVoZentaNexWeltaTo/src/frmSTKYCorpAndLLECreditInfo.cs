@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // scratchpad is shown.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         string strJALVOTIX_PAGE_TYPE = "";
                         string strJALVOTIX_GROUP = "";
