@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string tmpParentTitle = "";
                 string tmpFieldTitle = "";
