@@ -746,9 +746,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 		        }
 				else
 				{
-                    cboKYPaymentMonth.Enabled = true;
-                    cboKYPaymentDay.Enabled = true;
-                    cboKYPaymentYear.Enabled = true;
+                    cboKYPaymentMonth.Enabled = (dblKy720TotPay > 0);
+                    cboKYPaymentDay.Enabled = (dblKy720TotPay > 0);
+                    cboKYPaymentYear.Enabled = (dblKy720TotPay > 0);
 					lblWarningMsg.Visible=false;
                     cboKYPaymentMonth.Visible = true;
                     cboKYPaymentDay.Visible = true;
