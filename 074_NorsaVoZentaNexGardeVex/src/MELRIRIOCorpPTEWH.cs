@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     else
                         dtHelp.Rows.Add(strHelpFileName);
 
-                    frmHelpShow myHelp = new frmHelpShow("VA", dtHelp);
+                    frmHelpShow myHelp = new frmHelpShow("KY", dtHelp);
                     myHelp.ShowDialog();
                 }
             }
