@@ -158,9 +158,10 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia draveLia = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				// If the initial load fails, an error report is shown and the whole parent form is
-				// disposed. This assumes the control is already hosted, since ParentForm can be
-				// null while the constructor is still running.
-				ParentForm.Dispose();
+				// disposed. While the constructor is still running ParentForm can be null, and then
+				// nothing is disposed.
+				if (ParentForm != null)
+					ParentForm.Dispose();
 			}
 		}
 
@@ -278,7 +279,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             // The control type is matched by the ending of its type name, so subclasses whose
             // names end the same way qualify, and the cast would then succeed.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtKYTarget = (UltraMaskedEdit)this.ActiveControl;
                 if (txtKYTarget.ButtonsRight.Count == 1)
