@@ -184,6 +184,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Load the controls attributes and its state list
             IntializeControls();
             LoadStoredValues();
+            if (strAccNumber != "" && txtKySchBioAccNo.Text == "")
+            {
+                txtKySchBioAccNo.Text = strAccNumber;
+            }
             ReloadSchBIoSummary();
 
             // To Navigate the Tab and Key Down key function.
@@ -225,7 +229,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Enter events       
             txtKySchBioIndCdt.Enter += new EventHandler(AfterMaskedTextBoxEnter);
             // Leave events      
-            txtKySchBioIndCdt.Leave += new EventHandler(AfterMaskedTextBoxEnter);
+            txtKySchBioIndCdt.Leave += new EventHandler(AfterMaskedTextBoxLeave);
             // KeyStroke events   
             txtKySchBioIndCdt.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
