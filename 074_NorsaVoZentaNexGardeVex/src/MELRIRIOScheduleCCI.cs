@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.GardeVex
         bool mblnIsExceptionThrown = false;
 
         /// <summary>
-        /// True when the last validation found errors. Save, scratchpad and override all stop when
-        /// it is set.
+        /// True when the last validation found errors or the save failed. Save, scratchpad and
+        /// override all stop when it is set.
         /// </summary>
         bool mblnErrFlag = false;
 
@@ -148,9 +148,12 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             }
 
-            // The zip box was already wired as a text editor in the loop above, so it now runs
-            // both AfterInfraTextBoxLeave and AfterInfraTextBoxLeaveVerify, and two
-            // ChangeTabNavOnKeyUpDown handlers. A single Up or Down therefore sends two tab keys.
+            // The zip box was already wired as a text editor in the loop above, so those handlers
+            // are taken off first and it runs only AfterInfraTextBoxLeaveVerify on leaving, and a
+            // single ChangeTabNavOnKeyUpDown handler.
+            txtFacilityZip.Leave -= new EventHandler(AfterInfraTextBoxLeave);
+            txtFacilityZip.Enter -= new EventHandler(AfterInfraTextBoxEnter);
+            txtFacilityZip.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtFacilityZip.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtFacilityZip.Enter += new EventHandler(AfterInfraTextBoxEnter);
             txtFacilityZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -737,6 +740,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objError = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objError.ShowDialog();
@@ -1158,8 +1162,10 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia objError = new draveLia(BraneNo.gstrControlName,
                 BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objError.ShowDialog();
-                // A failed load disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failed load disposes the whole parent form; while the constructor runs there
+                // is none yet.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
