@@ -451,13 +451,13 @@ namespace NorsaVo.ZentaNex.GardeVex
                     strQuery = strQuery + "ky_corp_schcell_addr='" + NorsaVo.TalviRel.BraneNo.FormatAddress(txtKySchcellAddr.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_city='" + NorsaVo.TalviRel.BraneNo.FormatCity(txtKySchcellCity.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_state='" + cboKySchcellState.Value + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_zip='" + txtKySchcellZip.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_zip='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellZip.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_corp_ind='" + Convert.ToInt16(chkKySchcellCorpInd.Checked) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_othr_ind='" + Convert.ToInt16(chkKySchcellOthrInd.Checked) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_othr_expl='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtKySchcellOthrExpl.Text) + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_accno='" + txtKySchcellAccno.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_accno='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellAccno.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_astm_ind='" + rdoKySchcellASTMind.Value + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_ethanol='" + txtKySchcellEthanol.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_ethanol='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellEthanol.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_lletcdt='" + txtKySchcellLLETcdt.Text + "'";
                     strQuery = strQuery + ",ky_corp_schcell_corpcdt='" + txtKySchcellCorpcdt.Text + "'";
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQuery);
