@@ -414,8 +414,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             // DateTaxPaid
             // 
             dataGridViewCellStyle53.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle53.Format = "C2";
-            dataGridViewCellStyle53.NullValue = "0.00";
+            dataGridViewCellStyle53.Format = "";
+            dataGridViewCellStyle53.NullValue = "";
             this.DateTaxPaid.DefaultCellStyle = dataGridViewCellStyle53;
             this.DateTaxPaid.HeaderText = "Date tax paid";
             this.DateTaxPaid.Name = "DateTaxPaid";
