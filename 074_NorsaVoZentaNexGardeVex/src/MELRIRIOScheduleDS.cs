@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     XMLFormConnect.XMLQuery("delete from ky_corp_schds_cdt_comp where ky_corp_schds_cdt_compID=" + dgvKYCompCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
                     ReloadKYCompCrdSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -690,6 +691,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia JALVOTIXErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     JALVOTIXErrForm.ShowDialog();
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -792,6 +795,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 else if (strCheckName == "txtKySchDsZip")
                     LoadCityStateInfo();
             }
+            if (mblnErrFlag) blnErrFlag = true;
 
         }
 
@@ -817,6 +821,12 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             txtKySchdsOthrExpl.Appearance.BackColor = System.Drawing.Color.White;
             txtKySchdsOthrExpl.ReadOnly = false;
+            txtKySchDsAddress.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((txtKySchDsAddress), "");
+            txtKySchDsCity.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((txtKySchDsCity), "");
+            cboKySchDsState.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((cboKySchDsState), "");
 
 
             this.txtKySchDsWarehouse.Appearance.BackColor = System.Drawing.Color.White;
