@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                         {
                             txtkydsrcity.Text = frmCityStateZip.ZipValue.ToString();
                         }
+                        frmCityStateZip.Dispose();
                     }
                     else
                         txtkydsrcity.Text = dtCityState.Rows[0]["city"].ToString();
@@ -196,9 +197,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             // per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTag != "")
                 {
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                         dtHelpFiles.Rows.Add(new object[] { strHelpTag });
                     frmHelp = new frmHelpShow("KY", dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
