@@ -157,13 +157,13 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             IntializeControls();
 
-            foreach (Control ctrl in this.Controls)
+            foreach (Control ctrl in GetChildControls(this))
             {
                 #region Enter Condidtion for Textbox
                 //Set the events for the masked/textboxes
                 //Exclude labels, link labels, error providers and tooltip managers
 
-                if (ctrl.GetType().ToString().Equals("System.Windows.Forms.Label") || ctrl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel") || ctrl.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider") || ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager"))
+                if (ctrl.GetType().ToString().Equals("System.Windows.Forms.Label") || ctrl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel") || ctrl.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider") || ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager") || ctrl == txtKyEthLocZipcode || ctrl == txtKyEthLocCity)
                 {
                     //do nothing
                 }
@@ -316,6 +316,17 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Which will be called while we processing the XML File
 
             XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        private static List<Control> GetChildControls(Control parent)
+        {
+            List<Control> lstControls = new List<Control>();
+            foreach (Control child in parent.Controls)
+            {
+                lstControls.Add(child);
+                lstControls.AddRange(GetChildControls(child));
+            }
+            return lstControls;
         }
         #region Masked Control Event Codes
 
@@ -836,8 +847,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // For 'Location Address'
                     strQuery = strQuery + "ky_eth_loc_addr='" + BraneNo.FormatAddress(txtKyEthLocAddr.Text) + "'";
                     strQuery = strQuery + ",ky_eth_loc_city='" + BraneNo.FormatCity(txtKyEthLocCity.Text) + "'";
-                    // Value is read directly. Passing "ALL" validation does not guarantee a
-                    // selected state when the user continues past errors.
+                    // Value is read directly: a missing state is a blocking ("C") error, so the
+                    // error list offers no continue and a save always has one.
                     strQuery = strQuery + ",ky_eth_loc_state='" + cboKyEthLocState.Value.ToString().Trim() + "'";
                     strQuery = strQuery + ",ky_eth_loc_zipcode='" + txtKyEthLocZipcode.Text + "'";
                     // Checkbox and radio states are stored as '1' and '0'. LoadStoredValues
@@ -1293,7 +1304,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                 objdraveLia.ShowDialog();
                 // A load failure closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
