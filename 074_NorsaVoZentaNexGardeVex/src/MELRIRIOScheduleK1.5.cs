@@ -393,9 +393,9 @@ namespace NorsaVo.ZentaNex.GardeVex {
             string l_controlHelpMapID = "";            
             if( (ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null) )
             {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 l_controlHelpMapID = ActiveControl.Tag.ToString().Trim();
-            else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 l_controlHelpMapID = ActiveControl.Parent.Tag.ToString().Trim();
             // No dialog is shown when no help ID is found.
             if (l_controlHelpMapID != "")
