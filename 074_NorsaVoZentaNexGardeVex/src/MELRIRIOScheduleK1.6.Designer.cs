@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.lblNonRes.Name = "lblNonRes";
             this.lblNonRes.Size = new System.Drawing.Size(12, 17);
             this.lblNonRes.TabIndex = 42253059;
-            this.lblNonRes.Text = "D";
+            this.lblNonRes.Text = "C";
             this.lblNonRes.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.chkKySk1PartNonResInd.AutoSize = true;
             this.chkKySk1PartNonResInd.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
