@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 			this.txtKySk1PropDistribut.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtKySk1PropDistribut.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Numeric;
 			this.txtKySk1PropDistribut.InputMask = "{double:11.2}";
-			this.txtKySk1PropDistribut.Location = new System.Drawing.Point(477, 1154);
+			this.txtKySk1PropDistribut.Location = new System.Drawing.Point(477, 1133);
 			this.txtKySk1PropDistribut.Margin = new System.Windows.Forms.Padding(0);
 			appearance31.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
 			appearance31.FontData.Name = "Verdana";
