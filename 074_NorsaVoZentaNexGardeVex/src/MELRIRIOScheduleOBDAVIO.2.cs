@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // Saves first so the scratch pad works on the current screen values. A
                     // validation error stops the dialog from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         // The scratch pad button Tag must hold five '#'-separated fields:
                         // year#table#idname#idvalue#label. Fewer fields throws
@@ -387,8 +387,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     if (BraneNo.gstrProductFormType == "1120")
                     {
                         // On the 1120 product, rows whose project type is KIDA or KBI are excluded
-                        // from this delete. The scratch pad and override deletes below run either
-                        // way.
+                        // from this delete, and their scratch pad and override rows are kept too.
                         XMLFormConnect.XMLQuery("delete from ky_scorp_ecodevtcs where ky_scorp_ecodevtcsID=" + this.dgvKYTCSTaxCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString() + " and ky_obdavio_type_project != 'KIDA' and ky_obdavio_type_project != 'KBI'");
                     }
                     else
@@ -398,8 +397,12 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                     // Removes the scratch pad and override rows that belong to the deleted credit,
                     // keyed by its ID as parent_id.
-                    XMLFormConnect.XMLQuery("delete from ky_scratchpad_info where table_name='ky_scorp_ecodevtcs' & parent_id=" + this.dgvKYTCSTaxCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
-                    XMLFormConnect.XMLQuery("delete from ky_override where table_name='ky_scorp_ecodevtcs' & parent_id=" + this.dgvKYTCSTaxCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
+                    string strDelType = Convert.ToString(this.dgvKYTCSTaxCrd.SelectedRows[0].Cells[1].Value);
+                    if (!(BraneNo.gstrProductFormType == "1120" && (strDelType == "KIDA" || strDelType == "KBI")))
+                    {
+                        XMLFormConnect.XMLQuery("delete from ky_scratchpad_info where table_name='ky_scorp_ecodevtcs' & parent_id=" + this.dgvKYTCSTaxCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
+                        XMLFormConnect.XMLQuery("delete from ky_override where table_name='ky_scorp_ecodevtcs' & parent_id=" + this.dgvKYTCSTaxCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
+                    }
 
                     // Recalculates before reloading, so the totals and the refund meter both
                     // reflect the removal.
@@ -722,7 +725,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Saves before the override dialog so it sees current values. Nothing opens if
             // validation fails.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTable;
                 string strFieldName;
