@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.txtKyStcsCorpGedTaxcrd.ReadOnly = false;
             this.txtKyStcsCorpRemedTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpBiodiesTaxcrd.Appearance.BackColor = Color.White;
-            this.txtKyStcsLletBiodiesTaxcrd.Appearance.BackColor = Color.White;
+            this.txtKyStcsCorpCellEthtaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpStewardTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpClncoalTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpEthanolTaxcrd.Appearance.BackColor = Color.White;
@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     else dtHelpFile.Rows.Add(new object[] { strHelpFileName });
                     objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelpFile);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
             }
         }
@@ -175,6 +176,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             NorsaVo.TalviRel.talsaNorNew frmWarningForm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             frmWarningForm.ShowDialog();
+            frmWarningForm.Dispose();
             // The warning dialog sets this shared flag. It must be read right after ShowDialog
             // returns, before any other warning can overwrite it.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
