@@ -37,6 +37,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 this.txtKySchopteElrevanTobquotaprog.Text = dr["ky_schopte_elrevan_tobquotaprog"].ToString();
                 this.txtKySchoptePayProducerTob.Text = dr["ky_schopte_pay_producer_tob"].ToString();
                 this.txtKySchopteOtherSubtract.Text = dr["ky_schopte_other_subtract"].ToString();
+                this.txtKyOtherAddition.Text = dr["ky_schopte_other_additions"].ToString();
                 this.txtKySchopteAdditonsK1.Text = dr["ky_schopte_additions_k1"].ToString();
                 this.txtKySchopteSubtractionsK1.Text = dr["ky_schopte_subtractions_k1"].ToString();
                 this.txtKyInterRevenue1.Text= dr["ky_schopte_inter_rev_code1"].ToString();
@@ -67,6 +68,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             qry += ",   @ky_schopte_elrevan_tobquotaprog=" + (Focused == this.txtKySchopteElrevanTobquotaprog && Focused.IsInEditMode == true ? this.txtKySchopteElrevanTobquotaprog.Text : this.txtKySchopteElrevanTobquotaprog.Value.ToString());
             qry += ",   @ky_schopte_pay_producer_tob=" + (Focused == this.txtKySchoptePayProducerTob && Focused.IsInEditMode == true ? this.txtKySchoptePayProducerTob.Text : this.txtKySchoptePayProducerTob.Value.ToString());
             qry += ",   @ky_schopte_other_subtract=" + (Focused == this.txtKySchopteOtherSubtract && Focused.IsInEditMode == true ? this.txtKySchopteOtherSubtract.Text : this.txtKySchopteOtherSubtract.Value.ToString());
+            qry += ",   @ky_schopte_other_additions=" + (Focused == this.txtKyOtherAddition && Focused.IsInEditMode == true ? this.txtKyOtherAddition.Text : this.txtKyOtherAddition.Value.ToString());
             qry += ",   @ky_schopte_additions_k1=" + (Focused == this.txtKySchopteAdditonsK1 && Focused.IsInEditMode == true ? this.txtKySchopteAdditonsK1.Text : this.txtKySchopteAdditonsK1.Value.ToString());
             qry += ",   @ky_schopte_subtractions_k1=" + (Focused == this.txtKySchopteSubtractionsK1 && Focused.IsInEditMode == true ? this.txtKySchopteSubtractionsK1.Text : this.txtKySchopteSubtractionsK1.Value.ToString());
             qry += ",   @ky_schopte_inter_rev_code1=" + (Focused == this.txtKyInterRevenue1 && Focused.IsInEditMode == true ? this.txtKyInterRevenue1.Text : this.txtKyInterRevenue1.Value.ToString());
