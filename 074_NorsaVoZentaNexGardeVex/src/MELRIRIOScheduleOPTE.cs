@@ -17,12 +17,12 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             string lstrHelpPage = "";
             // At least one of the two Tags must be set. Then the active control's own Tag is used
-            // whenever its Name is non-empty, and the parent Tag is used otherwise.
+            // whenever its Name is non-empty and it has a Tag, and the parent Tag is used otherwise.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpPage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpPage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpPage != "")
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Write information on TOLT DataBase
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LoadStoredValues();
             }
@@ -258,9 +258,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string lstrHelpPage = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpPage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpPage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpPage != "")
@@ -309,11 +309,11 @@ namespace NorsaVo.ZentaNex.GardeVex
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs after scrolling, so normal dialog key handling such
                 // as Tab is kept.
