@@ -211,15 +211,13 @@ namespace NorsaVo.ZentaNex.GardeVex
         private void showHelpOnIndex()
         {
             string strHelpTag = "";
-            // If ActiveControl has a Name but its Tag is null, Convert.ToString gives an empty
-            // tag, so no help is shown even when the parent has a tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strHelpTag != "")
@@ -238,11 +236,11 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strHelpTag != "")
