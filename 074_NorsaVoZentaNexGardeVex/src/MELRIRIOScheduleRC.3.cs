@@ -260,9 +260,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpListting = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpListting = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // A blank tag, after trimming, opens no help window.
