@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 if (u.ButtonsRight.Count == 1 && u.ButtonsRight[0].Key == "SCRATCH")
                 {   //Scratchpad Value call
                     VerifyAndSaveCustomerInfo();    //Save Customer Information
-                    if (mblnErrFlag)
+                    if (mblnErrFlag || mblnIsExceptionThrown)
                     {
                         return;
                     }
