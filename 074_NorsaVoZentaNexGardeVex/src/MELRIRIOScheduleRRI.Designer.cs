@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.txtKySchdRriLlteCdt.TabIndex = 13;
             this.txtKySchdRriLlteCdt.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtKySchdRriLlteCdt.Tag = "201001042";
-            this.txtKySchdRriLlteCdt.Text = "LLET Credit — Enter on Schedule OBDAVIO, Part II, Column E";
+            this.txtKySchdRriLlteCdt.Text = " 0.00";
             ultraToolTipInfo10.ToolTipText = "LLET Credit — Enter on Schedule OBDAVIO, Part II, Column E";
             this.ttmSTKY.SetUltraToolTip(this.txtKySchdRriLlteCdt, ultraToolTipInfo10);
             // 
