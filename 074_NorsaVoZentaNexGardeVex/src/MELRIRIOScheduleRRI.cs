@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 if (MskTxtBoxObj.ButtonsRight.Count == 1 && MskTxtBoxObj.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string formName = "";
                         string controlName = "";
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string formName = "";
                 string controlName = "";
@@ -668,6 +668,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             txtKySchdRriExpnPaid.Text = "0.00";
             txtKySchdRriOwnLease.Text = "0.00";
             txtKySchdRriCorpCdt.Text = "0.00";
+            txtKySchdRriLlteCdt.Text = "0.00";
             txtKySchdRriAssigned.Text = "0.00";
             txtKySchdRriAddr.Text = "";
             txtKySchdRriCity.Text = "";
