@@ -897,6 +897,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 }
                 catch (Exception exep)
                 {
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                     draveLia SendErrorEmail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exep.Message.ToString());
                     SendErrorEmail.ShowDialog();
                     base.Dispose();
@@ -947,7 +949,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 mblnIsExceptionThrown = true;
                 draveLia SendErrorEmail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, genErr.Message.ToString());
                 SendErrorEmail.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
                 
             }
         }
