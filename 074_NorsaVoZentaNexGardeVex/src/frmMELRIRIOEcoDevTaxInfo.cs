@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             catch (Exception ex)
             {
                 int num = (int)new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
+                this.mblnErrFlag = true;
                 this.Dispose();
             }
         }
@@ -491,6 +492,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     this.errproSTKY.SetError((Control)this.txtKyObdavioLocationProject, "");
                     if (this.txtKyObdavioLocationProject.Text.Trim().Length < 1 || BraneNo.IsNumeric(this.txtKyObdavioLocationProject.Text) == 1 || BraneNo.IsAlphaNumericsp(this.txtKyObdavioLocationProject.Text) == 0)
                     {
+                        dataTable.Rows.Add("Please enter the valid Project Location", "C");
                         this.errproSTKY.SetError((Control)this.txtKyObdavioLocationProject, "Please enter the valid Project Location");
                         this.txtKyObdavioLocationProject.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         this.mblnErrFlag = true;
@@ -502,6 +504,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     this.errproSTKY.SetError((Control)this.txtKyObdavioProjectNumber, "");
                     if (this.txtKyObdavioProjectNumber.Text.Length < 15 || BraneNo.IsAlphaNumeric(this.txtKyObdavioProjectNumber.Text) == 0)
                     {
+                        dataTable.Rows.Add("Please enter 15 characters for Project Number", "C");
                         this.errproSTKY.SetError((Control)this.txtKyObdavioProjectNumber, "Please enter 15 characters for Project Number");
                         this.txtKyObdavioProjectNumber.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         this.mblnErrFlag = true;
