@@ -642,7 +642,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                             {
                                 strQry = "delete from " + mstrTableName + " where " + mstrTableName + "ID='" + strMultiID + "'"; 
                                 if (mstrActionType != "")
-                                    strQry = strQry + " where " + mstrActionType;
+                                    strQry = strQry + " & " + mstrActionType;
                             }
                             XMLFormConnect.XMLQuery(strQry);
                         }
