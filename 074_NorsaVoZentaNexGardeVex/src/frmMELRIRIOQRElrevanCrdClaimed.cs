@@ -644,18 +644,18 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         // Page keys scroll the form only when it has a vertical scroll bar and
                         // focus is inside an UltraTextEditor.
-                        if ((this.GetScrollState((int)ScrollBars.Vertical) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
+                        if ((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // Manually Adjusting the Scroll to suit need
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 // Manually Adjusting the Scroll to suit need
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }
@@ -929,7 +929,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 if (cboKySchqrP3Yr.SelectedIndex == 0)
                 {
                     DT.Rows.Add("Please select Year.", "NC");
-                    errproSTKY.SetError(cboKySchqrP3Yr, "Please select the Country.");
+                    errproSTKY.SetError(cboKySchqrP3Yr, "Please select the Year.");
                     cboKySchqrP3Yr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
@@ -988,6 +988,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrReport.ShowDialog();
                     // Any failure in insert or update is reported and the form is disposed.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -1040,7 +1041,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrReport.ShowDialog();
                 // A load failure disposes the parent form, not only this one.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
