@@ -658,6 +658,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // disposed, so the caller must not rely on the form after a failed save.
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                     frmSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -693,7 +694,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excp.Message.ToString());
                 frmSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         private void OLTSaveButton_ContextMenu(object sender, EventArgs e)
