@@ -346,12 +346,14 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (txtSupplierName.Text.Length == 0)
             {
                 errproSTKY.SetError(txtSupplierName, "Please enter the Name of Supplier");
+                dtErrList.Rows.Add(new object[] { "Please enter the Name of Supplier", "C" });
                 txtSupplierName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (txtAccNo.Text.Length == 0)
             {
                 errproSTKY.SetError(txtAccNo, "Please enter the Kentucky Coal Severance Tax Account Number");
+                dtErrList.Rows.Add(new object[] { "Please enter the Kentucky Coal Severance Tax Account Number", "C" });
                 txtAccNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
@@ -359,6 +361,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (txtName.Text.Length == 0)
             {
                 errproSTKY.SetError(txtName, "Please enter the Name");
+                dtErrList.Rows.Add(new object[] { "Please enter the Name", "C" });
                 txtName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
