@@ -447,6 +447,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 } 
                 catch (System.Exception Ex)
                 {
+                    mblnErrFlag = true;
                     TalviRel.draveLia messageBoxForm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     messageBoxForm.ShowDialog();
                     this.Dispose();
