@@ -497,6 +497,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -734,7 +735,10 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenError.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
+                    else
+                        this.Load += (sender, args) => this.Close();
                 }
             }
         }
