@@ -502,8 +502,8 @@ namespace NorsaVo.ZentaNex.GardeVex {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strCtrlRef = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strCtrlRef = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCtrlRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strCtrlRef = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strCtrlRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCtrlRef != "") {
                     DataTable dtTempData = new DataTable();
@@ -676,6 +676,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
                 } catch (Exception Err) {
                     NorsaVo.TalviRel.draveLia newmsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Err.Message.ToString());
                     newmsg.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -725,7 +726,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia newmsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Err.Message.ToString());
                 newmsg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
