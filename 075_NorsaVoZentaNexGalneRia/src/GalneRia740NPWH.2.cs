@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.GalneRia
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormCode = "";
                 string strFormName = "";
@@ -287,27 +287,27 @@ namespace NorsaVo.ZentaNex.GalneRia
             {
                 if (keyData == Keys.Next)
                 {                                             
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {                    
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {                    
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);                    
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);                    
                 }
                 else if (keyData == Keys.Left)
                 {                   
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) -50, this.AutoScrollPosition.Y);                    
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) -50, -this.AutoScrollPosition.Y);                    
                 }
            
                 return base.ProcessDialogKey(keyData);
@@ -906,7 +906,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strFormCode = "";
                             string strFormName = "";
