@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             cboKy765GpDisregSt.SelectedIndex = -1;
             txtKy765GpDisregZip.Text = "";
             txtKy765GpDisregFedid.Text = "";
-            rdoKy765GpBusinessEntityInd.CheckedIndex = 0;
+            rdoKy765GpPartnerEntityInd.CheckedIndex = 0;
             txtKy765GpPartnerEntityName.Text = "";
             txtKy765GpPartnerEntityFedid.Text = "";
             txtKy765GpPartnerEntityName2.Text = "";
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strHelpFilename = "";
 
             // Check if there is a Tag against the Active Control
-            if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if( this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Check if the Active Control has its own Tag.
                 if ( this.ActiveControl.Tag != null)
