@@ -94,9 +94,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             {
                 // A named active control supplies its own Tag. An unnamed one, such as the inner
                 // edit box of an editor, falls back to its parent's Tag.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sLinkKey = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     sLinkKey = ActiveControl.Parent.Tag.ToString().Trim();
                 if (sLinkKey != "")
                 {
@@ -606,6 +606,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                         {
                             txtKy765GpExistBusiCity.Text = CityStateZip.ZipValue.ToString();
                         }
+                        CityStateZip.Dispose();
                     }
                     else
                         txtKy765GpExistBusiCity.Text = lDtBilStateCity.Rows[0]["city"].ToString();
