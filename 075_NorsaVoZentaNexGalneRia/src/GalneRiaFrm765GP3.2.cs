@@ -152,7 +152,9 @@ namespace NorsaVo.ZentaNex.GalneRia
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew frmWrng = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KY 765?", 2);
-            frmWrng.ShowDialog();
+            DialogResult drConfirm = frmWrng.ShowDialog();
+            if (drConfirm != DialogResult.Yes && drConfirm != DialogResult.OK)
+                return;
             DataTable dt = XMLFormConnect.XMLQuery("select ky_pship_frm765gpID from ky_pship_frm765gp");
             if (dt.Rows.Count > 0)
             {
@@ -179,6 +181,12 @@ namespace NorsaVo.ZentaNex.GalneRia
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_grosprofit_schLLET", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_totprofit_schLLET", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_energy_star_taxcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_rail_maincdt", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_rail_expcdt", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_endow_taxcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_mkt_dev_taxcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_food_don_taxcrd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765gp", "ky_765gp_dist_spi_tax_crd", "1001");
             }
 
             CalculateRefundMeter();
