@@ -11,7 +11,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             // The links carry the tree tag of the schedule they name, as the 765's page 4 designer code tags its own.
             llblSchA.Tag = llblSchA1.Tag = llblSchA2.Tag = llblSchA3.Tag = llblSchA4.Tag = llblSchA5.Tag = "KYSCHA";
             llblSchLLET.Tag = llblSchLLET1.Tag = "KYSCHLLET";
-            llblOBDAVIO13.Tag = llblOBDAVIO38.Tag = llblOBDAVIO40.Tag = linkLabel1.Tag = linkLabel2.Tag = "KYSCHTCS";
+            llblOBDAVIO13.Tag = llblOBDAVIO38.Tag = llblOBDAVIO40.Tag = linkLabel1.Tag = linkLabel2.Tag = linkLabel3.Tag = "KYSCHTCS";
         }
     }
 }

@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             this.llblOBDAVIO40.LinkClicked += new LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
             this.linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
             this.linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
+            this.linkLabel3.LinkClicked += new LinkLabelLinkClickedEventHandler(this.NextCtrlLinkLabelClicked);
             //End
             this.llblSchA.TabStop = false;
             // These labels still respond to clicks. They are only skipped by the Tab key.
@@ -356,6 +357,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             this.llblOBDAVIO40.TabStop = false;
             this.linkLabel1.TabStop = false;
             this.linkLabel2.TabStop = false;
+            this.linkLabel3.TabStop = false;
 
             //Scratchpad value fetch
             this.txtKy765GpCerRehTaxcrd.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
