@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             txtKy765PrioryrTaxcrd.Appearance.BackColor = Color.White;
             txtKy765PrioryrTaxcrd.ReadOnly = false;
             
+            txtKy765CreditLlet.Text = "0.00";
             txtKy765CreditLlet.Appearance.BackColor = Color.White;
             txtKy765CreditLlet.ReadOnly = false;            
             txtKy765CrdLLETInt.Appearance.BackColor = Color.White;
@@ -180,8 +181,8 @@ namespace NorsaVo.ZentaNex.GalneRia
                 BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_cer_rehcrd", "1001", txtKy765CerRehCrd);
                 BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_film_indcrd", "1001", txtKy765FilmIndCrd);              
 
-                BraneNo.changeApprIfScracthPad("ky", "ky_ccorp_frm720", "ky_765_interest_llet_crd", "1001", txtKy765CrdLLETInt);
-                BraneNo.changeApprIfScracthPad("ky", "ky_ccorp_frm720", "ky_765_penalty_llet_crd", "1001", txtKy765CrdLLETPen);
+                BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_interest_llet_crd", "1001", txtKy765CrdLLETInt);
+                BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_penalty_llet_crd", "1001", txtKy765CrdLLETPen);
                 BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_llet_paid_ori", "1001", txtky765lletpaidori);
                 BraneNo.changeApprIfScracthPad("ky", "ky_pship_frm765", "ky_765_llet_overpay_ori", "1001", txtky765lletoverpayori);
             }
@@ -207,7 +208,8 @@ namespace NorsaVo.ZentaNex.GalneRia
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KY 765?", 2);
-            frmWarn.ShowDialog();
+            if (frmWarn.ShowDialog() != DialogResult.Yes)
+                return;
 
             var dt = XMLFormConnect.XMLQuery("select ky_pship_frm765ID from ky_pship_frm765");
             if (dt.Rows.Count > 0)
@@ -217,6 +219,8 @@ namespace NorsaVo.ZentaNex.GalneRia
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765", "ky_765_fed_workopp_credit", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765", "ky_765_other_subractions", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ky", "ky_pship_frm765", "ky_765_schllet_computation", "1001");
+                ClearInputScreen();
+                VerifyAndSaveCustomerInfo();
             }
 
             CalculateRefundMeter();
@@ -229,10 +233,10 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = this.ActiveControl.Tag.ToString().Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpKey != "")
                 {
