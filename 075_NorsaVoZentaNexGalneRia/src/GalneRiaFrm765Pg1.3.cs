@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (sFileName != "")
@@ -93,28 +93,28 @@ namespace NorsaVo.ZentaNex.GalneRia
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, so Y is negated first. For example, scrolled 200 px down, the
                     // getter gives -200 and Page Down sets 250.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior) //Page Up Key
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
 
                 else if (keyData == Keys.Down) //Down arrow
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up) //Up Arrow
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right) //Right Arrow
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left) //Left Arrow
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -469,12 +469,12 @@ namespace NorsaVo.ZentaNex.GalneRia
                             {
                                 if (e.KeyCode == Keys.Next) //Page down Key
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior) //Page Up Key
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -540,6 +540,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -639,6 +640,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             // answer through the shared gblnWarningConfirmInd flag.
                             talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarning.ShowDialog();
+                            objWarning.Dispose();
 
                             if (BraneNo.gblnWarningConfirmInd)
                             {
