@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.GalneRia
             txtKy765EnvStewardTaxcrd.Appearance.BackColor = Color.White;
             txtKy765CoalIncentTaxcrd.Appearance.BackColor = Color.White;
             txtKy765SmallBussInvcrd.Appearance.BackColor = Color.White;
+            txtKy765TrainInvestTaxcrd.Appearance.BackColor = Color.White;
 
             // This is the only field whose ReadOnly state is reset here. Any other field made
             // read-only elsewhere stays that way across a reload.
