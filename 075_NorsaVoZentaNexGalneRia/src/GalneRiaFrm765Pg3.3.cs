@@ -16,7 +16,9 @@ namespace NorsaVo.ZentaNex.GalneRia
         private void JALVOTIXDeleteScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
             NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KY 765?", 2);
-            objWarning.ShowDialog();
+            DialogResult objAnswer = objWarning.ShowDialog();
+            if (objAnswer == DialogResult.No || objAnswer == DialogResult.Cancel)
+                return;
             System.Data.DataTable dtFormHasData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ky_pship_frm765ID from ky_pship_frm765");
             if (dtFormHasData.Rows.Count > 0)
             {
@@ -63,9 +65,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTag != "")
@@ -147,6 +149,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 catch (System.Exception excep)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     objErrorReport.ShowDialog();
                     this.ParentForm.Dispose();
@@ -273,9 +276,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     strTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTag != "")
