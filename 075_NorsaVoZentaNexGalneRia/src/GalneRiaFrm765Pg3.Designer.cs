@@ -44,20 +44,20 @@ namespace NorsaVo.ZentaNex.GalneRia
 					else
 					{
 						//user pressed pageup or pagedown
-						if (GetScrollState(ScrollStateHScrollVisible))
+						if (GetScrollState(ScrollStateVScrollVisible))
 						{
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 							{
 								if (e.KeyCode == Keys.Next)
 								{
 									//set autoscrollpositions
-									this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
 									//set autoscrollpositions
-									this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 									e.Handled = true;
 								}
 							}
@@ -101,6 +101,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmSc.Dispose();
 					}
 				}
 			}
@@ -171,6 +172,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 						{
 							talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							objWarning.ShowDialog();
+							objWarning.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int i = 0; i <= dtRecForDel.Rows.Count - 1; i++)
