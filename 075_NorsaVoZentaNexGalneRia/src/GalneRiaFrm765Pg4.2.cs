@@ -103,7 +103,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
             talsaNorNew frmwarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KY 765?", 2);
-            frmwarning.ShowDialog();
+            DialogResult drConfirm = frmwarning.ShowDialog();
+            if(drConfirm == DialogResult.No || drConfirm == DialogResult.Cancel)
+                return;
 				DataTable dtblKY765Id = XMLFormConnect.XMLQuery("select ky_pship_frm765ID from ky_pship_frm765");
 				if(dtblKY765Id.Rows.Count > 0)
 				{
@@ -121,6 +123,12 @@ namespace NorsaVo.ZentaNex.GalneRia
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_grosprofit_schLLET","1001");
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_totgrosprof_schLLET","1001");
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_limit_lia_entitytax","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_rail_maincdt","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_rail_expcdt","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_endow_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_mkt_dev_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_food_don_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_dist_spi_tax_crd","1001");
 				}
 				CalculateRefundMeter();
 				LoadStoredValues();
@@ -131,9 +139,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 			string strHelp= "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelp = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strHelp != "")
 				{
@@ -262,11 +270,11 @@ namespace NorsaVo.ZentaNex.GalneRia
 				}
 				else if(keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);
 				}
 				else if(keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey (keyData);
 			}
@@ -405,9 +413,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 			string strHelpControl="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpControl = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strHelpControl = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strHelpControl != "")
 				{
