@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
