@@ -74,8 +74,6 @@ namespace NorsaVo.ZentaNex.GalneRia
             txtkydistshareincome.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             txtkysharecreditln8.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
             txtkysharecreditln8.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            txtKySk1SharePercent.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            txtKySk1SharePercent.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
 
             // To set the key down function on text box
             this.dgvKyK1Summary.DoubleClick += new System.EventHandler(this.dgvKYK1_DoubleClick);
@@ -167,7 +165,8 @@ namespace NorsaVo.ZentaNex.GalneRia
                         this.txtkydistshareincome.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ky_dist_share_income"].ToString().Trim());
                         this.txtkysharecreditln8.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["ky_share_credit_ln8"].ToString().Trim());
                         this.chkKyExemptInd.Checked = dtResData.Rows[0]["ky_exempt_ind_ln6"].ToString().Trim() == "1" ? true : false;
-                        dtResData_tmp = XMLFormConnect.XMLQuery("select ky_sk1_share_percent from ky_scorp_frmsk1 where ky_scorp_frmsk1ID=" + dtResData.Rows[0]["ky_pship_schk1_id"].ToString().Trim());
+                        dtResData_tmp = XMLFormConnect.XMLQuery("select ky_sk1_share_percent from ky_scorp_frmsk1 where ky_scorp_frmsk1ID='" + dtResData.Rows[0]["ky_pship_schk1_id"].ToString().Trim() + "'");
+                        if (dtResData_tmp.Rows.Count > 0)
                         this.txtKySk1SharePercent.Text = dtResData_tmp.Rows[0]["ky_sk1_share_percent"].ToString().Trim();
 
                     }
@@ -300,6 +299,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia a = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     a.ShowDialog();
                     this.ParentForm.Dispose();
@@ -497,35 +497,35 @@ namespace NorsaVo.ZentaNex.GalneRia
                 if (keyData == (Keys.Next))
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 
                 }
                 else if (keyData == (Keys.Prior))
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 
                 }
                 else if (keyData == (Keys.Down))
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 
                 }
                 else if (keyData == (Keys.Up))
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == (Keys.Right))
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 
                 }
                 else if (keyData == (Keys.Left))
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 
                 }
                 return base.ProcessDialogKey(keyData);
