@@ -481,7 +481,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 draveLia.ShowDialog();
                 // A failed load disposes the whole parent form, not just this control, because the
                 // screen has nothing usable to show.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
