@@ -63,7 +63,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_schd_b where la_pship_schd_bID=" + dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_schd_b' & parent_id=" + dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString() + "");
                     ReloadAdditionSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -565,7 +566,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
         private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo(); //06-26-2012 method  called for override button call 
-            if (mblnErrFlag == false)   //06-26-2012 added due to scenario issue 
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)   //06-26-2012 added due to scenario issue 
             {
                 string strCtrlName = "";
                 string strRowVal = "";
@@ -641,45 +642,45 @@ namespace NorsaVo.ZentaNex.EvlaRel
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //to support scrol for tabs key
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next) // for pgdn
                 {
                     // Scroll down 50 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return true;
                 }
                 else if (keyData == Keys.Prior) // for pgup
                 {
                     // Scroll up 50 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Scroll down 5 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
                     // Scroll up 5 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return true;
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Scroll right 50 pixles
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
                     // Scroll left 50 pixels
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
-                return false;
+                return base.ProcessDialogKey(keyData);
             }
             else
             {
@@ -695,10 +696,10 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string oValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     oValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         oValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (oValue != "")
@@ -731,14 +732,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
             }
 
             //Day of closing
-            cboLaPshipDayClosing.Items.Add("");
             for (int iCountDay = 1; iCountDay < 32; iCountDay++)
             {
                 cboLaPshipDayClosing.Items.Add(iCountDay.ToString("0#"));
             }
 
 
-            cboLaPshipYearClosing.Items.Add("");
             for (int iCountYear = TalviRel.BraneNo.TaxYear; iCountYear >= 1990; iCountYear--)
             {
                 cboLaPshipYearClosing.Items.Add(iCountYear);
