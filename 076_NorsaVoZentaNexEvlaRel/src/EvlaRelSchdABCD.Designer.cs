@@ -52,6 +52,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				draveLia jalvotixSndErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				jalvotixSndErrorForm.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			//1001 Indicate the Reasonable Cause Body for verifying the override process.
 			BraneNo.changeApprIfOverride("la", "la_pship_schd_a", "la_pship_open_inven", "1001", this.txtLaPshipOpenInven);
@@ -113,9 +114,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strPageID = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (!string.IsNullOrEmpty(this.ActiveControl.Parent.Tag.ToString().Trim()))
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strPageID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				else
 					return;
