@@ -624,10 +624,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // change does not repeat the calculation.
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             // initiate class to show additions form
-            frmSTLAPShipScheduleB evlaRelSchedB = new frmSTLAPShipScheduleB("Add", "0");
-            // ShowDialog blocks until the form closes. The list is reloaded whether the user saved
-            // or cancelled.
-            evlaRelSchedB.ShowDialog();
+            using (frmSTLAPShipScheduleB evlaRelSchedB = new frmSTLAPShipScheduleB("Add", "0"))
+            {
+                // ShowDialog blocks until the form closes. The list is reloaded whether the user saved
+                // or cancelled.
+                evlaRelSchedB.ShowDialog();
+            }
             // reload the values in the datagridview since values have been updated
             ReloadAdditionSummary();
             if(BraneNo.gblnCanCallStateCalcInTabChange)
@@ -646,8 +648,10 @@ namespace NorsaVo.ZentaNex.EvlaRel
             {
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 // initiate class to show additions form
-                frmSTLAPShipScheduleB evlaRelSchedB = new frmSTLAPShipScheduleB("Edit", dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString());
-                evlaRelSchedB.ShowDialog();
+                using (frmSTLAPShipScheduleB evlaRelSchedB = new frmSTLAPShipScheduleB("Edit", dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString()))
+                {
+                    evlaRelSchedB.ShowDialog();
+                }
                 // reload the values in the datagridview since values have been refreshed
                 ReloadAdditionSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
