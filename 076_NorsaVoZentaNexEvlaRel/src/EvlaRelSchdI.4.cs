@@ -104,20 +104,21 @@ namespace NorsaVo.ZentaNex.EvlaRel
       catch (Exception err)
       {
         // The flag records the failure for the rest of this form's code to check. After the dialog
-        // closes the form is disposed, but the method does not return, so the marking calls below
-        // still run against its controls.
+        // closes the form is disposed and the method returns, so the marking calls below do not
+        // run against its controls.
         mblnIsExceptionThrown = true;
         // The report carries the control name, the region set above, the data file name and the
         // exception message. This is why the region must be assigned before the query runs.
         draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
         draveLia.ShowDialog();
         this.Dispose();
+        return;
       }
 
       //Controls
       BraneNo.changeApprIfOverride("la", "la_pship_schd_i", "la_pship_cash_beg", "1001", txtLaPshipCashBeg);
-      // These marking calls sit outside the try block, so they run even after a failed or empty
-      // query, and even after the catch has shown its report and disposed the form. Each pairs a
+      // These marking calls sit outside the try block, so they run even after an empty query, but
+      // not after the catch has shown its report and disposed the form. Each pairs a
       // column with the control showing it. The column named here must match the column the
       // control was filled from; a mismatch marks the wrong field without any error.
       BraneNo.changeApprIfOverride("la", "la_pship_schd_i", "la_pship_cash_end", "1001", txtLaPshipCashEnd);
