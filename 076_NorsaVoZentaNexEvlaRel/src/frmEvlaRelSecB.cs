@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+                        olfssp.Dispose();
                     }
 
                 }
@@ -470,6 +471,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         dtFileName.Rows.Add(strFileName);
                     frmHelpShow hs = new frmHelpShow("LA", dtFileName);
                     hs.ShowDialog();
+                    hs.Dispose();
                 }
             }
         }
