@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -372,12 +372,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
                                     // AutoScrollPosition reads back negative, so its Y is negated
                                     // to get the current offset. The new offset moves 50 px down
                                     // or up.
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -660,6 +660,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
             ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)txtLAPshipExplan).Appearance.BackColor = System.Drawing.Color.White;
             errproSTLAPShip.SetError(txtLAPshipExplan, "");
+            rdoLASchdCType.Appearance.BackColor = this.BackColor;
+            errproSTLAPShip.SetError(rdoLASchdCType, "");
         }
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
@@ -669,9 +671,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // one row in the table passed to frmHelpShow.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTestTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTestTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strTestTag != "")
@@ -714,7 +716,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     // The entry is saved first, so the scratch pad opens against a stored row with
                     // a real record ID. A validation failure stops it from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strScreenTitle = "", strTableName = "", strColName = "", strTitleCaption = "", strRecordID = "";
                         // With the designer tag, elements 0–3 are "Schedule C", "Amount",
