@@ -542,19 +542,19 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         // Page Up and Page Down scroll the form by 50 pixels only while it can
                         // scroll and the focus is inside an UltraTextEditor. Otherwise the keys
                         // are left to the control.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // Reading AutoScrollPosition gives negative offsets, while setting
                                 // it takes positive ones, hence the negation. For example, a read
                                 // Y of -100 becomes 150 after Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// or blank amount never needs one.
 					if (BraneNo.FormatAmount(txtLaPshipRepairs.Text) > 0 && txtExpRepairs.Text.Length == 0)
 				{
-					dtErrorMessages.Rows.Add(new object[] {"Please enter the Kind and location of property","C"});
+					dtErrorMessages.Rows.Add(new object[] {"Please enter the Explanation for Repairs","C"});
 					errproSTLASCorp.SetError(txtExpRepairs,dtErrorMessages.Rows[dtErrorMessages.Rows.Count-1]["ErrMessage"].ToString());
 					txtExpRepairs.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
@@ -757,7 +757,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				// above zero.
 				if (BraneNo.FormatAmount(txtLaPshipOtherExp.Text) > 0 && txtExpOtherExp.Text.Length == 0)
 				{
-					dtErrorMessages.Rows.Add(new object[] {"Please enter the Kind and location of property","C"});
+					dtErrorMessages.Rows.Add(new object[] {"Please enter the Explanation for Other expenses","C"});
 					errproSTLASCorp.SetError(txtExpOtherExp,dtErrorMessages.Rows[dtErrorMessages.Rows.Count-1]["ErrMessage"].ToString());
 					txtExpOtherExp.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     this.mblnErrFlag = true;
@@ -960,7 +960,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// the scratch pad is given one. If validation fails, the scratch pad does not
 					// open.
 					this.VerifyAndSaveCustomerInfo(); 
-					if (this.mblnErrFlag == false)
+					if (this.mblnErrFlag == false && !this.mblnIsExceptionThrown)
 					{
 						string strTable = "";
 						string strCol = "";
