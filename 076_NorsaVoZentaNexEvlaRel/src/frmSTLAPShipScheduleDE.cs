@@ -511,12 +511,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					strQueryClause +=",la_pship_deprici_allow='"+txtLaPshipDepriciAllow.Text+"'";
 					strQueryClause +=",la_pship_cost_othr_basis='"+txtLaPshipCostOthrBasis.Text+"'";
 					strQueryClause +=",la_pship_exp_sale='"+txtLaPshipExpSale.Text+"'";
-					strQueryClause +=",la_pship_month_acq='"+cboLaPshipMonthAcq.Value+"'";
-					strQueryClause +=",la_pship_day_acq='"+cboLaPshipDayAcq.Value+"'";
-					strQueryClause +=",la_pship_year_acq='"+cboLaPshipYearAcq.Value+"'";
-					strQueryClause +=",la_pship_month_sold='"+cboLaPshipMonthSold.Value+"'";
-					strQueryClause +=",la_pship_day_sold='"+cboLaPshipDaySold.Value+"'";
-					strQueryClause +=",la_pship_year_sold='"+cboLaPshipYearSold.Value+"'";
+					strQueryClause +=",la_pship_month_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipMonthAcq.Value))+"'";
+					strQueryClause +=",la_pship_day_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipDayAcq.Value))+"'";
+					strQueryClause +=",la_pship_year_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipYearAcq.Value))+"'";
+					strQueryClause +=",la_pship_month_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipMonthSold.Value))+"'";
+					strQueryClause +=",la_pship_day_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipDaySold.Value))+"'";
+					strQueryClause +=",la_pship_year_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipYearSold.Value))+"'";
 					strQueryClause +=",la_pship_table_type='"+strScheduleDEType+"'";
 					strQueryClause +=" where la_pship_schd_deID='"+mstrRecordID+"'";
 
