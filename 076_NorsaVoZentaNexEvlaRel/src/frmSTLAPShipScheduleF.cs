@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Up and Down act as Shift+Tab and Tab between edit boxes. PageDown and PageUp scroll
-            // the form by 50 pixels only when GetScrollState(2) holds and the focus is inside an
+            // the form by 50 pixels only when the vertical scrollbar is shown and the focus is inside an
             // UltraTextEditor.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Next || e.KeyCode == Keys.Prior)
             {
@@ -421,18 +421,18 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     }
                     else
                     {
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative offsets, so the Y value
                                 // is negated before adding the 50-pixel step.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -720,9 +720,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // help table passed to frmHelpShow.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCheckInput = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCheckInput = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strCheckInput != "")
@@ -771,7 +771,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     // stored row and a valid record ID to attach its lines to. If validation
                     // fails, the scratch pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strScreenName = "";
                         string strTableName = "";
