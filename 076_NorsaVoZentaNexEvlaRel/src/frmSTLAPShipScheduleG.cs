@@ -739,7 +739,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     // The screen is saved first so that the scratch pad opens against a stored row
                     // with a valid record ID. A failed validation stops the pad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strSheetno = "", strField = "", strFileName = "", strSubFileName = "", strRecordID = "";
                         // The button Tag holds '#'-separated parts. Part 0 is the sheet, part 1
