@@ -310,29 +310,29 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         #endregion
         #region Scroll Functions
         /// <summary>
-        /// Arrow and page keys scroll only while the horizontal scrollbar is visible.
+        /// Arrow and page keys scroll only while either scrollbar is visible.
         /// AutoScrollPosition reads back negative but is set with positive values, hence the
         /// negation: a reading of -100 plus 50 sets 150. Each key moves 50 or 5 pixels.
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible)){
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible)){
                 if (keyData == System.Windows.Forms.Keys.Next){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Prior){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
                 }                 
                 else if (keyData == System.Windows.Forms.Keys.Down){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Up){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Right){
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, -1 * this.AutoScrollPosition.Y);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Left){
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, -1 * this.AutoScrollPosition.Y);
                 }                
                 return base.ProcessDialogKey(keyData);
             } 
