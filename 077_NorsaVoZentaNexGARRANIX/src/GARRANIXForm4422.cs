@@ -120,9 +120,6 @@ namespace NorsaVo.ZentaNex.GARRANIX
             txtMa4422CityProperty.Enter += new EventHandler(AfterInfraTextBoxEnter);
             txtMa4422CityProperty.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtMa4422CityProperty.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            txtMa4422CityProperty.Enter += new EventHandler(AfterInfraTextBoxEnter);
-            txtMa4422CityProperty.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
-            txtMa4422CityProperty.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtMa4422CountyPropLoc.Enter += new EventHandler(AfterInfraTextBoxEnter);
             txtMa4422CountyPropLoc.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtMa4422CountyPropLoc.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
