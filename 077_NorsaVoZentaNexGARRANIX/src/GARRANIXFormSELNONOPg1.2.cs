@@ -70,13 +70,13 @@ namespace NorsaVo.ZentaNex.GARRANIX
         }
 
         /// <summary>
-        /// Scrolls the page from the keyboard, but only while the horizontal scroll bar is visible.
+        /// Scrolls the page from the keyboard, but only while either scroll bar is visible.
         /// PageUp and PageDown move 50 px, Up and Down move 5 px, and Left and Right move 50 px.
         /// The key is always passed on to the base class afterwards.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if ((GetScrollState(ScrollStateHScrollVisible) == true))
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (((keyData == Keys.Next)))
                 {
@@ -84,27 +84,27 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     // the setter takes a positive one. That is why the value is negated before the
                     // step is added. At an offset of 120 px the getter gives -120, and PageDown
                     // sets 170.
-                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (((keyData == Keys.Prior)))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (((keyData == Keys.Down)))
                 {                    
-                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (((keyData == Keys.Up)))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);                    
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);                    
                 }
                 else if (((keyData == Keys.Right)))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (((keyData == Keys.Left)))
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
