@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDcndtDomZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDcndtDomState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDcndtDomState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDcndtDomState.Value.ToString(), this.txtMaSelnonoDcndtDomZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDcndtDomState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDcndtDeathZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDcndtDeathState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDcndtDeathState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDcndtDeathState.Value.ToString(), this.txtMaSelnonoDcndtDeathZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDcndtDeathState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDeathZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDeathState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDeathState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDeathState.Value.ToString(), this.txtMaSelnonoDeathZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDeathState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
