@@ -423,6 +423,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
 					draveLia objReportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
 					objReportError.ShowDialog();
 					this.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 
 				// The meter refresh has its own try block and region name, so a failure there is
