@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 TalviRel.draveLia frmErrDispObj = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrDispObj.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
@@ -234,7 +235,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         String strCtrlName = "";
                         String strTableName = "";
@@ -277,7 +278,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 String strCtrlName = "";
                 String strTableName = "";
@@ -385,31 +386,31 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x0002))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
