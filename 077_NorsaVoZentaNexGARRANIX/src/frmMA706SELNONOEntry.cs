@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
 					draveLia	jalriFenErrorReport=new draveLia(BraneNo.gstrControlName,
 						BraneNo.gstrRegionName, XMLConnect.gstrFileName, errExep.Message.ToString());
 					jalriFenErrorReport.ShowDialog();
-					this.ParentForm.Dispose();
+					if(this.ParentForm != null) this.ParentForm.Dispose();
 				}
 
 				//change color for the label where the memory has been stored
@@ -192,7 +192,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
 					draveLia	jalriFenErrorReport=new draveLia(BraneNo.gstrControlName,
 						BraneNo.gstrRegionName, XMLConnect.gstrFileName, errexp.Message.ToString());
 					jalriFenErrorReport.ShowDialog();
-					this.ParentForm.Dispose() ;
+					if(this.ParentForm != null) this.ParentForm.Dispose() ;
+					mblnErrFlag = true;
 				}
 			}
 		}
