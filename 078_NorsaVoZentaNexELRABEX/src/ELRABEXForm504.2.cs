@@ -132,6 +132,9 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_other_state_tax", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_local_cdt_fid_inc_tax", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_campaign_finance_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_504_dis_equvi_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_fid_vet_trust_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_fid_withheld_504nrs", "1001");
 				XMLFormConnect.XMLQuery("delete from md_fid_504");
 				CalculateRefundMeter();
 							
@@ -182,9 +185,12 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				}
 				catch (Exception ex)
 				{
+					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia objfrm=new draveLia (BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					objfrm.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
