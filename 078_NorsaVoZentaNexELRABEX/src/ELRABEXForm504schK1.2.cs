@@ -137,10 +137,6 @@ namespace NorsaVo.ZentaNex.ELRABEX
             txtMdBenefiTaxableinc.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             txtMdBenefiTaxableinc.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            txtMdBenefiTaxableinc.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
-            txtMdBenefiTaxableinc.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
-            txtMdBenefiTaxableinc.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
             txtMdAdditionElrevan1.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
             txtMdAdditionElrevan1.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             txtMdAdditionElrevan1.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
