@@ -524,6 +524,9 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmErrorReport.ShowDialog();
                     this.Dispose();
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
+                    return;
                 }
 
 
