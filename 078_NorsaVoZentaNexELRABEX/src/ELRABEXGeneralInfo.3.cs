@@ -411,6 +411,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 }
 			}
             // Resident Status
+            errproSTMD.SetError(chkMdResidentInd, ""); errproSTMD.SetError(chkMdNonresidentInd, "");
             if(!chkMdResidentInd.Checked && !chkMdNonresidentInd.Checked)
                 {
                         dtblErrMsgSTMD.Rows.Add("Kindly Select a Resident Status", "C"); 
@@ -456,6 +457,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				{
 					ResetAllErrProMsgs();
 				}
+				jalriFenFormErrMsg.Dispose();
 			}
 		}
 
