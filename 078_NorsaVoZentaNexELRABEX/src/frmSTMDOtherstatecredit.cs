@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
                     DataTable objTempData = XMLFormConnect.XMLQuery(strQueryClause);
 
-                    if (dtResData.Rows.Count > 0)
+                    if (objTempData.Rows.Count > 0)
                     {
                         cboMdOtherState.Text = objTempData.Rows[0]["md_other_state"].ToString();
                         txtMdTaxableOtherstate.Text =
@@ -572,6 +572,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     var outFrm = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                     outFrm.ShowDialog();
@@ -589,7 +590,8 @@ namespace NorsaVo.ZentaNex.ELRABEX
             {
                 cboMdOtherState.Appearance.BackColor = Color.White;
                 errproSTMD.SetError(cboMdOtherState, "");
-                if (cboMdOtherState.SelectedIndex < 1)
+                if (cboMdOtherState.SelectedIndex < 1 &&
+                    (mstrAction.ToUpper() != "EDIT" || Convert.ToString(cboMdOtherState.Value).Trim() == ""))
                 {
                     errproSTMD.SetError(cboMdOtherState, "Please select any one of state");
                     cboMdOtherState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
