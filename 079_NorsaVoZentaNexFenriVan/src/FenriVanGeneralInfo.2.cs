@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             }
             catch (Exception ex)
             {
-                mblnIsExceptionThrown = false;
+                mblnIsExceptionThrown = true;
                 var sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 sendError.ShowDialog();
                 Dispose();
