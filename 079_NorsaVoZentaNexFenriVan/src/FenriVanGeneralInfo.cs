@@ -172,22 +172,6 @@ namespace NorsaVo.ZentaNex.FenriVan
             cboMDStateOrgan.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboMDStateOrgan.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboMDStateOrgan.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            //txtRoutingNbr
-            txtRoutingNbr.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            txtRoutingNbr.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);
-            txtRoutingNbr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            //txtAccountNbr
-            txtAccountNbr.AfterEnterEditMode += new EventHandler(AfterInfraTextBoxEnter);
-            txtAccountNbr.AfterExitEditMode += new EventHandler(AfterInfraTextBoxLeaveVerify);
-            txtAccountNbr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            //txtRetypeRoutingNbr
-            txtRetypeRoutingNbr.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            txtRetypeRoutingNbr.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);
-            txtRetypeRoutingNbr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            //txtRetypeAccountNbr
-            txtRetypeAccountNbr.AfterEnterEditMode += new EventHandler(AfterInfraTextBoxEnter);
-            txtRetypeAccountNbr.AfterExitEditMode += new EventHandler(AfterInfraTextBoxLeaveVerify);
-            txtRetypeAccountNbr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             //txtAddressOfPrin
             txtAddressOfPrin.AfterEnterEditMode += new EventHandler(AfterInfraTextBoxEnter);
             txtAddressOfPrin.AfterExitEditMode += new EventHandler(AfterInfraTextBoxLeaveVerify);
