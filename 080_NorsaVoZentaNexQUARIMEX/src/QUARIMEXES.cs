@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             talsaNorNew winfrm = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary 1041ES information?", 2);
             winfrm.ShowDialog();
+            winfrm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLFormConnect.XMLQuery("delete from me_1041_ES");
@@ -382,6 +383,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     MEFromScratchpadInd = 1;
                     this.VerifyAndSaveCustomerInfo();
+                    MEFromScratchpadInd = 0;
                     if (mblnErrFlag == false)
                     {
                         string strflag = "";
@@ -403,6 +405,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmSscratchPad.Dispose();
                     }
                 }
             }
@@ -505,6 +508,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride frmOverRide = new frmRALVILIXOverride(strflag, strName, strFieldName, strAppcode, strFunction);
                 frmOverRide.ShowDialog();
+                frmOverRide.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -564,6 +568,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             talsaNorNew warn1 = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warn1.ShowDialog();
+                            warn1.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtOverRides.Rows.Count; i++)
@@ -615,6 +620,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelpDet.Rows.Add(new string[] { helpInd });
                     frmHelpShow sc = new frmHelpShow("ME", dtHelpDet);
                     sc.ShowDialog();
+                    sc.Dispose();
                 }
             }
         }
@@ -777,6 +783,8 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenSendError.ShowDialog();
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
