@@ -692,6 +692,8 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     NorsaVo.TalviRel.draveLia objER = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                             NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                             NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     objER.ShowDialog();
                     this.Dispose();
                 }
