@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
 			// This tag has the same five '#'-separated parts as the designer tags, with the tax
 			// year inserted into the description.
-			txtRetirementSub.ButtonsRight[0].Tag = "ME# Maine Public Employees Retirement System Pick-Up Contributions paid during" + BraneNo.TaxYear + " which have been previously taxed by the state#me_1041_sch1#me_sch1_retirement_sub#1001" ;
+			txtRetirementSub.ButtonsRight[0].Tag = "ME# Maine Public Employees Retirement System Pick-Up Contributions paid during " + BraneNo.TaxYear + " which have been previously taxed by the state#me_1041_sch1#me_sch1_retirement_sub#1001" ;
 		}
 
 		
