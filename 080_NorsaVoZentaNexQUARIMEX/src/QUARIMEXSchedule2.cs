@@ -304,9 +304,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                     }
                     strQueryClause = "update me_1041_sch2 set";
-                    strQueryClause = strQueryClause + " me_state_domicile='" + cbome_state.Text + "'";
+                    strQueryClause = strQueryClause + " me_state_domicile='" + BraneNo.FixText(cbome_state.Text) + "'";
                     strQueryClause = strQueryClause + ",me_beneficiary_type='" + rdo_sch2_type.Value + "'";
-                    strQueryClause = strQueryClause + ",me_beneficiary_name='" + txtme_name.Text + "'";
+                    strQueryClause = strQueryClause + ",me_beneficiary_name='" + BraneNo.FixText(txtme_name.Text) + "'";
                     strQueryClause = strQueryClause + ",me_share_income='" + txtme_sch2_SOI.Text + "'";
                     strQueryClause = strQueryClause + ",me_share_percent='" + txtme_sch2_per.Text + "'";
                     strQueryClause = strQueryClause + ",me_beneficiary_ein='" + txtme_SSN.Text + "'";
@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia errobj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errobj.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -333,7 +334,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 if (txtme_name.Text == "" || BraneNo.FmtNamesp(txtme_name.Text) == 0)
                 {
-                    errproSTME.SetError(txtme_name, BraneNo.getErrorMessage("PercentErr"));
+                    errproSTME.SetError(txtme_name, BraneNo.getErrorMessage("NameErr"));
                     txtme_name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
