@@ -715,6 +715,8 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     NorsaVo.TalviRel.draveLia cErr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     cErr.ShowDialog();
                     // A failed save closes the screen the same way a failed load does.
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
