@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     // Saves the screen before the scratch pad opens, so the worksheet and the
                     // recalculation start from what is on screen.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         String strFedTable = "";
                         String strFedCol = "";
@@ -791,6 +791,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     NorsaVo.TalviRel.draveLia objOLTErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     objOLTErr.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
