@@ -703,6 +703,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     frmSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
