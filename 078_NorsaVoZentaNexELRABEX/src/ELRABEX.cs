@@ -411,7 +411,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
         {
             if (e.KeyCode == Keys.Return)
             {
-                // CurrentCell is assumed set. Enter on a grid with no current cell throws here.
+                // Enter on a grid with no current cell opens nothing.
                 if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent();
