@@ -264,10 +264,11 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 // The refund meter has its own region name and try block, so a failure there is
-                // reported separately from a failure in the update. It also runs after an update
-                // that failed.
+                // reported separately from a failure in the update.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
