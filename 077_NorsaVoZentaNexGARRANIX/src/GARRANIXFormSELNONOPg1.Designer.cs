@@ -125,6 +125,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                     TalviRel.draveLia ErrForm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     ErrForm.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
