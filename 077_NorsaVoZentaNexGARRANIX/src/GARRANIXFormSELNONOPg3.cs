@@ -405,6 +405,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     jalriFenError.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 
