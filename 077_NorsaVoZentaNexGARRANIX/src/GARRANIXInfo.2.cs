@@ -185,6 +185,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     TalviRel.draveLia frmErrDispObj = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     frmErrDispObj.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
