@@ -198,6 +198,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     oFrmDskErr.ShowDialog();
                     //For Mannual close
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
