@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
