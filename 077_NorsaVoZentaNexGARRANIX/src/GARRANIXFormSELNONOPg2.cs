@@ -602,40 +602,40 @@ namespace NorsaVo.ZentaNex.GARRANIX
 		}
 
 		/// <summary>
-		/// While a horizontal scrollbar shows, Page Up/Down scroll 50 pixels, arrows scroll 5 up or
+		/// While either scrollbar shows, Page Up/Down scroll 50 pixels, arrows scroll 5 up or
 		/// down or 50 sideways, and the key still goes on to the base handler.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 
-			if(GetScrollState(((int)ScrollableControl.ScrollStateHScrollVisible)) == true)
+			if(GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
 			{
 				if(keyData ==  Keys.Next)
 				{
 					// AutoScrollPosition reads back negative but is set with positive values, so Y
 					// is negated before the step is added. Read as (0, -100), Page Down sets it to
 					// 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 				}
 				else if(keyData ==  Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 				}
 				else if(keyData ==  Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
 				}
 				else if(keyData ==  Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
 				}
 				else if(keyData ==  Keys.Right)
 				{
-					AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 				}
 				else if(keyData ==  Keys.Left)
 				{
-					AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
