@@ -130,6 +130,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                 if (frmErrors.mblnContinueWithErrors) {
                     ResetAllErrProMsgs();
                 }
+                frmErrors.Dispose();
             }
         }
         #endregion
