@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                 if (ErrForm.mblnContinueWithErrors) {
                     this.ResetAllErrProMsgs();
                 }
+                ErrForm.Dispose();
             }
         }
 
