@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
 				{
 					ResetAllErrProMsgs();
 				}
+				objFrmError.Dispose();
 			}
 		}
 		private void CalculateRefundMeter()
