@@ -444,6 +444,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 {
                     ResetAllErrProMsgs();
                 }
+                jalriFenErrMsg.Dispose();
             }
         }
     
