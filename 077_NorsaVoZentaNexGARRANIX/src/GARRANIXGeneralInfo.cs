@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 {
                     ResetAllErrProMsgs();
                 }
+                obroRexErrorMessage_Frm.Dispose();
             }
         }
 
