@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 {
                     ResetAllErrProMsgs();
                 }
+                newErrObj.Dispose();
             }
         }
 
