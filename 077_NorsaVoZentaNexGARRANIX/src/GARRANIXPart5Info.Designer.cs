@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                         {
                             ResetAllErrProMsgs();
                         }
+                        oFrmErr.Dispose();
                     }
                 }
             }
