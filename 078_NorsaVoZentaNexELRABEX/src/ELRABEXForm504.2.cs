@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				objfrm.ShowDialog();
 				if(objfrm.mblnContinueWithErrors==true)
 					ResetAllErrProMsgs();
+				objfrm.Dispose();
 			}
 		}
 
