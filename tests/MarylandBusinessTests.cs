@@ -551,5 +551,29 @@ namespace NorsaVo.Tests
             Assert.Equal("2300 ($ 2,300)", XMLFormConnect.XMLQuery("select md_total_balance_due from md_scorp_510").Rows[0][0] + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, a credit for tax paid to another state, added and then opened again to edit, saves its new amount.</summary>
+        [Fact]
+        public void AnOtherStateCreditOpenedToEditSavesItsNewAmount()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD504SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmCredit = new NorsaVo.ZentaNex.ELRABEX.frmSTMDOtherstatecredit("ADD", "", "MD");
+            frmCredit.Show();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmCredit, "cboMdOtherState");
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(itmState => itmState.DataValue.ToString() == "VA");
+            Find<Control>(frmCredit, "txtMdStateTax").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            string strRecordID = XMLFormConnect.XMLQuery("select md_oth_st_creditID from md_oth_st_credit").Rows[0][0].ToString();
+            frmCredit = new NorsaVo.ZentaNex.ELRABEX.frmSTMDOtherstatecredit("EDIT", strRecordID, "MD");
+            frmCredit.Show();
+            Find<Control>(frmCredit, "txtMdStateTax").Text = "600";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new object[] { "VA", "600.00" }, XMLFormConnect.XMLQuery("select md_other_state,md_state_tax from md_oth_st_credit").Rows[0].ItemArray);
+        }
     }
 }
