@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             blnLstboxCliked = true;
             jalriFenOpenForms objOpenForms = new jalriFenOpenForms(strNodeTextTooltip);
             objOpenForms.ShowDialog();
+            objOpenForms.Dispose();
             // The dialog returns its choice through gstrTreeNodeName, which then runs through the
             // same search path as typed text.
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     //Getting Error Handling Solution Description
                     jalriFenErrSolutionSummary jalriFenErrPrinevikSummary = new jalriFenErrSolutionSummary();
                     jalriFenErrPrinevikSummary.ShowDialog();
+                    jalriFenErrPrinevikSummary.Dispose();
                 }
                 else
                 {
@@ -588,20 +590,31 @@ namespace NorsaVo.ZentaNex.FenriVan
                                 {
                                     if (strPrevNodeIndex != tvwAllPrtyForms.Nodes[intFormCount].Nodes[y].Name)
                                     {
-                                        // This branch indexes the property tree directly, with no
-                                        // ContainsKey check as the search method has. If
-                                        // strPrevNodeIndex or strPrevNodeRootIndex names a node
-                                        // that is not in tvwAllPrtyForms, the indexer returns null
-                                        // and setting BackColor throws.
+                                        // The previous highlight is cleared in whichever tree
+                                        // holds it, each key checked with ContainsKey as the
+                                        // search method does.
                                         if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                         {
-                                            tvwAllPrtyForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                            tvwAllPrtyForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            if (tvwAllPrtyForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                            {
+                                                tvwAllPrtyForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                                tvwAllPrtyForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            }
+                                            else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                            {
+                                                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            }
                                         }
-                                        else
+                                        else if (tvwAllPrtyForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
                                         {
                                             tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
                                             tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                        }
+                                        else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                        {
+                                            tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                            tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
                                         }
                                         if (tvwAllPrtyForms.Nodes[intFormCount].Nodes[y].Parent != null)
                                         {
@@ -634,13 +647,26 @@ namespace NorsaVo.ZentaNex.FenriVan
                             {
                                 if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                 {
-                                    tvwAllPrtyForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                    tvwAllPrtyForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    if (tvwAllPrtyForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllPrtyForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllPrtyForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
+                                    else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
                                 }
-                                else
+                                else if (tvwAllPrtyForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
                                 {
                                     tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
                                     tvwAllPrtyForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+                                else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
                                 }
                                 if (tvwAllPrtyForms.Nodes[intFormCount].Parent != null)
                                 {
