@@ -355,9 +355,8 @@ namespace NorsaVo.ZentaNex.FenriVan
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // With a single item the selection is left as the list sets it, because the
-                    // last index is the same item.
-                    if (lstSearchList.Items.Count > 1)
+                    // The last item is selected, which with a single item is that item.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -367,7 +366,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     {
                         lstSearchList.Focus();
 
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
