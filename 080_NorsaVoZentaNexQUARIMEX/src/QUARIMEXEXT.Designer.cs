@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew objOWF = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State Fiduciary Extension Payment Voucher details?", 2);
             objOWF.ShowDialog();
+            objOWF.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from me_1041_ext");
@@ -528,6 +529,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objFN.Dispose();
                         }
                     }
                 }
@@ -755,6 +757,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride objFN = new frmRALVILIXOverride(strformName, strfieldName, strcrossedFormName, strDateType, strIndex);
                 objFN.ShowDialog();
+                objFN.Dispose();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -831,6 +834,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             NorsaVo.TalviRel.talsaNorNew objOWF = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objOWF.ShowDialog();
+                            objOWF.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int iLoop = 0; iLoop < dtRecForDel.Rows.Count; iLoop++)
@@ -901,6 +905,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelpTopics.Rows.Add(new object[] { tempstr });
                     NorsaVo.TalviRel.frmHelpShow objCF = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelpTopics);
                     objCF.ShowDialog();
+                    objCF.Dispose();
                 }
             }
         }
