@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             new talsaNorNew("JALVOTIX Confirmation",
                                   "Are you sure you want to delete Maine State Fiduciary 1041 General information?", 2);
             rdfrmObj.ShowDialog();
+            rdfrmObj.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -505,6 +506,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride oObj = new frmRALVILIXOverride(strReadDBTable, strReadDBFieldName, strLineNumber, strParentID, strTableRowID);
                 oObj.ShowDialog();
+                oObj.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -573,6 +575,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             new talsaNorNew("Delete Confirmation",
                                                   "Are you sure you want to cancel the override entry for this line.?", 2);
                             rdfrmObj.ShowDialog();
+                            rdfrmObj.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int iLoop = 0; iLoop < dtRecForDelete.Rows.Count; iLoop++)
@@ -634,6 +637,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtFileList.Rows.Add(new object[] { strCtrlHelpName });
                     frmHelpShow oHlpObj = new frmHelpShow("ME", dtFileList);
                     oHlpObj.ShowDialog();
+                    oHlpObj.Dispose();
                 }
             }
         }
