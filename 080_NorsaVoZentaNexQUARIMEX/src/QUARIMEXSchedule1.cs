@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 		{
 			talsaNorNew fe = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - 1 information?", 2);
 			fe.ShowDialog();
+			fe.Dispose();
 			
 			if (BraneNo.gblnWarningConfirmInd == true)
 			{
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 
@@ -584,6 +586,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 				BraneNo.gblnCanBypassWarn = false;
 				frmRALVILIXOverride jalriFenOverride = new frmRALVILIXOverride(ltabname, lfieldName, lyear, latr, lFilingtype);
 				jalriFenOverride.ShowDialog();
+				jalriFenOverride.Dispose();
 				// Recalculation and reload run only when the dialog left the bypass flag false.
 				// The flag is cleared before the dialog opens and again afterwards, so a later
 				// dialog never starts from a stale true.
@@ -665,6 +668,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
 							talsaNorNew fe = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							fe.ShowDialog();
+							fe.Dispose();
 							if (BraneNo.gblnWarningConfirmInd == true)
 							{
 								string xmlQuery = null;
@@ -732,6 +736,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 						dtHelp.Rows.Add(new string[] { strHelpIndex });
 					NorsaVo.TalviRel.frmHelpShow frmHlp = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelp);
 					frmHlp.ShowDialog();
+					frmHlp.Dispose();
 				}
 			}
 		}
