@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 talsaNorNew oltfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oltfrmWarning.ShowDialog();
+                oltfrmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     TalviRel.BraneNo.gstrRegionName = "RALVILIXForm 62038445";
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 talsaNorNew oltfrmWarning = new talsaNorNew("Warning", "Please select any one of the record from ME Schedule 2", 1);
                 oltfrmWarning.ShowDialog();
+                oltfrmWarning.Dispose();
 
             }
         }
@@ -451,6 +453,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             TalviRel.talsaNorNew jalvotixWarningNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete ME 1041 Schedule 2 information?", 2);
             jalvotixWarningNew.ShowDialog();
+            jalvotixWarningNew.Dispose();
 
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -651,6 +654,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmSTScratchPad.Dispose();
                     }
 
                 }
