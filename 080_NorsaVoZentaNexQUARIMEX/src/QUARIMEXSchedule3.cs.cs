@@ -124,6 +124,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew confirmation = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - 3 information?", 2);
             confirmation.ShowDialog();
+            confirmation.Dispose();
             // The warning form reports the user's answer through this shared flag, not through a
             // dialog result.
             if (BraneNo.gblnWarningConfirmInd)
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmST.Dispose();
                     }
                 }
             }
@@ -466,6 +468,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride newOLTST = new frmRALVILIXOverride(strControl, strTable, strField, strKey, strKeyValue);
                 newOLTST.ShowDialog();
+                newOLTST.Dispose();
                 if (!BraneNo.gblnCanBypassWarn) //When override is done.
                 {
                     CalculateRefundMeter();
@@ -527,6 +530,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     {
                         NorsaVo.TalviRel.talsaNorNew confirmation = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                         confirmation.ShowDialog();
+                        confirmation.Dispose();
                         if (BraneNo.gblnWarningConfirmInd)
                         {
                             for (int i = 0; i < RecDelTb.Rows.Count; i++)
@@ -595,6 +599,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                     NorsaVo.TalviRel.frmHelpShow frmNew = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelp);
                     frmNew.ShowDialog();
+                    frmNew.Dispose();
                 }
             }
         }
