@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             talsaNorNew warnDelete = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - A information?", 2);
             warnDelete.ShowDialog();
+            warnDelete.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Deletes the schedule row, then its overrides, then its scratch-pad rows. After
@@ -438,6 +439,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scratchPadInfo.Dispose();
                     }
                 }
             }
@@ -543,6 +545,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride objOverR = new frmRALVILIXOverride(strFedTable, strFedCol, strFedsubTable, strFedsubCol, strParentID);
                 objOverR.ShowDialog();
+                objOverR.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -606,6 +609,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             talsaNorNew warnDelete = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warnDelete.ShowDialog();
+                            warnDelete.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < DTDEL.Rows.Count; i++)
@@ -661,6 +665,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelp.Rows.Add(strHelpIndex);
                     NorsaVo.TalviRel.frmHelpShow frmHelpScreen = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelp);
                     frmHelpScreen.ShowDialog();
+                    frmHelpScreen.Dispose();
                 }
 
             }
