@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew frmDelConfirm = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - NR information?", 2);
             frmDelConfirm.ShowDialog();
+            frmDelConfirm.Dispose();
             // The confirmation dialog reports the user's choice through a shared global, not
             // through a return value.
             if (BraneNo.gblnWarningConfirmInd)
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -473,6 +475,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride frmOver = new frmRALVILIXOverride(strFormId, strPrntId, strLineName, strTablename, strFldname);
                 frmOver.ShowDialog();
+                frmOver.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -541,6 +544,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             NorsaVo.TalviRel.talsaNorNew frmDelConfirm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmDelConfirm.ShowDialog();
+                            frmDelConfirm.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 // After deleting, totals are recalculated before reloading, so the
@@ -598,6 +602,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelpInfo.Rows.Add(new String[] { strCtlName });
                     frmHelpShow helpScreen = new frmHelpShow("ME", dtHelpInfo);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
