@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew frmNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State Fiduciary 1041 information?", 2);
             frmNew.ShowDialog();
+            frmNew.Dispose();
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
             {
@@ -521,6 +522,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            oScratchPad.Dispose();
                         }
                     }
 
@@ -675,6 +677,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                 frmRALVILIXOverride frmST1041 = new frmRALVILIXOverride(strTaxYr, strFormName, strFieldName, strMEWhereCond, strColWidth);
                 frmST1041.ShowDialog();
+                frmST1041.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
@@ -752,6 +755,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             NorsaVo.TalviRel.talsaNorNew frmNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmNew.ShowDialog();
+                            frmNew.Dispose();
 
                             // Nothing is deleted unless the user confirms in the warning dialog.
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -818,6 +822,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                     NorsaVo.TalviRel.frmHelpShow oShowHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelpFiles);
                     oShowHelp.ShowDialog();
+                    oShowHelp.Dispose();
 
                 }
 
