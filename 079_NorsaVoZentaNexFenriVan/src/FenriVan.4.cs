@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.FenriVan
         {
             jalriFenFedAuditBlankForm frmViewOrPrint = new jalriFenFedAuditBlankForm("VIEWMYRETURN");
             frmViewOrPrint.ShowDialog();
+            frmViewOrPrint.Dispose();
         }
 
         private void GalnoTix_ContextMenu(object sender, System.EventArgs e)
@@ -612,6 +613,7 @@ namespace NorsaVo.ZentaNex.FenriVan
         {
             jalriFenPanelConfigure frmConfigure = new jalriFenPanelConfigure();
             frmConfigure.ShowDialog();
+            frmConfigure.Dispose();
 
             // Reapplied after the dialog closes so saved panel choices show at once.
             ManagePanels();
