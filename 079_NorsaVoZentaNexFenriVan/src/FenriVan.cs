@@ -477,6 +477,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             {
                 frmSTMDRelatedForms frmCountyRealatedForms = new frmSTMDRelatedForms(dtPdfInfo);
                 frmCountyRealatedForms.ShowDialog();
+                frmCountyRealatedForms.Dispose();
             }
         }
 
