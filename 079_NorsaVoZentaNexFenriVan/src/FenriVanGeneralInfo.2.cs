@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                 BraneNo.gblnCanBypassWarn = false;
                 var frmSTMDOvrd = new frmSTMDOverride(strPage, strFields, strData, strFormType, strSubType, objlvErrMessage.InputMask);
                 frmSTMDOvrd.ShowDialog();
+                frmSTMDOvrd.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
