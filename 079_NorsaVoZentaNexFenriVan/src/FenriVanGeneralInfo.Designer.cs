@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     }
                     frmHelpShow frmHelpInfo = new frmHelpShow(Name.Substring(5, 2), dtPDFFiles);
                     frmHelpInfo.ShowDialog();
+                    frmHelpInfo.Dispose();
                 }
             }
         }
@@ -517,6 +518,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                         {
                             talsaNorNew frmClearWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmClearWarn.ShowDialog();
+                            frmClearWarn.Dispose();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
