@@ -863,6 +863,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 					draveLia.ShowDialog();
 					// After a save failure is reported, the screen is disposed, and the disposal
 					// handler still writes the store to file.
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
