@@ -875,6 +875,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia oSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oSendError.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 
