@@ -1021,7 +1021,8 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     frmError.ShowDialog();
                     // A save failure is handled the same way as a load failure: report, then
-                    // dispose. blnErrFlag stays false in this case.
+                    // dispose. blnErrFlag is set so that callers stop.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 
