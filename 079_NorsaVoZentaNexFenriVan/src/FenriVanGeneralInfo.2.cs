@@ -361,11 +361,11 @@ namespace NorsaVo.ZentaNex.FenriVan
                     strQuery += ",account_nbr='" + txtAccountNbr.Text + "'";
                     strQuery += ",pay_credit_ind='" + rdoPayCreditInd.Value + "'";
                     strQuery += ",address_of_prin='" + txtAddressOfPrin.Text + "'";
-                    strQuery += ",city_of_prin='" + txtCityOfPrin.Text + "'";
+                    strQuery += ",city_of_prin='" + BraneNo.FixText(txtCityOfPrin.Text) + "'";
                     strQuery += ",state_of_prin='" + cboStateOfPrin.Value + "'";
                     strQuery += ",zip_of_prin='" + txtZipOfPrin.Text + "'";
                     strQuery += ",address_tax_records='" + txtAddressTaxRecords.Text + "'";
-                    strQuery += ",city_tax_records='" + txtCityTaxRecords.Text + "'";
+                    strQuery += ",city_tax_records='" + BraneNo.FixText(txtCityTaxRecords.Text) + "'";
                     strQuery += ",state_tax_records='" + cboStateTaxRecords.Value + "'";
                     strQuery += ",zip_tax_records='" + txtZipTaxRecords.Text + "'";
                     strQuery += ",telephone_number='" + txtTelephoneNumber.Text + "'";
@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     }
                     if (pnlRefund.Visible)
                     {
-                        strQuery += ",md_name_app_bank_acc='" + txtMdNameAppBankAcc.Text + "'";
+                        strQuery += ",md_name_app_bank_acc='" + BraneNo.FixText(txtMdNameAppBankAcc.Text) + "'";
                     }
                     else
                     {
