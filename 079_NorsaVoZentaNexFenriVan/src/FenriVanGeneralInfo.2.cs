@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.FenriVan
         {
             // override code 
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && mblnIsExceptionThrown == false)
             {
                 var strPage = "";
                 var strFields = "";
@@ -441,6 +441,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     var sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                     sendError.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
