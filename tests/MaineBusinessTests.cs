@@ -447,5 +447,29 @@ namespace NorsaVo.Tests
             Assert.Equal("abc12 CO", Find<Control>(frmMain, "txtme_job_inv_tx_cr_name").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>The 1041ME estimates after a voucher's scratch pad has been opened and closed: an amount with no date is still refused.</summary>
+        [Fact]
+        public void EstimatesScratchPadOnceLeavesTheVoucherDateChecked()
+        {
+            string strReturn = NewReturn("ME1041SAMPLE");
+            XMLFormConnect.XMLQuery("update me_1041_ES set me_es_form1041='1'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QUARIMEX.QUARIMEXES", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            var ucScreen = Find<UserControl>(frmMain, "QUARIMEXES");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ucScreen.ActiveControl = Find<Control>(ucScreen, "txtTaxDueApril");
+            ucScreen.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            string strStoredBefore = Stored("me_es_taxdue_april", "me_1041_ES");
+            Find<Control>(ucScreen, "txtTaxDueApril").Text = "1234";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucScreen, "cmdME1041Save")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal(strStoredBefore, Stored("me_es_taxdue_april", "me_1041_ES"));
+        }
     }
 }
