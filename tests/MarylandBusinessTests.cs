@@ -575,5 +575,53 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal(new object[] { "VA", "600.00" }, XMLFormConnect.XMLQuery("select md_other_state,md_state_tax from md_oth_st_credit").Rows[0].ItemArray);
         }
+
+        /// <summary>Form 510 general information on the sample: a principal office city with an apostrophe is saved as typed and shown again.</summary>
+        [Fact]
+        public void Form510GeneralInformationSavesACityWithAnApostrophe()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "FenriVan");
+            Control ucPage = Node(ucHub, "GI");
+            Find<Control>(ucPage, "txtZipTaxRecords").Text = "21401";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboStateTaxRecords").Value = "MD";
+            Find<Control>(ucPage, "txtCityOfPrin").Text = "St. Mary's City";
+            Timer tmrErrors = new Timer { Interval = 100 };
+            tmrErrors.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrErrors.Start();
+            Save(ucPage);
+            tmrErrors.Stop();
+            Assert.Equal("St. Mary's City", XMLFormConnect.XMLQuery("select city_of_prin from md_scorp_510").Rows[0][0]);
+            Node(ucHub, "MD510");
+            Assert.Equal("St. Mary's City", Find<Control>(Node(ucHub, "GI"), "txtCityOfPrin").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The Form 510 hub's search box: Up on its only suggestion selects it, and Enter opens that form's page.</summary>
+        [Fact]
+        public void Form510HubsSearchUpOnTheOnlySuggestionThenEnterOpensItsForm()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MD510SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenriVan.FenriVan", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "FenriVan");
+            TextBox txtSearch = Find<TextBox>(ucHub, "txtSearchForm");
+            txtSearch.Text = "Composite";
+            ListBox lstSearch = Find<ListBox>(ucHub, "lstSearchList");
+            Assert.Equal(1, lstSearch.Items.Count);
+            ucHub.GetType().GetMethod("txtSearchForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { txtSearch, new KeyEventArgs(Keys.Up) });
+            ucHub.GetType().GetMethod("lstSearchList_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { lstSearch, new KeyEventArgs(Keys.Return) });
+            Application.DoEvents();
+            Assert.Equal("OLTSTMD510C", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Single().GetType().Name);
+            frmMain.Dispose();
+        }
     }
 }
