@@ -187,10 +187,12 @@ this.fnSelectTreeNodeBySearch();
 
 /// <summary>
 /// Selects the tree node whose text or tooltip matches the search box. The match is trimmed and
-/// ignores case. Roots with children are searched one level down.
+/// ignores case. Roots with children are searched one level down. Blank text does nothing.
 /// </summary>
 private void fnSelectTreeNodeBySearch()
 {
+if (this.txtSearchForm.Text.Trim() == "")
+return;
 /// Following is the Revised return Searching BEGIN
 for (int i = 0; i < tvwAllForms.Nodes.Count; i++)
 {
