@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.GalneRia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {            
-            if (GetScrollState(2)) // 2 = is AutoScroll = True
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {                                             
@@ -860,20 +860,20 @@ namespace NorsaVo.ZentaNex.GalneRia
                     else
                     {                                               
                         //For Next(page down) and Prior(page up) key we are moviing the scrollbar and avoid the TAB key
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // if autocroll is true & focues is ultra Multiline Text of Sec D5
+                        if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // if autocroll is true & focues is ultra Multiline Text of Sec D5
                         {                          
                             if (e.KeyCode == Keys.Next)//Move to down                            
                             {                                
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)//Move to Up
                             {                                
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 
                                 e.Handled = true;
                             }                          
-                        }// Enc Of if (GetScrollState(2))                    
+                        }// Enc Of if (GetScrollState(ScrollStateVScrollVisible))                    
 
                     }// End Of  else  block for dwn/up key press
                 }
