@@ -80,13 +80,13 @@ namespace NorsaVo.ZentaNex.GalneRia
         #region Scroll Keys
 
         /// <summary>
-        /// Custom scrolling runs only while protected scroll-state flag 2 is set. Otherwise the key
+        /// Custom scrolling runs only while a scroll bar is shown. Otherwise the key
         /// goes straight to the base handler. In both cases the base still receives the key, so its
         /// normal dialog handling also happens after the page moves.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next) //Page down Key
                 {
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true)
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                         {
                             // Page keys scroll here only for an inner edit element whose parent is
                             // an UltraTextEditor. For other controls the key is left to
