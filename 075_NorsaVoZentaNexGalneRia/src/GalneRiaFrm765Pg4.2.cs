@@ -246,27 +246,27 @@ namespace NorsaVo.ZentaNex.GalneRia
 			}
 			showHelpOnIndex();
 		}
-		// Scrolls the page with the navigation keys when the vertical scroll bar is shown
+		// Scrolls the page with the navigation keys when a scroll bar is shown
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			
-			if(this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)
+			if(this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right)
 				{
