@@ -328,14 +328,14 @@ namespace NorsaVo.ZentaNex.GalneRia
                             // AutoScrollPosition reads back negative but must be set with positive
                             // offsets, so the Y sign is flipped before adding 50. For example, a
                             // read of Y = -200 sets 250, which scrolls the page down 50 pixels.
-                            AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
                             // This is the same sign flip as Page Down. A read of Y = -200 sets
                             // 150, which scrolls up 50 pixels.
-                            AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
