@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {
@@ -794,16 +794,16 @@ namespace NorsaVo.ZentaNex.GalneRia
                     }
                     else
                     {
-                        if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == (Keys.Next))
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == (Keys.Prior))
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
