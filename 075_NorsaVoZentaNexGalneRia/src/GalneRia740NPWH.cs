@@ -392,9 +392,9 @@ namespace NorsaVo.ZentaNex.GalneRia
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The screen is reloaded only when verification left the error flag false. On failure,
-            // the user's entries stay on screen for correction.
-            if (mblnErrFlag == false)
+            // The screen is reloaded only when verification left the error flag false and the save
+            // threw nothing. On failure, the user's entries stay on screen for correction.
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             { 
             mstrAction = "";
             // The screen is cleared before reloading so that fields without stored values fall
