@@ -98,6 +98,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 catch (Exception err)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia EmailErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     EmailErrReport.ShowDialog();
                     this.ParentForm.Dispose();
