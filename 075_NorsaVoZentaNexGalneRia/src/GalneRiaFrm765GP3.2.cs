@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia draveLia_obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia_obj.ShowDialog();
                     this.ParentForm.Dispose();
