@@ -329,6 +329,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorReport.ShowDialog();
                     this.ParentForm.Dispose();
