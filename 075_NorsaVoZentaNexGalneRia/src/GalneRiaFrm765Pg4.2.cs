@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 					catch (Exception errKy765) 
 					{
 						mblnIsExceptionThrown = true;
+						mblnErrFlag = true;
 						draveLia frmExceptionRpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName ,errKy765.Message.ToString());		
 						frmExceptionRpt.ShowDialog();
 						this.ParentForm.Dispose();
