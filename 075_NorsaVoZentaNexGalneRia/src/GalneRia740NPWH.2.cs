@@ -262,9 +262,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strActiveTag = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strActiveTag = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strActiveTag = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strActiveTag != "")
@@ -403,9 +403,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             //if user is pressed help with active tag control
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strActiveTag = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strActiveTag = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strActiveTag != "")
