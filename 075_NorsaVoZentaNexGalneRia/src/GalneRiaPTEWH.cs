@@ -473,8 +473,8 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strHelpScreenIndx = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpScreenIndx = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpScreenIndx = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpScreenIndx = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpScreenIndx = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpScreenIndx != "")
                 {
@@ -849,8 +849,8 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strHelpScreenID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpScreenID = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpScreenID = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpScreenID = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpScreenID = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpScreenID != "")
                 {
