@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 				{
 					strFileName = ActiveControl.Tag.ToString().Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFileName = ActiveControl.Parent.Tag.ToString().Trim();
 				}
