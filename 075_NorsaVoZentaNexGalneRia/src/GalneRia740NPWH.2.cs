@@ -937,6 +937,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }      
+                            f1.Dispose();
                         }
                     }
                 }
