@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 						{
 							NorsaVo.TalviRel.talsaNorNew OLTwarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							OLTwarning.ShowDialog();
+							OLTwarning.Dispose();
 							// The dialog sets this shared flag, so it is read only after
 							// ShowDialog returns.
 							if (BraneNo.gblnWarningConfirmInd)
