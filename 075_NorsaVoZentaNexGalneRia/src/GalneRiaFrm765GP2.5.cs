@@ -632,6 +632,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                         {
                             txtKy765GpCareCity.Text = CityStateZip.ZipValue.ToString();
                         }
+                        CityStateZip.Dispose();
                     }
                     else
                         txtKy765GpCareCity.Text = lDtBilStateCity.Rows[0]["city"].ToString();
@@ -657,6 +658,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                         {
                             txtKy765GpDisregCity.Text = CityStateZip.ZipValue.ToString();
                         }
+                        CityStateZip.Dispose();
                     }
                     else
                         txtKy765GpDisregCity.Text = lDtBilStateCity.Rows[0]["city"].ToString();
