@@ -533,6 +533,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							objStateScratchpad.Dispose();
 						}
 					}
 				}
@@ -608,6 +609,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 						{
 							talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frmWarning.ShowDialog();
+							frmWarning.Dispose();
 							// Set by the warning dialog; deletion runs only when the user
 							// confirmed.
 							if (BraneNo.gblnWarningConfirmInd)
