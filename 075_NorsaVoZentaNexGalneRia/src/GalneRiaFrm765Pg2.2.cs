@@ -589,6 +589,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                         {
                             talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNor.ShowDialog();
+                            objtalsaNor.Dispose();
                             // The warning dialog reports its answer through this global, read
                             // after ShowDialog returns.
                             if (BraneNo.gblnWarningConfirmInd)
