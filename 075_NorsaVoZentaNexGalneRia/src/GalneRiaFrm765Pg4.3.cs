@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                             talsaNorNew mypopup = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             mypopup.ShowDialog();
+                            mypopup.Dispose();
 
                             // The dialog reports the user's choice through this global flag, not
                             // through the ShowDialog result.
@@ -145,6 +146,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scrtchPad.Dispose();
                     }
                 }
             }
