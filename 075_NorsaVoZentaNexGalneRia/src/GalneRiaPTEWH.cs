@@ -943,6 +943,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                         {
                             NorsaVo.TalviRel.talsaNorNew a = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             a.ShowDialog();
+                            a.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {
 
