@@ -363,5 +363,39 @@ namespace NorsaVo.Tests
             Assert.Contains("Long-term capital loss carryover", strShown);
             frmMain.Dispose();
         }
+
+        /// <summary>The 765 hub's search with an empty box (or the open-forms dialog cancelled) keeps the form that is open, where it
+        /// matched the first tree node without a tooltip.</summary>
+        [Fact]
+        public void Form765HubsEmptySearchKeepsTheOpenForm()
+        {
+            const string strHub = "NorsaVo.ZentaNex.GalneRia.GalneRia";
+            Form frmMain = Open(strHub, SampleCopy("KY765SAMPLE"));
+            OpenNode(frmMain, strHub, "KY765PG1");
+            Control ucHub = Find<Control>(frmMain, "tvwAllForms");
+            while (ucHub.GetType().FullName != strHub)
+            {
+                ucHub = ucHub.Parent;
+            }
+            Find<Control>(frmMain, "txtSearchForm").Text = "";
+            ucHub.GetType().GetMethod("cmdSearchForm_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucHub, new object[] { ucHub, EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal(new[] { "GalneRiaFrm765Pg1" }, Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Select(ctl => ctl.GetType().Name));
+            frmMain.Dispose();
+        }
+
+        /// <summary>765-GP page 3's link beside its last credit (distilled spirits) opens Schedule TCS, as the other credits' links do.</summary>
+        [Fact]
+        public void Form765GpPage3sLastCreditLinkOpensScheduleTcs()
+        {
+            const string strHub = "NorsaVo.ZentaNex.GalneRia.GalneRia";
+            Form frmMain = Open(strHub, SampleCopy("KY765GPSAMPLE"));
+            OpenNode(frmMain, strHub, "KY765GP4");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<LinkLabel>(frmMain, "linkLabel3"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Assert.Equal(new[] { "MELRIRIOScheduleOBDAVIO" }, Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Select(ctl => ctl.GetType().Name));
+            frmMain.Dispose();
+        }
     }
 }
