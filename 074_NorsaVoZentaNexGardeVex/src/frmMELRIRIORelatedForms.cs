@@ -193,6 +193,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                objPdfProcess.Dispose();
+            }
             base.Dispose(disposing);
         }
 
