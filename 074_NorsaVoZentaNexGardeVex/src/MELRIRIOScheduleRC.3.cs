@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                 frmReportXML.ShowDialog();
                 // The parent form is disposed only after the user closes the error report dialog.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             // Both summaries reload on every pass through this method, so reset, delete and
