@@ -515,9 +515,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -532,9 +532,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 NorsaVo.TalviRel.draveLia SendErrorObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                     XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorObj.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         private void ClearInputScreen()
@@ -726,9 +726,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
