@@ -526,9 +526,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string str = "";
             if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
                 return;
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 str = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             if (str == "")
                 return;
