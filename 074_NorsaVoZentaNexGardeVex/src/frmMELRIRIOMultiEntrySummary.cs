@@ -541,7 +541,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 // totals below still run on whatever rows were loaded.
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 draveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
             this.CalculateTotalAmount();
         }
@@ -690,7 +690,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     draveLia.ShowDialog();
-                    this.ParentForm.Dispose();
+                    mblnErrFlag = true;
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                     return;
                 }
             }
