@@ -819,10 +819,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             // nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Tag = (Convert.ToString(this.ActiveControl.Tag)).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         Tag = (Convert.ToString(this.ActiveControl.Parent.Tag)).Trim();
                 if (Tag != "")
                 {
