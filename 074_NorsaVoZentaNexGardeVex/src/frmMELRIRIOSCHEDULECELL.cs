@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         private void ChangeTabNavOnKeyUpDown(object sender, KeyEventArgs e)
         {
             // Down and Up act as Tab and Shift+Tab in text-type editors. PageDown and PageUp
-            // scroll the form by 50 pixels, but only when a horizontal scroll bar is showing and
+            // scroll the form by 50 pixels, but only when a vertical scroll bar is showing and
             // the focus is inside an UltraTextEditor.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp)
             {
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                         if (e.KeyCode == Keys.Down) SendKeys.Send("{Tab}");
                         else if (e.KeyCode == Keys.Up) SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -378,12 +378,12 @@ namespace NorsaVo.ZentaNex.GardeVex
                                 // The AutoScrollPosition getter returns negative offsets, so Y is
                                 // negated before adding 50. For example, a getter value of -100
                                 // gives a new position of 150.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -491,8 +491,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             {
                 // The help tag may hold several topics separated by '#'. Each topic becomes one
                 // row of the FileName table passed to the help viewer.
-                if (this.ActiveControl.Name != "") strToSearch = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strToSearch = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strToSearch = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strToSearch = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strToSearch != "")
                 {
                     DataTable dt = new DataTable();
