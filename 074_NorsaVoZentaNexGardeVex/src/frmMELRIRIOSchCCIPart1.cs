@@ -257,9 +257,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             // even if only the parent's Tag is set.
             if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagName = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagName = this.ActiveControl.Parent.Tag.ToString();
                 if (tagName != "")
                 {
@@ -431,14 +431,13 @@ namespace NorsaVo.ZentaNex.GardeVex
             string tagName = "";
             if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
             {
-                // Convert.ToString turns a null Tag into an empty string, so a named control
-                // without a Tag shows no help rather than failing.
-                if (this.ActiveControl.Name != "")
+                // A named control without a Tag takes its parent's help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                   
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagName =Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
                 }
