@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 errproSTKY.SetError(txtKyFoodName, "");
                 if (txtKyFoodName.Text.Trim() == "")
                 {
+                    dt.Rows.Add("Please enter Food Description Name", "C");
                     errproSTKY.SetError(txtKyFoodName, "Please enter Food Description Name");
                     ((UltraTextEditor)(txtKyFoodName)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
@@ -512,9 +513,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpFiles = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((strHelpFiles != ""))
                 {
