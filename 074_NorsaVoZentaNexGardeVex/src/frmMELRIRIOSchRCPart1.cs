@@ -606,9 +606,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             String strHelpText = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpText != "")
                 {
