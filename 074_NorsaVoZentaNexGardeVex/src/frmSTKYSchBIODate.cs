@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
         #region KeyEvents
         /// <summary>
         /// Up and Down act like Tab and Shift+Tab in text-type editors. Page Down and Page Up
-        /// scroll by 50 pixels only when the horizontal scroll bar shows and the focus is inside an
+        /// scroll by 50 pixels only when the vertical scroll bar shows and the focus is inside an
         /// UltraTextEditor.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e) {
@@ -397,15 +397,15 @@ namespace NorsaVo.ZentaNex.GardeVex {
                             SendKeys.Send("+{Tab}");
                         }
                     } else {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                             if (e.KeyCode == Keys.Next) {
                                 // AutoScrollPosition reads back as negative but is set as
                                 // positive, hence the sign flip. For example, a read Y of -100
                                 // becomes a set Y of 150 for Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             } else if (e.KeyCode == Keys.Prior) {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
