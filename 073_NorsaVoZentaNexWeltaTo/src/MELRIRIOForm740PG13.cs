@@ -291,8 +291,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void dgvPersonalCrd_CellClick(object sender ,System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             // This only runs when exactly one cell is selected. Multi-cell selections never clear
-            // the partner box.
-            if (dgvPersonalCrd.SelectedCells.Count == 1)
+            // the partner box. A header click (row -1) has no row to clear.
+            if (dgvPersonalCrd.SelectedCells.Count == 1 && e.RowIndex >= 0)
             {
                 if (e.ColumnIndex == 1)
                 {
