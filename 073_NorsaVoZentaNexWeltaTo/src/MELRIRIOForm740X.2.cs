@@ -517,7 +517,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 String strOverride = "";
                 String strColumnName = "";
