@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag) {
+			if (!mblnErrFlag && !mblnIsExceptionThrown) {
                 string tableName = "";
                 string FieldName = "";
                 string FormNum = "";
