@@ -828,7 +828,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     else
                         dtPdfList.Rows.Add(new object[] { strHelpFile });
 
-                    frmHelpShow frmHelpShow = new frmHelpShow("OR", dtPdfList);
+                    frmHelpShow frmHelpShow = new frmHelpShow("KY", dtPdfList);
                     frmHelpShow.ShowDialog();
                 }
             }
