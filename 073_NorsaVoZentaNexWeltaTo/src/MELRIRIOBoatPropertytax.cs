@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     }
                     else
                         dtHelp.Rows.Add(strHelpKey);
-                    frmHelpShow frmHelpShow = new frmHelpShow("OR", dtHelp);
+                    frmHelpShow frmHelpShow = new frmHelpShow("KY", dtHelp);
                     frmHelpShow.ShowDialog();
 
 
