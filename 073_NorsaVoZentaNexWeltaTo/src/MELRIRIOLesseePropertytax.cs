@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 
 
-                    frmHelpShow frmDisplayHelp = new frmHelpShow("OR", dtHelpIDs);
+                    frmHelpShow frmDisplayHelp = new frmHelpShow("KY", dtHelpIDs);
                     frmDisplayHelp.ShowDialog();
                 }
             }
