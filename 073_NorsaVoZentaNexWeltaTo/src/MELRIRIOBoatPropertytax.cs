@@ -304,9 +304,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // delete will target the wrong record.
                 frmMELRIRIOBoatPropertyTax jalriFenBoatPropertyTax = new frmMELRIRIOBoatPropertyTax("Edit", dgvKYBoatPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 jalriFenBoatPropertyTax.ShowDialog();
-                // Unlike the Edit button path, the double-click path moves the refund meter label
-                // unconditionally before reloading, and again if the dialog set the flag.
-                CalculateRefundMeter();
                 ReloadBoatSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
