@@ -502,7 +502,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmMELRIRIOConsigneePropertyTax frmConsigneePropertyTax = new frmMELRIRIOConsigneePropertyTax("Edit", dgvConsignerInfo.SelectedRows[0].Cells["ConsignId"].Value.ToString());
                 frmConsigneePropertyTax.ShowDialog();
-                CalculateRefundMeter();
                 ReloadConsignSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
