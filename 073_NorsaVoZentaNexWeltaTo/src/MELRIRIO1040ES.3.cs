@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // The scratch pad opens only if mblnErrFlag is false after this call.
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && this.mblnIsExceptionThrown == false)
                         {
                             string strPDFName = "";
                             string strLineNumber = "";
