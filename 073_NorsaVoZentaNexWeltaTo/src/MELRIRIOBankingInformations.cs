@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // works from stored values.
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strTillId = "";
                             string strQuestionId = "";
@@ -999,7 +999,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTableName = "";
                 string strFieldName = "";
