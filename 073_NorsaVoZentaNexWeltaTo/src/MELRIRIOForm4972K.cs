@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // the values currently typed.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormNameDesc = "";
                         string strFieldNameDesc = "";
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Saves before opening the dialog so pending edits are not lost when the screen
             // reloads afterwards.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormName = "";
                 string strFieldDesc = "";
