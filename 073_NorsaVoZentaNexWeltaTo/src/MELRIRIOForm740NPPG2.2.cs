@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 VerifyAndSaveCustomerInfo();
             }
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 var linkLabel = (LinkLabel)sender;
                 if (linkLabel.Tag.ToString().Trim() != "")
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     {
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strTableName;
                             string strKeyName;
