@@ -24,9 +24,10 @@ namespace NorsaVo.ZentaNex.WeltaTo {
         private void OverrideButtonClickTypeOne(Object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The override dialog opens only if mblnErrFlag is still false after
-            // VerifyAndSaveCustomerInfo runs. ResetAllErrProMsgs is what sets it back to false.
-            if (mblnErrFlag == false)
+            // The override dialog opens only if mblnErrFlag is still false, and the save threw
+            // nothing, after VerifyAndSaveCustomerInfo runs. ResetAllErrProMsgs is what sets the
+            // flag back to false.
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strUltraNetEntryTable = "";
                 string strUltraEntryFields = "";
