@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 VerifyAndSaveCustomerInfo();
             }
-            if (!(this.mblnErrFlag))
+            if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
             {
                 LinkLabel currentSelectedLinkLabel = (LinkLabel)sender;
                 // An empty tag means there is no target page, so the click does nothing.
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Current entries are saved before an override dialog opens, and a validation error
             // blocks the dialog.
             VerifyAndSaveCustomerInfo();
-            if (!(this.mblnErrFlag))
+            if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
             {
                 string mstrFormNumber = "";
                 string mstrFormPage = "";
