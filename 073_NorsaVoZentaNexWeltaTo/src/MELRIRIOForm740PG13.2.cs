@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // The page is saved first so the override dialog and the recalculation work from
             // stored values.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 var strFormNumber = "";
                 var strFormFieldName = "";
