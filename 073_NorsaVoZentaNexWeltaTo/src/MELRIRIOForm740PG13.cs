@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 VerifyAndSaveCustomerInfo();
             }
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel obj = (LinkLabel)sender;
                 // An empty or whitespace Tag means the link does nothing. The Tag must not be
