@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 VerifyAndSaveCustomerInfo();
             }
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnk = (LinkLabel)sender;
                 if (lnk.Tag.ToString().Trim() != "")
