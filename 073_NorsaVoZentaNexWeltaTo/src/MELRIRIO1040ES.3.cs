@@ -210,12 +210,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string StrhelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The active control's own Tag is used whenever it has a name. Convert.ToString
-                // turns a null Tag into an empty string, and in that case no help is shown. The
-                // parent's Tag is used only for an unnamed control.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used when it has a name and a Tag. Otherwise the
+                // parent's Tag is used; a null one gives no help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (StrhelpIndex != "")
@@ -296,9 +295,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string StrhelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (StrhelpIndex != "")
