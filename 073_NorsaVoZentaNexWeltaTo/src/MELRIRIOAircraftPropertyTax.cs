@@ -460,8 +460,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string helpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (helpIndex != "")
                 {
                     TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + helpIndex;
@@ -566,8 +566,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             String helpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (helpIndex != "")
                 {
                     DataTable dtHelpIndex = new DataTable();
