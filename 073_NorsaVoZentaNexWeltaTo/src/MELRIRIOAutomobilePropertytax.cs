@@ -805,11 +805,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name uses its own Tag even when that tag is blank. In
-                // that case strHelpFile stays empty and no help window opens.
-                if (ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag. Otherwise the parent's Tag is used; a
+                // null one leaves strHelpFile empty and no help window opens.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
