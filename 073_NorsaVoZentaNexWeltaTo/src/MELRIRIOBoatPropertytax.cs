@@ -658,10 +658,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // parent's Tag; keys separated by '#' are shown as several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name always uses its own Tag, even if that Tag is
-                // empty, so the parent's Tag is reached only for unnamed inner controls.
-                if (this.ActiveControl.Name != "") strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named control with a Tag uses its own Tag; unnamed inner controls, and named
+                // ones without a Tag, use the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
                 {
