@@ -677,9 +677,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // falls back to its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")
@@ -826,9 +826,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")
