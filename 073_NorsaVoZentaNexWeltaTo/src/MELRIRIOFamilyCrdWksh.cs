@@ -393,8 +393,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             // A named active control uses its own Tag as the help file name. Otherwise the
             // parent's Tag is used, as with an inner edit box.
-            if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         
             if (strHelpFileName != "")
             {
@@ -477,8 +477,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         string strHelpFileName = "";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         {
-            if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
             if (strHelpFileName != "")
             {
