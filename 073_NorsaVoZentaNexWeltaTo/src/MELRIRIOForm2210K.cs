@@ -339,9 +339,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tempFileName != "")
