@@ -568,9 +568,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -586,9 +586,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
