@@ -302,11 +302,10 @@ namespace NorsaVo.ZentaNex.WeltaTo {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                // A named active control always uses its own Tag. Convert.ToString turns a null
-                // Tag into an empty string, so the parent's Tag is consulted only for a control
-                // whose Name is empty.
-                if (this.ActiveControl.Name != "") strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control with a Tag uses its own Tag. Otherwise the parent's Tag
+                // is consulted; a null one gives no help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "") {
                     DataTable FlNmDT = new DataTable();
                     FlNmDT.Columns.Add("FileName");
