@@ -385,8 +385,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // parent's Tag is used, which covers the inner edit part of an editor.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFrmHelpKeyWord != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFrmHelpKeyWord;
@@ -503,8 +503,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFrmHelpKeyWord != "")
                 {
                     DataTable dtblHelp = new DataTable();
