@@ -490,14 +490,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void showHelpOnIndex()
         {
             String strHelpIndexCode = "";
-            // The control's own Tag is used when the control has a name. The parent's Tag is the
-            // fallback for unnamed inner parts. If that fallback runs with a null parent Tag,
-            // ToString throws.
+            // The control's own Tag is used when the control has a name and a Tag. The parent's
+            // Tag is the fallback, for unnamed inner parts too; a null one gives no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndexCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndexCode != "")
                 {
