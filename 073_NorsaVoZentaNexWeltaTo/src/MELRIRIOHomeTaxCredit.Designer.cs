@@ -451,10 +451,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strMessage != "")
 				{
@@ -525,10 +525,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 				{
-					if (this.ActiveControl.Name != "")
+					if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 						strMessage = Convert.ToString(this.ActiveControl.Tag).Trim();
 					else
-						if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+						if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 						strMessage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					if(strMessage != "")
 					{	
