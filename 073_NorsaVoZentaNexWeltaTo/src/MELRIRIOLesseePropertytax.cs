@@ -653,8 +653,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
                 // A control's Tag may hold several help file names separated by '#'. Each name
                 // becomes one row for the help viewer.
-                if (this.ActiveControl.Name != "") strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTemp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTemp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTemp != "")
                 {
                     DataTable dtHelpIDs = new DataTable();
