@@ -772,8 +772,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             String strHelpTags = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpTags = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpTags = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTags != "")
                 {
                     DataTable dt = new DataTable();
