@@ -379,12 +379,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             string strHelpId = "";
             // The help ID comes from the active control's Tag, or from its parent's Tag when the
-            // control has an empty Name. A null Tag converts to "" and no help is shown.
+            // control has an empty Name or no Tag. A null parent Tag shows no help.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
