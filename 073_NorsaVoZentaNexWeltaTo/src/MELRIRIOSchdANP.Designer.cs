@@ -328,9 +328,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			string HelpFile = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					HelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (HelpFile != "") {
@@ -422,9 +422,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			string HelpFile = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					HelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (HelpFile != "") {
