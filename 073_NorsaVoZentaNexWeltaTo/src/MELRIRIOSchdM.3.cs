@@ -504,8 +504,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 // A control with a name uses its own tag; an unnamed inner edit box falls back to
                 // its parent's tag.
-                if (this.ActiveControl.Name != "") strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strCtrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCtrlName != "")
                 {
