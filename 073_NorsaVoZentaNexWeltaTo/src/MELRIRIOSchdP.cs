@@ -822,9 +822,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			{
 				// Focus inside an editor can sit in an unnamed inner control, so the parent's Tag
 				// is used in that case.
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strSelectedControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strSelectedControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strSelectedControlTag != "")
 				{
@@ -1038,9 +1038,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			{
 				// Unnamed inner editor controls fall back to the parent's Tag, as in
 				// showHelpOnIndex.
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strSelectedControlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strSelectedControlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strSelectedControlTag != "")
 				{
