@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                 base.Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("ky", "ky_form_740ES", "ky_form_740ES_estwages", "1001", this.txtKyForm740EsEstwages);
             BraneNo.changeApprIfScracthPad("ky", "ky_form_740ES", "ky_form_740ES_taxableinc", "1001", this.txtKyForm740EsTaxableinc);
