@@ -449,9 +449,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 errReport.ShowDialog();
                 this.Dispose();
+                return;
 			}
 
-            // Runs after the values are loaded, even when the query failed. It changes a field's
+            // Runs after the values are loaded (a failed query returns above). It changes a field's
             // appearance when scratchpad detail exists for that column.
             BraneNo.changeApprIfScracthPad("ky", "ky_family_crd_wksh", "ky_familycrd_ln_c", "1001", txtKyFamilycrdLnC);
             BraneNo.changeApprIfScracthPad("ky", "ky_family_crd_wksh", "ky_familycrd_ln_d", "1001", txtKyFamilycrdLnD);
