@@ -442,6 +442,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objsenderrorreport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // show whether values are coming from the scratch pad or not
             BraneNo.changeApprIfScracthPad("ky", "ky_2210k",
