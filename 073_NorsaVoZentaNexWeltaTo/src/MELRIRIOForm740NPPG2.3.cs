@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.WeltaTo {
                 draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 sendErrorReport.ShowDialog();
                 Dispose();
+                return;
             }
             
             //Update indicators for overrides and scratchpads
