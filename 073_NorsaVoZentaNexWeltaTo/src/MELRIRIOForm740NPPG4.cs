@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia mdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 mdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             //Check to modify the textbox back colours
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_py_movexpinc_fed", "1001", txtKyPyMovexpincFed);
