@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia objErrorRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorRep.ShowDialog();
                 Dispose();
+                return;
             }
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_adj_gross_inc_b", "1001", this.txtKyAdjGrossIncB);
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_adj_gross_inc_a", "1001", this.txtKyAdjGrossIncA);
