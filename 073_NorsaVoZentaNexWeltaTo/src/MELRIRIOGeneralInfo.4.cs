@@ -316,12 +316,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             catch (Exception ex)
             {
-                // After the error report is shown, the control disposes itself. The fund defaults
-                // below still run.
+                // After the error report is shown, the control disposes itself and the load ends
+                // there.
                 draveLia loErrReport = new draveLia(BraneNo.gstrControlName,
                 BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 loErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             
             // CheckedIndex is -1 when the stored value matched no option. Index 2 is then used,
