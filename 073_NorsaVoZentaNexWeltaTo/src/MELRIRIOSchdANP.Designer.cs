@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			//_gstrState, _gstrTablename, _gstrFieldName, _gstrScreenid
