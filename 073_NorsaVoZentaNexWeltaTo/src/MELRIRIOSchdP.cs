@@ -992,6 +992,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				NorsaVo.TalviRel.draveLia objdraveLia=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,err.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			//changes the appearance of the fields that have scratchpad values
