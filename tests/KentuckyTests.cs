@@ -709,5 +709,19 @@ namespace NorsaVo.Tests
             Assert.Equal("", Stored("ky_2210_paydate_mon_a", "ky_2210k") + Stored("ky_2210_paydate_year_a", "ky_2210k"));
             frmMain.Dispose();
         }
+
+        /// <summary>Form 740-X on an amended copy of the sample: the interest line's scratch pad total shows on the page, and Save keeps it.</summary>
+        [Fact]
+        public void Form740XsInterestFromItsScratchPadShowsAndSaveKeepsIt()
+        {
+            Form frmMain = Open(mstrHub, SampleCopy("insert into auth_access where OtherSiteAmdInd='1'"));
+            OpenNode(frmMain, "740X");
+            Find<Control>(frmMain, "txtStateAmdExpln").Text = "Interest on the amount due";
+            KentuckyBusinessTests.OpenAndStore(frmMain, "txtKyComputeInterest", true, "75");
+            Assert.Equal(75, BraneNo.FormatAmount(Find<Control>(frmMain, "txtKyComputeInterest").Text));
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Assert.Equal(75, BraneNo.FormatAmount(Stored("ky_compute_interest", "amended_ky")));
+            frmMain.Dispose();
+        }
     }
 }
