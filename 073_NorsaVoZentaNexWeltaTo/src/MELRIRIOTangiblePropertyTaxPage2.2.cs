@@ -444,6 +444,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmMELRIRIOClassTypeComments objfrmMELRIRIOClassTypeComments = new frmMELRIRIOClassTypeComments("Add", "0");
             objfrmMELRIRIOClassTypeComments.ShowDialog();
+            objfrmMELRIRIOClassTypeComments.Dispose();
             // The summary grid is reloaded whether or not the dialog added anything, so it always
             // matches the stored comments.
             ReloadOTPSummary();
