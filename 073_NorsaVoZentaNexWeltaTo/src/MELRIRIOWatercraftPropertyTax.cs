@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (jalvotixUltraMaskedEdit.ButtonsRight.Count == 1 && jalvotixUltraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved first, so the scratch pad works on current data. It
-                    // opens only if the save set no error flag.
+                    // opens only if the save set no error flag and raised no exception.
                     VerifyAndSaveCustomerInfo();
                     if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
