@@ -445,8 +445,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             cboKy8863Stssn.Items.Clear();
             cboKy8863Stssn.Items.Add("");
-            string[] Ssn = new string[50];
             DataTable drc = XMLFormConnect.XMLQuery("select ky_8863_stssn from ky_sub_f8863");
+            string[] Ssn = new string[drc.Rows.Count];
             for (int j = 0; j < drc.Rows.Count; j++)
             {
                 Ssn[j] = drc.Rows[j]["ky_8863_stssn"].ToString().Trim();
