@@ -236,11 +236,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // controls whose own name is empty.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own tag even when that tag is null. In that case
-                // the key is empty and no help is shown.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag uses its own tag, else its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     btnName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     btnName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (btnName != "")
