@@ -516,13 +516,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void showHelpOnIndex()
         {
             string strHelpTag = "";
-            // A control with a non-empty Name uses its own Tag. Only an unnamed control, such as
-            // an editor's inner box, falls back to its parent's Tag.
+            // A control with a non-empty Name and a Tag uses its own Tag. An unnamed control, such
+            // as an editor's inner box, or an untagged one falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTag != "")
                 {
@@ -648,9 +648,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strHelpTag != "")
