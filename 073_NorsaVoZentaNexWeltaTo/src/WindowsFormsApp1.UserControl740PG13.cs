@@ -197,12 +197,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // '#'-separated tag opens several help entries; for example "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // With a named active control its own Tag is used even if it is null, which yields
-                // an empty string and no help.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag, else its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFile != "")
                 {
