@@ -611,9 +611,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // no name it comes from its parent's Tag instead. Several files are separated by '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")
