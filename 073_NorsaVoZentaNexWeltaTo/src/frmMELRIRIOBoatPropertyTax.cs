@@ -580,10 +580,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strContextTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strContextTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strContextTag != "")
 				{
