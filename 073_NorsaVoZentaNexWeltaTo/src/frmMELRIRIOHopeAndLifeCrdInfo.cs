@@ -604,9 +604,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpfilename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpfilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpfilename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpfilename != "")
                 {
