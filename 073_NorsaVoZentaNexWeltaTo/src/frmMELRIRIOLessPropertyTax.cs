@@ -736,9 +736,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // to the help form.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "")
                 {
