@@ -532,9 +532,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			// Several help files can be given in one Tag, separated by '#'.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
 			{
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     htmlHelpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     htmlHelpFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (htmlHelpFilename !="")
