@@ -961,9 +961,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // inner edit boxes. A '#' in the Tag gives several files, one row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTemp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTemp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTemp != "")
