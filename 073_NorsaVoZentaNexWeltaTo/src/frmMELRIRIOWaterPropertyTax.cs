@@ -344,9 +344,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpCode = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
