@@ -953,9 +953,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 // A control with a name uses its own tag. A nameless inner edit box falls back to
                 // its parent editor's tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strJALVOTIX_HLP_PATH = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strJALVOTIX_HLP_PATH = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strJALVOTIX_HLP_PATH != "")
