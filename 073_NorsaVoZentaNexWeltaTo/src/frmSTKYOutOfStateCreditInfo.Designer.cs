@@ -620,9 +620,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strinp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strinp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strinp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strinp != "")
