@@ -173,11 +173,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				NorsaVo.TalviRel.draveLia ofrmErrSend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,eJALVOTIXExp.Message.ToString());
 				ofrmErrSend.ShowDialog();	
 				this.Dispose();
+				return;
 			}
 
-            // These marks run after the try block, so they run even when the load failed and the
-            // control was disposed. Each call passes the state prefix, the table, the column and
-            // "1001" together with the box that shows that column.
+            // These marks run after a successful load. Each call passes the state prefix, the
+            // table, the column and "1001" together with the box that shows that column.
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ky", "ky_tang_prop_tax", "ky_schA_org_costI", "1001", this.txtKySchAOrgCostI);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ky", "ky_tang_prop_tax", "ky_schA_org_costII", "1001", this.txtKySchAOrgCostII);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ky", "ky_tang_prop_tax", "ky_schA_org_costIII", "1001", this.txtKySchAOrgCostIII);
