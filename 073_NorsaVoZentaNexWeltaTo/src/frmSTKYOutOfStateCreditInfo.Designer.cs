@@ -582,6 +582,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     TalviRel.draveLia SndErrReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                     SndErrReport.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 TalviRel.BraneNo.changeApprIfScracthPad("ky", "ky_other_state", "ky_other_adjgamloss", mstrRecordID, txtKyOtherAdjgamloss);
