@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 			VerifyAndSaveCustomerInfo();
 
-			if (!(mblnErrFlag))
+			if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
 			{
 				LinkLabel oLink = (System.Windows.Forms.LinkLabel) sender;
 
