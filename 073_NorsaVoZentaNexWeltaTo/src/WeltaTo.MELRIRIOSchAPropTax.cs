@@ -569,8 +569,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
         //OLTResetScreen_ContextMenu
         private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            // Reset reloads the stored values, which only happens in EDIT mode; a record that was
-            // never saved is left as it is.
+            // Reset reloads the stored values in EDIT mode; a record that was never saved is
+            // cleared.
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
