@@ -333,6 +333,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
