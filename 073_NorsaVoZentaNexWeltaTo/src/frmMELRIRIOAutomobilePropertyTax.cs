@@ -636,11 +636,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
         }
         /// <summary>
-        /// Reset reloads the stored values, which only has an effect in EDIT mode; in ADD mode
-        /// nothing is cleared.
+        /// Reset reloads the stored values in EDIT mode; in ADD mode it clears the screen.
         /// </summary>
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (this.mstrAction.ToUpper() != "EDIT")
+                this.ClearInputScreen();
             this.LoadStoredValues();
         }
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
