@@ -566,8 +566,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         *---------------------------------------------------------------------------------------------*/
         private void LoadStoredValues()
         {
-            // Stored values are loaded only for EDIT. For ADD, and for a reset on an unsaved ADD
-            // dialog, the fields are left as they are.
+            // Stored values are loaded only for EDIT. For ADD the fields are left as they are (a
+            // reset clears them first).
             if (mstrAction.ToUpper() == "EDIT")
             {
                 // Fields are cleared before loading, so a missing row leaves an empty form rather
@@ -688,7 +688,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // A reset reloads the saved record, which discards unsaved edits for an existing
-            // record.
+            // record, and clears an unsaved ADD dialog.
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
