@@ -631,6 +631,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
