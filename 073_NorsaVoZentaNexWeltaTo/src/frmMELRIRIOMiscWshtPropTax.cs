@@ -562,6 +562,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 		private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
 		{
+			if (mstrAction.ToUpper() != "EDIT")
+				ClearInputScreen();
 			LoadStoredValues();
 		}
 
