@@ -576,10 +576,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
 
         /// <summary>
-        /// Reset re-reads the stored record, which only changes anything in EDIT mode.
+        /// Reset re-reads the stored record in EDIT mode and clears the screen in ADD mode.
         /// </summary>
         private void OLTResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
