@@ -989,11 +989,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
 
         /// <summary>
-        /// Reset reloads from stored data rather than clearing, so on an ADD screen nothing
-        /// changes.
+        /// Reset reloads from stored data in EDIT mode; on an ADD screen it clears the entries.
         /// </summary>
         void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
