@@ -648,6 +648,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
+            if (this.mstrAction.ToUpper() != "EDIT")
+                this.ClearInputScreen();
             this.LoadStoredValues();
         }
 
