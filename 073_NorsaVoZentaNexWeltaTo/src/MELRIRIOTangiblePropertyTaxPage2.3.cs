@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmMELRIRIOClassTypeComments FrmClassComments = new frmMELRIRIOClassTypeComments("Edit", dgvOTPComments.SelectedRows[0].Cells["OTPID"].Value.ToString());
                 FrmClassComments.ShowDialog();
+                FrmClassComments.Dispose();
                 ReloadOTPSummary();
                 if(BraneNo.gblnCanCallStateCalcInTabChange)
                 {
