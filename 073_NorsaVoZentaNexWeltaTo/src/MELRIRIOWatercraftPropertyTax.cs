@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // display.
                 txtKyWaterNaicsBusiType.Text = objBusiInfo.SelectMainBusi.Replace("[:COMMA:]", ",");
             }
+            objBusiInfo.Dispose();
         }
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
@@ -372,6 +373,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmMELRIRIOWaterPropertyTax objfrmWatercraftPropertyTax = new frmMELRIRIOWaterPropertyTax("Add", "0");            
             objfrmWatercraftPropertyTax.ShowDialog();
+            objfrmWatercraftPropertyTax.Dispose();
             ReloadTPSummary();
 
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -391,6 +393,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // selection.
                 frmMELRIRIOWaterPropertyTax objfrmWatercraftPropertyTax = new frmMELRIRIOWaterPropertyTax("Edit",  dgvWaterAsstmnt.SelectedRows[0].Cells["WATERCRFTID"].Value.ToString());
                 objfrmWatercraftPropertyTax.ShowDialog();
+                objfrmWatercraftPropertyTax.Dispose();
                 ReloadTPSummary();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
