@@ -725,6 +725,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             txtKyConsignCity.Text = myCityList.ZipValue.ToString();
                         }
+                        myCityList.Dispose();
                     }
                     else
                         txtKyConsignCity.Text = dtCityStateInfo.Rows[0]["city"].ToString();
