@@ -795,6 +795,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             this.txtLessCity.Text = CityZip.ZipValue.ToString();
                         }
+                        CityZip.Dispose();
                     }
                     else
                         this.txtLessCity.Text = dtZipInfo.Rows[0]["city"].ToString();
