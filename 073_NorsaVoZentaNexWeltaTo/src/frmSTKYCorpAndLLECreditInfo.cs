@@ -1034,6 +1034,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             this.txtCity.Text = f2s.ZipValue.ToString();
                         }
+                        f2s.Dispose();
                     }
                     else
                         this.txtCity.Text = dtResData.Rows[0]["city"].ToString();
