@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmMELRIRIOOverride objOvr = new frmMELRIRIOOverride(tmpParentTitle, tmpFieldTitle, tmpTableName, tmpFieldName, tmpRecordID);
                 objOvr.ShowDialog();
+                objOvr.Dispose();
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
