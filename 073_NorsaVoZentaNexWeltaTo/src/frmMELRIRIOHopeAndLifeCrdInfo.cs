@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 
-            if (cboKy8863Stssn.SelectedIndex < 0)
+            if (cboKy8863Stssn.SelectedIndex < 1)
             {
                 errproSTKY.SetError(cboKy8863Stssn, "Please select any one of the student name and SSN");
                 cboKy8863Stssn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
