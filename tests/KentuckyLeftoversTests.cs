@@ -225,5 +225,49 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AutomobileAndBoatDialogsRefuseTheBlankYear()
+        {
+            // The year list's first entry is blank: saving with it chosen keeps the dialog open and writes no row; a year then saves.
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strDialog in new[] { "KYAUTOMOBILE:Automobile:ky_form_automobile:Auto:VehicleIDNum", "KYBOATDEALER:Boat:ky_form_boat:Boat:HullNum" })
+            {
+                string[] strParts = strDialog.Split(':');
+                OpenNode(frmMain, "NorsaVo.ZentaNex.WeltaTo.MELRIRIO", strParts[0]);
+                int intRows = XMLFormConnect.XMLQuery("select " + strParts[2] + "ID from " + strParts[2]).Rows.Count;
+                bool blnRefused = false;
+                Timer tmrDialog = new Timer { Interval = 200 };
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmMELRIRIO" + strParts[1] + "PropertyTax" && f.Visible);
+                    if (frmDialog != null)
+                    {
+                        UltraComboEditor cboYear = (UltraComboEditor)Find(frmDialog, "cboKy" + strParts[3] + "Year");
+                        cboYear.SelectedIndex = 0;
+                        foreach (string strField in new[] { "Make", "Model", strParts[4], "Nada" })
+                        {
+                            Find(frmDialog, "txtKy" + strParts[3] + strField).Text = "1500";
+                        }
+                        Save(frmDialog);
+                        blnRefused = frmDialog.Visible && XMLFormConnect.XMLQuery("select " + strParts[2] + "ID from " + strParts[2]).Rows.Count == intRows;
+                        cboYear.SelectedIndex = 1;
+                        Save(frmDialog);
+                    }
+                };
+                tmrDialog.Start();
+                Control cmdAdd = Find(Find(frmMain, "MELRIRIO" + strParts[1] + "Propertytax"), "cmdSubAdd");
+                cmdAdd.GetType().GetMethod("PerformClick").Invoke(cmdAdd, null);
+                tmrDialog.Stop();
+                Assert.True(blnRefused, strParts[1]);
+                Assert.Equal(new[] { BraneNo.TaxYear.ToString() }, XMLFormConnect.XMLQuery("select ky_" + strParts[3].ToLower() + "_year from " + strParts[2]).Rows.Cast<DataRow>().Skip(intRows).Select(r => r[0].ToString()));
+            }
+            frmMain.Dispose();
+        }
     }
 }
