@@ -1421,16 +1421,19 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			ApplicationBusyThread.Abort();
 		}
 
+		Font mfntNodeRegular = new Font("Arial",9,FontStyle.Regular);
+		Font mfntNodeBold = new Font("Arial",9,FontStyle.Bold);
+
 		/// <summary>
 		/// Resets every top node to regular font, then bolds those whose tag is in the filed-node
-		/// list and paints the current selection again. Each node gets a new Font object on every
-		/// call.
+		/// list and paints the current selection again. All nodes share the same regular and bold
+		/// Font objects.
 		/// </summary>
 		void LoadFiledTvwNodes()
 		{
 			for(int i=0;i<tvwAllForms.Nodes.Count;i++)
 			{
-				tvwAllForms.Nodes[i].NodeFont = new Font("Arial",9,FontStyle.Regular);
+				tvwAllForms.Nodes[i].NodeFont = mfntNodeRegular;
 			}
 
 			EvlaRelFiledFormsList objSTTMP = new EvlaRelFiledFormsList();
@@ -1444,7 +1447,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					{
 						if(tvwAllForms.Nodes[i].Tag.ToString().ToUpper().Trim()==dtFiledNode.Rows[n]["TagValue"].ToString().ToUpper().Trim())
 						{
-							tvwAllForms.Nodes[i].NodeFont = new Font("Arial",9,FontStyle.Bold);
+							tvwAllForms.Nodes[i].NodeFont = mfntNodeBold;
 						}
 					}
 				}
