@@ -632,7 +632,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             }
             // reload the values in the datagridview since values have been updated
             ReloadAdditionSummary();
-            if(BraneNo.gblnCanCallStateCalcInTabChange)
+            if(BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed)
             {
                 // call method to calculate state
                 CalculateRefundMeter();
@@ -654,7 +654,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 }
                 // reload the values in the datagridview since values have been refreshed
                 ReloadAdditionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange)
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed)
                 {
                     // call method to calculate state
                     CalculateRefundMeter();
