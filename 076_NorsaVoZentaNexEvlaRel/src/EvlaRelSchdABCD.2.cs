@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleB frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleB("Edit", dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString());
                 frmObj.ShowDialog();
                 ReloadAdditionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Add", "0", "Explanation of interest and taxes");
             frmObj.ShowDialog();
             ReloadIncomeBookSummary();
-            if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+            if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
                 CalculateRefundMeter();  //done for jan 12th ,2012
             }
@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
                 ReloadIncomeBookSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -154,7 +154,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_multi_entry where la_pship_multi_entryID=" + dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_multi_entry' & parent_id=" + dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString() + "");
                     ReloadIncomeBookSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -189,7 +190,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
                 ReloadIncomeBookSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -217,7 +218,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Add", "0", "Gain from sale of capital assets");
             frmObj.ShowDialog();
             ReloadDeductionSummary();
-            if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+            if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
                 CalculateRefundMeter();  //done for jan 12th ,2012
             }
@@ -247,7 +248,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
                 ReloadDeductionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -275,7 +276,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_schd_de where la_pship_schd_deID=" + dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_schd_de' & parent_id=" + dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString() + "");
                     ReloadDeductionSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -310,7 +312,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
                 ReloadDeductionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
