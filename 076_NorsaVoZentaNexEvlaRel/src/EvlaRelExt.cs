@@ -102,8 +102,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 // A control with any non-empty Name takes its own Tag even when that Tag is null,
                 // which gives an empty string and so no help. The parent's Tag is only consulted
                 // for unnamed controls.
-                if (ActiveControl.Name != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strPRONextUserCtrlName = Convert.ToString(ActiveControl.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strPRONextUserCtrlName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strPRONextUserCtrlName;
@@ -340,8 +340,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string strPRONextUserCtrlName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strPRONextUserCtrlName = Convert.ToString(ActiveControl.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strPRONextUserCtrlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strPRONextUserCtrlName != "")
                 {
