@@ -298,9 +298,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // parent's Tag is used only when the active control has no name.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((strHelp != ""))
                 {
@@ -783,9 +783,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string strHelp = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((strHelp != ""))
                 {
