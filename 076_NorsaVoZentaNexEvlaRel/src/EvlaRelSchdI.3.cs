@@ -589,9 +589,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // for unnamed controls, such as an editor's inner text box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strText != "")
                 {
