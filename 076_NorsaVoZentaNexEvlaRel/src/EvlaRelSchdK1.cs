@@ -703,8 +703,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			{
 				// A named control supplies its own Tag. An unnamed inner edit part falls back to
 				// its parent's Tag.
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
@@ -722,8 +722,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			string strValue="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
@@ -903,8 +903,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			string strValue="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
