@@ -452,8 +452,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 // A control with a non-empty name always uses its own Tag, even when that Tag is
                 // null or empty. Only the Name, Address and Percentage fields carry a help tag
                 // here; the FEIN tag is "", so no help opens for it.
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
                     DataTable dtFileName = new DataTable();
@@ -500,8 +500,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strFileName != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP" + "#" + strFileName;
