@@ -906,9 +906,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strParentHelpFiles = this.ActiveControl.Tag.ToString().Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strParentHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
             }
             if (strParentHelpFiles != "")
