@@ -904,8 +904,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// to the help form.
 			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="") strFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="") strFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag !=null) strFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="") strFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFileName !="")
 				{
