@@ -697,9 +697,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // no name. A '#'-separated Tag becomes one help entry for each part.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCompControls = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCompControls = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strCompControls!="")
                 {
