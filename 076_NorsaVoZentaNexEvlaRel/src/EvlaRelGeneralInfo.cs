@@ -744,19 +744,19 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     {
                         // PageUp and PageDown scroll the screen by 50 px, and only while the inner
                         // edit box of an UltraTextEditor has focus.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so the value is negated first. A read of Y = -120 sets
                                 // 170 on PageDown and 70 on PageUp.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
