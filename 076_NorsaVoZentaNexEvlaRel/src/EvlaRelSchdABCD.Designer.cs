@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						//'=====================This to verify the correctness of data before opening the ScratchPad======================
 						//'making the save
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag)
+						if (!mblnErrFlag && !mblnIsExceptionThrown)
 						{
 							string sctPadstrID = "";
 							string sctPadConstrField = "";
