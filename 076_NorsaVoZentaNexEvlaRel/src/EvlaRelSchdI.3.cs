@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // Values are saved first so that the override dialog and the reload that follows work
             // from what is on screen. If validation fails, nothing else happens.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strGrpName = "";
                 string strUpdateCntrlName = "";
