@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// error flag, the scratchpad is not shown.
 					VerifyAndSaveCustomerInfo();
 					
-					if (mblnErrFlag == false)
+					if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 					{
 						string sttable = "";
 						string stfield = "";
