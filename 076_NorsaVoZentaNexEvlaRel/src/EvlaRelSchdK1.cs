@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// The current entries are saved first, so the override form works on stored values.
 			// Nothing opens if validation sets the error flag.
 			VerifyAndSaveCustomerInfo();
-			if(this.mblnErrFlag == false)
+			if(this.mblnErrFlag == false && mblnIsExceptionThrown==false)
 			{
 				string strTableKey="";
 				string strDisplayText="";
