@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// The record is saved before the scratch pad opens, so in ADD mode a row and
 					// its ID exist to pass on. If validation fails, the scratch pad does not open.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strScrStrForm="";
 						string strScrCtrlForm="";
