@@ -119,9 +119,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     strSql += ",la_pship_accno='" + txtACCNo.Text + "'";
                     strSql += ",la_pship_records='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtLaPshipRecords.Text) + "'";
                     strSql += ",la_pship_locate='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtLaPshipLocate.Text) + "'";
-                    strSql += ",la_pship_month_org='" + cboMonth.Value + "'";
-                    strSql += ",la_pship_day_org='" + cboDay.Value + "'";
-                    strSql += ",la_pship_year_org='" + cboYear.Value + "'";
+                    strSql += ",la_pship_month_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMonth.Value)) + "'";
+                    strSql += ",la_pship_day_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboDay.Value)) + "'";
+                    strSql += ",la_pship_year_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboYear.Value)) + "'";
 
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSql);
 
