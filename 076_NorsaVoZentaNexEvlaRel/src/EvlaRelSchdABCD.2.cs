@@ -480,9 +480,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     strQueryClause = strQueryClause + ",la_pship_total_cost='" + txtLaPshipTotalCost.Text + "'";
                     strQueryClause = strQueryClause + ",la_pship_tot_mrkt_vali='" + txtLaPshipTotMrktVali.Text + "'";
                     strQueryClause = strQueryClause + ",la_pship_invent_vali_ind='" + rdoLaPshipInventValiInd.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_month_closing='" + cboLaPshipMonthClosing.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_day_closing='" + cboLaPshipDayClosing.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_year_closing='" + cboLaPshipYearClosing.Value + "'";
+                    strQueryClause = strQueryClause + ",la_pship_month_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipMonthClosing.Value)) + "'";
+                    strQueryClause = strQueryClause + ",la_pship_day_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipDayClosing.Value)) + "'";
+                    strQueryClause = strQueryClause + ",la_pship_year_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipYearClosing.Value)) + "'";
 
                     TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
 
