@@ -633,6 +633,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     draveLia obdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     obdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
             // Runs for ADD and EDIT alike, using whatever mstrRecordID holds at this point.
