@@ -832,6 +832,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					draveLia frmSendReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					frmSendReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 			}
             // After loading, each amount field's appearance is updated from its scratch-pad
