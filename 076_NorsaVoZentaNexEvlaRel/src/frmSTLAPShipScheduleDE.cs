@@ -836,6 +836,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,exp.Message.ToString());
 					frmSndErrRpt.ShowDialog();
 					this.Dispose();
+					return;
 				}
 			}
 			// The scratch-pad appearance is applied to each amount field in both modes. In ADD
