@@ -663,6 +663,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     // A read failure disposes the form right away. The constructor still goes on
                     // to wire events on the disposed instance.
                     this.Dispose();
+                    return;
                 }
             }
             // Scratch pad appearance is applied after the values load, for the five amount fields
