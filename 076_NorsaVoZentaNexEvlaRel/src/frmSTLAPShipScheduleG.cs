@@ -646,6 +646,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     NorsaVo.TalviRel.draveLia sen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     sen.ShowDialog();
                     base.Dispose();
+                    return;
                 }
             }
             // Only the three fields with scratch buttons are checked. This runs for ADD as well,
