@@ -360,6 +360,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     else objDataTable.Rows.Add(strPRONextUserCtrlName);
                     frmHelpShow objHelpShow = new frmHelpShow("LA", objDataTable);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
