@@ -807,6 +807,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
                     NorsaVo.TalviRel.frmHelpShow jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow("LA", dtHelpInfo);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
 
                 }
 
