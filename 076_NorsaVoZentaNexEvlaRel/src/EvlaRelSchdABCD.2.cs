@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleB frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleB("Edit", dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString());
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadAdditionSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
@@ -95,6 +96,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
             ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Add", "0", "Explanation of interest and taxes");
             frmObj.ShowDialog();
+            frmObj.Dispose();
             ReloadIncomeBookSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
@@ -125,6 +127,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadIncomeBookSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
@@ -189,6 +192,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadIncomeBookSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
@@ -217,6 +221,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Add", "0", "Gain from sale of capital assets");
             frmObj.ShowDialog();
+            frmObj.Dispose();
             ReloadDeductionSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
@@ -247,6 +252,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadDeductionSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
@@ -311,6 +317,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadDeductionSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
