@@ -139,6 +139,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					}
 					frmHelpShow jalvotixHelpForm = new frmHelpShow("LA",dtHelpPageDisplay);
 					jalvotixHelpForm.ShowDialog();
+					jalvotixHelpForm.Dispose();
 				}
 			}
 		}
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 								this.CalculateRefundMeter();
 								this.LoadStoredValues();
 							}
+							jalvotixSctPadfrm.Dispose();
 						}
 					}
 				}
