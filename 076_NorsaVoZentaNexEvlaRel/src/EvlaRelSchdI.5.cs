@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// When no file name is found, no help window opens.
 					frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("LA", tblHelpFile);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -328,6 +329,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmScrPad.Dispose();
 					}
 				}
 			}
