@@ -743,6 +743,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					}
 					frmHelpShow ofhHelpShow=new frmHelpShow("LA",dt);
 					ofhHelpShow.ShowDialog();
+					ofhHelpShow.Dispose();
 				}
 
 			}
@@ -922,6 +923,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					}
 					frmHelpShow ofhHelpShow=new frmHelpShow("LA",dt);
 					ofhHelpShow.ShowDialog();
+					ofhHelpShow.Dispose();
 				}
 
 			}
