@@ -694,6 +694,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
                     frmHelpShow obfrmHelpShow = new frmHelpShow("LA", dtHelpFileName);
                     obfrmHelpShow.ShowDialog();
+                    obfrmHelpShow.Dispose();
                 }
             }
 
@@ -738,6 +739,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+                        obfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
