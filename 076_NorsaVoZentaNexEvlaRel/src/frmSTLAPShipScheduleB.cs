@@ -927,6 +927,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 else dtHelpData.Rows.Add(new object[] { strParentHelpFiles });
                 frmHelpShow frmHelp = new frmHelpShow("LA", dtHelpData);
                 frmHelp.ShowDialog();
+                frmHelp.Dispose();
             }
         }
 
@@ -991,6 +992,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 							LoadStoredValues();
 							
 						}
+						frmscratchPad.Dispose();
 					}
 				}
 			}
