@@ -926,6 +926,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
 					frmHelpShow frmHelp =new frmHelpShow("LA",dtHelpFile);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -977,6 +978,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+						frmScratchPad.Dispose();
 					}
 				}
 			}
