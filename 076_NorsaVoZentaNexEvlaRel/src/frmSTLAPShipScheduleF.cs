@@ -747,6 +747,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
                     frmCalcDetailPop = new frmHelpShow("LA", dtHelpTable);
                     frmCalcDetailPop.ShowDialog();
+                    frmCalcDetailPop.Dispose();
                 }
             }
         }
@@ -801,6 +802,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                            LoadStoredValues();
                         }
+                        frmSTLASCorpScratchPad.Dispose();
                     }
                 }
             }
