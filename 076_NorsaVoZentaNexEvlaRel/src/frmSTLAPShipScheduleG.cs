@@ -718,6 +718,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         dtHelpNames.Rows.Add(strCompControls);
                     frmHelpShow hlp = new frmHelpShow("LA", dtHelpNames);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
     
             }
@@ -760,6 +761,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+                        scrat.Dispose();
                     }
                 }
             }
