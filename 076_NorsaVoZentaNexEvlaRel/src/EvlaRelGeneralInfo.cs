@@ -430,13 +430,11 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 cboMonth.Items.Add(i.ToString("0#"));
             }
 
-            cboDay.Items.Add("");
             for (int i = 1; i < 32; i++)
             {
                 cboDay.Items.Add(i.ToString("0#"));
             }
 
-            cboYear.Items.Add("");
             // Years run downward from TaxYear to 2000 and are added as ints, not strings, with the
             // newest year first.
             for (int i = NorsaVo.TalviRel.BraneNo.TaxYear; i >= 2000; i--)
