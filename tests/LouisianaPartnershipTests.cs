@@ -203,5 +203,32 @@ namespace NorsaVo.Tests
             Assert.Equal("70000", XMLFormConnect.XMLQuery("select la_pship_total_cost from la_pship_schd_a").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedule B's Add saved with repairs and no explanation names the repairs explanation as missing.</summary>
+        [Fact]
+        public void ScheduleBsRepairsWithoutAnExplanationAskForTheRepairsExplanation()
+        {
+            string strReturn = "LaTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "LA565SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EvlaRel.EvlaRel", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // The dialog Schedule A-D's Add opens, shown here without its modal loop.
+            Form frmScheduleB = new NorsaVo.ZentaNex.EvlaRel.frmSTLAPShipScheduleB("Add", "0");
+            frmScheduleB.Show();
+            Application.DoEvents();
+            Find<Control>(frmScheduleB, "txtLaPshipLocProp").Text = "Shreveport shop";
+            Find<Control>(frmScheduleB, "txtLaPshipRepairs").Text = "500";
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmScheduleB, "cmdSave")).PerformClick();
+            ErrorProvider errproScheduleB = (ErrorProvider)frmScheduleB.GetType().GetField("errproSTLASCorp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frmScheduleB);
+            Assert.Equal("Please enter the Explanation for Repairs", errproScheduleB.GetError(Find<Control>(frmScheduleB, "txtExpRepairs")));
+            frmScheduleB.Dispose();
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+        }
     }
 }
