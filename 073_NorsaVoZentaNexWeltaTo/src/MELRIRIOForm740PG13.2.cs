@@ -281,13 +281,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
         void showHelpOnIndex()
         {
             var strControlName = "";
-            // A control with a non-empty Name uses its own Tag. Otherwise its parent's Tag is
-            // used. If the resulting name is empty, nothing happens.
+            // A control with a non-empty Name and a Tag uses its own Tag. Otherwise its parent's
+            // Tag is used. If the resulting name is empty, nothing happens.
             if (ActiveControl.Tag != null || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strControlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if ((ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strControlName != "")
