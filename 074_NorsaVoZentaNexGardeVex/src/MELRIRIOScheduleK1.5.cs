@@ -263,15 +263,15 @@ namespace NorsaVo.ZentaNex.GardeVex {
                                 if (e.KeyCode == Keys.Next)
                                 {
                                     // AutoScrollPosition reads back as negative offsets but must
-                                    // be set with positive ones, so Y is negated before stepping
+                                    // be set with positive ones, so X and Y are negated, Y before stepping
                                     // 50 pixels. Scrolled 200 down, the getter gives -200 and Page
                                     // Down sets 250.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                                     e.Handled = true;
                                 }
                         }
