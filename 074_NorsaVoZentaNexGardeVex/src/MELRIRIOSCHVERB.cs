@@ -220,7 +220,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 //Show Error Message
                 TalviRel.draveLia OLTErrorReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 OLTErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void AfterInfraTextBoxLeaveVerify(object sender, EventArgs e)
