@@ -953,7 +953,8 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                 draveLia messageBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expException.Message.ToString());
                 messageBox.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             ReloadSchBIoSummary();
         }
