@@ -741,7 +741,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia objSendErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             ReloadCELLSummary();
