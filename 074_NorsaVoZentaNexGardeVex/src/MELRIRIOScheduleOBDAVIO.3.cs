@@ -172,7 +172,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 msg.ShowDialog();
                 // Modal dialog first, then dispose, so the user reads the report before the
                 // hosting form closes.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             // Outside the try, so the summary refresh runs after a successful load and after the
             // error path alike, and it uses whatever values the fields hold at that point.
