@@ -924,7 +924,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit obj = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (obj.ButtonsRight.Count == 1)
@@ -936,7 +936,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit obj = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (obj.ButtonsRight.Count == 1)
