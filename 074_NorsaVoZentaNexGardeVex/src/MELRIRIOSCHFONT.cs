@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         /// </summary>
 		private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
 		{
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
 				UltraMaskedEdit txtKYTarget = (UltraMaskedEdit)this.ActiveControl;
 				if(txtKYTarget.ButtonsRight.Count == 1)
