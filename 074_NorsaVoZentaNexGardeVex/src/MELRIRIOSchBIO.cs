@@ -1086,7 +1086,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraWinMaskedEdit.UltraMaskedEdit txtTest = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (txtTest.ButtonsRight.Count == 1)
@@ -1098,7 +1098,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
 
                 UltraWinMaskedEdit.UltraMaskedEdit txtTest = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
