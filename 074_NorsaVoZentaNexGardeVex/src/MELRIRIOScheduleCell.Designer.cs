@@ -837,7 +837,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
                 if (txtCtrl.ButtonsRight.Count == 1)
@@ -848,7 +848,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
                 if (txtCtrl.ButtonsRight.Count == 1)
