@@ -1071,7 +1071,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") != true)
+            if (this.ActiveControl == null || this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") != true)
                 return;
 
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit udtxtTemp = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl));
