@@ -1446,7 +1446,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit mskCtl = (UltraMaskedEdit)this.ActiveControl;
 
@@ -1461,7 +1461,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit mskCtl = (UltraMaskedEdit)this.ActiveControl;
 
