@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit l_lmedOverDoneOn = (UltraMaskedEdit)ActiveControl;
                 // Only editors with exactly one right-side button take an override. The
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit l_lmedOverDoneOn = (UltraMaskedEdit)ActiveControl;
                 if (l_lmedOverDoneOn.ButtonsRight.Count == 1)
