@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // Only masked editors with exactly one right-side button are treated as
                 // overridable. Any other control is ignored without a message.
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // This is the same overridable-editor test as in the override handler, so
                 // cancelling is offered only where an override can be started.
