@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia jalvotixError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixError.ShowDialog();
                     this.Dispose();
