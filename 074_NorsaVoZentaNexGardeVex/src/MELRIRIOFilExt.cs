@@ -772,6 +772,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // Blocks the reload in cmdSave_Click. The control is being disposed, and
                     // touching its child controls afterwards would fail.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorReport.ShowDialog();
                     // The Disposed handler still writes memory to file, so any rows updated before
