@@ -570,6 +570,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // This flag stops cmdSave_Click from reloading a screen that is being
                     // disposed.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
                     // After an error is reported, the screen disposes itself. That also runs the
