@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     //Show Error Message
                     TalviRel.draveLia OLTErrorReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     OLTErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.ParentForm.Dispose();
                 }
             }
