@@ -671,6 +671,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception expException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia messageBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expException.Message.ToString());
                     messageBox.ShowDialog();
