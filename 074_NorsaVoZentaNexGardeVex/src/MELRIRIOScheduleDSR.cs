@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     NorsaVo.TalviRel.draveLia oJALVOTIXErr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     oJALVOTIXErr.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
 
