@@ -892,6 +892,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // Set once and never cleared in this control, so later saves never
                     // recalculate.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                     objdraveLia.ShowDialog();
                     // After the error report this control disposes itself, which also flushes
