@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception exception)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     this.ParentForm.Dispose();
                 }
