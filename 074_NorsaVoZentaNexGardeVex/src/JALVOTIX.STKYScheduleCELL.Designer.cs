@@ -343,8 +343,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             // ListofDates
             // 
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle6.Format = "C2";
-            dataGridViewCellStyle6.NullValue = "0.00";
+            dataGridViewCellStyle6.Format = "";
+            dataGridViewCellStyle6.NullValue = "";
             this.ListofDates.DefaultCellStyle = dataGridViewCellStyle6;
             this.ListofDates.HeaderText = "List of Dates";
             this.ListofDates.Name = "ListofDates";
