@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 			this.lblKySk1PropDistribut.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.lblKySk1PropDistribut.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblKySk1PropDistribut.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(18)))), ((int)(((byte)(80)))));
-			this.lblKySk1PropDistribut.Location = new System.Drawing.Point(28, 1155);
+			this.lblKySk1PropDistribut.Location = new System.Drawing.Point(28, 1134);
 			this.lblKySk1PropDistribut.Name = "lblKySk1PropDistribut";
 			this.lblKySk1PropDistribut.Size = new System.Drawing.Size(36, 14);
 			this.lblKySk1PropDistribut.TabIndex = 42253143;
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 			this.label167.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.label135.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.label135.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label135.Location = new System.Drawing.Point(70, 1155);
+			this.label135.Location = new System.Drawing.Point(70, 1134);
 			this.label135.Name = "label135";
 			this.label135.Size = new System.Drawing.Size(399, 14);
 			this.label135.TabIndex = 42253118;
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 			this.label135.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.label136.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
 			this.label136.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label136.Location = new System.Drawing.Point(465, 1155);
+			this.label136.Location = new System.Drawing.Point(465, 1134);
 			this.label136.Name = "label136";
 			this.label136.Size = new System.Drawing.Size(10, 14);
 			this.label136.TabIndex = 42253100;
