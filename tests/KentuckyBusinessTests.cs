@@ -397,5 +397,34 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "MELRIRIOScheduleOBDAVIO" }, Find<SplitContainer>(frmMain, "SplitNaviInput").Panel2.Controls.Cast<Control>().Select(ctl => ctl.GetType().Name));
             frmMain.Dispose();
         }
+
+        /// <summary>KY 720 banking information on a return with no payment due leaves the withdrawal date closed, so a save asks for none.</summary>
+        [Fact]
+        public void BankInfoWithNoPaymentDueLeavesTheWithdrawalDateClosed()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "BANKINFO");
+            Assert.Equal(0, BraneNo.FormatAmount(Stored("ky_720_total_payment", "ky_ccorp_frm720")));
+            Assert.False(Find<Control>(frmMain, "cboKYPaymentMonth").Enabled);
+            frmMain.Dispose();
+        }
+
+        /// <summary>KY Schedule ETH's amount boxes stand in a panel of its group box: one left empty shows 0.00 again.</summary>
+        [Fact]
+        public void ScheduleEthAmountLeftEmptyShowsZeroAgain()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KYSCHETH");
+            Control txtLlet = Find<Control>(frmMain, "txtKyEthLletCrdt");
+            txtLlet.Select();
+            Application.DoEvents();
+            txtLlet.Text = "";
+            Find<Control>(frmMain, "txtKyEthCorIncTaxCrd").Select();
+            Application.DoEvents();
+            Assert.Equal("0.00", txtLlet.Text);
+            frmMain.Dispose();
+        }
     }
 }
