@@ -1230,8 +1230,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             {
                 // A named control uses its own Tag. An unnamed inner editor falls back to its
                 // parent's Tag.
-                if (this.ActiveControl.Name != "") strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strValue != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strValue;
@@ -1252,8 +1252,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             //Intialize Users Ctrl
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strValue != "")
                 {
                     DataTable dtbl = new DataTable();
