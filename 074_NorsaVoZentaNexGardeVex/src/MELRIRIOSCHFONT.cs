@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 			{
 				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strHelpFileName != "")
 				{
