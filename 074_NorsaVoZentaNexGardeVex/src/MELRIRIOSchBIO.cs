@@ -790,10 +790,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") strKey = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (strKey != "")
                 {
@@ -810,10 +810,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (sKeyValue != "")
                 {
@@ -1039,10 +1039,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (sKeyValue != "")
                 {
