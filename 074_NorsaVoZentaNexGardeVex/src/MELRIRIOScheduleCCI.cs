@@ -920,9 +920,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // An unnamed active control is taken to be an editor's inner box, so the
                     // parent's tag is used instead. Tags hold help file keys, '#' separated where
                     // there are several.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strTag != "")
@@ -957,9 +957,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1244,9 +1244,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
