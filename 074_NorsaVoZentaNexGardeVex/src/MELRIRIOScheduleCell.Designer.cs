@@ -641,9 +641,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpCodes != "")
@@ -658,9 +658,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCodes != "")
                 {
@@ -796,9 +796,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCodes != "")
                 {
