@@ -952,9 +952,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndex != "")
@@ -986,7 +986,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
