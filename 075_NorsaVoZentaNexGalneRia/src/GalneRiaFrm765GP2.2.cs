@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 else
                 {
                     // A blank parent Tag is treated the same as no Tag.
-                    if( this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if( Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFilename = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
