@@ -272,8 +272,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void showHelpOnIndex() {
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "") {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFileName;
                     this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
@@ -286,8 +286,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strFileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileNames != "") {
                     System.Data.DataTable dtblFileNames = new System.Data.DataTable();
                     dtblFileNames.Columns.Add("FileName");
