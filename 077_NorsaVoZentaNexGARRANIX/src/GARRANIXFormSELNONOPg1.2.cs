@@ -32,9 +32,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 }
                 else
                 {
-                    // This branch reads the parent's Tag, which can be null when only the
-                    // control's own Tag is set. ToString on it then throws.
-                    if ((ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                    // The parent's Tag can be null when only the control's own Tag is set; it
+                    // then reads as empty.
+                    if ((Convert.ToString(ActiveControl.Parent.Tag).Trim() != ""))
                     {
                         FormHelpCode = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     }
