@@ -332,9 +332,9 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void showHelpOnIndex() {
             string strTagValue = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "") {
                     TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strTagValue;
