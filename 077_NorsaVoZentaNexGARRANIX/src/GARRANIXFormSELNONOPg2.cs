@@ -547,12 +547,12 @@ namespace NorsaVo.ZentaNex.GARRANIX
 		{
 			string strHelpInfo = "";	
 			// Either Tag being non-null lets the check in; a null parent Tag reached through a
-			// nameless control would then throw.
+			// nameless control reads as empty.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				if( strHelpInfo != "")
@@ -572,9 +572,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if( strHelpInfo != "")
