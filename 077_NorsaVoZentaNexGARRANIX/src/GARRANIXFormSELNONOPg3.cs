@@ -511,9 +511,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -528,9 +528,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
