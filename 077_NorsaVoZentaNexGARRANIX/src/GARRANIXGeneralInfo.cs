@@ -258,9 +258,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string helpText = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpText != "")
@@ -276,9 +276,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string helpText = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpText != "")
