@@ -337,10 +337,10 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strJALVOTIXParamName != "")
                 {
@@ -357,10 +357,10 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strJALVOTIXParamName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strJALVOTIXParamName != "")
                 {
