@@ -353,11 +353,11 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string strToolTipText = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                 {
                     strToolTipText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strToolTipText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -380,11 +380,11 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                 {
                     strToolTipText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strToolTipText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
