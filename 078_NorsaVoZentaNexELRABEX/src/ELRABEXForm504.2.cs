@@ -339,11 +339,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -364,11 +364,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
