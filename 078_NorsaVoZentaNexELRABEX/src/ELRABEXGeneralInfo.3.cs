@@ -501,13 +501,13 @@ namespace NorsaVo.ZentaNex.ELRABEX
             string strHelpKeyword = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag even when that Tag is null. Convert.ToString
-                // then yields an empty string and no help is raised.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; any other control uses its
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyword = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyword = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
