@@ -192,14 +192,13 @@ namespace NorsaVo.ZentaNex.ELRABEX
             String strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name always uses its own Tag, even when that Tag is
-                // null, which gives an empty string. The parent's Tag is used only for unnamed
-                // controls.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty Name and a Tag uses its own Tag. The parent's Tag is
+                // used for the others.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
