@@ -665,11 +665,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
             }
             else
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strVal = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -692,11 +692,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
             }
             else
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strValue = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strValue = ActiveControl.Parent.Tag.ToString().Trim();
                 }
