@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
             if (!(Convert.ToString(this.ActiveControl.Tag) == null && Convert.ToString(this.ActiveControl.Parent.Tag) == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpInd = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
             if (!(Convert.ToString(this.ActiveControl.Tag) == null && Convert.ToString(this.ActiveControl.Parent.Tag) == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpInd = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
