@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
                 // CHECK CONTROL.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempstr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempstr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -884,7 +884,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
                 // CHECK CONTROL.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempstr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempstr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
