@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
                 //SINCE THE UC ON THE FORMS HAVE BEEN REGISTERED DIFFERENTLY HENCE ACTIVECONTROL DOES NOT WORK ON A FEW. THE CONTROLS IN QUESTION ARE BEING SETTING THE PARENT.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -612,7 +612,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             string strCtrlHelpName = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
