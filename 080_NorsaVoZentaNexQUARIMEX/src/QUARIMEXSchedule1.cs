@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 			{
 				// An unnamed active control is taken to be the inner box of an editor, so the help
 				// id is read from its parent's Tag.
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 					if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
 			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 					if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
