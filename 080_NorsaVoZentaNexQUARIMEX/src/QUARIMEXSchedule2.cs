@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String outPutStr = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     outPutStr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
