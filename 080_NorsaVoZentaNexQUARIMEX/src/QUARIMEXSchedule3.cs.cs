@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             string strIndexTag = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             // help row per key, and a plain Tag becomes a single row.
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
