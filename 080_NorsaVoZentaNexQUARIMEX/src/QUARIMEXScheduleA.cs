@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 // A named control uses its own Tag as the help index. An unnamed inner control,
                 // such as an editor's hosted textbox, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -643,7 +643,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String strHelpIndex = "";
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
