@@ -426,10 +426,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             // empty string is what actually stops the help request, at the check on strCtlName.
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                // A named active control takes its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only for unnamed controls, such as the inner edit box of an
-                // editor.
-                if (ActiveControl.Name != "")
+                // A named active control with a Tag takes its own Tag. The parent's Tag is used for
+                // the others, such as the inner edit box of an editor.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCtlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -581,7 +580,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String strCtlName = "";
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCtlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
