@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 // Named controls use their own tag. An unnamed inner edit control uses its
                 // parent's tag instead.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             string strTag = "";
             if (!(System.Convert.ToString(this.ActiveControl.Tag) == null) || !(System.Convert.ToString(this.ActiveControl.Parent.Tag) == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
