@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
                         {
                             // Page keys scroll the screen only when focus is inside an
                             // UltraTextEditor. Arrow keys need only a text-type control.
-                            if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
