@@ -210,12 +210,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string StrhelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The active control's own Tag is used whenever it has a name. Convert.ToString
-                // turns a null Tag into an empty string, and in that case no help is shown. The
-                // parent's Tag is used only for an unnamed control.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used when it has a name and a Tag. Otherwise the
+                // parent's Tag is used; a null one gives no help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (StrhelpIndex != "")
@@ -296,9 +295,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string StrhelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     StrhelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (StrhelpIndex != "")
@@ -673,19 +672,19 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     }
                     else
                     {
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets and the
                                 // setter takes positive ones, hence the negation. For example, a Y
                                 // of -120 becomes 170 on Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -711,7 +710,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // The scratch pad opens only if mblnErrFlag is false after this call.
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && this.mblnIsExceptionThrown == false)
                         {
                             string strPDFName = "";
                             string strLineNumber = "";

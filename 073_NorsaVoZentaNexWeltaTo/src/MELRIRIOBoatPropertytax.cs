@@ -304,9 +304,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // delete will target the wrong record.
                 frmMELRIRIOBoatPropertyTax jalriFenBoatPropertyTax = new frmMELRIRIOBoatPropertyTax("Edit", dgvKYBoatPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 jalriFenBoatPropertyTax.ShowDialog();
-                // Unlike the Edit button path, the double-click path moves the refund meter label
-                // unconditionally before reloading, and again if the dialog set the flag.
-                CalculateRefundMeter();
                 ReloadBoatSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -661,10 +658,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // parent's Tag; keys separated by '#' are shown as several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name always uses its own Tag, even if that Tag is
-                // empty, so the parent's Tag is reached only for unnamed inner controls.
-                if (this.ActiveControl.Name != "") strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named control with a Tag uses its own Tag; unnamed inner controls, and named
+                // ones without a Tag, use the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
                 {
@@ -680,7 +677,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     }
                     else
                         dtHelp.Rows.Add(strHelpKey);
-                    frmHelpShow frmHelpShow = new frmHelpShow("OR", dtHelp);
+                    frmHelpShow frmHelpShow = new frmHelpShow("KY", dtHelp);
                     frmHelpShow.ShowDialog();
 
 

@@ -502,7 +502,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmMELRIRIOConsigneePropertyTax frmConsigneePropertyTax = new frmMELRIRIOConsigneePropertyTax("Edit", dgvConsignerInfo.SelectedRows[0].Cells["ConsignId"].Value.ToString());
                 frmConsigneePropertyTax.ShowDialog();
-                CalculateRefundMeter();
                 ReloadConsignSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -678,9 +677,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // falls back to its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")
@@ -827,9 +826,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlTag != "")

@@ -393,8 +393,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             // A named active control uses its own Tag as the help file name. Otherwise the
             // parent's Tag is used, as with an inner edit box.
-            if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         
             if (strHelpFileName != "")
             {
@@ -449,9 +449,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 errReport.ShowDialog();
                 this.Dispose();
+                return;
 			}
 
-            // Runs after the values are loaded, even when the query failed. It changes a field's
+            // Runs after the values are loaded (a failed query returns above). It changes a field's
             // appearance when scratchpad detail exists for that column.
             BraneNo.changeApprIfScracthPad("ky", "ky_family_crd_wksh", "ky_familycrd_ln_c", "1001", txtKyFamilycrdLnC);
             BraneNo.changeApprIfScracthPad("ky", "ky_family_crd_wksh", "ky_familycrd_ln_d", "1001", txtKyFamilycrdLnD);
@@ -477,8 +478,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         string strHelpFileName = "";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
         {
-            if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
             if (strHelpFileName != "")
             {

@@ -339,9 +339,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tempFileName != "")
@@ -442,6 +442,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objsenderrorreport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // show whether values are coming from the scratch pad or not
             BraneNo.changeApprIfScracthPad("ky", "ky_2210k",

@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     // the values currently typed.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormNameDesc = "";
                         string strFieldNameDesc = "";
@@ -459,9 +459,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tag != "")
                 {
@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Saves before opening the dialog so pending edits are not lost when the screen
             // reloads afterwards.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormName = "";
                 string strFieldDesc = "";
@@ -528,9 +528,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tag != "")
                 {
@@ -704,9 +704,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tag != "")
                 {

@@ -24,9 +24,10 @@ namespace NorsaVo.ZentaNex.WeltaTo {
         private void OverrideButtonClickTypeOne(Object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The override dialog opens only if mblnErrFlag is still false after
-            // VerifyAndSaveCustomerInfo runs. ResetAllErrProMsgs is what sets it back to false.
-            if (mblnErrFlag == false)
+            // The override dialog opens only if mblnErrFlag is still false, and the save threw
+            // nothing, after VerifyAndSaveCustomerInfo runs. ResetAllErrProMsgs is what sets the
+            // flag back to false.
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strUltraNetEntryTable = "";
                 string strUltraEntryFields = "";
@@ -165,6 +166,7 @@ namespace NorsaVo.ZentaNex.WeltaTo {
                 draveLia sendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 sendErrorReport.ShowDialog();
                 Dispose();
+                return;
             }
             
             //Update indicators for overrides and scratchpads
@@ -301,11 +303,10 @@ namespace NorsaVo.ZentaNex.WeltaTo {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                // A named active control always uses its own Tag. Convert.ToString turns a null
-                // Tag into an empty string, so the parent's Tag is consulted only for a control
-                // whose Name is empty.
-                if (this.ActiveControl.Name != "") strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control with a Tag uses its own Tag. Otherwise the parent's Tag
+                // is consulted; a null one gives no help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "") {
                     DataTable FlNmDT = new DataTable();
                     FlNmDT.Columns.Add("FileName");

@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 VerifyAndSaveCustomerInfo();
             }
-            if (!(this.mblnErrFlag))
+            if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
             {
                 LinkLabel currentSelectedLinkLabel = (LinkLabel)sender;
                 // An empty tag means there is no target page, so the click does nothing.
@@ -385,8 +385,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // parent's Tag is used, which covers the inner edit part of an editor.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFrmHelpKeyWord != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFrmHelpKeyWord;
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // Current entries are saved before an override dialog opens, and a validation error
             // blocks the dialog.
             VerifyAndSaveCustomerInfo();
-            if (!(this.mblnErrFlag))
+            if (!(this.mblnErrFlag) && !this.mblnIsExceptionThrown)
             {
                 string mstrFormNumber = "";
                 string mstrFormPage = "";
@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia mdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 mdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             //Check to modify the textbox back colours
             BraneNo.changeApprIfOverride("ky", "ky_740", "ky_py_movexpinc_fed", "1001", txtKyPyMovexpincFed);
@@ -503,8 +504,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFrmHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFrmHelpKeyWord != "")
                 {
                     DataTable dtblHelp = new DataTable();

@@ -316,12 +316,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
             catch (Exception ex)
             {
-                // After the error report is shown, the control disposes itself. The fund defaults
-                // below still run.
+                // After the error report is shown, the control disposes itself and the load ends
+                // there.
                 draveLia loErrReport = new draveLia(BraneNo.gstrControlName,
                 BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 loErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             
             // CheckedIndex is -1 when the stored value matched no option. Index 2 is then used,
@@ -449,9 +450,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // The help topic comes from the Tag of the active control or of its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")

@@ -344,7 +344,6 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // is the only link between a grid row and its stored record.
                 frmMELRIRIOLessPropertyTax clsFetchDispForm = new frmMELRIRIOLessPropertyTax("Edit", dgvKYLessPropertyTax.SelectedRows[0].Cells["AutoId"].Value.ToString());
                 clsFetchDispForm.ShowDialog();
-                CalculateRefundMeter();
                 ReloadLesseeSummary();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -654,8 +653,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
                 // A control's Tag may hold several help file names separated by '#'. Each name
                 // becomes one row for the help viewer.
-                if (this.ActiveControl.Name != "") strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTemp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTemp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTemp != "")
                 {
                     DataTable dtHelpIDs = new DataTable();
@@ -673,7 +672,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 
 
-                    frmHelpShow frmDisplayHelp = new frmHelpShow("OR", dtHelpIDs);
+                    frmHelpShow frmDisplayHelp = new frmHelpShow("KY", dtHelpIDs);
                     frmDisplayHelp.ShowDialog();
                 }
             }

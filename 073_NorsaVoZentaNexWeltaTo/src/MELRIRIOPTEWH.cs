@@ -282,12 +282,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (!gbxFormOverrideMsg.Visible)
+            if (!gbxFormOverrideMsg.Visible && gbxKYState.Visible)
             {
                 VerifyAndSaveCustomerInfo();
             }
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lnk = (LinkLabel)sender;
                 if (lnk.Tag.ToString().Trim() != "")
@@ -772,8 +772,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             String strHelpTags = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpTags = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpTags = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTags != "")
                 {
                     DataTable dt = new DataTable();
@@ -788,7 +788,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     }
                     else dt.Rows.Add(strHelpTags);
 
-                    frmHelpShow objHelpShow = new frmHelpShow("VA", dt);
+                    frmHelpShow objHelpShow = new frmHelpShow("KY", dt);
                     objHelpShow.ShowDialog();
                 }
             }

@@ -86,9 +86,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             #endregion
             // The grids are filled only after the buttons exist. A failed load disposes the
             // control during construction.
+            this.Disposed += new System.EventHandler(MELRIRIOSchAandBPropTax_Disposed);
             ReloadSchASummary();
             ReloadSchBSummary();
-            this.Disposed += new System.EventHandler(MELRIRIOSchAandBPropTax_Disposed);
             // Double-clicking a row runs the same handler as the Edit button, so the single-row
             // rule applies here too.
             dgvPropTaxSchA.DoubleClick += new System.EventHandler(cmdEdit_Click);
@@ -379,12 +379,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             string strHelpId = "";
             // The help ID comes from the active control's Tag, or from its parent's Tag when the
-            // control has an empty Name. A null Tag converts to "" and no help is shown.
+            // control has an empty Name or no Tag. A null parent Tag shows no help.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
@@ -410,9 +410,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpId = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")

@@ -328,9 +328,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			string HelpFile = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					HelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (HelpFile != "") {
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag) {
+			if (!mblnErrFlag && !mblnIsExceptionThrown) {
                 string tableName = "";
                 string FieldName = "";
                 string FormNum = "";
@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			//_gstrState, _gstrTablename, _gstrFieldName, _gstrScreenid
@@ -422,9 +423,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			string HelpFile = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					HelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (HelpFile != "") {

@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmMELRIRIOClassTypeComments FrmClassComments = new frmMELRIRIOClassTypeComments("Edit", dgvOTPComments.SelectedRows[0].Cells["OTPID"].Value.ToString());
                 FrmClassComments.ShowDialog();
+                FrmClassComments.Dispose();
                 ReloadOTPSummary();
                 if(BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -159,9 +160,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string lstrvalue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrvalue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lstrvalue != "")
@@ -266,6 +267,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 draveLia frmnotsr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmnotsr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //Change Appraiser Value
@@ -323,9 +325,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string lstrvalue = "";
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                             lstrvalue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                             lstrvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                         if (lstrvalue != "")

@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 if (jalvotixUltraMaskedEdit.ButtonsRight.Count == 1 && jalvotixUltraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved first, so the scratch pad works on current data. It
-                    // opens only if the save set no error flag.
+                    // opens only if the save set no error flag and raised no exception.
                     VerifyAndSaveCustomerInfo();
                     if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // display.
                 txtKyWaterNaicsBusiType.Text = objBusiInfo.SelectMainBusi.Replace("[:COMMA:]", ",");
             }
+            objBusiInfo.Dispose();
         }
 
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
@@ -372,6 +373,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmMELRIRIOWaterPropertyTax objfrmWatercraftPropertyTax = new frmMELRIRIOWaterPropertyTax("Add", "0");            
             objfrmWatercraftPropertyTax.ShowDialog();
+            objfrmWatercraftPropertyTax.Dispose();
             ReloadTPSummary();
 
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -391,6 +393,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 // selection.
                 frmMELRIRIOWaterPropertyTax objfrmWatercraftPropertyTax = new frmMELRIRIOWaterPropertyTax("Edit",  dgvWaterAsstmnt.SelectedRows[0].Cells["WATERCRFTID"].Value.ToString());
                 objfrmWatercraftPropertyTax.ShowDialog();
+                objfrmWatercraftPropertyTax.Dispose();
                 ReloadTPSummary();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -516,13 +519,13 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void showHelpOnIndex()
         {
             string strHelpTag = "";
-            // A control with a non-empty Name uses its own Tag. Only an unnamed control, such as
-            // an editor's inner box, falls back to its parent's Tag.
+            // A control with a non-empty Name and a Tag uses its own Tag. An unnamed control, such
+            // as an editor's inner box, or an untagged one falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTag != "")
                 {
@@ -648,9 +651,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strHelpTag != "")

@@ -540,9 +540,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
             }
 
@@ -569,8 +569,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
         //OLTResetScreen_ContextMenu
         private void OLTResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
-            // Reset reloads the stored values, which only happens in EDIT mode; a record that was
-            // never saved is left as it is.
+            // Reset reloads the stored values in EDIT mode; a record that was never saved is
+            // cleared.
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 

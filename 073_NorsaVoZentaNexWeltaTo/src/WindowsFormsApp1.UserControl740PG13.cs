@@ -126,9 +126,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 mblnIsExceptionThrown = true;
                 draveLia jalvotixSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, LoadException.Message.ToString());
                 jalvotixSendError.ShowDialog();
-                // The control is disposed, yet execution continues to the override calls below,
-                // which still touch its editors.
+                // The control is disposed and the override calls below are skipped, since they
+                // would touch its editors.
                 this.Dispose();
+                return;
             }
             // This runs after the try block, so overridden lines are marked even when no saved row
             // was found. Each call pairs a table and column with its editor; the "1001" argument
@@ -196,12 +197,11 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // '#'-separated tag opens several help entries; for example "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // With a named active control its own Tag is used even if it is null, which yields
-                // an empty string and no help.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag, else its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFile != "")
                 {

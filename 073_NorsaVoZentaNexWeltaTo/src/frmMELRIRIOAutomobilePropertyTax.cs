@@ -450,8 +450,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
             ResetAllErrProMsgs();
             mblnErrFlag = false;
             // SelectedIndex is -1 after ClearInputScreen. Index 0 is the blank item added in
-            // IntializeControls, so choosing the blank still passes this check.
-            if (cboKyAutoYear.SelectedIndex < 0)
+            // IntializeControls, so choosing the blank is reported as a missing year too.
+            if (cboKyAutoYear.SelectedIndex <= 0)
             {
                 errproSTKY.SetError(cboKyAutoYear, "Please select any one year");
                 cboKyAutoYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         /// <returns>none</returns>
         private void IntializeControls()
         {
-            // The blank first item allows an empty year. The years then run down from TaxYear to
+            // The blank first item stands for no year. The years then run down from TaxYear to
             // 1901 inclusive, so a TaxYear of 2015 gives 115 year entries after the blank.
             cboKyAutoYear.Items.Add("");
             int strTaxYear = BraneNo.TaxYear;
@@ -611,9 +611,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // no name it comes from its parent's Tag instead. Several files are separated by '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")
@@ -636,11 +636,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
             }
         }
         /// <summary>
-        /// Reset reloads the stored values, which only has an effect in EDIT mode; in ADD mode
-        /// nothing is cleared.
+        /// Reset reloads the stored values in EDIT mode; in ADD mode it clears the screen.
         /// </summary>
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (this.mstrAction.ToUpper() != "EDIT")
+                this.ClearInputScreen();
             this.LoadStoredValues();
         }
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)

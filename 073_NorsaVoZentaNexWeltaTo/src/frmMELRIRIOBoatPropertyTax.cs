@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 			ResetAllErrProMsgs();
 
 			this.mblnErrFlag = false;
-			if (cboKyBoatYear.SelectedIndex < 0)
+			if (cboKyBoatYear.SelectedIndex <= 0)
 			{
 				errproSTKY.SetError(cboKyBoatYear,"Please select any one year");
 				cboKyBoatYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -580,10 +580,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strContextTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strContextTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strContextTag != "")
 				{
@@ -609,6 +609,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
 		private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
 		{
+			if (this.mstrAction.ToUpper() != "EDIT")
+				this.ClearInputScreen();
 			this.LoadStoredValues();
 		}
 

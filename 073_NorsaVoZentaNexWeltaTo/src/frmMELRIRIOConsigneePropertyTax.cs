@@ -566,8 +566,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         *---------------------------------------------------------------------------------------------*/
         private void LoadStoredValues()
         {
-            // Stored values are loaded only for EDIT. For ADD, and for a reset on an unsaved ADD
-            // dialog, the fields are left as they are.
+            // Stored values are loaded only for EDIT. For ADD the fields are left as they are (a
+            // reset clears them first).
             if (mstrAction.ToUpper() == "EDIT")
             {
                 // Fields are cleared before loading, so a missing row leaves an empty form rather
@@ -661,9 +661,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // becomes one row passed to the help form.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
@@ -688,7 +688,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
         private void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
             // A reset reloads the saved record, which discards unsaved edits for an existing
-            // record.
+            // record, and clears an unsaved ADD dialog.
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 
@@ -723,6 +725,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             txtKyConsignCity.Text = myCityList.ZipValue.ToString();
                         }
+                        myCityList.Dispose();
                     }
                     else
                         txtKyConsignCity.Text = dtCityStateInfo.Rows[0]["city"].ToString();

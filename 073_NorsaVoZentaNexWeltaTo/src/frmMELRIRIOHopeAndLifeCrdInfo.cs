@@ -419,7 +419,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 
-            if (cboKy8863Stssn.SelectedIndex < 0)
+            if (cboKy8863Stssn.SelectedIndex < 1)
             {
                 errproSTKY.SetError(cboKy8863Stssn, "Please select any one of the student name and SSN");
                 cboKy8863Stssn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -445,8 +445,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         {
             cboKy8863Stssn.Items.Clear();
             cboKy8863Stssn.Items.Add("");
-            string[] Ssn = new string[50];
             DataTable drc = XMLFormConnect.XMLQuery("select ky_8863_stssn from ky_sub_f8863");
+            string[] Ssn = new string[drc.Rows.Count];
             for (int j = 0; j < drc.Rows.Count; j++)
             {
                 Ssn[j] = drc.Rows[j]["ky_8863_stssn"].ToString().Trim();
@@ -604,9 +604,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpfilename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpfilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpfilename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpfilename != "")
                 {
@@ -631,6 +631,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
 
         void JALVOTIXResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 

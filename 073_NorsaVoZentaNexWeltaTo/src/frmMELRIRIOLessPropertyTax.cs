@@ -736,9 +736,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // to the help form.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "")
                 {
@@ -795,6 +795,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         {
                             this.txtLessCity.Text = CityZip.ZipValue.ToString();
                         }
+                        CityZip.Dispose();
                     }
                     else
                         this.txtLessCity.Text = dtZipInfo.Rows[0]["city"].ToString();

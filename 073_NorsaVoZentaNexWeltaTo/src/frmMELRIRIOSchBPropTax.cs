@@ -548,9 +548,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             // to frmHelpShow.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -576,10 +576,12 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
 
         /// <summary>
-        /// Reset re-reads the stored record, which only changes anything in EDIT mode.
+        /// Reset re-reads the stored record in EDIT mode and clears the screen in ADD mode.
         /// </summary>
         private void OLTResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 

@@ -301,7 +301,10 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     mblnIsExceptionThrown = true;
                     draveLia fedSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fedSendErrorReport.ShowDialog();
-                    Dispose();
+                    if (IsHandleCreated)
+                        Dispose();
+                    else
+                        Shown += delegate { Close(); };
 
                 }
 
@@ -341,9 +344,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strHelpCode = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
@@ -368,6 +371,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
         private void OLTResetScreen_ContextMenu(object sender, EventArgs e)
         {
+            if (mstrAction.ToUpper() != "EDIT")
+                ClearInputScreen();
             LoadStoredValues();
         }
 

@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
         void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string tmpParentTitle = "";
                 string tmpFieldTitle = "";
@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmMELRIRIOOverride objOvr = new frmMELRIRIOOverride(tmpParentTitle, tmpFieldTitle, tmpTableName, tmpFieldName, tmpRecordID);
                 objOvr.ShowDialog();
+                objOvr.Dispose();
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                     TalviRel.draveLia SndErrReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                     SndErrReport.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 TalviRel.BraneNo.changeApprIfScracthPad("ky", "ky_other_state", "ky_other_adjgamloss", mstrRecordID, txtKyOtherAdjgamloss);
@@ -620,9 +622,9 @@ namespace NorsaVo.ZentaNex.WeltaTo
             string strinp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strinp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strinp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strinp != "")
@@ -647,6 +649,8 @@ namespace NorsaVo.ZentaNex.WeltaTo
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
+            if (this.mstrAction.ToUpper() != "EDIT")
+                this.ClearInputScreen();
             this.LoadStoredValues();
         }
 

@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia jalvotixError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixError.ShowDialog();
                     this.Dispose();
@@ -654,9 +655,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -746,9 +747,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 		        }
 				else
 				{
-                    cboKYPaymentMonth.Enabled = true;
-                    cboKYPaymentDay.Enabled = true;
-                    cboKYPaymentYear.Enabled = true;
+                    cboKYPaymentMonth.Enabled = (dblKy720TotPay > 0);
+                    cboKYPaymentDay.Enabled = (dblKy720TotPay > 0);
+                    cboKYPaymentYear.Enabled = (dblKy720TotPay > 0);
 					lblWarningMsg.Visible=false;
                     cboKYPaymentMonth.Visible = true;
                     cboKYPaymentDay.Visible = true;
@@ -884,9 +885,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -924,7 +925,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit obj = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (obj.ButtonsRight.Count == 1)
@@ -936,7 +937,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit obj = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (obj.ButtonsRight.Count == 1)

@@ -655,9 +655,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     else
                         dtHelp.Rows.Add(strHelpFileName);
 
-                    frmHelpShow myHelp = new frmHelpShow("VA", dtHelp);
+                    frmHelpShow myHelp = new frmHelpShow("KY", dtHelp);
                     myHelp.ShowDialog();
                 }
             }

@@ -772,6 +772,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // Blocks the reload in cmdSave_Click. The control is being disposed, and
                     // touching its child controls afterwards would fail.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorReport.ShowDialog();
                     // The Disposed handler still writes memory to file, so any rows updated before
@@ -1229,8 +1230,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             {
                 // A named control uses its own Tag. An unnamed inner editor falls back to its
                 // parent's Tag.
-                if (this.ActiveControl.Name != "") strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strValue != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strValue;
@@ -1251,8 +1252,8 @@ namespace NorsaVo.ZentaNex.GardeVex
             //Intialize Users Ctrl
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strValue != "")
                 {
                     DataTable dtbl = new DataTable();

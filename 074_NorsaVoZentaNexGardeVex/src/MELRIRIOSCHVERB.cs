@@ -220,7 +220,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 //Show Error Message
                 TalviRel.draveLia OLTErrorReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 OLTErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void AfterInfraTextBoxLeaveVerify(object sender, EventArgs e)
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     //Show Error Message
                     TalviRel.draveLia OLTErrorReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     OLTErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.ParentForm.Dispose();
                 }
             }
@@ -482,7 +484,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void OLTDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ut = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ut.ButtonsRight.Count == 1)
@@ -494,7 +496,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void OLTUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ut = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ut.ButtonsRight.Count == 1)
@@ -906,9 +908,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelp != "")

@@ -184,6 +184,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Load the controls attributes and its state list
             IntializeControls();
             LoadStoredValues();
+            if (strAccNumber != "" && txtKySchBioAccNo.Text == "")
+            {
+                txtKySchBioAccNo.Text = strAccNumber;
+            }
             ReloadSchBIoSummary();
 
             // To Navigate the Tab and Key Down key function.
@@ -225,7 +229,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Enter events       
             txtKySchBioIndCdt.Enter += new EventHandler(AfterMaskedTextBoxEnter);
             // Leave events      
-            txtKySchBioIndCdt.Leave += new EventHandler(AfterMaskedTextBoxEnter);
+            txtKySchBioIndCdt.Leave += new EventHandler(AfterMaskedTextBoxLeave);
             // KeyStroke events   
             txtKySchBioIndCdt.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
@@ -667,6 +671,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception expException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia messageBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expException.Message.ToString());
                     messageBox.ShowDialog();
@@ -785,10 +790,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") strKey = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (strKey != "")
                 {
@@ -805,10 +810,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (sKeyValue != "")
                 {
@@ -949,7 +954,8 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                 draveLia messageBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expException.Message.ToString());
                 messageBox.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             ReloadSchBIoSummary();
         }
@@ -1033,10 +1039,10 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // To get the Tag key belongs to perticular control
-                if (this.ActiveControl.Name != "") sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) sKeyValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     // To get the Tag key belongs to Panal Name
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") sKeyValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // If Key has value
                 if (sKeyValue != "")
                 {
@@ -1081,7 +1087,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraWinMaskedEdit.UltraMaskedEdit txtTest = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (txtTest.ButtonsRight.Count == 1)
@@ -1093,7 +1099,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
 
                 UltraWinMaskedEdit.UltraMaskedEdit txtTest = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;

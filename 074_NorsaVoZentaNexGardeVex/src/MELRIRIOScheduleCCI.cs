@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.GardeVex
         bool mblnIsExceptionThrown = false;
 
         /// <summary>
-        /// True when the last validation found errors. Save, scratchpad and override all stop when
-        /// it is set.
+        /// True when the last validation found errors or the save failed. Save, scratchpad and
+        /// override all stop when it is set.
         /// </summary>
         bool mblnErrFlag = false;
 
@@ -148,9 +148,12 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             }
 
-            // The zip box was already wired as a text editor in the loop above, so it now runs
-            // both AfterInfraTextBoxLeave and AfterInfraTextBoxLeaveVerify, and two
-            // ChangeTabNavOnKeyUpDown handlers. A single Up or Down therefore sends two tab keys.
+            // The zip box was already wired as a text editor in the loop above, so those handlers
+            // are taken off first and it runs only AfterInfraTextBoxLeaveVerify on leaving, and a
+            // single ChangeTabNavOnKeyUpDown handler.
+            txtFacilityZip.Leave -= new EventHandler(AfterInfraTextBoxLeave);
+            txtFacilityZip.Enter -= new EventHandler(AfterInfraTextBoxEnter);
+            txtFacilityZip.KeyDown -= new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtFacilityZip.Leave += new EventHandler(AfterInfraTextBoxLeaveVerify);
             txtFacilityZip.Enter += new EventHandler(AfterInfraTextBoxEnter);
             txtFacilityZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -737,6 +740,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objError = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objError.ShowDialog();
@@ -916,9 +920,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // An unnamed active control is taken to be an editor's inner box, so the
                     // parent's tag is used instead. Tags hold help file keys, '#' separated where
                     // there are several.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                     if (strTag != "")
@@ -953,9 +957,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1158,8 +1162,10 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia objError = new draveLia(BraneNo.gstrControlName,
                 BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objError.ShowDialog();
-                // A failed load disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failed load disposes the whole parent form; while the constructor runs there
+                // is none yet.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -1238,9 +1244,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1306,7 +1312,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         /// <param name="e">EventArgs</param>
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objCntrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 
@@ -1326,7 +1332,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         /// <param name="e">EventArgs</param>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objCntrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 

@@ -451,13 +451,13 @@ namespace NorsaVo.ZentaNex.GardeVex
                     strQuery = strQuery + "ky_corp_schcell_addr='" + NorsaVo.TalviRel.BraneNo.FormatAddress(txtKySchcellAddr.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_city='" + NorsaVo.TalviRel.BraneNo.FormatCity(txtKySchcellCity.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_state='" + cboKySchcellState.Value + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_zip='" + txtKySchcellZip.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_zip='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellZip.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_corp_ind='" + Convert.ToInt16(chkKySchcellCorpInd.Checked) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_othr_ind='" + Convert.ToInt16(chkKySchcellOthrInd.Checked) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_othr_expl='" + NorsaVo.TalviRel.BraneNo.Formatdescription(txtKySchcellOthrExpl.Text) + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_accno='" + txtKySchcellAccno.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_accno='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellAccno.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_astm_ind='" + rdoKySchcellASTMind.Value + "'";
-                    strQuery = strQuery + ",ky_corp_schcell_ethanol='" + txtKySchcellEthanol.Text + "'";
+                    strQuery = strQuery + ",ky_corp_schcell_ethanol='" + NorsaVo.TalviRel.BraneNo.FixText(txtKySchcellEthanol.Text) + "'";
                     strQuery = strQuery + ",ky_corp_schcell_lletcdt='" + txtKySchcellLLETcdt.Text + "'";
                     strQuery = strQuery + ",ky_corp_schcell_corpcdt='" + txtKySchcellCorpcdt.Text + "'";
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQuery);
@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objSendErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorRpt.ShowDialog();
                     this.Dispose();
@@ -640,9 +641,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpCodes != "")
@@ -657,9 +658,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCodes != "")
                 {
@@ -741,7 +742,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia objSendErrorRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             ReloadCELLSummary();
@@ -794,9 +796,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strHelpCodes = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCodes != "")
                 {
@@ -836,7 +838,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
                 if (txtCtrl.ButtonsRight.Count == 1)
@@ -847,7 +849,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtCtrl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
                 if (txtCtrl.ButtonsRight.Count == 1)

@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     XMLFormConnect.XMLQuery("delete from ky_corp_schds_cdt_comp where ky_corp_schds_cdt_compID=" + dgvKYCompCrd.SelectedRows[0].Cells["TaxCrdID"].Value.ToString());
                     ReloadKYCompCrdSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -690,6 +691,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia JALVOTIXErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     JALVOTIXErrForm.ShowDialog();
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -792,6 +795,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 else if (strCheckName == "txtKySchDsZip")
                     LoadCityStateInfo();
             }
+            if (mblnErrFlag) blnErrFlag = true;
 
         }
 
@@ -817,6 +821,12 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             txtKySchdsOthrExpl.Appearance.BackColor = System.Drawing.Color.White;
             txtKySchdsOthrExpl.ReadOnly = false;
+            txtKySchDsAddress.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((txtKySchDsAddress), "");
+            txtKySchDsCity.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((txtKySchDsCity), "");
+            cboKySchDsState.Appearance.BackColor = System.Drawing.Color.White;
+            errproSTKY.SetError((cboKySchDsState), "");
 
 
             this.txtKySchDsWarehouse.Appearance.BackColor = System.Drawing.Color.White;
@@ -942,9 +952,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndex != "")
@@ -976,7 +986,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -1061,7 +1071,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") != true)
+            if (this.ActiveControl == null || this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") != true)
                 return;
 
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit udtxtTemp = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl));

@@ -157,13 +157,13 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             IntializeControls();
 
-            foreach (Control ctrl in this.Controls)
+            foreach (Control ctrl in GetChildControls(this))
             {
                 #region Enter Condidtion for Textbox
                 //Set the events for the masked/textboxes
                 //Exclude labels, link labels, error providers and tooltip managers
 
-                if (ctrl.GetType().ToString().Equals("System.Windows.Forms.Label") || ctrl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel") || ctrl.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider") || ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager"))
+                if (ctrl.GetType().ToString().Equals("System.Windows.Forms.Label") || ctrl.GetType().ToString().Equals("System.Windows.Forms.LinkLabel") || ctrl.GetType().ToString().Equals("System.Windows.Forms.ErrorProvider") || ctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager") || ctrl == txtKyEthLocZipcode || ctrl == txtKyEthLocCity)
                 {
                     //do nothing
                 }
@@ -316,6 +316,17 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Which will be called while we processing the XML File
 
             XMLFormConnect.StoreMemoryContentToFile();
+        }
+
+        private static List<Control> GetChildControls(Control parent)
+        {
+            List<Control> lstControls = new List<Control>();
+            foreach (Control child in parent.Controls)
+            {
+                lstControls.Add(child);
+                lstControls.AddRange(GetChildControls(child));
+            }
+            return lstControls;
         }
         #region Masked Control Event Codes
 
@@ -836,8 +847,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // For 'Location Address'
                     strQuery = strQuery + "ky_eth_loc_addr='" + BraneNo.FormatAddress(txtKyEthLocAddr.Text) + "'";
                     strQuery = strQuery + ",ky_eth_loc_city='" + BraneNo.FormatCity(txtKyEthLocCity.Text) + "'";
-                    // Value is read directly. Passing "ALL" validation does not guarantee a
-                    // selected state when the user continues past errors.
+                    // Value is read directly: a missing state is a blocking ("C") error, so the
+                    // error list offers no continue and a save always has one.
                     strQuery = strQuery + ",ky_eth_loc_state='" + cboKyEthLocState.Value.ToString().Trim() + "'";
                     strQuery = strQuery + ",ky_eth_loc_zipcode='" + txtKyEthLocZipcode.Text + "'";
                     // Checkbox and radio states are stored as '1' and '0'. LoadStoredValues
@@ -881,6 +892,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // Set once and never cleared in this control, so later saves never
                     // recalculate.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                     objdraveLia.ShowDialog();
                     // After the error report this control disposes itself, which also flushes
@@ -1047,9 +1059,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             // editor's inner text box, the parent's Tag is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1086,9 +1098,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             // help window.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1293,7 +1305,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Err.Message.ToString());
                 objdraveLia.ShowDialog();
                 // A load failure closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -1379,9 +1392,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -1434,7 +1447,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit mskCtl = (UltraMaskedEdit)this.ActiveControl;
 
@@ -1449,7 +1462,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit mskCtl = (UltraMaskedEdit)this.ActiveControl;
 

@@ -258,20 +258,20 @@ namespace NorsaVo.ZentaNex.GardeVex {
                         {
                             // Page keys scroll the screen only when focus is inside an
                             // UltraTextEditor. Arrow keys need only a text-type control.
-                            if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                            if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
                                     // AutoScrollPosition reads back as negative offsets but must
-                                    // be set with positive ones, so Y is negated before stepping
+                                    // be set with positive ones, so X and Y are negated, Y before stepping
                                     // 50 pixels. Scrolled 200 down, the getter gives -200 and Page
                                     // Down sets 250.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                                     e.Handled = true;
                                 }
                         }
@@ -393,9 +393,9 @@ namespace NorsaVo.ZentaNex.GardeVex {
             string l_controlHelpMapID = "";            
             if( (ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null) )
             {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 l_controlHelpMapID = ActiveControl.Tag.ToString().Trim();
-            else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 l_controlHelpMapID = ActiveControl.Parent.Tag.ToString().Trim();
             // No dialog is shown when no help ID is found.
             if (l_controlHelpMapID != "")
@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit l_lmedOverDoneOn = (UltraMaskedEdit)ActiveControl;
                 // Only editors with exactly one right-side button take an override. The
@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.GardeVex {
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit l_lmedOverDoneOn = (UltraMaskedEdit)ActiveControl;
                 if (l_lmedOverDoneOn.ButtonsRight.Count == 1)

@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.txtKyStcsCorpGedTaxcrd.ReadOnly = false;
             this.txtKyStcsCorpRemedTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpBiodiesTaxcrd.Appearance.BackColor = Color.White;
-            this.txtKyStcsLletBiodiesTaxcrd.Appearance.BackColor = Color.White;
+            this.txtKyStcsCorpCellEthtaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpStewardTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpClncoalTaxcrd.Appearance.BackColor = Color.White;
             this.txtKyStcsCorpEthanolTaxcrd.Appearance.BackColor = Color.White;
@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     else dtHelpFile.Rows.Add(new object[] { strHelpFileName });
                     objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelpFile);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
             }
         }
@@ -175,6 +176,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             NorsaVo.TalviRel.talsaNorNew frmWarningForm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             frmWarningForm.ShowDialog();
+            frmWarningForm.Dispose();
             // The warning dialog sets this shared flag. It must be read right after ShowDialog
             // returns, before any other warning can overwrite it.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -203,7 +205,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // Only masked editors with exactly one right-side button are treated as
                 // overridable. Any other control is ignored without a message.
@@ -219,7 +221,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // This is the same overridable-editor test as in the override handler, so
                 // cancelling is offered only where an override can be started.

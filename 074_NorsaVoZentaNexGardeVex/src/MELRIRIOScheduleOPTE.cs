@@ -17,12 +17,12 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             string lstrHelpPage = "";
             // At least one of the two Tags must be set. Then the active control's own Tag is used
-            // whenever its Name is non-empty, and the parent Tag is used otherwise.
+            // whenever its Name is non-empty and it has a Tag, and the parent Tag is used otherwise.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpPage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpPage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpPage != "")
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // Write information on TOLT DataBase
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LoadStoredValues();
             }
@@ -258,9 +258,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string lstrHelpPage = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHelpPage = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHelpPage = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (lstrHelpPage != "")
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             // Arrow and page keys scroll the form only in the scroll state tested here. Otherwise
             // every key goes straight to the base handling.
-            if (GetScrollState(2))//True if it has scroll
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))//True if it has scroll
             {
                 if (keyData == Keys.Next) //15.2 Page down plus control
                 {
@@ -293,27 +293,27 @@ namespace NorsaVo.ZentaNex.GardeVex
                     // positive ones, so Y is negated before stepping. For example, 120 pixels
                     // scrolled reads as Y = -120 and becomes 170 after Page Down. Page keys step
                     // 50 pixels and arrow keys step 5.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs after scrolling, so normal dialog key handling such
                 // as Tab is kept.
@@ -693,16 +693,16 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         // Page Down and Page Up scroll the form here only for the edit control
                         // inside an UltraTextEditor. Other text boxes leave these keys unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next) //15.2 Page down plus control
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.GardeVex
 
                 frmReportXML.ShowDialog();
                 // The parent form is disposed only after the user closes the error report dialog.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             // Both summaries reload on every pass through this method, so reset, delete and
@@ -260,9 +260,9 @@ namespace NorsaVo.ZentaNex.GardeVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpListting = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpListting = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // A blank tag, after trimming, opens no help window.

@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 if (MskTxtBoxObj.ButtonsRight.Count == 1 && MskTxtBoxObj.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string formName = "";
                         string controlName = "";
@@ -515,9 +515,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -532,9 +532,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.GardeVex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string formName = "";
                 string controlName = "";
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 NorsaVo.TalviRel.draveLia SendErrorObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                     XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorObj.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         private void ClearInputScreen()
@@ -668,6 +668,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             txtKySchdRriExpnPaid.Text = "0.00";
             txtKySchdRriOwnLease.Text = "0.00";
             txtKySchdRriCorpCdt.Text = "0.00";
+            txtKySchdRriLlteCdt.Text = "0.00";
             txtKySchdRriAssigned.Text = "0.00";
             txtKySchdRriAddr.Text = "";
             txtKySchdRriCity.Text = "";
@@ -725,9 +726,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")

@@ -257,9 +257,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             // even if only the parent's Tag is set.
             if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagName = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagName = this.ActiveControl.Parent.Tag.ToString();
                 if (tagName != "")
                 {
@@ -346,12 +346,14 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (txtSupplierName.Text.Length == 0)
             {
                 errproSTKY.SetError(txtSupplierName, "Please enter the Name of Supplier");
+                dtErrList.Rows.Add(new object[] { "Please enter the Name of Supplier", "C" });
                 txtSupplierName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
             if (txtAccNo.Text.Length == 0)
             {
                 errproSTKY.SetError(txtAccNo, "Please enter the Kentucky Coal Severance Tax Account Number");
+                dtErrList.Rows.Add(new object[] { "Please enter the Kentucky Coal Severance Tax Account Number", "C" });
                 txtAccNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
@@ -359,6 +361,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             if (txtName.Text.Length == 0)
             {
                 errproSTKY.SetError(txtName, "Please enter the Name");
+                dtErrList.Rows.Add(new object[] { "Please enter the Name", "C" });
                 txtName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
@@ -428,14 +431,13 @@ namespace NorsaVo.ZentaNex.GardeVex
             string tagName = "";
             if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
             {
-                // Convert.ToString turns a null Tag into an empty string, so a named control
-                // without a Tag shows no help rather than failing.
-                if (this.ActiveControl.Name != "")
+                // A named control without a Tag takes its parent's help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                   
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagName =Convert.ToString( this.ActiveControl.Parent.Tag).Trim();
                 }

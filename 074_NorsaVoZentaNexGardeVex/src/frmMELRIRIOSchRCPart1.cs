@@ -497,6 +497,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -605,9 +606,9 @@ namespace NorsaVo.ZentaNex.GardeVex
             String strHelpText = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpText != "")
                 {
@@ -734,7 +735,10 @@ namespace NorsaVo.ZentaNex.GardeVex
                 {
                     draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenError.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
+                    else
+                        this.Load += (sender, args) => this.Close();
                 }
             }
         }

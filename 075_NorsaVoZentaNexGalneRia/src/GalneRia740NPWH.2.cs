@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.GalneRia
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormCode = "";
                 string strFormName = "";
@@ -262,9 +262,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             string strActiveTag = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strActiveTag = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strActiveTag = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strActiveTag != "")
@@ -283,31 +283,31 @@ namespace NorsaVo.ZentaNex.GalneRia
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {            
-            if (GetScrollState(2)) // 2 = is AutoScroll = True
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {                                             
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {                    
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {                    
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);                    
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);                    
                 }
                 else if (keyData == Keys.Left)
                 {                   
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) -50, this.AutoScrollPosition.Y);                    
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) -50, -this.AutoScrollPosition.Y);                    
                 }
            
                 return base.ProcessDialogKey(keyData);
@@ -403,9 +403,9 @@ namespace NorsaVo.ZentaNex.GalneRia
             //if user is pressed help with active tag control
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strActiveTag = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strActiveTag = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strActiveTag != "")
@@ -860,20 +860,20 @@ namespace NorsaVo.ZentaNex.GalneRia
                     else
                     {                                               
                         //For Next(page down) and Prior(page up) key we are moviing the scrollbar and avoid the TAB key
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // if autocroll is true & focues is ultra Multiline Text of Sec D5
+                        if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // if autocroll is true & focues is ultra Multiline Text of Sec D5
                         {                          
                             if (e.KeyCode == Keys.Next)//Move to down                            
                             {                                
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)//Move to Up
                             {                                
-                                AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                                AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 
                                 e.Handled = true;
                             }                          
-                        }// Enc Of if (GetScrollState(2))                    
+                        }// Enc Of if (GetScrollState(ScrollStateVScrollVisible))                    
 
                     }// End Of  else  block for dwn/up key press
                 }
@@ -906,7 +906,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strFormCode = "";
                             string strFormName = "";
@@ -937,6 +937,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }      
+                            f1.Dispose();
                         }
                     }
                 }

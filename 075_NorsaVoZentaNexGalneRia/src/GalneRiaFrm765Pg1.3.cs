@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (sFileName != "")
@@ -80,41 +80,41 @@ namespace NorsaVo.ZentaNex.GalneRia
         #region Scroll Keys
 
         /// <summary>
-        /// Custom scrolling runs only while protected scroll-state flag 2 is set. Otherwise the key
+        /// Custom scrolling runs only while a scroll bar is shown. Otherwise the key
         /// goes straight to the base handler. In both cases the base still receives the key, so its
         /// normal dialog handling also happens after the page moves.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next) //Page down Key
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, so Y is negated first. For example, scrolled 200 px down, the
                     // getter gives -200 and Page Down sets 250.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior) //Page Up Key
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
 
                 else if (keyData == Keys.Down) //Down arrow
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up) //Up Arrow
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right) //Right Arrow
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left) //Left Arrow
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                     }
                     else
                     {
-                        if (this.GetScrollState(2) == true)
+                        if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                         {
                             // Page keys scroll here only for an inner edit element whose parent is
                             // an UltraTextEditor. For other controls the key is left to
@@ -469,12 +469,12 @@ namespace NorsaVo.ZentaNex.GalneRia
                             {
                                 if (e.KeyCode == Keys.Next) //Page down Key
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior) //Page Up Key
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -540,6 +540,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -639,6 +640,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             // answer through the shared gblnWarningConfirmInd flag.
                             talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarning.ShowDialog();
+                            objWarning.Dispose();
 
                             if (BraneNo.gblnWarningConfirmInd)
                             {

@@ -103,7 +103,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 		private void JALVOTIXDeleteScreen_ContextMenu(object sender, System.EventArgs e)
 		{
             talsaNorNew frmwarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form KY 765?", 2);
-            frmwarning.ShowDialog();
+            DialogResult drConfirm = frmwarning.ShowDialog();
+            if(drConfirm == DialogResult.No || drConfirm == DialogResult.Cancel)
+                return;
 				DataTable dtblKY765Id = XMLFormConnect.XMLQuery("select ky_pship_frm765ID from ky_pship_frm765");
 				if(dtblKY765Id.Rows.Count > 0)
 				{
@@ -121,6 +123,12 @@ namespace NorsaVo.ZentaNex.GalneRia
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_grosprofit_schLLET","1001");
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_totgrosprof_schLLET","1001");
 					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_limit_lia_entitytax","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_rail_maincdt","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_rail_expcdt","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_endow_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_mkt_dev_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_food_don_taxcrd","1001");
+					BraneNo.DelOverrideFieldOnDelScreen("ky","ky_pship_frm765","ky_765_dist_spi_tax_crd","1001");
 				}
 				CalculateRefundMeter();
 				LoadStoredValues();
@@ -131,9 +139,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 			string strHelp= "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelp = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strHelp != "")
 				{
@@ -238,35 +246,35 @@ namespace NorsaVo.ZentaNex.GalneRia
 			}
 			showHelpOnIndex();
 		}
-		// Scrolls the page with the navigation keys when the vertical scroll bar is shown
+		// Scrolls the page with the navigation keys when a scroll bar is shown
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			
-			if(this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true)
+			if(this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if(keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 50);
 				}
 				else if(keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 50);
 				}
 				else if(keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y + 5);
 				}
 				else if(keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y - 5);
 				}
 				else if(keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50,-this.AutoScrollPosition.Y);
 				}
 				else if(keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50,-this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey (keyData);
 			}
@@ -331,6 +339,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 					catch (Exception errKy765) 
 					{
 						mblnIsExceptionThrown = true;
+						mblnErrFlag = true;
 						draveLia frmExceptionRpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName ,errKy765.Message.ToString());		
 						frmExceptionRpt.ShowDialog();
 						this.ParentForm.Dispose();
@@ -405,9 +414,9 @@ namespace NorsaVo.ZentaNex.GalneRia
 			string strHelpControl="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 					strHelpControl = this.ActiveControl.Tag.ToString().Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() !="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="")
 					strHelpControl = this.ActiveControl.Parent.Tag.ToString().Trim();
 				if(strHelpControl != "")
 				{

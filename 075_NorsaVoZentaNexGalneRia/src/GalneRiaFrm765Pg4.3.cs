@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                             talsaNorNew mypopup = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             mypopup.ShowDialog();
+                            mypopup.Dispose();
 
                             // The dialog reports the user's choice through this global flag, not
                             // through the ShowDialog result.
@@ -145,6 +146,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scrtchPad.Dispose();
                     }
                 }
             }
@@ -321,21 +323,21 @@ namespace NorsaVo.ZentaNex.GalneRia
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
                             // AutoScrollPosition reads back negative but must be set with positive
                             // offsets, so the Y sign is flipped before adding 50. For example, a
                             // read of Y = -200 sets 250, which scrolls the page down 50 pixels.
-                            AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
                             // This is the same sign flip as Page Down. A read of Y = -200 sets
                             // 150, which scrolls up 50 pixels.
-                            AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -119,9 +119,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     strSql += ",la_pship_accno='" + txtACCNo.Text + "'";
                     strSql += ",la_pship_records='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtLaPshipRecords.Text) + "'";
                     strSql += ",la_pship_locate='" + NorsaVo.TalviRel.BraneNo.FormatCorpdescription(txtLaPshipLocate.Text) + "'";
-                    strSql += ",la_pship_month_org='" + cboMonth.Value + "'";
-                    strSql += ",la_pship_day_org='" + cboDay.Value + "'";
-                    strSql += ",la_pship_year_org='" + cboYear.Value + "'";
+                    strSql += ",la_pship_month_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboMonth.Value)) + "'";
+                    strSql += ",la_pship_day_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboDay.Value)) + "'";
+                    strSql += ",la_pship_year_org='" + NorsaVo.TalviRel.BraneNo.FixText(Convert.ToString(cboYear.Value)) + "'";
 
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSql);
 
@@ -298,9 +298,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // parent's Tag is used only when the active control has no name.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((strHelp != ""))
                 {
@@ -430,13 +430,11 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 cboMonth.Items.Add(i.ToString("0#"));
             }
 
-            cboDay.Items.Add("");
             for (int i = 1; i < 32; i++)
             {
                 cboDay.Items.Add(i.ToString("0#"));
             }
 
-            cboYear.Items.Add("");
             // Years run downward from TaxYear to 2000 and are added as ints, not strings, with the
             // newest year first.
             for (int i = NorsaVo.TalviRel.BraneNo.TaxYear; i >= 2000; i--)
@@ -481,7 +479,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 draveLia.ShowDialog();
                 // A failed load disposes the whole parent form, not just this control, because the
                 // screen has nothing usable to show.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
@@ -743,19 +742,19 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     {
                         // PageUp and PageDown scroll the screen by 50 px, and only while the inner
                         // edit box of an UltraTextEditor has focus.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back negative but is set with positive
                                 // values, so the value is negated first. A read of Y = -120 sets
                                 // 170 on PageDown and 70 on PageUp.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -782,9 +781,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string strHelp = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((strHelp != ""))
                 {
@@ -806,6 +805,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
                     NorsaVo.TalviRel.frmHelpShow jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow("LA", dtHelpInfo);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
 
                 }
 

@@ -33,8 +33,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleB frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleB("Edit", dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString());
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadAdditionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -63,7 +64,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_schd_b where la_pship_schd_bID=" + dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_schd_b' & parent_id=" + dgvScheduleB.SelectedRows[0].Cells["ContId"].Value.ToString() + "");
                     ReloadAdditionSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -94,8 +96,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
             ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Add", "0", "Explanation of interest and taxes");
             frmObj.ShowDialog();
+            frmObj.Dispose();
             ReloadIncomeBookSummary();
-            if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+            if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
                 CalculateRefundMeter();  //done for jan 12th ,2012
             }
@@ -124,8 +127,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadIncomeBookSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -153,7 +157,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_multi_entry where la_pship_multi_entryID=" + dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_multi_entry' & parent_id=" + dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString() + "");
                     ReloadIncomeBookSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -187,8 +192,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false; //06-26-2012 added due to scenario issue 
                 ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry frmObj = new ZentaNex.EvlaRel.frmSTLAPShipMultipleEntry("SCHEDULEC", "Edit", dgvScheduleC.SelectedRows[0].Cells["SchdCID"].Value.ToString(), "Explanation of interest and taxes");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadIncomeBookSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -215,8 +221,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Add", "0", "Gain from sale of capital assets");
             frmObj.ShowDialog();
+            frmObj.Dispose();
             ReloadDeductionSummary();
-            if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+            if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
             {
                 CalculateRefundMeter();  //done for jan 12th ,2012
             }
@@ -245,8 +252,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadDeductionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -274,7 +282,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_pship_schd_de where la_pship_schd_deID=" + dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString() + "");
                     TalviRel.XMLFormConnect.XMLQuery("delete from la_scratchpad_info where table_name = 'la_pship_schd_de' & parent_id=" + dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString() + "");
                     ReloadDeductionSummary();
-                    CalculateRefundMeter();
+                    if (!this.IsDisposed)
+                        CalculateRefundMeter();
                 }
 
             }
@@ -308,8 +317,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 ZentaNex.EvlaRel.frmSTLAPShipScheduleDE frmObj = new ZentaNex.EvlaRel.frmSTLAPShipScheduleDE("SCHEDULED", "Edit", dgvScheduleD.SelectedRows[0].Cells["SchdDID"].Value.ToString(), "Gain from sale of capital assets");
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 ReloadDeductionSummary();
-                if (BraneNo.gblnCanCallStateCalcInTabChange) //done for jan 12th ,2012
+                if (BraneNo.gblnCanCallStateCalcInTabChange && !this.IsDisposed) //done for jan 12th ,2012
                 {
                     CalculateRefundMeter();  //done for jan 12th ,2012
                 }
@@ -477,9 +487,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     strQueryClause = strQueryClause + ",la_pship_total_cost='" + txtLaPshipTotalCost.Text + "'";
                     strQueryClause = strQueryClause + ",la_pship_tot_mrkt_vali='" + txtLaPshipTotMrktVali.Text + "'";
                     strQueryClause = strQueryClause + ",la_pship_invent_vali_ind='" + rdoLaPshipInventValiInd.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_month_closing='" + cboLaPshipMonthClosing.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_day_closing='" + cboLaPshipDayClosing.Value + "'";
-                    strQueryClause = strQueryClause + ",la_pship_year_closing='" + cboLaPshipYearClosing.Value + "'";
+                    strQueryClause = strQueryClause + ",la_pship_month_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipMonthClosing.Value)) + "'";
+                    strQueryClause = strQueryClause + ",la_pship_day_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipDayClosing.Value)) + "'";
+                    strQueryClause = strQueryClause + ",la_pship_year_closing='" + BraneNo.FixText(Convert.ToString(cboLaPshipYearClosing.Value)) + "'";
 
                     TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
 
@@ -565,7 +575,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
         private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo(); //06-26-2012 method  called for override button call 
-            if (mblnErrFlag == false)   //06-26-2012 added due to scenario issue 
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)   //06-26-2012 added due to scenario issue 
             {
                 string strCtrlName = "";
                 string strRowVal = "";
@@ -641,45 +651,45 @@ namespace NorsaVo.ZentaNex.EvlaRel
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //to support scrol for tabs key
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next) // for pgdn
                 {
                     // Scroll down 50 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return true;
                 }
                 else if (keyData == Keys.Prior) // for pgup
                 {
                     // Scroll up 50 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Scroll down 5 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
                     // Scroll up 5 pixels
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return true;
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Scroll right 50 pixles
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
                     // Scroll left 50 pixels
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
-                return false;
+                return base.ProcessDialogKey(keyData);
             }
             else
             {
@@ -695,10 +705,10 @@ namespace NorsaVo.ZentaNex.EvlaRel
             string oValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     oValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         oValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (oValue != "")
@@ -731,14 +741,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
             }
 
             //Day of closing
-            cboLaPshipDayClosing.Items.Add("");
             for (int iCountDay = 1; iCountDay < 32; iCountDay++)
             {
                 cboLaPshipDayClosing.Items.Add(iCountDay.ToString("0#"));
             }
 
 
-            cboLaPshipYearClosing.Items.Add("");
             for (int iCountYear = TalviRel.BraneNo.TaxYear; iCountYear >= 1990; iCountYear--)
             {
                 cboLaPshipYearClosing.Items.Add(iCountYear);

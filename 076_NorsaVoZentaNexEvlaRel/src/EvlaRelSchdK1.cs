@@ -703,8 +703,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			{
 				// A named control supplies its own Tag. An unnamed inner edit part falls back to
 				// its parent's Tag.
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
@@ -722,8 +722,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			string strValue="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
@@ -743,6 +743,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					}
 					frmHelpShow ofhHelpShow=new frmHelpShow("LA",dt);
 					ofhHelpShow.ShowDialog();
+					ofhHelpShow.Dispose();
 				}
 
 			}
@@ -861,7 +862,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// The current entries are saved first, so the override form works on stored values.
 			// Nothing opens if validation sets the error flag.
 			VerifyAndSaveCustomerInfo();
-			if(this.mblnErrFlag == false)
+			if(this.mblnErrFlag == false && mblnIsExceptionThrown==false)
 			{
 				string strTableKey="";
 				string strDisplayText="";
@@ -903,8 +904,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			string strValue="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="") strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) strValue=Convert.ToString(this.ActiveControl.Tag).Trim(); 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strValue=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strValue!="")
 				{
@@ -922,6 +923,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					}
 					frmHelpShow ofhHelpShow=new frmHelpShow("LA",dt);
 					ofhHelpShow.ShowDialog();
+					ofhHelpShow.Dispose();
 				}
 
 			}

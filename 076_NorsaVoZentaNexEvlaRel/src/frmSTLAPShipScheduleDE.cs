@@ -511,12 +511,12 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					strQueryClause +=",la_pship_deprici_allow='"+txtLaPshipDepriciAllow.Text+"'";
 					strQueryClause +=",la_pship_cost_othr_basis='"+txtLaPshipCostOthrBasis.Text+"'";
 					strQueryClause +=",la_pship_exp_sale='"+txtLaPshipExpSale.Text+"'";
-					strQueryClause +=",la_pship_month_acq='"+cboLaPshipMonthAcq.Value+"'";
-					strQueryClause +=",la_pship_day_acq='"+cboLaPshipDayAcq.Value+"'";
-					strQueryClause +=",la_pship_year_acq='"+cboLaPshipYearAcq.Value+"'";
-					strQueryClause +=",la_pship_month_sold='"+cboLaPshipMonthSold.Value+"'";
-					strQueryClause +=",la_pship_day_sold='"+cboLaPshipDaySold.Value+"'";
-					strQueryClause +=",la_pship_year_sold='"+cboLaPshipYearSold.Value+"'";
+					strQueryClause +=",la_pship_month_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipMonthAcq.Value))+"'";
+					strQueryClause +=",la_pship_day_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipDayAcq.Value))+"'";
+					strQueryClause +=",la_pship_year_acq='"+BraneNo.FixText(Convert.ToString(cboLaPshipYearAcq.Value))+"'";
+					strQueryClause +=",la_pship_month_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipMonthSold.Value))+"'";
+					strQueryClause +=",la_pship_day_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipDaySold.Value))+"'";
+					strQueryClause +=",la_pship_year_sold='"+BraneNo.FixText(Convert.ToString(cboLaPshipYearSold.Value))+"'";
 					strQueryClause +=",la_pship_table_type='"+strScheduleDEType+"'";
 					strQueryClause +=" where la_pship_schd_deID='"+mstrRecordID+"'";
 
@@ -836,6 +836,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 						BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,exp.Message.ToString());
 					frmSndErrRpt.ShowDialog();
 					this.Dispose();
+					return;
 				}
 			}
 			// The scratch-pad appearance is applied to each amount field in both modes. In ADD
@@ -904,8 +905,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 			// to the help form.
 			if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if (this.ActiveControl.Name !="") strFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="") strFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				if (this.ActiveControl.Name !="" && this.ActiveControl.Tag !=null) strFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="") strFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFileName !="")
 				{
@@ -925,6 +926,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 
 					frmHelpShow frmHelp =new frmHelpShow("LA",dtHelpFile);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -947,7 +949,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					// The record is saved before the scratch pad opens, so in ADD mode a row and
 					// its ID exist to pass on. If validation fails, the scratch pad does not open.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strScrStrForm="";
 						string strScrCtrlForm="";
@@ -976,6 +978,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+						frmScratchPad.Dispose();
 					}
 				}
 			}

@@ -646,6 +646,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     NorsaVo.TalviRel.draveLia sen = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     sen.ShowDialog();
                     base.Dispose();
+                    return;
                 }
             }
             // Only the three fields with scratch buttons are checked. This runs for ADD as well,
@@ -697,9 +698,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
             // no name. A '#'-separated Tag becomes one help entry for each part.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCompControls = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCompControls = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strCompControls!="")
                 {
@@ -717,6 +718,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         dtHelpNames.Rows.Add(strCompControls);
                     frmHelpShow hlp = new frmHelpShow("LA", dtHelpNames);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
     
             }
@@ -739,7 +741,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                     // The screen is saved first so that the scratch pad opens against a stored row
                     // with a valid record ID. A failed validation stops the pad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strSheetno = "", strField = "", strFileName = "", strSubFileName = "", strRecordID = "";
                         // The button Tag holds '#'-separated parts. Part 0 is the sheet, part 1
@@ -759,6 +761,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
                         {
                             LoadStoredValues();
                         }
+                        scrat.Dispose();
                     }
                 }
             }

@@ -130,6 +130,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                 if (frmErrors.mblnContinueWithErrors) {
                     ResetAllErrProMsgs();
                 }
+                frmErrors.Dispose();
             }
         }
         #endregion
@@ -271,8 +272,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void showHelpOnIndex() {
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "") {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFileName;
                     this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
@@ -285,8 +286,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e) {
             string strFileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileNames != "") {
                     System.Data.DataTable dtblFileNames = new System.Data.DataTable();
                     dtblFileNames.Columns.Add("FileName");
@@ -310,29 +311,29 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         #endregion
         #region Scroll Functions
         /// <summary>
-        /// Arrow and page keys scroll only while the horizontal scrollbar is visible.
+        /// Arrow and page keys scroll only while either scrollbar is visible.
         /// AutoScrollPosition reads back negative but is set with positive values, hence the
         /// negation: a reading of -100 plus 50 sets 150. Each key moves 50 or 5 pixels.
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible)){
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible)){
                 if (keyData == System.Windows.Forms.Keys.Next){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Prior){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
                 }                 
                 else if (keyData == System.Windows.Forms.Keys.Down){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Up){
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Right){
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, -1 * this.AutoScrollPosition.Y);
                 } 
                 else if (keyData == System.Windows.Forms.Keys.Left){
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, -1 * this.AutoScrollPosition.Y);
                 }                
                 return base.ProcessDialogKey(keyData);
             } 

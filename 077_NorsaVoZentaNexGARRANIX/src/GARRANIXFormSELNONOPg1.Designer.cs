@@ -125,6 +125,8 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                     TalviRel.draveLia ErrForm = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     ErrForm.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -165,7 +167,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDcndtDomZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDcndtDomState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDcndtDomState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDcndtDomState.Value.ToString(), this.txtMaSelnonoDcndtDomZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDcndtDomState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -197,7 +199,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDcndtDeathZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDcndtDeathState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDcndtDeathState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDcndtDeathState.Value.ToString(), this.txtMaSelnonoDcndtDeathZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDcndtDeathState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -229,7 +231,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                         this.txtMaSelnonoDeathZip.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     } else {
-                        if (this.cboMaSelnonoDeathState.Value.ToString() != "") {
+                        if (Convert.ToString(this.cboMaSelnonoDeathState.Value) != "") {
                             if (TalviRel.BraneNo.IsValidZip(this.cboMaSelnonoDeathState.Value.ToString(), this.txtMaSelnonoDeathZip.Text.Trim()) == 0) {
                                 dtErr.Rows.Add(new object[] { TalviRel.BraneNo.getErrorMessage("ZipErr"), "C" });
                                 this.errproMANRAPg1.SetError(this.cboMaSelnonoDeathState, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
@@ -248,6 +250,7 @@ namespace NorsaVo.ZentaNex.GARRANIX {
                 if (ErrForm.mblnContinueWithErrors) {
                     this.ResetAllErrProMsgs();
                 }
+                ErrForm.Dispose();
             }
         }
 
@@ -329,9 +332,9 @@ namespace NorsaVo.ZentaNex.GARRANIX {
         private void showHelpOnIndex() {
             string strTagValue = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "") {
                     TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strTagValue;

@@ -423,6 +423,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
 					draveLia objReportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
 					objReportError.ShowDialog();
 					this.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 
 				// The meter refresh has its own try block and region name, so a failure there is
@@ -466,6 +468,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
 				{
 					ResetAllErrProMsgs();
 				}
+				objFrmError.Dispose();
 			}
 		}
 		private void CalculateRefundMeter()
@@ -544,12 +547,12 @@ namespace NorsaVo.ZentaNex.GARRANIX
 		{
 			string strHelpInfo = "";	
 			// Either Tag being non-null lets the check in; a null parent Tag reached through a
-			// nameless control would then throw.
+			// nameless control reads as empty.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				if( strHelpInfo != "")
@@ -569,9 +572,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
 
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if( strHelpInfo != "")
@@ -600,40 +603,40 @@ namespace NorsaVo.ZentaNex.GARRANIX
 		}
 
 		/// <summary>
-		/// While a horizontal scrollbar shows, Page Up/Down scroll 50 pixels, arrows scroll 5 up or
+		/// While either scrollbar shows, Page Up/Down scroll 50 pixels, arrows scroll 5 up or
 		/// down or 50 sideways, and the key still goes on to the base handler.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 
-			if(GetScrollState(((int)ScrollableControl.ScrollStateHScrollVisible)) == true)
+			if(GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
 			{
 				if(keyData ==  Keys.Next)
 				{
 					// AutoScrollPosition reads back negative but is set with positive values, so Y
 					// is negated before the step is added. Read as (0, -100), Page Down sets it to
 					// 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
 				}
 				else if(keyData ==  Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
 				}
 				else if(keyData ==  Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
 				}
 				else if(keyData ==  Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
 				}
 				else if(keyData ==  Keys.Right)
 				{
-					AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
 				}
 				else if(keyData ==  Keys.Left)
 				{
-					AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

@@ -67,6 +67,8 @@ namespace NorsaVo.ZentaNex.GARRANIX
                         XMLConnect.gstrFileName, exc.Message.ToString());
                     exc_Frm.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -145,6 +147,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 {
                     ResetAllErrProMsgs();
                 }
+                obroRexErrorMessage_Frm.Dispose();
             }
         }
 
@@ -255,9 +258,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string helpText = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpText != "")
@@ -273,9 +276,9 @@ namespace NorsaVo.ZentaNex.GARRANIX
             string helpText = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpText != "")
@@ -306,31 +309,31 @@ namespace NorsaVo.ZentaNex.GARRANIX
         #region ScrollMode Related
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -132,6 +132,9 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_other_state_tax", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_local_cdt_fid_inc_tax", "1001");
 				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_campaign_finance_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_504_dis_equvi_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_fid_vet_trust_fund", "1001");
+				BraneNo.DelWordPadFieldOnDelScreen("md", "md_fid_504", "md_fid_withheld_504nrs", "1001");
 				XMLFormConnect.XMLQuery("delete from md_fid_504");
 				CalculateRefundMeter();
 							
@@ -182,9 +185,12 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				}
 				catch (Exception ex)
 				{
+					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia objfrm=new draveLia (BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					objfrm.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -217,6 +223,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				objfrm.ShowDialog();
 				if(objfrm.mblnContinueWithErrors==true)
 					ResetAllErrProMsgs();
+				objfrm.Dispose();
 			}
 		}
 
@@ -332,11 +339,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -357,11 +364,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -396,31 +403,31 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))//when scroll bar is not there we should not scroll.
+			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))//when scroll bar is not there we should not scroll.
 			{
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

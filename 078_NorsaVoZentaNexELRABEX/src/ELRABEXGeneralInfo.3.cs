@@ -411,6 +411,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 }
 			}
             // Resident Status
+            errproSTMD.SetError(chkMdResidentInd, ""); errproSTMD.SetError(chkMdNonresidentInd, "");
             if(!chkMdResidentInd.Checked && !chkMdNonresidentInd.Checked)
                 {
                         dtblErrMsgSTMD.Rows.Add("Kindly Select a Resident Status", "C"); 
@@ -456,6 +457,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 				{
 					ResetAllErrProMsgs();
 				}
+				jalriFenFormErrMsg.Dispose();
 			}
 		}
 
@@ -499,13 +501,13 @@ namespace NorsaVo.ZentaNex.ELRABEX
             string strHelpKeyword = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag even when that Tag is null. Convert.ToString
-                // then yields an empty string and no help is raised.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; any other control uses its
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyword = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyword = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
                     DataTable objTempData = XMLFormConnect.XMLQuery(strQueryClause);
 
-                    if (dtResData.Rows.Count > 0)
+                    if (objTempData.Rows.Count > 0)
                     {
                         cboMdOtherState.Text = objTempData.Rows[0]["md_other_state"].ToString();
                         txtMdTaxableOtherstate.Text =
@@ -478,31 +478,31 @@ namespace NorsaVo.ZentaNex.ELRABEX
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateVScrollVisible))
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point((-AutoScrollPosition.X) - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
@@ -572,6 +572,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     var outFrm = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                     outFrm.ShowDialog();
@@ -589,7 +590,8 @@ namespace NorsaVo.ZentaNex.ELRABEX
             {
                 cboMdOtherState.Appearance.BackColor = Color.White;
                 errproSTMD.SetError(cboMdOtherState, "");
-                if (cboMdOtherState.SelectedIndex < 1)
+                if (cboMdOtherState.SelectedIndex < 1 &&
+                    (mstrAction.ToUpper() != "EDIT" || Convert.ToString(cboMdOtherState.Value).Trim() == ""))
                 {
                     errproSTMD.SetError(cboMdOtherState, "Please select any one of state");
                     cboMdOtherState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -663,11 +665,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
             }
             else
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strVal = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -690,11 +692,11 @@ namespace NorsaVo.ZentaNex.ELRABEX
             }
             else
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strValue = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strValue = ActiveControl.Parent.Tag.ToString().Trim();
                 }

@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.FenriVan
         {
             // override code 
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && mblnIsExceptionThrown == false)
             {
                 var strPage = "";
                 var strFields = "";
@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                 BraneNo.gblnCanBypassWarn = false;
                 var frmSTMDOvrd = new frmSTMDOverride(strPage, strFields, strData, strFormType, strSubType, objlvErrMessage.InputMask);
                 frmSTMDOvrd.ShowDialog();
+                frmSTMDOvrd.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -298,7 +299,7 @@ namespace NorsaVo.ZentaNex.FenriVan
             }
             catch (Exception ex)
             {
-                mblnIsExceptionThrown = false;
+                mblnIsExceptionThrown = true;
                 var sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 sendError.ShowDialog();
                 Dispose();
@@ -360,11 +361,11 @@ namespace NorsaVo.ZentaNex.FenriVan
                     strQuery += ",account_nbr='" + txtAccountNbr.Text + "'";
                     strQuery += ",pay_credit_ind='" + rdoPayCreditInd.Value + "'";
                     strQuery += ",address_of_prin='" + txtAddressOfPrin.Text + "'";
-                    strQuery += ",city_of_prin='" + txtCityOfPrin.Text + "'";
+                    strQuery += ",city_of_prin='" + BraneNo.FixText(txtCityOfPrin.Text) + "'";
                     strQuery += ",state_of_prin='" + cboStateOfPrin.Value + "'";
                     strQuery += ",zip_of_prin='" + txtZipOfPrin.Text + "'";
                     strQuery += ",address_tax_records='" + txtAddressTaxRecords.Text + "'";
-                    strQuery += ",city_tax_records='" + txtCityTaxRecords.Text + "'";
+                    strQuery += ",city_tax_records='" + BraneNo.FixText(txtCityTaxRecords.Text) + "'";
                     strQuery += ",state_tax_records='" + cboStateTaxRecords.Value + "'";
                     strQuery += ",zip_tax_records='" + txtZipTaxRecords.Text + "'";
                     strQuery += ",telephone_number='" + txtTelephoneNumber.Text + "'";
@@ -418,7 +419,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     }
                     if (pnlRefund.Visible)
                     {
-                        strQuery += ",md_name_app_bank_acc='" + txtMdNameAppBankAcc.Text + "'";
+                        strQuery += ",md_name_app_bank_acc='" + BraneNo.FixText(txtMdNameAppBankAcc.Text) + "'";
                     }
                     else
                     {
@@ -440,6 +441,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     var sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                     sendError.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try

@@ -24,11 +24,11 @@ namespace NorsaVo.ZentaNex.FenriVan
             string strHelpInfo = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpInfo = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpInfo = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -201,11 +201,11 @@ namespace NorsaVo.ZentaNex.FenriVan
             string strHelpInfo = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpInfo = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpInfo = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                     }
                     frmHelpShow frmHelpInfo = new frmHelpShow(Name.Substring(5, 2), dtPDFFiles);
                     frmHelpInfo.ShowDialog();
+                    frmHelpInfo.Dispose();
                 }
             }
         }
@@ -243,32 +244,32 @@ namespace NorsaVo.ZentaNex.FenriVan
         /// 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 50);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 50);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) + 5);       
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) + 5);       
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -(AutoScrollPosition.Y) - 5);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X), -(AutoScrollPosition.Y) - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) + 50, -(AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-(AutoScrollPosition.X) - 50, -(AutoScrollPosition.Y));
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -517,6 +518,7 @@ namespace NorsaVo.ZentaNex.FenriVan
                         {
                             talsaNorNew frmClearWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmClearWarn.ShowDialog();
+                            frmClearWarn.Dispose();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {

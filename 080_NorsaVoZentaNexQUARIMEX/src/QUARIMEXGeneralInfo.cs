@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             new talsaNorNew("JALVOTIX Confirmation",
                                   "Are you sure you want to delete Maine State Fiduciary 1041 General information?", 2);
             rdfrmObj.ShowDialog();
+            rdfrmObj.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -455,7 +456,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
                 //SINCE THE UC ON THE FORMS HAVE BEEN REGISTERED DIFFERENTLY HENCE ACTIVECONTROL DOES NOT WORK ON A FEW. THE CONTROLS IN QUESTION ARE BEING SETTING THE PARENT.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -505,6 +506,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride oObj = new frmRALVILIXOverride(strReadDBTable, strReadDBFieldName, strLineNumber, strParentID, strTableRowID);
                 oObj.ShowDialog();
+                oObj.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -573,6 +575,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             new talsaNorNew("Delete Confirmation",
                                                   "Are you sure you want to cancel the override entry for this line.?", 2);
                             rdfrmObj.ShowDialog();
+                            rdfrmObj.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int iLoop = 0; iLoop < dtRecForDelete.Rows.Count; iLoop++)
@@ -609,7 +612,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             string strCtrlHelpName = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtrlHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -634,6 +637,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtFileList.Rows.Add(new object[] { strCtrlHelpName });
                     frmHelpShow oHlpObj = new frmHelpShow("ME", dtFileList);
                     oHlpObj.ShowDialog();
+                    oHlpObj.Dispose();
                 }
             }
         }
@@ -871,6 +875,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia oSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oSendError.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 

@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
 			// This tag has the same five '#'-separated parts as the designer tags, with the tax
 			// year inserted into the description.
-			txtRetirementSub.ButtonsRight[0].Tag = "ME# Maine Public Employees Retirement System Pick-Up Contributions paid during" + BraneNo.TaxYear + " which have been previously taxed by the state#me_1041_sch1#me_sch1_retirement_sub#1001" ;
+			txtRetirementSub.ButtonsRight[0].Tag = "ME# Maine Public Employees Retirement System Pick-Up Contributions paid during " + BraneNo.TaxYear + " which have been previously taxed by the state#me_1041_sch1#me_sch1_retirement_sub#1001" ;
 		}
 
 		
@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 		{
 			talsaNorNew fe = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - 1 information?", 2);
 			fe.ShowDialog();
+			fe.Dispose();
 			
 			if (BraneNo.gblnWarningConfirmInd == true)
 			{
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 
@@ -545,7 +547,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 			{
 				// An unnamed active control is taken to be the inner box of an editor, so the help
 				// id is read from its parent's Tag.
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 					if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -584,6 +586,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 				BraneNo.gblnCanBypassWarn = false;
 				frmRALVILIXOverride jalriFenOverride = new frmRALVILIXOverride(ltabname, lfieldName, lyear, latr, lFilingtype);
 				jalriFenOverride.ShowDialog();
+				jalriFenOverride.Dispose();
 				// Recalculation and reload run only when the dialog left the bypass flag false.
 				// The flag is cleared before the dialog opens and again afterwards, so a later
 				// dialog never starts from a stale true.
@@ -665,6 +668,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
 							talsaNorNew fe = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							fe.ShowDialog();
+							fe.Dispose();
 							if (BraneNo.gblnWarningConfirmInd == true)
 							{
 								string xmlQuery = null;
@@ -706,7 +710,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
 			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpIndex = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 					if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
@@ -732,6 +736,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 						dtHelp.Rows.Add(new string[] { strHelpIndex });
 					NorsaVo.TalviRel.frmHelpShow frmHlp = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelp);
 					frmHlp.ShowDialog();
+					frmHlp.Dispose();
 				}
 			}
 		}
@@ -858,6 +863,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 					draveLia.ShowDialog();
 					// After a save failure is reported, the screen is disposed, and the disposal
 					// handler still writes the store to file.
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}

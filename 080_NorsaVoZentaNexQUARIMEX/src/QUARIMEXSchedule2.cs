@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String outPutStr = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     outPutStr = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 talsaNorNew oltfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oltfrmWarning.ShowDialog();
+                oltfrmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     TalviRel.BraneNo.gstrRegionName = "RALVILIXForm 62038445";
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 talsaNorNew oltfrmWarning = new talsaNorNew("Warning", "Please select any one of the record from ME Schedule 2", 1);
                 oltfrmWarning.ShowDialog();
+                oltfrmWarning.Dispose();
 
             }
         }
@@ -304,9 +306,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                     }
                     strQueryClause = "update me_1041_sch2 set";
-                    strQueryClause = strQueryClause + " me_state_domicile='" + cbome_state.Text + "'";
+                    strQueryClause = strQueryClause + " me_state_domicile='" + BraneNo.FixText(cbome_state.Text) + "'";
                     strQueryClause = strQueryClause + ",me_beneficiary_type='" + rdo_sch2_type.Value + "'";
-                    strQueryClause = strQueryClause + ",me_beneficiary_name='" + txtme_name.Text + "'";
+                    strQueryClause = strQueryClause + ",me_beneficiary_name='" + BraneNo.FixText(txtme_name.Text) + "'";
                     strQueryClause = strQueryClause + ",me_share_income='" + txtme_sch2_SOI.Text + "'";
                     strQueryClause = strQueryClause + ",me_share_percent='" + txtme_sch2_per.Text + "'";
                     strQueryClause = strQueryClause + ",me_beneficiary_ein='" + txtme_SSN.Text + "'";
@@ -319,6 +321,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia errobj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errobj.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -333,7 +336,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 if (txtme_name.Text == "" || BraneNo.FmtNamesp(txtme_name.Text) == 0)
                 {
-                    errproSTME.SetError(txtme_name, BraneNo.getErrorMessage("PercentErr"));
+                    errproSTME.SetError(txtme_name, BraneNo.getErrorMessage("NameErr"));
                     txtme_name.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
@@ -450,6 +453,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             TalviRel.talsaNorNew jalvotixWarningNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete ME 1041 Schedule 2 information?", 2);
             jalvotixWarningNew.ShowDialog();
+            jalvotixWarningNew.Dispose();
 
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
@@ -650,6 +654,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmSTScratchPad.Dispose();
                     }
 
                 }

@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             talsaNorNew warnDelete = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - A information?", 2);
             warnDelete.ShowDialog();
+            warnDelete.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Deletes the schedule row, then its overrides, then its scratch-pad rows. After
@@ -411,7 +412,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     // Saves the screen before the scratch pad opens, so the worksheet and the
                     // recalculation start from what is on screen.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         String strFedTable = "";
                         String strFedCol = "";
@@ -438,6 +439,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scratchPadInfo.Dispose();
                     }
                 }
             }
@@ -502,7 +504,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 // A named control uses its own Tag as the help index. An unnamed inner control,
                 // such as an editor's hosted textbox, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -543,6 +545,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride objOverR = new frmRALVILIXOverride(strFedTable, strFedCol, strFedsubTable, strFedsubCol, strParentID);
                 objOverR.ShowDialog();
+                objOverR.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -606,6 +609,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             talsaNorNew warnDelete = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warnDelete.ShowDialog();
+                            warnDelete.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < DTDEL.Rows.Count; i++)
@@ -639,7 +643,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String strHelpIndex = "";
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -661,6 +665,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelp.Rows.Add(strHelpIndex);
                     NorsaVo.TalviRel.frmHelpShow frmHelpScreen = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelp);
                     frmHelpScreen.ShowDialog();
+                    frmHelpScreen.Dispose();
                 }
 
             }
@@ -791,6 +796,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     NorsaVo.TalviRel.draveLia objOLTErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     objOLTErr.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }

@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew frmDelConfirm = new NorsaVo.TalviRel.talsaNorNew("OLT Confirmation", "Are you sure you want to delete Maine State Fiduciary Schedule - NR information?", 2);
             frmDelConfirm.ShowDialog();
+            frmDelConfirm.Dispose();
             // The confirmation dialog reports the user's choice through a shared global, not
             // through a return value.
             if (BraneNo.gblnWarningConfirmInd)
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -424,10 +426,9 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             // empty string is what actually stops the help request, at the check on strCtlName.
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                // A named active control takes its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only for unnamed controls, such as the inner edit box of an
-                // editor.
-                if (ActiveControl.Name != "")
+                // A named active control with a Tag takes its own Tag. The parent's Tag is used for
+                // the others, such as the inner edit box of an editor.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCtlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -473,6 +474,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 BraneNo.gblnCanBypassWarn = false;
                 frmRALVILIXOverride frmOver = new frmRALVILIXOverride(strFormId, strPrntId, strLineName, strTablename, strFldname);
                 frmOver.ShowDialog();
+                frmOver.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -541,6 +543,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             NorsaVo.TalviRel.talsaNorNew frmDelConfirm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmDelConfirm.ShowDialog();
+                            frmDelConfirm.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 // After deleting, totals are recalculated before reloading, so the
@@ -577,7 +580,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             String strCtlName = "";
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCtlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCtlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -598,6 +601,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         dtHelpInfo.Rows.Add(new String[] { strCtlName });
                     frmHelpShow helpScreen = new frmHelpShow("ME", dtHelpInfo);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -703,6 +707,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     frmSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }

@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         {
             NorsaVo.TalviRel.talsaNorNew frmNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State Fiduciary 1041 information?", 2);
             frmNew.ShowDialog();
+            frmNew.Dispose();
 
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
             {
@@ -521,6 +522,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            oScratchPad.Dispose();
                         }
                     }
 
@@ -627,7 +629,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             {
                 // Named controls use their own tag. An unnamed inner edit control uses its
                 // parent's tag instead.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -675,6 +677,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                 frmRALVILIXOverride frmST1041 = new frmRALVILIXOverride(strTaxYr, strFormName, strFieldName, strMEWhereCond, strColWidth);
                 frmST1041.ShowDialog();
+                frmST1041.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
@@ -752,6 +755,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         {
                             NorsaVo.TalviRel.talsaNorNew frmNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmNew.ShowDialog();
+                            frmNew.Dispose();
 
                             // Nothing is deleted unless the user confirms in the warning dialog.
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -794,7 +798,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
             string strTag = "";
             if (!(System.Convert.ToString(this.ActiveControl.Tag) == null) || !(System.Convert.ToString(this.ActiveControl.Parent.Tag) == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -818,6 +822,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
 
                     NorsaVo.TalviRel.frmHelpShow oShowHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dtHelpFiles);
                     oShowHelp.ShowDialog();
+                    oShowHelp.Dispose();
 
                 }
 
@@ -1016,7 +1021,8 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     frmError.ShowDialog();
                     // A save failure is handled the same way as a load failure: report, then
-                    // dispose. blnErrFlag stays false in this case.
+                    // dispose. blnErrFlag is set so that callers stop.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 
