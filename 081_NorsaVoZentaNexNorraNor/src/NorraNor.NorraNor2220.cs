@@ -79,6 +79,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     draveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
                 // Region "Construct the Update XML" --- Ended
