@@ -987,7 +987,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 					}
 					
 					//Clear Filed Forms Grid if not available
-					if (dtPdfInfo.Rows.Count == 0)
+					if (dgvShowPDFSummary.Rows.Count == 0)
 					{
 						dgvShowPDFSummary.Rows.Clear();
 					}
@@ -1732,7 +1732,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 				System.Windows.Forms.DataGridViewCell objSelctCell = null;
 				objSelctCell = dgvShowPDFSummary.CurrentCell;
 				
-				if (objSelctCell.RowIndex != -1)
+				if (objSelctCell != null && objSelctCell.RowIndex != -1)
 				{
 					ShowPDFSummaryGridEvent(objSelctCell.RowIndex);
 				}
