@@ -305,6 +305,8 @@ namespace NorsaVo.ZentaNex.NorraNor
                             txtAccountNumber.Text = dtResData.Rows[0]["me_ccorp_account_no"].ToString().Trim();
                             txtAccountNumberRetype.Text = txtAccountNumber.Text;
                             txtBankName.Text = dtResData.Rows[0]["me_ccorp_bank_name"].ToString();
+                            string strAcctType = dtResData.Rows[0]["me_ccorp_account_type"].ToString().Trim();
+                            if (strAcctType != "") chkCheckingInd.Checked = (strAcctType == "C");
                             rdoMeInterBankInd.Value = (dtResData.Rows[0]["me_inter_bank_ind"].ToString().Trim() == "") ? Int32.Parse("0") : BraneNo.FormatInt(dtResData.Rows[0]["me_inter_bank_ind"].ToString());
                         }
                     }
@@ -417,6 +419,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     draveLia ObjEmail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjEmail.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
