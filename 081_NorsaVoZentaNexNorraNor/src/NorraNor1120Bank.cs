@@ -370,6 +370,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // The current entries are saved first. The scratch pad opens only if that save
                     // raised no error on mblnErrFlag.
                     VerifyAndSaveCustomerInfo();
+                    mblnErrFlag = blnErrFlag;
                     if (!(mblnErrFlag))
                     {
                         string ctrl_name = "";
@@ -837,6 +838,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     frmSendReport.ShowDialog();
                     // A failed save is handled the same way: the error is reported and the screen
                     // closes.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
