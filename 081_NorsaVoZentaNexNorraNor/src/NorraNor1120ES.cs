@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     XMLFormConnect.XMLQuery("delete from me_1120es where me_1120esID=" + dgvME1120ES.SelectedRows[0].Cells["ID"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from me_scratchpad_info where table_name='me_1120es' & parent_id='" + dgvME1120ES.SelectedRows[0].Cells["ID"].Value.ToString() + "'");
                     Reloaddgv1120es();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -617,6 +618,10 @@ namespace NorsaVo.ZentaNex.NorraNor
                     intHandledWheel = false;
                 }
             }
+            if (e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = intHandledWheel;
+            }
         }
 
         /// <summary>
@@ -679,6 +684,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     objdraveLia.ShowDialog();
                     // After reporting the error, this control is disposed, so the screen cannot be
                     // used further.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
