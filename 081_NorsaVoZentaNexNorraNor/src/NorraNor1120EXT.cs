@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     //For Check customer Info is save, and also if anyother pending then the verifyany thing happen
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strTableName = "";
                         string strColName = "";
