@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         // Entries are saved before the pad opens, because the reload after the pad
                         // would otherwise overwrite unsaved edits.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
                             string tagAmountNm;
                             string tagDetailsNm;
@@ -538,6 +538,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // also fires the handler that stores the memory content to file.
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
