@@ -512,6 +512,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // disposes this control. Disposing triggers the write-to-file handler.
                     draveLia errorform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorform.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }     
                
