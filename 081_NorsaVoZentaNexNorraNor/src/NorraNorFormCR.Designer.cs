@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         {
                             XMLFormConnect.XMLQuery("update " + mstrTableName + " set " + "me_frcr_nexus ='" + strMeFrCrNexus + "'"
                                 + ",me_frcr_files_sale ='" + strMeFrCrFlSale + "'"
-                                + ",me_frcr_corp_name ='" + strMeFrCrCorpName + "'"
+                                + ",me_frcr_corp_name ='" + BraneNo.FixText(strMeFrCrCorpName) + "'"
                                 + ",me_frcr_fin='" + strMeFrCrFIN + "'"
                                 + ",me_frcr_fedconinc='" + strMeFrCrFedCoInc + "'"
                                 + ",me_frcr_sepinc='" + strMeFrCrSepInc + "'"
@@ -566,6 +566,10 @@ namespace NorsaVo.ZentaNex.NorraNor
 				XMLFormConnect.XMLQuery("delete from me_ccorp_frcr");
 				XMLFormConnect.XMLQuery("delete from me_override where table_name='me_ccorp_frcr'");
 				XMLFormConnect.XMLQuery("delete from me_scratchpad_info where table_name='me_ccorp_frcr'");
+				XMLFormConnect.XMLQuery("update me_ccorp_additional_frcr set me_frcr_spe_deduct='0.00',me_frcr_nol_deduct='0.00',me_frcr_tax_income='0.00'"
+					+ ",me_ccorp_adjcol4='0.00',me_ccorp_adjcol5every='0.00',me_ccorp_adjcolmaine='0.00'");
+				XMLFormConnect.XMLQuery("delete from me_override where table_name='me_ccorp_additional_frcr'");
+				XMLFormConnect.XMLQuery("delete from me_scratchpad_info where table_name='me_ccorp_additional_frcr'");
 				CalculateRefundMeter();
 
                 NorsaVo.ZentaNex.LanraTia.NorraNorFiledFormsList.ClearInputScreen(this);
