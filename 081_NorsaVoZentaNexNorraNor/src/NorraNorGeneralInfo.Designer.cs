@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             this.txtpteEIN.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtpteEIN.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtpteEIN.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.UseSpecifiedMask;
-            this.txtpteEIN.InputMask = "###-##-####";
+            this.txtpteEIN.InputMask = "##-#######";
             this.txtpteEIN.Location = new System.Drawing.Point(369, 743);
             this.txtpteEIN.Margin = new System.Windows.Forms.Padding(0);
             appearance21.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
