@@ -52,9 +52,9 @@ namespace NorsaVo.ZentaNex.NorraNor
             // 2015 this gives 16 years after the blank entry.
             for (int intYear = BraneNo.TaxYear; intYear >= 2000; intYear--)
             {
-                // Years are added as integers while LoadStoredValues assigns the stored value as a
-                // string, so a stored year may not select its entry.
-                cboMeCcorpFinalBusyear.Items.Add(intYear);
+                // Years are added as strings, matching the string value LoadStoredValues assigns,
+                // so a stored year selects its entry.
+                cboMeCcorpFinalBusyear.Items.Add(intYear.ToString());
             }
             // Context Menu
             JALVOTIXFedContextMenu clsSTFedFormsContextMenu = new JALVOTIXFedContextMenu();
@@ -814,6 +814,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 }
                 catch (Exception tException)
                 {
+                    blnErrFlag = true;
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, tException.Message.ToString());
                     frmErr.ShowDialog();
                     this.Dispose();
