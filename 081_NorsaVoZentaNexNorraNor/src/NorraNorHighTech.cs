@@ -85,6 +85,10 @@ namespace NorsaVo.ZentaNex.NorraNor
             lbl2011OtherCredits.Text= "Other " + BraneNo.TaxYear+ " Credits ................................................................................";
 
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
 
             //Attaches Handlers to Overriding Masked Field
             this.txt2011tax.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
@@ -293,7 +297,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         // The screen is saved before the scratchpad opens, so the scratchpad and a
                         // later reload start from the stored values.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             string ScratchTableName = "";
                             string ScratchFieldName = "";
@@ -535,6 +539,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -769,7 +774,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
-
+                return;
             }
 
             // txt2011tax has no scratchpad button, so its override appearance is set on its own
