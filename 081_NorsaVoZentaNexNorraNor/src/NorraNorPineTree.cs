@@ -500,6 +500,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                   Error_Msg.ShowDialog();
                   // After a failed save, the error is reported and the screen is disposed, which
                   // writes the store through the Disposed handler.
+                  blnErrFlag = true;
                   Dispose();
               }
           }
