@@ -515,6 +515,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     objdraveLia.ShowDialog();
                     // After an error report the control disposes itself. Dispose also writes the
                     // in-memory store to file through the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
