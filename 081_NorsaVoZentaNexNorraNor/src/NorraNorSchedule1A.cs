@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // Values on screen are saved before the pad opens, so the pad and any
                     // recalculation work from what the user typed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strFormName;
                         string strFdName;
@@ -831,6 +831,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     NorsaVo.TalviRel.draveLia oJALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrExp.Message.ToString());
                     oJALVOTIXSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
