@@ -703,8 +703,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                 }
                 catch (Exception excp)
                 {
-                    // A failed save disposes the screen after the report. Callers that go on to
-                    // recalculate then act on a disposed control.
+                    // A failed save disposes the screen after the report. The error flag is set
+                    // so callers skip the recalculation on the disposed control.
+                    blnErrFlag = true;
                     draveLia frmErrRep = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
