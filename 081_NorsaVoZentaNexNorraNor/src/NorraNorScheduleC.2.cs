@@ -157,7 +157,8 @@ namespace NorsaVo.ZentaNex.NorraNor
                                         ex.Message.ToString())).ShowDialog();
 
                     // A failed save still disposes the control after the report dialog. The caller
-                    // then checks blnErrFlag, which this catch does not change.
+                    // then checks blnErrFlag, which this catch sets.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
 
