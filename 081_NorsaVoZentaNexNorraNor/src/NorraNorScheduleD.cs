@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         // The screen is saved before the scratchpad opens, so typed values are not
                         // lost when LoadStoredValues refreshes the fields afterwards.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
                             string strFedFormNum = "";
                             string strFormTableName = "";
@@ -683,6 +683,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     NorsaVo.TalviRel.draveLia errfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errfrm.ShowDialog();
                     // After a save error the screen is disposed as well.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
