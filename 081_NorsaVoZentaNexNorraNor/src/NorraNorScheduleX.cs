@@ -530,10 +530,11 @@ namespace NorsaVo.ZentaNex.NorraNor
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The id from the hidden column is added to the query text as is. After
-                    // deleting, only the grid is refreshed. No refund recalculation runs, unlike
+                    // deleting, the grid is refreshed and the refund is recalculated, as with
                     // add and edit.
                     XMLFormConnect.XMLQuery("delete from me_ccorp_amdreason where me_ccorp_amdreasonID=" + dgvMEamdReason.SelectedRows[0].Cells["BuildID"].Value.ToString());
                     ReloadMESchXSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -619,6 +620,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()); frmSendError.ShowDialog();
                     // On a failed save, an error report is shown and then the control disposes
                     // itself. That also triggers the store write in the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -640,7 +642,7 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The refund is recalculated only after a save that passed validation.
+            // The refund is recalculated only after a save that passed validation and succeeded.
             if (!blnErrFlag)
             {
                 CalculateRefundMeter();
