@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     NorsaVo.TalviRel.draveLia showErrorBox = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     showErrorBox.ShowDialog();
+                    blnErrFlag = true;
                     // After the error report, the control disposes itself. This also triggers the
                     // file write in the Disposed handler.
                     Dispose();
