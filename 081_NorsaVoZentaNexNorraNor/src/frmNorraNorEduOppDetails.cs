@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     Close();
+                    blnErrFlag = true;
                 }
             }
         }
@@ -575,7 +576,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 BraneNo.gstrRegionName = "RALVILIXDelete";
                 try
                 {
-                    DataTable dtResData = XMLFormConnect.XMLQuery("delete from me_loan_pay_sch");
+                    DataTable dtResData = XMLFormConnect.XMLQuery("delete from me_loan_pay_sch where me_loan_pay_schID ='" + RecordID.ToString() + "' & me_eduop_ind_wksht_id = '" + parentID.ToString() + "'");
                 }
                 catch (Exception ex)
                 {
