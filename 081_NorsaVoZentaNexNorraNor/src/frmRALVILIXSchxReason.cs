@@ -519,6 +519,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     NorsaVo.TalviRel.draveLia jalriFenErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     jalriFenErrReport.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }           
@@ -841,8 +842,8 @@ namespace NorsaVo.ZentaNex.NorraNor
 			editorButton1.Appearance = buttonAppearance1;
 			editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton1.Key = "SCRATCH";
-			editorButton1.Tag = "ME Schedule A#Income taxes imposed by Maine or any other state#me_ccorp_mintax#me_ccorp_inc" +
-				"_tax#1001";
+			editorButton1.Tag = "Schedule X - Amended Return Adjustments#As Most Recently Filed or Adjusted#me_ccorp_amdreason#me_ccorp_recent" +
+				"_elrevan#1001";
 			this.txtMeCcorpRecentElrevan.ButtonsRight.Add(editorButton1);
 			this.txtMeCcorpRecentElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtMeCcorpRecentElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -886,8 +887,8 @@ namespace NorsaVo.ZentaNex.NorraNor
 			editorButton2.Appearance = buttonAppearance2;
 			editorButton2.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton2.Key = "SCRATCH";
-			editorButton2.Tag = "ME Schedule A#Income taxes imposed by Maine or any other state#me_ccorp_mintax#me_ccorp_inc" +
-				"_tax#1001";
+			editorButton2.Tag = "Schedule X - Amended Return Adjustments#Adjustment#me_ccorp_amdreason#me_ccorp_adjust" +
+				"_elrevan#1001";
 			this.txtMeCcorpAdjustElrevan.ButtonsRight.Add(editorButton2);
 			this.txtMeCcorpAdjustElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtMeCcorpAdjustElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -931,8 +932,8 @@ namespace NorsaVo.ZentaNex.NorraNor
 			editorButton3.Appearance = buttonAppearance3;
 			editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
 			editorButton3.Key = "SCRATCH";
-			editorButton3.Tag = "ME Schedule A#Income taxes imposed by Maine or any other state#me_ccorp_mintax#me_ccorp_inc" +
-				"_tax#1001";
+			editorButton3.Tag = "Schedule X - Amended Return Adjustments#Correct Amount#me_ccorp_amdreason#me_ccorp_correct" +
+				"_elrevan#1001";
 			this.txtMeCcorpCorrectElrevan.ButtonsRight.Add(editorButton3);
 			this.txtMeCcorpCorrectElrevan.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
 			this.txtMeCcorpCorrectElrevan.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
