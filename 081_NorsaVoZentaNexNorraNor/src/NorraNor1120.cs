@@ -599,10 +599,10 @@ namespace NorsaVo.ZentaNex.NorraNor
                 //To show the ALT101 value added only for double click not on override.
                 if ((f.ButtonsRight.Count == 1) && (f.ButtonsRight[0].Key == "SCRATCH"))
                 {
-                    // The pad opens only if mblnErrFlag is false after VerifyAndSaveCustomerInfo
+                    // The pad opens only if blnErrFlag is false after VerifyAndSaveCustomerInfo
                     // runs. Entries that fail that step keep the pad closed.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (blnErrFlag == false)
                     {
                         //To verify and saveAt0101 all the value and return true, If yes then create alt0101 screen.
                         string[] str101Values = f.ButtonsRight[0].Tag.ToString().Split('#');
