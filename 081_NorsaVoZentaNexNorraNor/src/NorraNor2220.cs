@@ -417,10 +417,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 if (maskedtxbox.ButtonsRight.Count == 1 && maskedtxbox.ButtonsRight[0].Key == "SCRATCH" && System.Convert.ToString(maskedtxbox.ButtonsRight[0].Tag) != "")
                 {
                     VerifyAndSaveCustomerInfo();
-                    // This checks mblnErrFlag, while the override path checks blnErrFlag.
-                    // VerifyAndSaveCustomerInfo decides which flag it sets, so the two paths can
-                    // gate differently.
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strTag = "";
                         string strTableNm = "";
