@@ -425,9 +425,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    // This checks mblnErrFlag, while the override path checks blnErrFlag after the
-                    // same save call.
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strTableName = "";
                         string strFieldName = "";
