@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.NorraNor
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTMECCorp;
         private System.Windows.Forms.ErrorProvider errproSTMECCorp;
         /// <summary>
-        /// Checked by save and override; the scratch-pad path checks mblnErrFlag instead.
+        /// Checked by save, override and the scratch-pad path.
         /// </summary>
         private bool blnErrFlag = false;
         private System.Windows.Forms.Label label1;
@@ -404,9 +404,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                     if (txtbox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // Pending input is saved first so the scratch pad works from stored data.
-                        // The pad opens only when mblnErrFlag is false.
+                        // The pad opens only when blnErrFlag is false.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             string strTableName = "", strMasterRecordField = "", strFieldHelpID = "", strCalliFormType = "";
                             string strChildFilter = "";
