@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     if (ctrlMaskEdit.ButtonsRight[0].Key == "SCRATCH")
                     {
                         this.VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
                             string strTableName = "",
                                         strFiledName = "",
@@ -1373,10 +1373,6 @@ namespace NorsaVo.ZentaNex.NorraNor
 
         System.Windows.Forms.Label label7;
 
-        /// <summary>
-        /// The scratch-pad path checks this flag, while the save and override paths check
-        /// blnErrFlag.
-        /// </summary>
         bool mblnErrFlag = false;
 
         Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTMECCorp;
