@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     // The screen is saved before the scratch pad opens, so the pad works on stored
                     // data. The pad opens only when that save reports no error.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string tblName, fldName, stRefId, pnltxt, indexName;
                         // The scratch pad tag uses the same five-part '#' layout as the override
