@@ -236,9 +236,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     if (activeMaskCont.ButtonsRight[0].Key == "SCRATCH" && Convert.ToString(activeMaskCont.ButtonsRight[0].Tag) != "")
                     {
                         VerifyAndSaveCustomerInfo();
-                        // This checks mblnErrFlag, which ValidateInputs clears through
-                        // ResetAllErrProMsgs. The other handlers check blnErrFlag.
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             //Initialize variables
                             string strFldVal = "";
@@ -942,7 +940,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
         #region "Flags and Theme"
         /// <summary>
-        /// blnErrFlag guards the saves and overrides, and mblnErrFlag guards the scratch pad.
+        /// blnErrFlag guards the saves, overrides and the scratch pad.
         /// Validation clears both and never sets either.
         /// </summary>
         private Boolean blnErrFlag = false;
