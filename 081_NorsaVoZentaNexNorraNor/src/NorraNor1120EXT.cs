@@ -610,6 +610,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
                 draveLia objSError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objSError.ShowDialog();
+                blnErrFlag = true;
                 this.Dispose();
                 return;
             }
