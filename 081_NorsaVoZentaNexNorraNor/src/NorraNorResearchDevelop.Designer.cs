@@ -413,6 +413,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 				catch (Exception ex)
 				{
 					new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
+					blnErrFlag = true;
 					Dispose();
 				}
 			}
