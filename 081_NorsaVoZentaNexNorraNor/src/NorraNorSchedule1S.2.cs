@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     draveLia frmMsgBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmMsgBox.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
