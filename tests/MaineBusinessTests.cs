@@ -471,5 +471,55 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(strStoredBefore, Stored("me_es_taxdue_april", "me_1041_ES"));
         }
+
+        /// <summary>The 1120ME refund's account type: a checking account saved there is still checking when the page is opened again.</summary>
+        [Fact]
+        public void Corporation1120ShowsTheStoredAccountTypeAgain()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            XMLFormConnect.XMLQuery("update me_ccorp_1120 set me_total_refund='500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            foreach (string strEditor in new[] { "txtRoutingNumber", "txtRoutingNumberRetype" })
+            {
+                Find<Control>(frmMain, strEditor).Text = "011000015";
+            }
+            foreach (string strEditor in new[] { "txtAccountNumber", "txtAccountNumberRetype" })
+            {
+                Find<Control>(frmMain, strEditor).Text = "12345678";
+            }
+            Find<CheckBox>(frmMain, "chkCheckingInd").Checked = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdME1120Save")).PerformClick();
+            Application.DoEvents();
+            frmMain.Dispose();
+            Assert.Equal("C", Stored("me_ccorp_account_type", "me_ccorp_1120"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120", strReturn);
+            Assert.True(Find<CheckBox>(frmMain, "chkCheckingInd").Checked);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The 1120ME extension's amount double-clicked while the save is refused (a payment with no date): the scratch pad stays closed.</summary>
+        [Fact]
+        public void ExtensionScratchPadStaysClosedWhileTheSaveIsRefused()
+        {
+            string strReturn = NewReturn("ME1120SAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.NorraNor.NorraNor1120EXT", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            var ucScreen = Find<UserControl>(frmMain, "NorraNor1120EXT");
+            Find<CheckBox>(ucScreen, "chk1120Ext").Checked = true;
+            Control txtAmount = Find<Control>(ucScreen, "txtAmountPay");
+            txtAmount.Text = "1234";
+            bool blnPadOpened = false;
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen is frmZentaNexScratchPad).ToList().ForEach(frmOpen => { blnPadOpened = true; frmOpen.Close(); });
+            tmrDialog.Start();
+            ucScreen.ActiveControl = txtAmount;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtAmount, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            frmMain.Dispose();
+            Assert.False(blnPadOpened);
+        }
     }
 }
