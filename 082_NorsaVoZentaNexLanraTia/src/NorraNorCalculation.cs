@@ -229,6 +229,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
 
             strSelectQry = "select taxable_inc,gross_sal_bal,sal_wages";
             strSelectQry += " from ccorp_return";
@@ -569,10 +571,11 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_eduopi_cyrfrd_unusd = BraneNo.FormatAmount(dtResData.Rows[0]["me_eduopi_cyrfrd_unusd"].ToString());
                 me_eduopi_adj_trans = BraneNo.FormatAmount(dtResData.Rows[0]["me_eduopi_adj_trans"].ToString());
             }
-            dtResData = XMLFormConnect.XMLQuery("select me_cap_inv_crd_usdct from me_cap_inv_crd");
+            dtResData = XMLFormConnect.XMLQuery("select me_cap_inv_crd_usdct,me_cap_inv_crd_dealw from me_cap_inv_crd");
             if (dtResData.Rows.Count > 0)
             {
                 me_cap_inv_crd_usdct = BraneNo.FormatAmount(dtResData.Rows[0]["me_cap_inv_crd_usdct"].ToString());
+                me_cap_inv_crd_dealw = BraneNo.FormatAmount(dtResData.Rows[0]["me_cap_inv_crd_dealw"].ToString());
             }
             dtResData = XMLFormConnect.XMLQuery("select me_purchase_price,me_credit_taxyear,me_purchse_price_2012yr,me_credit_caryfrm_preyr from me_new_capinv_crd");
             if (dtResData.Rows.Count > 0)
@@ -640,7 +643,11 @@ namespace NorsaVo.ZentaNex.LanraTia
             sbLabel.Append("state_efile_ind='1'");
             sbLabel.Append(" where state='ME'");
             XMLFormConnect.XMLQuery(sbLabel.ToString());
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
        
         /// <summary>
@@ -861,8 +868,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                     me_amount_credit_nextyear = me_ccorp_total_overpay;
 
                 me_amount_credit_nextyear = Math.Round(me_amount_credit_nextyear);
-                // The refund is the full overpayment less the amount credited forward.
-                me_total_refund = me_overpayment - me_amount_credit_nextyear;
+                // The refund is the overpayment left after the penalty, less the amount credited forward.
+                me_total_refund = me_ccorp_total_overpay - me_amount_credit_nextyear;
 
                 me_total_refund = Math.Round(me_total_refund);
                 
@@ -1581,11 +1588,12 @@ namespace NorsaVo.ZentaNex.LanraTia
             me_ccorp_qual_resexp = Math.Round(me_ccorp_qual_resexp);
             me_ccorp_tot_qualified = Math.Round(me_ccorp_resexp_2010 + me_ccorp_resexp_2009 + me_ccorp_resexp_2008);
             // The base is the average of the three prior years' qualified expenses. The excess
-            // over it earns 5%. An excess below the base goes negative, and that negative amount
-            // reduces the total.
+            // over it earns 5%. An excess below the base is treated as 0.
             me_ccorp_tot_baseamt = Math.Round(me_ccorp_tot_qualified / 3);
             me_ccorp_resexp_excess = me_ccorp_qual_resexp - me_ccorp_tot_baseamt;
             me_ccorp_resexp_excess = Math.Round(me_ccorp_resexp_excess);
+            if (me_ccorp_resexp_excess < 0)
+                me_ccorp_resexp_excess = 0;
             me_ccorp_resexp_credit = Math.Round(me_ccorp_resexp_excess * 0.05);
             me_ccorp_resexp_carry = Math.Round(me_ccorp_resexp_carry);
             me_ccorp_totavl_credit = me_ccorp_basic_respay + me_ccorp_resexp_credit + me_ccorp_resexp_carry;
@@ -1719,7 +1727,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             // than the second, the first is never considered again.
             if (me_job_inv_unemp_cont1 > me_job_inv_unemp_cont2)
             {
-                me_jobs_cont_greater = me_job_inv_unemp_cont1;
+                me_jobs_cont_greater = Math.Max(me_job_inv_unemp_cont1, me_job_inv_unemp_cont3);
             }else{
                 if (me_job_inv_unemp_cont2 > me_job_inv_unemp_cont3)
                 {
@@ -1765,8 +1773,8 @@ namespace NorsaVo.ZentaNex.LanraTia
         /// <returns></returns>
         public double WrkshtCapInvest()
         {
-            // The current-year credit is 9% of me_cap_inv_crd_dealw. That field is never loaded in
-            // this class, so it starts at 0 unless set elsewhere in the same instance.
+            // The current-year credit is 9% of me_cap_inv_crd_dealw. That field is loaded from the
+            // saved investment credit row.
             me_cap_inv_crd_cyrct = JALVOTIXRound(me_cap_inv_crd_dealw * 0.09);
             me_cap_inv_crd_ttlct = JALVOTIXRound(me_cap_inv_crd_cyrct + me_cap_inv_crd_usdct);
 
@@ -2055,11 +2063,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             me_amtrefund_cdt_fourth = Math.Round(me_line5_cdtrehab * 0.25);
             me_crd_clm_recap = Math.Round(me_crd_clm_recap);
             me_recapture_percent = recap_percent;
-            me_recapture_percent = Math.Round(me_recapture_percent);
-            // The recapture percent is summed from every recap_invest_property row and rounded to
-            // a whole number before multiplying. Any part of it not covered by unused credit
-            // becomes additional tax.
-            me_recapture_elrevan = Math.Round(me_crd_clm_recap * me_recapture_percent);
+            // The recapture percent is summed from every recap_invest_property row and kept as a
+            // percent; it is divided by 100 when multiplying. Any part of it not covered by unused
+            // credit becomes additional tax.
+            me_recapture_elrevan = Math.Round(me_crd_clm_recap * me_recapture_percent / 100);
             me_unused_cdt = Math.Round(me_unused_cdt);
 
             if (me_unused_cdt < me_recapture_elrevan)
@@ -2222,10 +2229,9 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_fish_qrtr_totcrdyr3 + me_fish_qrtr_totcrdyr4);
             me_fish_totcrd_thisyear = BraneNo.JALVOTIXRound(me_fish_totcredit_elrevan + me_fish_unused_lastyear);
 
-            // Half of Schedule C's credit maximum, as last saved, limits the fishery credit. The
-            // saved value comes from an earlier run, because this worksheet runs before Schedule C
-            // writes the new maximum.
-            me_fish_tax_liability = me_schC_credit_maximum;
+            // Half of Schedule C's credit maximum, worked out from the current corporate income tax
+            // and credit recapture, limits the fishery credit.
+            me_fish_tax_liability = Math.Round(me_schC_credit_recap + Math.Round(GetOverRideAmount("me_ccorp_sch_C", "me_schC_corp_income_tax", "1001", me_corp_income_tax)));
             me_fish_half_taxliab = BraneNo.JALVOTIXRound(me_fish_tax_liability * 0.50);
             me_fish_credit_amount = Math.Min(me_fish_totcrd_thisyear , me_fish_half_taxliab);
 
