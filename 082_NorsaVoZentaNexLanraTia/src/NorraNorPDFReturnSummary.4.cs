@@ -29,8 +29,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             // mstrOutPDFName.
             CreatePDF();
 
-            // If the page fails to open, the message is shown and the method carries on.
-            // mintPDFPage then still holds whatever it held before.
+            // If the page fails to open, the message is shown and the method stops without
+            // drawing.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception pobjException)
             {
                 MessageBox.Show("ShowME1120" + pobjException.Message);
+                return;
             }
 
             // FormatPDFPage runs after each page is opened and before anything is drawn, so the
@@ -453,7 +454,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     strFirmAreaCode = objDT.Rows[0]["firmAreaCode"].ToString();
                     strFirmPhoneNum = objDT.Rows[0]["firmPhoneNum"].ToString();
                     strPrpSelfEmpInd = objDT.Rows[0]["prepSelfEmpInd"].ToString();
-                    strselfPrepInd = objDT.Rows[0]["oltproPrefIdInd"].ToString();
+                    strselfPrepInd = objDT.Rows[0]["oltproPrefIdInd"].ToString().Trim();
 
                 }
                 String appl_sign_addr = "";
