@@ -23,14 +23,15 @@ namespace NorsaVo.ZentaNex.LanraTia
             CreatePDF();
             try
             {
-                // A failed page open only shows a message, and the method then carries on with
-                // formatting and drawing, so the rest of the page depends on this call having
+                // A failed page open shows a message and ends the method before any formatting
+                // or drawing, so the rest of the page depends on this call having
                 // worked.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMEScheduleCD" + ex.Message);
+                return;
             }
             // FormatPDFPage runs after the template page is opened and before any text is placed,
             // so field text is drawn over the imported page.
@@ -92,6 +93,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMEScheduleCD" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -140,6 +143,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowME2220" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -291,6 +295,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowME1120EXT" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -361,6 +366,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("MEEXTWHERETOSEND" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // Courier in two sizes: 12 for the heading, then 10 for the instructions.
@@ -402,6 +408,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMEPINETREE" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -479,6 +486,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMERESERCHEXP" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
