@@ -26,13 +26,14 @@ namespace NorsaVo.ZentaNex.LanraTia
             CreatePDF();
             try
             {
-                // A failure to open the template page is only reported. The code then goes on to
-                // format and draw on the page, and still adds the form to the list.
+                // A failure to open the template page is reported, and the form is then skipped
+                // without drawing or adding it to the list.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMEHIGHTECH" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -333,13 +334,15 @@ namespace NorsaVo.ZentaNex.LanraTia
             // the document is closed only after both pages.
             try
             {
-                // If page two fails to open, the message is shown and drawing continues. The
-                // handle may then still refer to the page-one import that was already closed.
+                // If page two fails to open, the message is shown and the document is closed
+                // after page one, without adding the form to the list.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("ShowMECDTREHAB" + exc.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
