@@ -31,8 +31,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                   CreatePDF();
 
 
-                  // If the page import fails, the error is shown and the method keeps going, so
-                  // the writes below then act on whatever mintPDFPage held before.
+                  // If the page import fails, the error is shown and the method stops, so nothing
+                  // is written to a stale page and the file is not listed.
                   try
                   {
                       // Page 1 of the template is the only page this worksheet uses.
@@ -42,6 +42,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                   catch (Exception ex)
                   {
                       MessageBox.Show("ShowMESEEDCAPITAL" + ex.Message);
+                      return;
                       
                   }
 
@@ -155,13 +156,14 @@ namespace NorsaVo.ZentaNex.LanraTia
 
                 try
                 {
-                    // An import failure is only reported, and the later writes still run.
+                    // An import failure is reported and the method stops before any write.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                      
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowMECDTCAPINV" + ex.Message);
+                    return;
                       
                 }
 
@@ -229,6 +231,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                       catch (Exception ex)
                       {
                           MessageBox.Show("Show ME WorkSheet EduOppInd" + ex.Message);
+                          return;
                           
                       }
 
@@ -320,12 +323,13 @@ namespace NorsaVo.ZentaNex.LanraTia
 
                   try
                   {
-                      // The error is only reported; the writes below still run.
+                      // The error is reported and the method stops before any write.
                       mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                   }
                   catch (Exception ex)
                   {
                       MessageBox.Show("Show ME Fishery Credit" + ex.Message);
+                      return;
                   }
                   FormatPDFPage();
 
@@ -413,6 +417,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                       catch (Exception ex)
                       {
                           MessageBox.Show("Show ME WorkSheet Wellness Program Credit" + ex.Message);
+                          return;
                           
                       }
 
@@ -498,6 +503,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                       catch (Exception ex)
                       {
                           MessageBox.Show("Show ME WorkSheet New Market Capital Investment Credit" + ex.Message);
+                          return;
                          
                       }
 
@@ -608,6 +614,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                           catch (Exception ex)
                           {
                               MessageBox.Show("Show ME 1120 ES " + ex.Message);
+                              break;
                              
                           }
                           // No font is set in this method, so the text uses whatever font and size
