@@ -53,15 +53,15 @@ namespace NorsaVo.ZentaNex.LanraTia
            }
             catch(Exception aerrProc)
             {
-                 // Failures here are only shown in a message box. The method continues with the
-                 // handles as they stand.
+                 // Failures here are only shown in a message box. The method then stops.
                  System.Windows.Forms.MessageBox.Show("CreateStmtPDF" + aerrProc.Message);
+                 return;
             }
                
             try 
             {
                 // If page 1 of the template cannot be opened, an error report dialog is shown and
-                // execution goes on with whatever handle is held.
+                // the method stops.
                 mintOriPage = objPDF.open_pdi_page(mintOriPDF, 1, "");   
             }
            catch(Exception aerrProc)
@@ -69,6 +69,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                  TalviRel.draveLia objErrorReport =
                 new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName , TalviRel.BraneNo.gstrRegionName , TalviRel.XMLConnect.gstrFileName, aerrProc.Message.ToString());
                  objErrorReport.ShowDialog();
+                 return;
             }
              
            try 
@@ -483,6 +484,7 @@ namespace NorsaVo.ZentaNex.LanraTia
            // closed.
            objPDF.end_page();
            objPDF.close_pdi_page(mintOriPage);
+           objPDF.close_pdi(mintOriPDF);
            objPDF.close();
            
            // The entry joins the title and the output path with '#'.
