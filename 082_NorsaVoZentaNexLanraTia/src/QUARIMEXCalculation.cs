@@ -384,7 +384,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             strStateUpdate.Append(",ew_month=''");
             strStateUpdate.Append(",ew_year=''");
             strStateUpdate.Append(" where state_abbr='ME'");
-            // strStateUpdate is built here, but only the e-file flag query below is executed.
+            XMLFormConnect.XMLQuery(strStateUpdate.ToString());
+            // The e-file flag query below is executed after the payment update.
             StringBuilder str = new StringBuilder();
             str.Append("update ind_label_state set ");
             str.Append("state_efile_ind='1'");
@@ -635,9 +636,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             me_valtavo_agi_pinetree = JALVOTIXRound(me_valtavo_tot_busi_inc + me_valtavo_inc_modif);
             me_valtavo_agi_maine = JALVOTIXRound(me_taxable_inc);
 
-            // No guard exists for me_valtavo_agi_maine being zero. Dividing by it yields Infinity or
-            // NaN.
-            me_valtavo_ratio_inc = TalviRel.BraneNo.JALVOTIXRound(me_valtavo_agi_pinetree / me_valtavo_agi_maine, 5);
+            // When me_valtavo_agi_maine is zero, the ratio is 0.
+            me_valtavo_ratio_inc = TalviRel.BraneNo.JALVOTIXRound(FnDivide(me_valtavo_agi_pinetree, me_valtavo_agi_maine), 5);
             if (me_valtavo_ratio_inc > 1) me_valtavo_ratio_inc = 1;
 
             // Example: a ratio of 0.5 with a percentage of 80 gives 0.4.
