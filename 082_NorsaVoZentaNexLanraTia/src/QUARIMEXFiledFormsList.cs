@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     aDT.Rows.Add(new object[] { "ME 1041 ES", "ME1041ES", "ME_1041_ES.pdf", "0" });
                     break;
                 case "ME1041EXT":
-                    aDT.Rows.Add(new object[] { "ME 1041", "ME1041", "ME_1041_EXT.pdf", "0" });
+                    aDT.Rows.Add(new object[] { "ME 1041", "ME1041", "ME_1041.pdf", "0" });
                     aDT.Rows.Add(new object[] { "ME 1041 EXT", "ME1041EXT", "ME_1041_EXT.pdf", "0" });
                     break;
             }
