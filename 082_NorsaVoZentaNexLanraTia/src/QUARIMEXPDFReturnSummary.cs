@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                     strfirmAreaCode = drRow["firmAreaCode"].ToString();
                     strfirmPhoneNum = drRow["firmPhoneNum"].ToString();
                     strprepSelfEmpInd = drRow["prepSelfEmpInd"].ToString();
-                    stroltproPrefIdInd = drRow["oltproPrefIdInd"].ToString();
+                    stroltproPrefIdInd = drRow["oltproPrefIdInd"].ToString().Trim();
                 }
             }
 
@@ -981,13 +981,13 @@ namespace NorsaVo.ZentaNex.LanraTia
             int intXPos, intYPos;
             try
             {
-                // A page that fails to open only shows a message. Drawing then continues on
-                // whatever handle mintPDFPage still holds.
+                // A page that fails to open shows a message and stops building this form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowME1041" + ex.Message);
+                return;
             }
             // FormatPDFPage starts a page the size of the template page and places the template
             // underneath. It must follow open_pdi_page and come before any text.
@@ -1477,7 +1477,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             mobjPDF.close();
             // This label is what the user sees in the file list for the estimated payment
             // vouchers.
-            mstrcolSTForms.Add("ME 1040 ES#" + mstrOutPDFName);
+            mstrcolSTForms.Add("ME 1041 ES#" + mstrOutPDFName);
         }
 
         /// <summary>
@@ -1896,7 +1896,7 @@ namespace NorsaVo.ZentaNex.LanraTia
             for (int intForm = 0; intForm < drForms.Length; intForm++)
             {
                 strPrevLineDesc = "";
-                dtWorkPad = XMLFormConnect.XMLQuery("select form_line_desc,form_name,line_desc,line_elrevan from me_scratchpad_info where form_name='" + drForms[intForm]["FormName"].ToString() + "'");
+                dtWorkPad = XMLFormConnect.XMLQuery("select form_line_desc,form_name,line_desc,line_elrevan from me_scratchpad_info where form_name='" + BraneNo.FixText(drForms[intForm]["FormName"].ToString()) + "'");
                 dblTotal = 0;
                 // Sorting by form_line_desc keeps equal descriptions next to each other, so each
                 // group prints once with one running total.
@@ -2328,6 +2328,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                objPrintProcess.Close();
             }
         }
     }
