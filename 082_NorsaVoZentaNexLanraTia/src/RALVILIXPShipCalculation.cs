@@ -19,20 +19,22 @@ namespace NorsaVo.ZentaNex.LanraTia
 
 		public void CalculateSTMEPShipReturn()
 		{
-			// The busy flag is raised before the worker thread starts and lowered only after all
-			// steps finish; an exception in any step leaves it set.
+			// The busy flag is raised before the worker thread starts and lowered once all
+			// steps finish or one of them throws.
 			BraneNo.gblnIsApplicationBusy = true;
             ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.ApplicationStatusCheck));
 			ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+			try
+			{
 			// Order matters: ME1065 writes me_source_income and me_source_deduction, which
 			// MEScheduleSOLRENEX then reads and splits among partners.
 			ME1065();
 			MEScheduleSOLRENEX();
-			// ME941P reads me_941p_total before MESchedule2P rewrites it, so the amount due and
-			// refund use the total left by the previous run.
-			ME941P();
+			// MESchedule2P rewrites me_941p_total before ME941P reads it, so the amount due and
+			// refund use the current total.
             MESchedule2P();
+			ME941P();
 
             // Refund and amount owed stay zero here, so each run stores zero for both and clears
             // the saved payment, bank and withdrawal date fields.
@@ -64,8 +66,11 @@ namespace NorsaVo.ZentaNex.LanraTia
             strSQL1.Append("state_efile_ind='1'");
             strSQL1.Append(" where state='ME'");
             XMLFormConnect.XMLQuery(strSQL1.ToString());
-
+			}
+			finally
+			{
 			BraneNo.gblnIsApplicationBusy = false;
+			}
 
 		}
 
@@ -285,7 +290,7 @@ namespace NorsaVo.ZentaNex.LanraTia
 			  // The update has no where clause, so every me_pship_1065 row receives these values;
 			  // the schedule SOLRENEX pass reads back only the first row.
 			  strSQL2 = "update me_pship_1065 set ";
-			  strSQL2 = strSQL2 + "me_resident_total='" + intId.ToString() + "'";
+			  strSQL2 = strSQL2 + "me_resident_total='" + dblProprieterNumber.ToString() + "'";
 			  strSQL2 = strSQL2 + ",me_sales_amount_A='" + dblSales_A.ToString() + "'" ;
 				  strSQL2 = strSQL2 + ",me_sales_amount_B='" + dblSales_B.ToString() + "'" ;
 				  // The same apportionment ratio is written to both me_sales_amount_C and
@@ -437,13 +442,13 @@ namespace NorsaVo.ZentaNex.LanraTia
                     strSQL2 = "update me_pship_sch_SOLRENEX set ";
                     strSQL2 = strSQL2 + "k1_form_1065_id='" + sch1065_part_in1 + "'";
                     strSQL2 = strSQL2 + ",me_f1065_pship_name='" + BraneNo.FormatCorpdescription(sch1065_part_name) + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_add1='" + sch1065_part_add1 + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_city='" + sch1065_part_city + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_state='" + sch1065_part_state + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_zip='" + sch1065_part_zip + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_in='" + sch1065_part_in + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_pship_percent='" + sch1065_part_percent + "'";
-                    strSQL2 = strSQL2 + ",me_f1065_ssn_ein_ind='" + sch1065_ssn_ind + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_add1='" + BraneNo.FixText(sch1065_part_add1) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_city='" + BraneNo.FixText(sch1065_part_city) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_state='" + BraneNo.FixText(sch1065_part_state) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_zip='" + BraneNo.FixText(sch1065_part_zip) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_in='" + BraneNo.FixText(sch1065_part_in) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_pship_percent='" + BraneNo.FixText(sch1065_part_percent) + "'";
+                    strSQL2 = strSQL2 + ",me_f1065_ssn_ein_ind='" + BraneNo.FixText(sch1065_ssn_ind) + "'";
                     strSQL2 = strSQL2 + " where me_pship_sch_SOLRENEXID='" + intPSIID.ToString() + "'";
                     BraneNo.gstrRegionName = "CaltaRexCalc 62038058";
                     XMLFormConnect.XMLQuery(strSQL2);
@@ -649,8 +654,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                 dblTotalIncome = BraneNo.JALVOTIXRound(dblTotalIncome + dblIncomeTaxTotal);
             }
 
-            // The total withholding is also stored as the 941P total, which ME941P compares with
-            // payments on the next run.
+            // The total withholding is also stored as the 941P total, which ME941P then compares
+            // with payments.
             double dblFinalIncome = dblTotalIncome;
 
             strSQL = "update me_941P set ";
