@@ -1273,7 +1273,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             showTxtVal(120, 724, strPartnershipname, 7);
 
             //Partnership EIN
-            showTxtVal(120, 701, strPartnershipEin.Substring(0, 2) + " " + strPartnershipEin.Substring(2, 7), 5);
+            if (strPartnershipEin.Length >= 9)
+                showTxtVal(120, 701, strPartnershipEin.Substring(0, 2) + " " + strPartnershipEin.Substring(2, 7), 5);
 
 
             // mint803 is the left anchor of the row grid. Every column is an offset from it: name
@@ -1374,7 +1375,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             showTxtVal(120, 724, strPartnershipname, 7);
 
             //Partnership EIN
-            showTxtVal(120, 701, strPartnershipEin.Substring(0, 2) + " " + strPartnershipEin.Substring(2, 7), 5);
+            if (strPartnershipEin.Length >= 9)
+                showTxtVal(120, 701, strPartnershipEin.Substring(0, 2) + " " + strPartnershipEin.Substring(2, 7), 5);
 
 
             // The grid anchor is 2 points left of 2P and the column offsets differ: SSN +125, box
@@ -2280,6 +2282,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                MyProcess.Close();
             }
 
         }
