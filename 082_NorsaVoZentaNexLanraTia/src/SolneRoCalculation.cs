@@ -39,14 +39,15 @@ namespace NorsaVo.ZentaNex.LanraTia
             //Start Calculation wait form thread
             ApplicationBusyThread.Start();
 
-
+            try
+            {
             ME1120S();
 
             MEScheduleSOLRENEX();
 
-            ME941P();
-
             MESchedule2P();
+
+            ME941P();
             double refund = 0.00;
             double elrevanOwe = 0.00;
 
@@ -78,9 +79,12 @@ namespace NorsaVo.ZentaNex.LanraTia
             sbSqlupdateind.Append(" where state='ME'");
 
             XMLFormConnect.XMLQuery(sbSqlupdateind.ToString());
-
+            }
+            finally
+            {
             //global flag to prevent more than one time calculation
             BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         #endregion
@@ -506,6 +510,19 @@ namespace NorsaVo.ZentaNex.LanraTia
                 sqlIns = sqlIns + ",me_solrenex_source_income='" + curApportIncome + "'";
                 sqlIns = sqlIns + ",me_solrenex_source_deduction='" + curApportDed + "'";
                 sqlIns = sqlIns + ",me_solrenex_maine_income_amount='" + curTotalElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_gov_bond_int='" + curGovtIntElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_bond_int='" + curBondIntElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_work_deduction='" + curWorkDedElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_not_taxable='" + curNotDeductibleElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_pass_entity='" + curPassThruEntityTaxElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_fiduciary_adj='" + curCapitalPassThruElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_oth_sub_modify='" + curOtherSubModifyElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_municipal_bonds='" + curMunicipalBondsElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_discharge_ind='" + curDischargeIndElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_bonus_deprec='" + curBonusDeprecElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_domestic_prod='" + curDomesticElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_oth_add_modify='" + curOtherAddModifyElrevan + "'";
+                sqlIns = sqlIns + ",me_solrenex_pass_withholding='" + curPWTaxesElrevan + "'";
 
                 sqlIns = sqlIns + " where me_scorp_sch_SOLRENEXID='" + intScorpID.ToString() + "'";
 
