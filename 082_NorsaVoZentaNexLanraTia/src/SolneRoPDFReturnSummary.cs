@@ -911,14 +911,13 @@ namespace NorsaVo.ZentaNex.LanraTia
 
             if (me_scorp_amended_ind == "1") mobjPDF.show_xy("X", 302.60, 637.30);
 
-            // The "C/O" form is used whenever a care-of name or street number exists. If only the
-            // street number exists, the output still starts with "C/O ,". The class field
+            // The "C/O" prefix is added only when a care-of name exists. The class field
             // straddress is overwritten here.
             if (strScorpCareAddr != "" || strScorpStno != "")
             //streetno
             {
-                strScorpCareAddr = "C/O " + strScorpCareAddr + ",";
-                straddress = strScorpCareAddr + " " + strScorpStno + " " + strScorpSuiteno + " " + strScorpStaddr + " " + strScorpStaddr1 + " " + strScorpPobox;
+                string strCareOf = strScorpCareAddr != "" ? "C/O " + strScorpCareAddr + "," : "";
+                straddress = strCareOf + " " + strScorpStno + " " + strScorpSuiteno + " " + strScorpStaddr + " " + strScorpStaddr1 + " " + strScorpPobox;
             }
             else
             {
@@ -988,9 +987,9 @@ namespace NorsaVo.ZentaNex.LanraTia
                 if (me_sales_amount_C > 0)
                 {
 
-                    string[] strSalesC = me_sales_amount_C.ToString().Split('.');
+                    string[] strSalesC = me_sales_amount_C.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                     mobjPDF.show_xy(strSalesC[0], 123.50, 399);
-                    mobjPDF.show_xy(strSalesC[1], 145.10, 399);
+                    if (strSalesC.Length > 1) mobjPDF.show_xy(strSalesC[1], 145.10, 399);
                 }
                 else
                 {
@@ -2075,6 +2074,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (System.ComponentModel.Win32Exception Ex)
             {
                 MessageBox.Show("Print" + Ex.Message);
+            }
+            finally
+            {
+                PrintPdfProcess.Dispose();
             }
         }
     }//end
