@@ -170,6 +170,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
             strSelectQry = "select lump_sum_dist_tax";
             strSelectQry += " from f1041_schG";
             BraneNo.gstrRegionName = "CaltaRexCalc 62037957";
@@ -391,7 +393,11 @@ namespace NorsaVo.ZentaNex.LanraTia
             str.Append("state_efile_ind='1'");
             str.Append(" where state='ME'");
             XMLFormConnect.XMLQuery(str.ToString());
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         public double ME1041()
