@@ -520,8 +520,8 @@ namespace NorsaVo.ZentaNex.LanraTia
                 // deduction share; e.g. 10000 - 2500 = 7500.
                 dblSolrenex_PassThru_Entity_Deductions = dblSolrenex_Maine_Income_Amount - dblSolrenex_PassThru_Entity_Income;
 
-                // The bond, credit and withholding shares below are computed and checked for
-                // overrides but are not written in the update that follows.
+                // The bond, credit and withholding shares below are computed, checked for
+                // overrides and written in the update that follows.
                 dblSolrenexGovBondInterest = JALVOTIXRound(dblMunicipalBonds) * dblPartnerPercentage / 100;
                 dblSolrenexGovBondInterest = Math.Round(dblSolrenexGovBondInterest);
                 dblSolrenexGovBondInterest = GetOverRideAmount("me_pship_sch_SOLRENEX", "me_solrenex_gov_bond_int", intPSIID.ToString(), dblSolrenexGovBondInterest);
@@ -582,6 +582,19 @@ namespace NorsaVo.ZentaNex.LanraTia
                 strSQL = strSQL + ",me_solrenex_source_income='" + dblSolrenex_Maine_Income_Amount + "'";
                 strSQL = strSQL + ",me_solrenex_source_deduction='" + dblSolrenex_PassThru_Entity_Income + "'";
                 strSQL = strSQL + ",me_solrenex_maine_income_amount='" + dblSolrenex_PassThru_Entity_Deductions + "'";
+                strSQL = strSQL + ",me_solrenex_gov_bond_int='" + dblSolrenexGovBondInterest + "'";
+                strSQL = strSQL + ",me_solrenex_bond_int='" + dblSolrenexBondInterest + "'";
+                strSQL = strSQL + ",me_solrenex_work_deduction='" + dblSolrenexWorkDeduction + "'";
+                strSQL = strSQL + ",me_solrenex_not_taxable='" + dblSolrenexNotTaxable + "'";
+                strSQL = strSQL + ",me_solrenex_pass_entity='" + dblSolrenexPassEntity + "'";
+                strSQL = strSQL + ",me_solrenex_fiduciary_adj='" + dblSolrenexFiduciaryAdj + "'";
+                strSQL = strSQL + ",me_solrenex_oth_sub_modify='" + dblSolrenexOtherSubModify + "'";
+                strSQL = strSQL + ",me_solrenex_municipal_bonds='" + dblSolrenexMunicipalBonds + "'";
+                strSQL = strSQL + ",me_solrenex_discharge_ind='" + dblSolrenexDischarge + "'";
+                strSQL = strSQL + ",me_solrenex_bonus_deprec='" + dblSolrenexBonusDeprec + "'";
+                strSQL = strSQL + ",me_solrenex_domestic_prod='" + dblSolrenexDomesticProd + "'";
+                strSQL = strSQL + ",me_solrenex_oth_add_modify='" + dblSolrenexOtherAddModify + "'";
+                strSQL = strSQL + ",me_solrenex_pass_withholding='" + dblSolrenexPassWithholding + "'";
                 strSQL = strSQL + ",me_f1065_pship_percent='" + dblPartnerPercentage + "'";
                 strSQL = strSQL + " where me_pship_sch_SOLRENEXID='" + intPSIID.ToString() + "'";
                 BraneNo.gstrRegionName = "CaltaRexCalc 62038061";
