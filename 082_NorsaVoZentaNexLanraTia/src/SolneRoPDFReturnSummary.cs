@@ -1194,8 +1194,9 @@ namespace NorsaVo.ZentaNex.LanraTia
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             showTxtVal(120, 724, strScorpname, 7);
-            // The EIN is spaced 5 points per character and needs at least nine characters.
-            showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
+            // The EIN is spaced 5 points per character and drawn when it has nine characters.
+            if (strScorpEIN.Length >= 9)
+                showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
 
             double MaxLoopX = 69, SecondMaxLoopY = 472;
             string strCmd29 = "select me_941p_sch2p_fname,me_941p_sch2p_mintl,me_941p_sch2p_lname,me_941p_sch2p_ssn,me_941p_sch2p_ssn_ind,me_941p_sch2p_share,me_941p_sch2p_wthld from me_941P_sch2p";
@@ -1280,7 +1281,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             showTxtVal(120, 724, strScorpname, 7);
-            showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
+            if (strScorpEIN.Length >= 9)
+                showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
 
             double MaxLoopX = 67, SecondMaxLoopY = 472;
             string strCmd6 = "select me_941p_sch3p_fname,me_941p_sch3p_mintl,me_941p_sch3p_lname,me_941p_sch3p_ssn,me_941p_sch3p_ssn_ind,me_941p_sch3p_share,me_941p_sch3p_cmpInd from me_941P_sch3p";
