@@ -858,6 +858,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             {
                 System.Windows.Forms.MessageBox.Show("Print" + aerrProc.Message);
             }
+           finally
+           {
+               objProc.Close();
+           }
        }
        #endregion
    }
