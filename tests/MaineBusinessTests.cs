@@ -521,5 +521,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.False(blnPadOpened);
         }
+
+        /// <summary>The 1041ME calculation stores its refund in the state payment row.</summary>
+        [Fact]
+        public void FiduciaryCalculationStoresTheRefundInTheStatePayment()
+        {
+            Program.CreateWindow("NorsaVo.ZentaNex.LanraTia.QUARIMEXFiledFormsList", NewReturn("ME1041SAMPLE")).Dispose();
+            Assert.Equal("147", XMLFormConnect.XMLQuery("select state_refund from ind_state_payments where state_abbr='ME'").Rows[0]["state_refund"].ToString());
+        }
+
+        /// <summary>The 1120S calculation stores each shareholder's share of a modification: 1,000 shared 60/40.</summary>
+        [Fact]
+        public void SCorporationCalculationStoresTheShareholdersShareOfAModification()
+        {
+            string strReturn = NewReturn("ME1120SSAMPLE");
+            XMLFormConnect.XMLQuery("update me_scorp_1120S set me_gov_bond_int='1000'");
+            Program.CreateWindow("NorsaVo.ZentaNex.LanraTia.SolneRoFiledFormsList", strReturn).Dispose();
+            Assert.Equal(new[] { "600", "400" }, XMLFormConnect.XMLQuery("select me_solrenex_gov_bond_int from me_scorp_sch_SOLRENEX").Rows.Cast<DataRow>().Select(drRow => drRow["me_solrenex_gov_bond_int"].ToString()));
+        }
     }
 }
