@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        oltFrmScratchPad.Dispose();
                     }
                 }
             }
@@ -525,6 +526,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     ResetAllErrProMsgs();
                 }
+                errorDisp.Dispose();
             }
         }
         #endregion
