@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     mblnErrFlag = true;
                 }
             }
-            if(strCheckName == "ALL" || strCheckName == "cboScorpState")
+            if(strCheckName == "cboScorpState")
             {
                 // Index 0 is the blank item added first in IntializeControls, and -1 means nothing
                 // is selected. Both count as no state.
@@ -98,8 +98,8 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                 }
             }
-            // The state is checked again because the ZIP lookup above may have set it.
-            if(strCheckName == "ALL" || strCheckName == "cboScorpState")
+            // On full validation the state is checked here because the ZIP lookup above may have set it.
+            if(strCheckName == "ALL")
             {
                 if(cboScorpState.SelectedIndex < 1)
                 {
@@ -278,7 +278,6 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     dt.Rows.Add("The given from date must be less than End date", "C");
                     this.errproMI1041.SetError(this.cboBeginYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    dt.Rows.Add("The given from date must be less than End date", "C");
                     this.errproMI1041.SetError(this.cboEndYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                     mblnErrFlag = true;
                 }
@@ -349,7 +348,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     strMyTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strMyTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -404,6 +403,11 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     blnHandledWheel = false;
                 }
+            }
+            HandledMouseEventArgs oHandledArgs = e as HandledMouseEventArgs;
+            if(oHandledArgs != null)
+            {
+                oHandledArgs.Handled = blnHandledWheel;
             }
         }
         #endregion
