@@ -424,8 +424,10 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     {
                         objDtFile.Rows.Add(new object[] { strFileName });
                     }
-                    frmHelpShow frmHelp = new frmHelpShow("MISCorp", objDtFile);
-                    frmHelp.ShowDialog();
+                    using (frmHelpShow frmHelp = new frmHelpShow("MISCorp", objDtFile))
+                    {
+                        frmHelp.ShowDialog();
+                    }
                 }
 
             }
