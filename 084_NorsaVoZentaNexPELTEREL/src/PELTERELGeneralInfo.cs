@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             objStringBuilder.Remove(0, objStringBuilder.Length);
             objStringBuilder.Append("select estate_trust_streetadd,estate_trust_streetadd1 from f1041_label");
             DataTable dt = XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && (txtScorpStaddr.Text.Trim() == "" || txtScorpStaddr.Text.Trim() == dt.Rows[0]["estate_trust_streetadd"].ToString().Trim()))
             {
                 txtScorpStaddr.Text = dt.Rows[0]["estate_trust_streetadd"].ToString().Trim() + " " + dt.Rows[0]["estate_trust_streetadd1"].ToString().Trim();
             }
