@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         // Page keys scroll the user control by 50 pixels only when focus is inside
                         // an UltraTextEditor child. In other fields the page keys pass through.
@@ -363,12 +363,12 @@ namespace NorsaVo.ZentaNex.PELTEREL
                                 // AutoScrollPosition reads back negative values but is set with
                                 // positive ones, hence the sign flip. For example, a read of Y =
                                 // -100 followed by PageDown sets 150.
-                                this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     // The screen is saved first so the worksheet starts from the values currently
                     // on screen.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strfrmName = "";
                         string strlblName = "";
