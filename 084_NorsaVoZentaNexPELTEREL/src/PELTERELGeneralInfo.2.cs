@@ -342,9 +342,9 @@ namespace NorsaVo.ZentaNex.PELTEREL
             string strMyTag = "";
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only when the active control has no name.
-                if(this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag, even when that Tag is empty.
+                // Otherwise the parent's Tag is used.
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strMyTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
