@@ -512,22 +512,20 @@ namespace NorsaVo.ZentaNex.PELTEREL
         }
 
         /// <summary>
-        /// A named control supplies its own Tag as the help file. An unnamed control, such as an
+        /// A named control with a Tag supplies it as the help file. Any other, such as an
         /// editor's inner child, uses its parent's Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
             string strHelpDocFile = "";
 
-            // If ActiveControl.Tag is set but Name is empty, the else branch still reads
-            // Parent.Tag, which throws when that Tag is null.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -648,9 +646,9 @@ namespace NorsaVo.ZentaNex.PELTEREL
             string strHelpDocFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpDocFile != "")
