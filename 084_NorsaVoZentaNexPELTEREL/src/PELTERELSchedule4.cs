@@ -117,12 +117,10 @@ namespace NorsaVo.ZentaNex.PELTEREL
         {
             string strHelpFileName = "";
             // Help is looked up from the focused control's tag, falling back to its parent's tag
-            // when the control has no name.
+            // when the control has no name or no tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own tag even if that tag is null, which gives an empty
-                // name and shows no help.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
