@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia ObjError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjError.ShowDialog();
                     base.Dispose();
