@@ -369,18 +369,18 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                     else
                     {
-                        if (GetScrollState(2)) 
+                        if (GetScrollState(ScrollStateVScrollVisible)) 
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.PageDown)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
