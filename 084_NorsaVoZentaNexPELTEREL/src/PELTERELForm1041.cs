@@ -496,6 +496,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objStateScratchPad.Dispose();
                     }
                 }
             }
