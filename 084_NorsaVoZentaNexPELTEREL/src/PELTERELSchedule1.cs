@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScrtPadFrmObj.Dispose();
                     }
                 }
             }
@@ -668,6 +669,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("MI", dtTemp);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
