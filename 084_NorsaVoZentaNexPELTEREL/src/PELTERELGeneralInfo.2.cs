@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     this.ResetAllErrProMsgs();
                 }
+                oMessage.Dispose();
             }
         }
         #endregion
