@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                     frmHelpShow ObjForm = new frmHelpShow("MI", FileNames);
                     ObjForm.ShowDialog();
+                    ObjForm.Dispose();
                 }
             }
         }
