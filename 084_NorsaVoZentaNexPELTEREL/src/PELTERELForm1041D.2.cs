@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     FileNames.Rows.Add(new object[] { strHelpID });
                 frmHelpShow ObjForm = new frmHelpShow("MI", FileNames);
                 ObjForm.ShowDialog();
+                ObjForm.Dispose();
             }
         }
 
