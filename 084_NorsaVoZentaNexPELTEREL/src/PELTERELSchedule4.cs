@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                     frmHelpShow frmHelpShow = new frmHelpShow("MI", dtHelp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
