@@ -606,5 +606,12 @@ namespace NorsaVo.Tests
             Assert.Equal("250", Stored("mi_cf_cdt_othcty_tax_cdt", "mi_cf_cdt_tax_paid_res"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void FiduciaryGeneralInformationKeepsAnEditedStreetAddress()
+        {
+            string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_1041_general where mi_1041_name='ESTATE OF MIRA HOLT' & mi_1041_address='210 OTTAWA ST' & mi_1041_city='LANSING' & mi_1041_state='MI' & mi_1041_zipcode='48933' & mi_1041_fed_ein='381234567' & mi_1041_filingstatus='1' & mi_1041_begin_date='01012023' & mi_1041_end_date='12312023' & mi_1041_create_date='03142023'");
+            SavesAndShowsAgain(mstrFiduciary + "PELTERELGeneralInfo", strReturn, "mi_1041_general", "txtScorpStaddr", "mi_1041_address", "45 CEDAR ST");
+        }
     }
 }
