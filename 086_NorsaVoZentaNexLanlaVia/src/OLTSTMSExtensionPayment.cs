@@ -44,14 +44,14 @@ namespace NorsaVo.ZentaNex.LanlaVia
 		public OLTSTMSExtensionPayment()
 		{
 			InitializeComponent();
+			// The control name is copied into shared state here because the error-report dialogs
+			// read gstrControlName rather than this.Name.
+			BraneNo.gstrControlName =this.Name;
 			// This must run after InitializeComponent, because it reads and moves
 			// gbxFormOverrideMsg, and before the visibility test below, which depends on its
 			// result.
 			SwitchToCorForm();
 			ApplyTheme(); 
-			// The control name is copied into shared state here because the error-report dialogs
-			// read gstrControlName rather than this.Name.
-			BraneNo.gstrControlName =this.Name;
 			JALVOTIXFedContextMenu cxtMenu = new JALVOTIXFedContextMenu();
 			this.ContextMenuStrip =  cxtMenu.GenerateContextMenu();
 			// gbxFormOverrideMsg is made visible by SwitchToCorForm only when the deadline has
@@ -353,6 +353,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 		#region CORRECTOR FORM
 		private void SwitchToCorForm()
 		{
+			BraneNo.gstrRegionName ="OLTSTMSCorForm";
 			try
 			{
 				int intMSExt =0;
@@ -385,9 +386,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				mblnIsExceptionThrown = true;
 				draveLia f = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				f.ShowDialog();
-				// This runs during construction, so the whole parent form is disposed rather than
-				// only this control.
-				this.ParentForm.Dispose();
+				// The whole parent form is disposed when there is one. During construction there
+				// is none yet.
+				if (this.ParentForm != null) this.ParentForm.Dispose();
 			}
 		}
 		#endregion CORRECTOR FORM
@@ -395,44 +396,43 @@ namespace NorsaVo.ZentaNex.LanlaVia
 		#region SCROLLING
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			// The keys are taken over only while a horizontal scrollbar shows. The vertical offset
-			// is read negated because AutoScrollPosition returns negative coordinates and the
-			// setter expects positive ones.
-			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible ) == true)
+			// The keys are taken over while either scrollbar shows. Both offsets are read negated
+			// because AutoScrollPosition returns negative coordinates and the setter expects
+			// positive ones.
+			if ( this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible ) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible ))
 			{
 				if( keyData == System.Windows.Forms.Keys.Next ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 50 ); 
+					this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 50 ); 
 					return true ; 
 				}
 				else if( keyData == System.Windows.Forms.Keys.Prior ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 50 ) ; 
+					this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 50 ) ; 
 					return true ; 
 				}
 				else if( keyData == System.Windows.Forms.Keys.Down ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 5 ) ;
+					this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 5 ) ;
 					return true ; 
 				}
 				else if(keyData == System.Windows.Forms.Keys.Up ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point( this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 5 ) ; 
+					this.AutoScrollPosition = new System.Drawing.Point( -this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 5 ) ; 
 					return true ;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Right ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50 , this.AutoScrollPosition.Y ); 
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50 , -this.AutoScrollPosition.Y ); 
 					return true ;
 				}
 				else if(keyData == System.Windows.Forms.Keys.Left ) 
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50  , this.AutoScrollPosition.Y ) ; 
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50  , -this.AutoScrollPosition.Y ) ; 
 					return true ;
 				}
-				// Any other key is consumed while scrolling is active and is not passed to the
-				// base class.
-				return false ;
+				// Any other key is passed to the base class.
+				return base.ProcessDialogKey( keyData ) ;
 			}
 			else
 			{
