@@ -289,6 +289,21 @@ namespace NorsaVo.ZentaNex.LanlaVia
             int Totalforms = GenerateW2Forms + Generate1099Forms;
             string tagvalue = "";
             string[] arrSTID = new string[Totalforms];
+            int nSTIdx = 0;
+            DataTable xmlW2Rows = XMLFormConnect.XMLQuery("select ms_tax_withheldID,ms_107_other_st2,ms_107_other_st3,ms_107_other_st4 from ms_tax_withheld where ms_tax_withheld_form_type = 'w2'");
+            foreach (DataRow drW2 in xmlW2Rows.Rows)
+            {
+                string strW2ID = drW2["ms_tax_withheldID"].ToString();
+                arrSTID[nSTIdx++] = strW2ID;
+                if (drW2["ms_107_other_st2"].ToString() != "")
+                    arrSTID[nSTIdx++] = strW2ID;
+                if (drW2["ms_107_other_st3"].ToString() != "")
+                    arrSTID[nSTIdx++] = strW2ID;
+                if (drW2["ms_107_other_st4"].ToString() != "")
+                    arrSTID[nSTIdx++] = strW2ID;
+            }
+            foreach (DataRow dr1099 in xmlQryResults.Rows)
+                arrSTID[nSTIdx++] = dr1099["ms_tax_withheldID"].ToString();
             if (Totalforms > 0)
             {
 
