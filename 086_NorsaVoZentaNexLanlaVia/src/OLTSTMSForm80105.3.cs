@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (umeInput.ButtonsRight.Count == 1 && umeInput.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strSubClassName = "";
                         string strFormName = "";
@@ -340,6 +340,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 double dbAmPaidTmpOld = BraneNo.FormatAmount(txtAmendedAmountPaid.Text);
                 if (strCheckName == "ALL" || strCheckName == "txtAmendedAmountPaid")
                 {
+                    txtAmendedPymtElrevan.Appearance.BackColor = Color.White;
+                    txtAmendedAmountPaid.Appearance.BackColor = Color.White;
+                    errproSTMS.SetError(txtAmendedPymtElrevan, "");
+                    errproSTMS.SetError(txtAmendedAmountPaid, "");
                     if (dbAmPaidTmp > 0 && dbAmPaidTmpOld > 0)
                     {
                         dtErrorTable.Rows.Add("Enter Amount Paid on Original Return Input box or Refund Received Input box is greater than Zero.Don't Enter both Input boxes greater than zero.", "C");
@@ -351,6 +355,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     }
 
                 }
+                txtStateAmdExpln.BackColor = Color.White;
+                errproSTMS.SetError(txtStateAmdExpln, "");
                 if (txtStateAmdExpln.Text.Trim() == "")
                 {
                     dtErrorTable.Rows.Add("Please Enter the Reason in detail for Amending the Return", "C");
@@ -367,6 +373,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
             if (dbCatastropheElrevan < 0) dbCatastropheElrevan = 0;
             if (strCheckName == "ALL" || strCheckName == "txtDedElrevanPri" || strCheckName == "txtDedElrevanSp")
             {
+                txtDedElrevanPri.Appearance.BackColor = Color.White;
+                txtDedElrevanSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtDedElrevanPri, "");
+                errproSTMS.SetError(txtDedElrevanSp, "");
                 if (mstrFilingStatus == "sep_combined" || mstrFilingStatus == "joint" || strMsDeceasedCom == "1")
                 {
                     if (dbNationalGuardPri != dbNationalGuardSp + dbCatastropheElrevan)
