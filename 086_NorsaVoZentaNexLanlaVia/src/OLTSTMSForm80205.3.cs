@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // The form is saved and validated first, so the scratch pad works on stored
                     // values. If validation fails, the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !IsDisposed)
                     {
                         string strLastname = "";
                         string strFirstName = "";
@@ -510,6 +510,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
             if (strCheckName == "ALL" || strCheckName == "txtDedElrevanPri" || strCheckName == "txtDedElrevanSp")
             {
+                txtDedElrevanPri.Appearance.BackColor = Color.White;
+                txtDedElrevanSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtDedElrevanPri, "");
+                errproSTMS.SetError(txtDedElrevanSp, "");
                 // Here the primary plus spouse split must equal the label total only for
                 // sep_combined or deceased. Joint returns and all others compare the primary
                 // amount alone. For example, a label of 8000 against 5000 + 3000 passes.
