@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // After the report dialog the control is disposed, so nothing should use it
                     // once this handler returns.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     objSendErrorReport.ShowDialog();
                     base.Dispose();
@@ -376,7 +377,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (this.ActiveControl.Name != "")
                     sHelpTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sHelpTopic = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sHelpTopic != "")
                 {
