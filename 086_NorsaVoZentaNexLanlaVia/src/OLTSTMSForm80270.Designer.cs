@@ -263,9 +263,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if(strTag != "")
                 {
@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                         dtTmpFile.Rows.Add(new object[] { strTag });
                     NorsaVo.TalviRel.frmHelpShow hShow = new NorsaVo.TalviRel.frmHelpShow("MS", dtTmpFile);
                     hShow.ShowDialog();
+                    hShow.Dispose();
                 }
             }
         }
