@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string projCodeName = "";
                 string namespaceName = "";
