@@ -581,6 +581,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
