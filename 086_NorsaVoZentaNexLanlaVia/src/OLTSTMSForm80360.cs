@@ -513,6 +513,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                         if (elrevanOfDed <= 1000)
                         {
                             errproSTMS.SetError(txtMs80360ElrevanOfDed, "Enter the amount of deductible should be more than 1000");
+                            dtError.Rows.Add("Enter the amount of deductible should be more than 1000");
                             txtMs80360ElrevanOfDed.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
