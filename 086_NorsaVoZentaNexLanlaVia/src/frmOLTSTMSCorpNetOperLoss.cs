@@ -273,7 +273,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 }
                 else if (tempTextBox.Text.Trim() != "")
                 {
-                    double temp = Convert.ToDouble(tempTextBox.Text);
+                    // A lone minus sign, which the mask allows, reads as zero.
+                    double temp;
+                    double.TryParse(tempTextBox.Text, out temp);
                     if (temp == 0)
                     {
                         tempTextBox.Text = tempTextBox.NullText.Trim();
@@ -894,7 +896,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         /// <summary>
         /// This clears the error state and also sets mblnIsBlockValidation. Any caller therefore
         /// turns off per-field validation until a failed full validation clears the flag again.
-        /// Only the combos are reset here; the amount boxes keep their error colour and message.
+        /// The combos and the amount boxes are reset here.
         /// </summary>
         private void ResetAllErrProMsgs()
         {
@@ -907,6 +909,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
             cboMsNolAppMon1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppMon1, "");
             cboMsNolAppDate1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppDate1, "");
             cboMsNolAppYear1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppYear1, "");
+            txtMsNolElrevan.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(txtMsNolElrevan, "");
+            txtMsElrevanUsed.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(txtMsElrevanUsed, "");
             
             
         }
