@@ -475,7 +475,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
