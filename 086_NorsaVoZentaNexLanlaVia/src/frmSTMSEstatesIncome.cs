@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				if (ActiveControl.ButtonsRight.Count == 1 && (ActiveControl.ButtonsRight[0].Key == "SCRATCH"))
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !this.IsDisposed)
 					{
 						string[] arrTag = ActiveControl.ButtonsRight[0].Tag.ToString().Split('#');
 						strDocType = arrTag[0];
@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 						{
 							LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
@@ -502,7 +503,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
 					mblnIsExceptionThrown = true;
 					draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, RetriveException.Message.ToString());
 					frmSendError.ShowDialog();
-					this.Dispose();
+					if (this.Visible)
+					{
+						this.Dispose();
+						return;
+					}
 				}
 				if(rdoIncomeInd.CheckedIndex == -1)
 					rdoIncomeInd.CheckedIndex = 0;
@@ -562,6 +567,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
 					frmHelpShow frmhelp = new frmHelpShow("MS", dtTopics);
 					frmhelp.ShowDialog();
+					frmhelp.Dispose();
 				}
 			}
 		}
