@@ -439,7 +439,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia frmErr1 = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErr1.ShowDialog();                    
-                    this.Dispose();
+                    if (this.Visible)
+                    {
+                        this.Dispose();
+                        return;
+                    }
                 }
                 if (rdoIncomeInd.CheckedIndex == -1)
                     rdoIncomeInd.CheckedIndex = 0;
@@ -473,9 +477,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strHelpLink = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpLink != "")
                 {
