@@ -362,13 +362,12 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void showHelpOnIndex()
         {
             string strIndx = "";
-            // When the control has a name, its own Tag is used even if only the parent has a Tag.
-            // Convert.ToString turns a null Tag into "", so no help is shown.
+            // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndx = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndx = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndx != "")
@@ -1140,9 +1139,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strIndx = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndx = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndx = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndx != "")
