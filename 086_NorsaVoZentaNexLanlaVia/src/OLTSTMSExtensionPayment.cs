@@ -447,10 +447,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			string  strIndexData="";
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				// A named active control supplies its own Tag, and the parent's Tag is used only
-				// for an unnamed child.
-				if(this.ActiveControl.Name !="") strIndexData = Convert.ToString(this.ActiveControl.Tag).Trim() ; 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strIndexData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); 				
+				// A named active control supplies its own Tag when it has one; otherwise the
+				// parent's Tag is used.
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag !=null) strIndexData = Convert.ToString(this.ActiveControl.Tag).Trim() ; 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strIndexData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); 				
 				if(strIndexData !="") 
 				{
 					BraneNo.gstrPRONextUserCtrlName ="SHOWHELP#"+ strIndexData;					
@@ -563,8 +563,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			string  strIndexData="";
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="") strIndexData = Convert.ToString(this.ActiveControl.Tag).Trim() ; 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="") strIndexData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); 				
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag !=null) strIndexData = Convert.ToString(this.ActiveControl.Tag).Trim() ; 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") strIndexData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); 				
 				if(strIndexData !="") 
 				{
 					System.Data.DataTable dtbl =new System.Data.DataTable();
