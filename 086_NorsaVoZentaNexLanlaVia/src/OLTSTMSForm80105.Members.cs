@@ -63,13 +63,13 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strFormHelpName = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A control with a name always takes its own Tag, even when that Tag is null,
-                // which gives an empty topic and no help window.
-                if (this.ActiveControl.Name != "")
+                // A control with a name takes its own Tag when it has one; otherwise the parent's
+                // Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFormHelpName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFormHelpName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
