@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
         /// <summary>
         /// Works out the help tag for the focused control. The control's own Tag is used when it
-        /// has a non-empty Name. Otherwise the parent's Tag is used. An empty or missing tag shows
+        /// has a non-empty Name and a Tag. Otherwise the parent's Tag is used. An empty or missing tag shows
         /// no help.
         /// </summary>
         private void showHelpOnIndex()
@@ -137,9 +137,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
