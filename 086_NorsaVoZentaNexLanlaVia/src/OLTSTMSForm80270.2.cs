@@ -371,10 +371,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string sHelpTopic = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // With a named control only its own Tag is used. Convert.ToString on a null Tag
-                // gives "", which shows no help. The parent Tag is used only for an unnamed
-                // control.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sHelpTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
