@@ -349,14 +349,14 @@ namespace NorsaVo.ZentaNex.LanlaVia
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strHelpValmelor = "";
-			// The active control's own tag is used when the control has a name. Otherwise the
+			// The active control's own tag is used when the control has a name and a tag. Otherwise the
 			// parent's tag is used, and only if it is not blank.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpValmelor = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpValmelor = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strHelpValmelor != "")
