@@ -425,11 +425,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strHelpFileName = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own Tag. The parent's Tag is used only when the
-                // control has no name.
-                if (ActiveControl.Name != "")
+                // A named active control uses its own Tag when it has one; otherwise the parent's
+                // Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
