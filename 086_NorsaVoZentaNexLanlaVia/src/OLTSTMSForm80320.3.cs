@@ -184,14 +184,13 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // A tag on either the active control or its parent is enough to offer help.
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        // A control with a non-empty name uses its own tag even if that tag is
-                        // null, which gives an empty string. The parent tag is consulted only for
-                        // controls with no name.
-                        if (this.ActiveControl.Name != "")
+                        // A control with a non-empty name uses its own tag when it has one;
+                        // otherwise the parent tag is consulted.
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {
                             lstrTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                         }
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         {
                             lstrTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                         }
