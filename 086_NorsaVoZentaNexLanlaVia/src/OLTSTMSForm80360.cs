@@ -609,11 +609,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strCName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control always uses its own Tag, even if that Tag is empty. The parent's
-                // Tag is only used for unnamed inner parts.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; otherwise the parent's Tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCName = (Convert.ToString(this.ActiveControl.Tag).Trim());
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCName = (Convert.ToString(this.ActiveControl.Parent.Tag).Trim());
 
                 if (strCName != "")
@@ -804,9 +804,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strCName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCName = (Convert.ToString(this.ActiveControl.Tag).Trim());
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCName = (Convert.ToString(this.ActiveControl.Parent.Tag).Trim());
 
                 if (strCName != "")
