@@ -1366,13 +1366,13 @@ namespace NorsaVo.ZentaNex.LanlaVia
             // SHOW HELP ON CURRENT "ACTIVE" CONTROL
             string TagHelpVal = "";
             // The help file names come from the Tag of the active control, or from its parent when
-            // the control has no name. Several files may be separated by '#'. Nothing is shown
+            // the control has no name or no Tag. Several files may be separated by '#'. Nothing is shown
             // when both tags are empty.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     TagHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     TagHelpVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (TagHelpVal != "")
                 {
