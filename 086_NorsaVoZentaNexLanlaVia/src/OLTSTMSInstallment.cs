@@ -726,9 +726,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpfilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpfilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpfilename != "")
                 {
@@ -917,9 +917,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpfilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpfilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpfilename != "")
                 {
