@@ -530,9 +530,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //check to see if the actual control has a tag value for help      
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
