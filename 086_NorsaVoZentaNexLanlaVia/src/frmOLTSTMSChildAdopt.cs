@@ -292,13 +292,12 @@ namespace NorsaVo.ZentaNex.LanlaVia
         {
             string hlptag = "";
             // Help is taken from the active control's Tag, or from its parent's Tag when the
-            // control has no name. If the control is named but has no Tag, the help tag ends up
-            // empty and no help is shown.
+            // control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     hlptag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     hlptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (hlptag != null && hlptag!="")
                 {
