@@ -545,9 +545,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			string strCustHelpTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strCustHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strCustHelpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strCustHelpTag != "")
