@@ -32,6 +32,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private int mintFiledFormsSplitDist = -1;
         private bool mblnCancelGotFocusOprn = true;
         int mintMoseClick = 0;
+        private Font mfntNodeRegular = new Font("Arial", 9, FontStyle.Regular);
+        private Font mfntNodeBold = new Font("Arial", 9, FontStyle.Bold);
         ListBox lstSearchList;
         bool blnLstboxCliked = false;
         // Constructor
@@ -1553,7 +1555,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         {
             for (int intTvwLoop = 0; intTvwLoop < tvwAllForms.Nodes.Count; intTvwLoop++)
             {
-                tvwAllForms.Nodes[intTvwLoop].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                tvwAllForms.Nodes[intTvwLoop].NodeFont = mfntNodeRegular;
             }
 
 
@@ -1568,7 +1570,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     {
                         if (tvwAllForms.Nodes[intTvwLoop].Tag.ToString().ToUpper().Trim() == lclFiledFrms.Rows[intFilesLoop]["TagValue"].ToString().ToUpper().Trim())
                         {
-                            tvwAllForms.Nodes[intTvwLoop].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                            tvwAllForms.Nodes[intTvwLoop].NodeFont = mfntNodeBold;
                         }
                     }
                 }
