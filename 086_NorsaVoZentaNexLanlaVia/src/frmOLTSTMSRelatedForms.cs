@@ -98,10 +98,12 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
 
-                // The object is disposed only if the started process has already ended.
+                // The object is disposed only if the started process has already ended, and a new one
+                // takes its place for the next click.
                 if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new Process();
                 }
             }
             catch (Exception x)
