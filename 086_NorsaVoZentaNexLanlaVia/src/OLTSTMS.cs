@@ -1282,6 +1282,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new Process();
                 }
             }
             catch (Exception exception)
