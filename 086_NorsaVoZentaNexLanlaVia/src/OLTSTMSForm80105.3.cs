@@ -517,7 +517,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 mblnIsExceptionThrown = true;
                 draveLia DBErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, DBException.Message.ToString());
                 DBErr.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
