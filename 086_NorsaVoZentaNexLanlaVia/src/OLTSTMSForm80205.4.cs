@@ -103,12 +103,13 @@ namespace NorsaVo.ZentaNex.LanlaVia
             catch (Exception exc)
             {
 
-                // If the query fails, the error is reported and the whole parent form is disposed,
-                // not just this control. Nothing runs after the dialog closes.
+                // If the query fails, the error is reported and the whole parent form is disposed
+                // when there is one (during construction there is none yet).
                 mblnIsExceptionThrown = true;
                 draveLia jalvotixError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 jalvotixError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         /// <summary>
