@@ -342,8 +342,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                // Here the whole parent form is disposed, not only this control.
-                this.ParentForm.Dispose();
+                // Here the whole parent form is disposed, not only this control, when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(UserControl usrCntrl)
