@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (infVarTempBox.ButtonsRight.Count == 1 && infVarTempBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strAppFileName = "";
                         string strTableName = "";
@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                         {
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
