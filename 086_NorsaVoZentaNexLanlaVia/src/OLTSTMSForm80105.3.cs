@@ -405,6 +405,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
             if (dbCatastropheElrevan < 0) dbCatastropheElrevan = 0;
             if (strCheckName == "ALL" || strCheckName == "txtExempPri" || strCheckName == "txtExempSp")
             {
+                txtExempPri.Appearance.BackColor = Color.White;
+                txtExempSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtExempPri, "");
+                errproSTMS.SetError(txtExempSp, "");
                 if (mstrFilingStatus == "sep_combined" || mstrFilingStatus == "joint" || strMsDeceasedCom == "1")
                 {
                     if (dbNationalGuardPri != dbNationalGuardSp + dbCatastropheElrevan)
