@@ -474,6 +474,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
                 if (strCheckName == "ALL" || strCheckName == "txtAmendedAmountPaid")
                 {
+                    txtAmendedPymtElrevan.Appearance.BackColor = Color.White;
+                    txtAmendedAmountPaid.Appearance.BackColor = Color.White;
+                    errproSTMS.SetError(txtAmendedPymtElrevan, "");
+                    errproSTMS.SetError(txtAmendedAmountPaid, "");
                     if ((AmendAmountPaid > 0) && (ActualAmountPaid > 0))
                     {
                         dtMessage.Rows.Add(new Object[] { "Enter Amount Paid on Original Return Input box or Refund Received Input box is greater than Zero.Don't Enter both Input boxes greater than zero.", "C" });
@@ -485,6 +489,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     }
                 }
 
+                txtStateAmdExpln.BackColor = Color.White;
+                errproSTMS.SetError(txtStateAmdExpln, "");
                 if (txtStateAmdExpln.Text.Trim() == "")
                 {
                     dtMessage.Rows.Add(new Object[] { "Please Enter the Reason in detail for Amending the Return", "C" });
@@ -548,6 +554,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
             if (strCheckName == "ALL" || strCheckName == "txtExempPri" || strCheckName == "txtExempSp")
             {
+                txtExempPri.Appearance.BackColor = Color.White;
+                txtExempSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtExempPri, "");
+                errproSTMS.SetError(txtExempSp, "");
                 if (mstrFilingStatus == "sep_combined" || strMsDeceasedCom == "1")
                 {
                     if (dblVal1 != (dblVal2 + dblVal3))
