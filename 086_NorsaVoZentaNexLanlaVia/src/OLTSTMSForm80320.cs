@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // entries. A validation error sets mblnErrFlag and stops the pad from opening.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string attrFormId = "", attrFormGrp = "", attrDataPointXPath = "", attrCalcFormId = "", attrCalcXPath = "";
                         string[] argsAttr = selectedMaskControl.ButtonsRight[0].Tag.ToString().Split('#');
