@@ -223,7 +223,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 }
                 else if (obj.Text.Trim() != "")
                 {
-                    double value = Convert.ToDouble(obj.Text);
+                    // A lone minus sign, which the mask allows, reads as zero.
+                    double value;
+                    double.TryParse(obj.Text, out value);
                     if (value == 0)
                     {
                         obj.Text = obj.NullText.Trim();
