@@ -287,7 +287,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				}
 				else if (txtBox.Text.Trim() != "")
 				{
-					double dblTxt = Convert.ToDouble(txtBox.Text);
+					// A lone minus sign, which the mask allows, reads as zero.
+					double dblTxt;
+					double.TryParse(txtBox.Text, out dblTxt);
 					if (dblTxt == 0)
 					{
 						txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
