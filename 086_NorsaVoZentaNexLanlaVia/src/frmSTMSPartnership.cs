@@ -246,7 +246,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 }
                 else if (infVarTempBox.Text.Trim() != "")
                 {
-                    double dblFieldVal = Convert.ToDouble(infVarTempBox.Text);
+                    // A lone minus sign, which the mask allows, reads as zero.
+                    double dblFieldVal;
+                    double.TryParse(infVarTempBox.Text, out dblFieldVal);
                     if (dblFieldVal == 0d)
                     {
                         infVarTempBox.Text = infVarTempBox.NullText.Trim();
