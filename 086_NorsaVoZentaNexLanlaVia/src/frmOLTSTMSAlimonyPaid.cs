@@ -279,7 +279,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia jalriFenReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenReport.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
