@@ -260,7 +260,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia frmSER = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSER.ShowDialog();
-                    Dispose();
+                    if (this.Visible)
+                        Dispose();
                 }
             }
         }
