@@ -535,5 +535,26 @@ namespace NorsaVo.Tests
             Assert.True(ctlPage.IsDisposed);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Hub80105ClearsTheDeductionsMarkOnceTheyAddUpThoughTheExemptionsStillDoNot()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));
+            Control ctlPage = Node(frmMain, "80105");
+            Find<Control>(ctlPage, "txtWagesPri").Text = "52000";
+            Find<Control>(ctlPage, "txtDedElrevanPri").Text = "2300";
+            Find<Control>(ctlPage, "txtDedElrevanSp").Text = "2000";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            // The deductions now add up; the exemptions do not: only the exemption lines stay marked.
+            Find<Control>(ctlPage, "txtDedElrevanSp").Text = "2300";
+            Find<Control>(ctlPage, "txtExempPri").Text = "6000";
+            Find<Control>(ctlPage, "txtExempSp").Text = "5000";
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            Assert.Equal(System.Drawing.Color.White, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtDedElrevanSp").Appearance.BackColor);
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ctlPage, "txtExempSp").Appearance.BackColor);
+            frmMain.Dispose();
+        }
     }
 }
