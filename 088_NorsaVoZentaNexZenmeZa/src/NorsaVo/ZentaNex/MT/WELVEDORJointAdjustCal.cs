@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.MT
             strSqlQuery += ",sp_int_paid_2002_stu_loan_ded='" + sp_int_paid_2002_stu_loan_ded + "'";
             strSqlQuery += ",pri_self_emp_50per='" + pri_self_emp_50per + "'";
             strSqlQuery += ",sp_self_emp_50per='" + sp_self_emp_50per + "'";
+            strSqlQuery += ",pri_early_with='" + pri_early_with + "'";
             strSqlQuery += ",sp_early_with='" + sp_early_with + "'";
             strSqlQuery += ",pri_total_adjustments='" + pri_total_adjustments + "'";
             strSqlQuery += ",sp_total_adjustments='" + sp_total_adjustments + "'";
