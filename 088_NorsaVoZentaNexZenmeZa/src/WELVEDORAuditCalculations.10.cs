@@ -228,8 +228,8 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     queryclause = queryclause + " where mt_altfuel_creditID='" + id.ToString() + "'";
                     BraneNo.gstrRegionName = "WELVEDORFORM2 83110546";
                     XMLFormConnect.XMLQuery(queryclause);
-                    // This adds the running total after each row, not that row's own amount.
-                    mt_alt_fuelcredit = mt_alt_fuelcredit + mt_elrevan_line5;
+                    // This keeps the running total reached after each row.
+                    mt_alt_fuelcredit = mt_elrevan_line5;
                 }
 
 
@@ -755,18 +755,18 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 mt_lesse_line2 = 0.0d;
                 BraneNo.gstrRegionName = "WELVEDORFORM2 012820141122";
                 // Vehicles with mt_tyech '2' are split evenly, with the spouse taking the
-                // remainder. When such rows exist, this replaces both of the totals above.
+                // remainder. When such rows exist, each share is added to the totals above.
                 dtResData = XMLFormConnect.XMLQuery("select mt_lesse_line2 from mt_altfuel_credit where mt_tyech='2'");
                 for (int k = 0; k < dtResData.Rows.Count; k++)
                 {
                     mt_lesse_line2 += FormatAmount(dtResData.Rows[k]["mt_lesse_line2"].ToString());
                 }
-                // The check is on the row count, so the primary and spouse sums from the earlier
-                // queries survive only when no mt_tyech '2' row exists.
+                // The check is on the row count, and the shares are added to the primary and
+                // spouse sums from the earlier queries.
                 if (dtResData.Rows.Count > 0)
                 {
-                    mt_alt_fuelcredit = BraneNo.JALVOTIXRound(mt_lesse_line2 * 0.50d);
-                    mt_alt_fuelcredit_sp = BraneNo.JALVOTIXRound(mt_lesse_line2 - mt_alt_fuelcredit);
+                    mt_alt_fuelcredit = BraneNo.JALVOTIXRound(mt_alt_fuelcredit + BraneNo.JALVOTIXRound(mt_lesse_line2 * 0.50d));
+                    mt_alt_fuelcredit_sp = BraneNo.JALVOTIXRound(mt_alt_fuelcredit_sp + mt_lesse_line2 - BraneNo.JALVOTIXRound(mt_lesse_line2 * 0.50d));
                 }
 
                 mt_caree_ccredit = 0;
@@ -902,14 +902,14 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     }
 
                 }
-                // The credit is read back from the table, so a value stored earlier is used even
-                // when it was not recomputed above. It is assigned by mt_whose_ecc: "1" to the
-                // primary, "2" to the spouse, and "3" half to each. With "3" each half is rounded
-                // separately, so 501 gives two rounded halves whose sum can differ from 501.
+                // The credit is read back from the table when the return is eligible, so a value
+                // stored earlier is used even when it was not recomputed above. It is assigned by
+                // mt_whose_ecc: "1" to the primary, "2" to the spouse, and "3" half to each. With
+                // "3" the spouse takes the remainder, so the two halves add back to the credit.
                 mt_ccredit = 0;
                 BraneNo.gstrRegionName = "WELVEDORFORM2 83110566";
                 dtResData = XMLFormConnect.XMLQuery("select mt_ccredit,mt_whose_ecc from mt_carecredit");
-                if (dtResData.Rows.Count > 0)
+                if (flags == 1 && dtResData.Rows.Count > 0)
                 {
                     if (dtResData.Rows[0]["mt_whose_ecc"].ToString() == "1")
                     {
@@ -925,7 +925,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     {
                         mt_ccredit = FormatAmount(dtResData.Rows[0]["mt_ccredit"].ToString());
                         mt_caree_ccredit = BraneNo.JALVOTIXRound(mt_caree_ccredit + BraneNo.JALVOTIXRound(mt_ccredit*0.50));
-                        mt_caree_ccredit_sp = BraneNo.JALVOTIXRound(mt_caree_ccredit_sp + BraneNo.JALVOTIXRound(mt_ccredit*0.50));
+                        mt_caree_ccredit_sp = BraneNo.JALVOTIXRound(mt_caree_ccredit_sp + mt_ccredit - BraneNo.JALVOTIXRound(mt_ccredit*0.50));
                     }
                 }
 
