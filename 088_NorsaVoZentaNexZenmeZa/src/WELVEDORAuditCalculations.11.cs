@@ -491,10 +491,10 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     }
                     else if (mt_whose_2ec == 2)
                     {
-                        // Each half is rounded on its own, so an odd cent can make the two shares
-                        // differ from the unrounded credit.
+                        // The spouse gets the credit minus the primary's rounded half, so the two
+                        // shares always add back to the credit.
                         mt_rente_ct = BraneNo.JALVOTIXRound(Divide(credit, 2));
-                        mt_rente_ct_sp = BraneNo.JALVOTIXRound(Divide(credit, 2));
+                        mt_rente_ct_sp = BraneNo.JALVOTIXRound(credit - mt_rente_ct);
                     }
                 }
                 else
