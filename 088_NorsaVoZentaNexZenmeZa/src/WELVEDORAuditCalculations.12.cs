@@ -73,9 +73,9 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     // line 9b amount. For example, a total due of 10,000 gives 9,000 for line 9a.
                     mt_est_wksht_line9 = Math.Min(mt_est_wksht_line9a, mt_est_wksht_line9b);
                     mt_est_wksht_line10 = mt_tax_withheld_nxt_yr + mt_overpayment_nxt_yr + mt_refund_crdt_nxt_yr;
-                    // The payment is the total tax due less withholding, overpayment and refund
-                    // credit, floored at zero. For example, 6,000 due less 2,000 gives 4,000.
-                    mt_estimate_payment = mt_total_tax_due_nxt_yr - mt_est_wksht_line10;
+                    // The payment is the line 9 amount less withholding, overpayment and refund
+                    // credit, floored at zero. For example, 6,000 on line 9 less 2,000 gives 4,000.
+                    mt_estimate_payment = mt_est_wksht_line9 - mt_est_wksht_line10;
                     if (mt_estimate_payment < 0)
                     {
                         mt_estimate_payment = 0;
@@ -424,7 +424,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     if (oidira1099_roth.ToString() == "1" || ex8606.ToString() == "1")
                     {
                         tot_iradist = tot_iradist + grossDist;
-                        roth_ira_conv = 0;
                     }
                     else if (oidira1099.ToString() == "1")
                     {
