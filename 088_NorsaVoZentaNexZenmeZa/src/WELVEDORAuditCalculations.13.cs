@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             strQuery = "select " +
                 "mt_filing_status,"+
                 "mt_elrevan_refund,mt_taxes_due,mt_tot_contribution,"+
-                "mt_taxable_income39, "+
+                "mt_taxable_income39,mt_taxable_income39_sp,mt_agjgross_income_sp, "+
                 "mt_federal_income,mt_total_tax,mt_total_tax_sp,mt_taxes,mt_taxes_sp,mt_tot_pay" +
                 " from mt_form2";
 
@@ -92,11 +92,14 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 mt_tot_contribution = FormatAmount(dtResData.Rows[0]["mt_tot_contribution"].ToString());
                 mt_elrevan_refund = FormatAmount(dtResData.Rows[0]["mt_elrevan_refund"].ToString());
                 mt_taxes_due = FormatAmount(dtResData.Rows[0]["mt_taxes_due"].ToString());
+                mt_agjgross_income_sp = FormatAmount(dtResData.Rows[0]["mt_agjgross_income_sp"].ToString());
+                mt_taxable_income39_sp = FormatAmount(dtResData.Rows[0]["mt_taxable_income39_sp"].ToString());
+                mt_taxes_sp = FormatAmount(dtResData.Rows[0]["mt_taxes_sp"].ToString());
             }
             // For a combined separate filing, the spouse figures are added so the summary shows
-            // household totals. Those spouse figures are the locals declared above, not values
-            // read from mt_form2.
-            if (mt_filing_status == "sep_combined")
+            // household totals. Those spouse figures are read from mt_form2 into the locals
+            // declared above.
+            if (mt_filing_status == "sep_combine")
             {
                 mt_total_agi = mt_total_agi + mt_agjgross_income_sp;
                 mt_taxable_income39 = mt_taxable_income39 + mt_taxable_income39_sp;
@@ -151,7 +154,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                         if (dtQueryResult.Rows.Count == 0)
                         {
                             //delete from Other State Credit
-                            strQuery = "delete from mt_other_credit where mt_total_inctx_stA='" + strStateAbbr + "'";
+                            strQuery = "delete from mt_other_credit where mt_other_creditID='" + sqlwhereClause + "'";
                             XMLFormConnect.XMLQuery(strQuery);
 
                             //delete from override
@@ -473,7 +476,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 {
                     // Scales taxable income by mt_sub_total over mt_taxes. Example: (40000 + 0) *
                     // 1800 / 2000 = 36000.
-                    state_taxable_inc = BraneNo.JALVOTIXRound(((mt_taxable_income39 + mt_taxable_income39_sp) * (mt_sub_total + mt_sub_total_sp)) / (mt_taxes + mt_taxes_sp));
+                    state_taxable_inc = (mt_taxes + mt_taxes_sp) != 0 ? BraneNo.JALVOTIXRound(((mt_taxable_income39 + mt_taxable_income39_sp) * (mt_sub_total + mt_sub_total_sp)) / (mt_taxes + mt_taxes_sp)) : 0;
                 }
                 else if (state_osc_abbr == "AR" || state_osc_abbr == "CA" || state_osc_abbr == "DE" || state_osc_abbr == "GA" || state_osc_abbr == "IA" || state_osc_abbr == "IN" || state_osc_abbr == "KS" || state_osc_abbr == "KY" || state_osc_abbr == "LA" || state_osc_abbr == "ME" || state_osc_abbr == "MN" || state_osc_abbr == "MS" || state_osc_abbr == "NC" || state_osc_abbr == "OH" || state_osc_abbr == "SC" || state_osc_abbr == "UT" || state_osc_abbr == "VT")
                 {
