@@ -105,10 +105,9 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 				
                 // Copy when federal details are already in use (flag 1), or when the state account
                 // is blank, or when the state routing is blank while account and type are filled.
-                // The blank checks look at the fetched federal values, not the mt_form2 values
-                // read above.
-                if ((refundIndicator > 0) && ((flag_acc == 1) || ((flag_acc == 0) && strBankAccount == "") || ((flag_acc == 0) && strBankRouting == "" 
-                    && strBankAccount != "" && strBankAccountType != "")))
+                // The blank checks look at the mt_form2 values read above.
+                if ((refundIndicator > 0) && ((flag_acc == 1) || ((flag_acc == 0) && strBankAccountMT == "") || ((flag_acc == 0) && strBankRoutingMT == "" 
+                    && strBankAccountMT != "" && strBankAccountTypeMT != "")))
                 {
                     StringBuilder syscommand = new StringBuilder();
                     syscommand.Append("update mt_form2 set ");
@@ -133,7 +132,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     
                     // Clears the fields only when they came from the federal return (flag 1), so
                     // details the user typed for the state stay intact.
-                    if ((flag_acc == 1) && strBankAccount != "")
+                    if ((flag_acc == 1) && strBankAccountMT != "")
                     {
                         syscommand.Append(",routing_nbr=''");
                         syscommand.Append(",account_nbr=''");
