@@ -45,11 +45,15 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             mt_whtst2_line2 = BraneNo.JALVOTIXRound(mt_whtst2_line2);
             mt_wksht2_tax_ref_prev_yr = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr);
             mt_wksht2_1040_refcdt = BraneNo.JALVOTIXRound(mt_wksht2_1040_refcdt);
-            // Line 4 is set only when the credit is less than the refund. Otherwise it keeps its
-            // previous value, because nothing in this method resets it to zero.
+            // Line 4 is the refund less the credit when the credit is less than the refund.
+            // Otherwise it is zero.
             if (mt_wksht2_1040_refcdt < mt_wksht2_tax_ref_prev_yr)
             {
                 mt_whtst2_line4 = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr - mt_wksht2_1040_refcdt);
+            }
+            else
+            {
+                mt_whtst2_line4 = 0.00;
             }
             mt_whtst2_line5 = BraneNo.JALVOTIXRound(mt_whtst2_line2 - mt_whtst2_line4);
             if (mt_whtst2_line5 < 0.00)
