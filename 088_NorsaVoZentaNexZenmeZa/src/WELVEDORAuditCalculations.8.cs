@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 mt_fed_inc_tax_dedn = BraneNo.JALVOTIXRound(mt_fed_withheld + mt_fed_estimatedpay + mt_bal_tx + mt_taxes_pre);
                 // These statuses are capped at 5000. Any other status is capped at 10000. For
                 // example, 7200 becomes 5000 for "single" and stays 7200 for "joint".
-                if (mt_filing_status == "single" || mt_filing_status == "hoh" || mt_filing_status == "seperate2" || mt_filing_status == "separate")
+                if (mt_filing_status == "single" || mt_filing_status == "hoh" || mt_filing_status == "separate2" || mt_filing_status == "separate")
                 {
                     if (mt_fed_inc_tax_dedn > 5000)
                     {
