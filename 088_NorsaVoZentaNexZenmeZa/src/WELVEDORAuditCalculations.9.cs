@@ -206,11 +206,11 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             // The total is reset before summing so that repeated calls do not accumulate. When no
             // state row matched, the sum uses whatever values the fields already held.
             state_tot_income = 0;
-            // The unemployment compensation field is read above but is not part of this sum.
+            // The unemployment compensation field read above is part of this sum.
             state_tot_income = state_tot_income + st_wages_salaries_tips + st_taxable_int + st_ord_div + st_taxable_refunds;
             state_tot_income = state_tot_income + st_alimony + st_business_inc + st_capital_gains + st_other_gains;
             state_tot_income = state_tot_income + st_tax_tot_ira_dist + st_tax_tot_pen + st_supp_income + st_farm_loss;
-            state_tot_income = state_tot_income + st_other_inc + st_tax_ss_benefits;
+            state_tot_income = state_tot_income + st_other_inc + st_tax_ss_benefits + st_unemp_comp;
         }
 
         /// <summary>
