@@ -212,8 +212,8 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 			mdtFiledForms.Rows.Add(new object[]{"MT SCH VI", "MTSCH6AND7", "mt_schedule6and7.pdf", "0", "0", "", "", ""});
 			}
 			}
-			// The test is equality with 1 on either count, not "at least one".
-			if(form_8824_rows==1 || form_8886_rows==1)
+			// The test is for at least one record on either count.
+			if(form_8824_rows>0 || form_8886_rows>0)
 			{
 			mstrStFormsList+="MT Schedule 8#";
 			// Schedule 8 appears only in the forms bundle and has no tree node.
@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 			if(mt_alternative_energy==1 || mt_altern_lowemission==1)
 			{  
 			mstrStFormsList+="MT EnrgB#";
-			mdtFiledTvwNodes.Rows.Add(new object[]{"MT ENRG-B","MTENRGB","Montana Geothermal System Credit"});
+			mdtFiledTvwNodes.Rows.Add(new object[]{"MT ENRG-B","MTENRGB","Montana Alternative Energy Credit"});
 			mdtFiledForms.Rows.Add(new object[]{"MT ENRG-B","MTENRGB","mt_ENRG-B.pdf","0","0","","","" });
 			}
 			strQueryClause="select mt_energ_conservationch from mt_credit";
