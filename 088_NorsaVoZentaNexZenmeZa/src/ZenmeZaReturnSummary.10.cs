@@ -21,13 +21,13 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 
       try
       {  
-        // If the template page cannot be opened, the error is only shown and drawing still goes on
-        // with whatever handle mintPDFPage held before.
+        // If the template page cannot be opened, the error is shown and nothing is drawn.
         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
       }
       catch(Exception excp)
       {
         MessageBox.Show("ShowMTEst1" + excp.Message);
+        return;
       }
 
       FormatPDFPage();
@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
       catch(Exception excp)
       {
         MessageBox.Show("ShowMTEst1" + excp.Message);
+        return;
       }
 
       FormatPDFPage();
