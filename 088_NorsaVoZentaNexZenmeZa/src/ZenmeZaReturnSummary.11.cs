@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMT2ecWksht" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
