@@ -30,13 +30,14 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             CreatePDF();
             try
             {
-                // If the page cannot be opened, only a message is shown and the method goes on to
-                // draw into the page anyway.
+                // If the page cannot be opened, a message is shown and the method returns without
+                // drawing into the page.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTAMD" + ex.Message);
+                return;
             }
             // The font is loaded and set again after FormatPDFPage on every page, since each new
             // page starts without a font set.
@@ -274,6 +275,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTESW" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -361,6 +363,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("BANKINFO" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -459,6 +462,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTForm2PV" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -523,6 +527,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTExt" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
