@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     }
                     else if (dep_relation == "NE")
                     {
-                        tmprel = "TORTERIO";
+                        tmprel = "NIE";
                     }
                     else if (dep_relation == "NW")
                     {
@@ -171,9 +171,11 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     {
                         tmprel = "HSI";
                     }
-                    // tmprel is never reset between rows. A code that matches none of the branches
-                    // above keeps the previous dependent's abbreviation, or whatever tmprel held
-                    // before this method ran.
+                    else
+                    {
+                        tmprel = dep_relation;
+                    }
+                    // A code that matches none of the branches above is printed as given.
                     dep_relation = tmprel.ToUpper();
                     if (intDep > 3)
                     {
@@ -368,6 +370,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
