@@ -187,10 +187,10 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 
 
             #region Calculate Values
-            // Adjusted income is the sum of the three loaded fields. For example, 40000 + 1500 +
-            // 500 = 42000.
-            mt_agjgross_income = mt_federal_income + mt_total_income + mt_tot_substraction;
-            mt_agjgross_income_old = mt_federal_income_old + mt_total_income_old + mt_tot_substraction_old;
+            // Adjusted income is federal income plus additions less subtractions. For example,
+            // 40000 + 1500 - 500 = 41000.
+            mt_agjgross_income = mt_federal_income + mt_total_income - mt_tot_substraction;
+            mt_agjgross_income_old = mt_federal_income_old + mt_total_income_old - mt_tot_substraction_old;
 
             // Recomputed from adjusted income, replacing the mt_taxable_income39 value loaded from
             // mt_form2 above. For example, 50000 - (6000 + 2000) = 42000.
