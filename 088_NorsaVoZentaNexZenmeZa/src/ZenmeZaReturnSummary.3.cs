@@ -1329,9 +1329,13 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 mobjPDF = new PDFlib();
                 mobjPDF.set_parameter("license", mstrPDFLicence);
 
-                // The result of open_file is stored but its value is not checked before pages are
-                // written.
+                // The result of open_file is checked before pages are written; on failure the
+                // forms are left as separate files.
                 mintPDFdoc = mobjPDF.open_file(mstrOutPDFName);
+                if (mintPDFdoc == -1)
+                {
+                    return;
+                }
 
                 for (Int32 intCounter = 0; intCounter < mstrcolSingleFormPDF.Count; intCounter++)
                 {
@@ -1353,10 +1357,11 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                         mobjPDF.begin_page(mdblPDFPageWidth, mdblPDFPageHeight);
                         mobjPDF.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
                         mobjPDF.end_page();
-                        // Each source page is closed right after it is placed, but the source
-                        // document from open_pdi is never closed in this loop.
+                        // Each source page is closed right after it is placed, and the source
+                        // document from open_pdi is closed after its last page.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 // Replaces the form list with the single merged file, keeping the key of the file
