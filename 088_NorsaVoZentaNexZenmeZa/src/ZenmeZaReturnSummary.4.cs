@@ -231,10 +231,10 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             mstrOutPDFPrefix = strCalledFrom;
             GetTable();
             mstrPrimarySSN = pri_ssn;
-            // Forms are generated only for the "FLOW" action with "ALL FORMS". Any other
-            // combination still clears the statements and loads the table, but builds no form
-            // PDFs.
-            if (FormsToGenerate == "ALL FORMS" && strCalledFrom == "FLOW")
+            // Forms are generated only for the "FLOW" or "SUMMARY" action with "ALL FORMS". Any
+            // other combination still clears the statements and loads the table, but builds no
+            // form PDFs.
+            if (FormsToGenerate == "ALL FORMS" && (strCalledFrom == "FLOW" || strCalledFrom == "SUMMARY"))
             {
                 string strPdfTag = "";
                 string strParentId = "";
