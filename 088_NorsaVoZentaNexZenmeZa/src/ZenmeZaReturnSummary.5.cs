@@ -37,13 +37,14 @@ namespace NorsaVo.ZentaNex.ZenmeZa
 
             try
             {
-                // A failed page open only shows a message box; execution carries on and the
-                // drawing calls below still run against whatever mintPDFPage holds.
+                // A failed page open shows a message box and stops the form, so nothing is
+                // drawn and the output is not recorded.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("ShowMTForm2" + e.Message);
+                return;
             }
             // The font is loaded again on each page after FormatPDFPage, so a font change made on
             // one page never carries over to the next.
@@ -274,9 +275,9 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     dep_relation = dtDepData.Rows[i]["det_relation"].ToString();
 
                     #region tmprel
-                    // tmprel is not reset on each pass through the loop, so a relation code
-                    // missing from this list prints the previous dependent's value, or whatever
-                    // tmprel held before.
+                    // tmprel is reset on each pass through the loop, so a relation code
+                    // missing from this list prints an empty relation.
+                    tmprel = "";
                     if (dep_relation == "SO")
                     {
                         tmprel = "SON";
