@@ -26,13 +26,14 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             this.CreatePDF();
             try
             {
-                // Imports page 1 of the template. If this throws, only a message box is shown and
-                // the method carries on with the current value of mintPDFPage.
+                // Imports page 1 of the template. If this throws, a message box is shown and
+                // the method stops without producing or registering the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("ShowMTSchedule1" + e.Message);
+                return;
             }
 
             this.FormatPDFPage();
@@ -133,12 +134,13 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             try
             {
                 // As in Schedule 1, a failure here is reported in a message box and the method
-                // keeps going.
+                // stops.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("ShowMTSchedule2" + e.Message);
+                return;
             }
 
             this.FormatPDFPage();
