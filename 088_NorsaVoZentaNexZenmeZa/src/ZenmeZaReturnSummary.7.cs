@@ -25,11 +25,12 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             CreatePDF();
 
             try {
-                // If page 1 of the template cannot be opened, a message box is shown and drawing
-                // still continues with the current mintPDFPage value.
+                // If page 1 of the template cannot be opened, a message box is shown and the
+                // form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception pdfexc) {
                 MessageBox.Show("ShowMTSchedule3" + pdfexc.Message);
+                return;
             }
             // FormatPDFPage runs after the template page is opened and before any text is placed,
             // so the text is drawn over that page.
@@ -274,11 +275,12 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             CreatePDF();
 
             try {
-                // If the page fails to open, a message box is shown and drawing continues, as in
-                // Schedule 3.
+                // If the page fails to open, a message box is shown and the form is neither drawn
+                // nor listed, as in Schedule 3.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception pdfexc) {
                 MessageBox.Show("ShowMTSchedule4" + pdfexc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
