@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTSchedule5" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -186,8 +187,8 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 
                 DataTable MTsectiona;
 
-            // If the template page fails to open, the error is only shown to the user and the page
-            // is still formatted and written below.
+            // If the template page fails to open, the error is shown to the user and the
+            // schedule is not listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTSchedule6and7" + ex.Message);
+                return;
             }
             FormatPDFPage();
                 mstrPDFfontFace = "Courier New";
