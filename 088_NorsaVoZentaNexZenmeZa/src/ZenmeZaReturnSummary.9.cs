@@ -21,6 +21,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgB" + myException.Message);
+                return;
             }
 
             // The font is reloaded after each page is formatted so that every page starts with a
@@ -183,6 +184,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgC" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -255,6 +257,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTRecy" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -568,6 +571,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTDpece" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
