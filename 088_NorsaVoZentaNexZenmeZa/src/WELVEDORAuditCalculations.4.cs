@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             // further down follow mt_wksht2_fstatus, the prior-year status stored on the
             // worksheet.
             if (mt_filing_status == "single" || mt_filing_status == "hoh" ||
-                mt_filing_status == "seperate2" || mt_filing_status == "separate" ||
+                mt_filing_status == "separate2" || mt_filing_status == "separate" ||
                 mt_filing_status == "sep_combine")
             {
                 if (mt_whtst2_line2 > 5000.00)
