@@ -182,6 +182,10 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 {
                     mt_whtst2_line4_sp = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr_sp - mt_wksht2_1040_refcdt_sp);
                 }
+                else
+                {
+                    mt_whtst2_line4_sp = 0.00;
+                }
                 mt_whtst2_line5_sp = BraneNo.JALVOTIXRound(mt_whtst2_line2_sp - mt_whtst2_line4_sp);
                 if (mt_whtst2_line5_sp < 0.00)
                 {
