@@ -506,7 +506,6 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     if (oidira1099_roth.ToString() == "1" || ex8606.ToString() == "1")
                     {
                         tot_iradist = tot_iradist + grossDist;
-                        roth_ira_conv = 0;
                     }
                     else if (oidira1099.ToString() == "1")
                     {
