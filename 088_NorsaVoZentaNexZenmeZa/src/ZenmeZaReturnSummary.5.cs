@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                     }
                     else if (dep_relation == "NE")
                     {
-                        tmprel = "TORTERIO";
+                        tmprel = "NIE";
                     }
                     else if (dep_relation == "NW")
                     {
