@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
       catch(Exception excp)
       {
         MessageBox.Show("ShowMTAltcrdt" + excp.Message);
+        return;
       }
 
       this.FormatPDFPage();
@@ -318,6 +319,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
       catch(Exception excp)
       {
         MessageBox.Show("ShowMTCC" + excp.Message);
+        return;
       }
 
       FormatPDFPage();
@@ -383,6 +385,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
       catch(Exception excp)
       {
         MessageBox.Show("ShowMTCarecredit" + excp.Message);
+        return;
       }
 
       FormatPDFPage();
@@ -494,6 +497,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
       catch(Exception excp)
       {
         MessageBox.Show("ShowMT2ec" + excp.Message);
+        return;
       }
 
       FormatPDFPage();
