@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTDs1" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht2" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -415,6 +417,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht3" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -476,6 +479,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht4" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -596,6 +600,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht8" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
