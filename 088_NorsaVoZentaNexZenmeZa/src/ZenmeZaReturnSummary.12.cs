@@ -143,6 +143,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTAMD" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -311,6 +312,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTESW" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
