@@ -21,8 +21,8 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "mt_ext_wheretosend.pdf";
             CreatePDF();
 
-            // If opening the template page fails, the error is only shown in a message box and the
-            // method carries on with whatever mintPDFPage already holds.
+            // If opening the template page fails, the error is shown in a message box and the
+            // method stops without drawing or listing the page.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("MTEXTWHERETOSEND" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -72,6 +73,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTDepInfo" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -240,6 +242,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTStdDed" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -381,6 +384,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             {
                 NorsaVo.TalviRel.draveLia oltsenderror = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 oltsenderror.ShowDialog();
+                return;
             }
 
             try
