@@ -568,6 +568,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception e)
             {
                 MessageBox.Show("ShowMTForm2" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -824,6 +825,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception e)
             {
                 MessageBox.Show("ShowMTForm2" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
