@@ -350,6 +350,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTSchedule8" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -394,6 +395,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTE2441" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier New";
@@ -441,6 +443,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("ShowMTEnrgA" + ex.Message);
+                return;
 
             }
             FormatPDFPage();
