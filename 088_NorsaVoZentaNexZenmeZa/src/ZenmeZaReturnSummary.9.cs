@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgB" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTRecy" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -413,6 +415,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTQec" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
