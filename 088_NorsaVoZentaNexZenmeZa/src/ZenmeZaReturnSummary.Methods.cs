@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
             double dblTop = dblHeight;
             double dblStmtYPos = 0;
