@@ -178,5 +178,36 @@ namespace NorsaVo.Tests
             Assert.NotEmpty(ctlPage.Controls.Find("cmdJALVOTIXBack", true));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SeparateReturnOnItsOwnFormCapsTheFederalTaxDeductionAt5000()
+        {
+            NewReturn("634567890");
+            XMLFormConnect.XMLQuery("update ind_filing_status set filing_status='separate'");
+            XMLFormConnect.XMLQuery("update mt_form2 set mt_filing_status='separate2'");
+            XMLFormConnect.XMLQuery("insert into ind_payments where fed_tax_withheld='8000'");
+            new WELVEDORAuditCalculations().CalculateSTMTReturn();
+            Assert.Equal("5000", XMLFormConnect.XMLQuery("select mt_fed_inc_tax_dedn from mt_form2a").Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void AlternativeFuelCreditCountsEachVehicleOnce()
+        {
+            NewReturn("634567890");
+            XMLFormConnect.XMLQuery("insert into mt_altfuel_credit where mt_cost_coversion='1600' & mt_gross_wt='12000'");
+            XMLFormConnect.XMLQuery("insert into mt_altfuel_credit where mt_cost_coversion='600' & mt_gross_wt='5000'");
+            new WELVEDORAuditCalculations().CalculateSTMTReturn();
+            // 800 for the first vehicle and 300 for the second.
+            Assert.Equal("1100", XMLFormConnect.XMLQuery("select mt_alt_fuelcredit from mt_form2a").Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void TwoLikeKindExchangesFileSchedule8()
+        {
+            NewReturn("634567890");
+            XMLFormConnect.XMLQuery("insert into form_8824");
+            XMLFormConnect.XMLQuery("insert into form_8824");
+            Assert.Contains("MTSCH8", new WELVEDORFiledFormsList().StateFiledFormsList().Rows.Cast<DataRow>().Select(drForm => drForm["PdfKey"].ToString()));
+        }
     }
 }
