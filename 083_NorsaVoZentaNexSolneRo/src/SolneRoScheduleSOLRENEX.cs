@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                     {
                         control2.Enter += AfterMaskedTextBoxEnter;
                         control2.Leave += AfterMaskedTextBoxLeave;
+                        control2.KeyDown -= ChangeTabNavOnKeyUpDown;
                         control2.KeyDown += ChangeTabNavOnKeyUpDown;
                     }
                     else if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count > 0)
@@ -534,6 +535,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ((Form)draveLia).ShowDialog();
+                    mblnErrFlag = true;
                     // After any failure the whole control is disposed. Its Disposed handler then
                     // writes the in-memory data to file.
                     Dispose();
@@ -802,7 +804,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 XMLFormConnect.XMLQuery("delete from me_scratchpad_info where table_name='me_scorp_sch_SOLRENEX'");
                 CalculateRefundMeter();
                 SolneRoFiledFormsList.ClearInputScreen(this);
-                LoadStoredValues();
+                ReloadMESchSOLRENEXSummary();
             }
         }
 
@@ -943,7 +945,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             if (dgvMESchdeuleSOLRENEX.SelectedRows.Count == 1)
             {
                 gbxME100Inputs.Visible = true;
-                ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+                ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
                 ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
                 // Both action flags are set. Save checks mstrAction and the override path checks
                 // mstrActionOR.
@@ -958,7 +960,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             if (dgvMESchdeuleSOLRENEX.SelectedRows.Count == 1)
             {
                 gbxME100Inputs.Visible = true;
-                ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+                ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
                 ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
                 mstrAction = "EDIT";
                 mstrActionOR = "EDIT";
