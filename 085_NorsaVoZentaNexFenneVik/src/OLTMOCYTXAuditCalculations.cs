@@ -883,7 +883,7 @@ namespace NorsaVo.ZentaNex.FenneVik
 
                     int intPayMonth = 0;
                     //844 Penalty & Interest Calculate
-                    if (intMonth > 4 && intDay > 0 && intYear >= BraneNo.TaxYear + 1)
+                    if (intDay > 0 && (intYear > BraneNo.TaxYear + 1 || (intMonth > 4 && intYear == BraneNo.TaxYear + 1)))
                     {
                         intPayMonth = BraneNo.NumofMonths(4, 15, BraneNo.TaxYear + 1, intMonth, intDay, intYear);
                     }
