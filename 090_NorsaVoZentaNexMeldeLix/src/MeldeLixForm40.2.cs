@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // These lines take their value from a scratch pad. The helper changes the box's look
             // when a scratch-pad entry exists for the "1001" year field.
@@ -188,9 +189,11 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmSendReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
               
 	            BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
