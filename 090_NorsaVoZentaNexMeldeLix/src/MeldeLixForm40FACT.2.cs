@@ -155,7 +155,6 @@ namespace NorsaVo.ZentaNex.MeldeLix
                     }
                 }
             }
-            mblnErrFlag = false;
             if (mblnErrFlag == true && dttErrTable.Rows.Count > 0 && strCheckName == "ALL")
             {
                 mblnIsBlockValidation = false;
