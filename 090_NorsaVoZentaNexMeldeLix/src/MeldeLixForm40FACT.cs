@@ -147,6 +147,10 @@ namespace NorsaVo.ZentaNex.MeldeLix
             // follows the loaded check box value.
             IntializeControls();
             LoadStoredValues();
+            if (IsDisposed)
+            {
+                return;
+            }
             EnableDisableElectionYear();
 
             // Plain amount fields share the ordinary enter and leave handling. Wages column 1
@@ -354,6 +358,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 // Shown modally, so the screen is only disposed after the user closes the report.
                 frmErrReport.ShowDialog();
                 Dispose();
+                return;
             }
 
             //Code to change the screen color if data is saved through scratch pad.
