@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
         /// </summary>
         private void InitializeTagValue()
         {
-            this.txtEstimatedPayments.ButtonsRight[0].Tag = "ME#" + NorsaVo.TalviRel.BraneNo.TaxYear.ToString() +"Estimated tax payments (including real estate withholding tax payments)" + "#me_form_1041#me_esti_payments#1001";
+            this.txtEstimatedPayments.ButtonsRight[0].Tag = "ME 1041#" + NorsaVo.TalviRel.BraneNo.TaxYear.ToString() + " Estimated tax payments (including real estate withholding tax payments)" + "#me_form_1041#me_esti_payments#1001";
         }
 
 
