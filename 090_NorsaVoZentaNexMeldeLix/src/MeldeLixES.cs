@@ -125,8 +125,8 @@ namespace NorsaVo.ZentaNex.MeldeLix {
                 // The screen disposes itself after a load error is reported. Disposal triggers
                 // MeldeLixES_Disposed, which writes the memory store to file.
                 this.Dispose();
+                return;
             }
-            // These calls sit outside the try block, so they also run after a failed load.
             BraneNo.changeApprIfScracthPad("ND", "nd_ccorp_es", "nd_ccorp_es_elrevan_1", "1001", txtNdCcorpEsElrevan1);
             BraneNo.changeApprIfScracthPad("ND", "nd_ccorp_es", "nd_ccorp_es_elrevan_2", "1001", txtNdCcorpEsElrevan2);
             BraneNo.changeApprIfScracthPad("ND", "nd_ccorp_es", "nd_ccorp_es_elrevan_3", "1001", txtNdCcorpEsElrevan3);
@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.MeldeLix {
                 }
                 catch (Exception ex) {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frm.ShowDialog();
                     this.Dispose();
