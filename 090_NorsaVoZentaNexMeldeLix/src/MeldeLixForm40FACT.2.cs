@@ -101,9 +101,11 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // A separate region and try block keep a refund meter failure apart from a save
