@@ -77,9 +77,11 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 }
                 catch (Exception err)
                 {
+                    mblnErrFlag = true;
                     draveLia SendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, err.Message.ToString());
                     SendReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is set before each step so an error report names the step that
@@ -91,8 +93,6 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 }
                 catch (Exception err)
                 {
-                    // Only a refund meter failure sets this flag. A failed update is reported
-                    // without it.
                     mblnIsExceptionThrown = true;
                     draveLia SendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, err.Message.ToString());
                     SendReport.ShowDialog();
