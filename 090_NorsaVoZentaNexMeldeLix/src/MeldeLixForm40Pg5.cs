@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
                    draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                    frmErrReport.ShowDialog();
                    base.Dispose();
+                   return;
                }
                // Scratch-pad and override appearance is applied after the values are set, so it
                // reflects the just-loaded record for parent id "1001".
@@ -288,9 +289,11 @@ namespace NorsaVo.ZentaNex.MeldeLix
                     }
                     catch (Exception ex)
                     {
+                        this.mblnErrFlag = true;
                         draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                         frmErrReport.ShowDialog();
                         base.Dispose();
+                        return;
                     }
                     // The refund meter is refreshed only after the update has run, so it reflects
                     // the saved figures.
