@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 // After a load failure the control is disposed, which also triggers the Disposed
                 // handler that writes memory content to file.
                 base.Dispose();
+                return;
             }
 
             #region Colouring Scratchpad and Override Fields
@@ -354,10 +355,10 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 catch (Exception ex)
                 {
                     draveLia dlgErrFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                    mblnErrFlag = true;
                     dlgErrFrm.ShowDialog();
-                    // On an update failure the control is disposed, but the refund meter step
-                    // below still runs.
                     base.Dispose();
+                    return;
                 }
                 #endregion
 
