@@ -473,10 +473,10 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 catch (Exception ex)
                 {
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                    mblnErrFlag = true;
                     frmSendErrorReport.ShowDialog();
-                    // After an update failure the screen is disposed, but the method goes on to
-                    // the refund meter step below.
                     this.Dispose();
+                    return;
                 }
 
                 // refund meter calculation                          
@@ -487,8 +487,6 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 }
                 catch (Exception ex)
                 {
-                    // Only a refund meter failure sets this flag; an update failure only shows the
-                    // report and disposes the screen.
                     mblnIsExceptionThrown = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
