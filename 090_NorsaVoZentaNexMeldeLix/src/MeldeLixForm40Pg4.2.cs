@@ -157,8 +157,9 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 // After the error report is closed the control is disposed, which also triggers
                 // MeldeLixForm40_Disposed and writes the in-memory data to file.
                 Dispose();
+                return;
             }
-	   // Runs after the try block, including when loading failed, so the marking is applied to
+	   // Runs after the try block, so the marking is applied to
 	   // whatever text the fields hold at that point. Each call passes the table, the column and
 	   // this field's control with key "1001"; most fields are checked for worksheet-sourced
 	   // values.
