@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 // Disposing triggers the Disposed handler, which writes the in-memory data back to
                 // file.
                 base.Dispose();
+                return;
             }
             #endregion
             // The table, field and parent id passed here match the override button tag, so the
