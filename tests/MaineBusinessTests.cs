@@ -539,5 +539,28 @@ namespace NorsaVo.Tests
             Program.CreateWindow("NorsaVo.ZentaNex.LanraTia.SolneRoFiledFormsList", strReturn).Dispose();
             Assert.Equal(new[] { "600", "400" }, XMLFormConnect.XMLQuery("select me_solrenex_gov_bond_int from me_scorp_sch_SOLRENEX").Rows.Cast<DataRow>().Select(drRow => drRow["me_solrenex_gov_bond_int"].ToString()));
         }
+
+        /// <summary>The shareholder schedule's Delete Screen, once a row is opened with Edit: the rows are deleted and the grid empties.</summary>
+        [Fact]
+        public void ShareholderScheduleDeletesFromTheMenuOnceARowIsOpened()
+        {
+            string strReturn = NewReturn("ME1120SSAMPLE");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolneRo.SolneRoScheduleSOLRENEX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            var ucScreen = Find<UserControl>(frmMain, "SolneRoScheduleSOLRENEX");
+            DataGridView dgvRows = Find<DataGridView>(ucScreen, "dgvMESchdeuleSOLRENEX");
+            dgvRows.ClearSelection();
+            dgvRows.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucScreen, "cmdSubEdit")).PerformClick();
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().ToList().ForEach(frmConfirm => ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmConfirm, "cmdWarningYes")).PerformClick());
+            tmrDialog.Start();
+            ucScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(0, dgvRows.Rows.Count);
+            frmMain.Dispose();
+            Assert.Null(Stored("me_scorp_sch_SOLRENEXID", "me_scorp_sch_SOLRENEX"));
+        }
     }
 }

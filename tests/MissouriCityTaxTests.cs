@@ -158,5 +158,17 @@ namespace NorsaVo.Tests
             Assert.Equal("Amount You Owe $ 120", Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Rd108PaidInFebruaryTwoYearsOnIsTenMonthsLate()
+        {
+            NewReturn("494567892");
+            // A business return with 10,000 of other earnings (a tax of 100), paid February 10 of the second year after the tax year.
+            XMLFormConnect.XMLQuery("insert into mo_ks_form_rd_108 where mo_f108_nr_ind='0' & mo_f108_other_earning='10000' & mo_f108_pay_day='10' & mo_f108_pay_mon='2' & mo_f108_pay_year='" + (BraneNo.TaxYear + 2) + "'");
+            new OLTMOCYTXAuditCalculations().CalculateMOCYTX();
+            System.Data.DataTable dtRd108 = XMLFormConnect.XMLQuery("select mo_f108_penalty,mo_f108_interest from mo_ks_form_rd_108");
+            // Ten months after April 15: 25% penalty (the cap) and 10% interest.
+            Assert.Equal(new[] { 25.0, 10.0 }, new[] { BraneNo.FormatAmount(dtRd108.Rows[0]["mo_f108_penalty"].ToString()), BraneNo.FormatAmount(dtRd108.Rows[0]["mo_f108_interest"].ToString()) });
+        }
     }
 }

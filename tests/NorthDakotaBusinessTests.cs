@@ -326,5 +326,22 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { 12000.0, 5100.0 }, Stored("nd_pship_k1rec_dis_inc", "nd_pship_k1rec").Select(BraneNo.FormatAmount));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form40FactRefusesTheSalesFactorElectionWithoutItsYear()
+        {
+            string strReturn = NewReturn("ND40SAMPLE");
+            Form frmMain;
+            Control ctlScreen = Open("MeldeLix.MeldeLixForm40FACT", strReturn, out frmMain);
+            Find<CheckBox>(ctlScreen, "chkNdFrm40SalFactInd").Checked = true;
+            Find<Control>(ctlScreen, "txtNdFrm40YrElectnPrd").Text = "";
+            Find<Control>(ctlScreen, "txtLandCol2").Text = "4321";
+            bool blnErrorsShown = false;
+            WhenShown("valvaNix", frmErrors => { blnErrorsShown = true; Click(frmErrors, "cmdClose"); });
+            Click(ctlScreen, "cmdSave");
+            frmMain.Dispose();
+            Assert.True(blnErrorsShown);
+            Assert.Equal(125000, BraneNo.FormatAmount(Stored("land_col2", "nd_frm40_fact").Single()));
+        }
     }
 }
