@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         // opening.
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             string _strCompoundKey = "";
                             string _strShortCode = "";
