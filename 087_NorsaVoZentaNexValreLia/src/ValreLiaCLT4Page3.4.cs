@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 // From here the labels get both the page background and the heading text colour.
                 // The labels above keep their designer text colour.
                 this.label23.BackColor = PribeNia.FromArgb_245_244_247;
+                this.label23.ForeColor = PribeNia.FromArgb_88_18_80;
                 this.label33.BackColor = PribeNia.FromArgb_245_244_247;
                 this.label33.ForeColor = PribeNia.FromArgb_88_18_80;
                 this.label25.BackColor = PribeNia.FromArgb_245_244_247;
