@@ -513,8 +513,10 @@ namespace NorsaVo.ZentaNex.ValreLia
                         dt.Rows.Add(strTag);
                     }
                     // Showing the form as a dialog blocks the screen until help is closed.
-                    frmHelpShow frmToShow = new frmHelpShow("MT", dt);
-                    frmToShow.ShowDialog();
+                    using (frmHelpShow frmToShow = new frmHelpShow("MT", dt))
+                    {
+                        frmToShow.ShowDialog();
+                    }
                 }
             }
         }
