@@ -96,9 +96,8 @@ namespace NorsaVo.ZentaNex.ValreLia
 
             foreach (char A in p)
             {
-                // Convert.ToInt16 yields the UTF-16 code unit. Characters above 32767 overflow and
-                // throw.
-                intChar = Convert.ToInt16(A);
+                // Convert.ToInt32 yields the UTF-16 code unit.
+                intChar = Convert.ToInt32(A);
                 if ((intChar >= 48 && intChar <= 57) || intChar == 45 || intChar == 47 || intChar == 32)
                     strChar += A.ToString();
                 if (intChar == 44)
@@ -199,6 +198,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         {
                             talsaNorNew frmConfirm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmConfirm.ShowDialog();
+                            frmConfirm.Dispose();
 
                             // The dialog reports its result through the shared
                             // gblnWarningConfirmInd flag, not through a DialogResult.
