@@ -641,6 +641,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia womb = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     womb.ShowDialog();
                     // After the report dialog, the control disposes itself. This also runs the
