@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
                     draveLia ClErrorPop = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     ClErrorPop.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
