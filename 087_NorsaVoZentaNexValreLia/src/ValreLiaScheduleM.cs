@@ -92,10 +92,12 @@ namespace NorsaVo.ZentaNex.ValreLia
 
             ZenneRaFunctions.AddEditDelLocationSize(dgvMTSchMAffiliatedEnt, this.cmdSubAdd1, this.cmdSubEdit1, this.cmdSubDelete1, "V");
 
-            ReloadMTSchMUSConsolGrpSummary();
-            ReloadMTSchMAffiliatedEntSummary();
-
             this.Disposed += new EventHandler(ValreLiaScheduleM_Disposed);
+
+            ReloadMTSchMUSConsolGrpSummary();
+            if (!this.IsDisposed)
+                ReloadMTSchMAffiliatedEntSummary();
+
             dgvMTSchMUSConsolGrp.DoubleClick += new System.EventHandler(this.dgvMTSchMUSConsolGrp_DoubleClick);
             dgvMTSchMAffiliatedEnt.DoubleClick += new System.EventHandler(this.dgvMTSchMAffiliatedEnt_DoubleClick);
             
