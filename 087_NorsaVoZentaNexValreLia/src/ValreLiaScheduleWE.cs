@@ -544,6 +544,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDOR8020CompDetail.ShowDialog();
             }
             ReloadMTSchWE8020CompSummary();
+            CalculateRefundMeter();
         }
 
         void cmdSubDelete_Click(object sender, EventArgs e)
@@ -765,6 +766,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     //Show error XML Msg
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objdraveLia.ShowDialog();
