@@ -275,7 +275,10 @@ namespace NorsaVo.ZentaNex.ValreLia
                     //To Send error an report on send report button click
                     draveLia frmLSSendObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, xlFile, ex.Message.ToString());
                     frmLSSendObj.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 #endregion
             }
@@ -464,9 +467,9 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     else
                     {
-                        // Scroll state 2 is the vertical scroll bar flag. Without a visible
+                        // ScrollStateVScrollVisible is the vertical scroll bar flag. Without a visible
                         // vertical bar, PageUp and PageDown are ignored.
-                        if (this.GetScrollState(2))
+                        if (this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
