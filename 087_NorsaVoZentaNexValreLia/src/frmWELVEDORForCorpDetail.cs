@@ -313,7 +313,10 @@ namespace NorsaVo.ZentaNex.ValreLia
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strConnectLoad, exc.Message.ToString());
 
                     frmErr.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
 
                 }
 
@@ -522,9 +525,9 @@ namespace NorsaVo.ZentaNex.ValreLia
                     else
                     {
 
-                        // PageUp and PageDown scroll only while the form's horizontal scrollbar is
+                        // PageUp and PageDown scroll only while the form's vertical scrollbar is
                         // visible.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
