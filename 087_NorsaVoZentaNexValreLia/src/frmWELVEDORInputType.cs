@@ -218,7 +218,8 @@ namespace NorsaVo.ZentaNex.ValreLia
 				{
 					NorsaVo.TalviRel.draveLia objSendMail = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					objSendMail.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+						this.ParentForm.Dispose();
 				}
 			}
 		}
@@ -343,7 +344,8 @@ namespace NorsaVo.ZentaNex.ValreLia
 			{
 				NorsaVo.TalviRel.draveLia objSendMail = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				objSendMail.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
