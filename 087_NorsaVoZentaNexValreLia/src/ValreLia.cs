@@ -27,6 +27,8 @@ namespace NorsaVo.ZentaNex.ValreLia
         private string strPrevNodeIndex = "", strPrevNodeRootIndex = "";
         private int mintRefMtrSplitDist = -1;
         private int mintFiledFormsSplitDist = -1;
+        private int mintRefMtrSplitOffset = 196;
+        private int mintFiledFormsSplitOffset = 196;
         private bool mblnCancelGotFocusOprn = true;
 
         private System.ComponentModel.IContainer components = null;
@@ -1413,6 +1415,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 if (strMinMaxInd == "MIN")
                 {
                     splitFormsSummary.SplitterDistance = mintRefMtrSplitDist + 196;
+                    mintRefMtrSplitOffset = splitFormsSummary.SplitterDistance - mintRefMtrSplitDist;
                     objTooltipInfo.ToolTipText = "Maximize Tax Summary";
                     cmdRefundMeterMinMax.Tag = "MAX";
                     cmdRefundMeterMinMax.Appearance.Image = PribeNia.max;
@@ -1446,6 +1449,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 if (strMinMaxInd == "MIN")
                 {
                     SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist + 196;
+                    mintFiledFormsSplitOffset = SplitInstructPreview.SplitterDistance - mintFiledFormsSplitDist;
                     objTooltipInfo.ToolTipText = "Maximize State Forms";
                     cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax.Appearance.Image = PribeNia.max;
@@ -1536,7 +1540,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 
         /// <summary>
         /// After a resize, the saved base distances are recomputed from the current splitter. In
-        /// the "MAX" state the 196-pixel offset is subtracted first, so a later restore lands
+        /// the "MAX" state the offset applied when minimizing is subtracted first, so a later restore lands
         /// correctly.
         /// </summary>
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
@@ -1544,14 +1548,14 @@ namespace NorsaVo.ZentaNex.ValreLia
             if (cmdRefundMeterMinMax.Tag != null)
             {
                 if (cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
-                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 196;
+                    mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - mintRefMtrSplitOffset;
                 else
                     mintRefMtrSplitDist = splitFormsSummary.SplitterDistance;
             }
             if (cmdShowPDFMinMax.Tag != null)
             {
                 if (cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim() == "MAX")
-                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 196;
+                    mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - mintFiledFormsSplitOffset;
                 else
                     mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance;
             }
@@ -1670,8 +1674,8 @@ namespace NorsaVo.ZentaNex.ValreLia
         {
             if (e.KeyCode == Keys.Return)
             {
-                // CurrentCell is null when the grid has no rows, so Enter on an empty grid throws
-                // here.
+                // CurrentCell is null when the grid has no rows, so Enter on an empty grid does
+                // nothing here.
                 if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                     ShowPDFSummaryGridEvent(dgvShowPDFSummary.CurrentCell.RowIndex);
                 e.Handled = true;
