@@ -574,6 +574,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDOR8020CompDetail.ShowDialog();
             }
             ReloadMTSchWE8020CompSummary();
+            CalculateRefundMeter();
         }
 
         /// <summary>
@@ -652,6 +653,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             }
 
             ReloadMTSchWEForCorpSummary();
+            CalculateRefundMeter();
         }
 
         void cmdSubDelete1_Click(object sender, EventArgs e)
@@ -682,6 +684,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDORForCorpDetail.ShowDialog();
             }
             ReloadMTSchWEForCorpSummary();
+            CalculateRefundMeter();
         }
 
         /// <summary>
