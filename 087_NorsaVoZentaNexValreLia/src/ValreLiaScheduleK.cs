@@ -530,9 +530,9 @@ namespace NorsaVo.ZentaNex.ValreLia
                 if (mskTemp.ButtonsRight.Count == 1 && mskTemp.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The verify-and-save step runs before the scratch pad opens. The pad is shown
-                    // only while mblnErrFlag stays false afterwards.
+                    // only while blnErrFlag stays false afterwards.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (blnErrFlag == false)
                     {
                         string strTableName = "";
                         string strFieldName = "";
