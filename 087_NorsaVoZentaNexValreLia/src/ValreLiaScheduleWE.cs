@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     //Save if there is new data inputted before launching the scratch pad.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strOleTable, strOleField, strOleCheckField, strOleCheckValue, strApprScope;
                         EditorButtonBase ootB = txtField.ButtonsRight[0];
