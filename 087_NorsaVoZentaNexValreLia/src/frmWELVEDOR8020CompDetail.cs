@@ -185,8 +185,11 @@ namespace NorsaVo.ZentaNex.ValreLia
                     draveLia frmLSSendObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, xlFile, ex.Message.ToString());
                     frmLSSendObj.ShowDialog();
                     // A storage failure shows the report dialog and then disposes the parent
-                    // window, not only this form.
-                    this.ParentForm.Dispose();
+                    // window, if there is one.
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 #endregion
             }
