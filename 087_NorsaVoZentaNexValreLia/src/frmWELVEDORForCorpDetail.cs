@@ -208,13 +208,16 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
 
 
-                    // On a database error the report dialog is shown and the parent form is
-                    // closed. blnErrFlag stays false, so cmdSave_Click still flags recalculation
-                    // and disposes this form.
+                    // On a database error the report dialog is shown and the parent form, if
+                    // any, is closed. blnErrFlag stays false, so cmdSave_Click still flags
+                    // recalculation and disposes this form.
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strConnectionString, exc.Message.ToString());
 
                     frmErr.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
         }
