@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             catch (Exception ex)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm.Dispose();
+                this.ParentForm?.Dispose();
             }
         }
 
