@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     frmHelpShow HSetating = new frmHelpShow("MT", dtFileName);
                     HSetating.ShowDialog();
+                    HSetating.Dispose();
 
                 }
             }
