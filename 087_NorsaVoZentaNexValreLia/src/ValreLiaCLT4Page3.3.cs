@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     frmHelpShow frmSelHelpInfo = new frmHelpShow("MT", dtblMultipleFiles);
                     frmSelHelpInfo.ShowDialog();
+                    frmSelHelpInfo.Dispose();
                 }
             }
         }
