@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
-            new frmHelpShow("MT", GetSTHelpInfo()).ShowDialog();
+            using (frmHelpShow frmHelp = new frmHelpShow("MT", GetSTHelpInfo())) frmHelp.ShowDialog();
         }
 
         private void ValreLiaScheduleC_Disposed(object sender, EventArgs e)
