@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     //This method shows the popup using frmHelpShow.
                     frmHelpShow HelpPop = new frmHelpShow("MT", FileNames);
                     HelpPop.ShowDialog();
+                    HelpPop.Dispose();
                 }
             }
         }
