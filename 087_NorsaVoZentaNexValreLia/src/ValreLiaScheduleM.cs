@@ -540,6 +540,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow("MT", DtHelpInfo);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
 
