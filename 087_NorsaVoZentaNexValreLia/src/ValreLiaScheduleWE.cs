@@ -910,6 +910,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     frmHelpShow obj = new frmHelpShow("MT", dt);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
