@@ -516,6 +516,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                             talsaNorNew objModWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 
                             objModWarn.ShowDialog();
+                            objModWarn.Dispose();
                             // The dialog's answer comes back through a shared flag, not a return
                             // value, so it must be read right after ShowDialog.
                             if (BraneNo.gblnWarningConfirmInd)
