@@ -459,6 +459,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                             // return value.
                             talsaNorNew frmWarnConfirm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarnConfirm.ShowDialog();
+                            frmWarnConfirm.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtbFromAdj1.Rows.Count;i++ )
