@@ -79,6 +79,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         {
                             talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarning.ShowDialog();
+                            frmWarning.Dispose();
                             // The dialog reports the user's answer through this shared flag rather
                             // than through a return value, so the flag must be read right after
                             // ShowDialog.
