@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         {
                             NorsaVo.TalviRel.talsaNorNew JALVOTIXWarningMessage = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             JALVOTIXWarningMessage.ShowDialog();
+                            JALVOTIXWarningMessage.Dispose();
                             // The dialog reports the user's answer only through this global flag,
                             // so it must be read right after ShowDialog returns. Nothing is
                             // deleted unless the user confirms.
