@@ -54,6 +54,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                             talsaNorNew feedbackWarning;
                             feedbackWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             feedbackWarning.ShowDialog();
+                            feedbackWarning.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dt.Rows.Count; i++)
