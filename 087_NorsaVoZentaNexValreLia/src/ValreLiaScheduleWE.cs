@@ -1054,6 +1054,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         {
                             talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
+                            talsaNorNew.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int intLoop = 0; intLoop < objRecForDel.Rows.Count; intLoop++)
