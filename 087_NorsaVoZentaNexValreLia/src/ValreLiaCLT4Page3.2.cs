@@ -547,6 +547,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
                     // After a failed update the error report is shown and this page disposes
                     // itself, which also triggers the file store in the Disposed handler.
+                    blnErrFlag = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
 
