@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 else if (e.KeyCode == Keys.Up)
                     SendKeys.Send("+{Tab}");
             }
-            else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
                 if (e.KeyCode == Keys.Next)
                 {
