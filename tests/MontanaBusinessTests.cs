@@ -311,5 +311,89 @@ namespace NorsaVo.Tests
                 + " " + Find<Label>(ctlHub, "lblTaxableIncVal").Text + " " + Find<Label>(ctlHub, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, page 3's scratch pad stays shut while a bank entry fails its check.</summary>
+        [Fact]
+        public void Clt4PageThreesScratchPadStaysShutWhileTheRoutingNumberFails()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            TreeNode tnForm = Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Cast<TreeNode>().First(tn => tn.Tag.ToString() == "MTCLT4PG3");
+            ctlHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(ctlHub, new object[] { null, new TreeNodeMouseClickEventArgs(tnForm, MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            ValreLiaCLT4Page3 ucPage = Find<SplitContainer>(ctlHub, "SplitNaviInput").Panel2.Controls.OfType<ValreLiaCLT4Page3>().Single();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoAccountType").CheckedIndex = 1;
+            Find<Control>(ucPage, "txtRoutingNumber").Text = "12345";
+            Control txtIncorpTax = Find<Control>(ucPage, "txtMtIncorpTax");
+            ucPage.ActiveControl = txtIncorpTax;
+            bool blnPadOpened = false;
+            Timer tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (objSender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    blnPadOpened = true;
+                    frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtIncorpTax, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.False(blnPadOpened);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, General Information's amended loss years typed with a full-width digit are taken at save.</summary>
+        [Fact]
+        public void Clt4GeneralInformationsLossYearsWithAFullWidthDigitAreTaken()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(Find<Control>(frmMain, "ValreLia"), "SplitNaviInput").Panel2.Controls.OfType<ValreLiaGeneralInfo>().Single();
+            Find<CheckBox>(ucPage, "chkMtAmdRetInd").Checked = true;
+            Find<CheckBox>(ucPage, "chkMtAmdNolCarryInd").Checked = true;
+            Find<Control>(ucPage, "txtMtAmdYearsOfLoss").Text = "2019, 202\uFF10";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            ErrorProvider errPage = (ErrorProvider)ucPage.GetType().GetField("errproSTMT", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ucPage);
+            Assert.Equal("", errPage.GetError(Find<Control>(ucPage, "txtMtAmdYearsOfLoss")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>The tax summary minimized where the splitter cannot move the full step, then the window widened, is restored to where it was.</summary>
+        [Fact]
+        public void Clt4HubsTaxSummaryRestoredAfterAResizeReturnsToItsPlace()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MTCLT4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValreLia.ValreLia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ctlHub = Find<Control>(frmMain, "ValreLia");
+            SplitContainer splitSummary = Find<SplitContainer>(ctlHub, "splitFormsSummary");
+            splitSummary.SplitterDistance = splitSummary.Height - 100;
+            frmMain.Width += 50;
+            Application.DoEvents();
+            int intPlace = splitSummary.SplitterDistance;
+            Infragistics.Win.Misc.UltraButton cmdMinMax = (Infragistics.Win.Misc.UltraButton)Find<Control>(ctlHub, "cmdRefundMeterMinMax");
+            cmdMinMax.PerformClick();
+            frmMain.Width += 50;
+            Application.DoEvents();
+            cmdMinMax.PerformClick();
+            Assert.Equal(intPlace, splitSummary.SplitterDistance);
+            frmMain.Dispose();
+        }
     }
 }
