@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // Years run from the tax year down to 1950, newest first, after the blank entry.
             for (int i = NorsaVo.TalviRel.BraneNo.TaxYear; i >= 1950; i--)
             {
-                cboMtQualYY.Items.Add(i);
+                cboMtQualYY.Items.Add(i.ToString());
             }
             #endregion
             // Values are loaded after the lists are filled, so a stored month, day or year can
@@ -366,8 +366,8 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void cmdSave_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The refund meter is refreshed only when validation passed and the save was
-            // attempted.
+            // The refund meter is refreshed only when validation passed and the save did not
+            // fail.
             if (!mblnErrFlag)
             {
                 CalculateRefundMeter();
@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     NorsaVo.TalviRel.draveLia JALVOTIXErrorHandler = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     JALVOTIXErrorHandler.ShowDialog();
+                    mblnErrFlag = true;
                     // After the error report, the screen disposes itself, and the Disposed handler
                     // flushes memory to file.
                     Dispose();
@@ -929,7 +930,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         protected override void Dispose(bool disposing)
         {
             // The designer container owns the error provider and tooltip manager only if they were
-            // added to it. Here they are created without it.
+            // added to it. Here they are created with it.
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -966,6 +967,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Check here, if name or address has changed.", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ultraToolTipInfo8 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Check here, if you are requesting a refund with this tax return.", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             Infragistics.Win.Appearance appearance19 = new Infragistics.Win.Appearance();
+            this.components = new System.ComponentModel.Container();
             this.gbxKSSCrop = new System.Windows.Forms.GroupBox();
             this.chkKsInsNextYrInd = new System.Windows.Forms.CheckBox();
             this.txtMtScorpNoOthsharehldr = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
@@ -989,8 +991,8 @@ namespace NorsaVo.ZentaNex.DalroNia
             this.chkKsAddrChangInd = new System.Windows.Forms.CheckBox();
             this.chkKsRefundInd = new System.Windows.Forms.CheckBox();
             this.lblMainHead = new System.Windows.Forms.Label();
-            this.errproSTMT = new System.Windows.Forms.ErrorProvider();
-            this.ttmSTMT = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager();
+            this.errproSTMT = new System.Windows.Forms.ErrorProvider(this.components);
+            this.ttmSTMT = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.gbxKSSCrop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtMtStateSecretaryId)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboMtQualYY)).BeginInit();
