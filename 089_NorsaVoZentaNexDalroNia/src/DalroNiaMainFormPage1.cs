@@ -382,6 +382,7 @@ public partial class DalroNiaMainFormPage1 : UserControl
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							scrForm.Dispose();
 
 						}
 					}
@@ -526,6 +527,7 @@ public partial class DalroNiaMainFormPage1 : UserControl
 				{
 					draveLia objForm = new draveLia(TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 					objForm.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
