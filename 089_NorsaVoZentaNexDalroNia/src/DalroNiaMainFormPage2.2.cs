@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 				} catch (Exception lobjException) {
 					draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, lobjException.Message.ToString());
 					objError.ShowDialog();
+					blnErrFlag = true;
 					// The control is disposed after the report dialog closes, so nothing may use
 					// it after this call.
 					this.Dispose();
