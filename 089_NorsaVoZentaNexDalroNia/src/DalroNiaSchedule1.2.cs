@@ -95,6 +95,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     var oFormError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excpError.Message.ToString());
                     oFormError.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
@@ -152,7 +153,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -176,7 +177,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTagValue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
