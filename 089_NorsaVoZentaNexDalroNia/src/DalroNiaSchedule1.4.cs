@@ -58,6 +58,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 						if(RecDel.Rows.Count>0) {
 							talsaNorNew f1=new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",2);
 							f1.ShowDialog();
+							f1.Dispose();
 							// The warning dialog sets this flag when the user confirms.
 							if(BraneNo.gblnWarningConfirmInd) { 
 								for(int i=0;i<RecDel.Rows.Count;i++) {
