@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.DalroNia {
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmSCratch.Dispose();
 					}
 				}
 			}
