@@ -572,9 +572,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     if (mstrAction == "EDIT")
                     {
-                        // The key comes from the selected grid row, not from mdecMTScorpSch3ID.
-                        // The row must still be selected when saving.
-                        decimal lngMTScorpSch3ID = Convert.ToDecimal(dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim());
+                        // The key comes from mdecMTScorpSch3ID, the record opened for editing.
+                        decimal lngMTScorpSch3ID = mdecMTScorpSch3ID;
                         strQueryClause = "update mt_scorp_sch3 set";
                         // Values are written as quoted text, including the numeric ownership
                         // percentage and radio values.
@@ -645,7 +644,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (blnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strOverRiddenTable = "";
                 string strOverRiddenField = "";
