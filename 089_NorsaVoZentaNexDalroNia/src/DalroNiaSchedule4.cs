@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 					}
 					else
 					{
-					if(this.GetScrollState(2))
+					if(this.GetScrollState(ScrollStateVScrollVisible))
 					{
 						if(this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
@@ -363,12 +363,12 @@ namespace NorsaVo.ZentaNex.DalroNia
 						{
 							// AutoScrollPosition reads back negative, so it is negated before the
 							// 50-pixel step is applied.
-							this.AutoScrollPosition =  new System.Drawing.Point(this.AutoScrollPosition.X , -1*this.AutoScrollPosition.Y+50);
+							this.AutoScrollPosition =  new System.Drawing.Point(-1*this.AutoScrollPosition.X , -1*this.AutoScrollPosition.Y+50);
 							e.Handled = true;
 						}
 						if (e.KeyCode == System.Windows.Forms.Keys.PageUp)
 						{
-							this.AutoScrollPosition =  new System.Drawing.Point(this.AutoScrollPosition.X , -1*this.AutoScrollPosition.Y-50);
+							this.AutoScrollPosition =  new System.Drawing.Point(-1*this.AutoScrollPosition.X , -1*this.AutoScrollPosition.Y-50);
 							e.Handled = true;
 						}
 						}
@@ -498,11 +498,9 @@ namespace NorsaVo.ZentaNex.DalroNia
 					if(mstrAction == "EDIT")
 					{
 						decimal updateMT_scorp_sch4ID;
-						// The row ID comes from the grid selection at save time, not from
-						// mdecMTScorpSch4ID, so the selected row must still be the one that was
-						// opened for edit. With no selected row the index throws and the catch
-						// below reports it and disposes the control.
-						updateMT_scorp_sch4ID = Convert.ToDecimal(dgvMTScorpSchIV.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim());
+						// The row ID is mdecMTScorpSch4ID, stored when the row was opened for
+						// edit, so a later change of grid selection does not matter.
+						updateMT_scorp_sch4ID = mdecMTScorpSch4ID;
 						
 						strQueryClause="update mt_scorp_sch4 set";
 						// Only the name has single quotes doubled. The tax ID and income are taken
