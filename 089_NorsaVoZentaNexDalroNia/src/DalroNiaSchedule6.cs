@@ -381,21 +381,21 @@ private System.ComponentModel.IContainer components;
                     }
                     else
                     {
-                        // Scrolling applies only when scroll state flag 2 is set and focus is
+                        // Scrolling applies only when the vertical scroll bar is shown and focus is
                         // inside an UltraTextEditor.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition reads as negative but is set with positive
                                 // values, hence the negation. Example: reading Y of -120 sets 170,
                                 // which scrolls down 50 pixels.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                                 e.Handled = true;
                             }
                         }
@@ -532,7 +532,7 @@ private System.ComponentModel.IContainer components;
         {
             VerifyAndSaveCustomerInfo();
             // The grid reload and the refund meter update run only when validation raised no
-            // error. They are also skipped if an earlier reload failed and set the exception flag.
+            // error. They are also skipped if an earlier reload or save failed and set the exception flag.
             if (!blnErrFlag)
             {
                 if (!mblnIsExceptionThrown)
@@ -587,6 +587,7 @@ private System.ComponentModel.IContainer components;
                     jalvotixSendErrorReport.ShowDialog();
                     // After the error report the screen disposes itself. The Disposed handler then
                     // writes the in-memory data to file.
+                    this.mblnIsExceptionThrown = true;
                     this.Dispose();
                     return;
                 }
@@ -1038,7 +1039,7 @@ private System.ComponentModel.IContainer components;
                             strFieldName = strArray[3];
                             if (dgvMTSchVIParty.SelectedRows.Count > 0)
                             {
-                                strParentID = dgvMTSchVIParty.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim();
+                                strParentID = dgvMTSchVIParty.SelectedRows[0].Cells["MTSch6PartyID"].Value.ToString().Trim();
                             }
                             else
                             {
@@ -1050,7 +1051,7 @@ private System.ComponentModel.IContainer components;
                                 " & parent_id='" + strParentID + "'");
                             if (dt.Rows.Count > 0)
                             {
-                                dtOverrideIDs.Rows.Add(dt.Rows[0]["ia_overrideID"].ToString());
+                                dtOverrideIDs.Rows.Add(dt.Rows[0]["mt_overrideID"].ToString());
                             }
                         }
                         if (dtOverrideIDs.Rows.Count > 0)
