@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                     {
                         //--Call the save mehtod
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strDataType = "";
                             string strDataItemDesc = "";
@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                                 //--Reload the stored values
                                 LoadStoredValues();
                             }
+                            frmOLTST.Dispose();
                         }
                     }
                 }
@@ -219,6 +220,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             {
                 TalviRel.talsaNorNew oFr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oFr.ShowDialog();
+                oFr.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -257,6 +259,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 frmDeleteRecord.ShowDialog();
                 if (frmDeleteRecord.gstrcolSelectedRecID.Count > 0)
                     ActionOnDeleteRecord(frmDeleteRecord.gstrcolSelectedRecID);
+                frmDeleteRecord.Dispose();
             }
         }
         private void DalroNiaSchk1_Disposed(object sender, EventArgs e)
@@ -348,7 +351,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!blnErrFlag && !mblnIsExceptionThrown)
             {
                 string strDataType = "";
                 string strDataItemDesc = "";
@@ -372,6 +375,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 BraneNo.gblnCanBypassWarn = false;
                 frmWELVEDOROverride frmOverride = new frmWELVEDOROverride(strDataType, strDataItemDesc, strParentHierPath, strLineItem, strSubParentRecordID);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                     CalculateRefundMeter();
 
@@ -482,6 +486,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
                     frmHelpShow oHelpFr = new frmHelpShow("MT", dt);
                     oHelpFr.ShowDialog();
+                    oHelpFr.Dispose();
                 }
             }
         }
