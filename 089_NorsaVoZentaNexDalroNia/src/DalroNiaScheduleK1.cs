@@ -205,7 +205,6 @@ namespace NorsaVo.ZentaNex.DalroNia
             txtMtSchk1HiUninsmtCdt.ButtonsRight[0].Tag = "MT Schedule K1" + "#" + lblMtSchk1HiUninsmtCdt.Text.Replace(".", "") + "#" + "mt_scorp_schk1" + "#" + "mt_schk1_hi_uninsmt_cdt" + "#" + "1001";
             // The Disposed hook lets teardown happen when the screen is closed.
             this.Disposed += new EventHandler(DalroNiaSchk1_Disposed);
-            dgvMTScorpSchk1Summary.DoubleClick += new EventHandler(dgvMTScorpSchk1Summary_DoubleClick);
             // Tooltips are applied last, after all controls and buttons exist.
             Tooltip();
         }
