@@ -196,11 +196,12 @@ namespace NorsaVo.ZentaNex.DalroNia
                 }
                 catch (Exception ex)
                 {
-                    // After the error report is shown, the parent form is disposed rather than
-                    // only this dialog.
+                    // After the error report is shown, the error flag is set and this dialog is
+                    // disposed.
+                    blnErrFlag = true;
                     draveLia objfrmSRT = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, stXMLFilename1, ex.Message.ToString());
                     objfrmSRT.ShowDialog();
-                    this.ParentForm.Dispose();
+                    this.Dispose();
                 }
             }
         }
@@ -251,7 +252,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     draveLia objfrmSRT = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, stXMLFilename1, ex.Message.ToString());
                     objfrmSRT.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
         }
@@ -409,19 +411,19 @@ namespace NorsaVo.ZentaNex.DalroNia
                         else if (e.KeyCode == System.Windows.Forms.Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.PageDown)
                         {
                             // The AutoScrollPosition getter returns negative offsets, so Y is
                             // negated before the step is added. For example, scrolled 100 down,
                             // the getter gives -100 and the new position is 150.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
