@@ -662,8 +662,8 @@ namespace NorsaVo.ZentaNex.DalroNia
 
                 if (mstrActionOR == "EDIT")
                 {
-                    // The record ID comes from the selected grid row.
-                    strKsid = dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim();
+                    // The record ID is the one opened for editing.
+                    strKsid = mdecMTScorpSch3ID.ToString();
                     // The conversion result is discarded. It only checks that the ID is numeric
                     // and throws if it is not.
                     Convert.ToDecimal(strKsid);
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
         #region "Load Stored Messages"
         /// <summary>
-        /// Fills the edit box from the record selected in the grid. It does nothing unless
+        /// Fills the edit box from the record opened for editing. It does nothing unless
         /// mstrAction is "EDIT".
         /// </summary>
         private void LoadStoredValues()
@@ -826,7 +826,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 lngMTScorpSch3ID = 0;
                 if (mstrAction == "EDIT")
                 {
-                    lngMTScorpSch3ID = Convert.ToDecimal(dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim());
+                    lngMTScorpSch3ID = mdecMTScorpSch3ID;
                     String strXlFilename = NorsaVo.TalviRel.XMLConnect.gstrFileName;
                     // The region name switches so that an error report points at the inner query.
                     TalviRel.BraneNo.gstrRegionName = "WELVEDORRetrive";
