@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 				string strMyThirdTrustID="";
 				if(mstrActionOR == "EDIT")
 				{
-					strMyThirdTrustID = dgvMTScorpSchIV.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim();
+					strMyThirdTrustID = mdecMTScorpSch4ID.ToString();
 					decimal updateMT_scorp_sch4ID;
 					updateMT_scorp_sch4ID = Convert.ToDecimal(strMyThirdTrustID);
 				}
@@ -762,7 +762,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 // no row is open.
                 if (mstrAction == "EDIT")
                 {
-                    decimal decMTScorpSch4ID = Convert.ToDecimal(dgvMTScorpSchIV.SelectedRows[0].Cells["MTScorpSch4ID"].Value.ToString().Trim());
+                    decimal decMTScorpSch4ID = mdecMTScorpSch4ID;
                     //LoadStoredTextBoxes
                     String strScorptFN=XMLConnect.gstrFileName;
                     TalviRel.BraneNo.gstrRegionName = "WELVEDORRetrive";
