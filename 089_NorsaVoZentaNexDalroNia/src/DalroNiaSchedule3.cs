@@ -377,19 +377,19 @@ namespace NorsaVo.ZentaNex.DalroNia
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Coded for PopUp UtraTextEditor And Scroll State is Progammatically Performed
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Coded for PopUp UtraTextEditor And Scroll State is Progammatically Performed
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative. It is negated to get the
                             // current offset before adding 50, because setting it takes a positive
                             // offset.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
