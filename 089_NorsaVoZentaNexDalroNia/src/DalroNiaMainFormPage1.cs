@@ -359,7 +359,7 @@ public partial class DalroNiaMainFormPage1 : UserControl
 					if (tb.ButtonsRight[0].Key == "SCRATCH")
 					{
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag)
+						if (!blnErrFlag)
 						{
 							string pscrControlName = "";
 							string pscrScreenName = "";
