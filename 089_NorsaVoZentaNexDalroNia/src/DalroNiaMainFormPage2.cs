@@ -428,9 +428,9 @@ private void fnScratchPadValue(object sender, EventArgs e)
         if (thisCtrl.ButtonsRight.Count == 1 && thisCtrl.ButtonsRight[0].Key == "SCRATCH")
             {
             // The screen is saved before the pad opens, so the pad sees the current values. An
-            // error sets mblnErrFlag and the pad is not shown.
+            // error sets blnErrFlag and the pad is not shown.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!blnErrFlag)
                 {
                 string strFormName = "";
                 string strColumnMatch = "";
