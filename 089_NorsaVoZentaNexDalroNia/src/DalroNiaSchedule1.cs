@@ -423,10 +423,10 @@ namespace NorsaVo.ZentaNex.DalroNia
 				UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit)base.ActiveControl;
 				if (ultraMaskedEdit.ButtonsRight.Count == 1 && ultraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
 				{
-					// The scratch pad opens only if this call leaves mblnErrFlag false. An entry
+					// The scratch pad opens only if this call leaves blnErrFlag false. An entry
 					// that fails the check blocks the worksheet.
 					this.VerifyAndSaveCustomerInfo();
-					if (!this.mblnErrFlag)
+					if (!this.blnErrFlag)
 					{
 						string text = "";
 						string text2 = "";
