@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.DalroNia {
 					// The screen is saved first so the scratch pad works from the current figures.
 					// A validation error stops it from opening.
 					this.VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag) {
+					if (!blnErrFlag) {
 						strTableName = "";
 						strFieldName = "";
 						strFieldDescription = "";
@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.DalroNia {
 					// disposed. Disposal still triggers the write to file.
 					draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					frmErrorReport.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
