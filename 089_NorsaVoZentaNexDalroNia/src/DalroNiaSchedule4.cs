@@ -562,9 +562,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			// This checks mblnErrFlag, which nothing here sets, not the blnErrFlag that
-			// ValidateInputs clears.
-			if (!mblnErrFlag)
+			if (!blnErrFlag & !mblnIsExceptionThrown)
 			{
 				
 				string strFilePath = "";
