@@ -520,9 +520,9 @@ namespace NorsaVo.ZentaNex.DalroNia
             // control has no name. This covers the unnamed inner box that an editor hosts.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own tag even when that tag is empty, so in that case no
-                // help is shown and the parent's tag is not used.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag uses its own tag even when that tag is empty; one
+                // without a tag uses the parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -548,7 +548,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strTagInfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
