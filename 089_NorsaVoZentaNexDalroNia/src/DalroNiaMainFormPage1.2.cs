@@ -26,9 +26,9 @@ namespace NorsaVo.ZentaNex.DalroNia
             // Convert.ToString turns a null tag into "".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control always uses its own tag. If that tag is null, the name is empty
-                // and the parent's tag is never tried.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag uses its own tag. If that tag is null, the parent's
+                // tag is tried.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
 
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strControlTagName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
