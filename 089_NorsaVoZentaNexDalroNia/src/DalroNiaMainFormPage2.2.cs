@@ -301,11 +301,11 @@ namespace NorsaVo.ZentaNex.DalroNia
 		{
 			string strHelpName = "";
 			// Either tag being set is enough to enter here. A named active control uses its own
-			// tag, even if that tag is empty, and the parent tag is used only when the control has
-			// no name.
+			// tag, even if that tag is empty, and the parent tag is used when the control has
+			// no name or no tag.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
@@ -333,7 +333,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			string strHelpName = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
