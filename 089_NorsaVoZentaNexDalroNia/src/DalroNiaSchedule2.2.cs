@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = Convert.ToString((this.ActiveControl.Tag)).Trim();
                 }
@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strTagVal = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                 {
                     strTagVal = Convert.ToString((this.ActiveControl.Tag)).Trim();
                 }
