@@ -746,7 +746,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // edit, uses its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                     
@@ -772,7 +772,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             String strGetTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
