@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			// help index is read from the parent's Tag.
 			if(this.ActiveControl.Tag !=null  || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -699,7 +699,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			
 			if(this.ActiveControl.Tag !=null  || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
