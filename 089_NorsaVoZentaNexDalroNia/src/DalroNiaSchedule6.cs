@@ -683,7 +683,7 @@ private System.ComponentModel.IContainer components;
             // parent's Tag, as happens with inner editor parts.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strProcessData = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strProcessData = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -710,7 +710,7 @@ private System.ComponentModel.IContainer components;
             string strProcessData = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strProcessData = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strProcessData = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
