@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
