@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                             string strParentRecordID = "";
 
                             String[] strcolKeySplit = uT.ButtonsRight[0].Tag.ToString().Split('#');
-                            string strSelectedRecordID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                            string strSelectedRecordID = mdecMTScorpSchk1ID.ToString();
 
                             strDataType = strcolKeySplit[0];
                             strDataItemDesc = strcolKeySplit[1];
@@ -287,8 +287,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     if (mstrAction == "EDIT")
                     {
-                        //---active the selected record to edit
-                        string strMTScorpSchk1ID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                        //---the record opened for edit
+                        string strMTScorpSchk1ID = mdecMTScorpSchk1ID.ToString();
                         decimal decMTScorpSchk1ID = Convert.ToDecimal(strMTScorpSchk1ID);
                         //--Update the record.
                         strQueryClause = "update mt_scorp_schk1 set ";
@@ -367,8 +367,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 string strParentRecordID = "";
                 if (mstrActionOR == "EDIT")
                 {
-                    //---active the selected record to edit
-                    strParentRecordID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                    //---the record opened for edit
+                    strParentRecordID = mdecMTScorpSchk1ID.ToString();
                     decimal decIL140Schc1ID = Convert.ToDecimal(strParentRecordID);
                 }
                 string strSubParentRecordID = Convert.ToString(Convert.ToDecimal(strParentRecordID));

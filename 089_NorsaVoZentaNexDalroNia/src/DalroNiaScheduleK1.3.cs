@@ -32,9 +32,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 decimal decScheduleKID = 0;
                 if (mstrAction == "EDIT")
                 {
-                    // This needs a selected row whose MTScorpSchK1ID cell holds a number. A
-                    // missing row or a non-numeric value throws, and the outer handler catches it.
-                    decScheduleKID = Convert.ToDecimal(dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim());
+                    decScheduleKID = mdecMTScorpSchk1ID;
 
                     // The file name is taken before the query runs, so the error report names the
                     // file that was open when loading started.
