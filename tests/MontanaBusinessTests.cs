@@ -395,5 +395,22 @@ namespace NorsaVo.Tests
             Assert.Equal(intPlace, splitSummary.SplitterDistance);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Clt4sScheduleK1sSaveWritesTheShareholderOpenedAfterAnotherRowIsClicked()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "MTCLT4SSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DalroNia.DalroNiaScheduleK1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            DataGridView dgvSummary = Find<DataGridView>(frmMain, "dgvMTScorpSchk1Summary");
+            dgvSummary.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSubEdit")).PerformClick();
+            dgvSummary.Rows[1].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdSave")).PerformClick();
+            Assert.Equal("LEON WHITEFISH", XMLFormConnect.XMLQuery("select mt_schk1_share_name from mt_scorp_schk1 where mt_scorp_schk1ID='1002'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
