@@ -451,6 +451,7 @@ private void fnScratchPadValue(object sender, EventArgs e)
                     CalculateRefundMeter();
                     LoadStoredValues();
                     }
+                jalriFenScratchPad.Dispose();
                 }
             }
         }
