@@ -455,6 +455,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
