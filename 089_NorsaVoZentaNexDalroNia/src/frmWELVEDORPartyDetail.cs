@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                             // the amount box shows the stored value again.
                             LoadStoredValues();
                         }
+                        obj.Dispose();
                     }
                 }
             }
