@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     //For Check customer Info is save, and also if anyother pending then the verifyany thing happen
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strTableName = "";
                         string strColName = "";
@@ -610,6 +610,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
                 draveLia objSError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objSError.ShowDialog();
+                blnErrFlag = true;
                 this.Dispose();
                 return;
             }

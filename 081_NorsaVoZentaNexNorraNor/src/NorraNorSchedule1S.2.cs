@@ -91,36 +91,37 @@ namespace NorsaVo.ZentaNex.NorraNor
                 {
                     string querystr = "";
                     querystr = "update me_ccorp_1120 set ";
-                    querystr = querystr + "me_nontax_interest_sub ='" + txtMENontaxableInterest.Text + "'";
-                    querystr = querystr + ",me_foreign_divident_sub='" + txtMEForeignDividents.Text + "'";
-                    querystr = querystr + ",me_work_credit_sub='" + txtMEWorkCredit.Text + "'";
-                    querystr = querystr + ",me_nontax_income_sub='" + txtMENotTaxedIncome.Text + "'";
-                    querystr = querystr + ",me_dividents_sub='" + txtMEDividents.Text + "'";
-                    querystr = querystr + ",me_net_loss_sub='" + txtMENetLoss.Text + "'";
-                    querystr = querystr + ",me_owener_income_sub='" + txtMEOwnershipIncome.Text + "'";
-                    querystr = querystr + ",me_state_refunds_sub='" + txtMEStateRefunds.Text + "'";
-                    querystr = querystr + ",me_state_bonus_sub='" + txtMEStateBonus.Text + "'";
-                    querystr = querystr + ",me_marijuna_exp_sub='" + txtMeMarijunaExpSub.Text + "'";
-                    querystr = querystr + ",me_adult_cannabus_exp='" + txtMeAdultCannabusExp.Text + "'";
-                    querystr = querystr + ",me_med_sales_tax_num='" + txtMeMedSalesTaxNum.Text + "'";
-                    querystr = querystr + ",me_ad_sales_tax_num='" + txtMeAdSalesTaxNum.Text + "'";
-                    querystr = querystr + ",me_subpartf_inc_sub='" + txtMeSubpartfIncSub.Text + "'";
-                    querystr = querystr + ",me_defer_frgn_inc_sub='" + txtMeDeferFrgnIncSub.Text + "'";
-                    querystr = querystr + ",me_lowtaxed_inc_sub='" + txtMeLowtaxedIncSub.Text + "'";
-                    querystr = querystr + ",me_northern_trans_adj='" + txtMeNorthernTransAdj.Text + "'";
-                    querystr = querystr + ",me_mulfam_house_gain='" + txtMeMulfamHouseGain.Text + "'";
-                    querystr = querystr + ",me_seedcap_tax_cdt='" + txtMeSeedcapTaxCdt.Text + "'";
-                    querystr = querystr + ",me_timberlands_gain='" + txtMeTimberlandsGain.Text + "'";
-                    querystr = querystr + ",me_newmark_cap_cdt='" + txtMeNewmarkCapCdt.Text + "'";
-                    querystr = querystr + ",me_charity_cont_recap='" + txtMeCharityContRecap.Text + "'";
-                    querystr = querystr + ",me_buss_int_ded_recap='" + txtMeBussIntDedRecap.Text + "'";
-                    querystr = querystr + ",me_other_sub='" + txtMeOtherSub.Text + "'";
+                    querystr = querystr + "me_nontax_interest_sub ='" + BraneNo.FixText(txtMENontaxableInterest.Text) + "'";
+                    querystr = querystr + ",me_foreign_divident_sub='" + BraneNo.FixText(txtMEForeignDividents.Text) + "'";
+                    querystr = querystr + ",me_work_credit_sub='" + BraneNo.FixText(txtMEWorkCredit.Text) + "'";
+                    querystr = querystr + ",me_nontax_income_sub='" + BraneNo.FixText(txtMENotTaxedIncome.Text) + "'";
+                    querystr = querystr + ",me_dividents_sub='" + BraneNo.FixText(txtMEDividents.Text) + "'";
+                    querystr = querystr + ",me_net_loss_sub='" + BraneNo.FixText(txtMENetLoss.Text) + "'";
+                    querystr = querystr + ",me_owener_income_sub='" + BraneNo.FixText(txtMEOwnershipIncome.Text) + "'";
+                    querystr = querystr + ",me_state_refunds_sub='" + BraneNo.FixText(txtMEStateRefunds.Text) + "'";
+                    querystr = querystr + ",me_state_bonus_sub='" + BraneNo.FixText(txtMEStateBonus.Text) + "'";
+                    querystr = querystr + ",me_marijuna_exp_sub='" + BraneNo.FixText(txtMeMarijunaExpSub.Text) + "'";
+                    querystr = querystr + ",me_adult_cannabus_exp='" + BraneNo.FixText(txtMeAdultCannabusExp.Text) + "'";
+                    querystr = querystr + ",me_med_sales_tax_num='" + BraneNo.FixText(txtMeMedSalesTaxNum.Text) + "'";
+                    querystr = querystr + ",me_ad_sales_tax_num='" + BraneNo.FixText(txtMeAdSalesTaxNum.Text) + "'";
+                    querystr = querystr + ",me_subpartf_inc_sub='" + BraneNo.FixText(txtMeSubpartfIncSub.Text) + "'";
+                    querystr = querystr + ",me_defer_frgn_inc_sub='" + BraneNo.FixText(txtMeDeferFrgnIncSub.Text) + "'";
+                    querystr = querystr + ",me_lowtaxed_inc_sub='" + BraneNo.FixText(txtMeLowtaxedIncSub.Text) + "'";
+                    querystr = querystr + ",me_northern_trans_adj='" + BraneNo.FixText(txtMeNorthernTransAdj.Text) + "'";
+                    querystr = querystr + ",me_mulfam_house_gain='" + BraneNo.FixText(txtMeMulfamHouseGain.Text) + "'";
+                    querystr = querystr + ",me_seedcap_tax_cdt='" + BraneNo.FixText(txtMeSeedcapTaxCdt.Text) + "'";
+                    querystr = querystr + ",me_timberlands_gain='" + BraneNo.FixText(txtMeTimberlandsGain.Text) + "'";
+                    querystr = querystr + ",me_newmark_cap_cdt='" + BraneNo.FixText(txtMeNewmarkCapCdt.Text) + "'";
+                    querystr = querystr + ",me_charity_cont_recap='" + BraneNo.FixText(txtMeCharityContRecap.Text) + "'";
+                    querystr = querystr + ",me_buss_int_ded_recap='" + BraneNo.FixText(txtMeBussIntDedRecap.Text) + "'";
+                    querystr = querystr + ",me_other_sub='" + BraneNo.FixText(txtMeOtherSub.Text) + "'";
                     XMLFormConnect.XMLQuery(querystr);
                 }
                 catch (Exception ex)
                 {
                     draveLia frmMsgBox = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmMsgBox.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }

@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     if (ctrlMaskEdit.ButtonsRight[0].Key == "SCRATCH")
                     {
                         this.VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
                             string strTableName = "",
                                         strFiledName = "",
@@ -703,8 +703,9 @@ namespace NorsaVo.ZentaNex.NorraNor
                 }
                 catch (Exception excp)
                 {
-                    // A failed save disposes the screen after the report. Callers that go on to
-                    // recalculate then act on a disposed control.
+                    // A failed save disposes the screen after the report. The error flag is set
+                    // so callers skip the recalculation on the disposed control.
+                    blnErrFlag = true;
                     draveLia frmErrRep = new draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
@@ -1372,10 +1373,6 @@ namespace NorsaVo.ZentaNex.NorraNor
 
         System.Windows.Forms.Label label7;
 
-        /// <summary>
-        /// The scratch-pad path checks this flag, while the save and override paths check
-        /// blnErrFlag.
-        /// </summary>
         bool mblnErrFlag = false;
 
         Infragistics.Win.UltraWinToolTip.UltraToolTipManager ttmSTMECCorp;

@@ -236,9 +236,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     if (activeMaskCont.ButtonsRight[0].Key == "SCRATCH" && Convert.ToString(activeMaskCont.ButtonsRight[0].Tag) != "")
                     {
                         VerifyAndSaveCustomerInfo();
-                        // This checks mblnErrFlag, which ValidateInputs clears through
-                        // ResetAllErrProMsgs. The other handlers check blnErrFlag.
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag)
                         {
                             //Initialize variables
                             string strFldVal = "";
@@ -530,10 +528,11 @@ namespace NorsaVo.ZentaNex.NorraNor
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The id from the hidden column is added to the query text as is. After
-                    // deleting, only the grid is refreshed. No refund recalculation runs, unlike
+                    // deleting, the grid is refreshed and the refund is recalculated, as with
                     // add and edit.
                     XMLFormConnect.XMLQuery("delete from me_ccorp_amdreason where me_ccorp_amdreasonID=" + dgvMEamdReason.SelectedRows[0].Cells["BuildID"].Value.ToString());
                     ReloadMESchXSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -619,6 +618,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()); frmSendError.ShowDialog();
                     // On a failed save, an error report is shown and then the control disposes
                     // itself. That also triggers the store write in the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The refund is recalculated only after a save that passed validation.
+            // The refund is recalculated only after a save that passed validation and succeeded.
             if (!blnErrFlag)
             {
                 CalculateRefundMeter();
@@ -940,7 +940,7 @@ namespace NorsaVo.ZentaNex.NorraNor
 
         #region "Flags and Theme"
         /// <summary>
-        /// blnErrFlag guards the saves and overrides, and mblnErrFlag guards the scratch pad.
+        /// blnErrFlag guards the saves, overrides and the scratch pad.
         /// Validation clears both and never sets either.
         /// </summary>
         private Boolean blnErrFlag = false;

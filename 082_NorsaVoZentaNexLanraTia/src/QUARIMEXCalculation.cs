@@ -170,6 +170,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
+            try
+            {
             strSelectQry = "select lump_sum_dist_tax";
             strSelectQry += " from f1041_schG";
             BraneNo.gstrRegionName = "CaltaRexCalc 62037957";
@@ -384,13 +386,18 @@ namespace NorsaVo.ZentaNex.LanraTia
             strStateUpdate.Append(",ew_month=''");
             strStateUpdate.Append(",ew_year=''");
             strStateUpdate.Append(" where state_abbr='ME'");
-            // strStateUpdate is built here, but only the e-file flag query below is executed.
+            XMLFormConnect.XMLQuery(strStateUpdate.ToString());
+            // The e-file flag query below is executed after the payment update.
             StringBuilder str = new StringBuilder();
             str.Append("update ind_label_state set ");
             str.Append("state_efile_ind='1'");
             str.Append(" where state='ME'");
             XMLFormConnect.XMLQuery(str.ToString());
-            BraneNo.gblnIsApplicationBusy = false;
+            }
+            finally
+            {
+                BraneNo.gblnIsApplicationBusy = false;
+            }
         }
 
         public double ME1041()
@@ -635,9 +642,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             me_valtavo_agi_pinetree = JALVOTIXRound(me_valtavo_tot_busi_inc + me_valtavo_inc_modif);
             me_valtavo_agi_maine = JALVOTIXRound(me_taxable_inc);
 
-            // No guard exists for me_valtavo_agi_maine being zero. Dividing by it yields Infinity or
-            // NaN.
-            me_valtavo_ratio_inc = TalviRel.BraneNo.JALVOTIXRound(me_valtavo_agi_pinetree / me_valtavo_agi_maine, 5);
+            // When me_valtavo_agi_maine is zero, the ratio is 0.
+            me_valtavo_ratio_inc = TalviRel.BraneNo.JALVOTIXRound(FnDivide(me_valtavo_agi_pinetree, me_valtavo_agi_maine), 5);
             if (me_valtavo_ratio_inc > 1) me_valtavo_ratio_inc = 1;
 
             // Example: a ratio of 0.5 with a percentage of 80 gives 0.4.

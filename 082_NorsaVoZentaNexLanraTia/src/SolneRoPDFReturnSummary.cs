@@ -911,14 +911,13 @@ namespace NorsaVo.ZentaNex.LanraTia
 
             if (me_scorp_amended_ind == "1") mobjPDF.show_xy("X", 302.60, 637.30);
 
-            // The "C/O" form is used whenever a care-of name or street number exists. If only the
-            // street number exists, the output still starts with "C/O ,". The class field
+            // The "C/O" prefix is added only when a care-of name exists. The class field
             // straddress is overwritten here.
             if (strScorpCareAddr != "" || strScorpStno != "")
             //streetno
             {
-                strScorpCareAddr = "C/O " + strScorpCareAddr + ",";
-                straddress = strScorpCareAddr + " " + strScorpStno + " " + strScorpSuiteno + " " + strScorpStaddr + " " + strScorpStaddr1 + " " + strScorpPobox;
+                string strCareOf = strScorpCareAddr != "" ? "C/O " + strScorpCareAddr + "," : "";
+                straddress = strCareOf + " " + strScorpStno + " " + strScorpSuiteno + " " + strScorpStaddr + " " + strScorpStaddr1 + " " + strScorpPobox;
             }
             else
             {
@@ -988,9 +987,9 @@ namespace NorsaVo.ZentaNex.LanraTia
                 if (me_sales_amount_C > 0)
                 {
 
-                    string[] strSalesC = me_sales_amount_C.ToString().Split('.');
+                    string[] strSalesC = me_sales_amount_C.ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                     mobjPDF.show_xy(strSalesC[0], 123.50, 399);
-                    mobjPDF.show_xy(strSalesC[1], 145.10, 399);
+                    if (strSalesC.Length > 1) mobjPDF.show_xy(strSalesC[1], 145.10, 399);
                 }
                 else
                 {
@@ -1195,8 +1194,9 @@ namespace NorsaVo.ZentaNex.LanraTia
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             showTxtVal(120, 724, strScorpname, 7);
-            // The EIN is spaced 5 points per character and needs at least nine characters.
-            showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
+            // The EIN is spaced 5 points per character and drawn when it has nine characters.
+            if (strScorpEIN.Length >= 9)
+                showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
 
             double MaxLoopX = 69, SecondMaxLoopY = 472;
             string strCmd29 = "select me_941p_sch2p_fname,me_941p_sch2p_mintl,me_941p_sch2p_lname,me_941p_sch2p_ssn,me_941p_sch2p_ssn_ind,me_941p_sch2p_share,me_941p_sch2p_wthld from me_941P_sch2p";
@@ -1281,7 +1281,8 @@ namespace NorsaVo.ZentaNex.LanraTia
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
             showTxtVal(120, 724, strScorpname, 7);
-            showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
+            if (strScorpEIN.Length >= 9)
+                showTxtVal(120, 701, strScorpEIN.Substring(0, 2) + " " + strScorpEIN.Substring(2, 7), 5);
 
             double MaxLoopX = 67, SecondMaxLoopY = 472;
             string strCmd6 = "select me_941p_sch3p_fname,me_941p_sch3p_mintl,me_941p_sch3p_lname,me_941p_sch3p_ssn,me_941p_sch3p_ssn_ind,me_941p_sch3p_share,me_941p_sch3p_cmpInd from me_941P_sch3p";
@@ -2075,6 +2076,10 @@ namespace NorsaVo.ZentaNex.LanraTia
             catch (System.ComponentModel.Win32Exception Ex)
             {
                 MessageBox.Show("Print" + Ex.Message);
+            }
+            finally
+            {
+                PrintPdfProcess.Dispose();
             }
         }
     }//end

@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia ObjError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ObjError.ShowDialog();
                     base.Dispose();
@@ -147,6 +148,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     FileNames.Rows.Add(new object[] { strHelpID });
                 frmHelpShow ObjForm = new frmHelpShow("MI", FileNames);
                 ObjForm.ShowDialog();
+                ObjForm.Dispose();
             }
         }
 

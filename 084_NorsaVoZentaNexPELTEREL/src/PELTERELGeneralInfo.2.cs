@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     mblnErrFlag = true;
                 }
             }
-            if(strCheckName == "ALL" || strCheckName == "cboScorpState")
+            if(strCheckName == "cboScorpState")
             {
                 // Index 0 is the blank item added first in IntializeControls, and -1 means nothing
                 // is selected. Both count as no state.
@@ -98,8 +98,8 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                 }
             }
-            // The state is checked again because the ZIP lookup above may have set it.
-            if(strCheckName == "ALL" || strCheckName == "cboScorpState")
+            // On full validation the state is checked here because the ZIP lookup above may have set it.
+            if(strCheckName == "ALL")
             {
                 if(cboScorpState.SelectedIndex < 1)
                 {
@@ -278,7 +278,6 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     dt.Rows.Add("The given from date must be less than End date", "C");
                     this.errproMI1041.SetError(this.cboBeginYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                    dt.Rows.Add("The given from date must be less than End date", "C");
                     this.errproMI1041.SetError(this.cboEndYear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                     mblnErrFlag = true;
                 }
@@ -297,6 +296,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     this.ResetAllErrProMsgs();
                 }
+                oMessage.Dispose();
             }
         }
         #endregion
@@ -343,13 +343,13 @@ namespace NorsaVo.ZentaNex.PELTEREL
             string strMyTag = "";
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only when the active control has no name.
-                if(this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag, even when that Tag is empty.
+                // Otherwise the parent's Tag is used.
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strMyTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strMyTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -404,6 +404,11 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 {
                     blnHandledWheel = false;
                 }
+            }
+            HandledMouseEventArgs oHandledArgs = e as HandledMouseEventArgs;
+            if(oHandledArgs != null)
+            {
+                oHandledArgs.Handled = blnHandledWheel;
             }
         }
         #endregion

@@ -369,18 +369,18 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                     else
                     {
-                        if (GetScrollState(2)) 
+                        if (GetScrollState(ScrollStateVScrollVisible)) 
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.PageDown)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -398,11 +398,11 @@ namespace NorsaVo.ZentaNex.PELTEREL
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -424,8 +424,10 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     {
                         objDtFile.Rows.Add(new object[] { strFileName });
                     }
-                    frmHelpShow frmHelp = new frmHelpShow("MISCorp", objDtFile);
-                    frmHelp.ShowDialog();
+                    using (frmHelpShow frmHelp = new frmHelpShow("MISCorp", objDtFile))
+                    {
+                        frmHelp.ShowDialog();
+                    }
                 }
 
             }

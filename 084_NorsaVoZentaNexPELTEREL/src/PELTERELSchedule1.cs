@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         // Page keys scroll the user control by 50 pixels only when focus is inside
                         // an UltraTextEditor child. In other fields the page keys pass through.
@@ -363,12 +363,12 @@ namespace NorsaVo.ZentaNex.PELTEREL
                                 // AutoScrollPosition reads back negative values but is set with
                                 // positive ones, hence the sign flip. For example, a read of Y =
                                 // -100 followed by PageDown sets 150.
-                                this.AutoScrollPosition = (new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = (new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     // The screen is saved first so the worksheet starts from the values currently
                     // on screen.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strfrmName = "";
                         string strlblName = "";
@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScrtPadFrmObj.Dispose();
                     }
                 }
             }
@@ -512,22 +513,20 @@ namespace NorsaVo.ZentaNex.PELTEREL
         }
 
         /// <summary>
-        /// A named control supplies its own Tag as the help file. An unnamed control, such as an
+        /// A named control with a Tag supplies it as the help file. Any other, such as an
         /// editor's inner child, uses its parent's Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
             string strHelpDocFile = "";
 
-            // If ActiveControl.Tag is set but Name is empty, the else branch still reads
-            // Parent.Tag, which throws when that Tag is null.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -648,9 +647,9 @@ namespace NorsaVo.ZentaNex.PELTEREL
             string strHelpDocFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpDocFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpDocFile != "")
@@ -670,6 +669,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("MI", dtTemp);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }

@@ -117,16 +117,14 @@ namespace NorsaVo.ZentaNex.PELTEREL
         {
             string strHelpFileName = "";
             // Help is looked up from the focused control's tag, falling back to its parent's tag
-            // when the control has no name.
+            // when the control has no name or no tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own tag even if that tag is null, which gives an empty
-                // name and shows no help.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -150,6 +148,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
                     }
                     frmHelpShow frmHelpShow = new frmHelpShow("MI", dtHelp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }

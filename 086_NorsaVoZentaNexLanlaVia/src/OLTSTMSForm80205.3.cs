@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // The form is saved and validated first, so the scratch pad works on stored
                     // values. If validation fails, the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !IsDisposed)
                     {
                         string strLastname = "";
                         string strFirstName = "";
@@ -474,6 +474,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
                 if (strCheckName == "ALL" || strCheckName == "txtAmendedAmountPaid")
                 {
+                    txtAmendedPymtElrevan.Appearance.BackColor = Color.White;
+                    txtAmendedAmountPaid.Appearance.BackColor = Color.White;
+                    errproSTMS.SetError(txtAmendedPymtElrevan, "");
+                    errproSTMS.SetError(txtAmendedAmountPaid, "");
                     if ((AmendAmountPaid > 0) && (ActualAmountPaid > 0))
                     {
                         dtMessage.Rows.Add(new Object[] { "Enter Amount Paid on Original Return Input box or Refund Received Input box is greater than Zero.Don't Enter both Input boxes greater than zero.", "C" });
@@ -485,6 +489,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     }
                 }
 
+                txtStateAmdExpln.BackColor = Color.White;
+                errproSTMS.SetError(txtStateAmdExpln, "");
                 if (txtStateAmdExpln.Text.Trim() == "")
                 {
                     dtMessage.Rows.Add(new Object[] { "Please Enter the Reason in detail for Amending the Return", "C" });
@@ -510,6 +516,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
             if (strCheckName == "ALL" || strCheckName == "txtDedElrevanPri" || strCheckName == "txtDedElrevanSp")
             {
+                txtDedElrevanPri.Appearance.BackColor = Color.White;
+                txtDedElrevanSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtDedElrevanPri, "");
+                errproSTMS.SetError(txtDedElrevanSp, "");
                 // Here the primary plus spouse split must equal the label total only for
                 // sep_combined or deceased. Joint returns and all others compare the primary
                 // amount alone. For example, a label of 8000 against 5000 + 3000 passes.
@@ -544,6 +554,10 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
             if (strCheckName == "ALL" || strCheckName == "txtExempPri" || strCheckName == "txtExempSp")
             {
+                txtExempPri.Appearance.BackColor = Color.White;
+                txtExempSp.Appearance.BackColor = Color.White;
+                errproSTMS.SetError(txtExempPri, "");
+                errproSTMS.SetError(txtExempSp, "");
                 if (mstrFilingStatus == "sep_combined" || strMsDeceasedCom == "1")
                 {
                     if (dblVal1 != (dblVal2 + dblVal3))

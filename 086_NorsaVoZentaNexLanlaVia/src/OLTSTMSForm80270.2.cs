@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     // After the report dialog the control is disposed, so nothing should use it
                     // once this handler returns.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     objSendErrorReport.ShowDialog();
                     base.Dispose();
@@ -341,8 +342,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                // Here the whole parent form is disposed, not only this control.
-                this.ParentForm.Dispose();
+                // Here the whole parent form is disposed, not only this control, when there is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         internal static void invisbleButtons(UserControl usrCntrl)
@@ -370,13 +372,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string sHelpTopic = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // With a named control only its own Tag is used. Convert.ToString on a null Tag
-                // gives "", which shows no help. The parent Tag is used only for an unnamed
-                // control.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sHelpTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sHelpTopic = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sHelpTopic != "")
                 {

@@ -513,6 +513,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                         if (elrevanOfDed <= 1000)
                         {
                             errproSTMS.SetError(txtMs80360ElrevanOfDed, "Enter the amount of deductible should be more than 1000");
+                            dtError.Rows.Add("Enter the amount of deductible should be more than 1000");
                             txtMs80360ElrevanOfDed.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
@@ -608,11 +609,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strCName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control always uses its own Tag, even if that Tag is empty. The parent's
-                // Tag is only used for unnamed inner parts.
-                if (this.ActiveControl.Name != "")
+                // A named control uses its own Tag when it has one; otherwise the parent's Tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCName = (Convert.ToString(this.ActiveControl.Tag).Trim());
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCName = (Convert.ToString(this.ActiveControl.Parent.Tag).Trim());
 
                 if (strCName != "")
@@ -803,9 +804,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strCName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCName = (Convert.ToString(this.ActiveControl.Tag).Trim());
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCName = (Convert.ToString(this.ActiveControl.Parent.Tag).Trim());
 
                 if (strCName != "")

@@ -273,7 +273,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 }
                 else if (tempTextBox.Text.Trim() != "")
                 {
-                    double temp = Convert.ToDouble(tempTextBox.Text);
+                    // A lone minus sign, which the mask allows, reads as zero.
+                    double temp;
+                    double.TryParse(tempTextBox.Text, out temp);
                     if (temp == 0)
                     {
                         tempTextBox.Text = tempTextBox.NullText.Trim();
@@ -870,7 +872,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia sendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendReport.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
@@ -894,7 +897,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         /// <summary>
         /// This clears the error state and also sets mblnIsBlockValidation. Any caller therefore
         /// turns off per-field validation until a failed full validation clears the flag again.
-        /// Only the combos are reset here; the amount boxes keep their error colour and message.
+        /// The combos and the amount boxes are reset here.
         /// </summary>
         private void ResetAllErrProMsgs()
         {
@@ -907,6 +910,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
             cboMsNolAppMon1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppMon1, "");
             cboMsNolAppDate1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppDate1, "");
             cboMsNolAppYear1.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(cboMsNolAppYear1, "");
+            txtMsNolElrevan.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(txtMsNolElrevan, "");
+            txtMsElrevanUsed.Appearance.BackColor = Color.White; errproSTMSSCorp.SetError(txtMsElrevanUsed, "");
             
             
         }
@@ -916,14 +921,14 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpFileName = "";
-            // The Tag of the focused control names the help file; if it has no name, the parent's
+            // The Tag of the focused control names the help file; if it has no name or no Tag, the parent's
             // Tag is used. Several files can be given, separated by '#', and each one becomes a
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")

@@ -475,7 +475,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objException.Message.ToString());
                     objdraveLia.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
@@ -528,9 +529,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string tagVal = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagVal != "")

@@ -287,7 +287,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				}
 				else if (txtBox.Text.Trim() != "")
 				{
-					double dblTxt = Convert.ToDouble(txtBox.Text);
+					// A lone minus sign, which the mask allows, reads as zero.
+					double dblTxt;
+					double.TryParse(txtBox.Text, out dblTxt);
 					if (dblTxt == 0)
 					{
 						txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
@@ -311,7 +313,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				if (ActiveControl.ButtonsRight.Count == 1 && (ActiveControl.ButtonsRight[0].Key == "SCRATCH"))
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !this.IsDisposed)
 					{
 						string[] arrTag = ActiveControl.ButtonsRight[0].Tag.ToString().Split('#');
 						strDocType = arrTag[0];
@@ -327,6 +329,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 						{
 							LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
@@ -502,7 +505,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
 					mblnIsExceptionThrown = true;
 					draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, RetriveException.Message.ToString());
 					frmSendError.ShowDialog();
-					this.Dispose();
+					if (this.Visible)
+					{
+						this.Dispose();
+						return;
+					}
 				}
 				if(rdoIncomeInd.CheckedIndex == -1)
 					rdoIncomeInd.CheckedIndex = 0;
@@ -540,9 +547,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			string strCustHelpTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strCustHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strCustHelpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strCustHelpTag != "")
@@ -562,6 +569,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
 					frmHelpShow frmhelp = new frmHelpShow("MS", dtTopics);
 					frmhelp.ShowDialog();
+					frmhelp.Dispose();
 				}
 			}
 		}

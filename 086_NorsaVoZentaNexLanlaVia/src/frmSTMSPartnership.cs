@@ -246,7 +246,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 }
                 else if (infVarTempBox.Text.Trim() != "")
                 {
-                    double dblFieldVal = Convert.ToDouble(infVarTempBox.Text);
+                    // A lone minus sign, which the mask allows, reads as zero.
+                    double dblFieldVal;
+                    double.TryParse(infVarTempBox.Text, out dblFieldVal);
                     if (dblFieldVal == 0d)
                     {
                         infVarTempBox.Text = infVarTempBox.NullText.Trim();
@@ -263,7 +265,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (infVarTempBox.ButtonsRight.Count == 1 && infVarTempBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && !this.IsDisposed)
                     {
                         string strAppFileName = "";
                         string strTableName = "";
@@ -283,6 +285,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                         {
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -439,7 +442,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     mblnIsExceptionThrown = true;
                     draveLia frmErr1 = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErr1.ShowDialog();                    
-                    this.Dispose();
+                    if (this.Visible)
+                    {
+                        this.Dispose();
+                        return;
+                    }
                 }
                 if (rdoIncomeInd.CheckedIndex == -1)
                     rdoIncomeInd.CheckedIndex = 0;
@@ -473,9 +480,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
             string strHelpLink = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpLink != "")
                 {

@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
                     draveLia ClErrorPop = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     ClErrorPop.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -233,6 +234,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     //This method shows the popup using frmHelpShow.
                     frmHelpShow HelpPop = new frmHelpShow("MT", FileNames);
                     HelpPop.ShowDialog();
+                    HelpPop.Dispose();
                 }
             }
         }

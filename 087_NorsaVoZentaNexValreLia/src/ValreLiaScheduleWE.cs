@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     //Save if there is new data inputted before launching the scratch pad.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strOleTable, strOleField, strOleCheckField, strOleCheckValue, strApprScope;
                         EditorButtonBase ootB = txtField.ButtonsRight[0];
@@ -544,6 +544,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDOR8020CompDetail.ShowDialog();
             }
             ReloadMTSchWE8020CompSummary();
+            CalculateRefundMeter();
         }
 
         void cmdSubDelete_Click(object sender, EventArgs e)
@@ -573,6 +574,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDOR8020CompDetail.ShowDialog();
             }
             ReloadMTSchWE8020CompSummary();
+            CalculateRefundMeter();
         }
 
         /// <summary>
@@ -651,6 +653,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             }
 
             ReloadMTSchWEForCorpSummary();
+            CalculateRefundMeter();
         }
 
         void cmdSubDelete1_Click(object sender, EventArgs e)
@@ -681,6 +684,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 fmWELVEDORForCorpDetail.ShowDialog();
             }
             ReloadMTSchWEForCorpSummary();
+            CalculateRefundMeter();
         }
 
         /// <summary>
@@ -765,6 +769,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     //Show error XML Msg
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objdraveLia.ShowDialog();
@@ -905,6 +910,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     }
                     frmHelpShow obj = new frmHelpShow("MT", dt);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -1048,6 +1054,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         {
                             talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
+                            talsaNorNew.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int intLoop = 0; intLoop < objRecForDel.Rows.Count; intLoop++)

@@ -208,13 +208,16 @@ namespace NorsaVo.ZentaNex.ValreLia
                 {
 
 
-                    // On a database error the report dialog is shown and the parent form is
-                    // closed. blnErrFlag stays false, so cmdSave_Click still flags recalculation
-                    // and disposes this form.
+                    // On a database error the report dialog is shown and the parent form, if
+                    // any, is closed. blnErrFlag stays false, so cmdSave_Click still flags
+                    // recalculation and disposes this form.
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strConnectionString, exc.Message.ToString());
 
                     frmErr.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
         }
@@ -313,7 +316,10 @@ namespace NorsaVo.ZentaNex.ValreLia
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strConnectLoad, exc.Message.ToString());
 
                     frmErr.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
 
                 }
 
@@ -522,9 +528,9 @@ namespace NorsaVo.ZentaNex.ValreLia
                     else
                     {
 
-                        // PageUp and PageDown scroll only while the form's horizontal scrollbar is
+                        // PageUp and PageDown scroll only while the form's vertical scrollbar is
                         // visible.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {

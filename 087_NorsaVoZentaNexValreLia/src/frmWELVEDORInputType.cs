@@ -218,7 +218,8 @@ namespace NorsaVo.ZentaNex.ValreLia
 				{
 					NorsaVo.TalviRel.draveLia objSendMail = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					objSendMail.ShowDialog();
-					this.ParentForm.Dispose();
+					if (this.ParentForm != null)
+						this.ParentForm.Dispose();
 				}
 			}
 		}
@@ -343,7 +344,8 @@ namespace NorsaVo.ZentaNex.ValreLia
 			{
 				NorsaVo.TalviRel.draveLia objSendMail = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				objSendMail.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
@@ -445,7 +447,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 			int iChar = 0;
 			foreach (char c in p)
 			{
-				iChar = Convert.ToInt16((char)c);
+				iChar = Convert.ToInt32((char)c);
 				if ((iChar > 47 && iChar < 58) || (iChar > 96 && iChar < 123) || (iChar == 47) || (iChar == 32))
 				{
 					strRetVal = strRetVal + c.ToString();

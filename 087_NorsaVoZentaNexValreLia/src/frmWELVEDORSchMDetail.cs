@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             catch (Exception ex)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm.Dispose();
+                this.ParentForm?.Dispose();
             }
         }
 
@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             catch (Exception ex)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm.Dispose();
+                this.ParentForm?.Dispose();
             }
         }
 
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 else if (e.KeyCode == Keys.Up)
                     SendKeys.Send("+{Tab}");
             }
-            else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
                 if (e.KeyCode == Keys.Next)
                 {

@@ -45,11 +45,15 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             mt_whtst2_line2 = BraneNo.JALVOTIXRound(mt_whtst2_line2);
             mt_wksht2_tax_ref_prev_yr = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr);
             mt_wksht2_1040_refcdt = BraneNo.JALVOTIXRound(mt_wksht2_1040_refcdt);
-            // Line 4 is set only when the credit is less than the refund. Otherwise it keeps its
-            // previous value, because nothing in this method resets it to zero.
+            // Line 4 is the refund less the credit when the credit is less than the refund.
+            // Otherwise it is zero.
             if (mt_wksht2_1040_refcdt < mt_wksht2_tax_ref_prev_yr)
             {
                 mt_whtst2_line4 = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr - mt_wksht2_1040_refcdt);
+            }
+            else
+            {
+                mt_whtst2_line4 = 0.00;
             }
             mt_whtst2_line5 = BraneNo.JALVOTIXRound(mt_whtst2_line2 - mt_whtst2_line4);
             if (mt_whtst2_line5 < 0.00)
@@ -60,7 +64,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             // further down follow mt_wksht2_fstatus, the prior-year status stored on the
             // worksheet.
             if (mt_filing_status == "single" || mt_filing_status == "hoh" ||
-                mt_filing_status == "seperate2" || mt_filing_status == "separate" ||
+                mt_filing_status == "separate2" || mt_filing_status == "separate" ||
                 mt_filing_status == "sep_combine")
             {
                 if (mt_whtst2_line2 > 5000.00)
@@ -177,6 +181,10 @@ namespace NorsaVo.ZentaNex.ZenmeZa
                 if (mt_wksht2_1040_refcdt_sp < mt_wksht2_tax_ref_prev_yr_sp)
                 {
                     mt_whtst2_line4_sp = BraneNo.JALVOTIXRound(mt_wksht2_tax_ref_prev_yr_sp - mt_wksht2_1040_refcdt_sp);
+                }
+                else
+                {
+                    mt_whtst2_line4_sp = 0.00;
                 }
                 mt_whtst2_line5_sp = BraneNo.JALVOTIXRound(mt_whtst2_line2_sp - mt_whtst2_line4_sp);
                 if (mt_whtst2_line5_sp < 0.00)

@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMT2ecWksht" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTDs1" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -340,6 +342,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht2" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -414,6 +417,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht3" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -475,6 +479,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht4" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();
@@ -595,6 +600,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowMTwksht8" + ex.Message);
+                return;
             }
             // set the initial positions
             FormatPDFPage();

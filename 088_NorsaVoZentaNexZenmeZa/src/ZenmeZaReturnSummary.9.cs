@@ -21,6 +21,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgB" + myException.Message);
+                return;
             }
 
             // The font is reloaded after each page is formatted so that every page starts with a
@@ -96,6 +97,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgB" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -183,6 +185,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTEnrgC" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -255,6 +258,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTRecy" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -340,6 +344,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTRecy" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -410,6 +415,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTQec" + myException.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -568,6 +574,7 @@ namespace NorsaVo.ZentaNex.ZenmeZa {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch (Exception myException) {
                 MessageBox.Show("ShowMTDpece" + myException.Message);
+                return;
             }
 
             FormatPDFPage();

@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 				} catch (Exception lobjException) {
 					draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, lobjException.Message.ToString());
 					objError.ShowDialog();
+					blnErrFlag = true;
 					// The control is disposed after the report dialog closes, so nothing may use
 					// it after this call.
 					this.Dispose();
@@ -300,11 +301,11 @@ namespace NorsaVo.ZentaNex.DalroNia
 		{
 			string strHelpName = "";
 			// Either tag being set is enough to enter here. A named active control uses its own
-			// tag, even if that tag is empty, and the parent tag is used only when the control has
-			// no name.
+			// tag, even if that tag is empty, and the parent tag is used when the control has
+			// no name or no tag.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
@@ -332,7 +333,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 			string strHelpName = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
 				}

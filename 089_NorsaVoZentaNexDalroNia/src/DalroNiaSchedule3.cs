@@ -377,19 +377,19 @@ namespace NorsaVo.ZentaNex.DalroNia
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Coded for PopUp UtraTextEditor And Scroll State is Progammatically Performed
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) //Coded for PopUp UtraTextEditor And Scroll State is Progammatically Performed
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative. It is negated to get the
                             // current offset before adding 50, because setting it takes a positive
                             // offset.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                             e.Handled = true;
                         }
                     }
@@ -572,9 +572,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     if (mstrAction == "EDIT")
                     {
-                        // The key comes from the selected grid row, not from mdecMTScorpSch3ID.
-                        // The row must still be selected when saving.
-                        decimal lngMTScorpSch3ID = Convert.ToDecimal(dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim());
+                        // The key comes from mdecMTScorpSch3ID, the record opened for editing.
+                        decimal lngMTScorpSch3ID = mdecMTScorpSch3ID;
                         strQueryClause = "update mt_scorp_sch3 set";
                         // Values are written as quoted text, including the numeric ownership
                         // percentage and radio values.
@@ -645,7 +644,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (blnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strOverRiddenTable = "";
                 string strOverRiddenField = "";
@@ -663,8 +662,8 @@ namespace NorsaVo.ZentaNex.DalroNia
 
                 if (mstrActionOR == "EDIT")
                 {
-                    // The record ID comes from the selected grid row.
-                    strKsid = dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim();
+                    // The record ID is the one opened for editing.
+                    strKsid = mdecMTScorpSch3ID.ToString();
                     // The conversion result is discarded. It only checks that the ID is numeric
                     // and throws if it is not.
                     Convert.ToDecimal(strKsid);
@@ -747,7 +746,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             // edit, uses its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                     
@@ -773,7 +772,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             String strGetTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -814,7 +813,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
         #region "Load Stored Messages"
         /// <summary>
-        /// Fills the edit box from the record selected in the grid. It does nothing unless
+        /// Fills the edit box from the record opened for editing. It does nothing unless
         /// mstrAction is "EDIT".
         /// </summary>
         private void LoadStoredValues()
@@ -827,7 +826,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 lngMTScorpSch3ID = 0;
                 if (mstrAction == "EDIT")
                 {
-                    lngMTScorpSch3ID = Convert.ToDecimal(dgvMTScorpSch3Summary.SelectedRows[0].Cells["MTScorpSch3ID"].Value.ToString().Trim());
+                    lngMTScorpSch3ID = mdecMTScorpSch3ID;
                     String strXlFilename = NorsaVo.TalviRel.XMLConnect.gstrFileName;
                     // The region name switches so that an error report points at the inner query.
                     TalviRel.BraneNo.gstrRegionName = "WELVEDORRetrive";

@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                     {
                         //--Call the save mehtod
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!blnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strDataType = "";
                             string strDataItemDesc = "";
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                             string strParentRecordID = "";
 
                             String[] strcolKeySplit = uT.ButtonsRight[0].Tag.ToString().Split('#');
-                            string strSelectedRecordID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                            string strSelectedRecordID = mdecMTScorpSchk1ID.ToString();
 
                             strDataType = strcolKeySplit[0];
                             strDataItemDesc = strcolKeySplit[1];
@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                                 //--Reload the stored values
                                 LoadStoredValues();
                             }
+                            frmOLTST.Dispose();
                         }
                     }
                 }
@@ -219,6 +220,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             {
                 TalviRel.talsaNorNew oFr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oFr.ShowDialog();
+                oFr.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -257,6 +259,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 frmDeleteRecord.ShowDialog();
                 if (frmDeleteRecord.gstrcolSelectedRecID.Count > 0)
                     ActionOnDeleteRecord(frmDeleteRecord.gstrcolSelectedRecID);
+                frmDeleteRecord.Dispose();
             }
         }
         private void DalroNiaSchk1_Disposed(object sender, EventArgs e)
@@ -284,8 +287,8 @@ namespace NorsaVo.ZentaNex.DalroNia
                 {
                     if (mstrAction == "EDIT")
                     {
-                        //---active the selected record to edit
-                        string strMTScorpSchk1ID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                        //---the record opened for edit
+                        string strMTScorpSchk1ID = mdecMTScorpSchk1ID.ToString();
                         decimal decMTScorpSchk1ID = Convert.ToDecimal(strMTScorpSchk1ID);
                         //--Update the record.
                         strQueryClause = "update mt_scorp_schk1 set ";
@@ -348,7 +351,7 @@ namespace NorsaVo.ZentaNex.DalroNia
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!blnErrFlag && !mblnIsExceptionThrown)
             {
                 string strDataType = "";
                 string strDataItemDesc = "";
@@ -364,14 +367,15 @@ namespace NorsaVo.ZentaNex.DalroNia
                 string strParentRecordID = "";
                 if (mstrActionOR == "EDIT")
                 {
-                    //---active the selected record to edit
-                    strParentRecordID = dgvMTScorpSchk1Summary.SelectedRows[0].Cells["MTScorpSchK1ID"].Value.ToString().Trim();
+                    //---the record opened for edit
+                    strParentRecordID = mdecMTScorpSchk1ID.ToString();
                     decimal decIL140Schc1ID = Convert.ToDecimal(strParentRecordID);
                 }
                 string strSubParentRecordID = Convert.ToString(Convert.ToDecimal(strParentRecordID));
                 BraneNo.gblnCanBypassWarn = false;
                 frmWELVEDOROverride frmOverride = new frmWELVEDOROverride(strDataType, strDataItemDesc, strParentHierPath, strLineItem, strSubParentRecordID);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                     CalculateRefundMeter();
 
@@ -427,7 +431,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -451,7 +455,7 @@ namespace NorsaVo.ZentaNex.DalroNia
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -482,6 +486,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 
                     frmHelpShow oHelpFr = new frmHelpShow("MT", dt);
                     oHelpFr.ShowDialog();
+                    oHelpFr.Dispose();
                 }
             }
         }
