@@ -37,9 +37,8 @@ namespace NorsaVo.ZentaNex.LanraTia
 
             if (dtResData.Rows.Count > 0)
             {
-                // The column is converted through ColumnToDouble, so a DBNull or empty value
-                // gives zero.
-                strtxt_tentative_tot = ColumnToDouble(dtResData.Rows[0]["tentative_tot_tax"]);
+                // The column is read with FormatDouble, so an empty value gives zero.
+                strtxt_tentative_tot = FormatDouble(dtResData.Rows[0]["tentative_tot_tax"].ToString());
             }
 
             // The column list and the reads below are matched only by name. A name read from the
@@ -246,7 +245,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_fund_provider_ind = dtResData.Rows[0]["me_fund_provider_ind"].ToString();
                 me_sales_amount_A = FormatAmount(dtResData.Rows[0]["me_sales_amount_A"].ToString());
                 me_sales_amount_B = FormatAmount(dtResData.Rows[0]["me_sales_amount_B"].ToString());
-                me_sales_amount_C = JALVOTIXRound(ColumnToDouble(dtResData.Rows[0]["me_sales_amount_C"]), 6);
+                me_sales_amount_C = JALVOTIXRound(FormatDouble(dtResData.Rows[0]["me_sales_amount_C"].ToString()), 6);
                 me_payroll_amount_A = FormatAmount(dtResData.Rows[0]["me_payroll_amount_A"].ToString());
 
                 me_payroll_amount_B = FormatAmount(dtResData.Rows[0]["me_payroll_amount_B"].ToString());
@@ -254,7 +253,7 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_property_amount_B = FormatAmount(dtResData.Rows[0]["me_property_amount_B"].ToString());
                 // The apportionment factor is read the same way as sales column C above: an empty
                 // value gives zero. It is also passed to JALVOTIXRound with 6.
-                me_approp_factor = JALVOTIXRound(ColumnToDouble(dtResData.Rows[0]["me_approp_factor"]), 6);
+                me_approp_factor = JALVOTIXRound(FormatDouble(dtResData.Rows[0]["me_approp_factor"].ToString()), 6);
                 me_schA_gross_tax = FormatAmount(dtResData.Rows[0]["me_schA_gross_tax"].ToString());
 
                 me_schA_corp_income_tax = FormatAmount(dtResData.Rows[0]["me_schA_corp_income_tax"].ToString());
@@ -878,9 +877,9 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_eduopi_adj_trans = FormatAmount(dtResData.Rows[0]["me_eduopi_adj_trans"].ToString());
                 me_elgbedu_excluamt = FormatAmount(dtResData.Rows[0]["me_elgbedu_excluamt"].ToString());
                 me_totelig_excluamt = FormatAmount(dtResData.Rows[0]["me_totelig_excluamt"].ToString());
-                // The value is converted through ColumnToDouble, not through FormatAmount. An
-                // empty or DBNull column gives zero.
-                me_div_excamt = ColumnToDouble(dtResData.Rows[0]["me_div_excamt"]);
+                // The value is read with FormatDouble, not through FormatAmount, so it is not rounded.
+                // An empty column gives zero.
+                me_div_excamt = FormatDouble(dtResData.Rows[0]["me_div_excamt"].ToString());
                 me_eduopi_mul_ln6_ln7 = FormatAmount(dtResData.Rows[0]["me_eduopi_mul_ln6_ln7"].ToString());
                 me_eduopi_cthrs_aft_dec = FormatAmount(dtResData.Rows[0]["me_eduopi_cthrs_aft_dec"].ToString());
                 me_eduopi_cthrs_ern_tot = FormatAmount(dtResData.Rows[0]["me_eduopi_cthrs_ern_tot"].ToString());
@@ -991,12 +990,6 @@ namespace NorsaVo.ZentaNex.LanraTia
                 me_fish_half_taxliab = FormatAmount(dtResData.Rows[0]["me_fish_half_taxliab"].ToString());
                 me_fish_credit_amount = FormatAmount(dtResData.Rows[0]["me_fish_credit_amount"].ToString());
             }
-        }
-
-        private static double ColumnToDouble(object value)
-        {
-            string text = Convert.ToString(value);
-            return text.Trim().Length == 0 ? 0 : Convert.ToDouble(text);
         }
         #endregion
     }
