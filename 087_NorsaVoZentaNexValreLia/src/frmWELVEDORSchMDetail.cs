@@ -186,7 +186,10 @@ namespace NorsaVo.ZentaNex.ValreLia
             catch (Exception ex)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm?.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -294,7 +297,10 @@ namespace NorsaVo.ZentaNex.ValreLia
             catch (Exception ex)
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm?.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
