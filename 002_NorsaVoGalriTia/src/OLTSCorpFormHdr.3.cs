@@ -66,11 +66,14 @@ namespace NorsaVo.GalriTia
                                 // still stops at the first match.
                                 if (strPrevNodeIndex != tvwByFiledForms.Nodes[tIntCtr].Name)
                                 {
-                                    // strPrevNodeIndex is used as a node key here, so it must name
-                                    // a top-level node of this tree before the un-highlighting is
-                                    // done.
-                                    tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                    tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    // strPrevNodeIndex is used as a node key here, so the
+                                    // un-highlighting is done only when it names a top-level node
+                                    // of this tree.
+                                    if (tvwByFiledForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwByFiledForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
                                     tvwByFiledForms.Nodes[tIntCtr].BackColor = PribeNia.FromArgb_88_18_80;
                                     tvwByFiledForms.Nodes[tIntCtr].ForeColor = Color.White;
                                     strPrevNodeIndex = tvwByFiledForms.Nodes[tIntCtr].Name;
@@ -106,10 +109,9 @@ namespace NorsaVo.GalriTia
                             // children.
                             if (tvwBySectionForms.Nodes[tIntCtr].GetNodeCount(true) > 0)
                             {
-                                // GetNodeCount(true) counts all descendants, while Nodes[SubCtr]
-                                // indexes direct children only, so any grandchildren would push
-                                // the index out of range.
-                                for (int SubCtr = 0; SubCtr < tvwBySectionForms.Nodes[tIntCtr].GetNodeCount(true); SubCtr++)
+                                // Only direct children are counted, matching what Nodes[SubCtr]
+                                // indexes.
+                                for (int SubCtr = 0; SubCtr < tvwBySectionForms.Nodes[tIntCtr].GetNodeCount(false); SubCtr++)
                                 {
                                     if (tvwBySectionForms.Nodes[tIntCtr].Nodes[SubCtr].Text.ToString().ToUpper() == strNodeText.ToUpper().Trim() || tvwBySectionForms.Nodes[tIntCtr].Nodes[SubCtr].Tag.ToString().ToUpper() == strNodeText.ToUpper().Trim())
                                     {
@@ -120,10 +122,13 @@ namespace NorsaVo.GalriTia
                                             // looked up under its parent section.
                                             if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                             {
-                                                tvwBySectionForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                                tvwBySectionForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                                if (tvwBySectionForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                                {
+                                                    tvwBySectionForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                                    tvwBySectionForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                                }
                                             }
-                                            else
+                                            else if (tvwBySectionForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
                                             {
                                                 tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
                                                 tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
@@ -172,10 +177,13 @@ namespace NorsaVo.GalriTia
                                     {
                                         if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                         {
-                                            tvwBySectionForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                            tvwBySectionForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            if (tvwBySectionForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                            {
+                                                tvwBySectionForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                                tvwBySectionForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                            }
                                         }
-                                        else
+                                        else if (tvwBySectionForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
                                         {
                                             tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
                                             tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
