@@ -846,10 +846,13 @@ namespace NorsaVo.GalriTia
 
             // Controls[0] is the first control in Panel2, not necessarily the one added above,
             // because Add appends to the end of the collection. This records the new panel's Name
-            // only when Panel2 was empty on entry, and it needs at least one control in Panel2,
+            // only when Panel2 was empty on entry, and it is set only when Panel2 holds a control,
             // which an unmatched key does not add. mstrCurCtrlIndexVal must hold at least two
             // slots: index 0 is the form key set at the top, index 1 the panel name set here.
-            mstrCurCtrlIndexVal[1] = this.SplitNaviInput.Panel2.Controls[0].Name.ToString();
+            if (this.SplitNaviInput.Panel2.Controls.Count > 0)
+            {
+                mstrCurCtrlIndexVal[1] = this.SplitNaviInput.Panel2.Controls[0].Name.ToString();
+            }
         }
     }
 }
