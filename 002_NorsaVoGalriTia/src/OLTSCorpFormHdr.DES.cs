@@ -547,7 +547,7 @@ public partial class OLTSCorpFormHdr : NorriLor
                                 }
                                 else
                                 {
-                                    stringval += strformlist + "#";
+                                    stringval += BraneNo.FixText(strformlist) + "#";
                                 }
                             }
                         }
