@@ -203,9 +203,10 @@ namespace NorsaVo.GalriTia
                 mblnIsExceptionThrown = true;
                 draveLia objfrmSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 objfrmSendErrReport.ShowDialog();
-                // After the report dialog closes, the hosting form is disposed. The calls below
-                // the catch still run against this control.
+                // After the report dialog closes, the hosting form is disposed and the method
+                // returns, so the calls below the catch do not run against this control.
                 this.ParentForm.Dispose();
+                return;
 
             }
             // These steps run after the try block whether the load worked or not. They make the
