@@ -23,6 +23,8 @@ namespace NorsaVo.GalriTia
             {
                 if ((strCheckName == "ALL") || (strCheckName == "cboTaxBeginYear"))
                 {
+                    cboTaxBeginYear.Appearance.BackColor = System.Drawing.Color.White;
+                    errproGeneralInfo.SetError(cboTaxBeginYear, "");
                     // Index -1 means nothing is selected, and index 0 is treated as the empty
                     // first entry. Both count as missing, here and in every combo check below.
                     if ((cboTaxBeginYear.SelectedIndex == -1) || (cboTaxBeginYear.SelectedIndex == 0))
@@ -1293,6 +1295,7 @@ namespace NorsaVo.GalriTia
                 {
                     ResetAllErrProMsgs();
                 }
+                Objfrmmessages.Dispose();
             }
 
         }
