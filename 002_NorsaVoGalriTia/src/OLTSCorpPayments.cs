@@ -98,7 +98,7 @@ namespace NorsaVo.GalriTia
                 DateTime datToday = DateTime.Today;
                 string[] strCorpDueDate = NorsaVo.TalviRel.OLTBIZCommonFunctions.fnGetCorpDueDate(mdblElrevanOwe);
                 mintPmtdays = Convert.ToInt16(strCorpDueDate[0]);
-                if (mintPmtdays < 0)
+                if (mintPmtdays <= 0)
                 {
                     cboEwmonth.Enabled = false;
                     cboEwday.Enabled = false;
@@ -261,7 +261,7 @@ namespace NorsaVo.GalriTia
             {
                 draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 frmObj.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
             BraneNo.changeApprIfScracthPad("FEDERAL", "scorp_tax_refund_owe", "scorp_efw_amount", "1001", this.txtEfwAmount);
