@@ -303,6 +303,7 @@ namespace NorsaVo.GalriTia
                 // This disposes the whole parent form that hosts this control, not only this
                 // control.
                 this.ParentForm.Dispose();
+                return;
             }
             // Override appearance applies only to the three interest expense fields and the two
             // single-column meals fields. Each call names the table, the column and the text box
