@@ -66,6 +66,7 @@ namespace NorsaVo.GalriTia
                 string strMsg = "You have not filed " + sndr.Text.Trim() + ". So you can not view";
                 talsaNorNew frmWarn = new talsaNorNew("Warning", strMsg.Trim(), 1);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
             }
         }
 
@@ -85,6 +86,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmChangeText.Dispose();
             }
         }
 
@@ -103,6 +105,7 @@ namespace NorsaVo.GalriTia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmChangeText.Dispose();
             }
         }
     }
