@@ -192,7 +192,7 @@ namespace NorsaVo.GalriTia
             this.txtUnearnedDeferRevenColB.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtUnearnedDeferRevenColB.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtUnearnedDeferRevenColB.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.NumericFloat;
-            this.txtUnearnedDeferRevenColB.InputMask = "{double:11.2}";
+            this.txtUnearnedDeferRevenColB.InputMask = "{double:-11.2}";
             this.txtUnearnedDeferRevenColB.Location = new System.Drawing.Point(354, 685);
             this.txtUnearnedDeferRevenColB.Margin = new System.Windows.Forms.Padding(0);
             appearance321.BorderColor = System.Drawing.Color.FromArgb(103, 113, 156);
