@@ -134,8 +134,8 @@ namespace NorsaVo.GalriTia
             cmdSave.Click += new System.EventHandler(cmdSave_Click);
             pnlOuter.Controls.Add(cmdSave);
             fnShowNameEin();
-            // The grid is filled before the stored values are loaded. Filling it moves the combo's
-            // value, and LoadStoredValues then sets it for the current record.
+            // The grid is filled before the stored values are loaded. Filling it leaves the combo's
+            // value as it was, and LoadStoredValues then sets it for the current record.
             ReloadDistributionsPropInfo();
             LoadStoredValues("");
             Button cmdEscape = objJALVOTIXFedContextMenu.GenerateEscapeButton();
@@ -176,15 +176,15 @@ namespace NorsaVo.GalriTia
                 {
 
                     strEIN = dtCashDistriSchk1Id.Rows[intRow]["f1120_share_in"].ToString();
-                    if (strEinInd == "1")
+                    if (strEinInd == "1" && strEIN.Length >= 5)
                     {
                         // Indicator "1" formats the number as nnn-nn-nnnn, so "123456789" becomes
                         // "123-45-6789". Indicator "2" formats it as nn-nnnnnnn, so "123456789"
-                        // becomes "12-3456789". A stored number shorter than these widths makes
-                        // Substring throw.
+                        // becomes "12-3456789". A stored number shorter than these widths is
+                        // shown as stored.
                         strEIN = strEIN.Substring(0, 3) + "-" + strEIN.Substring(3, 2) + "-" + strEIN.Substring(5);
                     }
-                    else if (strEinInd == "2")
+                    else if (strEinInd == "2" && strEIN.Length >= 9)
                     {
                         strEIN = strEIN.Substring(0, 2) + "-" + strEIN.Substring(2, 7);
                     }
@@ -337,6 +337,9 @@ namespace NorsaVo.GalriTia
         {
             DataTable dtDistribInfo = new DataTable();
             BraneNo.gstrRegionName = "JALVOTIXReload";
+            object objCboValue = cboCashDistriSchk1Id.Value;
+            string strSavedName = txtCashDistriName.Text;
+            string strSavedEin = txtCashDistriEin.Text;
             try
             {
                 dgvlDistributionsInfo.Rows.Clear();
@@ -358,6 +361,9 @@ namespace NorsaVo.GalriTia
 					dtDistribInfo.Rows[intRow]["cash_distri_infoID"].ToString() };
                     dgvlDistributionsInfo.Rows.Add(row);
                 }
+                cboCashDistriSchk1Id.Value = objCboValue;
+                txtCashDistriName.Text = strSavedName;
+                txtCashDistriEin.Text = strSavedEin;
             }
             catch (Exception err)
             {
@@ -534,9 +540,8 @@ namespace NorsaVo.GalriTia
                         txtCashDistriEin.Text = dtDistriProp.Rows[0]["cash_distri_ein"].ToString();
                         txtCashDistriMarkSecur.Text = BraneNo.InputFieldFmtAmount(dtDistriProp.Rows[0]["cash_distri_mark_secur"].ToString());
                     }
-                    // Passes the shareholder id, not the record id, as the parent key for the
-                    // scratchpad lookup.
-                    BraneNo.changeApprIfScracthPad("FEDERAL", "cash_distri_info", "cash_distri_mark_secur", mstrParentSchK1Id.ToString(), txtCashDistriMarkSecur);
+                    // Passes the record id as the parent key for the scratchpad lookup.
+                    BraneNo.changeApprIfScracthPad("FEDERAL", "cash_distri_info", "cash_distri_mark_secur", mintRecordID.ToString(), txtCashDistriMarkSecur);
                 }
                 else if (strind == "0")
                 {
