@@ -380,7 +380,10 @@ namespace NorsaVo.GalriTia
 			{
                 draveLia frmSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				frmSndErrRpt.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 			CalculateTotalAmount();
             isfrmUserInputMode = true;
@@ -483,6 +486,7 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia frmSndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSndErrRpt.ShowDialog();
+                    mblnErrFlag = true;
                     this.ParentForm.Dispose();
                 }
                 isfrmUserInputMode = false;
