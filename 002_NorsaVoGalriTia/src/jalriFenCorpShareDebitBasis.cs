@@ -421,9 +421,10 @@ namespace NorsaVo.GalriTia
         //* ***************************************************************
         private void cmdCancel_Click(object sender, EventArgs e)
             {
-            // Cancel only hides the panel and clears the input flags. Nothing is written, and the
-            // open record stays as it was.
+            // Cancel hides the panel, clears the input flags and ends the open action. Nothing is
+            // written, and the open record stays as it was.
             TalviRel.jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
+            mstrAction = "";
             BraneNo.gblnfrmUserInputErrFlag = false;
             this.gbxCorpMulamtText.Visible = false;
             this.Controls["cmdElrevanTextAdd"].Enabled = true;
