@@ -300,6 +300,11 @@ namespace NorsaVo.GalriTia
                         strUpdateQry = strUpdateQry + ",f2553_sharehold_zip='" + this.txtF2553ShareholdZip.Text.Trim() + "'";
                         strUpdateQry = strUpdateQry + ",f2553_sharehold_zipext='" + this.txtF2553ShareholdZipext.Text.Trim() + "'";
                     }
+                    else
+                    {
+                        strUpdateQry += ",f2553_sharehold_zip=''";
+                        strUpdateQry += ",f2553_sharehold_zipext=''";
+                    }
                     strUpdateQry = strUpdateQry + ",f2553_LLC_ind='" + rdoF2553LlcInd.Value + "'";
                     strUpdateQry = strUpdateQry + ",f2553_sh_ssn_no='" + this.txtF2553ShSsnNo.Text.Trim() + "'";
                     strUpdateQry = strUpdateQry + ",f2553_sharehold_mon='" + this.cboF2553ShareholdMon.Text.ToString() + "'";
@@ -326,6 +331,7 @@ namespace NorsaVo.GalriTia
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia _frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFilename, ex.Message.ToString());
                     _frm.ShowDialog();
                     this.ParentForm.Dispose();
