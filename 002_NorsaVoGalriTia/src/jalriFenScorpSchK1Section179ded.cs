@@ -149,9 +149,12 @@ namespace NorsaVo.GalriTia
             {
                 draveLia jalvotixObjSendMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 jalvotixObjSendMsg.ShowDialog();
-                // If loading fails, the error is reported and the parent form is disposed rather
-                // than showing a partly filled grid.
-                ParentForm.Dispose();
+                // If loading fails, the error is reported and the parent form, when there is one,
+                // is disposed rather than showing a partly filled grid.
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
 
@@ -344,14 +347,21 @@ namespace NorsaVo.GalriTia
             // There are four slots, but only the first three (month, day, year) are ever filled.
             string[] date = new string[4];
 
-            // Only a 10-character value containing a slash is split. Otherwise the returned array
-            // keeps its null entries, which is why callers test each part for both null and "".
+            // Only a 10-character value containing a slash, or an 8-character MMDDYYYY value
+            // without slashes, is split. Otherwise the returned array keeps its null entries,
+            // which is why callers test each part for both null and "".
             if (strDateAcquiredSold.Contains("/") && strDateAcquiredSold.Length == 10)
             {
                 string[] tempDate = strDateAcquiredSold.Split('/');
                 date[0] = tempDate[0];
                 date[1] = tempDate[1];
                 date[2] = tempDate[2];
+            }
+            else if (strDateAcquiredSold.Length == 8 && !strDateAcquiredSold.Contains("/"))
+            {
+                date[0] = strDateAcquiredSold.Substring(0, 2);
+                date[1] = strDateAcquiredSold.Substring(2, 2);
+                date[2] = strDateAcquiredSold.Substring(4, 4);
             }
             return date;
         }
@@ -408,6 +418,11 @@ namespace NorsaVo.GalriTia
                             dt.Rows.Add(new object[] { "Please enter a valid date in 'Section 179 Deduction' Line " + (i + 1).ToString() + " Date Acquired column.", "NC" });
                         }
                     }
+                    else
+                    {
+                        mblnErrFlag = true;
+                        dt.Rows.Add(new object[] { "Please enter a valid date in 'Section 179 Deduction' Line " + (i + 1).ToString() + " Date Acquired column.", "NC" });
+                    }
 
                 }
 
@@ -440,6 +455,11 @@ namespace NorsaVo.GalriTia
                             mblnErrFlag = true;
                             dt.Rows.Add(new object[] { "Please enter a valid date in 'Section 179 Deduction' Line " + (i + 1).ToString() + " Date Sold column.", "NC" });
                         }
+                    }
+                    else
+                    {
+                        mblnErrFlag = true;
+                        dt.Rows.Add(new object[] { "Please enter a valid date in 'Section 179 Deduction' Line " + (i + 1).ToString() + " Date Sold column.", "NC" });
                     }
 
                 }
