@@ -108,6 +108,7 @@ namespace NorsaVo.GalriTia
                 draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 odraveLia.ShowDialog();
                 this.ParentForm.Dispose();
+                return;
             }
             //#Patch Begin:Scratchpad Colors
             BraneNo.changeApprIfScracthPad("FEDERAL", "k1_f1120s_wksh", "k1_stock_basis_beg", XMLWorkSheetIDScHkOneFed, this.txtK1StockBasis);
@@ -252,6 +253,7 @@ namespace NorsaVo.GalriTia
                 {
                     draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
+                    mblnErrFlag = true;
                     this.ParentForm.Dispose();
                 }
                 jalriFenPreDefWindowsClass.isfrmUserInputMode = false;
