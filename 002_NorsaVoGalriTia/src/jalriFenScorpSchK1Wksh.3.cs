@@ -52,6 +52,7 @@ namespace NorsaVo.GalriTia
 							//Message Prompt
 							talsaNorNew objFrmWarn = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",2);
 							objFrmWarn.ShowDialog();
+							objFrmWarn.Dispose();
 							// The dialog reports its answer through a shared global flag, so this
 							// must be read right after ShowDialog returns.
 							if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) //'Yes' chosen
