@@ -399,6 +399,7 @@ namespace NorsaVo.GalriTia
 					VerifyAndSaveCustomerInfo();
 					LoadStoredValues();
 				}
+				formInstance.Dispose();
 			}
 		}
 
