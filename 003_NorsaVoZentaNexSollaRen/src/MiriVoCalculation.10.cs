@@ -761,7 +761,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     sqltxt += ",wv_non_bus_inc_ew_com='" + wv_non_bus_inc_ew_com.ToString() + "'";
                     sqltxt += ",wv_non_untry_inc_ew_com='" + wv_non_untry_inc_ew_com.ToString() + "'";
                     sqltxt += ",wv_inc_sub_appor_com='" + wv_inc_sub_appor_com.ToString() + "'";
-                    sqltxt += ",wv_grp_inc_sub_appor_com='" + wv_grp_inc_sub_appor_com.ToString() + "'";
+                    sqltxt += ",wv_grp_inc_sub_appor_com='" + (wv_entity_type == "M" ? wv_grp_inc_sub_appor_com_m : wv_entity_type == "F" ? wv_grp_inc_sub_appor_com_f : wv_grp_inc_sub_appor_com).ToString() + "'";
 
                     sqltxt += " where wv_ccorp_sch_ub_elmiID='" + str_grp_id_elmn.ToString() + "'";
 
