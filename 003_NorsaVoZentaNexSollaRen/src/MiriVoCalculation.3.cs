@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             updateQuery.Append(",ew_date=" + "''");
             updateQuery.Append(",ew_month=" + "''");
             updateQuery.Append(",ew_year=" + "''");
-            if (wv_cnf120_refund > 0 && wv_cnf120_routing_nbr.Length > 0)
+            if (wv_cnf120_refund > 0 && wv_cnf120_bankinfo_ind == 1 && wv_cnf120_routing_nbr.Length > 0)
                 updateQuery.Append(",DPorDD_ind='DD'");
             else if (wv_cnf120_net_tax_due > 0)
                 updateQuery.Append(",DPorDD_ind='DP'");
