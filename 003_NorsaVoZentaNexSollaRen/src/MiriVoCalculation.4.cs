@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 wv_cnf120_pay_pre_refcrd = 0;
                 //delete word padding field on delete screen.
-                BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_scorp_spf_100", "wv_cnf120_pay_pre_refcrd", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_ccorp_cnf_120", "wv_cnf120_pay_pre_refcrd", "1001");
             }
             // Total due is the net tax plus penalty plus that earlier payment. Interest and
             // additional tax are added only later, to the net tax due.
