@@ -234,11 +234,11 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_ag1pt_remain_taxliab = BraneNo.JALVOTIXRound(wv_ag1pt_agi_inc - wv_ag1pt_crd_fwd_preyr);
                 wv_ag1pt_maxi_crd_apply = 2500 - wv_ag1pt_crd_fwd_preyr; if (wv_ag1pt_maxi_crd_apply < 0) wv_ag1pt_maxi_crd_apply = 0;
                 double a9 = BraneNo.JALVOTIXRound(Math.Min(wv_ag1pt_remain_taxliab, wv_ag1pt_maxi_crd_apply));
-                // The current-year credit here is limited against wv_ag1_pasthr_avai_crd, and line
+                // The current-year credit here is limited against wv_ag1_pasthr_avail_crd, and line
                 // 194 measures the excess from that same figure.
-                wv_ag1pt_curr_yrcrd_appli = BraneNo.JALVOTIXRound(Math.Min(a9, wv_ag1_pasthr_avai_crd));
+                wv_ag1pt_curr_yrcrd_appli = BraneNo.JALVOTIXRound(Math.Min(a9, wv_ag1_pasthr_avail_crd));
                 wv_ag1pt_tot_crd_tsyr = BraneNo.JALVOTIXRound(wv_ag1pt_crd_fwd_preyr + wv_ag1pt_curr_yrcrd_appli);
-                wv_ag1pt_excecrd_cuyr_cor = BraneNo.JALVOTIXRound(wv_ag1_pasthr_avai_crd - wv_ag1pt_curr_yrcrd_appli);
+                wv_ag1pt_excecrd_cuyr_cor = BraneNo.JALVOTIXRound(wv_ag1_pasthr_avail_crd - wv_ag1pt_curr_yrcrd_appli);
                 wv_ag1pt_exces_avail_yr4 = BraneNo.JALVOTIXRound(wv_ag1pt_exces_cfwd_ayr4 - wv_ag1pt_exces_use_tsyr4);
                 wv_ag1pt_exces_avail_yr3 = BraneNo.JALVOTIXRound(wv_ag1pt_exces_cfwd_ayr3 - wv_ag1pt_exces_use_tsyr3);
                 wv_ag1pt_exces_avail_yr2 = BraneNo.JALVOTIXRound(wv_ag1pt_exces_cfwd_ayr2 - wv_ag1pt_exces_use_tsyr2);
