@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
+                frmSendError.Dispose();
             }
         }
 
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.SollaRen
         {
             // The usage total is reset on each call because the loop below adds to it.
             wv_schNOL_elrevan_used_cyrtot = 0;
+            wv_schNOL_elrevan_unused_tot = 0;
 
             strSqlQuery = "select wv_ccorp_scheduleNOLID,wv_schNOL_NOL_elrevan,wv_schNOL_elrevan_carry_back,wv_schNOL_elrevan_carry_fwd,wv_schNOL_elrevan_used_curryr,wv_schNOL_elrevan_rem_pr_yr";
             strSqlQuery += ",wv_schNOL_elrevan_used_cyrtot from wv_ccorp_scheduleNOL";
@@ -314,6 +316,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
                 if (wv_schNOL_unused_NOL < 0)
                     wv_schNOL_unused_NOL = 0;
+                wv_schNOL_elrevan_unused_tot += wv_schNOL_unused_NOL;
 
                 BraneNo.gstrRegionName = "SOLVELIOCalSchNOLUpd";
                 try
@@ -332,9 +335,9 @@ namespace NorsaVo.ZentaNex.SollaRen
                 }
             }
 
-            // This takes the unused balance from the last row processed. With no rows, it takes
-            // whatever value the field already held.
-            wv_schNOL_elrevan_unused_tot = BraneNo.JALVOTIXRound(wv_schNOL_unused_NOL);
+            // This is the sum of the unused balances of all rows processed. With no rows, it is
+            // zero.
+            wv_schNOL_elrevan_unused_tot = BraneNo.JALVOTIXRound(wv_schNOL_elrevan_unused_tot);
             BraneNo.gstrRegionName = "SOLVELIOCalSchNOLUpd";
             try
             {
