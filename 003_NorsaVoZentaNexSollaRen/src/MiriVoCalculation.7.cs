@@ -56,6 +56,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                         wv_120tc_col2_ATTC = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col2_ATTC"].ToString());
                         wv_120tc_col1_manufactur = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col1_manufactur"].ToString());
                         wv_120tc_col2_manufactur = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col2_manufactur"].ToString());
+                        wv_120tc_col1_alt_fuel = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col1_alt_fuel"].ToString());
+                        wv_120tc_col2_alt_fuel = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col2_alt_fuel"].ToString());
                         wv_120tc_col1_inno_mst_cdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col1_inno_mst_cdt"].ToString());
                         wv_120tc_col2_inno_mst_cdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col2_inno_mst_cdt"].ToString());
                         wv_120tc_col1_ffbt_cdt = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col1_ffbt_cdt"].ToString());
@@ -89,12 +91,12 @@ namespace NorsaVo.ZentaNex.SollaRen
                         wv_120tc_col2_bld_prop = BraneNo.FormatAmount(dtResData.Rows[0]["wv_120tc_col2_bld_prop"].ToString());
                     }
                     //Calculate wv_120tc_col1_tot wv_120tc_col2_tot
-                    wv_120tc_col1_tot = BraneNo.JALVOTIXRound(wv_120tc_col1_EOTC + wv_120tc_col1_MITC + wv_120tc_col1_RBIC + wv_120tc_col1_RBICA + wv_120tc_col1_NIPA + wv_120tc_col1_AG1 + wv_120tc_col1_schL + wv_120tc_col1_schJ + wv_120tc_col1_ATTC + wv_120tc_col1_manufactur + wv_120tc_col1_inno_mst_cdt + wv_120tc_col1_ffbt_cdt + wv_120tc_col1_pmsb_cdt + wv_schk1_col1_ngmi_cdt + wv_120tc_col1_nat_gasliq + wv_120tc_col1_donat_vehi + wv_120tc_col1_saam_crd + wv_120tc_col1_high_tech + wv_120tc_col1_jump_sav + wv_120tc_col1_cap_invest + wv_120tc_col1_oper_cost + wv_120tc_col1_indus_adv + wv_120tc_col1_flm_inv + wv_120tc_col1_bld_prop);
+                    wv_120tc_col1_tot = BraneNo.JALVOTIXRound(wv_120tc_col1_EOTC + wv_120tc_col1_MITC + wv_120tc_col1_RBIC + wv_120tc_col1_RBICA + wv_120tc_col1_NIPA + wv_120tc_col1_AG1 + wv_120tc_col1_schL + wv_120tc_col1_schJ + wv_120tc_col1_ATTC + wv_120tc_col1_manufactur + wv_120tc_col1_inno_mst_cdt + wv_120tc_col1_ffbt_cdt + wv_120tc_col1_pmsb_cdt + wv_schk1_col1_ngmi_cdt + wv_120tc_col1_nat_gasliq + wv_120tc_col1_donat_vehi + wv_120tc_col1_saam_crd + wv_120tc_col1_high_tech + wv_120tc_col1_jump_sav + wv_120tc_col1_cap_invest + wv_120tc_col1_oper_cost + wv_120tc_col1_indus_adv + wv_120tc_col1_flm_inv + wv_120tc_col1_bld_prop + wv_120tc_col1_alt_fuel);
                     // The zero floor is applied after rounding, so negative amounts can reduce the
                     // total but never take it below 0. For example, 500 + (-800) gives -300, which
                     // is stored as 0.
                     if (wv_120tc_col1_tot < 0) wv_120tc_col1_tot = 0;
-                    wv_120tc_col2_tot = BraneNo.JALVOTIXRound(wv_120tc_col2_EOTC + wv_120tc_col2_MITC + wv_120tc_col2_RBIC + wv_120tc_col2_RBICA + wv_120tc_col2_NIPA + wv_120tc_col2_AG1 + wv_120tc_col2_schL + wv_120tc_col2_schJ + wv_120tc_col2_ATTC + wv_120tc_col2_manufactur + wv_120tc_col2_inno_mst_cdt + wv_120tc_col2_ffbt_cdt + wv_120tc_col2_pmsb_cdt + wv_120tc_col2_ngmi_cdt + wv_120tc_col2_nat_gasliq + wv_120tc_col2_donat_vehi + wv_120tc_col2_saam_crd + wv_120tc_col2_high_tech + wv_120tc_col2_jump_sav + wv_120tc_col2_cap_invest + wv_120tc_col2_oper_cost + wv_120tc_col2_indus_adv + wv_120tc_col2_flm_inv + wv_120tc_col2_bld_prop);
+                    wv_120tc_col2_tot = BraneNo.JALVOTIXRound(wv_120tc_col2_EOTC + wv_120tc_col2_MITC + wv_120tc_col2_RBIC + wv_120tc_col2_RBICA + wv_120tc_col2_NIPA + wv_120tc_col2_AG1 + wv_120tc_col2_schL + wv_120tc_col2_schJ + wv_120tc_col2_ATTC + wv_120tc_col2_manufactur + wv_120tc_col2_inno_mst_cdt + wv_120tc_col2_ffbt_cdt + wv_120tc_col2_pmsb_cdt + wv_120tc_col2_ngmi_cdt + wv_120tc_col2_nat_gasliq + wv_120tc_col2_donat_vehi + wv_120tc_col2_saam_crd + wv_120tc_col2_high_tech + wv_120tc_col2_jump_sav + wv_120tc_col2_cap_invest + wv_120tc_col2_oper_cost + wv_120tc_col2_indus_adv + wv_120tc_col2_flm_inv + wv_120tc_col2_bld_prop + wv_120tc_col2_alt_fuel);
                     // Column 2 is floored on its own, so a negative column 2 does not affect
                     // column 1.
                     if (wv_120tc_col2_tot < 0) wv_120tc_col2_tot = 0;
