@@ -8,7 +8,7 @@ namespace NorsaVo.ZentaNex.SollaRen
         /// <summary>
         /// Fills the apportionment schedule in three stages: load the stored figures, recompute the
         /// derived amounts in memory, then write them back. Each stage's errors are reported in a
-        /// dialog and do not stop the next stage, so a failed load still leads to a save.
+        /// dialog, and a failed load ends the method without calculating or saving.
         /// </summary>
         private void CalcWVCNF120APT()
         {
@@ -102,6 +102,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // A form shown with ShowDialog is not disposed when it closes, so it is disposed
                 // here by hand.
                 MyErrorReport.Dispose();
+                return;
             }
 
             // The five all-location gross amounts loaded above are replaced by gross_rent,
