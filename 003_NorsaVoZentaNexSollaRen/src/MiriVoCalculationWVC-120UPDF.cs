@@ -450,14 +450,14 @@ namespace NorsaVo.ZentaNex.SollaRen
                 if (wv_colA_noofdays_4thqtr < 0) wv_colA_noofdays_4thqtr = 0;
 
                 //under pay 1st qtr
-                wv_colA_underpay_1stqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_1stqtr, 365) * .08);
+                wv_colA_underpay_1stqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_1stqtr, 365) * .095);
 
                 //under pay 2nd qtr
-                wv_colA_underpay_2ndqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_2ndqtr, 365) * .08);
+                wv_colA_underpay_2ndqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_2ndqtr, 365) * .095);
                 //under pay 3rd qtr
-                wv_colA_underpay_3rdqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_3rdqtr, 365) * .08);
+                wv_colA_underpay_3rdqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_3rdqtr, 365) * .095);
                 //under pay 4th qtr
-                wv_colA_underpay_4thqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_4thqtr, 365) * .08);
+                wv_colA_underpay_4thqtr = BraneNo.JALVOTIXRound(wv_spf100U_colA_underpay * Divide(wv_colA_noofdays_4thqtr, 365) * .095);
                 // Each quarter's interest is rounded before summing, so the total can differ from
                 // rounding the unrounded sum.
                 wv_colA_underpay_total = BraneNo.JALVOTIXRound(wv_colA_underpay_1stqtr + wv_colA_underpay_2ndqtr + wv_colA_underpay_3rdqtr + wv_colA_underpay_4thqtr);
