@@ -172,8 +172,9 @@ namespace NorsaVo.ZentaNex.SollaRen
                         String wv_cw_detl_infoIDs = "";
                         int li_ResRowcnt = 0;
                         int li_ResRowCount = 1;
-                        // Splits the UB summary records into pages of 20 IDs. Each page's ParentID
-                        // is a prefix followed by ":id" for each record on that page. The prefix
+                        // Splits the UB summary records into pages of 21 IDs, the members a PDF page
+                        // holds. Each page's ParentID is a prefix followed by ":id" for each record
+                        // on that page. The prefix
                         // is set only when a page starts, so it comes from the index of that
                         // page's first record.
                         for (int li_cnt = 0; li_cnt < lidx2; li_cnt++)
@@ -187,8 +188,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                             li_ResRowcnt = li_ResRowcnt + 1;
                             // A full page is written out and the buffer is cleared. The check
                             // after the loop then adds only a partial last page, so an exact
-                            // multiple of 20 records produces no empty page.
-                            if (li_ResRowcnt == 20)
+                            // multiple of 21 records produces no empty page.
+                            if (li_ResRowcnt == 21)
                             {
                                 mdtFiledForms.Rows.Add("WV Sch UB-" + li_ResRowCount, "WVSCHUB", "wv_cnf_120_sch_ub_cr.pdf", "0", "" + wv_cw_detl_infoIDs + "", "", "", "");
                                 li_ResRowcnt = 0;
