@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_schj_tot_crd = BraneNo.FormatDouble(dtResData.Rows[0]["wv_schj_tot_crd"].ToString());
             }
 
-            // If opening the template page fails, the message is shown and the method carries on
-            // drawing and closing the document.
+            // If opening the template page fails, the message is shown and the method returns
+            // without drawing or listing the document.
             try
             {
                 // Page 1 of the template opened through mintPDFpdi is the page the schedule is
@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHJ" + ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after the template page is open and before any text is placed, so
