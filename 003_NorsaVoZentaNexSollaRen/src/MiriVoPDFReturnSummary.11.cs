@@ -75,6 +75,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception excep)
             {
                 MessageBox.Show("ShowWVSCHRBIC" + excep.Message);
+                return;
             }
             // FormatPDFPage runs after the import and before any text is written, so every later
             // coordinate lands on the page it sets up.
@@ -249,6 +250,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception excep)
             {
                 MessageBox.Show("ShowWVSCHRBICA" + excep.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -407,6 +409,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception excep)
             {
                 MessageBox.Show("ShowWVSCHNIPA" + excep.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -477,6 +480,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception excep)
             {
                 MessageBox.Show("ShowWVSCHNIPA" + excep.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
 
