@@ -121,9 +121,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             if (wv_attc_totcrd_recv > 0)
             {
                 // Although the name says x, this is the y baseline of the first entity row. Each
-                // row steps down 18 points, for example 458, 440, 422. No row limit is applied, so
-                // a long list keeps moving down the page toward the summary lines from y 400
-                // downward.
+                // row steps down 18 points, for example 458, 440, 422. Rows stop before they would
+                // reach the summary lines from y 400 downward.
                 int intrealx = 458;
                 DataTable dttemp = new DataTable();
                 strSqlQuery = "";
@@ -134,6 +133,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 {
                     for (int i = 0; i < dttemp.Rows.Count; i++)
                     {
+                        if (intrealx - 2 < 400 + 13)
+                            break;
                         wv_attcrd_name_entity = dttemp.Rows[i]["wv_attcrd_name_entity"].ToString();
                         wv_attcrd_idnum_entity = dttemp.Rows[i]["wv_attcrd_idnum_entity"].ToString();
                         wv_attcrd_amtcrd_recv = BraneNo.FormatAmount(dttemp.Rows[i]["wv_attcrd_amtcrd_recv"].ToString());
