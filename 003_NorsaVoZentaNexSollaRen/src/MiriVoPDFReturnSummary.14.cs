@@ -603,6 +603,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             // last. PDFlib needs the imported page until the current page is finished.
             objPDF.end_page();
             objPDF.close_pdi_page(intPdfPdiPageno);
+            objPDF.close_pdi(intPdfPdiRptno);
             objPDF.close();
             // Each entry in the form list is a display name and a file path joined by '#'.
             mstrcolStForms.Add("WV-Work Pad#" + wv_workpad_output_path);
