@@ -56,8 +56,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mstrOriPDFName += "wv_ccorp_120es.pdf";
                     mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "wv_ccorp_120es_pg1.pdf";
                     CreatePDF();
-                    // If the page cannot be opened, a message is shown and filling carries on with
-                    // the previous page handle.
+                    // If the page cannot be opened, a message is shown and no voucher is produced.
                     try
                     {
                         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -65,6 +64,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
 
                     //Page 2 of 4
@@ -152,6 +153,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
@@ -190,6 +192,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
 
                     //Page 4 of 4
@@ -234,6 +237,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowIDCORPBANKINFO-" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -298,6 +302,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV120V" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -503,8 +508,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     }
                 }
                 // A STATEWKSH key adds statements even when the condition above was false. If both
-                // conditions hold, the statements are listed twice.
-                if (strPdfKey.Trim().ToUpper() == "STATEWKSH" && mstrcolStStmts.Count > 0)
+                // conditions hold, the statements are listed once.
+                else if (strPdfKey.Trim().ToUpper() == "STATEWKSH" && mstrcolStStmts.Count > 0)
                 {
                     for (int i = 0; i < mstrcolStStmts.Count; i++)
                     {
@@ -549,6 +554,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             mobjPDF.end_page();
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
+                        mobjPDF.close_pdi(mintPDFpdi);
                     }
                     mobjPDF.close();
                     // The collection is replaced by a single entry for the merged file, which
