@@ -408,13 +408,21 @@ namespace NorsaVo.ZentaNex.SollaRen
             // Single quotes are doubled because the master ID is concatenated into SQL text. A
             // null ID becomes an empty string so Replace cannot throw.
             string strMasterID = (BraneNo.gstrPROMasterID ?? "").Replace("'", "''");
-            if (BraneNo.gstrSoftwareModeInd == "SQL")
+            try
             {
-                dtResData = objdb.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + strMasterID + "'");
+                if (BraneNo.gstrSoftwareModeInd == "SQL")
+                {
+                    dtResData = objdb.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + strMasterID + "'");
+                }
+                else
+                {
+                    dtResData = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                }
             }
-            else
+            catch { }
+            finally
             {
-                dtResData = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+                XMLConnect.gstrFileName = strTempFilName;
             }
             if (dtResData.Rows.Count > 0)
             {
@@ -503,8 +511,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 }
 
             }
-            // The connection is closed on every path except an exception from the first query,
-            // which is not caught here.
+            // The connection is closed on every path. A failed setup query leaves no rows, so no
+            // signature is printed.
             objdb.ForceDBClose();
             return strSignFile;
         }
