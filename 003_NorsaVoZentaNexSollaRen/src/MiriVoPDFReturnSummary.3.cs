@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             try
             {
                 // Imports page 1 of the template opened by CreatePDF. PDI page numbers start at 1.
-                // A failure is only reported and drawing continues.
+                // A failure is reported and the form is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // The message text names WV100APT although this method draws 120APT. The same text
                 // appears in both catch blocks.
                 System.Windows.Forms.MessageBox.Show("ShowWV100APT" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -328,6 +329,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWV100APT" + e.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
@@ -345,18 +348,21 @@ namespace NorsaVo.ZentaNex.SollaRen
             // F6 always gives six decimals, so a factor of 0.25 prints as "0.250000". The
             // conversion uses the current culture, so the stored text must follow that culture's
             // decimal separator.
-            wv_show_per(Convert.ToDouble(strAppFactor).ToString("F6"), 467, 568, "NOZERO");
+            if (strAppFactor != "")
+                wv_show_per(Convert.ToDouble(strAppFactor).ToString("F6"), 467, 568, "NOZERO");
             // Mileage is centred in a wider 175-point box rather than right-aligned.
             mobjPDF.show_boxed(strWVVehMile, 220, 445, 175, 13, "center", "");
             mobjPDF.show_boxed(strAllVehMile, 350, 445, 175, 13, "center", "");
             // Same six-decimal form as the apportionment factor, placed 120 points lower on the
             // page.
-            wv_show_per(Convert.ToDouble(strDecVehMile).ToString("F6"), 467, 448, "NOZERO");
+            if (strDecVehMile != "")
+                wv_show_per(Convert.ToDouble(strDecVehMile).ToString("F6"), 467, 448, "NOZERO");
             // Gross receipts boxes are narrower, at 95 points. The first spans 200 to 295.
             mobjPDF.show_boxed(strWVGrosRecpt, 200, 326, 95, 13, "right", "");
             mobjPDF.show_boxed(strAllGrosRecpt, 329, 326, 95, 13, "right", "");
             // Same six-decimal form, placed on the gross receipts line.
-            wv_show_per(Convert.ToDouble(strDecGrosRecpt).ToString("F6"), 467, 328, "NOZERO");
+            if (strDecGrosRecpt != "")
+                wv_show_per(Convert.ToDouble(strDecGrosRecpt).ToString("F6"), 467, 328, "NOZERO");
             // WV portion of the WV 120APT Form
             mobjPDF.end_page();
             // This is to close the page
