@@ -87,7 +87,12 @@ namespace NorsaVo.ZentaNex.SollaRen
             // Only the first page of the template is used, so every field on the form must fit on
             // page 1.
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception Ex) { MessageBox.Show("ShowWV120SchB-Pg1" + Ex.Message); }
+            catch (Exception Ex)
+            {
+                MessageBox.Show("ShowWV120SchB-Pg1" + Ex.Message);
+                mobjPDF.delete();
+                return;
+            }
             // FormatPDFPage runs after the template page is opened and before any text is drawn.
             FormatPDFPage();
 
@@ -182,7 +187,12 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             CreatePDF();
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception Ex) { MessageBox.Show("showWVSchedule1" + Ex.Message); }
+            catch (Exception Ex)
+            {
+                MessageBox.Show("showWVSchedule1" + Ex.Message);
+                mobjPDF.delete();
+                return;
+            }
             FormatPDFPage();
 
             // The schedules with a header use Times New Roman 10 instead of Schedule B's Courier
@@ -266,7 +276,12 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             CreatePDF();
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception Ex) { MessageBox.Show("showWVSchedule2" + Ex.Message); }
+            catch (Exception Ex)
+            {
+                MessageBox.Show("showWVSchedule2" + Ex.Message);
+                mobjPDF.delete();
+                return;
+            }
             FormatPDFPage();
 
             mstrPDFfontFace = "Times New Roman";
@@ -345,7 +360,12 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             CreatePDF();
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
-            catch (Exception Ex) { MessageBox.Show("showWVSchedule2" + Ex.Message); }
+            catch (Exception Ex)
+            {
+                MessageBox.Show("showWVSchedule2" + Ex.Message);
+                mobjPDF.delete();
+                return;
+            }
             FormatPDFPage();
 
             mstrPDFfontFace = "Times New Roman";
