@@ -199,13 +199,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             //start create page
             try
             {
-                // A failure to open the template page is only reported in a message box. The code
-                // then continues and writes to the page handle as it stands.
+                // A failure to open the template page is reported in a message box, and the
+                // schedule is not written.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("showWVScheduleK1C" + e.Message);
+                return;
             }
             FormatPDFPage();
             //set the font for this Page
@@ -319,6 +320,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception e)
             {
                 MessageBox.Show("showWVScheduleK1C" + e.Message);
+                return;
             }
             FormatPDFPage();
             //set the font for this Page
