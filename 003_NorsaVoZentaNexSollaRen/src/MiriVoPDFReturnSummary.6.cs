@@ -193,8 +193,8 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             try
             {
-                // If the template page cannot be opened, the message is shown and execution
-                // continues into FormatPDFPage and the drawing calls.
+                // If the template page cannot be opened, the message is shown, the output
+                // document is released unwritten and nothing is drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception LoadE)
@@ -202,6 +202,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // The method-name prefix in the message tells which schedule and page failed to
                 // load.
                 MessageBox.Show("showWVScheduleK1" + LoadE.Message);
+                mobjPDF.delete();
+                return;
             }
 
             FormatPDFPage();
@@ -303,6 +305,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception LERR)
             {
                 MessageBox.Show("showWVScheduleK1C" + LERR.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
@@ -454,8 +458,10 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             catch (Exception LoadE)
             {
-                // As on the K-1, a load failure is reported and drawing continues.
+                // As on the K-1, a load failure is reported and the document is released.
                 MessageBox.Show("ShowWVSchNRW2Pg1" + LoadE.Message);
+                mobjPDF.delete();
+                return;
             }
 
             FormatPDFPage();
