@@ -127,10 +127,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(wv_schNOL_elrevan_used_curryr, 560, yPos + 2, 80, 13, "right", "");
                     mobjPDF.show_boxed(wv_schNOL_unused_NOL, 643, yPos + 2, 80, 13, "right", "");
                     yPos = yPos - 24;
-                    // The loop leaves early once the row at index 14 has been drawn. On the first
-                    // page the loop bound of 14 already ends it before that index, so this check
-                    // only fires when startLoopidx is 14 or more.
-                    if (iterNoOfSt == 14)
+                    // The loop leaves once the 14th row of this page's slice has been drawn.
+                    if (iterNoOfSt == startLoopidx + 13)
                     {
                         break;
                     }
@@ -255,10 +253,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(tax, 330, yPos + 2, 80, 13, "right", "");
                     mobjPDF.show_boxed(credits, 450, yPos + 2, 80, 13, "right", "");
                     yPos = yPos - 24;
-                    // The loop leaves early once the row at index 21 has been drawn. On the first
-                    // page the bound of 21 ends it first, so this check only fires when
-                    // startLoopidx is 21 or more.
-                    if (iterNoOfSt == 21)
+                    // The loop leaves once the 21st row of this page's slice has been drawn.
+                    if (iterNoOfSt == startLoopidx + 20)
                     {
                         break;
                     }
@@ -286,10 +282,10 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 if (mstrcolMultipleID.Length > 0)
                 {
-                    // When a page is chosen, noOfActualPages1 stays 0, so the related-entity loop
-                    // below draws nothing.
+                    // When a page is chosen, the related-entity loop below runs once for that page.
                     noOfActualPages = BraneNo.FormatInt(mstrcolMultipleID[0]) + 1;
                     startIdx = BraneNo.FormatInt(mstrcolMultipleID[0]);
+                    noOfActualPages1 = noOfActualPages;
                 }
                 else
                 {
@@ -378,7 +374,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(wv_schC_prior_yr_ref_cdt, 326, yPos, 80, 13, "left", "");
                     mobjPDF.show_boxed(wv_schC_elrevan_payment, 487, yPos, 67, 13, "right", "");
                     yPos = yPos - 24;
-                    if (iterNoOfSt == 10)
+                    if (iterNoOfSt == startLoopidx + 9)
                     {
                         break;
                     }
