@@ -169,6 +169,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception e)
             {
                 MessageBox.Show("ShowWV120TC-Pg1" + e.Message);
+                mobjPDF.delete();
+                return;
             }
 
             // FormatPDFPage runs before any text is placed, so the drawn values sit on top of the
@@ -250,6 +252,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception e)
             {
                 MessageBox.Show("ShowWV120TC-Pg2" + e.Message);
+                mobjPDF.close();
+                return;
             }
 
             // Page setup and the font are applied again because the text state was reset when the
