@@ -230,13 +230,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             try
             {
                 // PDFlib numbers imported pages from 1, so 1 is the first page of the template. If
-                // the open fails, the message is shown and the method goes on with whatever handle
-                // mintPDFPage already holds.
+                // the open fails, the message is shown and the method stops without writing the
+                // schedule.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHAG1" + ex.Message);
+                return;
             }
 
 
@@ -345,6 +346,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHAG1" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -435,6 +437,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHAG1" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -541,6 +544,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHAG1" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
