@@ -54,11 +54,11 @@ namespace NorsaVo.ZentaNex.SollaRen
 				strQueryClause = "";
 				strQueryClause = "update wv_141_scha set";
 				strQueryClause = strQueryClause + " wv_141_benefid_num='" + dtResData.Rows[i]["f1041_ben_in"].ToString() + "'";
-				strQueryClause = strQueryClause + ",wv_141_scha_name='" + dtResData.Rows[i]["f1041_ben_busi_name"].ToString() + "'";
+				strQueryClause = strQueryClause + ",wv_141_scha_name='" + BraneNo.FixText(dtResData.Rows[i]["f1041_ben_busi_name"].ToString()) + "'";
 				strQueryClause = strQueryClause + ",wv_141_scha_perc='" + dtResData.Rows[i]["f1041_distr_percen"].ToString() + "'";
-				strQueryClause = strQueryClause + ",wv_141_scha_addr='" + dtResData.Rows[i]["f1041_ben_address"].ToString() + "'";
+				strQueryClause = strQueryClause + ",wv_141_scha_addr='" + BraneNo.FixText(dtResData.Rows[i]["f1041_ben_address"].ToString()) + "'";
 				strQueryClause = strQueryClause + ",wv_141_scha_st='" + dtResData.Rows[i]["f1041_ben_state"].ToString() + "'";
-				strQueryClause = strQueryClause + ",wv_141_scha_city='" + dtResData.Rows[i]["f1041_ben_city"].ToString() + "'";
+				strQueryClause = strQueryClause + ",wv_141_scha_city='" + BraneNo.FixText(dtResData.Rows[i]["f1041_ben_city"].ToString()) + "'";
 				strQueryClause = strQueryClause + ",wv_141_scha_zip='" + dtResData.Rows[i]["f1041_ben_zip"].ToString() + "'";
 				strQueryClause = strQueryClause + ",wv_141_scha_ssn='" + dtResData.Rows[i]["f1041_ben_in"].ToString() + "'";
 				if (dtResData.Rows[i]["aloc_state"].ToString() == "WV")
@@ -111,9 +111,9 @@ namespace NorsaVo.ZentaNex.SollaRen
 
 					strQueryClause = "update wv_1041_nrw4 set";
 					strQueryClause = strQueryClause + " wv_nrw4_nonres_idno='" + wv_141_scha_nonres_idno.ToString() + "'";
-					strQueryClause = strQueryClause + ",wv_nrw4_nonres_name='" + wv_141_scha_nonres_name.ToString() + "'";
-					strQueryClause = strQueryClause + ",wv_nrw4_nonres_addr='" + wv_141_scha_nonres_addr.ToString() + "'";
-					strQueryClause = strQueryClause + ",wv_nrw4_nonres_city='" + wv_141_scha_nonres_city.ToString() + "'";
+					strQueryClause = strQueryClause + ",wv_nrw4_nonres_name='" + BraneNo.FixText(wv_141_scha_nonres_name) + "'";
+					strQueryClause = strQueryClause + ",wv_nrw4_nonres_addr='" + BraneNo.FixText(wv_141_scha_nonres_addr) + "'";
+					strQueryClause = strQueryClause + ",wv_nrw4_nonres_city='" + BraneNo.FixText(wv_141_scha_nonres_city) + "'";
 					strQueryClause = strQueryClause + ",wv_nrw4_nonres_st='" + wv_141_scha_nonres_stat.ToString() + "'";
 					strQueryClause = strQueryClause + ",wv_nrw4_nonres_zip='" + wv_141_scha_nonres_zip.ToString() + "'";
 					strQueryClause = strQueryClause + ",wv_1041_nrw4_schdA_id='" + wv_141_schaID.ToString() + "'";
@@ -155,7 +155,6 @@ namespace NorsaVo.ZentaNex.SollaRen
 						wv_141_scha_inc = 0;
 						wv_141_scha_inc = BraneNo.JALVOTIXRound((wv_141_taxableincome * (Divide(wv_141_scha_perc, 100))));
 						wv_141_scha_withheld = 0;
-						wv_141_scha_withheld = BraneNo.JALVOTIXRound((wv_141_scha_inc * 0.0482));
 						wv_141_scha_inc_tot = wv_141_scha_inc_tot + BraneNo.JALVOTIXRound(wv_141_scha_inc);
 						wv_141_scha_withheld_tot = wv_141_scha_withheld_tot + BraneNo.JALVOTIXRound(wv_141_scha_withheld);
 					}
