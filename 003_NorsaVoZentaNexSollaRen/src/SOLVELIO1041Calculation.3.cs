@@ -258,6 +258,10 @@ namespace NorsaVo.ZentaNex.SollaRen
               wv_141_primarytax = BraneNo.JALVOTIXRound(CONSTAllTaxRateMin4 + (excess_elrevan * CONSTAllTaxRateExcess4));
           }
 
+          // Negative taxable income gives a negative product in the lowest band; floor it so a
+          // loss never yields a credit.
+          if (wv_141_primarytax < 0) wv_141_primarytax = 0;
+
           // With 2,000 as the quarter amount and a primary tax of 1,500, the minimum tax is 500.
           // If the primary tax is 2,500 the result is -500, which is floored to 0.
           wv_141_minimumtax = BraneNo.JALVOTIXRound(wv_141_25peramt - wv_141_primarytax);
