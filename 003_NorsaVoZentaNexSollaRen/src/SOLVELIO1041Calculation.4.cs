@@ -73,6 +73,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 				wv_141_military_cdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_military_cdt"].ToString());
 				wv_141_env_sollavik_equi_cdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_env_sollavik_equi_cdt"].ToString());
 				wv_141_appr_train_tax_cdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_appr_train_tax_cdt"].ToString());
+				wv_141_alt_fuel_tax_cdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_alt_fuel_tax_cdt"].ToString());
 				wv_141_farm_bank_taxcdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_farm_bank_taxcdt"].ToString());
 				wv_141_manu_inve_taxcdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_manu_inve_taxcdt"].ToString());
 				wv_141_post_coal_mine_cdt = NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["wv_141_post_coal_mine_cdt"].ToString());
