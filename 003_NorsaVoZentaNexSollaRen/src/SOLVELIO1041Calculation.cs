@@ -68,6 +68,10 @@ namespace NorsaVo.ZentaNex.SollaRen
 			{
 				wv_141_tax = 0.0;
 				wv_141_adjtaxdue = 0.0;
+				wv_141_tax_type_ind = 0;
+				wv_141_cdt_paid = 0.0;
+				wv_141_total_cdt = 0.0;
+				wv_141_cdtoth_st = 0.0;
 			}
 			else
 			{
@@ -218,7 +222,9 @@ namespace NorsaVo.ZentaNex.SollaRen
 
 			/*Previous Payments*/
 			wv_141_previ_pay = BraneNo.JALVOTIXRound(wv_141_refndable_tot_cdt + wv_141_inc_taxwh + wv_141_estpayments + wv_141_orig_paid_ret - wv_141_overpay_refund_elrevan); 
-			// When the two amounts are equal, neither branch assigns a value.
+			// When the two amounts are equal, neither branch assigns a value and both stay zero.
+			wv_141_totaldue = 0.0;
+			wv_141_overpayment = 0.0;
 			if (wv_141_combinedtaxdue > wv_141_previ_pay)                   
 				wv_141_totaldue = wv_141_combinedtaxdue - wv_141_previ_pay;
 			if (wv_141_previ_pay > wv_141_combinedtaxdue)                   
