@@ -269,14 +269,13 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 DataTable dtBws = null;
                 // The statement columns are padded by FormatStmtContent to fixed widths. The
-                // header widths here (25, 23, 15, 8, 10) differ from the data widths below (25,
-                // 25, 15, 5, 10).
+                // header widths here (25, 25, 15, 5, 10) match the data widths below.
                 string strStmContent = this.FormatStmtContent("SCHEDULE A - BENEFICIARY INFORMATION AND NONRESIDENT WITHHOLDING", 74);
                 this.mstrcolSTStmtContent.Add(strStmContent);
                 strStmContent = this.FormatStmtContent("NAME", 25);
-                strStmContent += this.FormatStmtContent("MAILING ADDRESS", 23);
+                strStmContent += this.FormatStmtContent("MAILING ADDRESS", 25);
                 strStmContent += this.FormatStmtContent("CITY", 15);
-                strStmContent += this.FormatStmtContent("STATE", 8);
+                strStmContent += this.FormatStmtContent("STATE", 5);
                 strStmContent += this.FormatStmtContent("ZIP CODE", 10);
                 this.mstrcolSTStmtContent.Add(strStmContent);
                 this.strSqlQuery = "select wv_141_scha_name,wv_141_scha_addr,wv_141_scha_city,wv_141_scha_st,wv_141_scha_zip";
