@@ -10,8 +10,8 @@ namespace NorsaVo.ZentaNex.SollaRen
           private void showWVIT141PG2()
           {
             // These are the baseline y positions of the first beneficiary block: name and address,
-            // then SSN and the check boxes, then the amounts. They are local, so each new page
-            // starts again at the top.
+            // then SSN and the check boxes, then the amounts. They are set again at the start of
+            // each pass, so each new page starts again at the top.
             int intstrow1y = 671;
             int intstrow2y = 537;
             int intstrow3y = 529;
@@ -20,8 +20,11 @@ namespace NorsaVo.ZentaNex.SollaRen
             // noOfMultipleFrm and moving five rows on. The counter is a field and is not reset
             // here, so it must hold the first row to print before this method is called. With 7
             // rows, passes start at 0 and 5.
-            for (; noOfMultipleFrm <= noOfWVSchARows; noOfMultipleFrm += 5)
+            for (; noOfMultipleFrm < noOfWVSchARows; noOfMultipleFrm += 5)
             {
+                intstrow1y = 671;
+                intstrow2y = 537;
+                intstrow3y = 529;
 
                 #region DocumentHandling
                 // Both paths are rebuilt on every pass, just before CreatePDF, so that call sees
@@ -30,7 +33,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
                 mstrOriPDFName += "WV_it_141.pdf";
-                mstrOutPDFName += mstrOutPDFPrefix + "WV_it_141pg2.pdf";
+                mstrOutPDFName += mstrOutPDFPrefix + "WV_it_141pg2" + (noOfMultipleFrm > 0 ? "_" + noOfMultipleFrm : "") + ".pdf";
 
 
                 // A new output document is started for every five-row page. It is closed at the
