@@ -428,8 +428,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(BraneNo.FormatAmount(wv_nrw2_wv_withheld.ToString()).ToString() + ".00", 439, i_height - 160, 123, 13, "right", "");
                     if (wv_nrw4_org_fis_yr_ind == "1")
                     {
-                        mobjPDF.show_xy(wv_nrw4_org_fiscal_mon + " " + wv_nrw4_org_fiscal_day + " " + wv_nrw4_org_fiscal_year, 92, i_height - 211);
-                        mobjPDF.show_xy(wv_org_fiscal_yr_beg_mon + " " + wv_org_fiscal_yr_beg_day + " " + wv_org_fiscal_yr_beg_year, 362, i_height - 211);
+                        mobjPDF.show_xy(wv_nrw4_org_fiscal_mon + " " + wv_nrw4_org_fiscal_day + " " + wv_nrw4_org_fiscal_year, 362, i_height - 211);
+                        mobjPDF.show_xy(wv_org_fiscal_yr_beg_mon + " " + wv_org_fiscal_yr_beg_day + " " + wv_org_fiscal_yr_beg_year, 92, i_height - 211);
 
                     }
                     else
