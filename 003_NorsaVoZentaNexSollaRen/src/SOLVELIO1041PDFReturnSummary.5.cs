@@ -133,12 +133,12 @@ namespace NorsaVo.ZentaNex.SollaRen
 						mobjPDF.show_xy("X",117,intPDFypoint-154);
 					mobjPDF.show_xy(wv_nrw2_wv_income,442,intPDFypoint-132);
 					mobjPDF.show_xy(wv_nrw2_wv_withheld,442,intPDFypoint-157);
-                    // Fiscal year filers print their stored end and begin dates. Everyone else
+                    // Fiscal year filers print their stored begin and end dates. Everyone else
                     // gets the calendar year, 1 1 through 12 31 of TaxYear.
                     if(wv_nrw4_org_fis_yr_ind == "1")
 					{
-						mobjPDF.show_xy(wv_nrw4_org_fiscal_mon+ " "+wv_nrw4_org_fiscal_day+ " "+wv_nrw4_org_fiscal_year,130,intPDFypoint-211);
-						mobjPDF.show_xy(wv_org_fiscal_yr_beg_mon+ " "+wv_org_fiscal_yr_beg_day+ " "+wv_org_fiscal_yr_beg_year,360,intPDFypoint-211);
+						mobjPDF.show_xy(wv_org_fiscal_yr_beg_mon+ " "+wv_org_fiscal_yr_beg_day+ " "+wv_org_fiscal_yr_beg_year,130,intPDFypoint-211);
+						mobjPDF.show_xy(wv_nrw4_org_fiscal_mon+ " "+wv_nrw4_org_fiscal_day+ " "+wv_nrw4_org_fiscal_year,360,intPDFypoint-211);
 					}
 					else
 					{
