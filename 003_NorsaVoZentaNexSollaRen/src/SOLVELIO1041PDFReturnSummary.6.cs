@@ -52,9 +52,11 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             catch (Exception ex)
             {
-                // A failure here is only reported. Execution continues, and later calls use
-                // whatever handles were assigned, which may still be 0.
+                // A failure here is reported and the work pad is not built; the library object
+                // and anything it opened are released.
                 MessageBox.Show(string.Concat("CreateStmtPDF", ex.Message));
+                pdFlib.delete();
+                return;
             }
             try
             {
@@ -64,6 +66,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 errorReport.ShowDialog();
+                pdFlib.delete();
+                return;
             }
             try
             {
@@ -492,7 +496,9 @@ namespace NorsaVo.ZentaNex.SollaRen
             // closed before the document, because the page may still reference it.
             pdFlib.end_page();
             pdFlib.close_pdi_page(templatePage);
+            pdFlib.close_pdi(templateDoc);
             pdFlib.close();
+            pdFlib.delete();
             // The entry holds a label and the output path separated by '#'. It is added only after
             // the file has been closed.
             this.mstrcolStForms.Add(string.Concat("WV-Work Pad#", outputPath));
