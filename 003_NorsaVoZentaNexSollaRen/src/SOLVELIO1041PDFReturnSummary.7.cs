@@ -170,6 +170,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // The message prefix names the method and page, so a template page that cannot be
                 // opened can be traced to this form.
                 MessageBox.Show("ShowWVSchK1Pg1" + e.Message);
+                mobjPDF.delete();
+                return;
             }
 
             // The font is loaded and set again after each page is prepared, because the font
@@ -497,8 +499,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             dtResData = XMLFormConnect.XMLQuery("Select wv_141_totaldue from wv_it_141");
             if (dtResData.Rows.Count > 0)
             {
-                // The total is parsed as a double and kept as text. Line 492 appends ".00", so a
-                // stored 1500 prints as "1500.00".
+                // The total is parsed as a double and kept as text. The voucher prints it with two
+                // decimal places, so a stored 1500 prints as "1500.00".
                 wv_141_totaldue = BraneNo.FormatDouble(dtResData.Rows[0]["wv_141_totaldue"].ToString()).ToString();
             }
 
@@ -559,7 +561,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             if (BraneNo.FormatInt(wv_it141_amd_rettype_ind) == 1)
                 mobjPDF.show_xy("x", 281, 183);
 
-            mobjPDF.show_boxed(wv_141_totaldue.ToString() + ".00", 414, 182, 115, 13, "right", "");
+            mobjPDF.show_boxed(BraneNo.FormatDouble(wv_141_totaldue.ToString()).ToString("0.00"), 414, 182, 115, 13, "right", "");
             //??? End eDS Statement
 
             mobjPDF.end_page();
