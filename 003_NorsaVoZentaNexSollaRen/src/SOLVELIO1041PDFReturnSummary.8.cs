@@ -83,6 +83,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (System.Exception Excep)
                     {
                         MessageBox.Show("ShowWV100ES" + Excep.Message);
+                        mobjPDF.delete();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -130,6 +132,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (System.Exception Excep)
                     {
                         MessageBox.Show("ShowWV100ES" + Excep.Message);
+                        mobjPDF.delete();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -165,6 +169,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (System.Exception Excep)
                     {
                         MessageBox.Show("ShowWV100ES" + Excep.Message);
+                        mobjPDF.delete();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -200,6 +206,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (System.Exception Excep)
                     {
                         MessageBox.Show("ShowWV100ES" + Excep.Message);
+                        mobjPDF.delete();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -438,6 +446,8 @@ namespace NorsaVo.ZentaNex.SollaRen
 					mobjPDF = new PDFlib();
 					mobjPDF.set_parameter("license", mstrPDFLicence);
 					mintPDFdoc = mobjPDF.open_file(mstrOutPDFName);
+					try
+					{
 
 					for (int intTemp = 0; intTemp < strStateForms.Count; intTemp++)
 					{
@@ -456,11 +466,18 @@ namespace NorsaVo.ZentaNex.SollaRen
 							mobjPDF.end_page();
 							mobjPDF.close_pdi_page(mintPDFPage);
 						}
+						mobjPDF.close_pdi(mintPDFpdi);
 					}
-					mobjPDF.close();
+					}
+					finally
+					{
+						mobjPDF.close();
+					}
 					// After a merge, the collection holds a single entry that points to the merged
 					// file, in the same "source#path" form.
 					mstrcolStForms.Clear();
+					mstrcolStMultiPages.Clear();
+					mstrcolStStmts.Clear();
 					mstrcolStForms.Add(strStateForms[0] + "#" + mstrOutPDFName);
 				}
 			}
