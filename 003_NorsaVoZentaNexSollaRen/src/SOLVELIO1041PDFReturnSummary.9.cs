@@ -17,11 +17,17 @@ namespace NorsaVo.ZentaNex.SollaRen {
             NorsaVo.TalviRel.XMLConnect.gstrFileName = "OLTPRO30009";
             System.Data.DataTable dtSignPadSetting = new System.Data.DataTable();
 
-            if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
-                dtSignPadSetting = ODB.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + 
-                                                  (NorsaVo.TalviRel.BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
-            else
-                dtSignPadSetting = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+            try {
+                if (NorsaVo.TalviRel.BraneNo.gstrSoftwareModeInd == "SQL")
+                    dtSignPadSetting = ODB.OLTDBQuery("select ModelName from OLTPROSignSetup where OLTPRO_masterID='" + 
+                                                      (NorsaVo.TalviRel.BraneNo.gstrPROMasterID ?? "").Replace("'", "''") + "'");
+                else
+                    dtSignPadSetting = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+            }
+            finally {
+                ODB.ForceDBClose();
+                NorsaVo.TalviRel.XMLConnect.gstrFileName = strOldFName;
+            }
 
             // With no setup row, or model "DONTUSE", nothing is returned and no warning is
             // collected.
