@@ -45,6 +45,8 @@ namespace NorsaVo.ZentaNex.SollaRen
 				{
 					pPDFView.Close();
 				}//if(pPDFView != null)
+				try
+				{
 				
 				try
 				{
@@ -61,6 +63,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 				catch(Exception ex)
 				{
 					MessageBox.Show("CreateStmtPDF"+ex.Message);
+					return;
 				}//catch(Exception ex)
 				try
 				{
@@ -87,6 +90,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 				catch(Exception ex)
 				{
 					MessageBox.Show("FormatStatement"+ex.Message);
+					return;
 				}//catch(Exception ex)
 				int font = 0;
 				font = pdf_obj.load_font(mstrPDFfontFace, "host", "");
@@ -118,8 +122,8 @@ namespace NorsaVo.ZentaNex.SollaRen
 					// number with no rows gives an empty array.
 					DataRow[] dr = dtStmtRecord.Select("StmtNo='"  + (j + 1)+ "'");					
 					// Page-full test. The body starts at 690 (791 - 101) and a new page begins
-					// once the cursor drops below 31 (791 - 760).
-					if(iHeight < (nHeight - 760))
+					// once the statement heading would drop below 31 (791 - 760).
+					if(iHeight - 38 < (nHeight - 760))
 					{
 						iHeight = nHeight - 101;
 						pdf_obj.end_page_ext("");
@@ -174,6 +178,22 @@ namespace NorsaVo.ZentaNex.SollaRen
                                     ilen = 82;
 								else
 									ilen = iOut;
+								if(iHeight < nHeight - 760)
+								{
+									iHeight = nHeight - 101;
+									pdf_obj.end_page_ext("");
+									pdf_obj.begin_page_ext(611.19, 791, "");
+									pdf_obj.place_pdi_page(page, 0.0, 0.0, 1.0, 1.0);
+									font = pdf_obj.load_font(mstrPDFfontFace, "host", "");
+									pdf_obj.setfont(font, 18);
+									pdf_obj.show_xy(BraneNo.TaxYear.ToString(),25.00,nHeight - 40);
+									pdf_obj.setfont(font, 14);
+									pdf_obj.show_xy("West Virginia Statements",227.00,nHeight-45);
+									fontSTN = pdf_obj.load_font("Courier", "host", "");
+									pdf_obj.setfont(fontSTN, 10);
+									pdf_obj.show_xy(estate_trust_name,56.00,nHeight - 74);
+									pdf_obj.show_xy(mstrEIN,455.00,nHeight - 74);
+								}
 								pdf_obj.show_xy(dr[i]["StmtData"].ToString().Substring(startPos,ilen), iLeftMargin , iHeight);
 								startPos = startPos + 82;
 								iHeight = iHeight - 14;
@@ -231,6 +251,12 @@ namespace NorsaVo.ZentaNex.SollaRen
 				pdf_obj.end_page();
 				pdf_obj.close_pdi_page(page);	
 				pdf_obj.close();
+				}//try
+				finally
+				{
+					if(pdf_obj != null)
+						pdf_obj.delete();
+				}//finally
 			}//if(dtStmtRecord.Rows.Count > 0)
 		}//private void GenerateContinuesStmt()
 
