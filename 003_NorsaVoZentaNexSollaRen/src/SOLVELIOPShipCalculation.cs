@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     }
                 }
             }
-            CalWV100SPF();
+            WVCommonUpdates();
             int wv_100spf_amd_rettype_ind = 0;
             strSqlQuery = "select OtherSiteAmdInd from biz_auth_access where amd_ind=1 & OtherSiteAmdInd = 1";
             dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             if (wv_100spf_amd_rettype_ind == 1)
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update wv_scorp_spf_100 set wv_spf100_amd_rettype_ind = '1'");
+            CalWV100SPF();
 
             strSqlQuery = "update ind_label_state set state_efile_ind='1',st_incomplete_ind='0' where state = 'WV'";
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strSqlQuery);
@@ -401,6 +402,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             wv_scorp_total_tax_elrevan = BraneNo.JALVOTIXRound(wv_scorp_inc_tax_with_comp + wv_scorp_inc_tax_with_pers);
             CalcWVScheduleK1();
             CalWVWithold();
+            CalcWVTaxPay();
             wv_spf100_previous_payment = BraneNo.JALVOTIXRound(wv_spf100_previous_payment);
             wv_spf100_previous_payment = GetOverRideAmount("wv_scorp_spf_100", "wv_spf100_previous_payment", "1001", wv_spf100_previous_payment, "");
             wv_spf100_promt_vehi_cdt = 0.00;
@@ -414,7 +416,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             wv_spf100_tot_pr_tax_cd = wv_spf100_promt_vehi_cdt + wv_spf100_prosm_busi_cdt;
             wv_spf100_tot_payment = BraneNo.JALVOTIXRound(wv_spf100_prior_yr_credit + wv_spf100_est_pay + wv_spf100_previous_payment
-                + wv_spf100_tot_pr_tax_cd + wv_spf100_elrevan_paid_origi);
+                + wv_spf100_tot_pr_tax_cd + (wv_spf100_amd_rettype_ind == 1 ? wv_spf100_elrevan_paid_origi : 0));
 
             if (wv_spf100_amd_rettype_ind != 1)
             {
@@ -593,6 +595,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 draveLia frm7 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                 frm7.ShowDialog();
+                frm7.Dispose();
             }
 
             strsql = "";
@@ -641,6 +644,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 draveLia frm7 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                 frm7.ShowDialog();
+                frm7.Dispose();
             }
 
             wv_taxpay_elrevan_paym_total = wv_spf100_prior_yr_credit_teamp + wv_spf100_est_pay_teamp + wv_spf100_Ext_payment_teamp;
@@ -759,7 +763,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             wv_schA_spf_sub_total = BraneNo.JALVOTIXRound(wv_schA_spf_sub_int_div + wv_schA_spf_sub_ref_cdt + wv_schA_spf_dec_a1_oth_elrevan + strsch3alow);
             wv_schA_spf_scha3_allow = BraneNo.JALVOTIXRound(wv_schB_spf_govt_alowance);
             wv_schA_spf_scha3_allow = GetOverRideAmount("wv_schA_100spf", "wv_schA_spf_scha3_allow", "1001", wv_schA_spf_scha3_allow, "");
-            wv_schA_spf_tot_decr_adj = BraneNo.JALVOTIXRound(wv_schA_spf_sub_total + wv_schA_spf_scha3_allow);
+            wv_schA_spf_tot_decr_adj = BraneNo.JALVOTIXRound(wv_schA_spf_sub_total);
             wv_schA_spf_net_mod = BraneNo.JALVOTIXRound(wv_schA_spf_add_total - wv_schA_spf_tot_decr_adj);
             BraneNo.gstrRegionName = "SOLVELIOCalSchBUpdate";
             try
@@ -852,6 +856,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         a_Add1 = dtCheckk1.Rows[i]["f1065_part_add1"].ToString();
                         a_city = dtCheckk1.Rows[i]["f1065_part_city"].ToString();
                         a_state = dtCheckk1.Rows[i]["f1065_part_state"].ToString();
+                        a_country = "";
                         a_zip = dtCheckk1.Rows[i]["f1065_part_zip"].ToString();
                     }
                     else
@@ -1020,6 +1025,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 draveLia frm7 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exc.Message.ToString());
                 frm7.ShowDialog();
+                frm7.Dispose();
             }
             TalviRel.BraneNo.gstrRegionName = "SOLVELIOCalDelSchSP";
             try
