@@ -59,13 +59,14 @@ namespace NorsaVo.ZentaNex.SollaRen
                     CreatePDF();
                     try
                     {
-                        // If the template page fails to open, the error is only shown and the
-                        // drawing below still runs against mintPDFPage.
+                        // If the template page fails to open, the error is shown and no
+                        // voucher is drawn.
                         mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                     }
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -135,6 +136,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -192,6 +194,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -248,6 +251,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -315,6 +319,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV100V" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -604,6 +609,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             mobjPDF.end_page() ;
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
+                        mobjPDF.close_pdi(mintPDFpdi);
                     }
                     mobjPDF.close();
                     // After merging, the single merged file replaces the pending list, keeping the
