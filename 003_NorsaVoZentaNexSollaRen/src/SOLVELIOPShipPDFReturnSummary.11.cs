@@ -228,9 +228,9 @@ namespace NorsaVo.ZentaNex.SollaRen
 
         public void wv_show_per_apt(string Value, double x_value, double y_value, string strKey)
         {
-            // A value that parses to exactly 1 gets ".000000" appended, so "1" prints as
+            // A value that parses to exactly 1 and has no dot gets ".000000" appended, so "1" prints as
             // "1.000000" and fills the same cells as a six-decimal figure.
-            if(BraneNo.FormatDouble(Value) == 1)
+            if(BraneNo.FormatDouble(Value) == 1 && !Value.Contains("."))
             {
                 Value = Value + ".000000";
             }
@@ -470,15 +470,13 @@ namespace NorsaVo.ZentaNex.SollaRen
                 else
                     x_value = x_value - 1.2;
             }
-            else if(Value.Length == 4)
+            else if(Value.Length == 4 || Value.Length == 5)
             {
                 if(Value.Substring(0,2).Contains("."))
                     x_value = x_value + 5.3;
                 else
                     x_value = x_value - 1.2;
             }
-            else if(Value.Length == 5)
-                x_value = x_value - 1.2;
             // Each character, the dot included, takes a 6-point cell; the dot is left blank.
             for(int i = 0; i<Value.Length;i++)
             {
