@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_spf100_mod_fed_income, 445, 553, 106, 13, "right", "");
             mobjPDF.show_boxed(wv_spf100_tot_nonbuss_inc, 445, 529, 106, 13, "right", "");
             mobjPDF.show_boxed(wv_spf100_inc_app_factor, 445, 505, 106, 13, "right", "");
-            wv_show_per(Convert.ToDouble(wv_spf100_app_factor).ToString("F6"), 310, 471, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_spf100_app_factor).ToString("F6"), 310, 471, "NOZERO");
             mobjPDF.show_boxed(wv_spf100_app_inc, 445, 433, 106, 13, "right", "");
             mobjPDF.show_boxed(wv_spf100_nonbus_inc, 445, 410, 106, 13, "right", "");
             mobjPDF.show_boxed(wv_spf100_wv_income, 445, 385, 106, 13, "right", "");
@@ -840,7 +840,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_schB_spf_govt_loans, 430, 302, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_total, 430, 278, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_tot_aset, 430, 254, 125, 12, "right", "");
-            wv_show_per(Convert.ToDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
             mobjPDF.show_boxed(wv_schB_spf_govt_adj_inc, 430, 195, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_alowance, 430, 171, 125, 12, "right", "");
 
