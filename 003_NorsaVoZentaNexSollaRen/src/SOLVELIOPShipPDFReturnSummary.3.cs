@@ -14,13 +14,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             double pos_top;
             try
             {
-                // If opening the template page fails, only a message box is shown and the method
-                // carries on drawing to whatever page handle it already holds.
+                // If opening the template page fails, a message box is shown and the method
+                // stops without drawing.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 5, "");
             }
             catch (Exception EX)
             {
                 MessageBox.Show("showWV100SPFTaxPay" + EX.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -104,8 +105,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             try
             {
 
-                // As on the first page, a failure here is only reported in a message box and
-                // drawing continues.
+                // A failure here is only reported in a message box and drawing continues.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 5, "");
             }
             catch (Exception EX)
@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception EX)
             {
                 MessageBox.Show("ShowWVTC" + EX.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
