@@ -124,9 +124,9 @@ namespace  NorsaVo.ZentaNex.SollaRen
             }
             catch (Exception Ex)
             {
-                // The exception is only shown in a message box, and drawing continues afterwards
-                // with whatever value mintPDFPage then holds.
+                // The exception is shown in a message box, and the form is not drawn or listed.
                 MessageBox.Show("ShowWV100APT" + Ex.Message);
+                return;
             }
 
             // set all environment variables like font, font type for output page 
@@ -229,6 +229,8 @@ namespace  NorsaVo.ZentaNex.SollaRen
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowWV100APT" + Ex.Message);
+                mobjPDF.close();
+                return;
             }
 
             // set all environment variables like font, font type for output page 
@@ -247,7 +249,7 @@ namespace  NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_100apt_all_tot_sales, 330, 579, 100, 13, "right", "");
             // The factor is printed with exactly six decimals, so 0.1234567 prints as 0.123457.
             // The "NOZERO" flag is passed through to wv_show_per unchanged.
-            wv_show_per(Convert.ToDouble(wv_100apt_app_factor).ToString("F6"), 465, 581, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_app_factor).ToString("F6"), 465, 581, "NOZERO");
 
             // The vehicle mile boxes are 135 wide and start further left, at x 182 and 312, so
             // longer figures still right-align at the same edge as the other rows (182 + 135 =
@@ -255,11 +257,11 @@ namespace  NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_100apt_wv_veh_mile, 182, 462, 135, 13, "right", "");
             mobjPDF.show_boxed(wv_100apt_all_veh_mile, 312, 462, 135, 13, "right", "");
             // As with the factor above, the ratio is shown to six decimals at x 465.
-            wv_show_per(Convert.ToDouble(wv_100apt_dec_veh_mile).ToString("F6"), 465, 461, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_dec_veh_mile).ToString("F6"), 465, 461, "NOZERO");
 
             mobjPDF.show_boxed(wv_100apt_wv_gros_recpt, 200, 342, 100, 13, "right", "");
             mobjPDF.show_boxed(wv_100apt_all_gros_recpt, 330, 342, 100, 13, "right", "");
-            wv_show_per(Convert.ToDouble(wv_100apt_dec_gros_recpt).ToString("F6"), 465, 340, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_dec_gros_recpt).ToString("F6"), 465, 340, "NOZERO");
 
             // End and close the second page in the same order as the first.
             mobjPDF.end_page();
