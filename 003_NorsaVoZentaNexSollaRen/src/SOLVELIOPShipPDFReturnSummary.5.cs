@@ -77,8 +77,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             /* Open PDF Files */
             CreatePDF();
 
-            // If the template page fails to open, only a message is shown and the drawing below
-            // still runs, so PDFlib calls on an invalid page handle can throw later.
+            // If the template page fails to open, a message is shown and no page is drawn.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -86,6 +85,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSchdP" + ex.Message);
+                return;
             }
 
             /* Format the page */
@@ -252,8 +252,9 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             catch (Exception ex)
             {
-                // Same as NRW-4: the error is only shown, and page drawing goes on.
+                // Same as NRW-4: the error is shown, and no page is drawn.
                 MessageBox.Show("ShowWVSchNRW2Pg1" + ex.Message);
+                return;
             }
 
             /* Format the page */
@@ -267,8 +268,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_xy(SetStmLineData(wv_nr_w2_org_name, 35), 40, 662);
             // The first two digits are split from the rest with a space, so "123456789" prints as
             // "12 3456789". A value shorter than two characters, including an empty string when no
-            // row was found, makes Substring throw.
-            mobjPDF.show_xy(wv_nr_w2_org_fein.Substring(0, 2) + " " + wv_nr_w2_org_fein.Substring(2), 190, 557);
+            // row was found, is printed as it is.
+            mobjPDF.show_xy(wv_nr_w2_org_fein.Length >= 2 ? wv_nr_w2_org_fein.Substring(0, 2) + " " + wv_nr_w2_org_fein.Substring(2) : wv_nr_w2_org_fein, 190, 557);
             mobjPDF.show_xy(SetStmLineData(wv_nr_w2_org_addr, 35), 40, 627);
             mobjPDF.show_xy(SetStmLineData(wv_nr_w2_org_city, 22), 40, 591);
             mobjPDF.show_xy(wv_nr_w2_org_state, 190.0, 591);
@@ -279,8 +280,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_xy(SetStmLineData(wv_nr_w2_nr_city, 22), 314, 591);
             mobjPDF.show_xy(wv_nr_w2_nr_state, 454, 591);
             mobjPDF.show_xy(wv_nr_w2_nr_zip, 491, 591);
-            // Same two-digit split as the FEIN; an empty or one-character SSN throws here.
-            mobjPDF.show_xy(wv_nr_w2_nr_ssn.Substring(0, 2) + " " + wv_nr_w2_nr_ssn.Substring(2), 312, 557);
+            // Same two-digit split as the FEIN; an empty or one-character SSN is printed as it is.
+            mobjPDF.show_xy(wv_nr_w2_nr_ssn.Length >= 2 ? wv_nr_w2_nr_ssn.Substring(0, 2) + " " + wv_nr_w2_nr_ssn.Substring(2) : wv_nr_w2_nr_ssn, 312, 557);
 
             // Only the types "0" to "3" mark a box; any other value leaves every type box blank,
             // unlike NRW-4, which has a default box.
