@@ -194,8 +194,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "wv_spf_schk1" + strID + ".pdf";
 
             CreatePDF();
-            // If the template page cannot be opened, the error is only shown in a message box.
-            // Drawing then carries on with whatever mintPDFPage holds.
+            // If the template page cannot be opened, the error is shown in a message box and the
+            // form is neither drawn nor recorded.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchK1Pg1" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -315,6 +316,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchK1Pg2" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
