@@ -215,8 +215,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             // mintPDFpdi, which the page calls use.
             CreatePDF();
 
-            // A page that fails to open only produces a message box, and the drawing below still
-            // runs. The same pattern repeats for page 2 and the bank page.
+            // A page that fails to open produces a message box and the method stops; the same
+            // holds for page 2 and the bank page.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("showWVScheduleK1C" + ex.Message);
+                return;
             }
 
             // FormatPDFPage runs before any text is drawn. The font is then loaded again for each
@@ -340,6 +341,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("showWVScheduleK1C" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             
             FormatPDFPage();
@@ -431,6 +434,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowIDCORPBANKINFO-" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
