@@ -50,12 +50,12 @@ namespace NorsaVo.ZentaNex.SollaRen
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "wv_scorp_spf_100t.pdf";
 
             CreatePDF();
-            // A failure here is only shown in a message box; drawing then goes on with whatever
-            // page handle mintPDFPage already held.
+            // A failure here is shown in a message box and the form is not produced.
             try { mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, ""); }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSPF100EXT" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWVSchdSP" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
@@ -175,10 +176,9 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
 
-                    // The for loop has no per-page row limit, so every remaining row is drawn on
-                    // this one page and intCnt reaches 0, ending the while loop after a single
-                    // file. Rows move down 24 points each, starting at 412.
-                    for (; intPrintRow < dtResData.Rows.Count; intPrintRow++)
+                    // The for loop draws at most 9 rows on this page; remaining rows go to the
+                    // next file. Rows move down 24 points each, starting at 412.
+                    for (int intPageRow = 0; intPrintRow < dtResData.Rows.Count && intPageRow < 9; intPrintRow++, intPageRow++)
                     {
 
                         wv_schdSP_shldr_ssn = dtResData.Rows[intPrintRow]["wv_schdSP_shldr_ssn"].ToString();
