@@ -54,9 +54,10 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             catch (Exception CreateStmtPDFInstParam)
             {
-                // A failure here is only shown in a message box, and the method carries on with
-                // the following steps.
+                // A failure here is shown in a message box, and the method then returns without
+                // running the following steps.
                 MessageBox.Show("CreateStmtPDF" + CreateStmtPDFInstParam.Message);
+                return;
             }
 
             try
@@ -484,6 +485,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             objWVPDFStmt.end_page();
             // The template page is closed before close, while the document handle is still valid.
             objWVPDFStmt.close_pdi_page(intPDFPage);
+            objWVPDFStmt.close_pdi(intDocPDFPage);
             objWVPDFStmt.close();
             // The entry stores the title and the file path joined by "#", for the return's list of
             // forms.
