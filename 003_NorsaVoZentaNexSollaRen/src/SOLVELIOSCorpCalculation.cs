@@ -721,8 +721,6 @@ namespace NorsaVo.ZentaNex.SollaRen
             wv_spf100_tot_pr_tax_cd = 0;
             wv_spf100_tot_pr_tax_cd = wv_spf100_promt_vehi_cdt + wv_spf100_prosm_busi_cdt;
 
-            wv_spf100_tot_payment = BraneNo.JALVOTIXRound(wv_spf100_prior_yr_credit + wv_spf100_est_pay + wv_spf100_previous_payment + wv_spf100_tot_pr_tax_cd + wv_spf100_elrevan_paid_origi);
-
             // Original-return payment and prior refund amounts apply only to amended returns.
             // Otherwise they are cleared, and their scratchpad entries are deleted.
             if (wv_spf100_amd_rettype_ind != 1) //not an amended return
@@ -732,6 +730,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_scorp_spf_100", "wv_spf100_elrevan_paid_origi", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("wv", "wv_scorp_spf_100", "wv_spf100_pay_pre_refcrd", "1001");
             }
+            wv_spf100_tot_payment = BraneNo.JALVOTIXRound(wv_spf100_prior_yr_credit + wv_spf100_est_pay + wv_spf100_previous_payment + wv_spf100_tot_pr_tax_cd + wv_spf100_elrevan_paid_origi);
             // Payments net of prior refunds are floored at 0.
             wv_spf100_total_pay = BraneNo.JALVOTIXRound(wv_spf100_tot_payment - wv_spf100_pay_pre_refcrd);
             if (wv_spf100_total_pay < 0) wv_spf100_total_pay = 0;
@@ -1583,6 +1582,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 draveLia error_rpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                     XMLFormConnect.gstrFileName, strExp.Message.ToString());
                 error_rpt.ShowDialog();
+                error_rpt.Dispose();
             }
             #endregion
 
