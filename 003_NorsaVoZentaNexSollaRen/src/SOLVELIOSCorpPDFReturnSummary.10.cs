@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         // Entries have the form "label#path". Index 1 is the file to merge.
                         strTemp = mstrcolStForms[u].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                     for (int m = 0; m < mstrcolStMultiPages.Count; m++)
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTempMulti = new string[2];
                         strTempMulti = mstrcolStMultiPages[m].Split('#');
                         scOutCol.Add(strTempMulti[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTempMulti[0];
                     }
                     for (int n = 0; n < mstrcolStStmts.Count; n++)
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTemp = new string[2];
                         strTemp = mstrcolStStmts[n].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                 }
@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTemp = new string[2];
                         strTemp = mstrcolStStmts[n].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                 }
@@ -526,6 +526,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             mobjPDF.end_page();
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
+                        mobjPDF.close_pdi(mintPDFpdi);
                     }
                     mobjPDF.close();
                     // The single merged file replaces all earlier entries, in the same "name#path"
