@@ -182,6 +182,8 @@ namespace NorsaVo.ZentaNex.SollaRen
 			// file again.
 			XMLConnect.gstrFileName = "OLTPRO30009";
 			DataTable dtPROPrepSignSetup = new DataTable();
+			try
+			{
 			if (BraneNo.gstrSoftwareModeInd == "SQL")
 			{
 				// In SQL mode the setup is read per master ID, with single quotes doubled so the
@@ -191,6 +193,16 @@ namespace NorsaVo.ZentaNex.SollaRen
 			else
 			{
 				dtPROPrepSignSetup  = XMLConnect.XMLQuery("select ModelName from OLTPROSignSetup");
+			}
+			}
+			catch (Exception ex)
+			{
+				// Reported; with no setup row no signature is used, and the connection is closed below.
+				System.Windows.Forms.MessageBox.Show("ShowSignature" + ex.Message);
+			}
+			finally
+			{
+				XMLConnect.gstrFileName = strFileName;
 			}
 			if(dtPROPrepSignSetup.Rows.Count > 0)
 			{
