@@ -864,7 +864,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 			
 			// For example, a stored "0.5" is printed as "0.500000". wv_show_per with "NOZERO"
 			// handles how the factor is shown.
-			wv_show_per(System.Convert.ToDouble(wv_spf100_app_factor).ToString("F6"),310,471,"NOZERO");
+			wv_show_per(BraneNo.FormatDouble(wv_spf100_app_factor).ToString("F6"),310,471,"NOZERO");
 			
 			mobjPDF.show_boxed(wv_spf100_app_inc,445,433,106,13,"right","");
 			
