@@ -217,20 +217,20 @@ namespace NorsaVo.ZentaNex.SollaRen
             wv_show_fed_ein(strScorpEIN, 63, 700);
             mobjPDF.show_boxed(wv_100apt_wv_tot_sales, 200, 579, 100F, 13F, "right", "");
             mobjPDF.show_boxed(wv_100apt_all_tot_sales, 330, 579, 100F, 13F, "right", "");
-            wv_show_per(Convert.ToDouble(wv_100apt_app_factor).ToString("F6"), 465, 581, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_app_factor).ToString("F6"), 465, 581, "NOZERO");
 
             // The mileage boxes are wider, at 135 points, and start further left, so their right
             // edges land at 317 and 447 and not at 300 and 430 like the other rows on this page.
             mobjPDF.show_boxed(wv_100apt_wv_veh_mile, 182, 462, 135F, 13F, "right", "");
             mobjPDF.show_boxed(wv_100apt_all_veh_mile, 312, 462, 135F, 13F, "right", "");
-            // Same six-decimal conversion as the factor above, so it fails the same way on an
-            // empty stored value. A mileage ratio of 0.25 reaches wv_show_per as "0.250000".
-            wv_show_per(Convert.ToDouble(wv_100apt_dec_veh_mile).ToString("F6"), 465, 461, "NOZERO");
+            // Same six-decimal conversion as the factor above, with an empty stored value drawn
+            // as zero. A mileage ratio of 0.25 reaches wv_show_per as "0.250000".
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_dec_veh_mile).ToString("F6"), 465, 461, "NOZERO");
             mobjPDF.show_boxed(wv_100apt_wv_gros_recpt, 200, 342, 100F, 13F, "right", "");
             mobjPDF.show_boxed(wv_100apt_all_gros_recpt, 330, 342, 100F, 13F, "right", "");
             // Same six-decimal conversion as above. Note that dec_tot_prop, dec_tot_pay,
             // dec_adj_tot and dec_tot are read but are not drawn on either page.
-            wv_show_per(Convert.ToDouble(wv_100apt_dec_gros_recpt).ToString("F6"), 465, 340, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_100apt_dec_gros_recpt).ToString("F6"), 465, 340, "NOZERO");
 
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
