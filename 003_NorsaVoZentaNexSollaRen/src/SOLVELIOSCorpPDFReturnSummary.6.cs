@@ -213,8 +213,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             // mobjPDF and mintPDFpdi.
             CreatePDF();
 
-            // If page 1 cannot be opened, the error is only shown in a message box. Drawing then
-            // carries on with whatever mintPDFPage holds.
+            // If page 1 cannot be opened, the error is shown in a message box and the form is
+            // not drawn or added to the batch print list.
             try
             {
                 // 3 Open page
@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchK1Pg1" + exc.Message);
+                return;
             }
             // 4 Basic Font
             FormatPDFPage();
@@ -333,8 +334,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             //9 Close page
             mobjPDF.close_pdi_page(mintPDFPage);
 
-            // The failure handling for page 2 works the same way as for page 1: a message box,
-            // then drawing continues.
+            // The failure handling for page 2 works the same way as for page 1.
             try
             {
                 // 3 Open page
@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchK1Pg2" + exc.Message);
+                return;
             }
             // 4 Basic Font
             FormatPDFPage();
