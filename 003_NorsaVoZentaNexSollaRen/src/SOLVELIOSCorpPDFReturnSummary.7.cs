@@ -187,8 +187,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             // mstrOriPDFName.
             CreatePDF();
 
-            // If the template page fails to open, only a message is shown. The code then goes on
-            // to format and fill the page anyway.
+            // If the template page fails to open, a message is shown and the schedule is not
+            // filled or listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("showWVScheduleK1C" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -315,6 +316,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("showWVScheduleK1C" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -403,13 +405,14 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             try
             {
-                // As on the schedule, a failure here only shows a message, and the page is still
-                // formatted and filled.
+                // As on the schedule, a failure here shows a message, and the page is not
+                // filled or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowIDCORPBANKINFO-" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
