@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 // The totals are reset for each page, so the boxes at y=160 show sums for the rows
                 // written on this page only.
-                double dblTaxRtNr = 0, dblTaxWithld = 0;
+                double dblTaxRtNr = 0, dblTaxWithld = 0, dblIncNr = 0;
                 //'PDF Process
                 //'1.Create PDF
                 mstrOriPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Original\\";
@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     // the page totals.
                     dblTaxRtNr += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_tax_with_non_res);
                     dblTaxWithld += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_tax_withheld);
+                    dblIncNr += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_inc_non_res);
                     intCnt--;
                     mobjPDF.show_xy(SetStmLineData(wv_schdSP_shldr_name, 15), 65, dblY);//1.Name
                     mobjPDF.show_xy(wv_schdSP_shldr_ssn, 198, dblY);//2.Soc Security #
@@ -231,9 +232,9 @@ namespace NorsaVo.ZentaNex.SollaRen
                 }                
                mobjPDF.show_boxed(dblTaxRtNr.ToString(), 567, 160, 55, 10, "right", ""); 
                mobjPDF.show_boxed(dblTaxWithld.ToString(), 677, 160, 55, 10, "right", "");
+               mobjPDF.show_boxed(dblIncNr.ToString(), 459, 160, 55, 10, "right", "");
                // wv_schdSP_pship_income still holds the value from the last row read, not a sum
                // over the rows.
-               mobjPDF.show_boxed(wv_schdSP_pship_income, 459, 160, 55, 10, "right", "");
                mobjPDF.show_boxed(NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_pship_income.ToString()).ToString(), 251, 92, 145, 13, "right", "");
                mobjPDF.show_boxed(strScorpEIN.ToString(), 105, 90, 55, 10, "right", "");
                 //'6.End PDF Page
