@@ -46,8 +46,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 process.Close();
             }
 
-            // Each setup step has its own try block. A failure only shows a message, and drawing
-            // continues with whatever handles were obtained.
+            // Each setup step has its own try block. A failure to set up the files shows a message
+            // and stops; a later step only shows a message, and drawing continues.
             try
             {
                 //Setup license
@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception exp)
             {
                 MessageBox.Show("CreateStmtPDF" + exp.Message);
+                return;
             }
 
             try
@@ -557,6 +558,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             //**** Close PDF Files ******************
             p.close_pdi_page(pdipage);
+            p.close_pdi(pdifile);
             // Finishes the document and writes the file named above.
             p.close();
 
