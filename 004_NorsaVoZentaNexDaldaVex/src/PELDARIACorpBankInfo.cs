@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             talsaNorNew frmMessage = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete LA Banking information?", 2);//Message Type=2
             // The delete runs only when the user confirms in the dialog.
             frmMessage.ShowDialog();
+            frmMessage.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 string strQuary = "update la_corp_bank_info set ";
@@ -848,6 +849,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         ResetAllErrProMsgs();
                     }
+                    frmFormErrorMg.Dispose();
                 }
             }
         }
