@@ -120,8 +120,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.label26 = new System.Windows.Forms.Label();
             this.txtEst4ThQuarterElrevan = new Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit();
             this.label27 = new System.Windows.Forms.Label();
-            this.errProEst = new System.Windows.Forms.ErrorProvider();
-            this.ttmSTLASCorp = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager();
+            this.components = new System.ComponentModel.Container();
+            this.errProEst = new System.Windows.Forms.ErrorProvider(this.components);
+            this.ttmSTLASCorp = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.gbxStateMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cboLAFrmesYear4Qtr)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboLAFrmesDay4Qtr)).BeginInit();
