@@ -146,17 +146,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2);
 
             //***************************************
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Deleting the whole screen from the context menu is switched off, although its
             // handler stays subscribed.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
             // Scratch pad, override and undo override act on whichever masked box has focus when
             // the menu item is clicked.
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             // The Save button is pinned 15 pixels in from the group box's bottom-right corner. For
             // example, a width of 615 and a button 75 wide give X = 615 - 75 - 15 = 525. It
@@ -655,6 +652,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 catch (Exception ex)
                 {
                     this.mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorReport.ShowDialog();
                     this.Dispose();
@@ -993,7 +991,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 this.mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             //Apply Differnt Colors if override or ScratchPad values
