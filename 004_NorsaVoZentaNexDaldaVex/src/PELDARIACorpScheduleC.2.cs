@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		{
 			
 				VerifyAndSaveCustomerInfo();
-				if (mblnErrFlag == false)
+				if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 				{
 					LinkLabel llLink = (LinkLabel) sender;
 					if (llLink.Tag.ToString().Trim() != "")
@@ -211,20 +211,20 @@ namespace NorsaVo.ZentaNex.DaldaVex
 							}
 							else
 							{
-								if (this.GetScrollState(2) == true)
+								if (this.GetScrollState(ScrollStateVScrollVisible) == true)
 								{
 									if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 									{
 										if (e.KeyCode == System.Windows.Forms.Keys.Next)
 										{
 											
-												this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+												this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 											e.Handled = true;
 										}
 										else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
 										{
 											
-												this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+												this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 											e.Handled = true;
 										}
 
@@ -537,7 +537,7 @@ internal static void invisbleButtons(System.Windows.Forms.UserControl usrCntrl)
 		private void OverrideButtonClickTypeOne(System.Object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag==false)
+			if (mblnErrFlag==false && mblnIsExceptionThrown == false)
 				{
 					string wrkOverrideType = "";
 					string wrkTableToAccess = "";
@@ -557,6 +557,7 @@ internal static void invisbleButtons(System.Windows.Forms.UserControl usrCntrl)
 					BraneNo.gblnCanBypassWarn = false;
 					frmPELDARIAOverride ofrmTest = new frmPELDARIAOverride(wrkOverrideType, wrkTableToAccess, wrkFieldNeeded, wrkFieldToSet, wrkFieldsToInclude, false);
 					ofrmTest.ShowDialog();
+					ofrmTest.Dispose();
 
 					if (BraneNo.gblnCanBypassWarn == false)
 					{
