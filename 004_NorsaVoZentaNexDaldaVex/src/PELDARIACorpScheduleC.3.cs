@@ -42,6 +42,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             txtLaScorpBldgsDepBy.Text = txtLaScorpBldgsDepBy.NullText;
             txtLaScorpBldgsDepEy.Text = txtLaScorpBldgsDepEy.NullText;
             txtLaScorpBldgsDepByi.Text = txtLaScorpBldgsDepByi.NullText;
+            txtLaScorpBldgsDepEyi.Text = txtLaScorpBldgsDepEyi.NullText;
             txtLaScorpAccumLn13By.Text = txtLaScorpAccumLn13By.NullText;
             txtLaScorpAccumLn13Ey.Text = txtLaScorpAccumLn13Ey.NullText;
             txtLaScorpAccumLn13Byi.Text = txtLaScorpAccumLn13Byi.NullText;
