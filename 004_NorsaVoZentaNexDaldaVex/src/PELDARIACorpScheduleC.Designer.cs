@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_bldgs_dep_eyi", "1001", this.txtLaScorpBldgsDepEyi);
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_accum_ln13_eyi", "1001", this.txtLaScorpAccumLn13Eyi);
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_depl_assts_eyi", "1001", this.txtLaScorpDeplAsstsEyi);
-            BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_accum_deplet_eyi ", "1001", this.txtLaScorpAccumDepletEyi);
+            BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_accum_deplet_eyi", "1001", this.txtLaScorpAccumDepletEyi);
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_land_eyi", "1001", this.txtLaScorpLandEyi);
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_real_tangi_eyi", "1001", this.txtLaScorpRealTangiEyi);
             BraneNo.changeApprIfScracthPad("la", "la_scorp_schd_m", "la_scorp_exces_res_eyi", "1001", this.txtLaScorpExcesResEyi);
