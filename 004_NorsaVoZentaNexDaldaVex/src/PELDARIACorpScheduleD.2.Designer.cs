@@ -1,7 +1,7 @@
 namespace NorsaVo.ZentaNex.DaldaVex {
     public partial class PELDARIACorpScheduleD : System.Windows.Forms.UserControl {
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e) {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")) {
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")) {
                 var ummboverride = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ActiveControl;
                 if (ummboverride.ButtonsRight.Count == 1) {
                     var tempCtrlIndex = "";
