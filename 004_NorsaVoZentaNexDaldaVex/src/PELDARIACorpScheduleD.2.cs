@@ -164,6 +164,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
             txtLaScorpDepletTot.Text = txtLaScorpDepletTot.NullText;
             txtLaScorpAdvertTot.Text = txtLaScorpAdvertTot.NullText;
             txtLaScorpPenProfTot.Text = txtLaScorpPenProfTot.NullText;
+            txtLaScorpOtherEmpTot.Text = txtLaScorpOtherEmpTot.NullText;
+            txtLaScorpOtherDedTot.Text = txtLaScorpOtherDedTot.NullText;
+            txtLaScorpNetincAppLa.Text = txtLaScorpNetincAppLa.NullText;
+            txtLaScorpEngyBludDedt.Text = txtLaScorpEngyBludDedt.NullText;
             txtLaScorpAlloIncTot.Text = txtLaScorpAlloIncTot.NullText;
             txtLaScorpAlloIncTotLnE.Text = txtLaScorpAlloIncTotLnE.NullText;
             txtLaScrpLessRetAllow.Text = txtLaScrpLessRetAllow.NullText;
