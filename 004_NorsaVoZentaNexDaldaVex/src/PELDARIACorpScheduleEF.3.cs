@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             txtLaScorpLaDepletion.ReadOnly = false;
             txtLaScorpFeeExp.ReadOnly = false;
             txtLaScorpSchTutOrg.ReadOnly = false;
+            txtLaScorpFedStBonus.ReadOnly = false;
             txtLaScorpsubFee.ReadOnly = false;
             txtLaScorpCompDisSer.ReadOnly = false;
             txtLaScorpExpDed280e.ReadOnly = false;
