@@ -105,13 +105,13 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
 					} else {
 
-						if (this.GetScrollState(((int) ScrollBars.Vertical) )  &  this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+						if (this.GetScrollState(ScrollStateVScrollVisible)  &  this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
 
 							if (e.KeyCode == Keys.PageDown) {
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							} else if (e.KeyCode == Keys.PageUp) {
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
@@ -376,9 +376,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			string tmpstrTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if ((string) this.ActiveControl.Name != "")
+				if ((string) this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					tmpstrTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					tmpstrTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if ((string) tmpstrTag != "")
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		{
 			VerifyAndSaveCustomerInfo();
 
-			if (!mblnErrFlag)
+			if (!mblnErrFlag & !mblnIsExceptionThrown)
 			{
 				string strModuleName = "";
 				string strRegionName_ButtonName = "";
