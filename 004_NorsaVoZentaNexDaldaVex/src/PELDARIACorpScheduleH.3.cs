@@ -117,13 +117,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 // ShowDialog is modal, so the control is not disposed until the user closes the
                 // report.
                 frmSendErrorReport.ShowDialog();
-                // The catch does not return, so the marking calls after it still run once the
-                // control has been disposed.
+                // The catch returns once the control has been disposed, so the marking calls
+                // after it do not run.
                 this.Dispose();
+                return;
             }
             #region Changing Appr col if the column value is in $
             // The marking runs after the try block so that it always follows the filling of the
-            // text fields, whether or not the load succeeded. Each call gets the same "la" and
+            // text fields, and only when the control was not disposed. Each call gets the same "la" and
             // "1001" arguments, the table name, the column and the field that shows it.
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("la", "la_scorp_schd_m", "la_scorp_cash_ey", "1001", txtLaScorpCashEy);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("la", "la_scorp_schd_m", "la_scorp_not_acc_rec_ey", "1001", txtLaScorpNotAccRecEy);
