@@ -214,9 +214,6 @@ namespace NorsaVo.ZentaNex.DaldaVex
             cboLaScorpYearExt.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
             //The KeyDown Event is to capture Up and Down Arrow keys.
 
-            txtLaScorpCredPriorYr.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-            txtLaScorpCredPriorYr.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
-            txtLaScorpCredPriorYr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
             //Following item is a Masked edit item manually handled for the tab functionality.
             txtLaScorpCredPriorYr.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
             txtLaScorpCredPriorYr.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
