@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // The screen is saved first so the override works on current data, and the override is
             // not opened while errors remain.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
             string strFilingID = "";
             string strTableName = "", strTargetAttrib = "", strRegionName = "",strValidateRegionName="";
@@ -803,7 +803,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                    return true;
                }
                else
-                   return false;
+                   return base.ProcessDialogKey(keyData);
            }
            else
            {
@@ -906,7 +906,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     txtLaScorpNatBusiActiEw.Text = dtRetrievedInfo.Rows[0]["la_scorp_nat_busi_acti_ew"].ToString().Trim();
                     cboLaScorpMonthIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_month_incorp"].ToString().Trim();
                     cboLaScorpDayIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_day_incorp"].ToString().Trim();
-                    cboLaScorpYearIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_year_incorp"].ToString().Trim();
+                    cboLaScorpYearIncorp.Text = dtRetrievedInfo.Rows[0]["la_scorp_year_incorp"].ToString().Trim();
                     cboMiScStateIncorp.Value = dtRetrievedInfo.Rows[0]["la_state_incorp"].ToString().Trim();
                     // The parish is set by Text to match how it was saved. A stored name that is
                     // not in the reference list is not matched to an item.
