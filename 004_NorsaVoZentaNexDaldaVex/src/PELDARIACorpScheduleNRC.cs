@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 {
                     CalculateRefundMeter();
                 }
-
+                ReloadOutOfStateSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
         }
@@ -170,7 +170,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 {
                     CalculateRefundMeter();
                 }
-                // Unlike the NRC summary, this one reloads the grids after the dialog closes.
+                // As with the NRC summary, this one reloads the grids after the dialog closes.
                 ReloadOutOfStateSummary();
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
             }
