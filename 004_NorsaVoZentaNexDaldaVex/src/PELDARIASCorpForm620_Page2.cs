@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Saves pending edits first, so the override dialog and the later reload work from
             // stored values and typed input is not lost.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 String stCalledFrom = "";
                 String stModuleName = "";
@@ -797,7 +797,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     // Pending edits are saved before the scratch pad opens, and the pad opens only
                     // if that save passed validation.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String stIssueCalledFrom = "";
                         String stIssueModuleName = "";
