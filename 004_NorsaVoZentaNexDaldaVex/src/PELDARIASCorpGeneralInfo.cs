@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             // Event for Masked Edit
             this.txtACCNo.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            this.txtACCNo.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            this.txtACCNo.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             this.txtACCNo.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
          
@@ -745,10 +745,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     chkCalendarYearInd.Checked = dttable.Rows[0]["la_scorp_calen_yr_ind"].ToString().Trim() == "1" ? true : false;
                     cboTaxYearBeginMnth.Value = dttable.Rows[0]["la_scorp_tmonth_bgn"].ToString().Trim();
                     cboTaxYearBeginDay.Value = dttable.Rows[0]["la_scorp_tday_bgn"].ToString().Trim();
-                    cboTaxYearBeginYear.Value = dttable.Rows[0]["la_scorp_tyear_bgn"].ToString().Trim();
+                    cboTaxYearBeginYear.Value = int.TryParse(dttable.Rows[0]["la_scorp_tyear_bgn"].ToString().Trim(), out int intBgnYear) ? (object)intBgnYear : "";
                     cboTaxYearEndMnth.Value = dttable.Rows[0]["la_scorp_tmonth_end"].ToString().Trim();
                     cboTaxYearEndDay.Value = dttable.Rows[0]["la_scorp_tday_end"].ToString().Trim();
-                    cboTaxYearEndYear.Value = dttable.Rows[0]["la_scorp_tyear_end"].ToString().Trim();
+                    cboTaxYearEndYear.Value = int.TryParse(dttable.Rows[0]["la_scorp_tyear_end"].ToString().Trim(), out int intEndYear) ? (object)intEndYear : "";
 
                 }
                 // A trade name that parses as an integer is treated as an activity code. It is
@@ -770,7 +770,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 JALVOTIXError.ShowDialog();
                 // A load failure closes the whole containing form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
 
