@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             // To Handle the Menu Item information
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
@@ -690,7 +691,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // stored values. If validation sets mblnErrFlag, the dialog is not shown.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTargetTable = "";
                 string strTitleText = "";
