@@ -552,8 +552,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // While scroll state flag 2 is set, the arrow and page keys scroll the control: 50 px
-            // for a page and 5 px for Up or Down. Any other key returns false without reaching
-            // base processing. Without the flag, all keys go to the base class.
+            // for a page and 5 px for Up or Down. Any other key goes to base processing. Without
+            // the flag, all keys go to the base class.
             if (this.GetScrollState(2))
             {
                 if (keyData == Keys.Next)
@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
                     return true;
                 }
-                return false;
+                return base.ProcessDialogKey(keyData);
             }
             else
             {
