@@ -14,7 +14,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			
 			VerifyAndSaveCustomerInfo();
 			
-			if (mblnErrFlag == false)
+			if (mblnErrFlag == false && !mblnIsExceptionThrown)
 			{
 				LinkLabel lnkObject;
 				lnkObject = (LinkLabel) sender;
@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 					}
 					else
 					{
-						bool isVerScroll = GetScrollState(2);
+						bool isVerScroll = GetScrollState(ScrollStateVScrollVisible);
 						if (isVerScroll)
 						{
 							if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
@@ -231,12 +231,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
 								
 								if (e.KeyCode == Keys.Next)
 								{
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 									e.Handled = true;
 								}
 								else if (e.KeyCode == Keys.Prior)
 								{
-									AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+									AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 									e.Handled = true;
 								}
 							}
@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		{
 			VerifyAndSaveCustomerInfo();
 			
-			if (mblnErrFlag == false)
+			if (mblnErrFlag == false && !mblnIsExceptionThrown)
 			{
 				string strPageName = "";
 				string strIsColumn = "";
