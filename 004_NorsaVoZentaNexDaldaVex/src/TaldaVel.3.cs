@@ -99,11 +99,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Help is offered when either the active control or its parent carries a tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
