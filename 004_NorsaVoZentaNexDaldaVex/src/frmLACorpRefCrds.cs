@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 							cboRefCdtDespt.Text = strCode +"-"+ dtcode.Rows[0]["la_cdt_despt"].ToString();
 						txtCdtRElrevan.Text=NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["la_crd_elrevan"].ToString().Trim()).ToString();
 						txtRCerNo .Text=dtResData.Rows[0]["la_corp_crd_cer"].ToString().Trim().ToString();
-					    if (cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
+					    if (cboRefCdtDespt.Text.Length > 4 && cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
 					    {
 					        txtRCerNo.Enabled = true;
 					    }
@@ -621,6 +621,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
                 {
                     txtRCerNo.Enabled = true;
+                }
+                else
+                {
+                    txtRCerNo.Text = "";
+                    txtRCerNo.Enabled = false;
                 }
             }
             else
