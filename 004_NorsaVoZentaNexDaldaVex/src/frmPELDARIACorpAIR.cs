@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 try
                 {
                     string strCountry = "";
-                    strQueryClause = "select country_cd from ref_country_code where country_name='" + cboLaCorpPartnFgnCountry1.Text + "'";
+                    strQueryClause = "select country_cd from ref_country_code where country_name='" + BraneNo.FixText(cboLaCorpPartnFgnCountry1.Text) + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);                    
                     if (dtResData.Rows.Count > 0)
                         strCountry = dtResData.Rows[0]["country_cd"].ToString();
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_state1='" + BraneNo.FormatCorpdescription(txtLaCorpPartnFgnState1.Text) + "'";
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_country1='" + cboLaCorpPartnFgnCountry1.Value + "'";
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_code1='" + strCountry + "'";
-                        strQueryClause = strQueryClause + ",la_corp_partn_fgn_zip1='" + txtLaCorpPartnFgnZip1.Text + "'";
+                        strQueryClause = strQueryClause + ",la_corp_partn_fgn_zip1='" + BraneNo.FixText(txtLaCorpPartnFgnZip1.Text) + "'";
                     }
                     strQueryClause = strQueryClause + ",la_corp_owe_per1='" + txtLaCorpOwePer1.Text + "'";
                     strQueryClause = strQueryClause + ",la_corp_othown_fein='" + txtLaCorpOthownFein.Text + "'";
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 			
-			if (strCheckName == "ALL")
+			if (strCheckName != null)
             {      
 			    if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName1")
                 {
