@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 catch (Exception exp)
                 {
-                    mblnIsExceptionThrown = true;
+                    mblnIsExceptionThrown = true; mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia SendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrorReport.ShowDialog(); this.Dispose();
                 }
@@ -431,9 +431,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer")
                 {
-                    if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) >= 1000 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
+                    if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) > 100 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
                     {
-                        dtErrResult.Rows.Add("Please Verify Owenership percentage should not be more than 1000%", "C");
+                        dtErrResult.Rows.Add("Please Verify Owenership percentage should not be more than 100%", "C");
                         errproSTLACCorp.SetError(txtLaCorpOwePer, dtErrResult.Rows[dtErrResult.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
@@ -441,8 +441,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpDisregEntFein")
                 {
                     string strEinVal = "";
-                    if (txtLaCorpDisregEntFein.Text.Trim().Length == 9)
-                        strEinVal = txtLaCorpDisregEntFein.Text.Trim();
+                    if (txtLaCorpDisregEntFein.Text.Replace("-", "").Trim().Length == 9)
+                        strEinVal = txtLaCorpDisregEntFein.Text.Replace("-", "").Trim();
                     txtLaCorpDisregEntFein.Appearance.BackColor = Color.White;
                     errproSTLACCorp.SetError(txtLaCorpDisregEntFein, ""); if (txtLaCorpDisregEntFein.Text.Trim().Length > 0 && NorsaVo.TalviRel.BraneNo.IsValidEIN(strEinVal) == 0 || txtLaCorpDisregEntFein.Text.Trim().Length == 0)
                     {
