@@ -295,23 +295,23 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			 }
 			 else
 			 {
-				// Page Down and Page Up scroll the form by 50 pixels, but only while a horizontal
+				// Page Down and Page Up scroll the form by 50 pixels, but only while a vertical
 				// scroll bar is shown and the focus is inside an UltraTextEditor.
 				// AutoScrollPosition reads back negative, hence the sign flip before adding the
 				// offset.
-				if(this.GetScrollState(ScrollStateHScrollVisible))
+				if(this.GetScrollState(ScrollStateVScrollVisible))
 				{
 				  if(this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 				  {
 				   if(e.KeyCode == Keys.Next)
 					{
-						this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+						this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
 							-this.AutoScrollPosition.Y +50);
 						e.Handled = true;
 					}
 					else if(e.KeyCode == Keys.Prior)
 					{
-						this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+						this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
 							-this.AutoScrollPosition.Y -50);
 						e.Handled = true;
 					}		
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 							// The combo holds descriptions while the record stores codes, so the
 							// description is mapped back to its code; an unmatched description
 							// stores an empty code.
-							strCodeValue = FindCreditCode(dtResData, cboDescription.Value.ToString().Trim()); 
+							strCodeValue = FindCreditCode(dtResData, Convert.ToString(cboDescription.Value).Trim()); 
 					         
 						      strQueryClause = "update la_scorp_nrc_crd set ";
 					          strQueryClause = strQueryClause + "la_crd_elrevan='" + this.txtIncTaxElrevan.Text + "'";
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 					         }
 
 					        dtResData = XMLConnect.XMLQuery("select la_cdt_code,la_cdt_despt from ref_la_addtion_cdt_stla");
-							strCodeValue = FindCreditCode(dtResData, cboDescription.Value.ToString().Trim()); 
+							strCodeValue = FindCreditCode(dtResData, Convert.ToString(cboDescription.Value).Trim()); 
 					         
 						      strQueryClause = "update la_scorp_rc_crd set ";
 					          strQueryClause = strQueryClause + "la_crd_elrevan='" + this.txtIncTaxElrevan.Text + "'";
@@ -580,10 +580,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		}
 		void ClearInputScreen()
 		{
-			// Only the income tax amount is cleared here; the franchise tax amount is left as it
-			// was.
+			// Both the income tax and franchise tax amounts are cleared here.
 			cboDescription.SelectedIndex = -1;
 		    txtIncTaxElrevan.Text = txtIncTaxElrevan.NullText;
+		    txtFranchTaxElrevan.Text = txtFranchTaxElrevan.NullText;
 			ResetAllErrProMsgs();
 		}
 		void ResetAllErrProMsgs()
@@ -602,9 +602,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
            	// value with '#' is split into several help file names.
            	if((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 	      	{
-	        	if(this.ActiveControl.Name != "")
+	        	if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 		   			strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-	       		else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+	       		else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 		   			strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 	       
 	       		if(strHelpFileName != "")
