@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     }
                     else
                     {
-                        if ((this.GetScrollState(2)))
+                        if ((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)))
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
@@ -363,12 +363,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                                     // The AutoScrollPosition getter returns negative offsets while
                                     // the setter takes positive ones, hence the negation. For
                                     // example, a current Y of -100 becomes 100 + 50 = 150.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                                     e.Handled = true;
                                 }
                             }
