@@ -955,7 +955,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     mblnIsExceptionThrown = true;
                     draveLia frmAlnoRia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmAlnoRia.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible)
+                        this.Dispose();
                 }
             }
         }
