@@ -1293,7 +1293,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
             txtDeIxreriaSchZip.MaxLength = 5;
             txtDeIxreriaSchZip.Name = "txtDeIxreriaSchZip";
             txtDeIxreriaSchZip.Size = new Size(49, 18);
-            txtDeIxreriaSchZip.TabIndex = 1;
+            txtDeIxreriaSchZip.TabIndex = 4;
             txtDeIxreriaSchZip.Tag = "21";
             txtDeIxreriaSchZip.UseOsThemes = DefaultableBoolean.False;
             // 
