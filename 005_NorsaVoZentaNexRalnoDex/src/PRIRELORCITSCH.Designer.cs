@@ -225,21 +225,21 @@ namespace NorsaVo.ZentaNex.RalnoDex
                    }
                    else
                    {
-                       if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                       if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                        {
                            //Check whether the Vertical scrollbar is visible or not?
 
                            if (e.KeyCode == Keys.Next)
                            {
                                this.AutoScrollPosition =
-                           new System.Drawing.Point(this.AutoScrollPosition.X,
+                           new System.Drawing.Point(-this.AutoScrollPosition.X,
                              -this.AutoScrollPosition.Y + 50);
                                e.Handled = true;
                            }
                            else if (e.KeyCode == Keys.Prior)
                            {
                                this.AutoScrollPosition = new System.Drawing.Point(
-                                                       this.AutoScrollPosition.X,
+                                                       -this.AutoScrollPosition.X,
                                                        -this.AutoScrollPosition.Y - 50);
                                e.Handled = true;
                            }
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                        strSql += ",de_ixreria_sch_frgn_city='" + BraneNo.FormatCity(txtDeIxreriaSchFrgnCity.Text.ToString()) + "'";
                        strSql += ",de_ixreria_sch_frgn_state='" + BraneNo.Formatdescription(txtDeIxreriaSchFrgnState.Text.ToString()) + "'";
                        strSql += ",de_ixreria_sch_frgn_country='" + Convert.ToString(cboDeIxreriaSchFrgnCountry.Value).Replace("'", "''") + "'";
-                       strSql += ",de_ixreria_sch_frgn_zip=' " + txtDeIxreriaSchFrgnZip.Text.Replace("'", "''") + "'";
+                       strSql += ",de_ixreria_sch_frgn_zip='" + txtDeIxreriaSchFrgnZip.Text.Replace("'", "''") + "'";
 
                        strSql += ",de_ixreria_sch_addr=''";
                        strSql += ",de_ixreria_sch_city=''";
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                        strSql += ",de_ixreria_sch_nbuss_frncty='" + BraneNo.FormatCity(txtDeIxreriaSchNbussFrncty.Text.ToString()) + "'";
                        strSql += ",de_ixreria_sch_nbuss_frnst='" + BraneNo.Formatdescription(txtDeIxreriaSchNbussFrnst.Text.ToString()) + "'";
                        strSql += ",de_ixreria_sch_nbuss_frncnty='" + Convert.ToString(cboDeIxreriaSchNbussFrncnty.Value).Replace("'", "''") + "'";
-                       strSql += ",de_ixreria_sch_nbuss_frnzip=' " + txtDeIxreriaSchNbussFrnzip.Text.Replace("'", "''") + "'";
+                       strSql += ",de_ixreria_sch_nbuss_frnzip='" + txtDeIxreriaSchNbussFrnzip.Text.Replace("'", "''") + "'";
 
 
                        strSql += ",de_ixreria_sch_nbuss_addr=''";
