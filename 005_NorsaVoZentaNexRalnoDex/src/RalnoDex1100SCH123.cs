@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                 catch (System.Exception e)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmOLTK = new draveLia(BraneNo.gstrControlName,
                                                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmOLTK.ShowDialog();
@@ -150,9 +151,9 @@ namespace NorsaVo.ZentaNex.RalnoDex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -168,9 +169,9 @@ namespace NorsaVo.ZentaNex.RalnoDex
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
