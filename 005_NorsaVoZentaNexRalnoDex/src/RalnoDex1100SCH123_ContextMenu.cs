@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
 		
 		/// <summary>
 		/// Shows the help topic named in the Tag of the focused control, or in the Tag of its
-		/// parent when the focused control has no name.
+		/// parent when the focused control has no name or no Tag.
 		/// </summary>
 		private void  JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 		{
@@ -32,11 +32,10 @@ namespace NorsaVo.ZentaNex.RalnoDex
 			//Assigns the Help text.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// A named control is used even when only its parent has a Tag; in that case strTag
-				// stays empty and no help is shown.
-				if (this.ActiveControl.Name != "")
+				// A named control without a Tag falls back to its parent's Tag.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				// An empty or whitespace Tag never opens help.
 				if (strTag != "")
