@@ -878,8 +878,10 @@ namespace NorsaVo.ZentaNex.RalnoDex
                     try
                     {
                         // If the stored ZIP is shorter than 9 characters, Substring throws and the
-                        // empty catch swallows it. With 5 to 8 characters, the ZIP is set but the
-                        // extension keeps its old text. With fewer than 5, neither is set.
+                        // empty catch swallows it. The extension is cleared first, so with 5 to 8
+                        // characters the ZIP is set and the extension stays empty. With fewer than
+                        // 5, the ZIP is not set.
+                        this.txtDe1100Zipext.Text = "";
                         this.txtDe1100Zip.Text = dt1040.Rows[0]["de_1100_zip"].ToString().Substring(0, 5);
                         this.txtDe1100Zipext.Text = dt1040.Rows[0]["de_1100_zip"].ToString().Substring(5, 4);
                     }
@@ -898,10 +900,13 @@ namespace NorsaVo.ZentaNex.RalnoDex
                     // unselected.
                     cboDe1100BusiMon.Value = dt1040.Rows[0]["de_1100_busi_mon"].ToString().Trim().ToString();
                     cboDe1100BusiDay.Value = dt1040.Rows[0]["de_1100_busi_day"].ToString().Trim().ToString();
-                    cboDe1100BusiYear.Value = dt1040.Rows[0]["de_1100_busi_year"].ToString().Trim().ToString();
+                    int intStoredYear;
+                    string strStoredYear = dt1040.Rows[0]["de_1100_busi_year"].ToString().Trim();
+                    cboDe1100BusiYear.Value = int.TryParse(strStoredYear, out intStoredYear) ? (object)intStoredYear : strStoredYear;
                     cboDe1100OutbusMnth.Value = dt1040.Rows[0]["de_1100_outbus_mnth"].ToString().Trim().ToString();
                     cboDe1100OutbusDay.Value = dt1040.Rows[0]["de_1100_outbus_day"].ToString().Trim().ToString();
-                    cboDe1100OutbusYear.Value = dt1040.Rows[0]["de_1100_outbus_year"].ToString().Trim().ToString();
+                    strStoredYear = dt1040.Rows[0]["de_1100_outbus_year"].ToString().Trim();
+                    cboDe1100OutbusYear.Value = int.TryParse(strStoredYear, out intStoredYear) ? (object)intStoredYear : strStoredYear;
                 }
             }
             catch (Exception ex)
