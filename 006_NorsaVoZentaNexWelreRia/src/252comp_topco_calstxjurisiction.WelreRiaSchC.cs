@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             txtMoCDomCorpAll.Text = txtMoCDomCorpAll.NullText;
 
             txtMoCDivAffilGroupsAll.Text = txtMoCDivAffilGroupsAll.NullText;
+            txtMoCDivAffilGroupsMo.Text = txtMoCDivAffilGroupsMo.NullText;
             txtMoCLes20PerDomcorpMo.Text = txtMoCLes20PerDomcorpMo.NullText;
             txtMoCMor20PerDomcorpMo.Text = txtMoCMor20PerDomcorpMo.NullText;
             txtMoCDebtFinStockMo.Text = txtMoCDebtFinStockMo.NullText;
