@@ -127,5 +127,20 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "WV SPF-100EXT" }, strForms);
             Assert.Contains("ELK", strWords);
         }
+
+        [Fact]
+        public void IT141ResidentBeneficiaryWithAQuoteInTheNameIsListedWithoutWithholding()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            FormsPage("SOLVELIO1041FiledFormsList", strEIN, "WV_it_141.pdf", new[] {
+                "insert into f1041_label where estate_trust_ein='" + strEIN + "' & estate_trust_name='POCAHONTAS TRUST'",
+                "insert into f1041_return where taxable_inc_elrevan='40000'", "insert into wv_it_141",
+                "insert into k1_form_1041 where f1041_ben_busi_name='O''NEIL FARMS' & aloc_state='WV' & f1041_distr_percen='50'" }, out strWords);
+            Assert.Contains("O'NEIL", strWords);
+            // Half of 39,400 goes to the resident; 4.82 percent of it (950) is withheld only from nonresidents.
+            Assert.Contains("19700", strWords);
+            Assert.DoesNotContain("950", strWords);
+        }
     }
 }
