@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_schB_spf_govt_loans, 430, 302, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_total, 430, 278, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_tot_aset, 430, 254, 125, 12, "right", "");
-            wv_show_per(Convert.ToDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
             mobjPDF.show_boxed(wv_schB_spf_govt_adj_inc, 430, 195, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_alowance, 430, 171, 125, 12, "right", "");
          
