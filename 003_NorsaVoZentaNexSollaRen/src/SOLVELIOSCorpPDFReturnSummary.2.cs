@@ -402,13 +402,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             CreatePDF();
             try
             {
-                // A failure to import the page is shown to the user and is not rethrown, so
-                // drawing carries on with whatever mintPDFPage already holds.
+                // A failure to import the page is shown to the user and is not rethrown; the
+                // form is then not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 
            	// FormatPDFPage has to come before the font is set, because PDFlib font state belongs
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -833,6 +835,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 			
 			FormatPDFPage();
