@@ -18,12 +18,13 @@ namespace NorsaVo.ZentaNex.SollaRen
             try
             {
                 // If the template page cannot be opened, the error is shown in a message box and
-                // drawing still goes on.
+                // the schedule is not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 4, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("showWV100SPFSchB" + ex.Message);
+                return;
             }
             // The font is loaded and set again after FormatPDFPage, before any text is drawn on
             // the new page.
@@ -72,6 +73,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("showWV100SPFSchB" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier"; mdblPDFfontSize = 12; mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
@@ -147,6 +149,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV100w" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // Extra payment pages use 10-point Times New Roman rather than the 12-point Courier
@@ -317,6 +320,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVTC" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier"; mdblPDFfontSize = 12; mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
