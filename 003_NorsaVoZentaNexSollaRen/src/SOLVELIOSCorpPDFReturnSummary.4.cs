@@ -121,14 +121,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             CreatePDF();
             try
             {
-                // If opening the page fails, the error is only shown in a message box and
-                // execution goes on. The drawing calls that follow then run on whatever
-                // mintPDFPage held before.
+                // If opening the page fails, the error is shown in a message box and the form
+                // is not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception x)
             {
                 MessageBox.Show("ShowWV100APT" + x.Message);
+                return;
             }
             // The font is loaded again for each page after FormatPDFPage, so the text settings are
             // reset per page. "host" tells PDFlib to take the font from the installed system
@@ -200,12 +200,13 @@ namespace NorsaVo.ZentaNex.SollaRen
             //Page 2
             try
             {
-                // Same silent-continue handling as for page 1.
+                // Same handling as for page 1.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception x)
             {
                 MessageBox.Show("ShowWV100APT" + x.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
