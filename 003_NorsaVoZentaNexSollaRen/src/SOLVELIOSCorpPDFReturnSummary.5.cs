@@ -80,6 +80,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchdP" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -242,6 +243,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowWVSchNRW2Pg1" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
