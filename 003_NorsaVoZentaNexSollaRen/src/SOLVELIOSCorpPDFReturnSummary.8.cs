@@ -46,14 +46,15 @@ namespace NorsaVo.ZentaNex.SollaRen
             //2.Open PDF Page
             try
             {
-                // When opening the template page fails, the message is shown and the steps below
-                // still run on mintPDFPage.
+                // When opening the template page fails, the message is shown and the form is
+                // not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 // The caption names the form, so the user can tell which page failed to open.
                 MessageBox.Show("ShowWVSPF100EXT"+ex.Message);
+                return;
             }
             //3.Format PDF Page
             FormatPDFPage();                
@@ -147,6 +148,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowWVSchdSP"+ex.Message);
+                    return;
                 }
 
                 //'3.Format PDF Page
