@@ -55,8 +55,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mstrOriPDFName += "wv_100es.pdf";
                     mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "wv_100es_Pg1.pdf";
                     CreatePDF();
-                    // If the page fails to open, the message is shown and execution continues with
-                    // the previous page handle.
+                    // If the page fails to open, the message is shown and the voucher is not
+                    // drawn or listed.
                     try
                     {
                         // The voucher template has one page. Every quarter uses page 1 and differs
@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -115,6 +116,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -154,6 +156,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -193,6 +196,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -241,6 +245,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV100V" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
