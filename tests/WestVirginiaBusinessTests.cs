@@ -142,5 +142,19 @@ namespace NorsaVo.Tests
             Assert.Contains("19700", strWords);
             Assert.DoesNotContain("950", strWords);
         }
+
+        [Fact]
+        public void SPF100PaymentWithTheOriginalReturnCountsOnlyOnAnAmendedReturn()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            FormsPage("SOLVELIOSCorpFiledFormsList", strEIN, "wv_scorp_100spf.pdf", new[] {
+                "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='KANAWHA OUTFITTERS'",
+                "insert into scorp_schK where schK_ordbuss_incloss='84000'",
+                "insert into wv_scorp_spf_100 where wv_spf100_elrevan_paid_origi='4321'" }, out strWords);
+            // Not amended: the amount is cleared, and no total, overpayment or refund takes it.
+            Assert.DoesNotContain("4321", strWords);
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wv_spf100_tot_payment from wv_scorp_spf_100").Rows[0][0].ToString()));
+        }
     }
 }
