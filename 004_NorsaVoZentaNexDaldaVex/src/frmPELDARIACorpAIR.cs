@@ -478,9 +478,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer1")
                 {
-                    if (BraneNo.FormatDouble(txtLaCorpOwePer1.Text) >= 1000 || BraneNo.FormatDouble(txtLaCorpOwePer1.Text) == 0)
+                    if (BraneNo.FormatDouble(txtLaCorpOwePer1.Text) > 100 || BraneNo.FormatDouble(txtLaCorpOwePer1.Text) == 0)
                     {
-                        dtError.Rows.Add("Please Verify Owenership percentage should not be more than 1000%", "C");
+                        dtError.Rows.Add("Please Verify Owenership percentage should not be more than 100%", "C");
                         errproSTLACCorp.SetError(txtLaCorpOwePer1, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
