@@ -412,9 +412,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer")
                 {
-                    if (BraneNo.FormatDouble(txtLaCorpOwePer.Text) >= 1000 || BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
+                    if (BraneNo.FormatDouble(txtLaCorpOwePer.Text) > 100 || BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
                     {
-                        dtErrors.Rows.Add(new object[] { "Please Verify Owenership percentage should not be more than 1000%", "C" });
+                        dtErrors.Rows.Add(new object[] { "Please Verify Owenership percentage should not be more than 100%", "C" });
                         errproSTLACCorp.SetError(txtLaCorpOwePer, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
