@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 {
                                         string cntryCd = "";
 
-                    strQueryClause = "select country_cd from ref_country_code where country_name='" + cboLaCorpPartnFgnCountry.Text + "'";
+                    strQueryClause = "select country_cd from ref_country_code where country_name='" + BraneNo.FixText(cboLaCorpPartnFgnCountry.Text) + "'";
                     dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0) cntryCd = dtResData.Rows[0]["country_cd"].ToString();
 
