@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             DataTable dtErrResult = new DataTable(); dtErrResult.Columns.Add("ErrMessage"); dtErrResult.Columns.Add("ErrType");
             ResetAllErrProMsgs(); mblnErrFlag = false;
-            if (strCheckName == "ALL")
+            if (strCheckName != null)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName")
                 {
