@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             DataTable dtErrors = new DataTable(); dtErrors.Columns.Add("ErrMessage"); dtErrors.Columns.Add("ErrType");
             ResetAllErrProMsgs(); mblnErrFlag = false;
             #endregion
-            if (strCheckName == "ALL")
+            if (strCheckName != null)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName")
                 {
