@@ -293,8 +293,8 @@ namespace NorsaVo.ZentaNex.WelreRia
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // With a single item, that item is at index 0 and is not selected here.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
