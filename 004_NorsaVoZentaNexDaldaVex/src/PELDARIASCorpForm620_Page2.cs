@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             // Saves before navigating. Navigation only happens when validation left no error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel objLinkControl = (LinkLabel)sender;
                 // A blank Tag means the link has no target, so the screen stays open.
@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void MultipleEntryInputLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel ll = (LinkLabel)sender;
                 string stType = ll.Tag.ToString();
