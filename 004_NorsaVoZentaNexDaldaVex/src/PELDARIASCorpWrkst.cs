@@ -795,7 +795,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     // recalculation work from the values currently on screen. If that save leaves
                     // the error flag set, the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strAppForm = "";
                         string strRegPgLineNo = "";
