@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     // This runs first, and the scratch pad opens only if it leaves mblnErrFlag
                     // false.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strDisplayName = "";
                         string strLineNumber = "";
