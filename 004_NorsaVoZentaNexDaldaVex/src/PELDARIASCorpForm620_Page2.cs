@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         // Page keys scroll only when the vertical scrollbar is showing and focus
                         // is inside a multi-input editor. Elsewhere the key passes through.
-                        if (GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // ScrollBarVisible and Multi-Input Control
+                        if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // ScrollBarVisible and Multi-Input Control
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -354,12 +354,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                                 // positive, so the Y value is negated before the step is added.
                                 // Read Y = -100 and Page Down sets 150, which scrolls 50 px
                                 // further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
