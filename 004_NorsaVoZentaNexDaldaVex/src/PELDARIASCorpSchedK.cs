@@ -287,19 +287,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         // Page keys only scroll the screen when the vertical scroll bar is showing
                         // and focus is inside an UltraTextEditor.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // The AutoScrollPosition getter returns negative offsets while the
                                 // setter takes positive ones. For example, a Y of -100 becomes 150
                                 // for PageDown and 50 for PageUp.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
