@@ -290,10 +290,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     else
                     {
 
-                        // Page Down and Page Up scroll only when scroll state flag 2 is set and
+                        // Page Down and Page Up scroll only when the vertical scroll bar shows and
                         // the focus is inside an UltraTextEditor. Otherwise the key is left
                         // unhandled.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -301,12 +301,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                                 // setter expects positive ones, hence the negation. For example,
                                 // scrolled 100 down, the getter gives Y = -100, and the new
                                 // position is 100 + 50 = 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
 
