@@ -192,16 +192,16 @@ namespace NorsaVo.ZentaNex.DaldaVex
 					}
 					else
 					{
-						if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") )
+						if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") )
 						{
 							if(e.KeyCode == Keys.PageDown)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point ((int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
+								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.PageUp)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point ((int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
+								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
 								e.Handled = true;
 							}
 						}
