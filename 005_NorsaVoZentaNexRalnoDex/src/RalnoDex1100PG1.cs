@@ -397,19 +397,19 @@ namespace NorsaVo.ZentaNex.RalnoDex
 					}
 					else
 					{
-						if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
 								// AutoScrollPosition is read back as negative but set as positive,
 								// hence the negation. For example, a read value of -120 becomes
 								// 170 for PageDown and 70 for PageUp.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 								e.Handled = true;
 							}
 						}
