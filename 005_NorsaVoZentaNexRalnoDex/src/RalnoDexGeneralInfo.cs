@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                                     // AutoScrollPosition reads back negative but is set with
                                     // positive offsets, hence the negation. For example, a read Y
                                     // of -100 becomes a set of 150, which scrolls down by 50 px.
-                                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                             }
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                             {
                                 if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
