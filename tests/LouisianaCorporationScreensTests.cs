@@ -104,5 +104,44 @@ namespace NorsaVo.Tests
             }
             Assert.Equal(new object[] { "299", "400.00" }, XMLFormConnect.XMLQuery("select la_crdcode,la_crd_elrevan from la_scorp_nrc_crd").Rows.Cast<System.Data.DataRow>().Single().ItemArray);
         }
+
+        private static void CopyOfSample()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "LA620SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+        }
+
+        /// <summary>Runs act while a timer closes every modal dialog that opens.</summary>
+        private static void ClosingDialogs(Action act)
+        {
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            tmrDialog.Start();
+            act();
+            tmrDialog.Stop();
+        }
+
+        [Fact]
+        public void DisregardedEntityIsSavedWithItsFeinButNotWithAnOwnershipOverAHundredPercent()
+        {
+            CopyOfSample();
+            foreach (string strShare in new[] { "500", "100" })
+            {
+                var frmEntity = new NorsaVo.ZentaNex.DaldaVex.frmPELDARIACorpdisregent("Add", "0");
+                frmEntity.Show();
+                frmEntity.Controls.Find("txtLaCorpPartnName", true)[0].Text = "CYPRESS HOLDINGS LLC";
+                frmEntity.Controls.Find("txtLaCorpOwePer", true)[0].Text = strShare;
+                frmEntity.Controls.Find("txtLaCorpDisregEntFein", true)[0].Text = "721234568";
+                frmEntity.Controls.Find("txtLaCorpPartnAddress", true)[0].Text = "12 LEVEE RD";
+                frmEntity.Controls.Find("txtLaCorpPartnCity", true)[0].Text = "BATON ROUGE";
+                ((UltraComboEditor)frmEntity.Controls.Find("cboLaCorpPartnState", true)[0]).Value = "LA";
+                frmEntity.Controls.Find("txtLaCorpPartnZip", true)[0].Text = "70801";
+                ClosingDialogs(() => ((Infragistics.Win.Misc.UltraButton)frmEntity.Controls.Find("cmdSave", true)[0]).PerformClick());
+                frmEntity.Dispose();
+            }
+            Assert.Equal("100.00", XMLFormConnect.XMLQuery("select la_corp_disreg_ent_owe_per from la_corp_disregarded_entity").Rows.Cast<System.Data.DataRow>().Single()[0].ToString());
+        }
     }
 }
