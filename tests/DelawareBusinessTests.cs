@@ -327,5 +327,30 @@ namespace NorsaVo.Tests
                 XMLFormConnect.XMLQuery("select override_elrevan,original_elrevan,table_name,field_name,parent_id from de_override").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        private static string CopyOfSample(string strSample)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, strSample + ".xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            return strReturn;
+        }
+
+        [Fact]
+        public void CitSchKeepsAForeignPostalCodeAsEntered()
+        {
+            string strReturn = CopyOfSample("DE1100SAMPLE");
+            Form frmMain = Open("RalnoDex.PRIRELORCITSCH", strReturn);
+            Find<CheckBox>(frmMain, "chkDeIxreriaSchFrgnAddrInd").Checked = true;
+            Enter(frmMain, "txtDeIxreriaSchFrgnAddr", "1 KING ST");
+            Enter(frmMain, "txtDeIxreriaSchFrgnCity", "LONDON");
+            Enter(frmMain, "txtDeIxreriaSchFrgnState", "GREATER LONDON");
+            Select(frmMain, "cboDeIxreriaSchFrgnCountry", 1);
+            Enter(frmMain, "txtDeIxreriaSchFrgnZip", "EC1A 1BB");
+            Click(frmMain, "cmdSave");
+            Assert.Equal("EC1A 1BB", Stored("de_ixreria_sch_frgn_zip", "de_ixreria_sch"));
+            frmMain.Dispose();
+        }
     }
 }
