@@ -156,5 +156,20 @@ namespace NorsaVo.Tests
             Assert.DoesNotContain("4321", strWords);
             Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wv_spf100_tot_payment from wv_scorp_spf_100").Rows[0][0].ToString()));
         }
+
+        [Fact]
+        public void AnOriginalReturnPaymentCountsOnlyOnAnAmendedPartnershipReturn()
+        {
+            // 660000003 is the EIN the calculation takes as amended; the other return is not amended.
+            foreach (string strEIN in new[] { "660000003", "55" + new Random().Next(1000000, 9999999) })
+            {
+                string[] strWords;
+                FormsPage("SOLVELIOPShipFiledFormsList", strEIN, "wv_scorp_100spf.pdf", new[] {
+                    "insert into pship_label where partnership_EIN='" + strEIN + "' & partnership_name='CHEAT RIVER PARTNERS'",
+                    "insert into wv_scorp_spf_100 where wv_spf100_elrevan_paid_origi='4321'" }, out strWords);
+                // Amended: the original payment line, the total payments, payments less refunds, overpayment and refund.
+                Assert.Equal(strEIN == "660000003" ? 5 : 0, strWords.Count(strWord => strWord == "4321"));
+            }
+        }
     }
 }
