@@ -375,8 +375,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             CreatePDF();
             try
             {
-                // If the page cannot be opened, the error is only shown in a message box and
-                // filling continues with the previous mintPDFPage value.
+                // If the page cannot be opened, the error is shown in a message box and the form
+                // is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");//WV - 100SPF - Page - 1
 
             }
@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
 
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
             #endregion Create PDF
 
@@ -556,6 +557,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
 
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
@@ -766,6 +769,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
 
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
@@ -807,6 +812,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
 
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
