@@ -75,27 +75,27 @@ namespace NorsaVo.GalriTia
                         // The value stored is the size of the fixed panel. For example, with a
                         // full distance of 1000 and a splitter at 700, Panel1 fixed stores 700 and
                         // Panel2 fixed stores 300.
-                        int intDistInPerVal = sptContFindTree.FixedPanel == FixedPanel.Panel1 ? sptContFindTree.SplitterDistance : sptContFindTree.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContFindTree) - sptContFindTree.SplitterDistance : ((int)((double)sptContFindTree.SplitterDistance / (double)GetSplitContainerFullDistance(sptContFindTree)) * 100);
+                        int intDistInPerVal = sptContFindTree.FixedPanel == FixedPanel.Panel1 ? sptContFindTree.SplitterDistance : sptContFindTree.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContFindTree) - sptContFindTree.SplitterDistance : ((int)((double)sptContFindTree.SplitterDistance / (double)GetSplitContainerFullDistance(sptContFindTree) * 100));
                         strUpdate += "," + "split_search_form_tree='" + intDistInPerVal + "'";
                     }
                     if (intSplitTreeRefMtr != 0)
                     {
-                        int intDistInPerVal = sptcontTreeRefMtr.FixedPanel == FixedPanel.Panel1 ? sptcontTreeRefMtr.SplitterDistance : sptcontTreeRefMtr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptcontTreeRefMtr) - sptcontTreeRefMtr.SplitterDistance : ((int)((double)sptcontTreeRefMtr.SplitterDistance / (double)GetSplitContainerFullDistance(sptcontTreeRefMtr)) * 100);
+                        int intDistInPerVal = sptcontTreeRefMtr.FixedPanel == FixedPanel.Panel1 ? sptcontTreeRefMtr.SplitterDistance : sptcontTreeRefMtr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptcontTreeRefMtr) - sptcontTreeRefMtr.SplitterDistance : ((int)((double)sptcontTreeRefMtr.SplitterDistance / (double)GetSplitContainerFullDistance(sptcontTreeRefMtr) * 100));
                         strUpdate += "," + "split_tree_ref_mtr='" + intDistInPerVal + "'";
                     }
                     if (intSplitLeftNavInpScr != 0)
                     {
-                        int intDistInPerVal = sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel1 ? sptContLeftNavInputScr.SplitterDistance : sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContLeftNavInputScr) - sptContLeftNavInputScr.SplitterDistance : ((int)((double)sptContLeftNavInputScr.SplitterDistance / (double)GetSplitContainerFullDistance(sptContLeftNavInputScr)) * 100);
+                        int intDistInPerVal = sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel1 ? sptContLeftNavInputScr.SplitterDistance : sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContLeftNavInputScr) - sptContLeftNavInputScr.SplitterDistance : ((int)((double)sptContLeftNavInputScr.SplitterDistance / (double)GetSplitContainerFullDistance(sptContLeftNavInputScr) * 100));
                         strUpdate += "," + "split_left_nav_inp_scr='" + intDistInPerVal + "'";
                     }
                     if (intSplitInpScrRightNav != 0)
                     {
-                        int intDistInPerVal = SplitUserInputInsPreview.FixedPanel == FixedPanel.Panel1 ? SplitUserInputInsPreview.SplitterDistance : SplitUserInputInsPreview.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(SplitUserInputInsPreview) - SplitUserInputInsPreview.SplitterDistance : ((int)((double)SplitUserInputInsPreview.SplitterDistance / (double)GetSplitContainerFullDistance(SplitUserInputInsPreview)) * 100);
+                        int intDistInPerVal = SplitUserInputInsPreview.FixedPanel == FixedPanel.Panel1 ? SplitUserInputInsPreview.SplitterDistance : SplitUserInputInsPreview.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(SplitUserInputInsPreview) - SplitUserInputInsPreview.SplitterDistance : ((int)((double)SplitUserInputInsPreview.SplitterDistance / (double)GetSplitContainerFullDistance(SplitUserInputInsPreview) * 100));
                         strUpdate += "," + "split_inp_scr_right_nav='" + intDistInPerVal + "'";
                     }
                     if (intSplitInstructPdf != 0)
                     {
-                        int intDistInPerVal = SplitInstructPreview.FixedPanel == FixedPanel.Panel1 ? SplitInstructPreview.SplitterDistance : SplitInstructPreview.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(SplitInstructPreview) - SplitInstructPreview.SplitterDistance : ((int)((double)SplitInstructPreview.SplitterDistance / (double)GetSplitContainerFullDistance(SplitInstructPreview)) * 100);
+                        int intDistInPerVal = SplitInstructPreview.FixedPanel == FixedPanel.Panel1 ? SplitInstructPreview.SplitterDistance : SplitInstructPreview.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(SplitInstructPreview) - SplitInstructPreview.SplitterDistance : ((int)((double)SplitInstructPreview.SplitterDistance / (double)GetSplitContainerFullDistance(SplitInstructPreview) * 100));
                         strUpdate += "," + "split_instruct_pdf='" + intDistInPerVal + "'";
                     }
                     // This drops the leading comma. At least one block above has run, because the
@@ -147,6 +147,7 @@ namespace NorsaVo.GalriTia
         private void sptContLeftNavInputScr_SplitterMoved(object sender, SplitterEventArgs e)
         {
             intSplitLeftNavInpScr = sptContLeftNavInputScr.SplitterDistance;
+            fnCorpFormNavHdr();
         }
 
         private void sptcontTreeRefMtr_SplitterMoved(object sender, SplitterEventArgs e)
@@ -168,7 +169,7 @@ namespace NorsaVo.GalriTia
             int intFiledFormTabWid = 0;
             // This is the same fixed-panel width rule that is used when the splitter positions are
             // saved.
-            int intPanWid = sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel1 ? sptContLeftNavInputScr.SplitterDistance : sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContLeftNavInputScr) - sptContLeftNavInputScr.SplitterDistance : ((int)((double)sptContLeftNavInputScr.SplitterDistance / (double)GetSplitContainerFullDistance(sptContLeftNavInputScr)) * 100);
+            int intPanWid = sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel1 ? sptContLeftNavInputScr.SplitterDistance : sptContLeftNavInputScr.FixedPanel == FixedPanel.Panel2 ? GetSplitContainerFullDistance(sptContLeftNavInputScr) - sptContLeftNavInputScr.SplitterDistance : ((int)((double)sptContLeftNavInputScr.SplitterDistance / (double)GetSplitContainerFullDistance(sptContLeftNavInputScr) * 100));
             // Four pixels are taken off before the width is split between the three tabs.
             intPanWid = intPanWid - 4;
             // The three tabs share the width as 15%, 42% and 43%, which adds up to 100%. For
@@ -249,7 +250,7 @@ namespace NorsaVo.GalriTia
                 }
                 // Marking the key as handled stops the grid from moving to the next row on Enter.
                 e.Handled = true;
-                System.Windows.Forms.SendKeys.Send("{SHIFT}");
+                System.Windows.Forms.SendKeys.Send("+");
             }
         }
 
@@ -378,9 +379,9 @@ namespace NorsaVo.GalriTia
             bool blnProceedNodeChanged = true;
             if (strPrevNodeIndex == tvwByFiledForms.SelectedNode.Name)
             {
-                // In this tree, selecting the current node again is skipped only when it carries
+                // In this tree, selecting the current node again is skipped unless it carries
                 // the imported colour.
-                if (tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor == mcolJALVOTIXImportedNodeBackColor)
+                if (tvwByFiledForms.Nodes[strPrevNodeIndex].BackColor != mcolJALVOTIXImportedNodeBackColor)
                 {
                     blnProceedNodeChanged = false;
                 }
@@ -451,7 +452,7 @@ namespace NorsaVo.GalriTia
                 }
                 else
                 {
-                    if (tvwBySectionForms.Nodes[strPrevNodeRootIndex].BackColor != mcolJALVOTIXImportedNodeBackColor)
+                    if (tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor != mcolJALVOTIXImportedNodeBackColor)
                     {
                         tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
                         tvwBySectionForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
