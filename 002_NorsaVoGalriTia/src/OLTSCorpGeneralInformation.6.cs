@@ -289,7 +289,7 @@ namespace NorsaVo.GalriTia
         
         private void cboScorpState_SelectionChanged(object sender, EventArgs e)
         {
-            DataTable dtbldet = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip where state_abbr ='" + cboScorpState.Value.ToString() + "'");
+            DataTable dtbldet = XMLConnect.XMLQuery("select state_name,state_abbr from ref_state_zip where state_abbr ='" + Convert.ToString(cboScorpState.Value) + "'");
             if (dtbldet.Rows.Count > 0)
             {
                 cboResidentOf.Value = BraneNo.MakeStringAsTitleCase(dtbldet.Rows[0]["state_name"].ToString().ToUpper());
@@ -500,9 +500,9 @@ namespace NorsaVo.GalriTia
         /// <param name="strLblName"></param>
         private void HidePYImportLabel(string strLblName)
         {
-            if (this.Controls.ContainsKey(strLblName))
+            if (gbxGeneralInputs.Controls.ContainsKey(strLblName))
             {
-                this.Controls[strLblName].Visible = false;
+                gbxGeneralInputs.Controls[strLblName].Visible = false;
             }
         }
         #endregion
