@@ -204,9 +204,13 @@ namespace NorsaVo.GalriTia
                 draveLia objfrmSendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                 objfrmSendErrReport.ShowDialog();
                 // After the report dialog closes, the hosting form is disposed and the method
-                // returns, so the calls below the catch do not run against this control.
-                this.ParentForm.Dispose();
-                return;
+                // returns, so the calls below the catch do not run against this control. When
+                // the load runs from the constructor there is no hosting form yet.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                    return;
+                }
 
             }
             // These steps run after the try block whether the load worked or not. They make the
