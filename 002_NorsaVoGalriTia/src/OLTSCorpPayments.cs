@@ -261,7 +261,11 @@ namespace NorsaVo.GalriTia
             {
                 draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 frmObj.ShowDialog();
-                if (this.ParentForm != null) this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                    return;
+                }
             }
 
             BraneNo.changeApprIfScracthPad("FEDERAL", "scorp_tax_refund_owe", "scorp_efw_amount", "1001", this.txtEfwAmount);
