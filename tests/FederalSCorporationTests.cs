@@ -670,5 +670,36 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>The header opened from the start on a copy of the sample return, its filed-forms tab chosen.</summary>
+        private static OLTSCorpFormHdr OpenSampleFiledForms(string strReturn)
+        {
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Settle();
+            OLTSCorpFormHdr ucHeader = Find<OLTSCorpFormHdr>(frmMain, "OLTSCorpFormHdr");
+            Find<Infragistics.Win.UltraWinTabControl.UltraTabControl>(ucHeader, "infrSCorpFormNavHdr").Tabs["FiledForms"].Selected = true;
+            Settle();
+            return ucHeader;
+        }
+
+        [Fact]
+        public void EnterOnTheFiledFormAlreadyOpenKeepsItsPage()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            OLTSCorpFormHdr ucHeader = OpenSampleFiledForms(strReturn);
+            Control.ControlCollection ctlPages = Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls;
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            TreeView tvwFiled = Find<TreeView>(ucHeader, "tvwByFiledForms");
+            tvwFiled.SelectedNode = tvwFiled.Nodes[0];
+            Call(ucHeader, "tvwByFiledForms_KeyDown", tvwFiled, new KeyEventArgs(Keys.Return));
+            Settle();
+            Assert.Same(ucPage, ctlPages[ctlPages.Count - 1]);
+            ucHeader.ParentForm.Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
+
 }
 }
