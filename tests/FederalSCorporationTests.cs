@@ -701,5 +701,16 @@ namespace NorsaVo.Tests
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
         }
 
+        [Fact]
+        public void EnterInTheFormsPdfListIsTaken()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            OLTSCorpFormHdr ucHeader = OpenSampleFiledForms(strReturn);
+            KeyEventArgs objEnter = new KeyEventArgs(Keys.Return);
+            Call(ucHeader, "dgvShowPDFSummary_KeyDown", Find<DataGridView>(ucHeader, "dgvShowPDFSummary"), objEnter);
+            Assert.True(objEnter.Handled);
+            ucHeader.ParentForm.Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
 }
 }
