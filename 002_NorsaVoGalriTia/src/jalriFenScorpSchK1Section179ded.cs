@@ -324,6 +324,7 @@ namespace NorsaVo.GalriTia
                     // already updated before the failure stay written.
                     draveLia jalvotixObjSendMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixObjSendMsg.ShowDialog();
+                    mblnErrFlag = true;
                     ParentForm.Dispose();
                 }
 
