@@ -1,14 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NorsaVo.GalriTia;
 using NorsaVo.Start;
+using NorsaVo.TalviRel;
 using Xunit;
 
 namespace NorsaVo.Tests
 {
-    /// <summary>The federal 1120S hub's Schedule K page 3 at the hub's size.</summary>
+    /// <summary>The federal 1120S hub's Schedule K page 3 at the hub's size, and the K-1 debt basis list.</summary>
     public class FederalSCorporationPagesTests
     {
         /// <summary>Schedule K page 3 opened from the hub's tree on a copy of the sample: each entry stands whole where it is reached, and line 15b's button opens its override.</summary>
@@ -45,6 +47,32 @@ namespace NorsaVo.Tests
             tmrDialog.Dispose();
             Assert.Equal("jalriFenFedMultiOverride", strOpened);
             frmMain.Dispose();
+        }
+
+        /// <summary>The K-1 debt basis list on a copy of the sample: an entry begun with Add and cancelled is not saved by the right-click Save.</summary>
+        [Fact]
+        public void DebtBasisEntryCancelledIsNotSavedByTheMenusSave()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            using (Form frmDebtBasis = new jalriFenCorpShareDebitBasis("1001"))
+            {
+                frmDebtBasis.Show();
+                Application.DoEvents();
+                Call(frmDebtBasis, "cmdElrevanTextAdd_Click");
+                frmDebtBasis.Controls.Find("txtK1DebtLoanBalBeginElrevan", true).First().Text = "5000";
+                Call(frmDebtBasis, "cmdCancel_Click");
+                Call(frmDebtBasis, "JALVOTIXSaveButton_ContextMenu");
+            }
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select k1_f1120s_share_debt_wkshID from k1_f1120s_share_debt_wksh").Rows.Count);
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        private static void Call(Form frmOn, string strHandler)
+        {
+            frmOn.GetType().GetMethod(strHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmOn, new object[] { frmOn, EventArgs.Empty });
         }
     }
 }
