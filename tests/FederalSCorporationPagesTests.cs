@@ -10,7 +10,7 @@ using Xunit;
 
 namespace NorsaVo.Tests
 {
-    /// <summary>The federal 1120S hub's Schedule K page 3 at the hub's size, and the K-1 debt basis list.</summary>
+    /// <summary>The federal 1120S hub's Schedule K page 3 at the hub's size, the K-1 debt basis list and the distributions list.</summary>
     public class FederalSCorporationPagesTests
     {
         /// <summary>Schedule K page 3 opened from the hub's tree on a copy of the sample: each entry stands whole where it is reached, and line 15b's button opens its override.</summary>
@@ -67,6 +67,51 @@ namespace NorsaVo.Tests
                 Call(frmDebtBasis, "JALVOTIXSaveButton_ContextMenu");
             }
             Assert.Equal(0, XMLFormConnect.XMLQuery("select k1_f1120s_share_debt_wkshID from k1_f1120s_share_debt_wksh").Rows.Count);
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+
+        /// <summary>The distributions list on a copy of the sample: the first shareholder's record edited, its scratch pad opened (which saves first) and its new amount saved stays his.</summary>
+        [Fact]
+        public void DistributionEditedAfterItsScratchPadKeepsItsShareholder()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            using (Form frmDistributions = new frmF1120SDistributionsProp())
+            {
+                frmDistributions.Show();
+                Application.DoEvents();
+                ((Infragistics.Win.UltraWinEditors.UltraOptionSet)frmDistributions.Controls.Find("rdoSchkPropDistStptInd", true).First()).CheckedIndex = 0;
+                Control txtAmount = frmDistributions.Controls.Find("txtCashDistriMarkSecur", true).First();
+                foreach (int intShare in new[] { 1, 2 })
+                {
+                    Call(frmDistributions, "cmdDistriPropAdd_Click");
+                    ((ComboBox)frmDistributions.Controls.Find("cboCashDistriSchk1Id", true).First()).SelectedIndex = intShare;
+                    txtAmount.Text = "600";
+                    Call(frmDistributions, "cmdgbxSave_Click");
+                }
+                DataGridView dgvDistributions = (DataGridView)frmDistributions.Controls.Find("dgvlDistributionsInfo", true).First();
+                dgvDistributions.ClearSelection();
+                dgvDistributions.Rows[0].Selected = true;
+                Call(frmDistributions, "cmdDistriPropEdit_Click");
+                frmDistributions.ActiveControl = txtAmount;
+                Timer tmrDialog = new Timer { Interval = 200 };
+                tmrDialog.Tick += (objSender, e) =>
+                {
+                    foreach (Form frmDialog in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.Modal).ToList())
+                    {
+                        frmDialog.Close();
+                    }
+                };
+                tmrDialog.Start();
+                Call(frmDistributions, "JALVOTIXScratchpad_ContextMenu");
+                tmrDialog.Dispose();
+                txtAmount.Text = "900";
+                Call(frmDistributions, "cmdgbxSave_Click");
+            }
+            Assert.Equal("1001 900.00,1002 600.00", string.Join(",", XMLFormConnect.XMLQuery("select cash_distri_schk1_id,cash_distri_mark_secur from cash_distri_info").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow["cash_distri_schk1_id"] + " " + drRow["cash_distri_mark_secur"])));
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
 
