@@ -1162,19 +1162,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {   //if Form have vertical scroll bar
                         // Page keys scroll by 50 pixels, but only when the given scroll-state flag
                         // is set and the focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back negative but must be set positive,
                                 // hence the negation. For example, a read of -120 sets 120 + 50 =
                                 // 170.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
