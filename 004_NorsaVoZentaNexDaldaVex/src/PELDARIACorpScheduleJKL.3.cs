@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.DaldaVex {
         /// <summary>
         /// Up and Down act like Shift+Tab and Tab in text-type editors. PageDown (Next) and PageUp
         /// (Prior) scroll the panel by 50 pixels only for controls hosted inside an
-        /// UltraTextEditor, and only when GetScrollState(2) holds.
+        /// UltraTextEditor, and only while the vertical scroll bar shows.
         /// </summary>
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -400,22 +400,22 @@ namespace NorsaVo.ZentaNex.DaldaVex {
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
 
                         if (e.KeyCode == Keys.Next)
                         {
 
                             // AutoScrollPosition reads back negative but must be set with positive
-                            // offsets, so Y is negated. For example, a read of -120 becomes a new
+                            // offsets, so X and Y are negated. For example, a read of -120 becomes a new
                             // offset of 170 after PageDown.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
 
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
 
