@@ -835,11 +835,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strLineToBeSent = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name supplies its own Tag. An unnamed inner control, such as an
-                // editor's text box, supplies its parent's Tag instead.
-                if ((this.ActiveControl.Name != ""))
+                // A named control with a Tag supplies it. An unnamed inner control, such as an
+                // editor's text box, or one without a Tag supplies its parent's Tag instead.
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strLineToBeSent = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strLineToBeSent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strLineToBeSent != "")
                 {
@@ -1018,9 +1018,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strLineToBeSent = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strLineToBeSent = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                     strLineToBeSent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strLineToBeSent != "")
                 {
