@@ -899,10 +899,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control supplies its own Tag, which may be empty. The parent's
-                // Tag is used only when the active control has no name.
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control with a Tag supplies it, which may be empty. Otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
                     //Transfering Linking Control Name to Header by Help Name + Key from Htm File
@@ -1150,8 +1150,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // separated by '#', and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
                     DataTable altHelpFiles = new DataTable();
