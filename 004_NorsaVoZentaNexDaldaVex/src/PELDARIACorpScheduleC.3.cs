@@ -171,13 +171,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		{
 			string strFileName = "";
 			// Help comes from the active control's Tag, or from its parent's Tag when the control
-			// has no name. Convert.ToString turns a null Tag into an empty string, so no help
-			// opens.
+			// has no name or no Tag.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strFileName != "")
 				{
