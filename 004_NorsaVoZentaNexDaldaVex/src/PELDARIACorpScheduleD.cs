@@ -370,9 +370,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strPassString = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPassString = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strPassString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strPassString != "")
