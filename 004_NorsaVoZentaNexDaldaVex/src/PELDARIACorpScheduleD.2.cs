@@ -258,11 +258,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Help is offered when either the active control or its parent carries a Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // When the control has a name, only its own Tag is used, even if that Tag is null.
-                // Convert.ToString turns a null Tag into "", so no help opens in that case.
-                if (this.ActiveControl.Name != "")
+                // When the control has a name and a Tag, its own Tag is used; otherwise the
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty or whitespace-only tag opens nothing.
