@@ -214,13 +214,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpName = "";
 
             // The help key comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // Convert.ToString turns a null Tag into an empty string, so a named control
-                // without a Tag shows no help even if its parent has one.
-                if (ActiveControl.Name != "") strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelpName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
                 {
