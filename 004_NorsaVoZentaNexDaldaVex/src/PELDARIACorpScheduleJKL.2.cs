@@ -185,8 +185,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
 
         /// <summary>
-        /// Shows help for the focused control, taking its own Tag when the control has a name and
-        /// its parent's Tag otherwise.
+        /// Shows help for the focused control, taking its own Tag when the control has a name and a
+        /// Tag, and its parent's Tag otherwise.
         /// </summary>
         private void showHelpOnIndex()
         {
@@ -194,9 +194,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // The help lookup is skipped when neither the control nor its parent carries a Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty topic name sends no request, so a blank Tag opens no help.
