@@ -431,9 +431,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Name, otherwise the parent's Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpCode = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpCode = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpCode != "")
@@ -508,9 +508,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // its Name is not empty; otherwise the parent's Tag is used.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpCode = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpCode = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpCode != "")
