@@ -688,8 +688,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string showHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") showHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") showHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) showHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") showHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (showHelpIndex != "")
                 {
@@ -706,8 +706,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpString = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpString != "")
                 {
                     DataTable strDTable = new DataTable();
@@ -878,8 +878,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpString = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpString != "")
                 {
