@@ -756,13 +756,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strcurrMeterHelpTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag, even when that Tag is null.
-                // Convert.ToString turns null into an empty string, so no help is shown.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag; otherwise its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1243,11 +1242,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strcurrMeterHelpTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
