@@ -519,9 +519,9 @@ internal static void invisbleButtons(System.Windows.Forms.UserControl usrCntrl)
 			string wrkTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					wrkTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					wrkTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				
 				
