@@ -629,8 +629,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpFileNum = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpFileNum = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileNum = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileNum = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFileNum = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileNum != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpFileNum;
