@@ -438,11 +438,10 @@ namespace NorsaVo.ZentaNex.DaldaVex {
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty name uses its own Tag even when that Tag is null,
-                // which gives an empty string and so no dialog.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty name and a Tag uses its own Tag; otherwise its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
