@@ -981,12 +981,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string scrHelp = "";
             // Help files come from the active control's Tag, or its parent's Tag when the control
-            // has no name. A '#'-separated Tag opens several help files at once. The date combos
+            // has no name or no Tag. A '#'-separated Tag opens several help files at once. The date combos
             // carry such a Tag, while the state combo's Tag is empty, so it shows no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") scrHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") scrHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) scrHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") scrHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (scrHelp != "")
                 {
                     DataTable dtHelp = new DataTable();
