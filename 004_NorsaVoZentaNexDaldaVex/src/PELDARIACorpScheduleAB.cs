@@ -1371,7 +1371,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultramasked = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ultramasked.ButtonsRight.Count == 1)
