@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		//For Undo Overide
 		private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
 		{
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objText = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 				if(objText.ButtonsRight.Count == 1)
