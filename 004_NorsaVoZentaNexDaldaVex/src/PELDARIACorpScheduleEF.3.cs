@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 string strParentID, strFormId, strTableName, strFieldName, strWhereClause;
                 strParentID = strFormId = strTableName = strFieldName = strWhereClause = "";
