@@ -1113,7 +1113,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit thisTextBox = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (thisTextBox.ButtonsRight.Count == 1)
