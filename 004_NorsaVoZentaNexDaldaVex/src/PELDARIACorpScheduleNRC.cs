@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit UltraMask = (UltraMaskedEdit)this.ActiveControl;
                 if (UltraMask.ButtonsRight.Count == 1)
