@@ -143,5 +143,25 @@ namespace NorsaVo.Tests
             }
             Assert.Equal("100.00", XMLFormConnect.XMLQuery("select la_corp_disreg_ent_owe_per from la_corp_disregarded_entity").Rows.Cast<System.Data.DataRow>().Single()[0].ToString());
         }
+
+        [Fact]
+        public void ScheduleDResetClearsEveryTypedTotalWhenNothingIsStored()
+        {
+            string strReturn = NewReturn();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.DaldaVex.PELDARIACorpScheduleD", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            string[] strFields = { "txtLaScorpPenProfTot", "txtLaScorpOtherEmpTot", "txtLaScorpOtherDedTot", "txtLaScorpNetincAppLa", "txtLaScorpEngyBludDedt" };
+            foreach (string strField in strFields)
+            {
+                frmMain.Controls.Find(strField, true)[0].Text = "100";
+            }
+            Descendants(frmMain).First(ctlScreen => ctlScreen.GetType().Name == "PELDARIACorpScheduleD").ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            string strCleared = frmMain.Controls.Find(strFields[0], true)[0].Text;
+            Assert.NotEqual("100", strCleared);
+            Assert.All(strFields, strField => Assert.Equal(strCleared, frmMain.Controls.Find(strField, true)[0].Text));
+            frmMain.Dispose();
+        }
     }
 }
