@@ -357,10 +357,10 @@ namespace NorsaVo.ZentaNex.SollaRen
                 wv_ag1pt_remain_taxliab = TalviRel.BraneNo.JALVOTIXRound(wv_ag1pt_agi_inc - wv_ag1pt_crd_fwd_preyr);
                 wv_ag1pt_maxi_crd_apply = 2500 - wv_ag1pt_crd_fwd_preyr;
                 if (wv_ag1pt_maxi_crd_apply < 0) wv_ag1pt_maxi_crd_apply = 0;
-                // The current-year cap in Part C uses the unscaled pass-through available credit.
-                wv_ag1pt_curr_yrcrd_appli = TalviRel.BraneNo.JALVOTIXRound(TalviRel.BraneNo.JALVOTIXMaxMin("min", new double[] { wv_ag1pt_remain_taxliab, wv_ag1pt_maxi_crd_apply, wv_ag1_pasthr_avai_crd }));
+                // The current-year cap in Part C uses the ownership-scaled pass-through available credit.
+                wv_ag1pt_curr_yrcrd_appli = TalviRel.BraneNo.JALVOTIXRound(TalviRel.BraneNo.JALVOTIXMaxMin("min", new double[] { wv_ag1pt_remain_taxliab, wv_ag1pt_maxi_crd_apply, wv_ag1_pasthr_avail_crd }));
                 wv_ag1pt_tot_crd_tsyr = TalviRel.BraneNo.JALVOTIXRound(wv_ag1pt_crd_fwd_preyr + wv_ag1pt_curr_yrcrd_appli);
-                wv_ag1pt_excecrd_cuyr_cor = TalviRel.BraneNo.JALVOTIXRound(wv_ag1_pasthr_avai_crd - wv_ag1pt_curr_yrcrd_appli);
+                wv_ag1pt_excecrd_cuyr_cor = TalviRel.BraneNo.JALVOTIXRound(wv_ag1_pasthr_avail_crd - wv_ag1pt_curr_yrcrd_appli);
 
                 wv_ag1pt_exces_avail_yr4 = TalviRel.BraneNo.JALVOTIXRound(wv_ag1pt_exces_cfwd_ayr4 - wv_ag1pt_exces_use_tsyr4);
                 wv_ag1pt_exces_avail_yr3 = TalviRel.BraneNo.JALVOTIXRound(wv_ag1pt_exces_cfwd_ayr3 - wv_ag1pt_exces_use_tsyr3);
