@@ -60,13 +60,14 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             try
             {
-                // Template page numbers start at 1. A failure is only shown in a message box, and
-                // the method then goes on writing onto whatever handle mintPDFPage still holds.
+                // Template page numbers start at 1. A failure is shown in a message box, and the
+                // schedule is not written.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHATTC" + ex.Message);
+                return;
             }
             // FormatPDFPage is called after each template page is opened and before any text is
             // written to that page.
@@ -108,6 +109,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVSCHATTC" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
 
@@ -198,6 +201,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowWVSCHATTC" + ex.Message);
+                    mobjPDF.close();
+                    return;
                 }
                 FormatPDFPage();
 
@@ -256,6 +261,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowWVSCHATTC" + ex.Message);
+                    mobjPDF.close();
+                    return;
                 }
                 FormatPDFPage();
 
