@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.SollaRen
         catch (Exception ex)
         {
             System.Windows.Forms.MessageBox.Show("ShowWV120T" + ex.Message);
+            return;
         }
 
         // Font loading and setfont come after FormatPDFPage, since text can only be shown once a
