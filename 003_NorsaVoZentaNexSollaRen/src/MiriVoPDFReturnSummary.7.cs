@@ -60,8 +60,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mstrOriPDFName += "wv_cnf_120_SchNOL.pdf";
             mstrOutPDFName += mstrOutPDFPrefix + "wv_cnf_120_SchNOL_" + startIdx + ".pdf";
             CreatePDF();
-            // If the template page fails to open, the error is shown and the method still carries
-            // on drawing into the page.
+            // If the template page fails to open, the error is shown and the schedule is not
+            // written.
             try
             {
                 // This is page 1 of the blank template opened by CreatePDF. All text below is
@@ -71,6 +71,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("ShowWV120SchNOL" + oException.Message);
+                return;
             }
             // The font is loaded after the page is set up, so that the text is drawn in the page
             // context. Courier at 12 points is fixed width, which keeps the columns lined up.
@@ -211,6 +212,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("showWVScheduleUB" + oException.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -335,6 +337,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("ShowWV120SchC" + oException.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
