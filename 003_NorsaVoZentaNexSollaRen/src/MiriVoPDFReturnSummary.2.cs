@@ -218,13 +218,13 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             try
             {
-                // If page 1 fails to open, the error is shown and drawing continues on whatever
-                // mintPDFPage already holds.
+                // If page 1 fails to open, the error is shown and the form is not written.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("showWV120CNF" + e.Message);
+                return;
             }
 
 
@@ -534,13 +534,15 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             try
             {
-                // If page 2 fails to open, the error is shown and drawing continues on the
-                // previous handle.
+                // If page 2 fails to open, the error is shown, page 1 is closed and the form is
+                // not listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("showWV120CNF" + e.Message);
+                mobjPDF.close();
+                return;
             }
 
 
