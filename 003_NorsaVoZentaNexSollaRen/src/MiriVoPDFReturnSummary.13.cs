@@ -470,9 +470,9 @@ namespace NorsaVo.ZentaNex.SollaRen {
                 // becomes page 1 of the output.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch(Exception e) {
-                // A failure to open the page only shows a message. FormatPDFPage and the writes
-                // below still run with whatever mintPDFPage holds.
+                // A failure to open the page shows a message, and the form is not written.
                 MessageBox.Show("ShowWV120U-Pg1" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -552,6 +552,8 @@ namespace NorsaVo.ZentaNex.SollaRen {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             } catch(Exception e) {
                 MessageBox.Show("ShowWV120U-Pg2" + e.Message);
+                mobjPDF.close();
+                return;
             }
 
             // Each new page gets the same setup as page 1 before any text is written.
@@ -637,6 +639,8 @@ namespace NorsaVo.ZentaNex.SollaRen {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 3, "");
             } catch(Exception e) {
                 MessageBox.Show("ShowWV120U-Pg3" + e.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
 
