@@ -171,5 +171,19 @@ namespace NorsaVo.Tests
                 Assert.Equal(strEIN == "660000003" ? 5 : 0, strWords.Count(strWord => strWord == "4321"));
             }
         }
+
+        [Fact]
+        public void AnAlternativeFuelCreditIsCountedInTheCreditSummaryAndTheTax()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            string[] strForms = FormsPage("MiriVoFiledFormsList", strEIN, "wv_cnf_120.pdf", new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='MONONGAHELA GLASS'",
+                "insert into ccorp_return where taxable_inc='150000'", "insert into wv_ccorp_cnf_120",
+                "insert into wv_ccorp_cnf_120tc where wv_120tc_col1_alt_fuel='1000' & wv_120tc_col2_alt_fuel='1000'" }, out strWords);
+            Assert.Contains("WV 120-TC", strForms);
+            // 9,750 of tax less the 1,000 credit.
+            Assert.Contains("8750", strWords);
+        }
     }
 }
