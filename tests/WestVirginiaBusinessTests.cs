@@ -185,5 +185,19 @@ namespace NorsaVo.Tests
             // 9,750 of tax less the 1,000 credit.
             Assert.Contains("8750", strWords);
         }
+
+        [Fact]
+        public void EveryMemberOfALongUnitaryGroupIsWrittenOnScheduleUB()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            string[] strInserts = new[] { "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='MONONGAHELA GLASS'",
+                "insert into wv_ccorp_cnf_120 where wv_cnf120_filing_meth_ind='3'" }.Concat(Enumerable.Range(1, 25).Select(intMember =>
+                "insert into wv_ccorp_sch_ub where wv_business_nme='MEMBER" + intMember + "' & wv_entity_type='R'")).ToArray();
+            FormsPage("MiriVoFiledFormsList", strEIN, "wv_cnf_120_sch_ub_cr_1.pdf", strInserts, out strWords);
+            // A page holds 21 members: the second page starts with the 22nd and ends with the last.
+            Assert.Contains("MEMBER22", strWords);
+            Assert.Contains("MEMBER25", strWords);
+        }
     }
 }
