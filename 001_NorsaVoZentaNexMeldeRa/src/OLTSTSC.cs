@@ -375,9 +375,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (lstSearchList.Visible == true)
                 {
                     lstSearchList.Focus();
-                    // Up enters the list at its last entry. With only one entry, the list just
-                    // takes focus.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         return;
@@ -389,7 +388,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     if (lstSearchList.Visible == true)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
