@@ -1707,7 +1707,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    if (lstSearchList.Items.Count > 1)
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -1716,7 +1716,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
