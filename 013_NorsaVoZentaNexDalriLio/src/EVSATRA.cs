@@ -360,9 +360,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 if (this.lstSearchList.Visible)
                 {
                     this.lstSearchList.Focus();
-                    // Up goes to the last match. With a single item the selection is left
-                    // unchanged.
-                    if (this.lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (this.lstSearchList.Items.Count > 0)
                         this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                 }
                 else
@@ -371,7 +370,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     if (this.lstSearchList.Visible)
                     {
                         this.lstSearchList.Focus();
-                        if (this.lstSearchList.Items.Count > 1)
+                        if (this.lstSearchList.Items.Count > 0)
                             this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                     }
                 }
