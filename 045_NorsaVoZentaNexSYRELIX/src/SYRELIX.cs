@@ -358,9 +358,8 @@ namespace NorsaVo.ZentaNex.SYRELIX
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // Up selects the last entry only when there are two or more. With a single
-                    // match, focus moves to the list and nothing is selected.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
@@ -371,7 +370,7 @@ namespace NorsaVo.ZentaNex.SYRELIX
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
