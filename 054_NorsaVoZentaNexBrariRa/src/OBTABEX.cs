@@ -297,8 +297,8 @@ namespace NorsaVo.ZentaNex.BrariRa
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // With a single item, Up leaves the selection unset and only moves focus.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
