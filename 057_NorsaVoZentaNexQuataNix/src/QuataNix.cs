@@ -325,9 +325,8 @@ namespace NorsaVo.ZentaNex.QuataNix
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // Up jumps to the last entry only when there is more than one. With a single
-                    // entry, the item already selected by the list stays selected.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
@@ -338,7 +337,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
