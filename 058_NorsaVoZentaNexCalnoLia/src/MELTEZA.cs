@@ -345,9 +345,8 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // Up enters the list at its last entry. With a single entry the selection is
-                    // left unchanged.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -356,7 +355,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
