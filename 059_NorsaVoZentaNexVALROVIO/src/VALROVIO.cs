@@ -340,8 +340,8 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // With a single suggestion, the selection is left unchanged.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = (lstSearchList.Items.Count - 1);
                 }
                 else
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = (lstSearchList.Items.Count - 1);
                     }
                 }
