@@ -317,9 +317,8 @@ namespace NorsaVo.ZentaNex.GalroTia
                 if (lstSearchList.Visible == true)
                 {
                     lstSearchList.Focus();
-                    // Up from the box jumps to the last item. With a single item, the selection is
-                    // left unchanged.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -328,7 +327,7 @@ namespace NorsaVo.ZentaNex.GalroTia
                     if (lstSearchList.Visible == true)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
