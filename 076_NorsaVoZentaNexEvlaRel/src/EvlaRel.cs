@@ -296,9 +296,8 @@ namespace NorsaVo.ZentaNex.EvlaRel
 				if(lstSearchList.Visible)
 				{
 					lstSearchList.Focus();
-					// With a single item, Up leaves the selection on that item instead of setting
-					// index 0 again.
-					if(lstSearchList.Items.Count > 1)
+					// With a single item, the last item is the one at index 0.
+					if(lstSearchList.Items.Count > 0)
 						lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 				}
 				else
@@ -307,7 +306,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if(lstSearchList.Visible)
 					{
 						lstSearchList.Focus();
-						if(lstSearchList.Items.Count > 1)
+						if(lstSearchList.Items.Count > 0)
 							lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 					}
 				}
