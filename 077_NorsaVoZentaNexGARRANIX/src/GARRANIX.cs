@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    if (lstSearchList.Items.Count > 1)
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = (lstSearchList.Items.Count - 1);
                 }
                 else
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.GARRANIX
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = (lstSearchList.Items.Count - 1);
                     }
                 }
