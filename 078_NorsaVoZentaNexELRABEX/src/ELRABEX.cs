@@ -290,9 +290,8 @@ namespace NorsaVo.ZentaNex.ELRABEX
                 if (lstSearchList.Visible)
                 {
                     this.lstSearchList.Focus();
-                    // Up selects the last suggestion only when there are at least two. With one
-                    // item the list gets focus but nothing is selected.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                     }
@@ -303,7 +302,7 @@ namespace NorsaVo.ZentaNex.ELRABEX
                     if (lstSearchList.Visible)
                     {
                         this.lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                         }
