@@ -304,9 +304,8 @@ namespace NorsaVo.ZentaNex.LanlaVia
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    // With a single item the selection is left unchanged; with more than one, Up
-                    // jumps to the last item.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -315,7 +314,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
