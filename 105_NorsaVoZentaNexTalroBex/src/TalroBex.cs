@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				if (lstSearchList.Visible == true)
 				{
 					lstSearchList.Focus();
-					if (lstSearchList.Items.Count > 1)
+					if (lstSearchList.Items.Count > 0)
 						lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 				}
 				else
@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 					if (lstSearchList.Visible == true)
 					{
 						lstSearchList.Focus();
-						if (lstSearchList.Items.Count > 1)
+						if (lstSearchList.Items.Count > 0)
 							lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 					}
 				}
