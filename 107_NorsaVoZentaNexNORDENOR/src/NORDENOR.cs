@@ -1352,7 +1352,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 if (lstSearchList.Visible == true)
                 {
                     lstSearchList.Focus();
-                    if (lstSearchList.Items.Count > 1)
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     return;
                 }
@@ -1362,7 +1362,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     if (lstSearchList.Visible == true)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
