@@ -1653,7 +1653,7 @@ namespace NorsaVo.ZentaNex.AlriZo
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    if (lstSearchList.Items.Count > 1)
+                    if (lstSearchList.Items.Count > 0)
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
@@ -1664,7 +1664,7 @@ namespace NorsaVo.ZentaNex.AlriZo
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
