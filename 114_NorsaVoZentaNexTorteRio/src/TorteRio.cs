@@ -447,8 +447,8 @@ namespace NorsaVo.ZentaNex.TorteRio
                 if (lstSearchList.Visible == true)
                 {
                     lstSearchList.Focus();
-                    // With a single item, Up focuses the list but selects nothing.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                 }
                 else
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.TorteRio
                     if (lstSearchList.Visible == true)
                     {
                         lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
                 }
