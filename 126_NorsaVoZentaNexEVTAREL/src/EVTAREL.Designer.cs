@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 if (lstSearchList.Visible)
                 {
                     lstSearchList.Focus();
-                    if ((lstSearchList.Items.Count > 1))
+                    if ((lstSearchList.Items.Count > 0))
                     {
                         lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                     }
@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     if (lstSearchList.Visible)
                     {
                         lstSearchList.Focus();
-                        if ((lstSearchList.Items.Count > 1))
+                        if ((lstSearchList.Items.Count > 0))
                         {
                             lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
                         }
