@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				if (lstSearchList.Visible == true)
 				{
 					lstSearchList.Focus();
-					if (lstSearchList.Items.Count > 1)
+					if (lstSearchList.Items.Count > 0)
 						lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 				}
 				else
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 					if (lstSearchList.Visible == true)
 					{
 						lstSearchList.Focus();
-						if (lstSearchList.Items.Count > 1)
+						if (lstSearchList.Items.Count > 0)
 							lstSearchList.SelectedIndex = lstSearchList.Items.Count - 1;
 					}
 				}
