@@ -363,8 +363,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 if (this.lstSearchList.Visible == true)
                 {
                     this.lstSearchList.Focus();
-                    // With a single item the selection is left as it is.
-                    if (lstSearchList.Items.Count > 1)
+                    // With a single item, the last item is the one at index 0.
+                    if (lstSearchList.Items.Count > 0)
                     {
                         this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                     }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     if (this.lstSearchList.Visible == true)
                     {
                         this.lstSearchList.Focus();
-                        if (lstSearchList.Items.Count > 1)
+                        if (lstSearchList.Items.Count > 0)
                         {
                             this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
                         }
