@@ -358,8 +358,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
 				if (this.lstSearchList.Visible)
 				{
 					this.lstSearchList.Focus();
-					// With a single item, Up focuses the list without selecting anything.
-					if (this.lstSearchList.Items.Count > 1)
+					// With a single item, the last item is the one at index 0.
+					if (this.lstSearchList.Items.Count > 0)
 					{
 						this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;   
                         return;
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 					if (this.lstSearchList.Visible)
 					{
                         this.lstSearchList.Focus();
-						if (this.lstSearchList.Items.Count > 1)
+						if (this.lstSearchList.Items.Count > 0)
 						{
                             this.lstSearchList.SelectedIndex = this.lstSearchList.Items.Count - 1;
 						}
