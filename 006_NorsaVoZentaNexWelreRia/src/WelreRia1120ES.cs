@@ -890,24 +890,24 @@ namespace NorsaVo.ZentaNex.WelreRia
 
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			// GetScrollState(2) tests the vertical-scroll state bit. AutoScrollPosition reads back
-			// negative, so the Y value is negated before adding the step: 50 pixels for page keys
+			// The keys scroll while either scroll bar shows. AutoScrollPosition reads back
+			// negative, so X and Y are negated before adding the step: 50 pixels for page keys
 			// and 5 for arrows. Right and Left use a 50-pixel step on X. The key still goes to the
 			// base handler afterwards.
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
 			{
 				if (keyData == System.Windows.Forms.Keys.PageDown)
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				else if (keyData == System.Windows.Forms.Keys.Prior)
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				else if (keyData == System.Windows.Forms.Keys.Down)
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				else if (keyData == System.Windows.Forms.Keys.Up)
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				else if (keyData == System.Windows.Forms.Keys.Right)
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				else if (keyData == System.Windows.Forms.Keys.Left)
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				return base.ProcessDialogKey(keyData);
 			}
 			else
