@@ -437,44 +437,44 @@ namespace NorsaVo.ZentaNex.WelreRia
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			// Scroll keys act only when the vertical scrollbar is visible. AutoScrollPosition
+			// Scroll keys act only when a scrollbar is visible. AutoScrollPosition
 			// reads back negative, so it is negated before the offset is added: 50 pixels per page
 			// key, 5 per arrow up or down, 50 sideways.
-			if (base.GetScrollState(2))
+			if (base.GetScrollState(ScrollStateVScrollVisible) || base.GetScrollState(ScrollStateHScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
-					base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 				}
 				else
 				{
 					if (keyData == Keys.Prior)
 					{
-						base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+						base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 					}
 					else
 					{
 						if (keyData == Keys.Down)
 						{
-							base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+							base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
 						}
 						else
 						{
 							if (keyData == Keys.Up)
 							{
-								base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+								base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
 							}
 							else
 							{
 								if (keyData == Keys.Right)
 								{
-									base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+									base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
 								}
 								else
 								{
 									if (keyData == Keys.Left)
 									{
-										base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+										base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
 									}
 								}
 							}
