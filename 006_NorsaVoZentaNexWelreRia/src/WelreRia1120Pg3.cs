@@ -890,7 +890,7 @@ namespace NorsaVo.ZentaNex.WelreRia
         {
             // Identify The Key That Was Pressed
             //FIX FOR 716
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 switch (keyData)
                 {
@@ -899,32 +899,32 @@ namespace NorsaVo.ZentaNex.WelreRia
                         // AutoScrollPosition reads back negative but is set with positive values,
                         // hence the negation. Scrolled 100 down, the getter gives Y = -100 and the
                         // setter gets 150.
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                         break;
 
                     // Move up approximately one windows full if the PageUp key was pressed.
                     case Keys.Prior:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                         break;
 
                     // Move down one inch if the down arrow key was pressed.
                     case Keys.Down:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         break;
 
                     // Move up one inch if the up arrow key was pressed.
                     case Keys.Up:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                         break;
 
                     // Move right if the right arrow key was pressed.
                     case Keys.Right:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                         break;
 
                     // Move left if the left arrow key was pressed.
                     case Keys.Left:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                         break;
                 }
                 //ends Fix for 716
