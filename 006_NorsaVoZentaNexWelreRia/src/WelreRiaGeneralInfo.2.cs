@@ -301,31 +301,31 @@ namespace NorsaVo.ZentaNex.WelreRia
         #region Added for getting focus of the userControl when scrolling is used on controls
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
