@@ -576,14 +576,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void showHelpOnIndex()
         {
             string stControlInd = "";
-            // Uses the active control's own Tag whenever it has a Name. The parent's Tag is only
-            // the fallback for unnamed inner editors, such as the text box inside a multi-input
-            // UltraTextEditor.
+            // Uses the active control's own Tag when it has a Name and a Tag. The parent's Tag is
+            // the fallback for untagged fields and unnamed inner editors, such as the text box
+            // inside a multi-input UltraTextEditor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stControlInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stControlInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (stControlInd != "")
@@ -829,9 +829,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string stControlInd = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stControlInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stControlInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (stControlInd != "")
