@@ -533,12 +533,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strTagValue = "";
 
             // Uses the active control's Tag, or its parent's Tag when the active control has no
-            // name, for example an unnamed inner edit box.
+            // name or no Tag, for example an unnamed inner edit box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
@@ -1052,9 +1052,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
