@@ -553,13 +553,13 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void showHelpOnIndex()
         {
             string strHelpKey = "";
-            // A named active control supplies its own Tag as the help key. An unnamed one, such as
-            // an editor's inner text box, falls back to its parent's Tag.
+            // A named active control with a Tag supplies it as the help key. An unnamed or untagged
+            // one, such as an editor's inner text box, falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
@@ -584,9 +584,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
@@ -736,9 +736,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
