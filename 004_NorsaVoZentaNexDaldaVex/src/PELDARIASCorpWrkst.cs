@@ -600,11 +600,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpToShow = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // An unnamed active control is treated as the inner part of a composite editor, so
-                // the help topic is taken from its parent's Tag instead.
-                if (this.ActiveControl.Name != "")
+                // An unnamed or untagged active control is treated as the inner part of a composite
+                // editor, so the help topic is taken from its parent's Tag instead.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpToShow = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpToShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpToShow != "")
                 {
@@ -723,9 +723,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             //check the focus on control to show the appropriate help
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpToShow = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpToShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpToShow != "")
                 {
