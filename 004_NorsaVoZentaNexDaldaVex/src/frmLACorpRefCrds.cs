@@ -549,9 +549,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			string strFileNames="";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFileNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strFileNames = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFileNames!="")
