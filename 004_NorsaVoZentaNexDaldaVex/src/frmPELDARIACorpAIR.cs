@@ -796,9 +796,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string tagValue = "";
            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (tagValue != "")
                 {
@@ -842,9 +842,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string tagValue = "";
             if ((ActiveControl.Tag != null)||(ActiveControl.Parent.Tag != null))            
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagValue = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = ActiveControl.Parent.Tag.ToString().Trim();
                 if (tagValue != "")
                 {
