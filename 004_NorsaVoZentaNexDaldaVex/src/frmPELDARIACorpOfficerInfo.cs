@@ -683,8 +683,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpTag = ""; DataTable dt_FileNames = new DataTable(); dt_FileNames.Columns.Add("FileName");
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTag != "")
                 {
                     if (strHelpTag.IndexOf('#') != -1)
@@ -729,8 +729,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string gstrHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") gstrHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") gstrHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) gstrHelpTag = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") gstrHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (gstrHelpTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + gstrHelpTag;
