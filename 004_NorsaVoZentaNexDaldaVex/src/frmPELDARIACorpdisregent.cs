@@ -693,8 +693,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string intHelpKey = ""; if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") { intHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") intHelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { intHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") intHelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (intHelpKey != "")
                 {
                     DataTable dtHelpIndex = new DataTable(); dtHelpIndex.Columns.Add("FileName");
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string intHelpKey = ""; if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") { intHelpKey = this.ActiveControl.Tag.ToString().Trim(); } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") intHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { intHelpKey = this.ActiveControl.Tag.ToString().Trim(); } else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") intHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (intHelpKey != "")
                 {
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + intHelpKey;
