@@ -727,15 +727,15 @@ namespace NorsaVo.ZentaNex.DaldaVex
         /// <remarks></remarks>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
-            // The help topic comes from the focused control's Tag. When the control has no name,
-            // its parent's Tag is used.
+            // The help topic comes from the focused control's Tag. When the control has no name or
+            // no Tag, its parent's Tag is used.
             string fileToOpen = "";
             // if the focused control do not have name and the name was assigned to its parent.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     fileToOpen = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileToOpen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if ((fileToOpen != ""))
                 {
