@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtControl = (UltraMaskedEdit)this.ActiveControl;
                 if (txtControl.ButtonsRight.Count == 1)
