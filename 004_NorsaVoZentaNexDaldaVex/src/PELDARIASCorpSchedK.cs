@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objTxtCtrl = (UltraMaskedEdit)this.ActiveControl;
                 if (objTxtCtrl.ButtonsRight.Count == 1)
