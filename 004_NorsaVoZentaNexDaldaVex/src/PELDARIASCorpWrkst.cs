@@ -839,7 +839,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtMasked = (UltraMaskedEdit)this.ActiveControl;
                 if (txtMasked.ButtonsRight.Count == 1)
