@@ -127,5 +127,77 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "WV SPF-100EXT" }, strForms);
             Assert.Contains("ELK", strWords);
         }
+
+        [Fact]
+        public void IT141ResidentBeneficiaryWithAQuoteInTheNameIsListedWithoutWithholding()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            FormsPage("SOLVELIO1041FiledFormsList", strEIN, "WV_it_141.pdf", new[] {
+                "insert into f1041_label where estate_trust_ein='" + strEIN + "' & estate_trust_name='POCAHONTAS TRUST'",
+                "insert into f1041_return where taxable_inc_elrevan='40000'", "insert into wv_it_141",
+                "insert into k1_form_1041 where f1041_ben_busi_name='O''NEIL FARMS' & aloc_state='WV' & f1041_distr_percen='50'" }, out strWords);
+            Assert.Contains("O'NEIL", strWords);
+            // Half of 39,400 goes to the resident; 4.82 percent of it (950) is withheld only from nonresidents.
+            Assert.Contains("19700", strWords);
+            Assert.DoesNotContain("950", strWords);
+        }
+
+        [Fact]
+        public void SPF100PaymentWithTheOriginalReturnCountsOnlyOnAnAmendedReturn()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            FormsPage("SOLVELIOSCorpFiledFormsList", strEIN, "wv_scorp_100spf.pdf", new[] {
+                "insert into scorp_label where scorp_EIN='" + strEIN + "' & scorp_name='KANAWHA OUTFITTERS'",
+                "insert into scorp_schK where schK_ordbuss_incloss='84000'",
+                "insert into wv_scorp_spf_100 where wv_spf100_elrevan_paid_origi='4321'" }, out strWords);
+            // Not amended: the amount is cleared, and no total, overpayment or refund takes it.
+            Assert.DoesNotContain("4321", strWords);
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wv_spf100_tot_payment from wv_scorp_spf_100").Rows[0][0].ToString()));
+        }
+
+        [Fact]
+        public void AnOriginalReturnPaymentCountsOnlyOnAnAmendedPartnershipReturn()
+        {
+            // 660000003 is the EIN the calculation takes as amended; the other return is not amended.
+            foreach (string strEIN in new[] { "660000003", "55" + new Random().Next(1000000, 9999999) })
+            {
+                string[] strWords;
+                FormsPage("SOLVELIOPShipFiledFormsList", strEIN, "wv_scorp_100spf.pdf", new[] {
+                    "insert into pship_label where partnership_EIN='" + strEIN + "' & partnership_name='CHEAT RIVER PARTNERS'",
+                    "insert into wv_scorp_spf_100 where wv_spf100_elrevan_paid_origi='4321'" }, out strWords);
+                // Amended: the original payment line, the total payments, payments less refunds, overpayment and refund.
+                Assert.Equal(strEIN == "660000003" ? 5 : 0, strWords.Count(strWord => strWord == "4321"));
+            }
+        }
+
+        [Fact]
+        public void AnAlternativeFuelCreditIsCountedInTheCreditSummaryAndTheTax()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            string[] strForms = FormsPage("MiriVoFiledFormsList", strEIN, "wv_cnf_120.pdf", new[] {
+                "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='MONONGAHELA GLASS'",
+                "insert into ccorp_return where taxable_inc='150000'", "insert into wv_ccorp_cnf_120",
+                "insert into wv_ccorp_cnf_120tc where wv_120tc_col1_alt_fuel='1000' & wv_120tc_col2_alt_fuel='1000'" }, out strWords);
+            Assert.Contains("WV 120-TC", strForms);
+            // 9,750 of tax less the 1,000 credit.
+            Assert.Contains("8750", strWords);
+        }
+
+        [Fact]
+        public void EveryMemberOfALongUnitaryGroupIsWrittenOnScheduleUB()
+        {
+            string strEIN = "55" + new Random().Next(1000000, 9999999);
+            string[] strWords;
+            string[] strInserts = new[] { "insert into ccorp_label where ccorp_ein='" + strEIN + "' & ccorp_name='MONONGAHELA GLASS'",
+                "insert into wv_ccorp_cnf_120 where wv_cnf120_filing_meth_ind='3'" }.Concat(Enumerable.Range(1, 25).Select(intMember =>
+                "insert into wv_ccorp_sch_ub where wv_business_nme='MEMBER" + intMember + "' & wv_entity_type='R'")).ToArray();
+            FormsPage("MiriVoFiledFormsList", strEIN, "wv_cnf_120_sch_ub_cr_1.pdf", strInserts, out strWords);
+            // A page holds 21 members: the second page starts with the 22nd and ends with the last.
+            Assert.Contains("MEMBER22", strWords);
+            Assert.Contains("MEMBER25", strWords);
+        }
     }
 }

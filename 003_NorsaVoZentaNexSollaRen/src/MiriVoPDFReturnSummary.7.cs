@@ -60,8 +60,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mstrOriPDFName += "wv_cnf_120_SchNOL.pdf";
             mstrOutPDFName += mstrOutPDFPrefix + "wv_cnf_120_SchNOL_" + startIdx + ".pdf";
             CreatePDF();
-            // If the template page fails to open, the error is shown and the method still carries
-            // on drawing into the page.
+            // If the template page fails to open, the error is shown and the schedule is not
+            // written.
             try
             {
                 // This is page 1 of the blank template opened by CreatePDF. All text below is
@@ -71,6 +71,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("ShowWV120SchNOL" + oException.Message);
+                return;
             }
             // The font is loaded after the page is set up, so that the text is drawn in the page
             // context. Courier at 12 points is fixed width, which keeps the columns lined up.
@@ -127,10 +128,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(wv_schNOL_elrevan_used_curryr, 560, yPos + 2, 80, 13, "right", "");
                     mobjPDF.show_boxed(wv_schNOL_unused_NOL, 643, yPos + 2, 80, 13, "right", "");
                     yPos = yPos - 24;
-                    // The loop leaves early once the row at index 14 has been drawn. On the first
-                    // page the loop bound of 14 already ends it before that index, so this check
-                    // only fires when startLoopidx is 14 or more.
-                    if (iterNoOfSt == 14)
+                    // The loop leaves once the 14th row of this page's slice has been drawn.
+                    if (iterNoOfSt == startLoopidx + 13)
                     {
                         break;
                     }
@@ -213,6 +212,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("showWVScheduleUB" + oException.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -255,10 +255,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(tax, 330, yPos + 2, 80, 13, "right", "");
                     mobjPDF.show_boxed(credits, 450, yPos + 2, 80, 13, "right", "");
                     yPos = yPos - 24;
-                    // The loop leaves early once the row at index 21 has been drawn. On the first
-                    // page the bound of 21 ends it first, so this check only fires when
-                    // startLoopidx is 21 or more.
-                    if (iterNoOfSt == 21)
+                    // The loop leaves once the 21st row of this page's slice has been drawn.
+                    if (iterNoOfSt == startLoopidx + 20)
                     {
                         break;
                     }
@@ -286,10 +284,10 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 if (mstrcolMultipleID.Length > 0)
                 {
-                    // When a page is chosen, noOfActualPages1 stays 0, so the related-entity loop
-                    // below draws nothing.
+                    // When a page is chosen, the related-entity loop below runs once for that page.
                     noOfActualPages = BraneNo.FormatInt(mstrcolMultipleID[0]) + 1;
                     startIdx = BraneNo.FormatInt(mstrcolMultipleID[0]);
+                    noOfActualPages1 = noOfActualPages;
                 }
                 else
                 {
@@ -339,6 +337,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception oException)
             {
                 MessageBox.Show("ShowWV120SchC" + oException.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -378,7 +377,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mobjPDF.show_boxed(wv_schC_prior_yr_ref_cdt, 326, yPos, 80, 13, "left", "");
                     mobjPDF.show_boxed(wv_schC_elrevan_payment, 487, yPos, 67, 13, "right", "");
                     yPos = yPos - 24;
-                    if (iterNoOfSt == 10)
+                    if (iterNoOfSt == startLoopidx + 9)
                     {
                         break;
                     }

@@ -55,8 +55,8 @@ namespace NorsaVo.ZentaNex.SollaRen
                     mstrOriPDFName += "wv_100es.pdf";
                     mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "wv_100es_Pg1.pdf";
                     CreatePDF();
-                    // If the page fails to open, the message is shown and execution continues with
-                    // the previous page handle.
+                    // If the page fails to open, the message is shown and the voucher is not
+                    // drawn or listed.
                     try
                     {
                         // The voucher template has one page. Every quarter uses page 1 and differs
@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -115,6 +116,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -154,6 +156,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -193,6 +196,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     catch (Exception ex)
                     {
                         MessageBox.Show("ShowWV100ES" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -241,6 +245,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV100V" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -465,7 +470,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         // Entries have the form "label#path". Index 1 is the file to merge.
                         strTemp = mstrcolStForms[u].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                     for (int m = 0; m < mstrcolStMultiPages.Count; m++)
@@ -473,7 +478,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTempMulti = new string[2];
                         strTempMulti = mstrcolStMultiPages[m].Split('#');
                         scOutCol.Add(strTempMulti[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTempMulti[0];
                     }
                     for (int n = 0; n < mstrcolStStmts.Count; n++)
@@ -481,7 +486,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTemp = new string[2];
                         strTemp = mstrcolStStmts[n].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                 }
@@ -492,7 +497,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         string[] strTemp = new string[2];
                         strTemp = mstrcolStStmts[n].Split('#');
                         scOutCol.Add(strTemp[1]);
-                        if (strStatementName != "")
+                        if (strStatementName == "")
                             strStatementName = strTemp[0];
                     }
                 }
@@ -526,6 +531,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             mobjPDF.end_page();
                             mobjPDF.close_pdi_page(mintPDFPage);
                         }
+                        mobjPDF.close_pdi(mintPDFpdi);
                     }
                     mobjPDF.close();
                     // The single merged file replaces all earlier entries, in the same "name#path"

@@ -402,13 +402,14 @@ namespace NorsaVo.ZentaNex.SollaRen
             CreatePDF();
             try
             {
-                // A failure to import the page is shown to the user and is not rethrown, so
-                // drawing carries on with whatever mintPDFPage already holds.
+                // A failure to import the page is shown to the user and is not rethrown; the
+                // form is then not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 
            	// FormatPDFPage has to come before the font is set, because PDFlib font state belongs
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -833,6 +835,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowWV100SPF" + ex.Message);
+                return;
             }
 			
 			FormatPDFPage();
@@ -864,7 +867,7 @@ namespace NorsaVo.ZentaNex.SollaRen
 			
 			// For example, a stored "0.5" is printed as "0.500000". wv_show_per with "NOZERO"
 			// handles how the factor is shown.
-			wv_show_per(System.Convert.ToDouble(wv_spf100_app_factor).ToString("F6"),310,471,"NOZERO");
+			wv_show_per(BraneNo.FormatDouble(wv_spf100_app_factor).ToString("F6"),310,471,"NOZERO");
 			
 			mobjPDF.show_boxed(wv_spf100_app_inc,445,433,106,13,"right","");
 			

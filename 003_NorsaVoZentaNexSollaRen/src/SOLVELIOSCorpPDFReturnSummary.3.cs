@@ -18,12 +18,13 @@ namespace NorsaVo.ZentaNex.SollaRen
             try
             {
                 // If the template page cannot be opened, the error is shown in a message box and
-                // drawing still goes on.
+                // the schedule is not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 4, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("showWV100SPFSchB" + ex.Message);
+                return;
             }
             // The font is loaded and set again after FormatPDFPage, before any text is drawn on
             // the new page.
@@ -57,7 +58,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_boxed(wv_schB_spf_govt_loans, 430, 302, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_total, 430, 278, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_tot_aset, 430, 254, 125, 12, "right", "");
-            wv_show_per(Convert.ToDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
+            wv_show_per(BraneNo.FormatDouble(wv_schB_spf_govt_div).ToString("F6"), 290, 232, "NOZERO");
             mobjPDF.show_boxed(wv_schB_spf_govt_adj_inc, 430, 195, 125, 12, "right", "");
             mobjPDF.show_boxed(wv_schB_spf_govt_alowance, 430, 171, 125, 12, "right", "");
          
@@ -72,6 +73,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("showWV100SPFSchB" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier"; mdblPDFfontSize = 12; mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
@@ -147,6 +149,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWV100w" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // Extra payment pages use 10-point Times New Roman rather than the 12-point Courier
@@ -317,6 +320,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             catch (Exception ex)
             {
                 MessageBox.Show("ShowWVTC" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier"; mdblPDFfontSize = 12; mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");

@@ -46,14 +46,15 @@ namespace NorsaVo.ZentaNex.SollaRen
             //2.Open PDF Page
             try
             {
-                // When opening the template page fails, the message is shown and the steps below
-                // still run on mintPDFPage.
+                // When opening the template page fails, the message is shown and the form is
+                // not drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 // The caption names the form, so the user can tell which page failed to open.
                 MessageBox.Show("ShowWVSPF100EXT"+ex.Message);
+                return;
             }
             //3.Format PDF Page
             FormatPDFPage();                
@@ -128,7 +129,7 @@ namespace NorsaVo.ZentaNex.SollaRen
             {
                 // The totals are reset for each page, so the boxes at y=160 show sums for the rows
                 // written on this page only.
-                double dblTaxRtNr = 0, dblTaxWithld = 0;
+                double dblTaxRtNr = 0, dblTaxWithld = 0, dblIncNr = 0;
                 //'PDF Process
                 //'1.Create PDF
                 mstrOriPDFName = NorsaVo.TalviRel.BraneNo.gstrApplicationStartPath + "\\Original\\";
@@ -147,6 +148,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 catch (Exception ex)
                 {
                     MessageBox.Show("ShowWVSchdSP"+ex.Message);
+                    return;
                 }
 
                 //'3.Format PDF Page
@@ -182,6 +184,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                     // the page totals.
                     dblTaxRtNr += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_tax_with_non_res);
                     dblTaxWithld += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_tax_withheld);
+                    dblIncNr += NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_inc_non_res);
                     intCnt--;
                     mobjPDF.show_xy(SetStmLineData(wv_schdSP_shldr_name, 15), 65, dblY);//1.Name
                     mobjPDF.show_xy(wv_schdSP_shldr_ssn, 198, dblY);//2.Soc Security #
@@ -231,9 +234,9 @@ namespace NorsaVo.ZentaNex.SollaRen
                 }                
                mobjPDF.show_boxed(dblTaxRtNr.ToString(), 567, 160, 55, 10, "right", ""); 
                mobjPDF.show_boxed(dblTaxWithld.ToString(), 677, 160, 55, 10, "right", "");
+               mobjPDF.show_boxed(dblIncNr.ToString(), 459, 160, 55, 10, "right", "");
                // wv_schdSP_pship_income still holds the value from the last row read, not a sum
                // over the rows.
-               mobjPDF.show_boxed(wv_schdSP_pship_income, 459, 160, 55, 10, "right", "");
                mobjPDF.show_boxed(NorsaVo.TalviRel.BraneNo.FormatAmount(wv_schdSP_pship_income.ToString()).ToString(), 251, 92, 145, 13, "right", "");
                mobjPDF.show_boxed(strScorpEIN.ToString(), 105, 90, 55, 10, "right", "");
                 //'6.End PDF Page

@@ -146,17 +146,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2);
 
             //***************************************
-            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Deleting the whole screen from the context menu is switched off, although its
             // handler stays subscribed.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
             // Scratch pad, override and undo override act on whichever masked box has focus when
             // the menu item is clicked.
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXScratchpad_ContextMenu);
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             // The Save button is pinned 15 pixels in from the group box's bottom-right corner. For
             // example, a width of 615 and a button 75 wide give X = 615 - 75 - 15 = 525. It
@@ -655,6 +652,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 catch (Exception ex)
                 {
                     this.mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorReport.ShowDialog();
                     this.Dispose();
@@ -758,13 +756,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strcurrMeterHelpTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag, even when that Tag is null.
-                // Convert.ToString turns null into an empty string, so no help is shown.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag; otherwise its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -993,7 +990,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 this.mblnIsExceptionThrown = true;
                 draveLia objSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             //Apply Differnt Colors if override or ScratchPad values
@@ -1163,19 +1161,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {   //if Form have vertical scroll bar
                         // Page keys scroll by 50 pixels, but only when the given scroll-state flag
                         // is set and the focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back negative but must be set positive,
                                 // hence the negation. For example, a read of -120 sets 120 + 50 =
                                 // 170.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1244,11 +1242,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             String strcurrMeterHelpTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strcurrMeterHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1373,7 +1371,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultramasked = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ultramasked.ButtonsRight.Count == 1)

@@ -42,6 +42,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             txtLaScorpBldgsDepBy.Text = txtLaScorpBldgsDepBy.NullText;
             txtLaScorpBldgsDepEy.Text = txtLaScorpBldgsDepEy.NullText;
             txtLaScorpBldgsDepByi.Text = txtLaScorpBldgsDepByi.NullText;
+            txtLaScorpBldgsDepEyi.Text = txtLaScorpBldgsDepEyi.NullText;
             txtLaScorpAccumLn13By.Text = txtLaScorpAccumLn13By.NullText;
             txtLaScorpAccumLn13Ey.Text = txtLaScorpAccumLn13Ey.NullText;
             txtLaScorpAccumLn13Byi.Text = txtLaScorpAccumLn13Byi.NullText;
@@ -170,13 +171,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		{
 			string strFileName = "";
 			// Help comes from the active control's Tag, or from its parent's Tag when the control
-			// has no name. Convert.ToString turns a null Tag into an empty string, so no help
-			// opens.
+			// has no name or no Tag.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strFileName != "")
 				{
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 		//For Undo Overide
 		private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
 		{
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objText = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 				if(objText.ButtonsRight.Count == 1)

@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             txtLaScorpLaDepletion.ReadOnly = false;
             txtLaScorpFeeExp.ReadOnly = false;
             txtLaScorpSchTutOrg.ReadOnly = false;
+            txtLaScorpFedStBonus.ReadOnly = false;
             txtLaScorpsubFee.ReadOnly = false;
             txtLaScorpCompDisSer.ReadOnly = false;
             txtLaScorpExpDed280e.ReadOnly = false;
@@ -213,13 +214,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpName = "";
 
             // The help key comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // Convert.ToString turns a null Tag into an empty string, so a named control
-                // without a Tag shows no help even if its parent has one.
-                if (ActiveControl.Name != "") strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelpName = System.Convert.ToString(ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelpName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
                 {
@@ -344,7 +343,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 string strParentID, strFormId, strTableName, strFieldName, strWhereClause;
                 strParentID = strFormId = strTableName = strFieldName = strWhereClause = "";

@@ -417,19 +417,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     else
                     {
                         // Page Up and Page Down scroll 50 pixels only for controls inside an
-                        // UltraTextEditor and only while a horizontal scroll bar is showing.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        // UltraTextEditor and only while a vertical scroll bar is showing.
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             //// changing the scroll value to one page down
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
                                 //// changing the scroll value to one page up
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // The screen is saved first so the override works on current data, and the override is
             // not opened while errors remain.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
             string strFilingID = "";
             string strTableName = "", strTargetAttrib = "", strRegionName = "",strValidateRegionName="";
@@ -773,37 +773,37 @@ namespace NorsaVo.ZentaNex.DaldaVex
                    // AutoScrollPosition is read back as negative offsets but set as positive ones,
                    // so the sign is flipped. For example, scrolled 100 down, the getter gives
                    // -100, and this sets 150. Page keys move 50 pixels and arrow keys move 5.
-                   this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                    return true;
                }
                else if (keyData == Keys.Prior)
                {
-                   this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                    return true;
                }
                else if (keyData == Keys.Down)
                {
-                   this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                    return true;
                }
                else if (keyData == Keys.Up)//up key
                {
-                   this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                    return true;
                }
                else if (keyData == Keys.Right)
                {
                    // Left and Right move 50 pixels horizontally, using the same sign flip on X.
-                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                    return true;
                }
                else if (keyData == Keys.Left)
                {
-                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                   this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                    return true;
                }
                else
-                   return false;
+                   return base.ProcessDialogKey(keyData);
            }
            else
            {
@@ -906,7 +906,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     txtLaScorpNatBusiActiEw.Text = dtRetrievedInfo.Rows[0]["la_scorp_nat_busi_acti_ew"].ToString().Trim();
                     cboLaScorpMonthIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_month_incorp"].ToString().Trim();
                     cboLaScorpDayIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_day_incorp"].ToString().Trim();
-                    cboLaScorpYearIncorp.Value = dtRetrievedInfo.Rows[0]["la_scorp_year_incorp"].ToString().Trim();
+                    cboLaScorpYearIncorp.Text = dtRetrievedInfo.Rows[0]["la_scorp_year_incorp"].ToString().Trim();
                     cboMiScStateIncorp.Value = dtRetrievedInfo.Rows[0]["la_state_incorp"].ToString().Trim();
                     // The parish is set by Text to match how it was saved. A stored name that is
                     // not in the reference list is not matched to an item.
@@ -981,12 +981,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string scrHelp = "";
             // Help files come from the active control's Tag, or its parent's Tag when the control
-            // has no name. A '#'-separated Tag opens several help files at once. The date combos
+            // has no name or no Tag. A '#'-separated Tag opens several help files at once. The date combos
             // carry such a Tag, while the state combo's Tag is empty, so it shows no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") scrHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") scrHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) scrHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") scrHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (scrHelp != "")
                 {
                     DataTable dtHelp = new DataTable();
@@ -1113,7 +1113,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit thisTextBox = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (thisTextBox.ButtonsRight.Count == 1)

@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             // Saves before navigating. Navigation only happens when validation left no error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel objLinkControl = (LinkLabel)sender;
                 // A blank Tag means the link has no target, so the screen stays open.
@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void MultipleEntryInputLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel ll = (LinkLabel)sender;
                 string stType = ll.Tag.ToString();
@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         // Page keys scroll only when the vertical scrollbar is showing and focus
                         // is inside a multi-input editor. Elsewhere the key passes through.
-                        if (GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // ScrollBarVisible and Multi-Input Control
+                        if (GetScrollState(ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) // ScrollBarVisible and Multi-Input Control
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -354,12 +354,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                                 // positive, so the Y value is negated before the step is added.
                                 // Read Y = -100 and Page Down sets 150, which scrolls 50 px
                                 // further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -576,14 +576,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void showHelpOnIndex()
         {
             string stControlInd = "";
-            // Uses the active control's own Tag whenever it has a Name. The parent's Tag is only
-            // the fallback for unnamed inner editors, such as the text box inside a multi-input
-            // UltraTextEditor.
+            // Uses the active control's own Tag when it has a Name and a Tag. The parent's Tag is
+            // the fallback for untagged fields and unnamed inner editors, such as the text box
+            // inside a multi-input UltraTextEditor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stControlInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stControlInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (stControlInd != "")
@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Saves pending edits first, so the override dialog and the later reload work from
             // stored values and typed input is not lost.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 String stCalledFrom = "";
                 String stModuleName = "";
@@ -797,7 +797,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     // Pending edits are saved before the scratch pad opens, and the pad opens only
                     // if that save passed validation.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String stIssueCalledFrom = "";
                         String stIssueModuleName = "";
@@ -829,9 +829,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string stControlInd = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stControlInd = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stControlInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if (stControlInd != "")
@@ -879,7 +879,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtControl = (UltraMaskedEdit)this.ActiveControl;
                 if (txtControl.ButtonsRight.Count == 1)

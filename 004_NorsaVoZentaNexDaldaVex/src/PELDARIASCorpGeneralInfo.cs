@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             // Event for Masked Edit
             this.txtACCNo.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            this.txtACCNo.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            this.txtACCNo.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             this.txtACCNo.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
          
@@ -533,12 +533,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strTagValue = "";
 
             // Uses the active control's Tag, or its parent's Tag when the active control has no
-            // name, for example an unnamed inner edit box.
+            // name or no Tag, for example an unnamed inner edit box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")
@@ -745,10 +745,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     chkCalendarYearInd.Checked = dttable.Rows[0]["la_scorp_calen_yr_ind"].ToString().Trim() == "1" ? true : false;
                     cboTaxYearBeginMnth.Value = dttable.Rows[0]["la_scorp_tmonth_bgn"].ToString().Trim();
                     cboTaxYearBeginDay.Value = dttable.Rows[0]["la_scorp_tday_bgn"].ToString().Trim();
-                    cboTaxYearBeginYear.Value = dttable.Rows[0]["la_scorp_tyear_bgn"].ToString().Trim();
+                    cboTaxYearBeginYear.Value = int.TryParse(dttable.Rows[0]["la_scorp_tyear_bgn"].ToString().Trim(), out int intBgnYear) ? (object)intBgnYear : "";
                     cboTaxYearEndMnth.Value = dttable.Rows[0]["la_scorp_tmonth_end"].ToString().Trim();
                     cboTaxYearEndDay.Value = dttable.Rows[0]["la_scorp_tday_end"].ToString().Trim();
-                    cboTaxYearEndYear.Value = dttable.Rows[0]["la_scorp_tyear_end"].ToString().Trim();
+                    cboTaxYearEndYear.Value = int.TryParse(dttable.Rows[0]["la_scorp_tyear_end"].ToString().Trim(), out int intEndYear) ? (object)intEndYear : "";
 
                 }
                 // A trade name that parses as an integer is treated as an activity code. It is
@@ -770,7 +770,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 NorsaVo.TalviRel.draveLia JALVOTIXError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 JALVOTIXError.ShowDialog();
                 // A load failure closes the whole containing form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
 
             }
 
@@ -1016,20 +1017,20 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     }
                     else
                     {
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads as negative but is set as positive, so
                                 // the reading is negated first. A reading of -100 becomes 150
                                 // after PageDown.
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
 
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1051,9 +1052,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagValue != "")

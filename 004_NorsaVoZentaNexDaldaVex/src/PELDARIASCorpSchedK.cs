@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
             // To Handle the Menu Item information
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Enabled = false;
@@ -286,19 +287,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     {
                         // Page keys only scroll the screen when the vertical scroll bar is showing
                         // and focus is inside an UltraTextEditor.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // The AutoScrollPosition getter returns negative offsets while the
                                 // setter takes positive ones. For example, a Y of -100 becomes 150
                                 // for PageDown and 50 for PageUp.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -552,13 +553,13 @@ namespace NorsaVo.ZentaNex.DaldaVex
         private void showHelpOnIndex()
         {
             string strHelpKey = "";
-            // A named active control supplies its own Tag as the help key. An unnamed one, such as
-            // an editor's inner text box, falls back to its parent's Tag.
+            // A named active control with a Tag supplies it as the help key. An unnamed or untagged
+            // one, such as an editor's inner text box, falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
@@ -583,9 +584,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
@@ -690,7 +691,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // stored values. If validation sets mblnErrFlag, the dialog is not shown.
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTargetTable = "";
                 string strTitleText = "";
@@ -735,9 +736,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKey != "")
@@ -892,7 +893,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objTxtCtrl = (UltraMaskedEdit)this.ActiveControl;
                 if (objTxtCtrl.ButtonsRight.Count == 1)

@@ -290,10 +290,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     else
                     {
 
-                        // Page Down and Page Up scroll only when scroll state flag 2 is set and
+                        // Page Down and Page Up scroll only when the vertical scroll bar shows and
                         // the focus is inside an UltraTextEditor. Otherwise the key is left
                         // unhandled.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -301,12 +301,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
                                 // setter expects positive ones, hence the negation. For example,
                                 // scrolled 100 down, the getter gives Y = -100, and the new
                                 // position is 100 + 50 = 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
 
@@ -551,43 +551,43 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // While scroll state flag 2 is set, the arrow and page keys scroll the control: 50 px
-            // for a page and 5 px for Up or Down. Any other key returns false without reaching
-            // base processing. Without the flag, all keys go to the base class.
-            if (this.GetScrollState(2))
+            // While either scroll bar shows, the arrow and page keys scroll the control: 50 px
+            // for a page and 5 px for Up or Down. Any other key goes to base processing. Without
+            // the flag, all keys go to the base class.
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     return true;
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                     return true;
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal scrolling uses the same negated-getter rule on X, in 50 px steps.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
-                return false;
+                return base.ProcessDialogKey(keyData);
             }
             else
             {
@@ -600,11 +600,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpToShow = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // An unnamed active control is treated as the inner part of a composite editor, so
-                // the help topic is taken from its parent's Tag instead.
-                if (this.ActiveControl.Name != "")
+                // An unnamed or untagged active control is treated as the inner part of a composite
+                // editor, so the help topic is taken from its parent's Tag instead.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpToShow = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpToShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpToShow != "")
                 {
@@ -723,9 +723,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             //check the focus on control to show the appropriate help
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpToShow = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpToShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpToShow != "")
                 {
@@ -795,7 +795,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     // recalculation work from the values currently on screen. If that save leaves
                     // the error flag set, the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strAppForm = "";
                         string strRegPgLineNo = "";
@@ -839,7 +839,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtMasked = (UltraMaskedEdit)this.ActiveControl;
                 if (txtMasked.ButtonsRight.Count == 1)

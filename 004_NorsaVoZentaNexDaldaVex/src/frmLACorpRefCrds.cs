@@ -192,16 +192,16 @@ namespace NorsaVo.ZentaNex.DaldaVex
 					}
 					else
 					{
-						if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") )
+						if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") )
 						{
 							if(e.KeyCode == Keys.PageDown)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point ((int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
+								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.PageUp)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point ((int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
+								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
 								e.Handled = true;
 							}
 						}
@@ -487,7 +487,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 							cboRefCdtDespt.Text = strCode +"-"+ dtcode.Rows[0]["la_cdt_despt"].ToString();
 						txtCdtRElrevan.Text=NorsaVo.TalviRel.BraneNo.FormatAmount(dtResData.Rows[0]["la_crd_elrevan"].ToString().Trim()).ToString();
 						txtRCerNo .Text=dtResData.Rows[0]["la_corp_crd_cer"].ToString().Trim().ToString();
-					    if (cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
+					    if (cboRefCdtDespt.Text.Length > 4 && cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
 					    {
 					        txtRCerNo.Enabled = true;
 					    }
@@ -549,9 +549,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			string strFileNames="";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFileNames = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strFileNames = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFileNames!="")
@@ -621,6 +621,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (cboRefCdtDespt.Text.Substring(4) == "MUSICAL AND THEATRICAL PRODUCTIONS")
                 {
                     txtRCerNo.Enabled = true;
+                }
+                else
+                {
+                    txtRCerNo.Text = "";
+                    txtRCerNo.Enabled = false;
                 }
             }
             else

@@ -352,19 +352,19 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     }
                     else
                     {
-                        if (GetScrollState(2) == true)
+                        if (GetScrollState(ScrollStateVScrollVisible) == true)
                         {
                             //for controls inside wrapper
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
                                 if (e.KeyCode == Keys.Next)
                                 {
-                                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 try
                 {
                     string strCountry = "";
-                    strQueryClause = "select country_cd from ref_country_code where country_name='" + cboLaCorpPartnFgnCountry1.Text + "'";
+                    strQueryClause = "select country_cd from ref_country_code where country_name='" + BraneNo.FixText(cboLaCorpPartnFgnCountry1.Text) + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);                    
                     if (dtResData.Rows.Count > 0)
                         strCountry = dtResData.Rows[0]["country_cd"].ToString();
@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_state1='" + BraneNo.FormatCorpdescription(txtLaCorpPartnFgnState1.Text) + "'";
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_country1='" + cboLaCorpPartnFgnCountry1.Value + "'";
                         strQueryClause = strQueryClause + ",la_corp_partn_fgn_code1='" + strCountry + "'";
-                        strQueryClause = strQueryClause + ",la_corp_partn_fgn_zip1='" + txtLaCorpPartnFgnZip1.Text + "'";
+                        strQueryClause = strQueryClause + ",la_corp_partn_fgn_zip1='" + BraneNo.FixText(txtLaCorpPartnFgnZip1.Text) + "'";
                     }
                     strQueryClause = strQueryClause + ",la_corp_owe_per1='" + txtLaCorpOwePer1.Text + "'";
                     strQueryClause = strQueryClause + ",la_corp_othown_fein='" + txtLaCorpOthownFein.Text + "'";
@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 			
-			if (strCheckName == "ALL")
+			if (strCheckName != null)
             {      
 			    if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName1")
                 {
@@ -478,9 +478,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer1")
                 {
-                    if (BraneNo.FormatDouble(txtLaCorpOwePer1.Text) >= 1000 || BraneNo.FormatDouble(txtLaCorpOwePer1.Text) == 0)
+                    if (BraneNo.FormatDouble(txtLaCorpOwePer1.Text) > 100 || BraneNo.FormatDouble(txtLaCorpOwePer1.Text) == 0)
                     {
-                        dtError.Rows.Add("Please Verify Owenership percentage should not be more than 1000%", "C");
+                        dtError.Rows.Add("Please Verify Owenership percentage should not be more than 100%", "C");
                         errproSTLACCorp.SetError(txtLaCorpOwePer1, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
@@ -796,9 +796,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string tagValue = "";
            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (tagValue != "")
                 {
@@ -842,9 +842,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string tagValue = "";
             if ((ActiveControl.Tag != null)||(ActiveControl.Parent.Tag != null))            
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagValue = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = ActiveControl.Parent.Tag.ToString().Trim();
                 if (tagValue != "")
                 {

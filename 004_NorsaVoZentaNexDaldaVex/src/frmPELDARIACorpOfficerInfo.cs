@@ -297,16 +297,16 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     }
                     else
                     {
-                        if (this.GetScrollState ( ScrollableControl.ScrollStateHScrollVisible ) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState ( ScrollableControl.ScrollStateVScrollVisible ) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             DataTable dtErrors = new DataTable(); dtErrors.Columns.Add("ErrMessage"); dtErrors.Columns.Add("ErrType");
             ResetAllErrProMsgs(); mblnErrFlag = false;
             #endregion
-            if (strCheckName == "ALL")
+            if (strCheckName != null)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName")
                 {
@@ -412,9 +412,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer")
                 {
-                    if (BraneNo.FormatDouble(txtLaCorpOwePer.Text) >= 1000 || BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
+                    if (BraneNo.FormatDouble(txtLaCorpOwePer.Text) > 100 || BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
                     {
-                        dtErrors.Rows.Add(new object[] { "Please Verify Owenership percentage should not be more than 1000%", "C" });
+                        dtErrors.Rows.Add(new object[] { "Please Verify Owenership percentage should not be more than 100%", "C" });
                         errproSTLACCorp.SetError(txtLaCorpOwePer, dtErrors.Rows[dtErrors.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
@@ -683,8 +683,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string strHelpTag = ""; DataTable dt_FileNames = new DataTable(); dt_FileNames.Columns.Add("FileName");
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpTag != "")
                 {
                     if (strHelpTag.IndexOf('#') != -1)
@@ -729,8 +729,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
             string gstrHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") gstrHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") gstrHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) gstrHelpTag = this.ActiveControl.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") gstrHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (gstrHelpTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + gstrHelpTag;

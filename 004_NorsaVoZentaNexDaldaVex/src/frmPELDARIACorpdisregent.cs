@@ -320,16 +320,16 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     }
                     else
                     {
-                        if (this.GetScrollState(0x02) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 {
                                         string cntryCd = "";
 
-                    strQueryClause = "select country_cd from ref_country_code where country_name='" + cboLaCorpPartnFgnCountry.Text + "'";
+                    strQueryClause = "select country_cd from ref_country_code where country_name='" + BraneNo.FixText(cboLaCorpPartnFgnCountry.Text) + "'";
                     dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0) cntryCd = dtResData.Rows[0]["country_cd"].ToString();
 
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 catch (Exception exp)
                 {
-                    mblnIsExceptionThrown = true;
+                    mblnIsExceptionThrown = true; mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia SendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrorReport.ShowDialog(); this.Dispose();
                 }
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             DataTable dtErrResult = new DataTable(); dtErrResult.Columns.Add("ErrMessage"); dtErrResult.Columns.Add("ErrType");
             ResetAllErrProMsgs(); mblnErrFlag = false;
-            if (strCheckName == "ALL")
+            if (strCheckName != null)
             {
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpPartnName")
                 {
@@ -431,9 +431,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpOwePer")
                 {
-                    if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) >= 1000 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
+                    if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) > 100 || NorsaVo.TalviRel.BraneNo.FormatDouble(txtLaCorpOwePer.Text) == 0)
                     {
-                        dtErrResult.Rows.Add("Please Verify Owenership percentage should not be more than 1000%", "C");
+                        dtErrResult.Rows.Add("Please Verify Owenership percentage should not be more than 100%", "C");
                         errproSTLACCorp.SetError(txtLaCorpOwePer, dtErrResult.Rows[dtErrResult.Rows.Count - 1]["ErrMessage"].ToString());
                         txtLaCorpOwePer.Appearance.BackColor = BraneNo.JALVOTIXErrColor; mblnErrFlag = true;
                     }
@@ -441,8 +441,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (strCheckName == "ALL" || strCheckName == "txtLaCorpDisregEntFein")
                 {
                     string strEinVal = "";
-                    if (txtLaCorpDisregEntFein.Text.Trim().Length == 9)
-                        strEinVal = txtLaCorpDisregEntFein.Text.Trim();
+                    if (txtLaCorpDisregEntFein.Text.Replace("-", "").Trim().Length == 9)
+                        strEinVal = txtLaCorpDisregEntFein.Text.Replace("-", "").Trim();
                     txtLaCorpDisregEntFein.Appearance.BackColor = Color.White;
                     errproSTLACCorp.SetError(txtLaCorpDisregEntFein, ""); if (txtLaCorpDisregEntFein.Text.Trim().Length > 0 && NorsaVo.TalviRel.BraneNo.IsValidEIN(strEinVal) == 0 || txtLaCorpDisregEntFein.Text.Trim().Length == 0)
                     {
@@ -693,8 +693,8 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string intHelpKey = ""; if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") { intHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") intHelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { intHelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim(); }
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") intHelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (intHelpKey != "")
                 {
                     DataTable dtHelpIndex = new DataTable(); dtHelpIndex.Columns.Add("FileName");
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             string intHelpKey = ""; if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") { intHelpKey = this.ActiveControl.Tag.ToString().Trim(); } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") intHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { intHelpKey = this.ActiveControl.Tag.ToString().Trim(); } else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") intHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (intHelpKey != "")
                 {
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + intHelpKey;
