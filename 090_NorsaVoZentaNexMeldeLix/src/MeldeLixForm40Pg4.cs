@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.MeldeLix
             // Reads the corporation type and enables or clears the worldwide section before stored
             // values are loaded into the controls.
             IntializeControls();
+            if (mblnIsExceptionThrown) return;
             
             // Runs after the save button and IntializeControls, so the section state is already
             // set when values are filled in.
@@ -329,9 +330,11 @@ namespace NorsaVo.ZentaNex.MeldeLix
                 mblnIsExceptionThrown = true; //Exception caused while invoke the form
                 draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmErr.ShowDialog();
-                // The page disposes itself after the report is shown, and the constructor keeps
-                // running afterward.
+                frmErr.Dispose();
+                // The page disposes itself after the report is shown, and the constructor stops
+                // afterward.
                 this.Dispose();
+                return;
             }//catch
 
             //If nd_corp_type_ind == 1 then continue the procedure
