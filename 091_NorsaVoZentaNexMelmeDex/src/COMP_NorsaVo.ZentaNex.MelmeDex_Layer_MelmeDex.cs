@@ -406,7 +406,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                     using (var frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString()))
                     {
                         frm.ShowDialog();
+                        this.mblnErrFlag = true;
                         this.Dispose();
+                        return;
                     }
                 }
 
