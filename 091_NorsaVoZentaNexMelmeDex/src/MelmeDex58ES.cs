@@ -521,14 +521,14 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
         #region [WheelScrollHandle]
         /// <summary>
-        /// Scrolls the screen with the page and arrow keys when the vertical scroll bar is shown
+        /// Scrolls the screen with the page and arrow keys when a scroll bar is shown
         /// </summary>
         /// <param name="keyData">The key that was pressed</param>
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // The arrow and page keys scroll the panel only while the scroll state checked here is
             // set, as the summary describes.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.PageDown || keyData == Keys.PageUp || keyData == Keys.Down || keyData == Keys.Up)
                 {
