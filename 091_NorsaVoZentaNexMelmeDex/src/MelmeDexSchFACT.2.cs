@@ -136,9 +136,11 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmErrorDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorDialog.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
