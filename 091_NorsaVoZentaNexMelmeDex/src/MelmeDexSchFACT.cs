@@ -66,7 +66,12 @@ namespace NorsaVo.ZentaNex.MelmeDex
             // Stored values are loaded before the focus and key handlers below are attached, so
             // filling the boxes during load never runs those handlers.
             IntializeControls();
+            // Cleanup is tied to Disposed because a load failure disposes the control from inside
+            // the constructor.
+            Disposed += MelmeDexSchFACT_Disposed;
             LoadStoredValues();
+            if (IsDisposed)
+                return;
             txtInventoriesCol1.Enter += AfterMaskedTextBoxEnter;
             txtInventoriesCol1.Leave += AfterMaskedTextBoxLeave;
             txtInventoriesCol1.KeyDown += ChangeTabNavOnKeyUpDown;
@@ -143,9 +148,6 @@ namespace NorsaVo.ZentaNex.MelmeDex
             // This is attached after loading, so setting the checked index from stored data does
             // not raise it.
             rdoNdCorpTypeInd.ValueChanged += rdoNdCorpTypeInd_ValueChanged;
-            // Cleanup is tied to Disposed because a load failure disposes the control from inside
-            // the constructor.
-            Disposed += MelmeDexSchFACT_Disposed;
         }
         #endregion Constructor
 
@@ -354,8 +356,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                                           XMLConnect.gstrFileName,
                                           e.Message.ToString());
                 frmErrorReport.ShowDialog();    
-                // Even after disposal the code goes on to the marking calls below.
+                // After disposal the marking calls below are skipped.
                 Dispose();
+                return;
             }
             // Once values are loaded, each box whose value comes from a scratch pad worksheet is
             // given a marked look. All calls use the same state code, table and 1001 code, and
