@@ -124,7 +124,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             txtTotCompPaid12ThMonth_SCRATCH_Btn.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VistaButton;
             txtTotCompPaid12ThMonth_SCRATCH_Btn.Key = "SCRATCH";
             txtTotCompPaid12ThMonth_SCRATCH_Btn.Tag = "Schedule K#Total compensation paid during the eligible employees' first 12 months of" +
-                " employment ending in 2012#nd_pship_sch_k#tot_comp_paid_12th_month#1001";
+                " employment ending in 2011#nd_pship_sch_k#tot_comp_paid_12th_month#1001";
             this.txtTotCompPaid12ThMonth.ButtonsRight.Add(txtTotCompPaid12ThMonth_SCRATCH_Btn);
             this.txtTotCompPaid12ThMonth.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtTotCompPaid12ThMonth.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
