@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.MelmeDex {
 			editorButton15.Appearance = appearance110;
 			editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
 			editorButton15.Key = "SCRATCH";
-			editorButton15.Tag = "Schedule K1#Nonprofit private college tax credit#nd_pship_sch_k1#nd_k1_high_schl_cdt#" +
+			editorButton15.Tag = "Schedule K1#Nonprofit private college tax credit#nd_pship_sch_k1#nd_k1_colg_tax_cdt#" +
     "1001";
 			this.txtNdK1ColgTaxCdt.ButtonsRight.Add(editorButton15);
 			this.txtNdK1ColgTaxCdt.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
