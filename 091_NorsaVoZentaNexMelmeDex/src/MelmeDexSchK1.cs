@@ -274,11 +274,11 @@ namespace NorsaVo.ZentaNex.MelmeDex
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -758,15 +758,15 @@ namespace NorsaVo.ZentaNex.MelmeDex
 						dtbStOverrideIDs.Columns.Add("StOverrideID");
 						if (strTagValue.IndexOf('#') != -1)
 						{
-							// This tag is read as five parts, and the parent id comes from the
-							// fifth part rather than mintRecordID. A tag without '#' collects
+							// This tag is read as five parts, and the parent id comes from
+							// mintRecordID, as the override was stored. A tag without '#' collects
 							// nothing, so no dialog appears.
 							string[] strTagValueArr = strTagValue.Split('#');
 							strContextMenuName = strTagValueArr[0];
 							strContextMenuName = strTagValueArr[1];
 							strTableName = strTagValueArr[2];
 							strFieldName = strTagValueArr[3];
-							strParentID = strTagValueArr[4];
+							strParentID = mintRecordID.ToString();
 							DataTable dtbStOverrideID = XMLFormConnect.XMLQuery("select nd_overrideID from nd_override where table_name='" + strTableName + "' & field_name='" + strFieldName + "' & parent_id='" + strParentID + "'");
 							// Only the first matching override row is collected.
 							if (dtbStOverrideID.Rows.Count > 0)
