@@ -78,6 +78,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             cmdSchKAdd.Click += cmdSchKAdd_Click;
             cmdSchKAdd.Name = "cmdSchKAdd";
             cmdSchKAdd.TabIndex = 2;
+            Controls.Add(cmdSchKAdd);
 
             var cmdSchKEdit = new Infragistics.Win.Misc.UltraButton();
             cmdSchKEdit = otFNClass.GenerateEditButton();
@@ -104,6 +105,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             intBtny += intToDivide;
 
             cmdSchKEdit.Location = new System.Drawing.Point(intBtnx, intBtny);
+            cmdSchKAdd.Location = new System.Drawing.Point(intBtnx, intBtny - cmdSchKAdd.Height - intToDivide);
             intBtny = (intBtny + cmdSchKEdit.Height) + intToDivide;
             // The grid is loaded only after ContextMenuStrip is set, because the reload enables
             // and disables menu items.
@@ -649,9 +651,8 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 2 is ScrollableControl's vertical-scrollbar-visible flag. Without a vertical bar, no
-            // key scrolls the control, including the horizontal keys.
-            if (GetScrollState(2))
+            // Without a scroll bar, no key scrolls the control.
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
