@@ -72,10 +72,14 @@ namespace NorsaVo.ZentaNex.MelmeDex
 					}
 					catch(Exception e1)
 					{
+						mblnIsExceptionThrown = true;
+						mblnErrFlag = true;
+
 						draveLia tmpErrorfrm  = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,e1.Message.ToString());
 						tmpErrorfrm.ShowDialog();
 
 						this.Dispose();
+						return;
 					}
 
 					BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -298,27 +302,27 @@ namespace NorsaVo.ZentaNex.MelmeDex
 			{
 				if (keyData == Keys.Next) 
 				{  
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);   
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);   
 				} 
 				else if (keyData == Keys.Prior) 
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50); 
 				} 
 				else if (keyData == Keys.Down) 
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5); 
 				} 
 				else if (keyData == Keys.Up)  
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5); 
 				} 
 				else if (keyData == Keys.Right) 
 				{ 
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);   
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);   
 				} 
 				else if (keyData == Keys.Left) 
 				{ 
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y); 
 				}
 
 				return base.ProcessDialogKey(keyData);
