@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.CalriRo
         {
             BraneNo.gstrRegionName = "NE_Cal Underpayment 1040N Ret";
             //1040N form retrive
-            DataTable dtlne1040n = XMLFormConnect.XMLQuery("select ne_sub_ln27_ln18,ne_inc_tax_withheld,ne_beg_farm_cred from ne_1040N");
+            DataTable dtlne1040n = XMLFormConnect.XMLQuery("select ne_sub_ln27_ln18,ne_inc_tax_withheld,ne_beg_farm_cred,ne_elrevan_owe from ne_1040N");
             if (dtlne1040n.Rows.Count > 0)
             {   // Sub Form 27 Line 18
                 dblnesubln27ln18 = BraneNo.FormatAmount(dtlne1040n.Rows[0]["ne_sub_ln27_ln18"].ToString());
@@ -103,6 +103,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 dblneinctaxwithheld = BraneNo.FormatAmount(dtlne1040n.Rows[0]["ne_inc_tax_withheld"].ToString());
                 //Beginning Farmer Credit earned in Tax Year 2006
                 dblnebegfarmcred = BraneNo.FormatAmount(dtlne1040n.Rows[0]["ne_beg_farm_cred"].ToString());
+                dblneamtowe = BraneNo.FormatAmount(dtlne1040n.Rows[0]["ne_elrevan_owe"].ToString());
             }
             BraneNo.gstrRegionName = "NE_Cal Underpayment 3800N Ret";
             //n_3800N form retrive
@@ -167,8 +168,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     dbl2210overpayment = BraneNo.JALVOTIXRound(April[8] + June[8] + Sept[8] + Jan[8]);
                     if (dbl2210underpayment > 0)
                     {
-                        // dblneamtowe is never loaded from the return before this point, so its
-                        // starting value is only what this field holds.
+                        // dblneamtowe starts from the amount owed loaded from the 1040N return.
                         dblneamtowe = BraneNo.JALVOTIXRound((dblneamtowe + dbl2210line23));
                     }
                     else if (dbl2210overpayment > 0)
@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             // income. For example, an AGI of 90000 gives 60000.
             dbl2210AdjInc = BraneNo.JALVOTIXRound((2 * dbl2210TotAdjGrossInc) / 3);
             // The farmer branch also needs the on-or-before-March field to equal exactly 1.
-            if (dbl2210FarmGrossInc < dbl2210AdjInc && dbl2210ninctaxonbefmarch == 1)
+            if (dbl2210FarmGrossInc >= dbl2210AdjInc && dbl2210ninctaxonbefmarch == 1)
             {
                 // Amount from line 3
                 dbl2210line24 = dbl2210line3;
@@ -323,16 +323,16 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // Amount from Line 7
                     dbl2210line28 = dbl2210line7;
                     dbl2210line29 = BraneNo.JALVOTIXMaxMin("min", dbl2210line25, dbl2210line28);
-                    // Line 30 treats a quarter of line 8 as paid toward this requirement. A
+                    // Line 30 treats the withholding from line 26 as paid toward this requirement. A
                     // positive remainder means a farmer underpayment.
-                    dbl2210line30 = dbl2210line8 * .25;
+                    dbl2210line30 = dbl2210line26;
                     dbl2210line31 = dbl2210line29 - dbl2210line30;
                     if (dbl2210line31 > 0)
                     {
-                        // The farmer period runs over fixed dates, January 15 to April 15, 2008.
-                        // It does not follow TaxYear the way the quarterly dates do.
-                        int2210StartMonth = 1; int2210StartDay = 15; int2210StartYear = 2008;
-                        int2210EndMonth = 4; int2210EndDay = 15; int2210EndYear = 2008;
+                        // The farmer period runs from January 15 to April 15 of the year after
+                        // TaxYear, the same way the quarterly dates do.
+                        int2210StartMonth = 1; int2210StartDay = 15; int2210StartYear = BraneNo.TaxYear + 1;
+                        int2210EndMonth = 4; int2210EndDay = 15; int2210EndYear = BraneNo.TaxYear + 1;
                         int2210daysdiff = BraneNo.NumofDays(int2210StartMonth, int2210StartDay, int2210StartYear, int2210EndMonth, int2210EndDay, int2210EndYear);
                         dbl2210line32 = BraneNo.FormatDouble(System.Convert.ToString(int2210daysdiff));
                         // This applies the same 8 rate on a 365-day basis as the quarterly
@@ -356,6 +356,16 @@ namespace NorsaVo.ZentaNex.CalriRo
                             string s1 = "update ne_1040N set ne_elrevan_owe ='" + dbl2210neamtowe + "'";
                             s1 += ",ne_2210n_panal ='" + dbl2210line33 + "'";
                             XMLFormConnect.XMLQuery(s1);
+                            string s = "Update ne_2210n set";
+                            s += " ne_2210n_line24 ='" + dbl2210line24 + "'";
+                            s += ",ne_2210n_line25 ='" + dbl2210line25 + "'";
+                            s += ",ne_2210n_farmer_tax_withheld ='" + dbl2210line26 + "'";
+                            s += ",ne_2210n_line27 ='" + dbl2210line27 + "'";
+                            s += ",ne_2210n_farmer_inc_tax ='" + dbl2210line28 + "'";
+                            s += ",ne_2210n_line29 ='" + dbl2210line29 + "'";
+                            s += ",ne_2210n_farmer_underpaymt_tax ='" + dbl2210line31 + "'";
+                            s += ",ne_2210n_farmer_penalty ='" + dbl2210line33 + "'";
+                            XMLFormConnect.XMLQuery(s);
                         }
                         catch (Exception ex)
                         {
