@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 //federal 2441 
 
                 //ln7
-                if (dblnefedadjgrossinc >= 0 && dblnefedadjgrossinc <= dbl10perc) dblPart2DecimalElrevanFed = dbl10perm;
+                if (dblnefedadjgrossinc < 0 || (dblnefedadjgrossinc >= 0 && dblnefedadjgrossinc <= dbl10perc)) dblPart2DecimalElrevanFed = dbl10perm;
                 else if (dblnefedadjgrossinc > dbl10perc && dblnefedadjgrossinc <= dbl11perc) dblPart2DecimalElrevanFed = dbl11perm;
                 else if (dblnefedadjgrossinc > dbl11perc && dblnefedadjgrossinc <= dbl12perc) dblPart2DecimalElrevanFed = dbl12perm;
                 else if (dblnefedadjgrossinc > dbl12perc && dblnefedadjgrossinc <= dbl13perc) dblPart2DecimalElrevanFed = dbl13perm;
