@@ -28,9 +28,8 @@ namespace NorsaVo.ZentaNex.CalriRo
             {
             try
             {
-            // These per-state results are declared outside the loop and never reset inside it, so
-            // a state that matches no branch below inherits the previous state's value. For
-            // example, regular income set for MA carries into the next state's row.
+            // These per-state results are declared outside the loop and reset to 0 at the start
+            // of each iteration, so a state that matches no branch below gets 0 for that value.
             double dbltmp_state_taxable_inc = 0;
             double dbltmp_state_tax_paid = 0;
             double dbltmp_regular_income = 0;
@@ -146,8 +145,13 @@ namespace NorsaVo.ZentaNex.CalriRo
             for (int i = 0; i < dtBuildOSCLoad.Rows.Count; i++)
             {
                 strOSCState = dtBuildOSCLoad.Rows[i]["state"].ToString();
-                // The first chain sets taxable income. States in none of its groups keep whatever
-                // value the previous iteration left.
+                dbltmp_state_taxable_inc = 0;
+                dbltmp_state_tax_paid = 0;
+                dbltmp_regular_income = 0;
+                dbltmp_int_div_income = 0;
+                dbltmp_wages_commission_inc = 0;
+                dbltmp_other_income = 0;
+                // The first chain sets taxable income. States in none of its groups keep 0.
                 if (strOSCState == "MS" || strOSCState == "NC" || strOSCState == "IA")
                 {
                     dbltmp_state_taxable_inc = BraneNo.JALVOTIXRound(dblschd3_fed_st_income_tax);
@@ -156,9 +160,11 @@ namespace NorsaVo.ZentaNex.CalriRo
                 {
                     // Scales total net income by the NE tax liability over the NE percentage. For
                     // example, 50000 * 1200 / 0.8 gives 75000000 before rounding. A zero
-                    // percentage divides a double by zero, giving Infinity or NaN rather than an
-                    // exception.
-                    dbltmp_state_taxable_inc = BraneNo.JALVOTIXRound(dblschd3_total_net_inc * dblschd3_ne_tax_lia / dblschd3_ne_percent_inc);
+                    // percentage gives 0.
+                    if (dblschd3_ne_percent_inc != 0)
+                        dbltmp_state_taxable_inc = BraneNo.JALVOTIXRound(dblschd3_total_net_inc * dblschd3_ne_tax_lia / dblschd3_ne_percent_inc);
+                    else
+                        dbltmp_state_taxable_inc = 0;
                 }
                 else if (strOSCState == "AR" ||
                           strOSCState == "AZ" ||
