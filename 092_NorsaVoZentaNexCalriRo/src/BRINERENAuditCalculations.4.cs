@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // an earlier run are removed.
                     XMLFormConnect.XMLQuery("delete from ne_2210n1");
                 }
-                else if (dbllineElrevan2 > 500)
+                else if (dbllineElrevan2 >= 500)
                 {
                     if (dbllineElrevan1 < dblAzline10Elrevan)
                     {
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                         XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='17' & ne_2210n1_april='" + dblAzline18Elrevan + "' & ne_2210n1_june='" + dblJunLine17Elrevan + "' & ne_2210n1_sept='" + dblSepLine17Elrevan + "' & ne_2210n1_jan='" + dblJanLine17Elrevan + "'");
                         XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='18' & ne_2210n1_april='" + dblAzline17Elrevan + "' & ne_2210n1_june='" + dblJunLine18Elrevan + "' & ne_2210n1_sept='" + dblSepLine18Elrevan + "' & ne_2210n1_jan='" + dblJanLine18Elrevan + "'");
                         XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='19' & ne_2210n1_april='" + dblline12Elrevan + "' & ne_2210n1_june='" + dblJunLine19Elrevan + "' & ne_2210n1_sept='" + dblSepLine19Elrevan + "' & ne_2210n1_jan='" + dblJanLine19Elrevan + "'");
-                        XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='20' & ne_2210n1_april='" + strAprDate + strAprilday + intAprDate + "' & ne_2210n1_june='" + strJunDate + strJunDay + intJunDate + "' & ne_2210n1_sept='" + strSepDate + strSepDay + intPaidSepYear + "' & ne_2210n1_jan='" + strJanDate + strJanDay + intPaidJanYear + "'");
+                        XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='20' & ne_2210n1_april='" + strAprDate + strAprilday + intPaidAprYear + "' & ne_2210n1_june='" + strJunDate + strJunDay + intPaidJunYear + "' & ne_2210n1_sept='" + strSepDate + strSepDay + intPaidSepYear + "' & ne_2210n1_jan='" + strJanDate + strJanDay + intPaidJanYear + "'");
 
                         XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='21' & ne_2210n1_april='" + dblnoofdays + "' & ne_2210n1_june='" + dblnoofdays1 + "' & ne_2210n1_sept='" + dblnoofdays2 + "' & ne_2210n1_jan='" + dblnoofdays3 + "'");
                         XMLFormConnect.XMLQuery("insert into ne_2210n1 where ne_2210n1_linenum='22' & ne_2210n1_april='" + dbllineApr6Elrevan + "' & ne_2210n1_june='" + dbllineJun6Elrevan + "' & ne_2210n1_sept='" + dbllineSep6Elrevan + "' & ne_2210n1_jan='" + dbllineJan6Elrevan + "'");
