@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 {
                     taxexmptid = dtRetrieveFundSum.Rows[m]["ne_sch_fund_incomeID"].ToString();
                     dblline46a1amt = BraneNo.FormatAmount(dtRetrieveFundSum.Rows[m]["ne_sch_fund_elrevan"].ToString());
-                    dblline46b1amt = Convert.ToDouble(dtRetrieveFundSum.Rows[m]["ne_sch_fund_perc"]);
+                    dblline46b1amt = BraneNo.FormatDouble(dtRetrieveFundSum.Rows[m]["ne_sch_fund_perc"].ToString().Trim());
                     dblSubTotal1 = (dblline46a1amt * dblline46b1amt) / 100;
                     dblSubTotal1 = BraneNo.JALVOTIXRound(dblSubTotal1, 2);
                     dbltotsub1 = dblSubTotal1;
