@@ -26,10 +26,9 @@ namespace NorsaVo.ZentaNex.CalriRo
                 //Retrieving data from schedule2 to a datatable
                 strstate = dt.Rows[i]["ne_sch2_state"].ToString();
                 sch2id = dt.Rows[i]["ne_schd2ID"].ToString().Trim();
-                // Looks the row up again by state rather than by id, so when two undeleted rows
-                // share a state both take the amounts of the first one returned; if none is found
-                // the values left over from the previous row are used.
-                DataTable dttemp = XMLFormConnect.XMLQuery("SELECT ne_schd2ID,ne_sch2_adg_inc,ne_sch2_tax_due FROM ne_schd2 WHERE ne_sch2_state = '" + strstate.Replace("'", "''") + "'and ne_sch2_del_ind='0'");
+                // Looks the row up again by id, so each undeleted row takes its own amounts;
+                // if none is found the values left over from the previous row are used.
+                DataTable dttemp = XMLFormConnect.XMLQuery("SELECT ne_schd2ID,ne_sch2_adg_inc,ne_sch2_tax_due FROM ne_schd2 WHERE ne_schd2ID = '" + sch2id.Replace("'", "''") + "' and ne_sch2_del_ind='0'");
                 if (dttemp.Rows.Count > 0)
                 {
                     //Formatting the amount with regards to decimals
