@@ -211,10 +211,10 @@ namespace NorsaVo.ZentaNex.CalriRo
             /*  LN28: Alternative minimum taxable income */
             double ln30 = 0.0;
             // Line 28 is AMTI. It is the starting amount plus the itemized add-backs and the
-            // adjustments. Lines 5, 6 and 7 are subtracted, and the remaining items are added with
+            // adjustments. Lines 6 and 7 are subtracted, and the remaining items are added with
             // their sign as stored.
             ln30 = dblallamts + dblmedicaldental + dblTaxes;
-            ln30 += dblintresthomemortg - dblmiscdeduct - dblamtfr1040 - dblstatetaxrefund;
+            ln30 += dblintresthomemortg + dblmiscdeduct - dblamtfr1040 - dblstatetaxrefund;
             ln30 += dblinvestintrexp + dbldepletion + dblnetoperloss + dblAMTintonprivbonds;
             ln30 += dblbusinessstock + dblincentivestkopt + dbldispofprops + dbldepraseets;
             ln30 += dblpassiveactivities + dblNetLossLimits + dblELREVANCirculation + dblAMTlongtermcont;
@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 			    double dblshortlongcap = 0.0;
                 string strQueryD = "select net_long_term_cap,sum_sht_lng_gains from scheduleD";
                 dtResData = XMLFormConnect.XMLQuery(strQueryD);
+                int iSchDRows = dtResData.Rows.Count;
                 if(dtResData.Rows.Count > 0)
                 {
                     dblnetlongtermcap = BraneNo.FormatAmount(dtResData.Rows[0]["net_long_term_cap"].ToString());
@@ -378,10 +379,11 @@ namespace NorsaVo.ZentaNex.CalriRo
                 }
 
 			    // At this point dtResData holds the ind_income result read just above, not the
-			    // scheduleD one, so both Rows.Count tests in this condition look at the ind_income
-			    // query. Any qualified dividend, or a net long-term gain together with a positive
-			    // short and long-term sum, sends the return down the capital gains path.
-			    if ((dblcapgains != 0 && dtResData.Rows.Count == 0) || (dtResData.Rows.Count > 0 && dblnetlongtermcap > 0 && dblshortlongcap > 0) || dblqualdividends != 0)
+			    // scheduleD one. The first test uses the scheduleD row count kept earlier, and the
+			    // second looks at the ind_income query. Any qualified dividend, or a net long-term
+			    // gain together with a positive short and long-term sum, sends the return down the
+			    // capital gains path.
+			    if ((dblcapgains != 0 && iSchDRows == 0) || (dtResData.Rows.Count > 0 && dblnetlongtermcap > 0 && dblshortlongcap > 0) || dblqualdividends != 0)
 			    {
                     // On the capital gains path, line 33 takes the elrevan_part3 figure as stored. If
                     // elrevan_part3 has no row, dblamtpartship keeps the value read earlier from the
@@ -477,7 +479,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 					    else if (dblnetaxtableinc > 398350 && dblnetaxtableinc <= 400000)
 						    dblregulartax = (dblnetaxtableinc * 0.35) - 23836.25;
 					    else if (dblnetaxtableinc > 400000)
-						    dblregulartax = (dblnetaxtableinc * 0.396) - 44236.25;
+						    dblregulartax = (dblnetaxtableinc * 0.396) - 42236.25;
 				    }
 				    else if (strfilingstatus == "joint" || strfilingstatus == "widow")
 				    {
