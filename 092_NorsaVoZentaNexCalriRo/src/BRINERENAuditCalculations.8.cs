@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 
                 //Line 7th in the formulary
                 dblNeEsIncTaxSchd = dblNeEsWksATotal;
+                dblNeEsWksATotalDisp = dblNeEsWksATotal;
 
                 // The additional schedule amount counts only when taxable income is above these
                 // per-status thresholds. Otherwise it is forced to zero, even if it was computed
@@ -416,7 +417,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // This is the per-voucher amount, the estimated payment divided by the number
                     // of vouchers. The quarter fields below are what actually get written to each
                     // voucher.
-                    dblNeEsTotalEstimatedPay = BraneNo.JALVOTIXRound(dblNeEsEstimatedPay / intNeEsNoOfInd);
+                    dblNeEsTotalEstimatedPay = intNeEsNoOfInd != 0 ? BraneNo.JALVOTIXRound(dblNeEsEstimatedPay / intNeEsNoOfInd) : 0;
 
                     if (intNeEsNoOfInd == 4)
                     {
