@@ -506,10 +506,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                 dblPart3Line22 = dblPart3QualElrevan20 - dblPart3AddDedExclBen;
 
                 // When benefits use up the whole limit, every later Part III line is stored as 0.
-                // Line 24 is then 0, so Part II keeps the raw care total, which the provider limit
-                // still caps.
+                // Line 24 is then 0, and Part II is left with no expenses to base a credit on.
                 if (dblPart3Line22 <= 0)
                 {
+                    dblPart2AddElrevan = 0;
                     dblPart3QualElrevan20 = 0;
                     dblPart3AddDedExclBen = 0;
                     dblPart3Line22 = 0;
@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 if (intspchilddiff == 0)
                 {
                     // A positive Part III line 24 replaces the raw care total. When line 24 is 0,
-                    // the raw total stays as it is.
+                    // the amount set above stays as it is.
                     if (dblPart3Line24 > 0)
                         dblPart2AddElrevan = dblPart3Line24;
 
