@@ -129,8 +129,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             strPerUpQuery += ",ne_amd_ln41 = '" + dblNERefund + "'";
 
             BraneNo.gstrRegionName = "JALVOTIXUpdate";
-            // A failed update is only logged, not shown, so the computed totals may not reach the
-            // form.
+            // A failed update is logged, flagged and shown in the error report.
             try
             {
                 XMLFormConnect.XMLQuery(strPerUpQuery);
@@ -138,6 +137,8 @@ namespace NorsaVo.ZentaNex.CalriRo
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                mblnIsExceptionThrown = true;
+                new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
             }
         }
     }
