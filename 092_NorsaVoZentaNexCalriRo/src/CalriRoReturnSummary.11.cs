@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.CalriRo
         /// </summary>
         private void ShowNE3800Nwrksht()
         {
+            bool blnPageOpen = false;
             try
             {
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
@@ -52,6 +53,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 CreatePDF();
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 FormatPDFPage();
+                blnPageOpen = true;
 
                 /// Main
                 if (mstrTaxpayerName.Length > 40)
@@ -84,6 +86,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.close_pdi_page(mintPDFPage);
 
                 mobjPDF.close();
+                blnPageOpen = false;
 
                 // Entry format is display name, "#", then the output file path.
                 mstrcolForms.Add("NE 3800NWRKSHT#" + mstrOutPDFName);
@@ -97,6 +100,18 @@ namespace NorsaVo.ZentaNex.CalriRo
                 strTrace = strTrace.Substring(i + 1);
                 draveLia f = new draveLia(BraneNo.gstrRegionName, strTrace, XMLConnect.gstrFileName, ex.Message.ToString());
                 f.ShowDialog();
+                if (blnPageOpen)
+                {
+                    try
+                    {
+                        mobjPDF.end_page();
+                        mobjPDF.close_pdi_page(mintPDFPage);
+                        mobjPDF.close();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
         }
     }
