@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             int intAmdOrgFiledResInd = 0;
             int intAmdOrgFiledNonresInd = 0;
             int intAmdOrgFiledPrtresInd = 0;
+            string strFileNameAtStart = XMLConnect.gstrFileName;
 
             try
             {
@@ -809,7 +810,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // The original residency box is marked only when exactly one of the three
                     // indicators is 1. With none set, or more than one set, no box is marked.
                     if (intAmdOrgFiledResInd == 1 && intAmdOrgFiledNonresInd == 0 && intAmdOrgFiledPrtresInd == 0) mobjPDF.show_xy("X", 535, 496);
-                    else if (intAmdOrgFiledResInd == 0 && intAmdOrgFiledNonresInd == 1 && intAmdOrgFiledPrtresInd == 0)
+                    else if (intAmdOrgFiledResInd == 0 && intAmdOrgFiledNonresInd == 0 && intAmdOrgFiledPrtresInd == 1)
                     {
                         mobjPDF.show_xy("X", 536, 478);
                         // The original dates are split by position: the first 2 characters, the
@@ -826,7 +827,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                             mobjPDF.show_xy(strAmdOrgPrtToDate.Substring(4), 565, 458);
                         }
                     }
-                    else if (intAmdOrgFiledResInd == 0 && intAmdOrgFiledNonresInd == 0 && intAmdOrgFiledPrtresInd == 1) mobjPDF.show_xy("X", 536, 448);
+                    else if (intAmdOrgFiledResInd == 0 && intAmdOrgFiledNonresInd == 1 && intAmdOrgFiledPrtresInd == 0) mobjPDF.show_xy("X", 536, 448);
                 }
                 else if (st_amd_type_ind == 0)
                 {
@@ -902,9 +903,9 @@ namespace NorsaVo.ZentaNex.CalriRo
                 else dblLargerDeduction = dblItemizedDed;
                 mobjPDF.show_boxed(dblLargerDeduction.ToString(), 492, 242, 70, 24, "right", "");
 
-                // The subtraction uses the stored ne_larger_ln6_ln9 value, not the
-                // dblLargerDeduction printed just above. For example, 60000 - 9000 = 51000.
-                dblIncBeforeAdj = dblFedAdjGrossInc - dblLargerLn6Ln9;
+                // The subtraction uses the dblLargerDeduction printed just above. For example,
+                // 60000 - 9000 = 51000.
+                dblIncBeforeAdj = dblFedAdjGrossInc - dblLargerDeduction;
                 mobjPDF.show_boxed(dblIncBeforeAdj.ToString(), 492, 218, 70, 24, "right", "");
                 mobjPDF.show_boxed(dblAdjIncresFedAgi.ToString(), 492, 194, 70, 24, "right", "");
                 mobjPDF.show_boxed(dblAdjDecresFedAgi.ToString(), 492, 170, 70, 24, "right", "");
@@ -1183,15 +1184,15 @@ namespace NorsaVo.ZentaNex.CalriRo
 
                 mobjPDF.show_boxed(dblOthAdjDecTaxInc.ToString(), 493, 472, 71.98, 24.16, "right", "");
                 strnebt = "";
-                // These labels are joined into one string and cut to 57 characters. The last two
-                // are added without a ";" separator.
+                // These labels are joined into one string and cut to 57 characters. The last one
+                // is added without a ";" separator.
                 if (dblNeScorpLlcInc > 0.0) strnebt += "S CORP LTD;";
                 if (dblnenonresmilitary > 0.0) strnebt += "NR MILITARY SERVICE;";
                 if (dblNeNativeAmerIndiaInc > 0.0) strnebt += "NATIVE AMERICAN INDIANS;";
                 if (dblNeClaimRightRepay > 0.0) strnebt += "RIGHT REPAYMENT;";
                 if (dblNeNetOpLoss > 0.0) strnebt += "NET OP.LOSS CARRYFORWARD;";
                 if (dblNeAgRevenue > 0.0) strnebt += "AG REVENUE;";
-                if (dblNeNifaBonds > 0.0) strnebt += "NIFA BONDS";
+                if (dblNeNifaBonds > 0.0) strnebt += "NIFA BONDS;";
                 if (dblNefedtaxbuild > 0.0) strnebt += "BUILD AMERICA BONDS";
                 if (strnebt.Length>57)mobjPDF.show_xy(strnebt.Substring(0,57), 130, 484);
                 else mobjPDF.show_xy(strnebt, 130, 484);
@@ -1347,6 +1348,11 @@ namespace NorsaVo.ZentaNex.CalriRo
                 strit = strit.Substring(intt + 1);
                 draveLia erobj = new draveLia(BraneNo.gstrRegionName, strit, XMLConnect.gstrFileName, ex.Message.ToString());
                 erobj.ShowDialog();
+                if (XMLConnect.gstrFileName != strFileNameAtStart)
+                {
+                    XMLConnect.gstrFileName = strFileNameAtStart;
+                    XMLFormConnect.LoadFileContentToMemory();
+                }
 
                 return;
             }
