@@ -28,9 +28,10 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
             catch (Exception e)
             {
-                // A failure to open the template page is only shown in a message box. Execution
-                // then goes on with whatever mintPDFPage holds.
+                // A failure to open the template page is shown in a message box, and the
+                // statement is then not built.
                 System.Windows.Forms.MessageBox.Show("NE_stmt_record" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -66,17 +67,16 @@ namespace NorsaVo.ZentaNex.CalriRo
             int intS = 0;
             while (strLineLength > 80)
             {
-                // Each line shows exactly 80 characters, and the start index then moves by 81, so
-                // the character right after each 80-character chunk is never printed. For a
-                // 200-character text the lines are characters 0-79, 81-160, and then 162 to the
-                // end (38 characters).
+                // Each line shows exactly 80 characters, and the start index then moves by 80, so
+                // every character is printed. For a 200-character text the lines are characters
+                // 0-79, 80-159, and then 160 to the end (40 characters).
                 strTrim = strNE_AMD_Description.Substring(intS, 80);
                 mobjPDF.show_xy(strTrim, Tx, Ty);
-                intS = intS + 81;
-                // The remaining count drops by 81 to match the index step. This keeps
+                intS = intS + 80;
+                // The remaining count drops by 80 to match the index step. This keeps
                 // Substring(intS, 80) inside the string: the loop only runs while more than 80
                 // characters are left from intS.
-                strLineLength = strLineLength - 81;
+                strLineLength = strLineLength - 80;
                 // Lines step down 14 points from y = 268. PDF coordinates grow upward, so a long
                 // explanation moves toward the bottom edge of the page.
                 Ty = Ty - 14;
