@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                mstrcolForms.Add("NE Child Dep Care-Wksh#" + mstrOutPDFName);
             }
             catch (Exception exp)
             {
@@ -374,9 +375,6 @@ namespace NorsaVo.ZentaNex.CalriRo
                 draveLia frmSendErrrRpt = new draveLia(BraneNo.gstrRegionName, strStackTrace, XMLConnect.gstrFileName, exp.Message.ToString());
                 frmSendErrrRpt.ShowDialog();
             }
-            // This sits outside the try block, so the worksheet is listed even when an exception
-            // stopped the PDF partway through.
-            mstrcolForms.Add("NE Child Dep Care-Wksh#" + mstrOutPDFName);
         }
         #endregion
 
@@ -399,8 +397,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                 //------ Complete the final filename
                 mstrOutPDFName += mstrOutPDFPrefix + "ne_bonus_wksh.pdf";
                 CreatePDF();
-                // A failure to import the template page only shows a message box. Processing then
-                // carries on with FormatPDFPage and the writes that follow.
+                // A failure to import the template page shows a message box, and the worksheet
+                // is then not built.
                 try
                 {
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -408,6 +406,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 catch (Exception exppp)
                 {
                     System.Windows.Forms.MessageBox.Show("ShowNEBonusWksh" + exppp.Message);
+                    return;
                 }
                 FormatPDFPage();
                 BraneNo.gstrRegionName = "NE BONUSWKSH RetVal";
@@ -469,6 +468,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                mstrcolForms.Add("NE BonusDepSubWksh#" + mstrOutPDFName);
             }
             catch (Exception exp)
             {
@@ -478,9 +478,6 @@ namespace NorsaVo.ZentaNex.CalriRo
                     BraneNo.gstrControlName, exp.Message.ToString());
 
             }
-            // As with the care worksheet, the entry is added even if an exception interrupted the
-            // PDF.
-            mstrcolForms.Add("NE BonusDepSubWksh#" + mstrOutPDFName);
         }
         #endregion
 
@@ -503,7 +500,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 //------ Complete the final filename
                 mstrOutPDFName += mstrOutPDFPrefix + "ne_bonus_wksh1.pdf";
                 // The template import failure is handled as in ShowNEBonusWksh, with a message
-                // box, and processing then continues.
+                // box, and processing then stops.
                 CreatePDF();
                 try
                 {
@@ -512,6 +509,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 catch (Exception exppp)
                 {
                     System.Windows.Forms.MessageBox.Show("ShowNEBonusWkshone" + exppp.Message);
+                    return;
                 }
                 FormatPDFPage();
                 BraneNo.gstrRegionName = "NE BONUSWKSH1 RetVal";
@@ -555,6 +553,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                mstrcolForms.Add("NE BonusDepSubWksh1#" + mstrOutPDFName);
             }
             catch (Exception exp)
             {
@@ -562,9 +561,6 @@ namespace NorsaVo.ZentaNex.CalriRo
                     BraneNo.gstrControlName, exp.Message.ToString());
 
             }
-            // The entry is added outside the try block, so it is listed whether or not the PDF was
-            // completed.
-            mstrcolForms.Add("NE BonusDepSubWksh1#" + mstrOutPDFName);
         }
         #endregion
     }
