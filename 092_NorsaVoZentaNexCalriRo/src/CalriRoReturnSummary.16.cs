@@ -56,6 +56,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             catch (Exception err)
             {
                 MessageBox.Show ("CreateStmtPDF" + err.Message);
+                return;
             }
 
             try
@@ -68,6 +69,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             {
                 NorsaVo.TalviRel.draveLia ferr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                 ferr.ShowDialog();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "NE WORKPAD ForStment";
             try
@@ -486,8 +488,10 @@ namespace NorsaVo.ZentaNex.CalriRo
             // Only the last open page is ended here. Earlier pages were ended when the page broke.
             p.end_page();
             p.close_pdi_page(pages);
+            p.close_pdi(pdi);
 
             p.close();
+            p.delete();
             // The entry has the form "display name#path". Callers split it at '#' to get the file.
             mstrcolForms.Add("NE Work Pad#" + toPDF);
         }
