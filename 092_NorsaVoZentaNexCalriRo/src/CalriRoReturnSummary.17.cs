@@ -527,8 +527,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                         dblline61 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln60"].ToString());
                         dblline62 = NorsaVo.TalviRel.BraneNo.FormatDouble(dsAmd1.Rows[0]["ne_amd_sch3_ln61"].ToString());
                         dblline63 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln62"].ToString());
-                        dblneline64 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln64"].ToString());
-                        dblline65 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblneline64 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblline65 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln64"].ToString());
                         dblline66 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln65"].ToString());
                         dblline67 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln66"].ToString());
                         dblneline68 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln68"].ToString());
