@@ -491,6 +491,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                         mobjPDF.close_pdi_page(mintPDFPage);
 
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 // After the merge, mstrcolForms holds a single entry. It keeps the original label
