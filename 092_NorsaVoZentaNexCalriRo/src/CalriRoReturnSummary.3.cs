@@ -308,6 +308,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     }
                 }
 
+            }
+
                 // NEBankInfo
                 strQueryClause = "select state_amended_orgID from state_amended_org where state_abbr='NE' & ameneded_ind='1'";
                 dtResData_amendend = XMLFormConnect.XMLQuery(strQueryClause);
@@ -320,8 +322,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // only when the paper-file indicator is 0.
                     if (((this.strRoutingNbr.Length > 0) && (this.strAccountNbr.Length > 0)) && ((this.dblNeRefund > 0.0) || ((this.dblNeElrevanOwe > 0.0) && (this.intNEPaperFileInd == 0))))
                     {
-                        // Inside the ALL FORMS block this check is always true, so NEBANKINFO by
-                        // itself never reaches this call.
+                        // Bank information is produced for a full run or when NEBANKINFO is
+                        // requested by itself.
                         if (FormsToGenerate == "ALL FORMS" || FormsToGenerate == "NEBANKINFO")
                         {
                             this.mstrStFormsList += "NE-BANKINFO#";
@@ -330,6 +332,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     }
                 }
 
+            if (FormsToGenerate == "ALL FORMS")
+            {
                 //Extension & Payment 
                 string strextquery = "select st_extension_pay_elrevan from ne_extension";
                 DataTable dtextndettb = XMLFormConnect.XMLQuery(strextquery);
