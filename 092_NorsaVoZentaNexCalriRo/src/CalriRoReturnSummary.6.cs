@@ -13,6 +13,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 
         private void ShowNE1040NSCH1(string strNeedSch1)
         {
+            bool blnPDFOpen = false;
            try 
 	        {
                 // The template is read from Original under the start path. The filled copy goes to
@@ -26,6 +27,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 // The template page and page format are used by every show_xy and show_boxed call
                 // below, so these three steps must come first and stay in this order.
                 CreatePDF();
+                blnPDFOpen = true;
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 FormatPDFPage();
                 
@@ -435,9 +437,12 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                blnPDFOpen = false;
 	        }
 	        catch (Exception ex)
 	        {
+                if (blnPDFOpen)
+                    ClosePDFAfterError();
                 // The stack trace is cut after its last backslash, so the report gets the trailing
                 // file name and line text of the innermost frame instead of full paths. With no
                 // backslash, LastIndexOf gives -1 and Substring(0) keeps the whole trace.
@@ -453,6 +458,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 
         private void ShowNE1040NSCH2(string strRecordID)
         {
+            bool blnPDFOpen = false;
             try
             {
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
@@ -464,6 +470,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "NE1040N_SCH2_" + strRecordID + ".pdf";
 
                 CreatePDF();
+                blnPDFOpen = true;
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 FormatPDFPage();
                 if (mstrTaxpayerName.Length > 70)
@@ -556,6 +563,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
 
+                blnPDFOpen = false;
                 // A nonzero intNeSch12Ctr goes into the label. Otherwise the label keeps the dash
                 // with nothing after it.
                 if (intNeSch12Ctr != 0)
@@ -566,6 +574,8 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
             catch (Exception ex)
             {
+                if (blnPDFOpen)
+                    ClosePDFAfterError();
                 // This uses the same trimming as Schedule I. Here the form is added to the list
                 // only inside the try block, so a failed Schedule II is not recorded.
                 string strMessage = ex.StackTrace;
@@ -576,6 +586,13 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
 
 
+        }
+
+        private void ClosePDFAfterError()
+        {
+            try { mobjPDF.end_page(); } catch (Exception) { }
+            try { mobjPDF.close_pdi_page(mintPDFPage); } catch (Exception) { }
+            try { mobjPDF.close(); } catch (Exception) { }
         }
 
         #endregion
