@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using PDFlib_dotnet;
 using NorsaVo.TalviRel;
@@ -149,13 +150,14 @@ namespace NorsaVo.ZentaNex.CalriRo
                 }
                 else if (dblNeSchd3Line62 < 1)
                 {
-                    // This depends on double.ToString() formatting. A value of 0 has no '.', so
-                    // nothing is drawn, and a negative value leaves its sign in the whole part. A
-                    // culture that uses ',' as the decimal separator also finds no '.'.
-                    int intIndexOfDecimal = dblNeSchd3Line62.ToString().IndexOf('.');
+                    // This depends on double.ToString() formatting. A fixed-point, culture-invariant
+                    // format always yields a '.', even for 0, and a negative value leaves its sign
+                    // in the whole part.
+                    string strRatio = dblNeSchd3Line62.ToString("0.0##############", CultureInfo.InvariantCulture);
+                    int intIndexOfDecimal = strRatio.IndexOf('.');
                     if (intIndexOfDecimal > 0)
                     {
-                        string decimalval = dblNeSchd3Line62.ToString().Substring(intIndexOfDecimal + 1);
+                        string decimalval = strRatio.Substring(intIndexOfDecimal + 1);
                         showTxtVal(516, 465, decimalval, 15);
                         showTxtVal(496, 465, "0", 16);
                     }
@@ -352,9 +354,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                         if (strNeCdnBAddr.Length > 20) strTemp = strTemp + FormatStmtContent(strNeCdnBAddr.Substring(0, 20), 19) + " "; else strTemp = strTemp + FormatStmtContent(strNeCdnBAddr, 19) + " ";
                         strTemp = strTemp + FormatStmtContent(strNeCdnBNebraskaId, 9) + " ";
                         // The FEIN is added only when it has exactly 9 characters. Otherwise the
-                        // column is left out, and the share column moves left on that statement
-                        // line.
+                        // column is left blank, so the share column keeps its place on that
+                        // statement line.
                         if (strNeCdnBFederalId.Length == 9) strTemp = strTemp + FormatStmtContent(strNeCdnBFederalId.Substring(0, 2) + "-" + strNeCdnBFederalId.Substring(2), 9) + " ";
+                        else strTemp = strTemp + FormatStmtContent("", 9) + " ";
                         strTemp = strTemp + FormatStmtContent(BraneNo.JALVOTIXRound(dblNeCdnBShareCdt).ToString(), 19) + " ";
                         mstrcolStmtContent.Add(strTemp);
                         dblNeCdnBShareCdt = BraneNo.FormatAmount(objDtP.Rows[j]["ne_cdn_partB_share_amnt"].ToString());
@@ -364,10 +367,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 27, 253);
                     mstrcolStmtContent.Clear();
                 }
-                // This checks only the last row's share. After the loop, dblNeCdnBShareCdt holds
-                // the final row's amount, so the total at y 219 prints only when that row's share
-                // is positive.
-                if (dblNeCdnBShareCdt > 0) mobjPDF.show_boxed(dblNeCdnShareCredit.ToString(), 501, 219, 61, 12, "right", "");
+                // The total at y 219 prints only when the summed share of all rows is positive.
+                if (dblNeCdnShareCredit > 0) mobjPDF.show_boxed(dblNeCdnShareCredit.ToString(), 501, 219, 61, 12, "right", "");
                 mobjPDF.show_boxed(dblNeCdnShareCredit.ToString(), 501, 601, 61, 12, "right", "");
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
