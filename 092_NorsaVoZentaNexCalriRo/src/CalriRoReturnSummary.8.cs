@@ -16,6 +16,7 @@ namespace NorsaVo.ZentaNex.CalriRo
         /// </summary>
         private void ShowNE1040NV()
         {
+            int intPDFStage = 0;
             try
             {
 
@@ -23,6 +24,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 // SSN>\. Both paths depend on mstrPrimarySSN, so it must be set before this runs.
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + @"\Original\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + @"\Returns\" + mstrPrimarySSN + @"\";
+                intPDFStage = 0;
 
                 mstrOriPDFName += "NE_1040NV.pdf";
                 // The prefix keeps this return's copy apart from other output files in the same
@@ -32,11 +34,14 @@ namespace NorsaVo.ZentaNex.CalriRo
                 // open_pdi_page takes page 1 of the imported template, so it has to come after
                 // CreatePDF.
                 CreatePDF();
+                intPDFStage = 1;
                 //Opens a pdf page from the pdi instance
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+                intPDFStage = 2;
                 // Formatting is applied after the template page is opened and before any text is
                 // placed.
                 FormatPDFPage();
+                intPDFStage = 3;
 
                 
 
@@ -110,6 +115,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                intPDFStage = 0;
 
                 // The text before "#" is the form's display name and the text after it is the
                 // saved path. The form is listed only when every step above succeeded.
@@ -117,6 +123,16 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
             catch (Exception ex)
             {
+                if (intPDFStage > 0)
+                {
+                    try
+                    {
+                        if (intPDFStage > 2) mobjPDF.end_page();
+                        if (intPDFStage > 1) mobjPDF.close_pdi_page(mintPDFPage);
+                        mobjPDF.close();
+                    }
+                    catch (Exception) { }
+                }
                 string strStackTraceinfo = ex.StackTrace;
                 // Only the part of the stack trace after the last backslash goes into the report.
                 // If there is no backslash, LastIndexOf gives -1 and Substring(0) keeps the whole
@@ -139,6 +155,7 @@ namespace NorsaVo.ZentaNex.CalriRo
         /// </summary>
         private void ShowNE2210N()
         {
+            int intPDFStage = 0;
             try
             {
 
@@ -149,9 +166,12 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "NE_2210N.pdf";
 
                 CreatePDF();
+                intPDFStage = 1;
                 //Opens a pdf page from the pdi instance
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+                intPDFStage = 2;
                 FormatPDFPage();
+                intPDFStage = 3;
 
                 BraneNo.gstrRegionName = "NE F2210N Ret";
 
@@ -401,12 +421,23 @@ namespace NorsaVo.ZentaNex.CalriRo
                 mobjPDF.end_page();
                 mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
+                intPDFStage = 0;
 
                 // The form is listed only after the file is closed without error.
                 mstrcolForms.Add("NE 2210N#" + mstrOutPDFName);
             }
             catch (Exception ex)
             {
+                if (intPDFStage > 0)
+                {
+                    try
+                    {
+                        if (intPDFStage > 2) mobjPDF.end_page();
+                        if (intPDFStage > 1) mobjPDF.close_pdi_page(mintPDFPage);
+                        mobjPDF.close();
+                    }
+                    catch (Exception) { }
+                }
                 string strStackTraceinfo = ex.StackTrace;
                 int intindex = strStackTraceinfo.LastIndexOf("\\"); ;
 
