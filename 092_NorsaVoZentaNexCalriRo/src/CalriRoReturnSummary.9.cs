@@ -103,11 +103,9 @@ namespace NorsaVo.ZentaNex.CalriRo
                                          // the string literal.
                                          strQuery = @"select address1,city,state,zipcode,com_name,ssn_ein_ind,tax_exempt_ind from company where ssn_ein='" + strEIN.Replace("'", "''") + @"'";
                                          DataTable dtChildDepProv = XMLFormConnect.XMLQuery(strQuery);
-                                         // The provider fields are set only when a matching
-                                         // company row exists. If none matches, they keep the
-                                         // previous provider's values, and on the very first
-                                         // provider they stay null, so the Length checks below
-                                         // would throw into the catch block.
+                                         // The provider fields are set from a matching company
+                                         // row when one exists. If none matches, they are set to
+                                         // empty, so only the EIN and amount print for this row.
                                          if (dtChildDepProv.Rows.Count > 0)
                                          {
                                              strProvAddress = dtChildDepProv.Rows[0]["address1"].ToString();
@@ -117,6 +115,11 @@ namespace NorsaVo.ZentaNex.CalriRo
                                              strProvName = dtChildDepProv.Rows[0]["com_name"].ToString();
                                              strProvEin = dtChildDepProv.Rows[0]["ssn_ein_ind"].ToString();
                                              strTaxExempt = dtChildDepProv.Rows[0]["tax_exempt_ind"].ToString();
+                                         }
+                                         else
+                                         {
+                                             strProvAddress = strProvCity = strProvState = strProvZip = "";
+                                             strProvName = strProvEin = strTaxExempt = "";
                                          }
 
                                          // The name is cut to 16 characters and the address lines
@@ -190,6 +193,11 @@ namespace NorsaVo.ZentaNex.CalriRo
                                      strProvName = dtChildDepProv.Rows[0]["com_name"].ToString();
                                      strProvEin = dtChildDepProv.Rows[0]["ssn_ein_ind"].ToString();
                                  }
+                                 else
+                                 {
+                                     strProvAddress = strProvCity = strProvState = strProvZip = "";
+                                     strProvName = strProvEin = "";
+                                 }
                                  strLine = strProvCity + " " + strProvState + " " + strProvZip;
                                  col1 = "";
                                  col1 = FormatStmtContent(strProvName, 19) ;
@@ -226,6 +234,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                                  {
                                      strProvEin = dtChildDepProv.Rows[0]["ssn_ein_ind"].ToString();
                                  }
+                                 else
+                                     strProvEin = "";
 
                                  col1 = "";
                                  col1 = FormatStmtContent(strEIN, 12) ;
@@ -264,9 +274,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 
 
                                      // Only the first matching customer row is read. If none
-                                     // matches, the names and flag from the previous person carry
-                                     // over, and on the first person they stay null, so the Length
-                                     // checks below would throw.
+                                     // matches, the names are set to empty and the flag to 0.
                                      strQuery = @"select first_name,last_name,w7_itin_not_updated_ind from customer where ssn='" + strEIN.Replace("'", "''") + "'";
                                      DataTable dtChildDepProv = XMLFormConnect.XMLQuery(strQuery);
                                      if (dtChildDepProv.Rows.Count > 0)
@@ -275,10 +283,15 @@ namespace NorsaVo.ZentaNex.CalriRo
                                          spouseLastName = dtChildDepProv.Rows[0]["last_name"].ToString();
                                          dblRefund = BraneNo.FormatDouble(dtChildDepProv.Rows[0]["w7_itin_not_updated_ind"].ToString());
                                      }
+                                     else
+                                     {
+                                         spouseFirstName = "";
+                                         spouseLastName = "";
+                                         dblRefund = 0;
+                                     }
 
                                          // Both names are cut to 27 characters. The last name
-                                         // moves from x 202 to x 216 only when it is 27 characters
-                                         // or shorter.
+                                         // always prints at x 202.
                                          if (spouseFirstName.Length > 27)
                                              mobjPDF.show_xy(spouseFirstName.Substring(0, 27), 30, YPos);
                                          else
@@ -287,7 +300,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                                          if (spouseLastName.Length > 27)
                                              mobjPDF.show_xy(spouseLastName.Substring(0, 27), 202, YPos);
                                          else
-                                             mobjPDF.show_xy(spouseLastName, 216, YPos);
+                                             mobjPDF.show_xy(spouseLastName, 202, YPos);
 
                                          // The SSN prints with three spaces between its groups so
                                          // the digits line up with the boxes in the pre-printed
@@ -332,15 +345,19 @@ namespace NorsaVo.ZentaNex.CalriRo
                                          spouseFirstName = dtChildDepProv.Rows[0]["first_name"].ToString();
                                          spouseLastName = dtChildDepProv.Rows[0]["last_name"].ToString();
                                       }
+                                     else
+                                     {
+                                         spouseFirstName = "";
+                                         spouseLastName = "";
+                                     }
                                      
 
                                     
                                              string col2 = "";
                                              col2 = FormatStmtContent(spouseFirstName, 14) ;
                                              col2 = col2 + FormatStmtContent(spouseLastName, 19) ;
-                                             // The last name is written twice, first at width 19
-                                             // and then at width 9, before the SSN column.
-                                             col2 = col2 + FormatStmtContent(spouseLastName, 9) ;
+                                             // The last name is written once, at width 19, before
+                                             // the SSN column.
                                              col2 = col2 + FormatStmtContent(strEIN, 11) ;
                                              col2 = col2 + dblJobExp.ToString();
                                              mstrcolStmtContent.Add(col2);
@@ -459,9 +476,8 @@ namespace NorsaVo.ZentaNex.CalriRo
 
 
 
-                    // spouseRefund is declared outside the loop and is only set when a customer
-                    // row matches. A flag of 1 from one person therefore also applies to later
-                    // people who have no customer row.
+                    // spouseRefund is declared outside the loop and is reset to 0 for each person
+                    // before the customer row is read.
                     double spouseRefund = 0;
                     YPos = 403;
                     strQuery = "select ne_2441N_depID,ne_2441N_dep_first_name,ne_2441N_dep_last_name,ne_2441N_dep_ssn,ne_2441N_amount from ne_2441N_dep";
@@ -486,6 +502,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                             else
                                 mobjPDF.show_xy(spouseLastName, 202, YPos);
 
+                            spouseRefund = 0;
                             strQuery = @"select w7_itin_not_updated_ind from customer where ssn='" + spouseSSN.Replace("'", "''") + "'";
                             DataTable dtChildDepDep = XMLFormConnect.XMLQuery(strQuery);
                             if (dtChildDepDep.Rows.Count > 0)
@@ -507,9 +524,8 @@ namespace NorsaVo.ZentaNex.CalriRo
 
                     else
                     {
-                        // This heading says "PROVIDERS", but the statement lists the qualifying
-                        // persons from ne_2441N_dep.
-                        string col1 = FormatStmtContent("CHILD CARE PROVIDERS FROM NEBRASKA", 80);
+                        // This statement lists the qualifying persons from ne_2441N_dep.
+                        string col1 = FormatStmtContent("QUALIFYING PERSONS FROM NEBRASKA", 80);
                         mstrcolStmtContent.Add(col1);
                         col1 = FormatStmtContent("FIRSTNAME", 20);
                         col1 = col1 + FormatStmtContent("LASTNAME", 20);
