@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 frmErr.ShowDialog();
                 if (frmErr.mblnContinueWithErrors)
                 { ResetAllErrProMsgs(); }
+                frmErr.Dispose();
             }
         }
 
@@ -197,6 +198,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (IsDisposed) return;
             bool isScrachPad = false;
             if (!mblnErrFlag)
             {
