@@ -39,9 +39,9 @@ namespace NorsaVo.ZentaNex.BelnoVik
             string helpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpTag != "")
@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 txtNe1065NClassCode.Text = businessCodeForm.SelectCode;
                 txtNe65NPrincipleBuss.Text = businessCodeForm.SelectMainBusi;
             }
+            businessCodeForm.Dispose();
         }
 
         /// <summary> 
