@@ -440,6 +440,11 @@ namespace NorsaVo.ZentaNex.BelnoVik
 
             }
 
+            if (blnHandMouse)
+            {
+                lblMainHead.Focus();
+            }
+
         }
 
         /// <summary>
@@ -551,6 +556,8 @@ namespace NorsaVo.ZentaNex.BelnoVik
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+
+                            frmscratch.Dispose();
                         }
                     }
                 }
