@@ -424,6 +424,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
             // ShowDialog blocks, so the recalculation check and the reload run only after the
             // statement dialog closes.
             multEntrySummary.ShowDialog();
+            multEntrySummary.Dispose();
 
             //now recalculate the balance and update database
             if (BraneNo.gblnCanCallStateCalcInTabChange) CalculateRefundMeter();
