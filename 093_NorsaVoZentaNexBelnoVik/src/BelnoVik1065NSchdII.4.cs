@@ -30,10 +30,10 @@ namespace NorsaVo.ZentaNex.BelnoVik
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 
-            // Every field check below sits inside this block, so a call with a single control name
-            // does no checking here; it clears the error icons and flags through
-            // ResetAllErrProMsgs and returns.
-            if (strCheckName == "ALL")
+            // Every field check below sits inside this block. A call with a single control name
+            // runs only that control's check; any other name does no checking here and just
+            // clears the error icons and flags through ResetAllErrProMsgs.
+            if (strCheckName == "ALL" || strCheckName == "txtNe1065K1OtherDes" || strCheckName == "txtK1NeIdenNo")
             {
                 cboF12NDayBeganNe.Appearance.BackColor = Color.White;
                 cboF12NMonthBeganNe.Appearance.BackColor = Color.White;
@@ -373,15 +373,15 @@ namespace NorsaVo.ZentaNex.BelnoVik
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFiles = "";
-            // The focused control's own Tag is used when the control has a name. A nameless
-            // control, such as an inner editor part, falls back to its parent's Tag.
+            // The focused control's own Tag is used when the control has a name and a Tag. Any
+            // other control, such as an inner editor part, falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (strHelpFiles != "")
@@ -417,11 +417,11 @@ namespace NorsaVo.ZentaNex.BelnoVik
             string strHelpFiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (strHelpFiles != "")
