@@ -175,8 +175,8 @@ namespace NorsaVo.ZentaNex
 
                 if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
                 {
-                    if (ActiveControl.Name != "") strControlName2Look = ActiveControl.Tag.ToString().Trim();
-                    else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName2Look = ActiveControl.Parent.Tag.ToString().Trim();
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null) strControlName2Look = ActiveControl.Tag.ToString().Trim();
+                    else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strControlName2Look = ActiveControl.Parent.Tag.ToString().Trim();
 
                     // An empty key sends no help request.
                     if (strControlName2Look != "")
@@ -311,9 +311,9 @@ namespace NorsaVo.ZentaNex
                         }
                         else
                         {
-                            // 0x2 is the ScrollableControl flag for a visible vertical scrollbar.
+                            // 0x4 is the ScrollableControl flag for a visible vertical scrollbar.
                             // Without a scrollbar the page keys are left alone.
-                            if (this.GetScrollState(0x2))
+                            if (this.GetScrollState(0x4))
                             {
                                 // Page keys scroll only when focus sits inside an UltraTextEditor.
                                 // For the other handled types they are not marked handled.
@@ -325,12 +325,12 @@ namespace NorsaVo.ZentaNex
                                         // setter takes positive ones, so Y is negated before
                                         // stepping. Example: scrolled 120 px down, Y reads -120,
                                         // and PageDown asks for 170.
-                                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                                         e.Handled = true;
                                     }
                                     else if (e.KeyCode == Keys.Prior)
                                     {
-                                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                                         e.Handled = true;
                                     }
                                 }
@@ -565,10 +565,10 @@ namespace NorsaVo.ZentaNex
 
                 if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
                 {
-                    // A named active control supplies its own tag. Only an unnamed one falls back
-                    // to its parent's tag.
-                    if (ActiveControl.Name != "") strControlName2Look = ActiveControl.Tag.ToString().Trim();
-                    else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strControlName2Look = ActiveControl.Parent.Tag.ToString().Trim();
+                    // A named active control with a tag supplies its own tag. Otherwise it falls
+                    // back to its parent's tag.
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null) strControlName2Look = ActiveControl.Tag.ToString().Trim();
+                    else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strControlName2Look = ActiveControl.Parent.Tag.ToString().Trim();
                     if (strControlName2Look != "")
                     {
                         DataTable dtHelp = new DataTable();
@@ -603,38 +603,37 @@ namespace NorsaVo.ZentaNex
             }
 
             /// <summary>
-            /// Scrolls the page itself from the keyboard, and only while the vertical scrollbar is
-            /// visible.
+            /// Scrolls the page itself from the keyboard, and only while a scrollbar is visible.
             /// </summary>
             protected override bool ProcessDialogKey(Keys keyData)
             {
-                if (this.GetScrollState(0x2))
+                if (this.GetScrollState(0x2) || this.GetScrollState(0x4))
                 {
                     if (keyData == Keys.Next)
                     {
                         // Page keys step 50 px, Up and Down step 5 px, and Left and Right step 50
                         // px horizontally.
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 50));
                     }
                     else if (keyData == Keys.Prior)
                     {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 50));
                     }
                     else if (keyData == Keys.Down)
                     {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) + 5));
                     }
                     else if (keyData == Keys.Up)
                     {
-                        this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
+                        this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ((-this.AutoScrollPosition.Y) - 5));
                     }
                     else if (keyData == Keys.Right)
                     {
-                        this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) + 50), -this.AutoScrollPosition.Y);
                     }
                     else if (keyData == Keys.Left)
                     {
-                        this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                        this.AutoScrollPosition = new Point(((-this.AutoScrollPosition.X) - 50), -this.AutoScrollPosition.Y);
                     }
                     // The key always goes on to the base class after scrolling, so normal dialog
                     // key handling still runs.
