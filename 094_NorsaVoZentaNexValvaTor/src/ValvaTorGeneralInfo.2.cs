@@ -208,10 +208,10 @@ namespace NorsaVo.ZentaNex.ValvaTor
                     }
                     else
                     {
-                        // Paging scrolls only while scroll-state flag 2 is set and focus is on the
-                        // inner box of an UltraTextEditor. Otherwise PageUp and PageDown are left
-                        // unhandled.
-                        if (GetScrollState(2))
+                        // Paging scrolls only while scroll-state flag 4 (the vertical bar) is set
+                        // and focus is on the inner box of an UltraTextEditor. Otherwise PageUp
+                        // and PageDown are left unhandled.
+                        if (GetScrollState(4))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -221,12 +221,12 @@ namespace NorsaVo.ZentaNex.ValvaTor
                                     // the setter takes positive ones, so Y is negated before
                                     // adding. For example, scrolled 120 down, the getter gives
                                     // -120 and the new position is 170.
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 if (e.KeyCode == Keys.Prior)
                                 {
-                                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
 
@@ -316,20 +317,20 @@ namespace NorsaVo.ZentaNex.ValvaTor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 if (keyData == Keys.Next)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 // Scrolling does not consume the key. It still goes on to the base dialog-key
                 // handling.
                 return base.ProcessDialogKey(keyData);
