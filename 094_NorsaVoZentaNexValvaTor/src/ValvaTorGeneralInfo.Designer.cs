@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                txtF1120SnClassCode.Text = objfrmBRINERENCBusiInfo.SelectCode;
                txtNe20SnPrincipleBuss.Text = objfrmBRINERENCBusiInfo.SelectMainBusi;
             }
+            objfrmBRINERENCBusiInfo.Dispose();
         }
 
         #region Component Designer generated code
