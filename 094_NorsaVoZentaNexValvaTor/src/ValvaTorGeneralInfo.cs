@@ -129,6 +129,11 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 BraneNo.DelOverrideFieldOnDelScreen("ne", "ne_scorp_frm1120sn", "f1120sn_ne_inc", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ne", "ne_scorp_frm1120sn", "f1120sn_crd_recap", "1001");
 
+                if (intRecCount > 0)
+                {
+                    XMLFormConnect.XMLQuery("delete from ne_scorp_frm1120sn");
+                }
+
                 CalculateRefundMeter();
 
                 LoadStoredValues();
