@@ -425,37 +425,37 @@ namespace NorsaVo.ZentaNex.ValvaTor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by keys happens only while scroll state 2 is set. Otherwise keys go
-            // straight to the base handling.
-            if (this.GetScrollState(2) == true)
+            // Scrolling by keys happens only while scroll state 2 or 4 (a scroll bar) is set.
+            // Otherwise keys go straight to the base handling.
+            if (this.GetScrollState(2) == true || this.GetScrollState(4) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back negative but is set with positive values, so
                     // the current offset is negated first. For example, a Y of -100 becomes a
                     // request for 150 after Page Down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys step 5 pixels and page keys step 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) + 50, -1 * this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-1 * this.AutoScrollPosition.X) - 50, -1 * this.AutoScrollPosition.Y);
                 }
                 // The key is still passed on, so normal dialog-key handling runs after scrolling.
                 return base.ProcessDialogKey(keyData);
