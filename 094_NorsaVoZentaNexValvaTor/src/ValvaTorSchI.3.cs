@@ -35,40 +35,40 @@ namespace NorsaVo.ZentaNex.ValvaTor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling runs only while scroll state flag 2 is set. Otherwise every key
-            // goes straight to the base handler.
-            if ((GetScrollState(2) == true))
+            // Keyboard scrolling runs only while a scroll bar shows (scroll state flag 2 or 4).
+            // Otherwise every key goes straight to the base handler.
+            if ((GetScrollState(2) == true) || (GetScrollState(4) == true))
             {
                 // Page Down and Page Up move 50 px. The arrow keys move 5 px vertically and 50 px
                 // horizontally.
                 if ((keyData == Keys.Next))
                 {
                     // The AutoScrollPosition getter returns negative offsets while the setter
-                    // takes positive ones, hence the negation on the moved axis. For example,
+                    // takes positive ones, hence the negation of both axes. For example,
                     // scrolled 120 px down, Y reads -120 and is set to 170.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if ((keyData == Keys.Prior))
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if ((keyData == Keys.Down))
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if ((keyData == Keys.Up))
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if ((keyData == Keys.Right))
                 {
                     // Horizontal moves negate X the same way, e.g. X reads -100 and Right sets it
                     // to 150.
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if ((keyData == Keys.Left))
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 };
 
                 // The key is still passed on after scrolling, so normal dialog handling such as
