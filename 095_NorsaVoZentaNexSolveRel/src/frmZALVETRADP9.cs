@@ -90,10 +90,6 @@ namespace NorsaVo.ZentaNex.SolveRel
             txtNhDp9ShareholdCity.Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
             txtNhDp9ShareholdCity.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            txtNhDp9ShareholdName.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            txtNhDp9ShareholdName.Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
-            txtNhDp9ShareholdName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
             txtNhDp9ShareholdZipcode.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
             txtNhDp9ShareholdZipcode.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
             txtNhDp9ShareholdZipcode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
@@ -446,7 +442,7 @@ namespace NorsaVo.ZentaNex.SolveRel
                     objStringBuilder.Append(",nh_dp9_sharehold_ssn='" + BraneNo.Formatdescription(txtNhDp9ShareholdSsn.Text) + "'");
                     objStringBuilder.Append(",nh_dp9_sharehold_address='" + BraneNo.Formatdescription(txtNhDp9ShareholdAddress.Text) + "'");
                     objStringBuilder.Append(",nh_dp9_sharehold_city='" + BraneNo.Formatdescription(txtNhDp9ShareholdCity.Text) + "'");
-                    objStringBuilder.Append(",nh_dp9_sharehold_state='" + BraneNo.Formatdescription(cboNhDp9ShareholdState.Value.ToString()) + "'");
+                    objStringBuilder.Append(",nh_dp9_sharehold_state='" + BraneNo.Formatdescription(Convert.ToString(cboNhDp9ShareholdState.Value)) + "'");
                     objStringBuilder.Append(",nh_dp9_sharehold_zipcode='" + BraneNo.Formatdescription(txtNhDp9ShareholdZipcode.Text) + "'");
                     objStringBuilder.Append(",nh_dp9_sharehold_disbamt='" + txtNhDp9ShareholdDisbamt.Text + "'");
                     objStringBuilder.Append(" where nh_dp9_sharehold_infoID='" + mstrRecordID + "'");
@@ -550,8 +546,6 @@ namespace NorsaVo.ZentaNex.SolveRel
             {
                 txtNhDp9ShareholdZipcode.Appearance.BackColor = Color.White;
                 errproState.SetError(txtNhDp9ShareholdZipcode, "");
-                cboNhDp9ShareholdState.Appearance.BackColor = Color.White;
-                errproState.SetError(cboNhDp9ShareholdState, "");
                 if (txtNhDp9ShareholdZipcode.Text.Trim().Length != 5 || BraneNo.IsNumeric(txtNhDp9ShareholdZipcode.Text) == 0)
                 {
                     dtErrDescription.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
@@ -577,9 +571,6 @@ namespace NorsaVo.ZentaNex.SolveRel
             }
             if (strCheckName == "ALL")
             {
-                txtNhDp9ShareholdZipcode.Appearance.BackColor = Color.White;
-                errproState.SetError(txtNhDp9ShareholdZipcode, "");
-
                 //----------------Method to check validate  state & zip---07/23/2009
                 if (cboNhDp9ShareholdState.SelectedIndex != -1 && cboNhDp9ShareholdState.SelectedIndex != 0)
                 {
@@ -608,6 +599,7 @@ namespace NorsaVo.ZentaNex.SolveRel
                 {
                     ResetAllErrProMsgs();//Bypass Errors
                 }
+                FormSpecificErrMsg.Dispose();
 
 
             }
