@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                 if (thisControl.ButtonsRight.Count == 1 && thisControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strFormID = "";
                         string strVariableColumn = "";
