@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 					
 					VerifyAndSaveCustomerInfo();
 
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strbarnumber = "";
 						string strform = "";
@@ -174,11 +174,11 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 		private void OverrideButtonClickTypeOne(System.Object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strbarnumber = "";
 				string strform = "";
@@ -357,11 +357,11 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 			string  strHelpCntr="";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpCntr = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpCntr = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
