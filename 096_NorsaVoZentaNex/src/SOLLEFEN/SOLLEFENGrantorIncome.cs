@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objZentaNexScratchPad.Dispose();
                         }
                     }
                 }
@@ -500,6 +501,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                         {
                             // Once set, this flag is never cleared for the life of the control.
                             mblnIsExceptionThrown = true;
+                            mblnErrFlag = true;
 
                             draveLia frmerrDialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excError.Message.ToString());
                             frmerrDialog.ShowDialog();
