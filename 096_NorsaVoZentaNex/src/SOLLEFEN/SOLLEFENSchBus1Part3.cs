@@ -364,6 +364,8 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 				}
 				catch (System.Exception exp)
 				{
+					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
 					draveLia.ShowDialog();
 					this.Dispose();
