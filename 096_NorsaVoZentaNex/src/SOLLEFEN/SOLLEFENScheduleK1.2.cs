@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                     mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" || strCheckName == "cboNj1041K1BeneState")
+            if (strCheckName == "cboNj1041K1BeneState")
             {
                 if (cboNj1041K1BeneState.SelectedIndex < 1)
                 {
@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
             }
             // This state check runs after the ZIP branch, so it sees a state that the ZIP lookup
             // may have just filled in.
-            if (strCheckName == "ALL" || strCheckName == "cboNj1041K1BeneState")
+            if (strCheckName == "ALL")
             {
 
                 if (cboNj1041K1BeneState.SelectedIndex < 1)
