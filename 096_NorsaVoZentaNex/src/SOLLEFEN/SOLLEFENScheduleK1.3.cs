@@ -176,10 +176,11 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 					this.mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia objErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex1.Message);
 					objErrorReport.ShowDialog();
-					// The control disposes itself after the report dialog closes. The override and
-					// scratch-pad calls below still run afterward against the same controls,
-					// because they sit outside the try block.
+					// The control disposes itself after the report dialog closes. The method then
+					// returns, so the override and scratch-pad calls below do not run against the
+					// disposed controls.
 					this.Dispose();
+					return;
 				}
 				// These calls run after the values are placed. Each takes the table, column,
 				// record ID and control, so every amount field that can carry an override is
