@@ -15,10 +15,10 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
         #region Check Boxes
         private void chkNj1041K1EstEstateInd_Click(object sender, EventArgs e)
         {
-            // Each estate indicator is an R/N pair that acts as one choice. R wins when it is
-            // checked, and N is kept only when R is not. VerifyAndSaveCustomerInfo reads the pair
-            // in the same order.
-            if (chkNj1041K1EstEstateIndR.Checked)
+            // Each estate indicator is an R/N pair that acts as one choice. The box just clicked
+            // wins when it is checked. VerifyAndSaveCustomerInfo reads the pair
+            // with R first.
+            if (sender == chkNj1041K1EstEstateIndR && chkNj1041K1EstEstateIndR.Checked)
             {
                 chkNj1041K1EstEstateIndR.Checked = true;
                 chkNj1041K1EstEstateIndN.Checked = false;
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                     // The record is saved first so that a new entry gets its ID before the scratch
                     // pad opens. If validation fails, the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         // The button Tag must hold four '#'-separated parts: form name, form id,
                         // control name and XML name. Fewer parts make the indexing below fail.
@@ -467,10 +467,13 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                 // The ID is cleared so that the next action starts without a stale record.
                 mintRecordID = 0;
                 ReloadScheduleK1();
-                gbxStateMain.Visible = false;
-                // Totals are recalculated after the grid is rebuilt, so the refund meter reflects
-                // the saved record.
-                CalculateRefundMeter();
+                if (!mblnIsExceptionThrown)
+                {
+                    gbxStateMain.Visible = false;
+                    // Totals are recalculated after the grid is rebuilt, so the refund meter reflects
+                    // the saved record.
+                    CalculateRefundMeter();
+                }
             }
         }
 
