@@ -322,11 +322,11 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strControlHelpTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if ((ActiveControl.Name != "") && (ActiveControl.Tag != null))
                 {
                     strControlHelpTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlHelpTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
