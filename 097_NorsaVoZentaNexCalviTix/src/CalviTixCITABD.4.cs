@@ -201,10 +201,9 @@ namespace NorsaVo.ZentaNex.CalviTix
             // nothing opens.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                // A named control takes its own tag even when that tag is null; Convert.ToString
-                // then yields an empty string and no help opens. The parent's tag is used only for
-                // a control with an empty name.
-                if (ActiveControl.Name != "")
+                // A named control with a tag takes its own tag. The parent's tag is used for a
+                // control with an empty name or a null tag.
+                if ((ActiveControl.Name != "") && (ActiveControl.Tag != null))
                 {
                     strFNameTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -233,6 +232,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     }
                     frmHelpShow fmHelp = new frmHelpShow("NM", dtHelp);
                     fmHelp.ShowDialog();
+                    fmHelp.Dispose();
                 }
             }
         }
