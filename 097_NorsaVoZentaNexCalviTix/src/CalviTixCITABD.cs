@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            malert.Dispose();
                         }
                     }
             }
