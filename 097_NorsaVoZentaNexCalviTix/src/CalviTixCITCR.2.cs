@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                 {
                     strhelpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpfiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
