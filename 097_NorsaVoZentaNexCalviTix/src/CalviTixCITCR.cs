@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.CalviTix {
                     // reads the values the user just typed rather than stale stored ones. If
                     // validation fails, the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag) {
+                    if (!mblnErrFlag && !mblnIsExceptionThrown) {
                         string strFormName = "";
                         string strTableName = "";
                         string strColumnPK = "";
