@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     // date are all cleared, even if numbers were typed.
                     if (this.rdoNmScorpAccountType.CheckedIndex != -1)
                     {
-                        strSQL = strSQL + ",st_nm_scorp_refund_dd_ind='1'";
+                        strSQL = strSQL + ",st_nm_ccorp_refund_dd_ind='1'";
                         if (this.rdoNmScorpAccountType.CheckedIndex == 0)
                         {
                             strSQL = strSQL + ",nm_ccorp_account_type='C'";
