@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             cboNmIxreria1FiledReturnInd.Items.Add("3", "3-Amended - Capital Loss");
             cboNmIxreria1FiledReturnInd.Items.Add("4", "4-Amended - Other");
             //8.Immunity From Corporate Income Tax-chkNmIxreria18886Ind
-            chkNmIxreria18886Ind.Text = "Mark this box if your business activities were immune from New Mexico corporate income tax under P.L. 86-272 for the " + (BraneNo.TaxYear - 1) + " tax year";
+            chkNmIxreria18886Ind.Text = "Mark this box if your business activities were immune from New Mexico corporate income tax under P.L. 86-272 for the " + BraneNo.TaxYear + " tax year";
             // For 1120 Taxcode-11(F1120ReturnTypeInd = 2, F1120ReturnTypeInd = 4)
             DataTable tblAuth = XMLFormConnect.XMLQuery("select f1120_return_type_ind from biz_auth_access");
             // With no access row, intF1120ReturnTypeInd keeps its current value.
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 				if (this.ActiveControl.Name != "")
 					strFormName =System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if ((this.ActiveControl.Parent).Tag.ToString().Trim() != "")
+					if (System.Convert.ToString((this.ActiveControl.Parent).Tag).Trim() != "")
 					strFormName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFormName != "")
