@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
@@ -613,6 +613,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmzentaNexScratchPad.Dispose();
                     }
 
                 }
