@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormName = "";
                 string myTableName = "";
