@@ -387,6 +387,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                 }
                 catch (Exception exp)
                 {
+                    mblnErrFlag = true;
                     draveLia SendErrorMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrorMail.ShowDialog();
                     this.Dispose();
