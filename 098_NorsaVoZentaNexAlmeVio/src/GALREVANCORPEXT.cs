@@ -84,11 +84,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
             }
             cboNmExtTimeYear.Items.Add("");
             // Years run downward from TaxYear + 1 to TaxYear - 6, giving eight entries. For
-            // example, TaxYear 2020 gives 2021 down to 2014. Unlike month and day, these items are
-            // ints, not strings.
+            // example, TaxYear 2020 gives 2021 down to 2014. Like month and day, these items are
+            // strings.
             for (int i = BraneNo.TaxYear + 1; i >= BraneNo.TaxYear - 6; i--)
             {
-                cboNmExtTimeYear.Items.Add(i);
+                cboNmExtTimeYear.Items.Add(i.ToString());
             }
             LoadStoredValues();//Retriving Saved XML values
             // State Code - Modfied Script - Start
@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 // The screen is saved before the scratchpad opens, so the scratchpad sees current
                 // values. The dialog is not shown if validation fails.
                 VerifyAndSaveCustomerInfo();
-                if (mblnErrFlag == false)
+                if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                 {
                     // Getting Unapproved Values & Trigger Related Form
                     string[] tagValueArray;
@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         // Saves first so the override dialog works on stored values. If validation fails, nothing
         // opens.
         VerifyAndSaveCustomerInfo();
-        if (mblnErrFlag == false)
+        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
         {
             string mstrFormName;
             string mstrFldName;
@@ -1079,8 +1079,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
             draveLia frmerrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, mstrXMLName, ex.Message.ToString());
             frmerrMsg.ShowDialog();
             Dispose();
+            return;
         }
-        // The recalculation and reload run even after a failed delete.
+        // The recalculation and reload run only after a successful delete.
         CalculateRefundMeter();
         LoadStoredValues();
      }
