@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     var dialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strConnFileName, ex.Message.ToString());
                     dialog.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The refund meter is recalculated and the screen and grid are reloaded from the
                 // now-empty tables, so the display matches the stored data.
