@@ -955,7 +955,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void cmdEdit_Click(object sender, EventArgs e)
         {
             // Editing needs exactly one selected row. Its id cell is passed to the dialog as text.
-            if (dgv41227SchA.SelectedRows.Count == 1)
+            if (dgv41227SchA.SelectedRows.Count == 1 && dgv41227SchA.SelectedRows[0].Cells["nm_rpd41227_schaID"].Value != null)
             {
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmGALREVANRPD41227Scha EditPgUIForm = new frmGALREVANRPD41227Scha("NMRPD41227SchA", "Edit", dgv41227SchA.SelectedRows[0].Cells["nm_rpd41227_schaID"].Value.ToString(), "Schedule A.");
@@ -982,7 +982,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void dgv41227SchA_DoubleClick(object sender, EventArgs e)
         {
             BraneNo.gblnCanCallStateCalcInTabChange = false;
-            // Unlike the Edit button, a double-click also skips rows whose id cell is null.
+            // Like the Edit button, a double-click skips rows whose id cell is null.
             if (dgv41227SchA.SelectedRows.Count == 1 && dgv41227SchA.SelectedRows[0].Cells["nm_rpd41227_schaID"].Value != null)
             {
                 frmGALREVANRPD41227Scha EditPgUIForm = new frmGALREVANRPD41227Scha("NMRPD41227SchA", "Edit", dgv41227SchA.SelectedRows[0].Cells["nm_rpd41227_schaID"].Value.ToString(), "Schedule A.");
