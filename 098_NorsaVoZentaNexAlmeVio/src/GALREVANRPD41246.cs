@@ -479,7 +479,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
             bool blnAllow = true;
             Infragistics.Win.UltraWinEditors.UltraComboEditor objCombo = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
-            // Wheel scrolling is marked as not allowed while the pointer is over the combo itself.
+            // The flag is cleared while the pointer is over the combo itself or its open list;
+            // elsewhere the wheel is refused.
             if (objCombo.ClientRectangle.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
             {
                 blnAllow = false;
@@ -499,6 +500,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     blnAllow = false;
                 }
+            }
+
+            HandledMouseEventArgs objHandledArgs = e as HandledMouseEventArgs;
+            if (blnAllow && objHandledArgs != null)
+            {
+                objHandledArgs.Handled = true;
             }
         }
         #endregion
@@ -861,7 +868,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             {
                 if (cboNMContctState.SelectedIndex != 1)
                 {
-                    if (cboNMContctState.SelectedIndex != -1 || cboNMContctState.SelectedIndex != 0)
+                    if (cboNMContctState.SelectedIndex != -1 && cboNMContctState.SelectedIndex != 0)
                     {
                         // The zip is checked only when it has 5 characters. Shorter zips are not
                         // flagged here.
@@ -961,7 +968,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             DataGridViewCellStyle dgvHeaderCellGenericStyle = new DataGridViewCellStyle();
             dgvHeaderCellGenericStyle.BackColor = System.Drawing.Color.White;
             //----Error Msg
-            for (int i = 0; i < dgvNMLocEligBusi.Rows.Count - 1; i++)
+            for (int i = 0; i < dgvNMLocEligBusi.Rows.Count; i++)
             {
                 dgvNMLocEligBusi.Rows[i].DefaultCellStyle = dgvHeaderCellGenericStyle;
             }
@@ -975,7 +982,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             DataGridViewCellStyle dgvHeaderCellGenericStyle = new DataGridViewCellStyle();
             dgvHeaderCellGenericStyle.BackColor = System.Drawing.Color.White;
             //----Error Msg
-            for (int i = 0; i < dgvDivTotCrdt.Rows.Count - 1; i++)
+            for (int i = 0; i < dgvDivTotCrdt.Rows.Count; i++)
             {
                 dgvDivTotCrdt.Rows[i].DefaultCellStyle = dgvHeaderCellGenericStyle;
             }
