@@ -406,25 +406,25 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     sb.Append("update nm_rpd41281 set ");
                     // Business name and contact name pass through FixText, and address and city
                     // lines pass through FormatAddress or FormatCity. Zip, phone, fax, email and
-                    // approval number are inserted exactly as typed.
+                    // approval number also pass through FixText.
                     sb.Append(" nm_job41281_nam_busines='" + BraneNo.FixText(this.txtNmJob41281NamBusines.Text) + "'");
-                    sb.Append(",nm_job41281_crsid_numb='" + this.txtNmJob41281CrsidNumb.Text + "'");
+                    sb.Append(",nm_job41281_crsid_numb='" + BraneNo.FixText(this.txtNmJob41281CrsidNumb.Text) + "'");
                     sb.Append(",nm_job41281_addrs_line1='" + BraneNo.FormatAddress(this.txtNmJob41281AddrsLine1.Text) + "'");
                     sb.Append(",nm_job41281_addrs_line2='" + BraneNo.FormatAddress(this.txtNmJob41281AddrsLine2.Text) + "'");
                     sb.Append(",nm_job41281_city_name='" + BraneNo.FormatCity(this.txtNmJob41281CityName.Text) + "'");
                     sb.Append(",nm_job41281_state_name='" + this.cboNmJob41281StateName.Value + "'");
-                    sb.Append(",nm_job41281_zip_code='" + this.txtNmJob41281ZipCode.Text + "'");
-                    sb.Append(",nm_job41281_zip_codeext='" + this.txtNmJob41281ZipCodeext.Text + "'");
+                    sb.Append(",nm_job41281_zip_code='" + BraneNo.FixText(this.txtNmJob41281ZipCode.Text) + "'");
+                    sb.Append(",nm_job41281_zip_codeext='" + BraneNo.FixText(this.txtNmJob41281ZipCodeext.Text) + "'");
                     sb.Append(",nm_mail_41281_adrs_lin1='" + BraneNo.FormatAddress(this.txtNmMail41281AdrsLin1.Text) + "'");
                     sb.Append(",nm_mail_41281_adrs_lin2='" + BraneNo.FormatAddress(this.txtNmMail41281AdrsLin2.Text) + "'");
                     sb.Append(",nm_mail_41281_city_name='" + BraneNo.FormatCity(this.txtNmMail41281CityName.Text) + "'");
                     sb.Append(",nm_mail_41281_stat_nam='" + this.cboNmMail41281StatNam.Value + "'");
-                    sb.Append(",nm_mail_41281_zip_code='" + this.txtNmMail41281ZipCode.Text + "'");
-                    sb.Append(",nm_mail_41281_zp_codext='" + this.txtNmMail41281ZpCodext.Text + "'");
+                    sb.Append(",nm_mail_41281_zip_code='" + BraneNo.FixText(this.txtNmMail41281ZipCode.Text) + "'");
+                    sb.Append(",nm_mail_41281_zp_codext='" + BraneNo.FixText(this.txtNmMail41281ZpCodext.Text) + "'");
                     sb.Append(",nm_job41281_contct_name='" + BraneNo.FixText(this.txtNmJob41281ContctName.Text) + "'");
-                    sb.Append(",nm_job41281_contct_phone='" + this.txtNmJob41281ContctPhone.Text + "'");
-                    sb.Append(",nm_job41281_contct_faxno='" + this.txtNmJob41281ContctFaxno.Text + "'");
-                    sb.Append(",nm_job41281_contct_email='" + this.txtNmJob41281ContctEmail.Text + "'");
+                    sb.Append(",nm_job41281_contct_phone='" + BraneNo.FixText(this.txtNmJob41281ContctPhone.Text) + "'");
+                    sb.Append(",nm_job41281_contct_faxno='" + BraneNo.FixText(this.txtNmJob41281ContctFaxno.Text) + "'");
+                    sb.Append(",nm_job41281_contct_email='" + BraneNo.FixText(this.txtNmJob41281ContctEmail.Text) + "'");
                     sb.Append(",nm_job41281_tax_from_mm='" + this.cboNmJob41281TaxFromMm.Value + "'");
                     sb.Append(",nm_job41281_tax_from_dd='" + this.cboNmJob41281TaxFromDd.Value + "'");
                     sb.Append(",nm_job41281_tax_from_yy='" + this.cboNmJob41281TaxFromYy.Value + "'");
@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // The portion of total credit available is normalised by FormatAmount before
                     // storage.
                     sb.Append(",nm_41281_por_tot_crt_avl='" + BraneNo.FormatAmount(this.txtNm41281PorTotCrtAvl.Text) + "'");
-                    sb.Append(",nm_rpd41281_apprv_num='" + this.txtrpdNm41281ApprvNum.Text + "'");
+                    sb.Append(",nm_rpd41281_apprv_num='" + BraneNo.FixText(this.txtrpdNm41281ApprvNum.Text) + "'");
                     // The certification checkbox is stored as the text '1' or '0', never as an
                     // empty value.
                     if (this.chkNm41281CertNewEmply.Checked)
@@ -455,8 +455,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, e.Message.ToString());
                     frmError.ShowDialog();
-                    // After the error report is shown the screen is disposed, so callers must not
-                    // touch its controls once blnErrFlag stays false after a failed save.
+                    // After the error report is shown the screen is disposed, and blnErrFlag is
+                    // set so callers do not touch its controls after a failed save.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
