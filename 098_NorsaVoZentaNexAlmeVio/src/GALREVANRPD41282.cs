@@ -100,12 +100,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
             
             cboNmLan41282FromYear.Items.Add("");
             cboNmLan41282EndYear.Items.Add("");
-            // Years are listed newest first, from the current tax year down to 1960. Unlike months
-            // and days, they are added as ints rather than text.
+            // Years are listed newest first, from the current tax year down to 1960. Like months
+            // and days, they are added as text.
             for (int i = BraneNo.TaxYear; i >= 1960; i--)
             {
-                cboNmLan41282FromYear.Items.Add(i);
-                cboNmLan41282EndYear.Items.Add(i);
+                cboNmLan41282FromYear.Items.Add(i.ToString());
+                cboNmLan41282EndYear.Items.Add(i.ToString());
             }
 
             //Looping through all the controls on this User Control.
@@ -596,6 +596,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     blnCancel = false;
                 }
+            }
+
+            if (blnCancel && (e is HandledMouseEventArgs))
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
 
