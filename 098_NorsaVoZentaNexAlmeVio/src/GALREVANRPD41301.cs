@@ -426,6 +426,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     mblnBlockMouseWheel = false;
                 }
             }
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (mblnBlockMouseWheel && hme != null)
+            { hme.Handled = true; }
 
         }
         private void cmdAdd_Click(object sender, EventArgs e)
@@ -594,6 +597,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // disposes itself, so the caller must not keep using it.
                     draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     obj.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
