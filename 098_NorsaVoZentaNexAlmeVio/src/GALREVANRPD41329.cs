@@ -505,6 +505,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     blnMouseEventAllow = false;
                 }
             }
+            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+            if (hme != null)
+            {
+                hme.Handled = blnMouseEventAllow;
+            }
         }
         #endregion
         #region "RPD-41329-A- Worksheet to calculate total unused credit available for carry-forward from prior years"
