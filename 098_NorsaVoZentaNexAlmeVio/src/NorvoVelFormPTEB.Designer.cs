@@ -1094,7 +1094,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             EditorButton138.Appearance = appearance328;
             EditorButton138.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             EditorButton138.Key = "SCRATCH";
-            EditorButton138.Tag = "NMPTE-A#Net non-business dividends#nm_scorp_form_valtavo_b#nm_pteb_every_div#1001";
+            EditorButton138.Tag = "NMPTE-B#Net non-business dividends#nm_scorp_form_valtavo_b#nm_pteb_every_div#1001";
             this.txtNmPtebEveryDiv.ButtonsRight.Add(EditorButton138);
             this.txtNmPtebEveryDiv.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNmPtebEveryDiv.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
