@@ -376,9 +376,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     }
                     else
                     {
-                        // Paging scrolls only when a horizontal scrollbar is visible and the focus
+                        // Paging scrolls only when a vertical scrollbar is visible and the focus
                         // is inside a text editor. Otherwise the key keeps its normal behavior.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         // works from stored data. The pad does not open if validation sets the
                         // error flag.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && !this.IsDisposed)
                         {
                             string ScratchPadText = "";
                             string ScratchPadCriteria = "";
@@ -992,9 +992,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     frmSendErrorReport.ShowDialog();
                     this.Dispose();
                 }
-                // Calculation and reload run again whether or not the delete succeeded.
-                CalculateRefundMeter();
-                LoadStoredValues();
+                // Calculation and reload run again unless a failed delete disposed the control.
+                if (!this.IsDisposed)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
 
