@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // Current values are saved first so the worksheet works from stored data. A
                     // validation error stops the worksheet from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         // Defaults for the five Tag parts before they are read from the button.
                         string strTableName = "";
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             VerifyAndSaveCustomerInfo();
 
             // A validation error cancels the override.
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldname = "";
@@ -1068,12 +1068,6 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia.ShowDialog();
                     Dispose();
                 }
-
-                //Call calculation functions and place then in textboxes
-                CalculateRefundMeter();
-
-                //Load all related amounts and show in screen
-                LoadStoredValues();
             }
 
         }
@@ -1218,7 +1212,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             // matches "lblCapGain".
                             if (item.Name.StartsWith("txtNmPtec"))
                             {
-                                if (item.Name.StartsWith("txtNmPtebEvery"))
+                                if (item.Name.StartsWith("txtNmPtecEvery"))
                                 {
                                     // The suffix begins after the prefix of the Every field names.
                                     strLabelName = item.Name.Remove(0, 14);
