@@ -351,8 +351,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strXMLFileName, ex.Message.ToString());
                     frmErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // These run after the try block on both the success and the failure path. On
+                // These run after the try block only when no exception was caught. On
                 // success the meter update and the reload happen twice.
                 CalculateRefundMeter();
                 LoadStoredValues();
