@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         // validation fails, the worksheet is not opened.
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strProdCd = "";
                             string strFormCd = "";
