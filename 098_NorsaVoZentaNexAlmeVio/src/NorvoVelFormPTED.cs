@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        frmStateScratchPad.Dispose();
                     }
                 }
             }
