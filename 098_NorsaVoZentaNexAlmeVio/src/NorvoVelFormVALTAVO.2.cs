@@ -308,8 +308,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string pHelpIndx = "";
             if (!(this.ActiveControl.Tag == null & this.ActiveControl.Parent.Tag == null))
             {
-                if (this.ActiveControl.Name != "") { pHelpIndx = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { pHelpIndx = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { pHelpIndx = Convert.ToString(this.ActiveControl.Tag).Trim(); }
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { pHelpIndx = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (pHelpIndx != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + pHelpIndx;
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
 
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTableName = "";
                 string strColumnName = "";
