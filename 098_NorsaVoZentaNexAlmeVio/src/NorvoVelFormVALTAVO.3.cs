@@ -286,6 +286,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             txtNmScorpOverpayApplied.Text = txtNmScorpOverpayApplied.NullText;
             txtNmScorpPenalty.Text = txtNmScorpPenalty.NullText;
             txtNmScorpInterest.Text = txtNmScorpInterest.NullText;
+            txtNmScorpTotRefundCred.Text = txtNmScorpTotRefundCred.NullText;
+            lblNmScorpOverpaymentVal.Text = "0.00";
 
             txtNmScorpRoutingNbr.Text = txtNmScorpRoutingNbr.NullText;
             txtNmScorpRoutingNbrRetype.Text = txtNmScorpRoutingNbrRetype.NullText;
@@ -354,11 +356,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
             //Specified As Tag in the input line
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
