@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (tmpctrl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             #region "Atatch Scracth Pad To this Control"
                                                   
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string HelpID = "";
                 string strTableName = "";
@@ -822,6 +822,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     NorsaVo.TalviRel.draveLia clsSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                     clsSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 #endregion
                 CalculateRefundMeter();
