@@ -148,9 +148,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
       // non-empty text.
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           str = Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         if (str != "")
         {
@@ -207,8 +207,6 @@ namespace NorsaVo.ZentaNex.AlmeVio
         int num2 = (int) new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString()).ShowDialog();
         this.Dispose();
       }
-      this.CalculateRefundMeter();
-      this.LoadStoredValues();
     }
 
     private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
@@ -286,10 +284,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
           string text = "";
           if (control.Name.StartsWith("txtNmValtavoA"))
           {
-            // The prefix is removed to find the matching label. "txtNmValtavoAEveryValInven" drops 14
-            // characters to give "ValInven", and "txtNmValtavoANmValInven" drops 11 to give the same,
+            // The prefix is removed to find the matching label. "txtNmValtavoAEveryValInven" drops 18
+            // characters to give "ValInven", and "txtNmValtavoANmValInven" drops 15 to give the same,
             // so both fields share "lblValInven".
-            str1 = !control.Name.StartsWith("txtNmValtavoAEvery") ? control.Name.Remove(0, 11) : control.Name.Remove(0, 14);
+            str1 = !control.Name.StartsWith("txtNmValtavoAEvery") ? control.Name.Remove(0, 15) : control.Name.Remove(0, 18);
             key = "lbl" + str1;
             // A missing label yields null here, and that field simply gets no tooltip.
             Label label = (Label) this.gbxSTNMPTEA.Controls[key];
