@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             appearance20.Image = global::NorsaVo.ZentaNex.AlmeVio.NorvoVelResource.ow;
             editorButton11.Appearance = appearance20;
             editorButton11.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
-            editorButton11.Tag = "NM FORM VALTAVO-A#Average annual value of inventory#nm_scorp_form_valtavo_a#nm_ptea_every_v" +
+            editorButton11.Tag = "NM FORM VALTAVO-A#Rented property#nm_scorp_form_valtavo_a#nm_ptea_every_v" +
     "al_rented#1001";
             this.txtNmValtavoAEveryValRented.ButtonsRight.Add(editorButton11);
             this.txtNmValtavoAEveryValRented.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
