@@ -428,12 +428,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         //if the key pressed is pagedown or pageup and ScrollBar is Visible then scroll down by y=50 pixel or scroll up 
                         if (e.KeyCode == Keys.Next)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -471,14 +471,16 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             sDocNameTag = sTag[4];
 
                             //Opening the ScratchPad Form with information stored as such for calculation by that component
-                            TalviRel.frmZentaNexScratchPad objWelreRen = new TalviRel.frmZentaNexScratchPad("nm", sFormName, sWareHouseIDTag, sPKeyIDTag, sDocPathTag, sDocNameTag);
-                            objWelreRen.ShowDialog();
-                            if (objWelreRen.gblnNeedToCallCalculation)
+                            using (TalviRel.frmZentaNexScratchPad objWelreRen = new TalviRel.frmZentaNexScratchPad("nm", sFormName, sWareHouseIDTag, sPKeyIDTag, sDocPathTag, sDocNameTag))
                             {
-                                //'If the Click has done some change then do a Recalc and Load the Data again
-                                //once it is Closed
-                                CalculateRefundMeter();
-                                LoadStoredValues();
+                                objWelreRen.ShowDialog();
+                                if (objWelreRen.gblnNeedToCallCalculation)
+                                {
+                                    //'If the Click has done some change then do a Recalc and Load the Data again
+                                    //once it is Closed
+                                    CalculateRefundMeter();
+                                    LoadStoredValues();
+                                }
                             }
                         }
                     }
