@@ -534,6 +534,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     gblnNeedToCallCalculation = true;
                 }
                 catch (Exception err) {
+                    mblnErrFlag = true;
                     draveLia objError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     objError.ShowDialog();
                     this.Close();
@@ -620,6 +621,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     // this schedule and its scratchpad entries from the return file.
                     TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41227_scha");
                     TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41227_scha'");
+                    Action = "Add";
                 }
                 catch (Exception err) {
                     mblnIsExceptionThrown = true;
@@ -657,7 +659,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) {
 
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag) {
+            if (!mblnErrFlag) {
                 String strRtrvData = "", strUpdData = "", strInsData = "", strNumPrint = "", strMaskInput = "";
                 // The override Tag must hold at least five fields separated by '#', in the order
                 // shown below.
@@ -733,7 +735,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     #region EOC
                     cboNmRpd41227PrevMon.Value = dtResData.Rows[0]["nm_rpd41227_prev_mon"].ToString();
                     cboNmRpd41227PrevDate.Value = dtResData.Rows[0]["nm_rpd41227_prev_date"].ToString();
-                    cboNmRpd41227PrevYr.Value = dtResData.Rows[0]["nm_rpd41227_prev_yr"].ToString();
+                    cboNmRpd41227PrevYr.Value = BraneNo.FormatInt(dtResData.Rows[0]["nm_rpd41227_prev_yr"].ToString());
                     txtNmRpd41227CrdClaim.Text = dtResData.Rows[0]["nm_rpd41227_crd_claim"].ToString();
                     txtNmRpd41227TotCrdit.Text = dtResData.Rows[0]["nm_rpd41227_tot_crdit"].ToString();
                     nm_rpd41227_schaID = dtResData.Rows[0]["nm_rpd41227_schaID"].ToString();
