@@ -615,6 +615,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     NorsaVo.TalviRel.draveLia frmOLTNMErrorSend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmOLTNMErrorSend.ShowDialog();
+                    mblnErrFlag = true;
                     this.Close();
                 }
                 #endregion
@@ -745,7 +746,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     NorsaVo.TalviRel.draveLia frmOLTNMErrorSend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strSentFilePath, ex.Message.ToString());
                     frmOLTNMErrorSend.ShowDialog();
                     this.Dispose();
-                   
+                    return;
                 }
                 // The reload runs after the delete, so the fields come back blank because no row
                 // matches RecordID.
@@ -792,9 +793,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // This tests blnErrFlag, which is separate from the mblnErrFlag that
-            // VerifyAndSaveCustomerInfo sets.
-            if (!blnErrFlag)
+            // This tests the mblnErrFlag that VerifyAndSaveCustomerInfo sets.
+            if (!mblnErrFlag)
             {
                 string strPageRegionTag = "";
                 string strSubSectionRegion = "";
