@@ -398,15 +398,20 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                 int locationcount = 0;
                 double ddlvalueadd = 0d;
                 double dctotalcreditsum = 0d;
+                double dblStoredAmt = 0d;
                 locationcount = location.Rows.Count;
                 dctotalcreditsum = locationcount * 300;
 
-                DataTable dlcdt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select nm_rpd41246_owner_cdtamt from nm_rpd41246_divofcdt");
+                DataTable dlcdt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select nm_rpd41246_owner_cdtamt,nm_rpd41246_divofcdtID from nm_rpd41246_divofcdt");
                 for (int i = 0; i < dlcdt.Rows.Count; i++)
                 {
                     if (dlcdt.Rows[i]["nm_rpd41246_owner_cdtamt"].ToString() != "")
                     {
                         ddlvalueadd += Convert.ToDouble(dlcdt.Rows[i]["nm_rpd41246_owner_cdtamt"].ToString());
+                        if (dlcdt.Rows[i]["nm_rpd41246_divofcdtID"].ToString() == RecordID)
+                        {
+                            dblStoredAmt = Convert.ToDouble(dlcdt.Rows[i]["nm_rpd41246_owner_cdtamt"].ToString());
+                        }
                     }
                 }
 
@@ -416,7 +421,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                 }
                 if (Action == "Edit1")
                 {
-                    ddlvalueadd = ddlvalueadd - Convert.ToDouble(this.txtNM41246OwnerCdtamt.Text);
+                    ddlvalueadd = ddlvalueadd - dblStoredAmt;
                 }
                 if (ddlvalueadd <= dctotalcreditsum)
                 {
@@ -448,6 +453,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     }
                     catch (System.Exception ex)
                     {
+                        mblnErrFlag = true;
                         NorsaVo.TalviRel.draveLia indErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                         indErrorReport.ShowDialog();
                         this.Close();
@@ -489,8 +495,8 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                 mblnErrFlag = true;
             }
 
-            if (strCheckName == "ALL" && this.cboNM41246OwnerState.SelectedIndex != 1) {
-                if (this.cboNM41246OwnerState.SelectedIndex != -1 || this.cboNM41246OwnerState.SelectedIndex != 0) {
+            if (strCheckName == "ALL" && this.cboNM41246OwnerState.SelectedIndex > 0) {
+                if (this.cboNM41246OwnerState.SelectedIndex != -1 && this.cboNM41246OwnerState.SelectedIndex != 0) {
                     if ((this.txtNM41246OwnerZip.Text.Length == 5 && NorsaVo.TalviRel.BraneNo.IsValidZip(this.cboNM41246OwnerState.Value.ToString(), this.txtNM41246OwnerZip.Text) == 0)) {
                         this.errproSTNM.SetError(this.txtNM41246OwnerZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
                         this.txtNM41246OwnerZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
