@@ -479,6 +479,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia frmSendErrorRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorRep.ShowDialog();
                     base.Close();
+                    this.mblnErrFlag = true;
                 }
             }
         }
@@ -499,7 +500,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 this.txtNM41246BusiCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 this.mblnErrFlag = true;
             }
-            if (strCheckName == "ALL" && this.cboNM41246BusiState.SelectedIndex != 1 && (this.cboNM41246BusiState.SelectedIndex != -1 || this.cboNM41246BusiState.SelectedIndex != 0) && this.txtNM41246BusiZip.Text.Length == 5 && BraneNo.IsValidZip(this.cboNM41246BusiState.Value.ToString(), this.txtNM41246BusiZip.Text) == 0)
+            if (strCheckName == "ALL" && this.cboNM41246BusiState.SelectedIndex != -1 && this.cboNM41246BusiState.SelectedIndex != 0 && this.txtNM41246BusiZip.Text.Length == 5 && BraneNo.IsValidZip(this.cboNM41246BusiState.Value.ToString(), this.txtNM41246BusiZip.Text) == 0)
             {
                 this.errproSTNM.SetError(this.txtNM41246BusiZip, BraneNo.getErrorMessage("ZipErr"));
                 this.txtNM41246BusiZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
