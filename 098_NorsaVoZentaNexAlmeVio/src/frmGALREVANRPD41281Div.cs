@@ -498,6 +498,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     draveLia objErrorHandler = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorHandler.ShowDialog();
+                    this.mblnErrFlag = true;
                     this.Close();
                 }
             }
@@ -532,7 +533,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 this.cboNmDiv41281StatNam.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 this.mblnErrFlag = true;
             }
-            if ((this.cboNmDiv41281StatNam.Value).ToString() == "" || txtNmDiv41281ZipCode.Text.Trim().Length != 5)
+            if ((this.cboNmDiv41281StatNam.Value).ToString() == "" || txtNmDiv41281ZipCode.Text.Trim().Length != 5 || Convert.ToInt32(BraneNo.IsValidZip((this.cboNmDiv41281StatNam.Value).ToString(), txtNmDiv41281ZipCode.Text)) == 0)
             {
                 if (Convert.ToInt32(BraneNo.IsValidZip((this.cboNmDiv41281StatNam.Value).ToString(), txtNmDiv41281ZipCode.Text)) == 0)
                 {
@@ -619,8 +620,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 BraneNo.gstrRegionName = "GALREVANDelete";
                 try
                 {
-                    XMLFormConnect.XMLQuery("delete from nm_rpd41281_div_cdt");
-                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41281_div_cdt'");
+                    XMLFormConnect.XMLQuery("delete from nm_rpd41281_div_cdt where nm_rpd41281_div_cdtID='" + RecordID + "'");
+                    XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41281_div_cdt' & parent_id='" + RecordID + "'");
                 }
                 catch (Exception ex)
                 {
@@ -628,6 +629,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia objErrorHandler = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                     objErrorHandler.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 this.LoadStoredValues();
             }
