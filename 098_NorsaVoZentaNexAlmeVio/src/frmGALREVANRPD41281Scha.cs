@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 			cboNm41281SchaApYrYy.Items.Add("");
 			for (int intCounter = BraneNo.TaxYear; intCounter >= 1960; intCounter--)
 			{
-				cboNm41281SchaApYrYy.Items.Add(intCounter);
+				cboNm41281SchaApYrYy.Items.Add(intCounter.ToString());
 			}
 			#endregion Combo Fill
 
@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 					gblnNeedToCallCalculation = true;
 				}
 				catch (Exception myException){
+					mblnErrFlag = true;
 					NorsaVo.TalviRel.draveLia myReportDetails = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
 					myReportDetails.ShowDialog();
 					this.Close();
@@ -592,6 +593,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 				try {
 					XMLFormConnect.XMLQuery( "delete from nm_rpd41281_scha");
 					XMLFormConnect.XMLQuery( "delete from nm_scratchpad_info where table_name='nm_rpd41281_scha'");
+					Action = "Add";
 				}
 				catch (Exception myException) {
 					mblnIsExceptionThrown = true;
@@ -627,7 +629,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) {
 			VerifyAndSaveCustomerInfo();
-			if (!blnErrFlag) {
+			if (!mblnErrFlag) {
 				string OverrideColumnNumber;
 				string OverrideTableName;
 				string OverrideParam1;
