@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             cboNMSchaOgVouYear.Items.Add("");
             for (int iCounter = BraneNo.TaxYear; iCounter >= 1960; iCounter--)
             {
-                cboNMSchaOgVouYear.Items.Add(iCounter);
+                cboNMSchaOgVouYear.Items.Add(iCounter.ToString());
             }
 
             if (Action == "Edit")
@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         NorsaVo.TalviRel.XMLConnect.gstrFileName, oExp.Message.ToString());
                     objErr.ShowDialog();
                     this.Close();
+                    mblnErrFlag = true;
                 }
             }
         }//VerifyAndSaveCustomerInfo
@@ -725,6 +726,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia objErr = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strErrFile, oExpDel.Message.ToString());
                     objErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 LoadStoredValues();
             }
@@ -760,7 +762,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag)
+            if (!mblnErrFlag)
             {
                 String strTaxYr = "", strScreenCode = "", strXMLFileName = "", strDocName = "", strFieldName = "";
                 UltraMaskedEdit buttonMasketText = (UltraMaskedEdit)sender;
