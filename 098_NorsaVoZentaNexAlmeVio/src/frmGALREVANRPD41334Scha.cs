@@ -621,6 +621,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia oltSerDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oltSerDlg.ShowDialog();
                     this.Close();
+                    mblnErrFlag = true;
                 }
             }
         }
@@ -734,6 +735,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     XMLFormConnect.XMLQuery("delete from nm_rpd41334_scha");
 					XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41334_scha'");
+                    Action = "Add";
                 }
                 catch (Exception ex)
                 {
@@ -741,6 +743,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia oltSerDlg = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, filename, ex.Message.ToString());
                     oltSerDlg.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 LoadStoredValues();
             }
@@ -778,7 +781,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag)
+            if (!mblnErrFlag)
             {
                 String strCtrlName = "";
                 String strRegion = "";
@@ -874,7 +877,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     txtNMSchaAppvlNum.Text = dtResData.Rows[0]["nm_41334_scha_appvl_num"].ToString();
                     cboNm41334ApprovalMm.Value = dtResData.Rows[0]["nm_41334_approval_mm"].ToString();
                     cboNm41334ApprovalDd.Value = dtResData.Rows[0]["nm_41334_approval_dd"].ToString();
-                    cboNm41334ApprovalYy.Value = dtResData.Rows[0]["nm_41334_approval_yy"].ToString();
+                    cboNm41334ApprovalYy.Value = BraneNo.FormatInt(dtResData.Rows[0]["nm_41334_approval_yy"].ToString());
                     txtNMElrevanCrdtAprvd.Text = dtResData.Rows[0]["nm_41334_elrevan_crdt_aprvd"].ToString();
                     txtNMCrtClmPreYr.Text = dtResData.Rows[0]["nm_41334_crt_clm_pre_yr"].ToString();
                     txtNm41334AppliedAttach.Text = dtResData.Rows[0]["nm_41334_applied_attach"].ToString();
