@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia Err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, File_Name, ex.Message.ToString());
                     Err.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // Reloading after a delete shows the reset, empty screen, because the table no
                 // longer has rows.
