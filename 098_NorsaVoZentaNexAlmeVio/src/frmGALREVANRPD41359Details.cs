@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
@@ -546,6 +546,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             gblnNeedToCallCalculation = true;
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadInst.Dispose();
                     }
                 }
             }
