@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // were below 2006, only the blank entry would be offered.
             for (int _year = BraneNo.TaxYear; _year >= 2006; _year--)
             {
-                cboNm41386ApvlYear.Items.Add(_year);
+                cboNm41386ApvlYear.Items.Add(_year.ToString());
             }
 
             // Stored values are loaded only when editing. The lists must already be filled by this
