@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.NorvoVel
                     else
                         strUpdateQuery += ",nm_scorp_st_org_year=' '";
 
-                    strUpdateQuery += ",nm_scorp_state_organized='" + cboNmScorpStateOrganized.Value.ToString().Trim() + "'";
+                    strUpdateQuery += ",nm_scorp_state_organized='" + Convert.ToString(cboNmScorpStateOrganized.Value).Trim() + "'";
 
                     if (cboNmScorpStBussBegMon.SelectedIndex != -1 && cboNmScorpStBussBegMon.SelectedIndex != 0)
                         strUpdateQuery += ",nm_scorp_st_buss_beg_mon='" + cboNmScorpStBussBegMon.Value.ToString().Trim() + "'";
@@ -376,9 +376,9 @@ namespace NorsaVo.ZentaNex.NorvoVel
             string strCurCtrlName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCurCtrlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCurCtrlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strCurCtrlName != "")
