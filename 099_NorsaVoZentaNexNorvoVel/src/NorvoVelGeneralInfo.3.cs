@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.NorvoVel
                 {
                     stHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     stHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
