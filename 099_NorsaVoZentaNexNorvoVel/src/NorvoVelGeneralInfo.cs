@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.NorvoVel
                     else
                     {
                         //if scroll bar place on this form
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(4) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             //If Page Down Key
                             if (e.KeyCode == Keys.Next)
