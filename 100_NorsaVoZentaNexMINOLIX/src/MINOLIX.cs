@@ -483,7 +483,12 @@ namespace NorsaVo.ZentaNex.MINOLIX
                             if (strPrevNodeIndex != tvwAllForms.Nodes[intCount].Name)
                             {
                                 //For Clearing Pervious Selected Node
-                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                if (strPrevNodeRootIndex != "" && strPrevNodeRootIndex != null && tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
+                                }
+                                else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
                                 {
                                     tvwAllForms.Nodes[strPrevNodeIndex].BackColor = System.Drawing.Color.White;
                                     tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = System.Drawing.Color.Black;
@@ -492,6 +497,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                                 tvwAllForms.Nodes[intCount].BackColor = PribeNia.FromArgb_88_18_80;
                                 tvwAllForms.Nodes[intCount].ForeColor = System.Drawing.Color.White;
                                 strPrevNodeIndex = tvwAllForms.Nodes[intCount].Name;
+                                strPrevNodeRootIndex = "";
                                 tvwAllForms.SelectedNode = tvwAllForms.Nodes[intCount];
                                 LoadUserControlOnSelection(tvwAllForms.SelectedNode.Tag.ToString());
                                 break;
