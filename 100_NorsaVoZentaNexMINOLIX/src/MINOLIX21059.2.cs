@@ -233,11 +233,11 @@ namespace NorsaVo.ZentaNex.MINOLIX
 			string strFileNameParam = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFileNameParam = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFileNameParam = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
