@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 if (mskTemp.ButtonsRight.Count == 1 && mskTemp.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strPageNo = "";
