@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 						BraneNo.getErrorMessage("DateErr"),
 						"C"
 					});
-					this.errproSTNY.SetError(this.cbo606FirstCertYear, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
+					this.errproSTNY.SetError(this.cbo606FirstCertDate, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
 					this.cbo606FirstCertDate.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 						BraneNo.getErrorMessage("MonthErr"),
 						"C"
 					});
-					this.errproSTNY.SetError(this.cbo606FirstCertYear, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
+					this.errproSTNY.SetError(this.cbo606FirstCertMonth, dataTable.Rows[dataTable.Rows.Count - 1]["ErrMessage"].ToString());
 					this.cbo606FirstCertMonth.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					this.mblnErrFlag = true;
 				}
