@@ -130,6 +130,8 @@ namespace NorsaVo.ZentaNex.MINOLIX
             // The blank entry goes in before the states, so index 0 is always the blank choice.
             // Later code relies on this and uses SelectedIndex = 0 to clear a state combo.
             cboNySchcVivosTrustState.Items.Add("");
+            cboNy205ExeCtrSt.Items.Add("");
+            cboDecedentState.Items.Add("");
             cboNonResidentState.Items.Add("");
             // The state list comes from the ZIP reference table. Each abbreviation is upper-cased
             // and added to all four state combos, so they always hold the same entries in the same
