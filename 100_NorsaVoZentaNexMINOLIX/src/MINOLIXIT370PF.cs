@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 						// when validation passes. It therefore works against what is stored, not
 						// against unsaved edits.
 						VerifyAndSaveCustomerInfo();
-						if (this.mblnErrFlag == false)
+						if (this.mblnErrFlag == false && this.mblnIsExceptionThrown == false)
 						{
 							// The button tag has the form "title#caption#table#field#parentId",
 							// for example "NY IT 370-PF#Total
@@ -1217,12 +1217,24 @@ namespace NorsaVo.ZentaNex.MINOLIX
 			NorsaVo.TalviRel.talsaNorNew talsaNorNew;
 			talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete New York State information?", 2);
 			talsaNorNew.ShowDialog();
-			if ((NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd))
+			if ((NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) && this.gbx370.Visible == true)
 			{
-				// Deleting the screen removes the form row and its scratch-pad entries. It then
-				// reloads, which brings the screen back to its defaults.
+				// Deleting the screen removes the form row, its scratch-pad and override entries,
+				// and the extension status. It then reloads, which brings the screen back to its
+				// defaults.
 				NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_it_370pf");
 				NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_it_370pf'");
+				NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ny", "ny_it_370pf", "ny_370_nys_inc_lia", "1001");
+				NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ny", "ny_it_370pf", "ny_370_nyc_inc_lia", "1001");
+				NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ny", "ny_it_370pf", "ny_370_yon_inc_lia", "1001");
+				NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ny", "ny_it_370pf", "ny_370_sal_tax_due", "1001");
+				NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("ny", "ny_it_370pf", "ny_370_tot_inc_tax", "1001");
+				DataTable dtblExt = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select biz_ind_trans_st_extID from biz_ind_trans_st_ext where state='NY'");
+				if (dtblExt.Rows.Count > 0)
+				{
+					NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update biz_ind_trans_st_ext set " + "st_filed=''" + " where state='NY' & biz_ind_trans_st_extID='" + dtblExt.Rows[0]["biz_ind_trans_st_extID"].ToString().Trim() + "'");
+				}
+				NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update ind_label_state set " + "state_ext_ind='0'" + " where state='NY'");
 				CalculateRefundMeter();
 				LoadStoredValues();
 			}
@@ -1305,7 +1317,10 @@ namespace NorsaVo.ZentaNex.MINOLIX
 		{
 			// The context menu's Save item goes through the same path as the Save button, so both
 			// run the same validation and the same follow-up refresh.
-			cmdSave_Click(sender, e);
+			if (this.gbx370.Visible == true)
+			{
+				cmdSave_Click(sender, e);
+			}
 		}
 
 		private void rdoNysIt370FilingInd_ValueChanged(object sender, System.EventArgs e)
@@ -1326,7 +1341,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 			// The current screen is saved before the override dialog opens. The dialog is skipped
 			// when validation fails.
 			VerifyAndSaveCustomerInfo();
-			if (this.mblnErrFlag == false)
+			if (this.mblnErrFlag == false && this.mblnIsExceptionThrown == false)
 			{
 				Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtDemo = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
 				string strTableName = "";
