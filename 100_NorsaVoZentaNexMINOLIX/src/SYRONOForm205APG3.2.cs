@@ -67,6 +67,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 
+                frmSYRONOOverride.Dispose();
                 frmSYRONOOverride = null;
 
             }
@@ -269,6 +270,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 
                     frmHelpShow jalriFenHelp = new frmHelpShow("NY", tblHelpFiles);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
                 }
             }
         }
@@ -407,6 +409,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                                   NorsaVo.TalviRel.XMLConnect.gstrFileName,
                                   excep.Message.ToString());
                     jalriFenError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -627,6 +630,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 					              NorsaVo.TalviRel.XMLConnect.gstrFileName,
 					              excep.Message.ToString());
 					jalriFenError.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
