@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     if (mstrAction == "EDIT")
                     {
-                        decimal iOutPutID = Convert.ToDecimal(dgvNYSchdeule3.SelectedRows[0].Cells["ID"].Value.ToString().Trim());
+                        decimal iOutPutID = Convert.ToDecimal(mintRecordID);
                         XMLFormConnect.XMLQuery("update ny_205A_schedule3 set" +
                              " ny_sch3_state_dividend='" + txtDividendsAmount.Text + "'" + ",ny_sch3_short_term_prop='" + txtShorttermgain.Text + "'" + ",ny_sch3_long_term_prop='" + txtLongTermGains.Text + "'"
                              + ",ny_sch3_other_tax_inc='" + txtOtherIncome.Text + "'" + ",ny_sch3_oth_ded_sou='" + txtNySch3OthDedSou.Text + "'"
