@@ -648,7 +648,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
             editorButton3.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VisualStudio2005ButtonAlternate;
             editorButton3.Key = "SCRATCH";
             editorButton3.Tag = "NY IT 205-A#Gross income percentage Totals - in and out of NY State#ny_205A_schedu" +
-    "le5#ny_sch5_payroll_perc_col2#1001";
+    "le5#ny_sch5_gross_perc_col1#1001";
             this.txtny_sch5_gross_perc_col1.ButtonsRight.Add(editorButton3);
             this.txtny_sch5_gross_perc_col1.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtny_sch5_gross_perc_col1.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
