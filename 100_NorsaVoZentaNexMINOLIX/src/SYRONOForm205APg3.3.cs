@@ -276,8 +276,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     draveLia jalriFenReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pException.Message.ToString());
                     jalriFenReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // These calls run even after the catch has disposed the control. They pass each
+                // These calls run only when the load did not fail. They pass each
                 // amount field so its look can change when the saved value is on the scratch pad.
                 BraneNo.changeApprIfScracthPad("ny", "ny_205A_sch7_property", "sell_price", gdecRecordID.ToString(), txtSalesPrice);
                 BraneNo.changeApprIfScracthPad("ny", "ny_205A_sch7_property", "buy_price", gdecRecordID.ToString(), txtCostPrice);
