@@ -557,6 +557,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 				XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_205A_schedule6'");
 				XMLFormConnect.XMLQuery("delete from ny_205A_schedule7");
 				XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_205A_schedule7'");
+				XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_205A_schedule7'");
 				XMLFormConnect.XMLQuery("delete from ny_205A_sch7_property");
 				XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_205A_sch7_property'");
 				// The property list is reloaded before the recalculation so the grid no longer
