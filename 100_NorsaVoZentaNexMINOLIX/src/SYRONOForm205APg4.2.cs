@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     oFormSendErrorReport.ShowDialog();
                     // After any failure the error report dialog is shown and then this control
                     // disposes itself. The panel is not usable after an exception.
+                    blnErrFlag = true;
                     Dispose();
                 }
 
