@@ -42,10 +42,12 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     System.Collections.Specialized.StringCollection strCol = new System.Collections.Specialized.StringCollection();
                     if (gbxNYState.Visible == true)
                     {
-                        // While the detail box is open, row 0 of the grid supplies the record ID
-                        // from the "ny_205A_sch8_propertyID" cell, not from the "ID" column that
-                        // is used below.
-                        strCol.Add(dgvNYSchdeule8.Rows[0].Cells["ny_205A_sch8_propertyID"].Value.ToString().Trim());
+                        // While the detail box is open, the record it shows (gdecRecordID) is
+                        // deleted; a new entry not saved yet has no record to delete.
+                        if (mstrAction == "EDIT")
+                        {
+                            strCol.Add(gdecRecordID.ToString());
+                        }
                         ActionOnDeleteRecord(strCol);
                         // The detail box is hidden and the method returns, so the list-mode loop
                         // below never runs for the same record.
