@@ -967,6 +967,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     // The id comes from the hidden F205JP4Id column.
                     XMLFormConnect.XMLQuery("delete from ny_selviria05j_allo_bene where ny_selviria05j_allo_beneID=" + dgvNYPart4.SelectedRows[0].Cells["F205JP4Id"].Value.ToString());
                     ReloadPart4Summary();
+                    CalculateRefundMeter();
                 }
             }
             else
