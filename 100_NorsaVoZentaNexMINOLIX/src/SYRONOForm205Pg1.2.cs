@@ -131,6 +131,8 @@ namespace NorsaVo.ZentaNex.MINOLIX
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (this.IsDisposed)
+                return;
             if (blnErrFlag == false)
             {
                 CalculateRefundMeter();
@@ -293,6 +295,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
