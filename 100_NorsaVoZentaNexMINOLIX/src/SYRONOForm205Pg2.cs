@@ -1082,6 +1082,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmError.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
