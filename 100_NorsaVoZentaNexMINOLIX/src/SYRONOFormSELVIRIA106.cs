@@ -465,6 +465,8 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     this.cboValviRel2106QuaIdNo.Items.Add(ncnt.ToString("#"));
                 }
             }
+            if (this.cboValviRel2106QuaIdNo.Items.Count > 0)
+                this.cboValviRel2106QuaIdNo.SelectedIndex = 0;
         }
 
         private void cmdNYESTEdit_Click(object sender, EventArgs e)
@@ -611,8 +613,8 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     strLocSQL = strLocSQL + ",ny_selviria106_qua_year='" + cboValviRel2106QuaYear.Value + "'";
                     strLocSQL = strLocSQL + ",ny_selviria106_qua_id_no='" + cboValviRel2106QuaIdNo.Value + "'";
                     strLocSQL = strLocSQL + ",ny_selviria106_ny_sta_elrevan='" + txtValviRel2106NyStaElrevan.Text + "'";
-                    strLocSQL = strLocSQL + ",ny_selviria106_ny_cty_elrevan='" + txtValviRel2106YonkElrevan.Text + "'";
-                    strLocSQL = strLocSQL + ",ny_selviria106_yonk_elrevan='" + txtValviRel2106NyCtyElrevan .Text + "'";
+                    strLocSQL = strLocSQL + ",ny_selviria106_ny_cty_elrevan='" + txtValviRel2106NyCtyElrevan.Text + "'";
+                    strLocSQL = strLocSQL + ",ny_selviria106_yonk_elrevan='" + txtValviRel2106YonkElrevan.Text + "'";
                     strLocSQL = strLocSQL + ",ny_selviria106_tot_pay_elrevan='" + valSum + "'";
                     strLocSQL = strLocSQL + " where ny_corp_selviria106ID='" + gdecRecordID.ToString() + "'";
                     XMLFormConnect.XMLQuery(strLocSQL);
@@ -623,6 +625,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     draveLia snderr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     snderr.ShowDialog();
 
+                    blnErrFlag = true;
                     // After reporting the error, the screen disposes itself and is not used again.
                     this.Dispose();
                 }
@@ -744,11 +747,11 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     {
                         cboValviRel2106QuaMon.Value = (dtbl.Rows[0]["ny_selviria106_qua_mon"]).ToString();
                         cboValviRel2106QuaDay.Value = (dtbl.Rows[0]["ny_selviria106_qua_day"]).ToString();
-                        cboValviRel2106QuaYear.Value = (dtbl.Rows[0]["ny_selviria106_qua_year"]).ToString();
+                        cboValviRel2106QuaYear.Value = FormatInt((dtbl.Rows[0]["ny_selviria106_qua_year"]).ToString());
                         cboValviRel2106QuaIdNo.Value = (dtbl.Rows[0]["ny_selviria106_qua_id_no"]).ToString();
                         this.txtValviRel2106NyStaElrevan.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["ny_selviria106_ny_sta_elrevan"].ToString());
-                        this.txtValviRel2106YonkElrevan.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["ny_selviria106_ny_cty_elrevan"].ToString());
-                        this.txtValviRel2106NyCtyElrevan.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["ny_selviria106_yonk_elrevan"].ToString());
+                        this.txtValviRel2106NyCtyElrevan.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["ny_selviria106_ny_cty_elrevan"].ToString());
+                        this.txtValviRel2106YonkElrevan.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["ny_selviria106_yonk_elrevan"].ToString());
                     }
                 }
                 catch (Exception err)
@@ -765,8 +768,8 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 // Each amount field is restyled if a scratch-pad entry exists for that column and
                 // record.
                 BraneNo.changeApprIfScracthPad("ny", "ny_corp_selviria106", "ny_selviria106_ny_sta_elrevan", gdecRecordID.ToString(), txtValviRel2106NyStaElrevan);
-                BraneNo.changeApprIfScracthPad("ny", "ny_corp_selviria106", "ny_selviria106_yonk_elrevan", gdecRecordID.ToString(), txtValviRel2106NyCtyElrevan);
-                BraneNo.changeApprIfScracthPad("ny", "ny_corp_selviria106", "ny_selviria106_ny_cty_elrevan", gdecRecordID.ToString(), txtValviRel2106YonkElrevan);
+                BraneNo.changeApprIfScracthPad("ny", "ny_corp_selviria106", "ny_selviria106_yonk_elrevan", gdecRecordID.ToString(), txtValviRel2106YonkElrevan);
+                BraneNo.changeApprIfScracthPad("ny", "ny_corp_selviria106", "ny_selviria106_ny_cty_elrevan", gdecRecordID.ToString(), txtValviRel2106NyCtyElrevan);
             }
 
 
