@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     objfrmSendReport.ShowDialog();
                     // After a save failure has been reported, the form is disposed. The return
                     // stops any further save steps.
+                    this.blnErrFlag = true;
                     this.Dispose();
                     return;
                 }
