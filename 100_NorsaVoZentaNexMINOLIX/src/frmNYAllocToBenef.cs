@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName,
                                                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    blnErrFlag = true;
                     base.Dispose();
                 }
             }
@@ -195,7 +196,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
             // The flag is reset on every call, so it reflects only the checks made in this call.
             blnErrFlag = false;
             ResetAllErrProMsgs();
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == "txtNy205TBenefCity" || strCheckName == "txtNy205TBenefZip" || strCheckName == "cboNy205TBenefState")
             {
                 if (strCheckName == "ALL" || strCheckName == "txtNy205TBenefCity")
                 {
