@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                     // disposed. No partial save is rolled back here.
                     draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oErr.Message.ToString());
                     frmSendReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
 
                 }
