@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     // Any failure during the save shows the report dialog, and then the form is
                     // disposed.
+                    blnErrFlag = true;
                     draveLia _report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     _report.ShowDialog();
                     this.Dispose();
