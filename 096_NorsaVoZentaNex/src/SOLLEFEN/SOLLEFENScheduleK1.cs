@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 
         private void chkNj1041K1EstTrustInd_Click(object sender, EventArgs e)
         {
-            if (chkNj1041K1EstTrustIndR.Checked)
+            if (sender == chkNj1041K1EstTrustIndR && chkNj1041K1EstTrustIndR.Checked)
             {
                 chkNj1041K1EstTrustIndR.Checked = true;
                 chkNj1041K1EstTrustIndN.Checked = false;
@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
 
         private void chkNj1041K1EstGrantInd_Click(object sender, EventArgs e)
         {
-            if (chkNj1041K1EstGrantIndR.Checked)
+            if (sender == chkNj1041K1EstGrantIndR && chkNj1041K1EstGrantIndR.Checked)
             {
                 chkNj1041K1EstGrantIndR.Checked = true;
                 chkNj1041K1EstGrantIndN.Checked = false;
