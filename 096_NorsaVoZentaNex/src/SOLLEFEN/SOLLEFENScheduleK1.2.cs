@@ -155,16 +155,6 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                     mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" || strCheckName == "cboNj1041K1EstState")
-            {
-                if (cboNj1041K1EstState.SelectedIndex < 1)
-                {
-                    dtbl1.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
-                    errproState.SetError(cboNj1041K1EstState, BraneNo.getErrorMessage("StateErr"));
-                    cboNj1041K1EstState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                    mblnErrFlag = true;
-                }
-            }
             if (strCheckName == "ALL" || strCheckName == "txtNj1041K1EstZipcode")
             {
                 if (txtNj1041K1EstZipcode.Text.Trim().Length != 5 || BraneNo.IsNumeric(txtNj1041K1EstZipcode.Text) == 0)
@@ -186,6 +176,16 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
                         cboNj1041K1EstState.Appearance.BackColor = Color.White;
                         errproState.SetError(cboNj1041K1EstState, "");
                     }
+                }
+            }
+            if (strCheckName == "ALL" || strCheckName == "cboNj1041K1EstState")
+            {
+                if (cboNj1041K1EstState.SelectedIndex < 1)
+                {
+                    dtbl1.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
+                    errproState.SetError(cboNj1041K1EstState, BraneNo.getErrorMessage("StateErr"));
+                    cboNj1041K1EstState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    mblnErrFlag = true;
                 }
             }
 
@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN
             // Customer info is verified and saved first. If that check fails, no override dialog
             // opens.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strStateTabName = "";
                 string strTabCode = "";
