@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN {
         }
 
         /// <summary>
-        /// Saving runs first, and navigation happens only if the save leaves mblnErrFlag false. A
+        /// Saving runs first, and navigation happens only if the save passes and does not throw. A
         /// blank Tag keeps the user on this screen after the save. A null Tag makes ToString throw.
         /// A tag of " schA " becomes "LINKCTRL#SCHA". The control disposes itself right after
         /// naming the next control, so nothing on this instance should be used afterwards.
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.SOLLEFEN {
         private void LinkLabelClickEvent(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 System.Windows.Forms.LinkLabel llb1041Link = (System.Windows.Forms.LinkLabel)sender;
                     if (llb1041Link.Tag.ToString().Trim() != "")
