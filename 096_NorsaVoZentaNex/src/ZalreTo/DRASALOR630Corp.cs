@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
         }
         /// <summary>
         /// The scratch pad opens only for a masked editor with a single "SCRATCH" button. Its Tag
-        /// must hold five '#'-separated parts. The screen is saved first, and a failed validation
+        /// must hold five '#'-separated parts. The screen is saved first, and a failed validation or save
         /// stops the pad from opening.
         /// </summary>
         private void fnScratchPadValue(object sender, EventArgs e)
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.ZalreTo
                 if (currentCtrl.ButtonsRight.Count == 1 && currentCtrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string FormName = "";
                         string IndexFormName = "";
