@@ -530,18 +530,6 @@ namespace NorsaVo.ZentaNex.SolveRel
                 }
             }
 
-            if (strCheckName == "ALL" || strCheckName == "cboNhDp9ShareholdState")
-            {
-                if (cboNhDp9ShareholdState.SelectedIndex < 1)
-                {
-                    //Changed to Non Critical Error - 06/08/2009
-                    dtErrDescription.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
-                    errproState.SetError(cboNhDp9ShareholdState, BraneNo.getErrorMessage("StateErr"));
-                    cboNhDp9ShareholdState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-
-                    mblnErrFlag = true;
-                }
-            }
             if (strCheckName == "ALL" || strCheckName == "txtNhDp9ShareholdZipcode")
             {
                 txtNhDp9ShareholdZipcode.Appearance.BackColor = Color.White;
@@ -567,6 +555,18 @@ namespace NorsaVo.ZentaNex.SolveRel
                         cboNhDp9ShareholdState.Appearance.BackColor = Color.White;
                         errproState.SetError(cboNhDp9ShareholdState, "");
                     }
+                }
+            }
+            if (strCheckName == "ALL" || strCheckName == "cboNhDp9ShareholdState")
+            {
+                if (cboNhDp9ShareholdState.SelectedIndex < 1)
+                {
+                    //Changed to Non Critical Error - 06/08/2009
+                    dtErrDescription.Rows.Add(BraneNo.getErrorMessage("StateErr"), "NC");
+                    errproState.SetError(cboNhDp9ShareholdState, BraneNo.getErrorMessage("StateErr"));
+                    cboNhDp9ShareholdState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+
+                    mblnErrFlag = true;
                 }
             }
             if (strCheckName == "ALL")
