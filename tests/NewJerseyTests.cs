@@ -179,5 +179,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void AK1sEstateTrustAndGrantorChoicesSwitchFromRToN()
+        {
+            Form frmMain = OpenSampleK1();
+            System.Reflection.MethodInfo mthClick = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (string strPair in new[] { "Estate", "Trust", "Grant" })
+                foreach (string strBox in new[] { "R", "N" })
+                    mthClick.Invoke(Find<CheckBox>(frmMain, "chkNj1041K1Est" + strPair + "Ind" + strBox), new object[] { EventArgs.Empty });
+            using (Answering(""))
+            {
+                Click(frmMain, "cmdSave");
+            }
+            Assert.Equal("N|N|N", string.Join("|", XMLFormConnect.XMLQuery("select nj_1041k1_est_estate_ind,nj_1041k1_est_trust_ind,nj_1041k1_est_grant_ind from nj_1041_schd_k1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
     }
 }
