@@ -866,7 +866,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // incomplete zip does not block it.
             if (strCheckName == "ALL")
             {
-                if (cboNMContctState.SelectedIndex != 1)
+                if (cboNMContctState.SelectedIndex > 0)
                 {
                     if (cboNMContctState.SelectedIndex != -1 && cboNMContctState.SelectedIndex != 0)
                     {
