@@ -628,6 +628,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                     draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, err.Message.ToString());
                     objSendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The fields are reloaded after the delete. The record is gone, so they end up
