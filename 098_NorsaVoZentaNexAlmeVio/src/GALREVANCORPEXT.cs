@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         SendKeys.Send("+{Tab}");
                     }
                 }
-                else if (GetScrollState(2))
+                else if (GetScrollState(4))
                 {
                     if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
