@@ -145,9 +145,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
 			// 2000 gives 43 entries.
 			for (var i = (BraneNo.TaxYear + 1); i >= 1960; i--)
 			{
-				this.cboNmRpd41227Begyr.Items.Add(i);
-				this.cboNmRpd41227Endyr.Items.Add(i);
-				this.cboNmRpd41227Prodyr.Items.Add(i);
+				this.cboNmRpd41227Begyr.Items.Add(i.ToString());
+				this.cboNmRpd41227Endyr.Items.Add(i.ToString());
+				this.cboNmRpd41227Prodyr.Items.Add(i.ToString());
 			}
 			
 			this.cboNmRpd41227Begmon.Items.Add("");
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
 						}
 					}
 					
-					else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == System.Windows.Forms.Keys.Next)
 						{
