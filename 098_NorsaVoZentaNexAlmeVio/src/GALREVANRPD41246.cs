@@ -823,6 +823,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // writes the memory content to file.
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 			}
