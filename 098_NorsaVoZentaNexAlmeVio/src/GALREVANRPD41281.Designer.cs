@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 this.errproSTNM.SetError(txtNmJob41281AddrsLine1, NorsaVo.TalviRel.BraneNo.getErrorMessage("AddrErr")); blnErrFlag = true;
             }
 
-            if (cboNmJob41281StateName.SelectedIndex != 1)
+            if (cboNmJob41281StateName.SelectedIndex > 0)
             {
                 if (cboNmJob41281StateName.SelectedIndex != -1 && cboNmJob41281StateName.SelectedIndex != 0)
                 {
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
             if (this.txtNmMail41281ZipCode.Text.Trim().Length != 0)
             {
-                if (cboNmMail41281StatNam.SelectedIndex != 1)
+                if (cboNmMail41281StatNam.SelectedIndex > 0)
                 {
                     if (cboNmMail41281StatNam.SelectedIndex != -1 && cboNmMail41281StatNam.SelectedIndex != 0)
                     {
