@@ -131,12 +131,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
             cboNmJob41281TaxFromYy.Items.Add("");
             cboNmJob41281TaxEndYy.Items.Add("");
-            // Years are added as ints, newest first, while months and days are strings. With a tax
+            // Years are added as strings, newest first, like months and days. With a tax
             // year of 2020 this gives 61 years, down to 1960.
             for (int i = BraneNo.TaxYear; i >= 1960; i--)
             {
-                cboNmJob41281TaxFromYy.Items.Add(i);
-                cboNmJob41281TaxEndYy.Items.Add(i);
+                cboNmJob41281TaxFromYy.Items.Add(i.ToString());
+                cboNmJob41281TaxEndYy.Items.Add(i.ToString());
             }
 
             cboNmJob41281StateName.Items.Add("");
