@@ -780,6 +780,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // disposed. That disposal also triggers the save-to-file handler.
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exError.Message.ToString());
                     frmSendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
