@@ -64,8 +64,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // entry.
             for (int i = BraneNo.TaxYear; i >= 1960; i--)
             {
-                cboNMOrgVoucYear.Items.Add(i);
-                cboNmHou41301EndYear.Items.Add(i);
+                cboNMOrgVoucYear.Items.Add(i.ToString());
+                cboNmHou41301EndYear.Items.Add(i.ToString());
             }
 
             // Handlers are chosen by exact type-name string, so a subclass of these editors gets
