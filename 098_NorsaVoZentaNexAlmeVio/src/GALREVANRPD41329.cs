@@ -76,8 +76,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // index therefore does not equal the year.
             for (int mi = BraneNo.TaxYear; mi >= 2006; mi--)
             {
-                cboNMFromYear.Items.Add(mi);
-                cboNMToYear.Items.Add(mi);
+                cboNMFromYear.Items.Add(mi.ToString());
+                cboNMToYear.Items.Add(mi.ToString());
             }
             foreach (System.Windows.Forms.Control objControl in gbxNMCredit.Controls)
             {
@@ -678,6 +678,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     SendForm.ShowDialog();
                     // After an error report the screen is disposed, which still writes memory to
                     // file through the Disposed handler.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
