@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // first in the list.
             for (int i = BraneNo.TaxYear; i >= 2006; i--)
             {
-                cboNm41228SchaAppYy.Items.Add(i);
+                cboNm41228SchaAppYy.Items.Add(i.ToString());
             }
 
             // In Add mode there is no stored row yet, so the fields stay at the blank values
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -738,7 +738,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // row and its scratchpad entries before the form reloads as empty.
                     XMLFormConnect.XMLQuery("delete from nm_rpd41228_scha");
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41228_scha'");
-
+                    Action = "Add";
                 }
                 catch (Exception ex)
                 {
