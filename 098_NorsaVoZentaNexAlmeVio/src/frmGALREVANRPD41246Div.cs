@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2)) {
+                    else if (GetScrollState(4)) {
                         if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                             if (e.KeyCode == Keys.Next) {
                                 this.AutoScrollPosition = new Point(AutoScrollPosition.X,-AutoScrollPosition.Y + 50);
@@ -321,6 +321,9 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                 if (rctResult.Contains(new Rectangle(e.Location, new Size(1, 1)))) {
                     blnScrollFrameScroll = false;
                 }
+            }
+            if (blnScrollFrameScroll && e is HandledMouseEventArgs) {
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
         private void fnScratchPadValue(object sender, System.EventArgs e) {
