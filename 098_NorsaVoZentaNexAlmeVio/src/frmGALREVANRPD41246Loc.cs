@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             return;
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -349,6 +349,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     IfNeedToHandled = false;
                 }
+            }
+            if (IfNeedToHandled && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
 
