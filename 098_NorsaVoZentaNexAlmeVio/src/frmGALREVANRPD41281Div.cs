@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     }
                     else
                     {
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -397,6 +397,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     isValid = false;
                 }
+            }
+            if (isValid && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
         #endregion
@@ -622,6 +626,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     XMLFormConnect.XMLQuery("delete from nm_rpd41281_div_cdt where nm_rpd41281_div_cdtID='" + RecordID + "'");
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41281_div_cdt' & parent_id='" + RecordID + "'");
+                    Action = "Add1";
                 }
                 catch (Exception ex)
                 {
