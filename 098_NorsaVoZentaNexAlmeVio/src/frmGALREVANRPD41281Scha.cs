@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 						} else if (e.KeyCode == Keys.Up ) {
 							SendKeys.Send("+{Tab}");
 						}   
-					} else if ( GetScrollState(2) ) {
+					} else if ( GetScrollState(4) ) {
 						if ( this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") ) {
 							if ( e.KeyCode == Keys.PageDown ) {
 								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
@@ -600,6 +600,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 					NorsaVo.TalviRel.draveLia myReportDetails = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strThisFileName, myException.Message.ToString());
 					myReportDetails.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				LoadStoredValues();
 			}
