@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     }
                     else
                     {
-                        if (this.GetScrollState(0x02) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(0x04) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -719,6 +719,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41301_scha");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41301_scha'");
+                    Action = "Add";
                 }
                 catch (Exception oExpDel)
                 {
