@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             if (e.KeyCode == Keys.Up)
                                 SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(4) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
