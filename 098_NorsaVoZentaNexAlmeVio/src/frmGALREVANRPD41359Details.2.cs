@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // have been applied.
                     var SndErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SndErrRpt.ShowDialog();
+                    mblnErrFlag = true;
                     Close();
                 }
             }
