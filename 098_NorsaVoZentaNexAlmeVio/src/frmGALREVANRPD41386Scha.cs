@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if ((e.KeyCode == Keys.Next))
                         {
@@ -551,6 +551,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrRep.ShowDialog();
+                    mblnErrFlag = true;
                     this.Close();
                 }
             }
@@ -675,7 +676,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // screen is then reloaded and shows empty fields.
                     XMLFormConnect.XMLQuery("delete from nm_rpd41386_scha");
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41386_scha'");
-
+                    Action = "Add";
                 }
                 catch (Exception ex)
                 {
@@ -684,6 +685,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     TalviRel.draveLia frmErrRep = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, xmlfilename, ex.Message.ToString());
                     frmErrRep.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 this.LoadStoredValues();
             }
