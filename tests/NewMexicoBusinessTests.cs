@@ -271,5 +271,42 @@ namespace NorsaVo.Tests
             Assert.Equal("nm_div41281_owner_name,nm_div41281_own_perc_int,nm_rpd41281_div_cdtID", string.Join(",", Find<DataGridView>(frmMain, "dgv41281Div").Columns.Cast<DataGridViewColumn>().Select(c => c.Name)));
             frmMain.Dispose();
         }
+
+        /// <summary>RPD-41227 Schedule A: the sample's row deleted in its dialog and entered again is saved again.</summary>
+        [Fact]
+        public void Rpd41227ScheduleARowDeletedInItsDialogAndEnteredAgainIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "NMSCORPFORMS.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("AlmeVio.GALREVANRPD41227", strReturn);
+            DataGridView dgvSchedule = Find<DataGridView>(frmMain, "dgv41227SchA");
+            dgvSchedule.CurrentCell = dgvSchedule.Rows[0].Cells[0];
+            int intStep = 0;
+            WithDialogs(f =>
+            {
+                if (f is talsaNorNew)
+                {
+                    Find<Infragistics.Win.Misc.UltraButton>(f, "cmdWarningYes").PerformClick();
+                    return true;
+                }
+                if (f.Name != "frmGALREVANRPD41227Scha" || intStep > 1) return false;
+                string strItem = intStep++ == 0 ? "deleteScreenToolStripMenuItem" : "saveButtonToolStripMenuItem";
+                if (strItem == "saveButtonToolStripMenuItem")
+                {
+                    foreach (string strDate in new[] { "Mon", "Date", "Yr" })
+                    {
+                        Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "cboNmRpd41227Prev" + strDate).SelectedIndex = 3;
+                    }
+                    Find<Control>(f, "txtNmRpd41227CrdClaim").Text = "1500";
+                    Find<Control>(f, "txtNmRpd41227TotCrdit").Text = "4000";
+                }
+                f.BeginInvoke((Action)(() => f.ContextMenuStrip.Items[strItem].PerformClick()));
+                return true;
+            }, () => Click(frmMain, "cmdEdit"));
+            frmMain.Dispose();
+            Assert.Equal(2, intStep);
+            Assert.Equal("1500|4000", string.Join("|", XMLFormConnect.XMLQuery("select nm_rpd41227_crd_claim,nm_rpd41227_tot_crdit from nm_rpd41227_scha").Rows.Cast<DataRow>().Select(r => BraneNo.FormatAmount(r[0].ToString()) + "|" + BraneNo.FormatAmount(r[1].ToString()))));
+        }
     }
 }
