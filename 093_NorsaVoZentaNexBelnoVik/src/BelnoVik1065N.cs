@@ -524,6 +524,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                         // Save first so the scratch pad opens on the values now on screen. If
                         // validation fails, mblnErrFlag stays set and the pad is not opened.
                         VerifyAndSaveCustomerInfo();
+                        if (IsDisposed) return;
 
                         if (!mblnErrFlag)
                         {
