@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                     }
                     else
                     {
-                        if ((GetScrollState(2)))
+                        if ((GetScrollState(4)))
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
@@ -579,13 +579,13 @@ namespace NorsaVo.ZentaNex.BelnoVik
                                     // the setter takes positive ones, hence the negation. For
                                     // example, a getter Y of -200 sets 250, scrolling down 50
                                     // pixels.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
                                     // Same negation, scrolling up 50 pixels. Y = -200 sets 150.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                                     e.Handled = true;
                                 }
                             }
