@@ -52,10 +52,10 @@ namespace NorsaVo.ZentaNex.ValvaTor
                     }
                     else
                     {
-                        // PageUp and PageDown scroll only when GetScrollState(2) is true and the
-                        // focus sits inside an UltraTextEditor. Otherwise the key is left
-                        // unhandled.
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        // PageUp and PageDown scroll only when GetScrollState(4) (the vertical
+                        // bar) is true and the focus sits inside an UltraTextEditor. Otherwise
+                        // the key is left unhandled.
+                        if (GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -63,11 +63,11 @@ namespace NorsaVo.ZentaNex.ValvaTor
                                 // positive values, so Y is negated first. For example, scrolled
                                 // 200 px down, the getter gives -200 and this sets 250, moving
                                 // down 50 px.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50); e.Handled = true;
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50); e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50); e.Handled = true;
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50); e.Handled = true;
                             }
                         }
                     }
