@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 {
                     ResetAllErrProMsgs();
                 }
+                jalriFenErrorList.Dispose();
             }
             #endregion
         }
@@ -638,6 +639,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmToCall.Dispose();
                         #endregion
                     }
                 }
