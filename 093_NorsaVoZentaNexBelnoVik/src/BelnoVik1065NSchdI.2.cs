@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 {
                     ResetAllErrProMsgs();
                 }
+                frmerr.Dispose();
             }
         }
         #region Other Tax Rate Grid
