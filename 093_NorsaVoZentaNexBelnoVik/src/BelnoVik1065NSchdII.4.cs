@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 {
                     ResetAllErrProMsgs();
                 }
+                objErrMsg.Dispose();
             }
         }
 
