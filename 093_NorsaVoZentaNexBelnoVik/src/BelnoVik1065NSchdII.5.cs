@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmStateScratchPad.Dispose();
                     }
                 }
             }
