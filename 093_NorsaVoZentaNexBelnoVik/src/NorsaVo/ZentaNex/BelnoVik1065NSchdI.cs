@@ -380,6 +380,7 @@ namespace NorsaVo.ZentaNex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmSchPad.Dispose();
                         }
                     }
                 }
