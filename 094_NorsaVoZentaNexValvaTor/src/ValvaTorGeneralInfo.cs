@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 {
                     ResetAllErrProMsgs();
                 }
+                fem.Dispose();
             }
         }
 
