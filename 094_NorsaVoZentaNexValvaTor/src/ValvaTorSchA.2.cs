@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 {
                     ResetAllErrProMsgs();
                 }
+                frmDisp.Dispose();
             }
         }
         private void CalculateRefundMeter()
