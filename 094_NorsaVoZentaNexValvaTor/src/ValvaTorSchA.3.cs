@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmStscratchpad.Dispose();
 
                     }
                 }
