@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 mblnIsBlockValidation = false;
                 valvaNix obgvalvaNix = new valvaNix("NE", "NE SCHEDULE I", dtErrorMessage);
                 obgvalvaNix.ShowDialog();
+                obgvalvaNix.Dispose();
                 if (obgvalvaNix.mblnContinueWithErrors)
                 {
                     ResetAllErrProMsgs();
@@ -508,6 +509,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        obgfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
