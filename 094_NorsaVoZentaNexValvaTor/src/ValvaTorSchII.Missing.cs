@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 {
                     ResetAllErrProMsgs();
                 }
+                objErrMsg.Dispose();
             }
         }
 
@@ -344,6 +345,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmPad.Dispose();
             }
         }
     }
