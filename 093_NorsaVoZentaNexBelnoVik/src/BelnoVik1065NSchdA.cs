@@ -336,13 +336,13 @@ namespace NorsaVo.ZentaNex.BelnoVik
         public void showHelpOnIndex()
         {
             string strActiveControlFieldName = "";
-            // Uses the active control's Tag when it has a name, otherwise the parent's Tag, as for
-            // the inner box of an editor.
+            // Uses the active control's Tag when it has a name and a Tag, otherwise the parent's
+            // Tag, as for the inner box of an editor.
             if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveControlFieldName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveControlFieldName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 // Help is requested only when a non-empty field name was found.
