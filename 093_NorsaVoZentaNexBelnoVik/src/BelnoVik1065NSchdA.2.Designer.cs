@@ -117,7 +117,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
             {
                 if (ActiveControl.Tag != null && ActiveControl.Name != "")
                     sHelpFileName = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     sHelpFileName = ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (sHelpFileName != "")
