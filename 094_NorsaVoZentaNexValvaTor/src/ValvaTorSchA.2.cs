@@ -192,16 +192,15 @@ namespace NorsaVo.ZentaNex.ValvaTor
             //Tag checkup for Clicked Form Region
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control supplies its own Tag, which must then be non-null. An
-                // unnamed control falls back to its parent's Tag, and only a non-blank one is
-                // used.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag supplies it. Any other control falls back to
+                // its parent's Tag, and only a non-blank one is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -397,13 +396,13 @@ namespace NorsaVo.ZentaNex.ValvaTor
             //Tag checkup for Clicked Form Region
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
