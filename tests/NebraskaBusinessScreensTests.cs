@@ -387,5 +387,19 @@ namespace NorsaVo.Tests
             Assert.True(ctlEntries.Last().Bottom <= Find<Control>(frmMain, "gbxNEScorp").Height);
             frmMain.Dispose();
         }
+
+        /// <summary>1120-SN general information: Delete, confirmed, removes the stored form, which shows blank again.</summary>
+        [Fact]
+        public void SCorporationGeneralInformationsDeleteRemovesTheStoredForm()
+        {
+            Form frmMain = Open("NE1120SSAMPLE", "NorsaVo.ZentaNex.ValvaTor.ValvaTorGeneralInfo");
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            {
+                Find<UserControl>(frmMain, "ValvaTorGeneralInfo").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            }
+            Assert.Null(Stored("ne_20sn_name_do_buss", "ne_scorp_frm1120sn"));
+            Assert.Equal("", Find<Control>(frmMain, "txtNe20SnNameDoBuss").Text);
+            frmMain.Dispose();
+        }
 }
 }
