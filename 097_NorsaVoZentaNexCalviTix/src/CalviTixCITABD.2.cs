@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strOverrideShowElrevanFlagName = "";
                 string strDisplayFldName = "";
