@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                 {
                     strFNameTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFNameTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
