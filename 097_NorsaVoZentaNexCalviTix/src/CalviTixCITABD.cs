@@ -353,10 +353,10 @@ namespace NorsaVo.ZentaNex.CalviTix
                 if (Textbox.ButtonsRight.Count == 1)
                     if (Textbox.ButtonsRight[0].Key == "SCRATCH")
                     {
-                        // The screen is saved first. A validation error leaves mblnErrFlag set,
-                        // and the scratch pad does not open.
+                        // The screen is saved first. After a validation error or a failed save
+                        // the scratch pad does not open.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strMasterTable = "", strMasterColumn = "";
                             string strWheretblCol1 = "", strWheretblCol2 = "", strWherevalue = "";
@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 		private void LinkLabelClickEvent(object sender,LinkLabelLinkClickedEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 				LinkLabel objLabel = (LinkLabel)sender;
 				if(objLabel.Tag.ToString().Trim()!="")
