@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         
         /// <summary>
         /// Opens help for the focused control. The help names come from the control's Tag, or from
-        /// its parent's Tag when the control has no name. A '#' in the Tag separates several help
+        /// its parent's Tag when the control has no name or no Tag. A '#' in the Tag separates several help
         /// files.
         /// </summary>
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
@@ -222,9 +222,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strhelpfiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag even when that Tag is null. In that case
-                // Convert.ToString gives an empty string and no help opens.
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strhelpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -252,6 +250,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     }
                     frmHelpShow helpscreen = new frmHelpShow("NM",filename);
                     helpscreen.ShowDialog();
+                    helpscreen.Dispose();
                 }
             }
         }
