@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.CalviTix {
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPad.Dispose();
                     }
 
                 }
@@ -530,13 +531,14 @@ namespace NorsaVo.ZentaNex.CalviTix {
 			string strIndex;
 			strIndex = "";
 			// Help lookup takes the focused control's Tag, or its parent's Tag when the focused
-			// control has no name, which covers the unnamed inner editor of a composite control.
+			// control has no name or no Tag, which covers the unnamed inner editor of a composite
+			// control.
 			// An empty or blank Tag shows no help.
 			if (((this.ActiveControl.Tag != null)) || (this.ActiveControl.Parent.Tag != null)) {
-				if (this.ActiveControl.Name != "") {
+				if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null)) {
 					strIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
 				} else {
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
 						strIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
 				}
