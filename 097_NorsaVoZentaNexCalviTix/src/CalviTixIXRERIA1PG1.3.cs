@@ -525,16 +525,15 @@ namespace NorsaVo.ZentaNex.CalviTix
 		private void showHelpOnIndex()
 		{
 			String strHelp = "";
-			// This only checks that one of the two Tags is non-null. When the active control has a
-			// Name, a null Tag of its own becomes "" through Convert.ToString, and no help is
-			// raised.
+			// This only checks that one of the two Tags is non-null. A control with no Name or no
+			// Tag of its own takes its parent's Tag.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if ((ActiveControl.Name != "") && (ActiveControl.Tag != null))
 				{
 					strHelp = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
