@@ -471,10 +471,10 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strFormName = "";
 
 			// Help files come from the Tag of the active control, or of its parent when the
-			// control has no name.
+			// control has no name or no Tag.
 			if(this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
 					strFormName =System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 					if (System.Convert.ToString((this.ActiveControl.Parent).Tag).Trim() != "")
@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 					// "NM" is passed together with the help file table.
 					frmHelpShow dlgHelp = new frmHelpShow("NM", dtblHelpFiles);
 					dlgHelp.ShowDialog();	
+					dlgHelp.Dispose();
 				}
 			}
 		}
