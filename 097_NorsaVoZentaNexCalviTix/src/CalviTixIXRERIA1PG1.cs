@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     // The screen is verified and saved before the pad opens; a set error flag
                     // stops here, so the pad never works from unsaved or invalid input.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         string colName = "";
