@@ -119,11 +119,11 @@ namespace NorsaVo.ZentaNex.CalviTix
             String sParentControlName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     sParentControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sParentControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -358,11 +358,11 @@ namespace NorsaVo.ZentaNex.CalviTix
             String sParentControlName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     sParentControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sParentControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     }
                     frmHelpShow frmHelpShowDisp = new frmHelpShow("NM", dtDispHelpFile);
                     frmHelpShowDisp.ShowDialog();
+                    frmHelpShowDisp.Dispose();
                 }
             }
         }
