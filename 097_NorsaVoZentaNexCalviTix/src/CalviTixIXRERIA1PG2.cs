@@ -601,7 +601,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(4))
                     {
                         //probleme sur les zones texte en multiline
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
@@ -645,10 +645,10 @@ namespace NorsaVo.ZentaNex.CalviTix
                     if (txtTemp.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The page is saved first, so the scratch pad works on stored data. If
-                        // saving sets the error flag, the pad is not opened.
+                        // saving sets the error flag or fails, the pad is not opened.
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             // Parts are read in the order built in the button tags: control
                             // number, line text, then the three names passed on to the scratch
@@ -677,6 +677,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 
                                 LoadStoredValues();
                             }
+                            frmSCP.Dispose();
                         }
                     }
                 }
@@ -782,7 +783,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             VerifyAndSaveCustomerInfo();
 
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lblTemp = (LinkLabel)sender;
 
