@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         {
 
             VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
 
                 LinkLabel ll = (LinkLabel)sender;
@@ -311,9 +311,9 @@ namespace NorsaVo.ZentaNex.CalviTix
                     if (umetxtbx.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The screen is saved first so the scratch pad works against the stored
-                        // value. A validation error cancels opening it.
+                        // value. A validation error or a failed save cancels opening it.
                         VerifyAndSaveCustomerInfo();
-                        if (this.mblnErrFlag == false)
+                        if ((this.mblnErrFlag == false) && (this.mblnIsExceptionThrown == false))
                         {
                             string strparenttab = "";
                             string strparenttabfld = "";
@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmscratch.Dispose();
 
                         }
                     }
@@ -544,15 +545,14 @@ namespace NorsaVo.ZentaNex.CalviTix
         {
 
             string IndexHelp = "";
-            // Focus on an unnamed inner control falls back to its parent's tag. The Parent.Tag
-            // branch assumes that tag is not null once it is reached.
+            // Focus on an unnamed inner control, or one without a tag, falls back to its parent's tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     IndexHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     IndexHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -571,11 +571,11 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strHelp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -599,6 +599,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 
                     frmHelpShow frmhelp = new frmHelpShow("NM", dtHelpInfo);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
 
@@ -610,7 +611,7 @@ namespace NorsaVo.ZentaNex.CalviTix
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (this.mblnErrFlag == false)
+            if ((this.mblnErrFlag == false) && (this.mblnIsExceptionThrown == false))
             {
 
                 string strTableName = "";
@@ -719,11 +720,11 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strHelp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -746,6 +747,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 
                     frmHelpShow frmhelp = new frmHelpShow("NM", dtHelpInfo);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
