@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -444,14 +444,14 @@ namespace NorsaVo.ZentaNex.CalviTix
         private void OLTProcess_ContextMenu(object sender, EventArgs e)
         {
             string strVal = "";
-            // If the active control itself has a name, its own Tag is used. The parent's Tag is
-            // used only for an unnamed inner control. Several help file names in one Tag are
-            // separated by '#'.
+            // If the active control itself has a name and a Tag, its own Tag is used. The parent's
+            // Tag is used for an unnamed inner control or one without a Tag. Several help file
+            // names in one Tag are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 { strVal = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
 
                 if (strVal != "")
@@ -469,6 +469,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     { dtHelpInfo.Rows.Add(strVal); }
                     frmHelpShow frmHLPShow = new frmHelpShow("NM", dtHelpInfo);
                     frmHLPShow.ShowDialog();
+                    frmHLPShow.Dispose();
                 }
             }
         }
@@ -541,9 +542,9 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strVal = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 { strVal = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
 
                 if (strVal != "")
@@ -560,6 +561,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     { dtHelpInfo.Rows.Add(strVal); }
                     frmHelpShow frmHLPShow = new frmHelpShow("NM", dtHelpInfo);
                     frmHLPShow.ShowDialog();
+                    frmHLPShow.Dispose();
                 }
             }
         }
