@@ -308,5 +308,22 @@ namespace NorsaVo.Tests
             Assert.Equal(2, intStep);
             Assert.Equal("1500|4000", string.Join("|", XMLFormConnect.XMLQuery("select nm_rpd41227_crd_claim,nm_rpd41227_tot_crdit from nm_rpd41227_scha").Rows.Cast<DataRow>().Select(r => BraneNo.FormatAmount(r[0].ToString()) + "|" + BraneNo.FormatAmount(r[1].ToString()))));
         }
+
+        /// <summary>CIT-1 page one: a chosen account type marks the C corporation's direct deposit, and P.L. 86-272 asks of the return's year.</summary>
+        [Fact]
+        public void Cit1PageOneMarksDirectDepositForAChosenAccountTypeAndAsksOfTheReturnsYear()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "NMCCORPSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("CalviTix.CalviTixIXRERIA1PG1", strReturn);
+            Assert.EndsWith(" " + BraneNo.TaxYear + " tax year", Find<CheckBox>(frmMain, "chkNmIxreria18886Ind").Text);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoNmScorpAccountType").CheckedIndex = 0;
+            foreach (string strField in new[] { "txtNmScorpRoutingNbr", "txtNmScorpRoutingNbrRetype" }) Find<Control>(frmMain, strField).Text = "107002192";
+            foreach (string strField in new[] { "txtNmScorpAccountNbr", "txtNmScorpAccountNbrRetype" }) Find<Control>(frmMain, strField).Text = "40012345";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            Assert.Equal("1|C", string.Join("|", XMLFormConnect.XMLQuery("select st_nm_ccorp_refund_dd_ind,nm_ccorp_account_type from nm_corp_ixreria_1").Rows[0].ItemArray));
+        }
     }
 }
