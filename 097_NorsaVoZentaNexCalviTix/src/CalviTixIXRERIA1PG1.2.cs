@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             VerifyAndSaveCustomerInfo();
 
             //Check Mem Err Before Click
-            if (this.mblnErrFlag == false)
+            if (this.mblnErrFlag == false && this.mblnIsExceptionThrown == false)
             {
                 // An empty tag still saves the page but does not navigate.
                 if (oLink.Tag.ToString().Trim() != "")
