@@ -16,7 +16,10 @@ namespace NorsaVo.ZentaNex.MINOLIX
         private void cmdSave_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            CalculateRefundMeter();
+            if (blnErrFlag == false)
+            {
+                CalculateRefundMeter();
+            }
         }
 
         private void cmdSaveNYSch8_Click(object sender, System.EventArgs e)
@@ -173,6 +176,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     NorsaVo.TalviRel.draveLia oFormSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     oFormSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
