@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
+					this.mblnErrFlag = true;
 					base.Dispose();
 				}
 			}
