@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 catch (Exception ex)
                 {
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                    frmErr.ShowDialog(); base.Dispose();
+                    frmErr.ShowDialog(); blnErrFlag = true; base.Dispose();
                 }
             }
         }
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 catch (Exception ex)
                 {
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                    frmErr.ShowDialog(); base.Dispose();
+                    frmErr.ShowDialog(); mblnErrFlag = true; base.Dispose();
                 }
             }
         }
