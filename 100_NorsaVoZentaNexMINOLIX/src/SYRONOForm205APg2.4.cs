@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     frmError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
