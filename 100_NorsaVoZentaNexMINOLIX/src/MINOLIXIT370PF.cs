@@ -1176,11 +1176,11 @@ namespace NorsaVo.ZentaNex.MINOLIX
 			string strTagIndex = "";
 			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strTagIndex = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strTagIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
