@@ -637,13 +637,13 @@ namespace NorsaVo.ZentaNex.MINOLIX
             // for the help viewer.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control supplies its own Tag. An unnamed one, such as an editor's
-                // inner box, uses its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag supplies it. An unnamed one, such as an
+                // editor's inner box, or one without a Tag, uses its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     activeCheck = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     activeCheck = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
