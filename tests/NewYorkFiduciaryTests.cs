@@ -129,5 +129,88 @@ namespace NorsaVo.Tests
             Assert.Equal("1135 ($ 1135 )", XMLFormConnect.XMLQuery("select ny_amount_owe from ny_form_205").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
             frmMain.Dispose();
         }
+
+        /// <summary>IT-2106: a quarter added and saved with New York City 200 and Yonkers 300 stores each amount in its own column.</summary>
+        [Fact]
+        public void Form2106sQuarterStoresTheCityAndYonkersAmountsInTheirOwnColumns()
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "SELVIRIA106"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            ucPage.Controls.Find("dgvNYFidEstimate", true).First().Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add").PerformClick();
+            Application.DoEvents();
+            Control gbxNYState = ucPage.Controls.Find("gbxNYState", true).First();
+            foreach (string strDate in new[] { "cboValviRel2106QuaMon", "cboValviRel2106QuaDay", "cboValviRel2106QuaYear" })
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)gbxNYState.Controls.Find(strDate, true).First()).SelectedIndex = 1;
+            }
+            gbxNYState.Controls.Find("txtValviRel2106NyCtyElrevan", true).First().Text = "200";
+            gbxNYState.Controls.Find("txtValviRel2106YonkElrevan", true).First().Text = "300";
+            gbxNYState.Controls.OfType<UltraButton>().First(cmdButton => cmdButton.Text == "Save").PerformClick();
+            Application.DoEvents();
+            System.Data.DataRow drQuarter = XMLFormConnect.XMLQuery("select ny_selviria106_ny_cty_elrevan,ny_selviria106_yonk_elrevan from ny_corp_selviria106").Rows[0];
+            Assert.Equal(new[] { 200.0, 300.0 }, new[] { BraneNo.FormatAmount(drQuarter[0].ToString()), BraneNo.FormatAmount(drQuarter[1].ToString()) });
+            frmMain.Dispose();
+        }
+
+        /// <summary>IT-205-A page 4: with two properties saved, the second opened by Edit and the page's Delete confirmed, the second is deleted and the first stays.</summary>
+        [Fact]
+        public void Form205APage4sDeleteRemovesTheOpenProperty()
+        {
+            string strReturn = "NY1041SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1041SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MINOLIX.MINOLIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("MINOLIX", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == "VALVIREL205APG4"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucPage = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            DataGridView dgvProperties = (DataGridView)ucPage.Controls.Find("dgvNYSchdeule8", true).First();
+            Control gbxNYState = ucPage.Controls.Find("gbxNYState", true).First();
+            foreach (string strProperty in new[] { "LAND", "BARN" })
+            {
+                dgvProperties.Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Add").PerformClick();
+                Application.DoEvents();
+                foreach (string strDate in new[] { "cboAcqMM", "cboAcqDD", "cboAcqYY", "cboSoldMM", "cboSoldDD", "cboSoldYY" })
+                {
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)gbxNYState.Controls.Find(strDate, true).First()).SelectedIndex = strDate == "cboAcqYY" ? 3 : 1;
+                }
+                gbxNYState.Controls.Find("txtDescOfProp", true).First().Text = strProperty;
+                gbxNYState.Controls.Find("txtSalesPrice", true).First().Text = "900";
+                gbxNYState.Controls.OfType<UltraButton>().First(cmdButton => cmdButton.Text == "Save").PerformClick();
+                Application.DoEvents();
+            }
+            dgvProperties.CurrentCell = dgvProperties.Rows[1].Cells.Cast<DataGridViewCell>().First(dgcCell => dgcCell.Visible);
+            dgvProperties.Parent.Controls.OfType<UltraButton>().First(cmdList => cmdList.Text == "Edit").PerformClick();
+            Application.DoEvents();
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += delegate
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    ((Button)frmConfirm.Controls.Find("cmdWarningYes", true).First()).PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal("LAND", string.Join(",", XMLFormConnect.XMLQuery("select descrip from ny_205A_sch8_property").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString())));
+            frmMain.Dispose();
+        }
     }
 }
