@@ -304,6 +304,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // was last loaded into memory. Without this call the queries below would read
                     // the current return again.
                     NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                    try
+                    {
 
                     // The filing status, the over-65 and blind flags, and the exemption indicators
                     // stored with the _old suffix all describe the original return as saved.
@@ -447,6 +449,9 @@ namespace NorsaVo.ZentaNex.CalriRo
                             amdsch2maxtaxcredit += NorsaVo.TalviRel.BraneNo.FormatAmount(drScheduleq2.Rows[i2]["ne_sch2_max_tax_credit"].ToString());
                         }
                     }
+                    }
+                    finally
+                    {
                     // Restore the current file name before reloading. The main form and schedule
                     // queries that follow this branch must read the current return, not the saved
                     // copy.
@@ -455,6 +460,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // the new-return values below, and any code run after this method, read the
                     // saved copy.
                     NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                    }
                 }
 
                 else if (st_amd_type_ind == 1)
