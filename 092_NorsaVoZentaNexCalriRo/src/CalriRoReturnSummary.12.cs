@@ -430,8 +430,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                         // fields the st_amd_type_ind 0 branch fills from ne_schd3. The pairing is
                         // by field, not by line number: ln58 goes to dblneline59, ln59 to
                         // dblneline60, ln60 to dblline61, ln61 to dblline62, ln62 to dblline63,
-                        // ln63 to dblline65, ln65 to dblline66, and ln66 to dblline67. Renumbering
-                        // either side has to keep these two branches in step.
+                        // ln63 to dblneline64, ln64 to dblline65, ln65 to dblline66, and ln66 to
+                        // dblline67. Renumbering either side has to keep these two branches in step.
                         dblneline59 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln58"].ToString());
                         dblneline60 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln59"].ToString());
                         dblline61 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln60"].ToString());
@@ -440,8 +440,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                         // places must survive.
                         dblline62 = BraneNo.FormatDouble(dssAmd.Rows[0]["ne_amd_sch3_ln61"].ToString());
                         dblline63 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln62"].ToString());
-                        dblneline64 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln64"].ToString());
-                        dblline65 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblneline64 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblline65 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln64"].ToString());
                         dblline66 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln65"].ToString());
                         dblline67 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln66"].ToString());
                         dblneline68 = BraneNo.FormatAmount(dssAmd.Rows[0]["ne_amd_sch3_ln68"].ToString());
