@@ -61,5 +61,27 @@ namespace NorsaVo.Tests
                 Assert.Contains("2467", strWords);
             }
         }
+
+        [Fact]
+        public void TwoScheduleIIRowsOfOneStateKeepTheirOwnIncomeAndCredit()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into ne_schd2 where ne_sch2_state='IA' & ne_sch2_adg_inc='10000' & ne_sch2_tax_due='5000' & ne_sch2_del_ind='0'");
+            XMLFormConnect.XMLQuery("insert into ne_schd2 where ne_sch2_state='IA' & ne_sch2_adg_inc='20000' & ne_sch2_tax_due='5000' & ne_sch2_del_ind='0'");
+            new BRINERENAuditCalculations().CalculateSTNEReturn();
+            // 10,000 and 20,000 of the 73,500 of AGI take 13.605% and 27.211% of the 2,467 of tax.
+            Assert.Equal("10000:336|20000:671", string.Join("|", XMLFormConnect.XMLQuery("select ne_sch2_adg_inc,ne_sch2_tax_credit from ne_schd2").Rows.Cast<System.Data.DataRow>().Select(objRow => objRow[0] + ":" + objRow[1])));
+        }
+
+        [Fact]
+        public void TheEstimatedTaxWorksheetStoresItsTaxFromTheRateSchedule()
+        {
+            NewReturn();
+            XMLFormConnect.XMLQuery("insert into ne_1040N where ne_1040NES_ind='1'");
+            XMLFormConnect.XMLQuery("insert into ne_1040NES where ne_es_method_ind='1' & ne_es_no_of_ind='4' & ne_es_fed_agi='73500' & ne_es_std_ded='12600'");
+            new BRINERENAuditCalculations().CalculateSTNEReturn();
+            // 60,900 of joint taxable income: 2,368.73 + 6.84% of the 1,240 over 59,660.
+            Assert.Equal(2453.55, Math.Round(Convert.ToDouble(XMLFormConnect.XMLQuery("select ne_es_wksA_total from ne_1040NES").Rows[0][0]), 2));
+        }
     }
 }
