@@ -294,10 +294,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                     this.mstrStFormsList += "NE 3800N#";
                     ShowNE3800N();
                 }
-                // 2210N needs line 6 above 500 and withholding (line 5) below the annual payment
-                // (line 8); for example line 6 = 600, line 5 = 100 and line 8 = 300 pass this
+                // 2210N needs line 6 of at least 500 and withholding (line 5) below the annual
+                // payment (line 8); for example line 6 = 600, line 5 = 100 and line 8 = 300 pass this
                 // check.
-                if (inc2210n > 0.0 && dbl2210nline6 > 500 && (dblne2210nline5 < dblne2210nline8))
+                if (inc2210n > 0.0 && dbl2210nline6 >= 500 && (dblne2210nline5 < dblne2210nline8))
                 {
                     // Non-farmers pass straight away; farmers also need no tax paid before March,
                     // line 27 above 500 and a positive line 31.
