@@ -633,29 +633,29 @@ namespace NorsaVo.ZentaNex.MeldeLix
         protected override bool ProcessDialogKey(Keys keyData)
         {
             #region Use unix logic                        
-            // Paging keys move the view only while this scroll state is set. Otherwise the keys
+            // Paging keys move the view only while a scroll bar is shown. Otherwise the keys
             // pass straight to the default handling.
-            if (this.GetScrollState(0x02))
+            if (this.GetScrollState(0x04) || this.GetScrollState(0x02))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition returns negative offsets but is set with positive ones,
                     // so the current value is negated first. For example, when scrolled 100 down
                     // the getter gives Y = -100, and setting 150 moves 50 further down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll by 5 pixels, while Page Up and Page Down scroll by 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
