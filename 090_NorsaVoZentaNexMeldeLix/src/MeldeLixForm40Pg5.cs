@@ -513,37 +513,37 @@ namespace NorsaVo.ZentaNex.MeldeLix
 
             protected override bool ProcessDialogKey(Keys keyData)
             {
-                // Custom scrolling applies only while the horizontal scrollbar is visible;
-                // otherwise keys go straight to the base handler.
-                if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+                // Custom scrolling applies only while a scrollbar is visible; otherwise keys go
+                // straight to the base handler.
+                if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
                 {
                     if (keyData == (System.Windows.Forms.Keys.Next))
                     {
                         // The AutoScrollPosition getter returns negative offsets, so the value is
                         // negated before adding. Scrolled 100 down, the getter gives -100 and Page
                         // Down sets Y to 150. Page keys move 50 pixels and arrow keys move 5.
-                        AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     }
                     else if (keyData == Keys.Prior)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     }
                     else if (keyData == Keys.Down)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     }
                     else if (keyData == Keys.Up)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     }
                     else if (keyData == Keys.Right)
                     {
                         // Same negation on X. Left and Right move 50 pixels horizontally.
-                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     }
                     else if (keyData == Keys.Left)
                     {
-                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     }
 
                     return base.ProcessDialogKey(keyData);
