@@ -437,21 +437,21 @@ namespace NorsaVo.ZentaNex.MeldeLix {
         //To set the focus to which part of the user control
         //if error occured set the focus to that user control
         protected override bool ProcessDialogKey(Keys keyData) {
-            // The constant 2 is ScrollStateHScrollVisible. The keys below scroll only while that
-            // scroll bar is shown.
-            if (this.GetScrollState(2) == true) {
+            // The constants 4 and 2 are ScrollStateVScrollVisible and ScrollStateHScrollVisible.
+            // The keys below scroll only while a scroll bar is shown.
+            if (this.GetScrollState(4) == true || this.GetScrollState(2) == true) {
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 // The base handler still runs, so normal dialog-key handling follows the scroll.
                 return base.ProcessDialogKey(keyData);
             }
