@@ -229,10 +229,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                // After disposal, the appearance calls below still run against the disposed
-                // controls.
+                // After disposal, the appearance calls below are skipped.
                 this.Dispose();
-                
+                return;
             }
 			
 			//Change Font Clr
@@ -592,10 +591,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {          
-            // Arrow and page keys scroll manually only while the horizontal scrollbar is shown.
+            // Arrow and page keys scroll manually only while a scrollbar is shown.
             // AutoScrollPosition reads back negated, so it is negated again before adding.
             // PageDown moves 50 px and Down moves 5 px.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             { 
                 if (keyData == Keys.PageDown)
                 {
