@@ -251,26 +251,26 @@ namespace NorsaVo.ZentaNex.MelmeDex
 		{
 			// After scrolling, the key is still passed to the base class, so normal dialog-key
 			// handling happens either way.
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(4) || this.GetScrollState(2))
 			{
 				if (keyData == Keys.Next)
 				{
 					// The AutoScrollPosition getter returns negative offsets but the setter takes
 					// positive ones, hence the negation. For example, scrolled 120 px down, the
 					// getter gives -120 and the new position is 170.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
