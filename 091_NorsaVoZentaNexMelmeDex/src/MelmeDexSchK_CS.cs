@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
 		protected override bool ProcessDialogKey(Keys keyData) 
 		{  
 			//Trap for Manual Paging so no others are affected
-			if(this.GetScrollState(2) == true)
+			if(this.GetScrollState(4) == true || this.GetScrollState(2) == true)
 			{
 				if (keyData == Keys.Next) 
 				{  
