@@ -174,8 +174,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 // Any query failure shows the report dialog and disposes the whole screen.
                 // Disposal also flushes data to file.
                 Dispose();
+                return;
             }
-            // Runs even after a failed load. It changes the amount box's look when a scratch pad
+            // Runs only after a successful load. It changes the amount box's look when a scratch pad
             // exists for this record's field.
             BraneNo.changeApprIfScracthPad("ND", "nd_pship_k1rec", "nd_pship_k1rec_dis_inc", mintRecordID.ToString(), txtNdPshipK1RecDisInc);
         }
@@ -419,10 +420,12 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 }
                 catch (Exception excpErrSave)
                 {
+                    mblnErrFlag = true;
                     var frmErrorNew = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excpErrSave.Message);
                     frmErrorNew.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -659,37 +662,37 @@ namespace NorsaVo.ZentaNex.MelmeDex
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // takes positive ones, hence the negation. Page keys move 50 px, Up and Down 5
                     // px, Left and Right 50 px.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
             }
