@@ -167,9 +167,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 mblnIsExceptionThrown = true;
                 draveLia infoReport = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 infoReport.ShowDialog();
-                // On a load failure the panel disposes itself, but the overlay calls below still
-                // run.
+                // On a load failure the panel disposes itself, and the overlay calls below are
+                // skipped.
                 this.Dispose();
+                return;
             }
 
             // Runs after the values are loaded, once for each field, so each field's look reflects
@@ -257,8 +258,8 @@ namespace NorsaVo.ZentaNex.MelmeDex
         /// <summary>
         /// Three steps run in this order: the form indicator, then the four amounts, then the
         /// refund meter. Each step that throws sets mblnIsExceptionThrown, shows the error report
-        /// and disposes the panel. The steps after it still run. Nothing is written when validation
-        /// sets mblnErrFlag.
+        /// and disposes the panel. A failed update also sets mblnErrFlag and skips the steps after
+        /// it. Nothing is written when validation sets mblnErrFlag.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -276,9 +277,11 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia infoReport = new TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     infoReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
 
@@ -298,9 +301,11 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia infoReport = new TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     infoReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
 
