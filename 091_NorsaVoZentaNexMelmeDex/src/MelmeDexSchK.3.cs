@@ -97,9 +97,10 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
                 //Close the control on Exception
                 this.Dispose();
+                return;
             }
 
-            // The worksheet marking runs outside the try and after the fields are filled. It runs
+            // The worksheet marking runs after the fields are filled, unless the load failed. It runs
             // even when no row was found, so the look of each field depends on the stored source
             // and not on whether text was loaded.
             BraneNo.changeApprIfScracthPad("ND", "nd_pship_sch_k", "fed_exempt_inc", "1001", txtFedExemptInc);
