@@ -63,7 +63,7 @@ namespace NorsaVo.Tests
             var tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName || frmOpen.GetType().Name == strName);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -342,6 +342,60 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.True(blnErrorsShown);
             Assert.Equal(125000, BraneNo.FormatAmount(Stored("land_col2", "nd_frm40_fact").Single()));
+        }
+
+        /// <summary>Form 58 K-1: the scratch pad of the nonprofit private college credit stores its total on that credit, not on the high school one.</summary>
+        [Fact]
+        public void ScheduleK1sCollegeCreditScratchPadStoresItsTotalOnTheCollegeCredit()
+        {
+            Form frmMain;
+            Control ctlScreen = Open("MelmeDex.MelmeDexSchK1", NewReturn("ND58SAMPLE"), out frmMain);
+            Click(ctlScreen, "cmdSchKAdd");
+            Find<UltraComboEditor>(ctlScreen, "cboNdK1IdNum").Text = "501765432";
+            Find<Control>(ctlScreen, "txtNdK1Name").Text = "Bram Okafor";
+            Find<UltraComboEditor>(ctlScreen, "cboNdK1TypeEntity").Value = "I";
+            Find<CheckBox>(ctlScreen, "chkNdK1Part3Ind").Checked = true;
+            ((ContainerControl)ctlScreen).ActiveControl = Find<Control>(ctlScreen, "txtNdK1ColgTaxCdt");
+            WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("NDSU", "1500");
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+            });
+            ctlScreen.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            Assert.Equal(new[] { "1500|0" }, XMLFormConnect.XMLQuery("select nd_k1_colg_tax_cdt,nd_k1_high_schl_cdt from nd_pship_sch_k1").Rows.Cast<DataRow>().Select(drRow => BraneNo.FormatAmount(drRow[0].ToString()) + "|" + BraneNo.FormatAmount(drRow[1].ToString())));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Form 58 K-1: undoing an override on the second partner removes that partner's override and keeps the first's.</summary>
+        [Fact]
+        public void ScheduleK1UndoesTheOverrideOfThePartnerShownOnly()
+        {
+            string strReturn = NewReturn("ND58SAMPLE");
+            Form frmMain = null;
+            Control ctlScreen = null;
+            foreach (string strName in new[] { "Bram Okafor", "Ida Lund" })
+            {
+                if (frmMain != null)
+                {
+                    frmMain.Dispose();
+                }
+                ctlScreen = Open("MelmeDex.MelmeDexSchK1", strReturn, out frmMain);
+                Click(ctlScreen, "cmdSchKAdd");
+                Find<UltraComboEditor>(ctlScreen, "cboNdK1IdNum").Text = "50176543" + strName.Length;
+                Find<Control>(ctlScreen, "txtNdK1Name").Text = strName;
+                Find<UltraComboEditor>(ctlScreen, "cboNdK1TypeEntity").Value = "P";
+                WhenShown("frmSTNDOverride", frmOverride =>
+                {
+                    Find<Control>(frmOverride, "txtOverride").Text = "64000";
+                    Find<Button>(frmOverride, "cmdSave").PerformClick();
+                });
+                Find<Control>(ctlScreen, "txtNdK1StPayr").Controls.OfType<Button>().First().PerformClick();
+            }
+            ((ContainerControl)ctlScreen).ActiveControl = Find<Control>(ctlScreen, "txtNdK1StPayr");
+            WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(new[] { "1001" }, Stored("parent_id", "nd_override"));
+            frmMain.Dispose();
         }
     }
 }
