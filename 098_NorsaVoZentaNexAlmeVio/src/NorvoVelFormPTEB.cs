@@ -385,12 +385,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 // AutoScrollPosition reads back as negative offsets but is set
                                 // with positive ones. So -Y + 50 scrolls down 50 pixels from where
                                 // it is now.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 // scratch-pad coloring.
                                 LoadStoredValues();
                             }
+                            ZentaNexScratchPad.Dispose();
                         }
                     }
                 }
@@ -711,19 +712,17 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void showHelpOnIndex()
         {
             string helpIndex = "";
-            // A named control supplies its own Tag. An unnamed one, such as an editor's inner text
+            // A named control with a Tag supplies it. Any other, such as an editor's inner text
             // box, uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    // The parent Tag is read directly here, so a null parent Tag throws when the
-                    // active control has no name.
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -916,13 +915,13 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string helpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
