@@ -427,12 +427,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 // setter takes positive ones, so Y is negated. For example,
                                 // scrolled 120 down: the getter gives -120 and the new Y is 170,
                                 // which moves 50 further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -493,6 +493,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             //Load all related amounts and show in screen
                             LoadStoredValues();
                         }
+                        jalriFenScratchPad.Dispose();
                     }
                 }
             }
@@ -767,17 +768,15 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
             // An empty name means no help request is sent.
             string strHelpName = "";
-            // A named control uses its own Tag. A control with an empty name, such as an editor's
-            // inner box, uses its parent's Tag.
+            // A named control with a Tag uses it. Any other, such as an editor's inner box, uses
+            // its parent's Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // Convert.ToString turns a null Tag into an empty string, so no help is
-                    // requested.
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -968,12 +967,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // The same Tag lookup as showHelpOnIndex, but it opens the help window directly.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
