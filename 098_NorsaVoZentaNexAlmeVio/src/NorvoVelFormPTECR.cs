@@ -388,19 +388,19 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back as negative offsets, so the sign is
                             // flipped before adding. With a reading of Y = -100, Page Down sets
                             // 150 and scrolls 50 pixels further.
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }
@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            scratchpad.Dispose();
                         }
                     }
                 }
