@@ -44,13 +44,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
             string strHelpRef = "";
 
-            // A control with a non-empty Name always takes its own Tag, even when that Tag is
-            // null; Convert.ToString then yields "" and no help is requested.
+            // A named control with a Tag takes its own Tag; any other takes its parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpRef = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpRef != "")
@@ -277,9 +276,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpRef = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpRef != "")
