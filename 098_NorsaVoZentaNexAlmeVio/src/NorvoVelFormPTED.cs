@@ -458,9 +458,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     else
                     {
                         // Page keys are taken over only when the focused control sits inside an
-                        // UltraTextEditor and GetScrollState(2) holds; otherwise they pass through
-                        // unhandled.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        // UltraTextEditor and the vertical scroll bar shows; otherwise they pass
+                        // through unhandled.
+                        if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -468,14 +468,14 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 // with positive ones, so the sign flip keeps the current offset.
                                 // Scrolled 100 px down, Y reads -100 and is set to 150, one 50 px
                                 // step further.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
                                 // Same sign flip as above; from a 100 px offset this sets 50, one
                                 // step back up.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -493,10 +493,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 UltraMaskedEdit txtBox = (UltraMaskedEdit)this.ActiveControl;
                 if (txtBox.ButtonsRight.Count == 1 && txtBox.ButtonsRight[0].Key == "SCRATCH")
                 {
-                    // The entry is saved first; the pad opens only when that save leaves
-                    // mblnErrFlag false.
+                    // The entry is saved first; the pad opens only when that save fails neither
+                    // validation nor storing.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strFormId = "";
@@ -610,10 +610,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
 
         private void cmdSave_Click(object sender, EventArgs e)
         {
-            // mblnErrFlag is read right after the save. When it is set, the entry group stays open
+            // The flags are read right after the save. When one is set, the entry group stays open
             // and nothing is reloaded or recalculated.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // The summary is reloaded before the group is hidden and the meter recalculated.
                 this.ReloadNmScorpFormValtavoDSummary();
