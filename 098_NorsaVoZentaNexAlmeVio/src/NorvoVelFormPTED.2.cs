@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
@@ -312,9 +313,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 { strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
 
                 if (strHelpIndex != "")
@@ -328,7 +329,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strRecordID = "";
                 string strLineNoCaptionToDisplay = "";
