@@ -525,7 +525,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (this.GetScrollState(4) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         //DOWN SCROLL
                         if (e.KeyCode == Keys.Next)
@@ -533,13 +533,13 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, so Y is negated first. Scrolled 100 px down, it reads -100
                             // and is set to 150, which moves 50 px further down.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         //UP SCROLL
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -568,7 +568,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         // Pending edits are verified and saved before the scratch pad opens. Any
                         // error flagged by that call stops the dialog from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string key = "";
                             string strValueUnAdj = "";
@@ -596,6 +596,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmStateScratchPad1.Dispose();
                         }
                     }
                 }
