@@ -329,12 +329,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter takes positive ones, hence the negation. A getter Y of -100
                             // becomes a request for 150 here (100 minus 50 for PageUp).
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 LoadStoredValues();
                             }
                             LoadStoredValues();
+                            frmNMOver.Dispose();
 
                             #endregion
                         }
@@ -587,15 +588,14 @@ namespace NorsaVo.ZentaNex.AlmeVio
             #region "Show All Tag Related Help Start From Hear Only"
 
             string strLabelText = "";
-            // A named active control uses its own Tag, and Convert.ToString turns a null Tag into
-            // "". The parent's Tag is used only for an unnamed inner control.
+            // A named active control with a Tag uses it; any other uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strLabelText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strLabelText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -740,11 +740,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string strID = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
