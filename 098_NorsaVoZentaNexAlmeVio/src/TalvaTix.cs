@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         //if the key pressed is pagedown or pageup and ScrollBar is Visible then scroll down by y=50 pixel or scroll up 
                         if (e.KeyCode == Keys.Next)
@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         VerifyAndSaveCustomerInfo();
 
                         //Verify if the Screen has any error then do not allow ScratchPad to be open, else proceed
-                        if (!(mblnErrFlag))
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             //Declaring the below strings for retrieving the ScratchPad Tag information stored by that component 
                             string sFormName = "";
