@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormName = "";
                 string strFieldDesc = "";
