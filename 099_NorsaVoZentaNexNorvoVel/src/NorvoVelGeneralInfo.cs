@@ -505,14 +505,14 @@ namespace NorsaVo.ZentaNex.NorvoVel
                                 // with positive ones, so the Y value is negated before adding. For
                                 // example, scrolled 120 pixels down, the getter gives -120 and
                                 // this sets 170, moving 50 pixels further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
 
                             //If Page Up Key
                             if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.NorvoVel
                 {
                     //SAVE BEFORE OPENING IN CASE OF CALCULATION
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == true)
+                    if (mblnErrFlag == true || mblnIsExceptionThrown == true)
                     {
                         return;
                     }
@@ -575,7 +575,7 @@ namespace NorsaVo.ZentaNex.NorvoVel
                     }
 
                     LoadStoredValues();
-
+                    ScratchPadpage.Dispose();
                 }
             }
         }
