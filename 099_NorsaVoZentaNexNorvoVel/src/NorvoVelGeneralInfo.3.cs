@@ -190,10 +190,8 @@ namespace NorsaVo.ZentaNex.NorvoVel
             // simply shows no help window.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // Any named control takes its own Tag here, even when that Tag is null;
-                // Convert.ToString turns a null Tag into an empty string, so the parent's Tag is
-                // consulted only for an unnamed control.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag takes its own Tag; any other takes its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     stHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
