@@ -82,5 +82,33 @@ namespace NorsaVo.Tests
             Assert.False(blnOpenAfterSave);
             Assert.Equal("RIO LLC||", string.Join("|", new[] { "nm_passthro_ent_name", "nm_passthro_ent_zipext", "nm_owner_zipext" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from nm_RPD41359").Rows[0][0].ToString())));
         }
+
+        /// <summary>PTE-B's scratch pad of the everywhere dividends stores its lines under form NMPTE-B, as the page's other pads do.</summary>
+        [Fact]
+        public void PteBDividendsScratchPadStoresItsLinesUnderPteB()
+        {
+            string strReturn = "NMSCORPFORMS" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "NMSCORPFORMS.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.AlmeVio.NorvoVelFormPTEB", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = frmMain.Controls.Find("NorvoVelFormPTEB", true)[0];
+            frmMain.Controls.Find("txtNmPtebEveryDiv", true)[0].Focus();
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault();
+                if (frmPad == null) return;
+                tmrDialog.Stop();
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("RIO FUND", "1200");
+                ((Button)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+            };
+            tmrDialog.Start();
+            ucPage.GetType().GetMethod("fnScratchPadValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            tmrDialog.Stop();
+            frmMain.Dispose();
+            Assert.Equal("NMPTE-B|1200", string.Join("|", new[] { "form_name", "line_elrevan" }.Select(strColumn => XMLFormConnect.XMLQuery("select " + strColumn + " from nm_scratchpad_info").Rows[0][0].ToString())));
+        }
     }
 }
