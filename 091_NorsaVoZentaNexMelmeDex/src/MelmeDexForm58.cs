@@ -229,10 +229,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 mblnIsExceptionThrown = true;
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                // After disposal, the appearance calls below still run against the disposed
-                // controls.
+                // After disposal, the appearance calls below are skipped.
                 this.Dispose();
-                
+                return;
             }
 			
 			//Change Font Clr
@@ -310,9 +309,11 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 
                 // The region name is set before each step so an error report names the failing
@@ -590,34 +591,34 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {          
-            // Arrow and page keys scroll manually only while the horizontal scrollbar is shown.
+            // Arrow and page keys scroll manually only while a scrollbar is shown.
             // AutoScrollPosition reads back negated, so it is negated again before adding.
             // PageDown moves 50 px and Down moves 5 px.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             { 
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -78,6 +78,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             cmdSchKAdd.Click += cmdSchKAdd_Click;
             cmdSchKAdd.Name = "cmdSchKAdd";
             cmdSchKAdd.TabIndex = 2;
+            Controls.Add(cmdSchKAdd);
 
             var cmdSchKEdit = new Infragistics.Win.Misc.UltraButton();
             cmdSchKEdit = otFNClass.GenerateEditButton();
@@ -104,6 +105,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
             intBtny += intToDivide;
 
             cmdSchKEdit.Location = new System.Drawing.Point(intBtnx, intBtny);
+            cmdSchKAdd.Location = new System.Drawing.Point(intBtnx, intBtny - cmdSchKAdd.Height - intToDivide);
             intBtny = (intBtny + cmdSchKEdit.Height) + intToDivide;
             // The grid is loaded only after ContextMenuStrip is set, because the reload enables
             // and disables menu items.
@@ -172,8 +174,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 // Any query failure shows the report dialog and disposes the whole screen.
                 // Disposal also flushes data to file.
                 Dispose();
+                return;
             }
-            // Runs even after a failed load. It changes the amount box's look when a scratch pad
+            // Runs only after a successful load. It changes the amount box's look when a scratch pad
             // exists for this record's field.
             BraneNo.changeApprIfScracthPad("ND", "nd_pship_k1rec", "nd_pship_k1rec_dis_inc", mintRecordID.ToString(), txtNdPshipK1RecDisInc);
         }
@@ -417,10 +420,12 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 }
                 catch (Exception excpErrSave)
                 {
+                    mblnErrFlag = true;
                     var frmErrorNew = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excpErrSave.Message);
                     frmErrorNew.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -649,46 +654,45 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 2 is ScrollableControl's vertical-scrollbar-visible flag. Without a vertical bar, no
-            // key scrolls the control, including the horizontal keys.
-            if (GetScrollState(2))
+            // Without a scroll bar, no key scrolls the control.
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // takes positive ones, hence the negation. Page keys move 50 px, Up and Down 5
                     // px, Left and Right 50 px.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
 
                 if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
             }

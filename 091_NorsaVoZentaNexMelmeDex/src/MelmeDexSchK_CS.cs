@@ -72,10 +72,14 @@ namespace NorsaVo.ZentaNex.MelmeDex
 					}
 					catch(Exception e1)
 					{
+						mblnIsExceptionThrown = true;
+						mblnErrFlag = true;
+
 						draveLia tmpErrorfrm  = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLFormConnect.gstrFileName,e1.Message.ToString());
 						tmpErrorfrm.ShowDialog();
 
 						this.Dispose();
+						return;
 					}
 
 					BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -294,31 +298,31 @@ namespace NorsaVo.ZentaNex.MelmeDex
 		protected override bool ProcessDialogKey(Keys keyData) 
 		{  
 			//Trap for Manual Paging so no others are affected
-			if(this.GetScrollState(2) == true)
+			if(this.GetScrollState(4) == true || this.GetScrollState(2) == true)
 			{
 				if (keyData == Keys.Next) 
 				{  
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);   
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);   
 				} 
 				else if (keyData == Keys.Prior) 
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50); 
 				} 
 				else if (keyData == Keys.Down) 
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5); 
 				} 
 				else if (keyData == Keys.Up)  
 				{ 
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5); 
 				} 
 				else if (keyData == Keys.Right) 
 				{ 
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);   
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);   
 				} 
 				else if (keyData == Keys.Left) 
 				{ 
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y); 
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y); 
 				}
 
 				return base.ProcessDialogKey(keyData);

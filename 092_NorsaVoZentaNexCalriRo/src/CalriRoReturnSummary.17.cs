@@ -304,6 +304,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // was last loaded into memory. Without this call the queries below would read
                     // the current return again.
                     NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                    try
+                    {
 
                     // The filing status, the over-65 and blind flags, and the exemption indicators
                     // stored with the _old suffix all describe the original return as saved.
@@ -447,6 +449,9 @@ namespace NorsaVo.ZentaNex.CalriRo
                             amdsch2maxtaxcredit += NorsaVo.TalviRel.BraneNo.FormatAmount(drScheduleq2.Rows[i2]["ne_sch2_max_tax_credit"].ToString());
                         }
                     }
+                    }
+                    finally
+                    {
                     // Restore the current file name before reloading. The main form and schedule
                     // queries that follow this branch must read the current return, not the saved
                     // copy.
@@ -455,6 +460,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // the new-return values below, and any code run after this method, read the
                     // saved copy.
                     NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                    }
                 }
 
                 else if (st_amd_type_ind == 1)
@@ -527,8 +533,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                         dblline61 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln60"].ToString());
                         dblline62 = NorsaVo.TalviRel.BraneNo.FormatDouble(dsAmd1.Rows[0]["ne_amd_sch3_ln61"].ToString());
                         dblline63 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln62"].ToString());
-                        dblneline64 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln64"].ToString());
-                        dblline65 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblneline64 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln63"].ToString());
+                        dblline65 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln64"].ToString());
                         dblline66 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln65"].ToString());
                         dblline67 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln66"].ToString());
                         dblneline68 = NorsaVo.TalviRel.BraneNo.FormatAmount(dsAmd1.Rows[0]["ne_amd_sch3_ln68"].ToString());

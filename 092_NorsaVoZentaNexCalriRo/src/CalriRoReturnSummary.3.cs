@@ -294,10 +294,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                     this.mstrStFormsList += "NE 3800N#";
                     ShowNE3800N();
                 }
-                // 2210N needs line 6 above 500 and withholding (line 5) below the annual payment
-                // (line 8); for example line 6 = 600, line 5 = 100 and line 8 = 300 pass this
+                // 2210N needs line 6 of at least 500 and withholding (line 5) below the annual
+                // payment (line 8); for example line 6 = 600, line 5 = 100 and line 8 = 300 pass this
                 // check.
-                if (inc2210n > 0.0 && dbl2210nline6 > 500 && (dblne2210nline5 < dblne2210nline8))
+                if (inc2210n > 0.0 && dbl2210nline6 >= 500 && (dblne2210nline5 < dblne2210nline8))
                 {
                     // Non-farmers pass straight away; farmers also need no tax paid before March,
                     // line 27 above 500 and a positive line 31.
@@ -307,6 +307,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                         this.ShowNE2210N();
                     }
                 }
+
+            }
 
                 // NEBankInfo
                 strQueryClause = "select state_amended_orgID from state_amended_org where state_abbr='NE' & ameneded_ind='1'";
@@ -320,8 +322,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     // only when the paper-file indicator is 0.
                     if (((this.strRoutingNbr.Length > 0) && (this.strAccountNbr.Length > 0)) && ((this.dblNeRefund > 0.0) || ((this.dblNeElrevanOwe > 0.0) && (this.intNEPaperFileInd == 0))))
                     {
-                        // Inside the ALL FORMS block this check is always true, so NEBANKINFO by
-                        // itself never reaches this call.
+                        // Bank information is produced for a full run or when NEBANKINFO is
+                        // requested by itself.
                         if (FormsToGenerate == "ALL FORMS" || FormsToGenerate == "NEBANKINFO")
                         {
                             this.mstrStFormsList += "NE-BANKINFO#";
@@ -330,6 +332,8 @@ namespace NorsaVo.ZentaNex.CalriRo
                     }
                 }
 
+            if (FormsToGenerate == "ALL FORMS")
+            {
                 //Extension & Payment 
                 string strextquery = "select st_extension_pay_elrevan from ne_extension";
                 DataTable dtextndettb = XMLFormConnect.XMLQuery(strextquery);

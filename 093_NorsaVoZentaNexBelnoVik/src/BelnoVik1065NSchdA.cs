@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                 {
                     ResetAllErrProMsgs();
                 }
+                jalriFenErrorList.Dispose();
             }
             #endregion
         }
@@ -335,13 +336,13 @@ namespace NorsaVo.ZentaNex.BelnoVik
         public void showHelpOnIndex()
         {
             string strActiveControlFieldName = "";
-            // Uses the active control's Tag when it has a name, otherwise the parent's Tag, as for
-            // the inner box of an editor.
+            // Uses the active control's Tag when it has a name and a Tag, otherwise the parent's
+            // Tag, as for the inner box of an editor.
             if( this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveControlFieldName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveControlFieldName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 // Help is requested only when a non-empty field name was found.
@@ -569,7 +570,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                     }
                     else
                     {
-                        if ((GetScrollState(2)))
+                        if ((GetScrollState(4)))
                         {
                             if ((this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                             {
@@ -579,13 +580,13 @@ namespace NorsaVo.ZentaNex.BelnoVik
                                     // the setter takes positive ones, hence the negation. For
                                     // example, a getter Y of -200 sets 250, scrolling down 50
                                     // pixels.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
                                     // Same negation, scrolling up 50 pixels. Y = -200 sets 150.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
                                     e.Handled = true;
                                 }
                             }
@@ -638,6 +639,7 @@ namespace NorsaVo.ZentaNex.BelnoVik
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmToCall.Dispose();
                         #endregion
                     }
                 }

@@ -94,11 +94,11 @@ namespace NorsaVo.ZentaNex.ValvaTor
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                 mblnIsBlockValidation = false;
                 valvaNix obgvalvaNix = new valvaNix("NE", "NE SCHEDULE I", dtErrorMessage);
                 obgvalvaNix.ShowDialog();
+                obgvalvaNix.Dispose();
                 if (obgvalvaNix.mblnContinueWithErrors)
                 {
                     ResetAllErrProMsgs();
@@ -332,11 +333,11 @@ namespace NorsaVo.ZentaNex.ValvaTor
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -464,16 +465,16 @@ namespace NorsaVo.ZentaNex.ValvaTor
                         }
 
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -508,6 +509,7 @@ namespace NorsaVo.ZentaNex.ValvaTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        obgfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }

@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.CalviTix
             cboNmIxreria1FiledReturnInd.Items.Add("3", "3-Amended - Capital Loss");
             cboNmIxreria1FiledReturnInd.Items.Add("4", "4-Amended - Other");
             //8.Immunity From Corporate Income Tax-chkNmIxreria18886Ind
-            chkNmIxreria18886Ind.Text = "Mark this box if your business activities were immune from New Mexico corporate income tax under P.L. 86-272 for the " + (BraneNo.TaxYear - 1) + " tax year";
+            chkNmIxreria18886Ind.Text = "Mark this box if your business activities were immune from New Mexico corporate income tax under P.L. 86-272 for the " + BraneNo.TaxYear + " tax year";
             // For 1120 Taxcode-11(F1120ReturnTypeInd = 2, F1120ReturnTypeInd = 4)
             DataTable tblAuth = XMLFormConnect.XMLQuery("select f1120_return_type_ind from biz_auth_access");
             // With no access row, intF1120ReturnTypeInd keeps its current value.
@@ -471,13 +471,13 @@ namespace NorsaVo.ZentaNex.CalviTix
             string strFormName = "";
 
 			// Help files come from the Tag of the active control, or of its parent when the
-			// control has no name.
+			// control has no name or no Tag.
 			if(this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
 					strFormName =System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if ((this.ActiveControl.Parent).Tag.ToString().Trim() != "")
+					if (System.Convert.ToString((this.ActiveControl.Parent).Tag).Trim() != "")
 					strFormName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strFormName != "")
@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.CalviTix
 					// "NM" is passed together with the help file table.
 					frmHelpShow dlgHelp = new frmHelpShow("NM", dtblHelpFiles);
 					dlgHelp.ShowDialog();	
+					dlgHelp.Dispose();
 				}
 			}
 		}

@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
@@ -587,7 +587,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                     // The screen is verified and saved before the pad opens; a set error flag
                     // stops here, so the pad never works from unsaved or invalid input.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         string colName = "";
@@ -613,6 +613,7 @@ namespace NorsaVo.ZentaNex.CalviTix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmzentaNexScratchPad.Dispose();
                     }
 
                 }

@@ -376,21 +376,21 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     }
                     else
                     {
-                        // Paging scrolls only when a horizontal scrollbar is visible and the focus
+                        // Paging scrolls only when a vertical scrollbar is visible and the focus
                         // is inside a text editor. Otherwise the key keeps its normal behavior.
-                        if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
                                 // AutoScrollPosition reads back as negative offsets but is set
                                 // with positive ones. So -Y + 50 scrolls down 50 pixels from where
                                 // it is now.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         // works from stored data. The pad does not open if validation sets the
                         // error flag.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && !this.IsDisposed)
                         {
                             string ScratchPadText = "";
                             string ScratchPadCriteria = "";
@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 // scratch-pad coloring.
                                 LoadStoredValues();
                             }
+                            ZentaNexScratchPad.Dispose();
                         }
                     }
                 }
@@ -711,19 +712,17 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void showHelpOnIndex()
         {
             string helpIndex = "";
-            // A named control supplies its own Tag. An unnamed one, such as an editor's inner text
+            // A named control with a Tag supplies it. Any other, such as an editor's inner text
             // box, uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    // The parent Tag is read directly here, so a null parent Tag throws when the
-                    // active control has no name.
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -916,13 +915,13 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string helpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -992,9 +991,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     frmSendErrorReport.ShowDialog();
                     this.Dispose();
                 }
-                // Calculation and reload run again whether or not the delete succeeded.
-                CalculateRefundMeter();
-                LoadStoredValues();
+                // Calculation and reload run again unless a failed delete disposed the control.
+                if (!this.IsDisposed)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
 

@@ -322,19 +322,19 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter takes positive ones, hence the negation. A getter Y of -100
                             // becomes a request for 150 here (100 minus 50 for PageUp).
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     if (tmpctrl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             #region "Atatch Scracth Pad To this Control"
                                                   
@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                                 LoadStoredValues();
                             }
                             LoadStoredValues();
+                            frmNMOver.Dispose();
 
                             #endregion
                         }
@@ -587,15 +588,14 @@ namespace NorsaVo.ZentaNex.AlmeVio
             #region "Show All Tag Related Help Start From Hear Only"
 
             string strLabelText = "";
-            // A named active control uses its own Tag, and Convert.ToString turns a null Tag into
-            // "". The parent's Tag is used only for an unnamed inner control.
+            // A named active control with a Tag uses it; any other uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strLabelText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strLabelText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -616,7 +616,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string HelpID = "";
                 string strTableName = "";
@@ -740,11 +740,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
             string strID = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -822,6 +822,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     NorsaVo.TalviRel.draveLia clsSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                     clsSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 #endregion
                 CalculateRefundMeter();

@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // first in the list.
             for (int i = BraneNo.TaxYear; i >= 2006; i--)
             {
-                cboNm41228SchaAppYy.Items.Add(i);
+                cboNm41228SchaAppYy.Items.Add(i.ToString());
             }
 
             // In Add mode there is no stored row yet, so the fields stay at the blank values
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -615,6 +615,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     NorsaVo.TalviRel.draveLia frmOLTNMErrorSend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmOLTNMErrorSend.ShowDialog();
+                    mblnErrFlag = true;
                     this.Close();
                 }
                 #endregion
@@ -737,7 +738,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     // row and its scratchpad entries before the form reloads as empty.
                     XMLFormConnect.XMLQuery("delete from nm_rpd41228_scha");
                     XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41228_scha'");
-
+                    Action = "Add";
                 }
                 catch (Exception ex)
                 {
@@ -745,7 +746,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     NorsaVo.TalviRel.draveLia frmOLTNMErrorSend = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strSentFilePath, ex.Message.ToString());
                     frmOLTNMErrorSend.ShowDialog();
                     this.Dispose();
-                   
+                    return;
                 }
                 // The reload runs after the delete, so the fields come back blank because no row
                 // matches RecordID.
@@ -792,9 +793,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // This tests blnErrFlag, which is separate from the mblnErrFlag that
-            // VerifyAndSaveCustomerInfo sets.
-            if (!blnErrFlag)
+            // This tests the mblnErrFlag that VerifyAndSaveCustomerInfo sets.
+            if (!mblnErrFlag)
             {
                 string strPageRegionTag = "";
                 string strSubSectionRegion = "";

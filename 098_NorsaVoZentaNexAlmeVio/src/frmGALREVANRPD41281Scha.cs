@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 			cboNm41281SchaApYrYy.Items.Add("");
 			for (int intCounter = BraneNo.TaxYear; intCounter >= 1960; intCounter--)
 			{
-				cboNm41281SchaApYrYy.Items.Add(intCounter);
+				cboNm41281SchaApYrYy.Items.Add(intCounter.ToString());
 			}
 			#endregion Combo Fill
 
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 						} else if (e.KeyCode == Keys.Up ) {
 							SendKeys.Send("+{Tab}");
 						}   
-					} else if ( GetScrollState(2) ) {
+					} else if ( GetScrollState(4) ) {
 						if ( this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") ) {
 							if ( e.KeyCode == Keys.PageDown ) {
 								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y+50);
@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 					gblnNeedToCallCalculation = true;
 				}
 				catch (Exception myException){
+					mblnErrFlag = true;
 					NorsaVo.TalviRel.draveLia myReportDetails = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
 					myReportDetails.ShowDialog();
 					this.Close();
@@ -592,12 +593,14 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 				try {
 					XMLFormConnect.XMLQuery( "delete from nm_rpd41281_scha");
 					XMLFormConnect.XMLQuery( "delete from nm_scratchpad_info where table_name='nm_rpd41281_scha'");
+					Action = "Add";
 				}
 				catch (Exception myException) {
 					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia myReportDetails = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strThisFileName, myException.Message.ToString());
 					myReportDetails.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				LoadStoredValues();
 			}
@@ -627,7 +630,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
 
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) {
 			VerifyAndSaveCustomerInfo();
-			if (!blnErrFlag) {
+			if (!mblnErrFlag) {
 				string OverrideColumnNumber;
 				string OverrideTableName;
 				string OverrideParam1;

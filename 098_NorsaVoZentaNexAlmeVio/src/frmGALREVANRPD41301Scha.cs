@@ -138,7 +138,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
             cboNMSchaOgVouYear.Items.Add("");
             for (int iCounter = BraneNo.TaxYear; iCounter >= 1960; iCounter--)
             {
-                cboNMSchaOgVouYear.Items.Add(iCounter);
+                cboNMSchaOgVouYear.Items.Add(iCounter.ToString());
             }
 
             if (Action == "Edit")
@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     }
                     else
                     {
-                        if (this.GetScrollState(0x02) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(0x04) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         NorsaVo.TalviRel.XMLConnect.gstrFileName, oExp.Message.ToString());
                     objErr.ShowDialog();
                     this.Close();
+                    mblnErrFlag = true;
                 }
             }
         }//VerifyAndSaveCustomerInfo
@@ -718,6 +719,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 {
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_rpd41301_scha");
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from nm_scratchpad_info where table_name='nm_rpd41301_scha'");
+                    Action = "Add";
                 }
                 catch (Exception oExpDel)
                 {
@@ -725,6 +727,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     draveLia objErr = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, strErrFile, oExpDel.Message.ToString());
                     objErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 LoadStoredValues();
             }
@@ -760,7 +763,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!blnErrFlag)
+            if (!mblnErrFlag)
             {
                 String strTaxYr = "", strScreenCode = "", strXMLFileName = "", strDocName = "", strFieldName = "";
                 UltraMaskedEdit buttonMasketText = (UltraMaskedEdit)sender;
