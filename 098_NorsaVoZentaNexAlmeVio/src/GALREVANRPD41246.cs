@@ -502,10 +502,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 }
             }
 
-            HandledMouseEventArgs objHandledArgs = e as HandledMouseEventArgs;
-            if (blnAllow && objHandledArgs != null)
+            if (blnAllow && e is HandledMouseEventArgs)
             {
-                objHandledArgs.Handled = true;
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
         #endregion

@@ -426,9 +426,10 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     mblnBlockMouseWheel = false;
                 }
             }
-            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
-            if (mblnBlockMouseWheel && hme != null)
-            { hme.Handled = true; }
+            if (mblnBlockMouseWheel && e is HandledMouseEventArgs)
+            {
+                ((HandledMouseEventArgs)e).Handled = true;
+            }
 
         }
         private void cmdAdd_Click(object sender, EventArgs e)

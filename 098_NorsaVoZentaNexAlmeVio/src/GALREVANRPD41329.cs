@@ -505,10 +505,9 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     blnMouseEventAllow = false;
                 }
             }
-            HandledMouseEventArgs hme = e as HandledMouseEventArgs;
-            if (hme != null)
+            if (blnMouseEventAllow && e is HandledMouseEventArgs)
             {
-                hme.Handled = blnMouseEventAllow;
+                ((HandledMouseEventArgs)e).Handled = true;
             }
         }
         #endregion
