@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // Saves first so the scratch pad works from the values now on screen. If
                     // validation fails, the dialog is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         // The button tag must hold at least five '#'-separated parts, or indexing
                         // throws. The editor tags set up in InitializeComponent have exactly five.
