@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 						//Verifing for proper input before executing save Method
 						VerifyAndSaveCustomerInfo();
 
-						if (mblnErrFlag == false)
+						if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 						{
 							string strTableName = "";
 							string strFieldName = "";
@@ -457,8 +457,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 				}
 				catch (Exception exc)
 				{
-					// The exception flag stops cmdSave_Click from recalculating and reloading
-					// after a failed write. The control is then disposed.
+					// The exception flag stops cmdSave_Click, the scratch pad and the override from
+					// going on after a failed write. The control is then disposed.
 					mblnIsExceptionThrown = true;
 
 					draveLia objfrmSendErrorstovalbeTix = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
@@ -646,7 +646,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag == false)
+			if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 			{
 				string strTableName = "";
 				string strTableID = "";
@@ -923,8 +923,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 				objfrmSendErrorstovalbeTix.ShowDialog();
 
 				// A failure here happens while the constructor is running, so the whole parent
-				// form is disposed rather than just this control.
-				this.ParentForm.Dispose();
+				// form, when one is already present, is disposed rather than just this control.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 
 
