@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The page is saved first so the scratchpad works from the current
                         // on-screen values. Any validation or save error stops it from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             String strformname = "";
                             String strQuestionID = "";
@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            scratchForm.Dispose();
                         }
                     }
                 }
