@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        fScrtPad.Dispose();
                     }
                 }
             }
