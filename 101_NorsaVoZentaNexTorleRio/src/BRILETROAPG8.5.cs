@@ -199,13 +199,13 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strTagName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvrContName, strTableName, strFieldName, strParentID, strScreenText;
                 strOvrContName = strTableName = strFieldName = strParentID = strScreenText = "";
