@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frm.ShowDialog();
+                    frm.Dispose();
                     this.Dispose();
                 }
             }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
+                frm.Dispose();
                 this.Dispose();
             }
         }
