@@ -187,7 +187,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                      if (Form.mblnContinueWithErrors)
                      {
                          ResetAllErrProMsgs();
+                         errproNYCCorp.SetError(txtMailID, "");
+                         txtMailID.Appearance.BackColor = Color.White;
                      }
+                     Form.Dispose();
                  }
              }
          }
@@ -262,6 +265,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                      }
                      frmHelpShow Help = new frmHelpShow("NY", dtblHelp);
                      Help.ShowDialog();
+                     Help.Dispose();
                  }
              }            
          }
