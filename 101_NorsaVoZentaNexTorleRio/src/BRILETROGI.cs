@@ -350,13 +350,14 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             // Only masks containing "double" are reset. A blank value, or text that converts to 0
             // such as "0.00", is replaced by the trimmed NullText.
+            double dblValue;
             if (ctrlMaskedControl.InputMask.IndexOf("double") != -1)
             {
                 if (ctrlMaskedControl.Text.Trim() == "")
                 {
                     ctrlMaskedControl.Text = ctrlMaskedControl.NullText.Trim();
                 }
-                else if ((ctrlMaskedControl.Text.Trim() != "") && (Convert.ToDouble(ctrlMaskedControl.Text)) == 0)
+                else if ((ctrlMaskedControl.Text.Trim() != "") && double.TryParse(ctrlMaskedControl.Text, out dblValue) && dblValue == 0)
                 {
                     ctrlMaskedControl.Text = ctrlMaskedControl.NullText.Trim();
                 }
