@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // Clearing first means an empty table leaves every field blank. Without it, values
             // from an earlier load or reset would stay on screen.
             ClearInputScreen();
+            dblNy3M4MOverpayment = 0;
             //Getting connected and opening the ny_CT-3M-4M table
             BraneNo.gstrRegionName = "SYRONORetrieve";
             try 
@@ -79,12 +80,13 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message).ToString());
                 obj.ShowDialog();
                 // After an error report this control is disposed. The enable and appearance steps
-                // below still run afterwards.
+                // below are skipped.
                 this.Dispose();
+                return;
             }
             // Zero or negative overpayment disables the three overpayment fields. This value is
-            // never reset by ClearInputScreen, so when the query returns no rows it keeps whatever
-            // it held before.
+            // reset to zero before the query, so when the query returns no rows the fields are
+            // disabled.
             if (dblNy3M4MOverpayment <= 0)
             {
                 txtNyOverpayFranchTax.Enabled = false;
@@ -190,10 +192,10 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             string strHelpFileNames = "";
             // Help comes from the focused control's Tag, or from its parent's Tag when the control
-            // has no name.
+            // has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileNames = this.ActiveControl.Tag.ToString().Trim();
                 }
