@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 frmSTNYCT5 = new frmSTNYCT5();
             frmSTNYCT5.ShowDialog();
+            frmSTNYCT5.Dispose();
             // Recalculation after the prepayment dialog is skipped while the shared flag disallows
             // state calculation.
             if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -312,7 +313,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // Current entries are saved before the scratch pad opens, so it and any
                     // recalculation see what is on screen; a validation error cancels opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFileName = "";
                         string strAbbrev = "", strFormName = "", strPdfFormName = "", strPdfFormLink = "";
@@ -455,7 +456,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFileName = "";
                 string strAbbrev = "", strFormName = "", strPdfFormName = "", strPdfFormLink = "";
@@ -474,6 +475,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmSYRONOOverride = new frmSYRONOOverride(strFileName, strAbbrev, strFormName, strPdfFormName, strPdfFormLink);
                 frmSYRONOOverride.ShowDialog();
+                frmSYRONOOverride.Dispose();
                 // A true flag from the dialog means no recalculation or reload is needed;
                 // otherwise the refund meter is recalculated and fields are reloaded to show
                 // override results.
