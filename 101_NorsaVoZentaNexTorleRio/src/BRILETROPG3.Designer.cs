@@ -77,6 +77,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("ny", "ny_ct3", "ny_est_tax_pen", "1001", txtNyEstTaxPen);
             BraneNo.changeApprIfScracthPad("ny", "ny_ct3", "ny_int_late_pen", "1001", txtNyIntLatePen);
@@ -241,7 +242,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 }
