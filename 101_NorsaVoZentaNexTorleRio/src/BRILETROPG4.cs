@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strURLInfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name) != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strURLInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTable = "";
                 string strColName = "";
