@@ -943,10 +943,13 @@ public partial class BRILETROPG5 : System.Windows.Forms.UserControl
                 mblnIsExceptionThrown = true;
                 draveLia objfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrm.ShowDialog();
-                // Here the whole parent form is disposed, where the other error paths dispose only
-                // this control. A failure at this point is raised inside the constructor, before
-                // the control has been added to any parent.
-                this.ParentForm.Dispose();
+                // Here the whole parent form is disposed when there is one, where the other error
+                // paths dispose only this control. A failure at this point is raised inside the
+                // constructor, before the control has been added to any parent.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
