@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        gfrmWagesScratchPad.Dispose();
                     }
                 }
             }
