@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The screen is saved before the scratch pad opens, so the pad works with
                         // the values just entered. The pad is skipped if validation fails.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string identification = "";
                             string strScreenID = "";
@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratchPad.Dispose();
                         }
                     }
                 }
