@@ -100,12 +100,13 @@ namespace NorsaVo.ZentaNex.TorleRio
             }
             catch (Exception err)
             {
-                // A load failure is reported once and the control is disposed. Execution still
-                // continues to the scratch-pad marking below on the disposed control.
+                // A load failure is reported once and the control is disposed. Execution then
+                // returns without the scratch-pad marking below.
                 this.mblnIsExceptionThrown = true;
                 TalviRel.draveLia errReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                 errReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Scratch-pad marking runs even when no row was found, so every field's appearance
