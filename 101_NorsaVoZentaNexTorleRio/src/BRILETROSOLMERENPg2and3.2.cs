@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         //save the Current Information And then call scratch pad and then call calculations
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strvalue = null, strFlag = null, strPenMid = null, strPenBIT = null, strPenFIT = null;
                             string[] strSaveProperty = oEdit.ButtonsRight[0].Tag.ToString().Split('#');
@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratch.Dispose();
                         }
                     }
                 }
@@ -281,6 +282,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                                                                XMLConnect.gstrFileName,
                                                                                ex.Message.ToString());
                     frmError.ShowDialog();
+                    frmError.Dispose();
                     Dispose();
                 }
             }
