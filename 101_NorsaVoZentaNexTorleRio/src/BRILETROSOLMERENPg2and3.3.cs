@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 				    // is left true, so callers still see that errors were found.
 				    ResetAllErrProMsgs();
 			    }
+			    frm.Dispose();
 
 		    }
 	    }
