@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     uid = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         uid = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     uid = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         uid = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     }
                     frmHelpShow thehelp = new frmHelpShow("NY", dtblFileNames);
                     thehelp.ShowDialog();
+                    thehelp.Dispose();
                 }
             }
         }
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmSYRONOOverrideInstance = new frmSYRONOOverride(strFormName, strControlName, strControlText, strValuesToValidate, strValidationType);
                 frmSYRONOOverrideInstance.ShowDialog();
+                frmSYRONOOverrideInstance.Dispose();
                 // If the flag is still false after the dialog closes, no bypass was granted. The
                 // refund meter is then recalculated and the stored values are reloaded.
                 if (BraneNo.gblnCanBypassWarn == false)
