@@ -204,10 +204,9 @@ namespace NorsaVo.ZentaNex.TorleRio
             if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
             {
                 dblAmountVal = Convert.ToDouble(strAmountVal);
-                // Math.Round with no mode rounds halves to even, so 2.5 becomes 2 and 3.5 becomes
-                // 4. JALVOTIXRound below rounds the same inputs to 3 and 4, so the two helpers can
-                // disagree on values ending in .5.
-                dblAmountVal = Math.Round(dblAmountVal);
+                // JALVOTIXRound rounds halves away from zero, so 2.5 becomes 3 and 3.5 becomes
+                // 4, the same as the other amounts on this form.
+                dblAmountVal = JALVOTIXRound(dblAmountVal);
             }
             return dblAmountVal;
         }
