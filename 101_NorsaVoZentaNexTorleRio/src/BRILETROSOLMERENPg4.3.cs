@@ -149,9 +149,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 				if (txtBox.ButtonsRight.Count == 1) {
 					if (txtBox.ButtonsRight[0].Key == "SCRATCH") {
 						// The page is saved before the pad opens, so the pad works from the values
-						// on screen. If validation sets mblnErrFlag, the pad is not shown at all.
+						// on screen. If validation sets mblnErrFlag or the save fails, the pad is not shown.
 						VerifyAndSaveCustomerInfo();
-						if (! mblnErrFlag) {
+						if (! mblnErrFlag && ! mblnIsExceptionThrown) {
 							string CitySchWaysBargeFunctionName = "";
 							string CityFormIduvarName = "";
 							string CityFormMultiYearPrefixTag = "";
