@@ -57,13 +57,13 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                
                 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpInfo = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpInfo = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
