@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.lblNyCt38.Name = "lblNyCt38";
             this.lblNyCt38.Size = new System.Drawing.Size(106, 15);
             this.lblNyCt38.TabIndex = 2613;
-            this.lblNyCt38.Text = "Form CT-37 .............";
+            this.lblNyCt38.Text = "Form CT-38 .............";
             this.lblNyCt38.TextAlign = ContentAlignment.MiddleLeft;
             this.label43.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
             this.label43.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
