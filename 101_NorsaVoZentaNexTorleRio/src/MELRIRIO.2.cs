@@ -114,6 +114,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
 
             }
 
