@@ -55,6 +55,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             // The dialog reports its answer through the shared flag
                             // gblnWarningConfirmInd rather than a DialogResult.
                             frmWarning.ShowDialog();
+                            frmWarning.Dispose();
                             if (TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 // Rows are deleted one query at a time; dtRec holds at most one
