@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         ultraButton18.Appearance = appearance23;
         ultraButton18.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
         ultraButton18.Key = "SCRATCH";
-        ultraButton18.Tag = "NY CT3A#Form CT-6111#ny_ct3a#ny_ct6111#1001";
+        ultraButton18.Tag = "NY CT3A#Form CT-6112#ny_ct3a#ny_ct6112#1001";
         this.txtNyCt6112.ButtonsRight.Add(ultraButton18);
         this.txtNyCt6112.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
         this.txtNyCt6112.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
