@@ -468,7 +468,7 @@ namespace NorsaVo
                           // The page is saved first so the scratch pad works from stored values.
                           // If validation fails, the pad is not opened.
                           VerifyAndSaveCustomerInfo();
-                            if (mblnErrFlag == false)
+                            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                             {
                                 // The scratch button Tag must hold at least five '#'-separated
                                 // parts: form, node, row id, column and scratch pad name. With
