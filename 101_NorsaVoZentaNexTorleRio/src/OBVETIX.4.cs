@@ -593,7 +593,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             editorButton37.Appearance = appearance35;
             editorButton37.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
             editorButton37.Key = "SCRATCH";
-            editorButton37.Tag = "NY CT3#Form CT-502#ny_ct3#ny_ct501#1001";
+            editorButton37.Tag = "NY CT3#Form CT-501#ny_ct3#ny_ct501#1001";
             this.txtNyCt501.ButtonsRight.Add(editorButton37);
             this.txtNyCt501.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtNyCt501.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.txtNyCt501.TabIndex = 5556224;
             this.txtNyCt501.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
             this.txtNyCt501.Tag = "";
-            this.ttmNYCCorp.SetUltraToolTip(this.txtNyCt501, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Form CT-502", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
+            this.ttmNYCCorp.SetUltraToolTip(this.txtNyCt501, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Form CT-501", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNyCt501.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             //
             // label24
