@@ -232,11 +232,11 @@ namespace NorsaVo.ZentaNex.TorleRio
 			string HelpOnIndex = "";
 			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					HelpOnIndex = Convert.ToString(base.ActiveControl.Tag).Trim();
 				}
-				else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					HelpOnIndex = Convert.ToString(base.ActiveControl.Parent.Tag).Trim();
 				}
