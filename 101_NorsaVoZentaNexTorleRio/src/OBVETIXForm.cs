@@ -440,6 +440,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmSp.Dispose();
                         }
                     }
                 }
