@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty tag sends no help request to the host.
