@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         /// <summary>
         /// This method fills the business apportionment page from the stored return. It clears the
         /// inputs, reads one row of indicators and amounts, reports any load error and disposes the
-        /// page, and then applies the scratch pad appearance to each amount box.
+        /// page, or otherwise applies the scratch pad appearance to each amount box.
         /// </summary>
         private void LoadStoredValues()
         {
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 
                 // Any exception from this query or from the reads below goes to the catch. The
-                // scratch pad region runs after it either way, because it sits outside the try.
+                // scratch pad region, outside the try, runs only when the load does not fail.
                 DataTable dt = XMLFormConnect.XMLQuery(sqlstatement);
 
                 // With no saved row, nothing is read and no error is raised. The screen keeps the
@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 // The page disposes itself after a failed load, so it does not stay open showing a
                 // partial set of values.
                 Dispose();
+                return;
             }
                         #region Scracth_Pad
                             // Each call passes a column name and the text box filled from that
