@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (obj.ButtonsRight.Count == 1 && obj.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strBEZKeyDocID = "";
                         string strBEZKYear = "";
