@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // after the report dialog closes, so nothing in it should be used after this
                     // point.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     // The following are the values being passed
                     // 1. Specify the user control name where the exception occurred.
                     // 2. Specify the region / part of JALVOTIX where the exception occurred.
