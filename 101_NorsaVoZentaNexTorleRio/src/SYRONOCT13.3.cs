@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 var jalvotixSendReport = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 jalvotixSendReport.ShowDialog();
+                jalvotixSendReport.Dispose();
                 Dispose();
             }
 
