@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 		{
 			frmSTNYCT5 frmSTNYCT5Obj = new frmSTNYCT5();
 			frmSTNYCT5Obj.ShowDialog();
+			frmSTNYCT5Obj.Dispose();
 			// The refund meter is recalculated only when the global flag allows state calculation.
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
@@ -417,6 +418,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 		{
 			frmSTNYCT5 frmSTNYCT5Obj = new frmSTNYCT5();
 			frmSTNYCT5Obj.ShowDialog();
+			frmSTNYCT5Obj.Dispose();
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
 				CalculateRefundMeter();
@@ -666,6 +668,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
 							}
+							frm.Dispose();
 
 							
 						}
