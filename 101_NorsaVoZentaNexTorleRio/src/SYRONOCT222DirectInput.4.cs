@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     //IF ERROR THEN SHOW THE ERROR REPORT
                     draveLia mfrmChildReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     mfrmChildReport.ShowDialog();
+                    mfrmChildReport.Dispose();
                     //IF THERE IS AN ERROR THEN WR NEED TO ESCAPE THIS CONTROL
                     this.Dispose();
                 }
