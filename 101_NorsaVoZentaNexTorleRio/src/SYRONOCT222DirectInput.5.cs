@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmOverride = new frmSYRONOOverride(strColumnName, strTableName, strLineNo, strPdfId, strRecordId);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
 
                 // The flag is cleared before the dialog and cleared again afterwards, so a value
                 // left set by the dialog skips the reload and never carries over to the next
