@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 // stays true either way, so the choice made in the dialog does not change the
                 // flag.
                 if (frmArlErrs.mblnContinueWithErrors) { ResetAllErrProMsgs(); }
+                frmArlErrs.Dispose();
             }
 
         }
