@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if(ActiveControl.Name != "")
+                if(ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpId = ActiveControl.Tag.ToString().Trim();
                     
