@@ -512,6 +512,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     // After any failure, an error report is shown and the whole control is
                     // disposed, which also triggers the file write in SYRONOCT240_Disposed.
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     frmErrReport.ShowDialog();
                     this.Dispose();
