@@ -58,10 +58,10 @@ namespace NorsaVo.ZentaNex.TorleRio {
 			if (dgvActivities.SelectedRows.Count == 1)
 			{
 				TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
-				// This path opens the same dialog as the Edit button but with a different first
-				// and fourth argument, so a double-click and the Edit button can open the dialog
-				// in different modes for the same row.
-				frmSYRONOActivities f_NYActivities = new frmSYRONOActivities("MEJuris", "Edit", dgvActivities.SelectedRows[0].Cells["BuildID"].Value.ToString(), "Maintainance fee");
+				// This path opens the same dialog as the Edit button with the same arguments, so
+				// a double-click and the Edit button open the dialog in the same mode for the
+				// same row.
+				frmSYRONOActivities f_NYActivities = new frmSYRONOActivities("NYActivity", "Edit", dgvActivities.SelectedRows[0].Cells["BuildID"].Value.ToString(), "NY maintain activity");
 				f_NYActivities.ShowDialog();
 				ReloadNYActivitiesSummary();
 				if (TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
