@@ -297,8 +297,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // name, along with the exception message.
                     draveLia frmsenderror = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmsenderror.ShowDialog();
-                    // The control is disposed after the report is closed. mblnErrFlag stays false
-                    // here, so cmdSave_Click still goes on to refresh.
+                    // The control is disposed after the report is closed. mblnErrFlag is set
+                    // here, so cmdSave_Click does not go on to refresh.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
