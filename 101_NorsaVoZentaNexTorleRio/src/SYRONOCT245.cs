@@ -642,9 +642,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 else
                 {
                     cboTerminDate.Enabled = false; cboTerminMon.Enabled = false; cboTerminYear.Enabled = false;
-                    cboTerminDate.Value = false;
-                    cboTerminMon.Value = false;
-                    cboTerminYear.Value = false;
+                    cboTerminDate.Value = "";
+                    cboTerminMon.Value = "";
+                    cboTerminYear.Value = "";
                 }
             }
         }
@@ -660,9 +660,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 else
                 {
                     cboCeasedMon.Enabled = false; cboCeasedDate.Enabled = false; cboCeasedYear.Enabled = false;
-                    cboCeasedMon.Value = false;
-                    cboCeasedDate.Value = false;
-                    cboCeasedYear.Value = false;
+                    cboCeasedMon.Value = "";
+                    cboCeasedDate.Value = "";
+                    cboCeasedYear.Value = "";
                 }
             }
         }
