@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // current values from the return and not the last stored ones.
                         VerifyAndSaveCustomerInfo();
 
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             String ControlName = "";
                             String NodeName = "";
