@@ -928,8 +928,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         /// <summary>
         /// Removes the main row, its scratch pad entries and overrides, and the flow-through entity
-        /// rows with their scratch pad entries. The grids are reloaded before the recalculation,
-        /// and the fields are reloaded after it.
+        /// and property computation rows with their scratch pad entries. The grids are reloaded
+        /// before the recalculation, and the fields are reloaded after it.
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
@@ -942,6 +942,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct43'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct43_flow_entity");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct43_flow_entity'");
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct43_com_crdt");
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct43_com_crdt'");
                 ReloadEntitySummary();
                 ReloadComputationSummary();
                 CalculateRefundMeter();
