@@ -472,6 +472,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         private void CalculateRefundMeter()
         {
+            if (this.IsDisposed) return;
             this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
@@ -599,11 +600,11 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
