@@ -530,7 +530,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // Current entries are saved first so that the scratch pad and any
                     // recalculation see them.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
                     {
                         string _stfidsyn = "";
                         string _stidsyn = "";
