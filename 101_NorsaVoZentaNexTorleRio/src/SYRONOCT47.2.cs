@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // Saving first puts what is on screen into ny_ct47 before the override dialog opens,
             // and the dialog is shown only when validation left mblnErrFlag false.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string tName = "";
                 string fName = "";
@@ -163,6 +163,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmOverride = new frmSYRONOOverride(tName, fName, cDefault, parent_key, sec);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 // When the dialog leaves the flag false, the refund meter is recalculated and the
                 // fields are reloaded so the overridden value and its appearance appear on screen.
                 if (BraneNo.gblnCanBypassWarn == false)
@@ -278,8 +279,8 @@ namespace NorsaVo.ZentaNex.TorleRio
             BraneNo.changeApprIfScracthPad("ny", "ny_ct47", "ny_unusd_cdt_ovrpay", "1001", txtNyUnusdCdtOvrpay);
 
             // The recapture field's override button is enabled only when the qualified-property,
-            // "Yes" and completed-worksheet boxes are all checked.
-            if (chkNyQualSollavikPropIndY.Checked == true && chkNyQualSollavikPropIndY.Checked == true && chkNyCompWrkshbInd.Checked == true)
+            // eligible school tax "Yes" and completed-worksheet boxes are all checked.
+            if (chkNyQualSollavikPropIndY.Checked == true && chkNyElgSchTaxPropIndY.Checked == true && chkNyCompWrkshbInd.Checked == true)
             {
                 txtNyRecapFarmerCdt.ButtonsRight[0].Enabled = true;
             }
@@ -343,13 +344,12 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strTagName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                // A named control with a null Tag falls through to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // Unlike showHelpOnIndex this calls ToString directly, so a named control with
-                    // a null Tag whose parent has a Tag throws NullReferenceException.
                     strTagName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     }
                     frmHelpShow fHlp = new frmHelpShow("NY", dtHelpTag);
                     fHlp.ShowDialog();
+                    fHlp.Dispose();
                 }
             }
         }
@@ -388,6 +389,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             talsaNorNew fdel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete NY CT - 47 information?", 2);
             fdel.ShowDialog();
+            fdel.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // delete the form's records with its scratchpad and override entries.
@@ -448,9 +450,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                             strTableMenu = stridVals[2];
                             strField = stridVals[3];
                             strParKey = stridVals[4];
-                            // Reads parts 2, 3 and 4 of the same button Tag that
-                            // OverrideButtonClickTypeOne reads as default, parent key and section,
-                            // so the two handlers take different positions from one Tag layout.
+                            // Parts 2, 3 and 4 of the button Tag (form#line#table#field#parent, as
+                            // the override dialog takes them) are the table, field and parent key.
                             DataTable dtOverrideChk = XMLFormConnect.XMLQuery("select ny_overrideID from ny_override where table_name='" + strTableMenu + "' & field_name='" + strField + "' & parent_id='" + strParKey + "'");
                             if (dtOverrideChk.Rows.Count > 0)
                             {
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             talsaNorNew fdel = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             fdel.ShowDialog();
+                            fdel.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int iCnt = 0; iCnt < dtOver.Rows.Count; iCnt++)
