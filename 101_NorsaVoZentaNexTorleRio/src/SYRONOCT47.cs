@@ -607,6 +607,7 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
                             // amounts.
                             LoadStoredValues();
                         }
+                        frmSc.Dispose();
                     }
 
                 }
