@@ -417,11 +417,11 @@ namespace NorsaVo.ZentaNex.TorleRio
                         sUpdateStr += ",ny_ct33m_2_ind='0'";
 
                     // The box's MaxLength of 449 only limits typing, so this catches longer text
-                    // set in code; the cut keeps 448 characters, e.g. 500 characters are saved as
-                    // the first 448.
+                    // set in code; the cut keeps 449 characters, e.g. 500 characters are saved as
+                    // the first 449.
                     if (txtNyCt51Expln.Text.Length > 449)
                     {
-                        txtNyCt51Expln.Text = txtNyCt51Expln.Text.Substring(0, 448); 
+                        txtNyCt51Expln.Text = txtNyCt51Expln.Text.Substring(0, 449); 
                     }
                     // FixText is applied to the explanation before it goes inside the quoted
                     // value, and again to the value read back in LoadStoredValues.
