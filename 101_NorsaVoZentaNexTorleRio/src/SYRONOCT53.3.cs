@@ -105,9 +105,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 draveLia errform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 errform.ShowDialog();
-                // Disposing the control here does not stop the method: the override and worksheet
-                // marking calls below still run against the controls of a disposed screen.
+                // The control is disposed and the method ends here, so the override and worksheet
+                // marking calls below do not run against the controls of a disposed screen.
                 this.Dispose();
+                return;
             }
 
             // The marking runs after the values are loaded, so the appearance change applies to
