@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 					}					
 					frmHelpShow help=new frmHelpShow("NY",TBLHELPFILE);
 					help.ShowDialog();	
+					help.Dispose();
 				}
 			}
 		}
@@ -207,6 +208,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 			// gblnWarningConfirmInd after the dialog closes.
 			talsaNorNew frmWarning=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete NY CT-5.3 information?",2);
 			frmWarning.ShowDialog();
+			frmWarning.Dispose();
 			if(BraneNo.gblnWarningConfirmInd)
 			{
 				// This clears the main form table, both part tables, and their scratchpad rows.
@@ -287,6 +289,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 						{
 							talsaNorNew frmWarning=new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",2);
 							frmWarning.ShowDialog();
+							frmWarning.Dispose();
 							// The override rows are deleted only after the user confirms. The
 							// refund meter is then recalculated before reloading, so the screen
 							// shows totals without the override.
