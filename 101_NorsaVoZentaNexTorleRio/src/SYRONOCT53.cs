@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objfrmSTNYCT5 = new frmSTNYCT5();
             objfrmSTNYCT5.ShowDialog();
+            objfrmSTNYCT5.Dispose();
 
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -488,6 +489,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objfrmZentaNexScratchPad.Dispose();
                         }
                     }
                 }
