@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia frmSendErrrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ee.Message.ToString());
                 frmSendErrrorForm.ShowDialog();
                 this.Dispose();
+                return;
 
             }
 
