@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (txtSender.ButtonsRight.Count == 1 && txtSender.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string sPath = "";
                         string sPFormCode = "";
@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string sPath = "";
                 string sPFormCode = "";
