@@ -84,8 +84,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 				TalviRel.draveLia objdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 				objdraveLia.ShowDialog();
 				Dispose();
+				return;
 			}
-			// These calls run after the try/catch, so they still run when the load has failed and
+			// These calls run after the try/catch, and are skipped when the load has failed and
 			// the control has been disposed.
 			BraneNo.changeApprIfOverride("ny","ny_ct59","ny_prepay_tax","1001",txtNyPrepayTax);
 			BraneNo.changeApprIfOverride("ny","ny_ct59","ny_prepay_mta","1001",txtNyPrepayMta);
