@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 string strFormControl = "";
                 string strControlName = "";
