@@ -143,9 +143,10 @@ namespace NorsaVo.ZentaNex.TorleRio
 					if(txtScratchPadCtrl.ButtonsRight[0].Key == "SCRATCH") // Scratch Pad object
 					{    
 						// The page is validated and saved before the scratch pad opens. If
-						// validation fails, mblnErrFlag stays set and no dialog appears.
+						// validation fails, mblnErrFlag stays set and no dialog appears; nor does one when
+						// the update throws and the page is disposed.
 						VerifyAndSaveCustomerInfo();
-						if(!mblnErrFlag) // User has input all the values fine w/o errors
+						if(!mblnErrFlag && !mblnIsExceptionThrown) // User has input all the values fine w/o errors
 						{
 							string sValue = "";
 							string sScreenName = "";
@@ -170,6 +171,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 							   CalculateRefundMeter();
 							   LoadStoredValues();
 							}
+							objJALVOTIXScratchPad.Dispose();
 						}
 					}
 				}
