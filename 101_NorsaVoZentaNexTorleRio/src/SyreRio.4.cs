@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmsetings = new frmSYRONOOverride(pstrTableName, pstrFieldName, pstrParentID, pstrLine, pstrLocation);
                 frmsetings.ShowDialog();
+                frmsetings.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
