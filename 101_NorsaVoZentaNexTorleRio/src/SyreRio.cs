@@ -94,31 +94,31 @@ namespace NorsaVo.ZentaNex.TorleRio
 			// than columns A and B.
 			txtNy3SolmerenOthFnIstColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Interest from other financial instruments - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_oth_fn_ist_colc" + "#1001";
 			txtNy3SolmerenNetOtIstColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Net gains and other income from other financial instruments - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_net_ot_ist_colc" + "#1001";
-			txtNy3SolmerenBrokComColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Brokerage commissions - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_brok_com_colc" + "#1001";
-			txtNy3SolmerenBrokAcntColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Margin interest earned on behalf of brokerage accounts - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_brok_acnt_colc" + "#1001";
-			txtNy3SolmerenFeAdvSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Fees for advisory services for underwriting or management of underwriting - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_fe_adv_ser_colc" + "#1001";
-			txtNy3SolmerenRecSelCnColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from primary spread of selling concessions - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_sel_cn_colc" + "#1001";
-			txtNy3SolmerenRecAcntColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from account maintenance fees - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_acnt_colc" + "#1001";
-			txtNy3SolmerenFeManSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Fees for management or advisory services - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_fe_man_ser_colc" + "#1001";
-			txtNy3SolmerenIntAfCrpColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Interest from an affiliated corporation - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_int_af_crp_colc" + "#1001";
-			txtNy3SolmerenPenCrtCdColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Interest, fees, and penalties from credit cards - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_pen_crt_cd_colc" + "#1001";
-			txtNy3SolmerenSerCrtCdColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Service charges and fees from credit cards - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_ser_crt_cd_colc" + "#1001";
-			txtNy3SolmerenRecMerDsColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from merchant discounts - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_mer_ds_colc" + "#1001";
-			txtNy3SolmerenRecCdAutColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from credit card authorizations and settlement processing - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_cd_aut_colc" + "#1001";
-			txtNy3SolmerenOthCdProColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Other credit card processing receipts - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_oth_cd_pro_colc" + "#1001";
+			txtNy3SolmerenBrokComColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Brokerage commissions - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_brok_com_colc" + "#1001";
+			txtNy3SolmerenBrokAcntColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Margin interest earned on behalf of brokerage accounts - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_brok_acnt_colc" + "#1001";
+			txtNy3SolmerenFeAdvSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Fees for advisory services for underwriting or management of underwriting - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_fe_adv_ser_colc" + "#1001";
+			txtNy3SolmerenRecSelCnColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from primary spread of selling concessions - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_sel_cn_colc" + "#1001";
+			txtNy3SolmerenRecAcntColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from account maintenance fees - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_acnt_colc" + "#1001";
+			txtNy3SolmerenFeManSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Fees for management or advisory services - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_fe_man_ser_colc" + "#1001";
+			txtNy3SolmerenIntAfCrpColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Interest from an affiliated corporation - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_int_af_crp_colc" + "#1001";
+			txtNy3SolmerenPenCrtCdColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Interest, fees, and penalties from credit cards - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_pen_crt_cd_colc" + "#1001";
+			txtNy3SolmerenSerCrtCdColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Service charges and fees from credit cards - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_ser_crt_cd_colc" + "#1001";
+			txtNy3SolmerenRecMerDsColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from merchant discounts - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_mer_ds_colc" + "#1001";
+			txtNy3SolmerenRecCdAutColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from credit card authorizations and settlement processing - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_cd_aut_colc" + "#1001";
+			txtNy3SolmerenOthCdProColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Other credit card processing receipts - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_oth_cd_pro_colc" + "#1001";
 
 			//R
-			txtNy3SolmerenRecInvCoColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from certain services to investment companies - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_inv_co_colc" + "#1001";
-			txtNy3SolmerenRecTrucColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from railroad and trucking business - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_truc_colc" + "#1001";
-			txtNy3SolmerenRecOpVesColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from the operation of vessels - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_op_ves_colc" + "#1001";
-			txtNy3SolmerenRecAirColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from air freight forwarding - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_air_colc" + "#1001";
-			txtNy3SolmerenRecAvSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from other aviation services - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_av_ser_colc" + "#1001";
-			txtNy3SolmerenAdvNewsColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising in newspapers or periodicals - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_news_colc" + "#1001";
-			txtNy3SolmerenAdvTvColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising on television or radio - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_tv_colc" + "#1001";
-			txtNy3SolmerenAdvOthColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising via other means - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_oth_colc" + "#1001";
-			txtNy3SolmerenTrnGasColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Transportation or transmission of gas through pipes - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_trn_gas_colc" + "#1001";
-			txtNy3SolmerenRecOthColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from other services/activities not specified - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_oth_colc" + "#1001";
-			txtNy3SolmerenDiscAdjstColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Discretionary adjustments - ColumnA" + "#" + "ny_ct3abc" + "#" + "ny_3abc_disc_adjst_colc" + "#1001";
+			txtNy3SolmerenRecInvCoColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from certain services to investment companies - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_inv_co_colc" + "#1001";
+			txtNy3SolmerenRecTrucColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from railroad and trucking business - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_truc_colc" + "#1001";
+			txtNy3SolmerenRecOpVesColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from the operation of vessels - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_op_ves_colc" + "#1001";
+			txtNy3SolmerenRecAirColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from air freight forwarding - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_air_colc" + "#1001";
+			txtNy3SolmerenRecAvSerColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from other aviation services - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_av_ser_colc" + "#1001";
+			txtNy3SolmerenAdvNewsColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising in newspapers or periodicals - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_news_colc" + "#1001";
+			txtNy3SolmerenAdvTvColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising on television or radio - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_tv_colc" + "#1001";
+			txtNy3SolmerenAdvOthColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Advertising via other means - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_adv_oth_colc" + "#1001";
+			txtNy3SolmerenTrnGasColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Transportation or transmission of gas through pipes - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_trn_gas_colc" + "#1001";
+			txtNy3SolmerenRecOthColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Receipts from other services/activities not specified - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_rec_oth_colc" + "#1001";
+			txtNy3SolmerenDiscAdjstColc.ButtonsRight[0].Tag = "NY CT 3SOLMEREN" + "#" + "Discretionary adjustments - ColumnC" + "#" + "ny_ct3abc" + "#" + "ny_3abc_disc_adjst_colc" + "#1001";
 			#endregion
 
 
