@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         private void clearViewLayout(string strAction)
         {
-            for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
+            for (int i = SplitNaviInput.Panel2.Controls.Count - 1; i >= 0; i--)
             {
                 // The corporation's screens, the New York general (credit) forms and the city
                 // pages each stand in a namespace of their own.
