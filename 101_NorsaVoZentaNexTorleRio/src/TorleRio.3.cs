@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 // below.
                 if (tvwAllCityForms.Nodes[intRootCtr].GetNodeCount(true) > 0)
                 {
-                    for (int intChildCtr = 0; intChildCtr < tvwAllCityForms.Nodes[intRootCtr].GetNodeCount(true); intChildCtr++)
+                    for (int intChildCtr = 0; intChildCtr < tvwAllCityForms.Nodes[intRootCtr].Nodes.Count; intChildCtr++)
                     {
                         // A node matches when its text, or its tooltip, equals the search box
                         // after both are trimmed and upper-cased, so "ab 1 " finds "AB 1". A blank
@@ -208,6 +208,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         #region "Previous And Forward Page Movement Routine..."
 
+        private static readonly Font mfntTvwRegular = new Font("Arial", 9, FontStyle.Regular);
+        private static readonly Font mfntTvwBold = new Font("Arial", 9, FontStyle.Bold);
+
         /// <summary>
         /// Marks filed forms in bold in both trees. Fonts are reset to regular first, so a form
         /// that is no longer filed loses its bold. Only top-level nodes are checked, and each must
@@ -220,7 +223,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             DataTable mdtbCityFiledTvwNodeList;
             for (int i = 0; i < tvwAllForms.Nodes.Count; i++)
             {
-                tvwAllForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                tvwAllForms.Nodes[i].NodeFont = mfntTvwRegular;
             }
             if (mdtbStateFiledTvwNodeList.Rows.Count > 0)
             {
@@ -230,7 +233,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         if (tvwAllForms.Nodes[i].Tag.ToString().ToUpper().Trim() == mdtbStateFiledTvwNodeList.Rows[intRowCtr]["TagValue"].ToString().ToUpper().Trim())
                         {
-                            tvwAllForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                            tvwAllForms.Nodes[i].NodeFont = mfntTvwBold;
                         }
                     }
                 }
@@ -240,7 +243,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             for (int i = 0; i < tvwAllCityForms.Nodes.Count; i++)
             {
-                tvwAllCityForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                tvwAllCityForms.Nodes[i].NodeFont = mfntTvwRegular;
             }
             if (mdtbCityFiledTvwNodeList.Rows.Count > 0)
             {
@@ -250,7 +253,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         if (tvwAllCityForms.Nodes[i].Tag.ToString().ToUpper().Trim() == mdtbCityFiledTvwNodeList.Rows[intRowCtr]["TagValue"].ToString().ToUpper().Trim())
                         {
-                            tvwAllCityForms.Nodes[i].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                            tvwAllCityForms.Nodes[i].NodeFont = mfntTvwBold;
                         }
                     }
                 }
@@ -342,6 +345,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             jalriFenPanelConfigure frmPanelConfigure = new jalriFenPanelConfigure();
             frmPanelConfigure.ShowDialog();
+            frmPanelConfigure.Dispose();
 
             ManagePanels();
         }
@@ -595,11 +599,37 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (processNl)
             {
-                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                 {
-                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                    if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                    {
+                        tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                        tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                    }
+                    else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                    {
+                        tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                        tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                    }
                 }
+                else if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex))
+                {
+                    if (tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                    {
+                        tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                        tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                    }
+                }
+                else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeRootIndex))
+                {
+                    if (tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                    {
+                        tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                        tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                    }
+                }
+
+                strPrevNodeRootIndex = tvwAllForms.SelectedNode.Parent != null ? tvwAllForms.SelectedNode.Parent.Name : "";
 
                 tvwAllForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllForms.SelectedNode.ForeColor = Color.White;
