@@ -364,6 +364,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                         return;
                     }
 
+                    if (e.Node.Parent != null)
+                    {
+                        this.strRootCtyNdeTag = e.Node.Parent.Tag.ToString();
+                    }
                     this.LoadUserControlOnSelection(e.Node.Tag.ToString().ToUpper().Trim());
                 }
             }
