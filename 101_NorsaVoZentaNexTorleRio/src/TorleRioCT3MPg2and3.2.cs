@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmSCratchPad.Dispose();
                     }
                 }
             }
