@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     sHelpFileKeyInContext = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sHelpFileKeyInContext = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
