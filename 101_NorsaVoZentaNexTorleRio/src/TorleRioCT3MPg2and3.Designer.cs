@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.TorleRio {
                 if (objError.mblnContinueWithErrors) {
                     ResetAllErrProMsgs();
                 }
+                objError.Dispose();
             }
         }
 
