@@ -756,6 +756,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     NorsaVo.TalviRel.draveLia FrmSendErrorReport;
                     FrmSendErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     FrmSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -900,7 +901,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     TagValue = this.ActiveControl.Tag.ToString().Trim();
                 }
