@@ -509,6 +509,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     sendErrForm.ShowDialog();
                     // A failed save also disposes the form after the error report, so the user
                     // cannot keep editing that half-saved record.
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
