@@ -260,36 +260,35 @@ namespace NorsaVo.ZentaNex.TorleRio
                                                 rdCreditAmount = 0.0;
                                                 rate = 0.0;
                                                 double excessRate = 0.0;
-                                                // A base greater than zero and up to 350,000,000
-                                                // takes rate 0.05. A base of zero or less leaves
+                                                // A base greater than zero takes rate 0.05 on its
+                                                // first 350,000,000. A base of zero or less leaves
                                                 // rate at 0, so the credit is 0.
-                                                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 0.0 && NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) <= 350000000.0)
+                                                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 0.0)
                                                 {
                                                     rate = 0.05;
                                                 }
-                                                // Above 350,000,000, rate stays 0 and only
-                                                // excessRate (0.04) is set. That means the
-                                                // 35,000,000 cap line below contributes 0 for such
-                                                // bases.
+                                                // Above 350,000,000, excessRate (0.04) is also
+                                                // set, and it applies to the part above
+                                                // 350,000,000.
                                                 if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 350000000.0)
                                                 {
                                                     excessRate = 0.04;
                                                 }
-                                                // Bases above 35,000,000 are capped at 35,000,000
-                                                // times rate. For example, a base of 100,000,000
-                                                // gives 35,000,000 times 0.05, which is 1,750,000. A
+                                                // Bases above 350,000,000 are capped at 350,000,000
+                                                // times rate. For example, a base of 400,000,000
+                                                // gives 350,000,000 times 0.05, which is 17,500,000. A
                                                 // base of 20,000,000 gives 1,000,000.
-                                                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 35000000.0)
+                                                if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 350000000.0)
                                                 {
-                                                    creditAmount = 35000000.0 * rate;
+                                                    creditAmount = 350000000.0 * rate;
                                                 }
                                                 else
                                                 {
                                                     creditAmount = NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) * rate;
                                                 }
-                                                // For a base of 400,000,000, rate is 0 and the
-                                                // excess is 50,000,000 times 0.04, giving 2,000,000.
-                                                // This is the whole credit.
+                                                // For a base of 400,000,000, the excess is
+                                                // 50,000,000 times 0.04, giving 2,000,000, which is
+                                                // added to the 17,500,000 first-tier credit.
                                                 if (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) > 350000000.0)
                                                 {
                                                     creditAmount += (NorsaVo.TalviRel.BraneNo.FormatAmount(this.txtNyAvgVal.Text) - 350000000.0) * excessRate;
