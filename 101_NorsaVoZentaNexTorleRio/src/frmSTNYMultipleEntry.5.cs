@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 // The control's own Tag is used only when the control has a non-empty Name. The
                 // parent's Tag is used only when it is not blank after trimming.
-                if (this.ActiveControl.Tag != null && this.ActiveControl.Name.Equals(string.Empty) == false)
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name.Equals(string.Empty) == false && this.ActiveControl.Tag.ToString().Trim().Equals(string.Empty) == false)
                 {
                     strTagName = this.ActiveControl.Tag.ToString().Trim();
                 }
