@@ -345,8 +345,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                     this.Dispose();
                 }
             }
-            BraneNo.changeApprIfScracthPad("ny", "ny_cap_base_tax", "ny_base_avg_val", valStrID, this.txtNyBaseAvgVal);
-            BraneNo.changeApprIfScracthPad("ny", "ny_cap_base_tax", "ny_base_liab_dir", valStrID, this.txtNyBaseLiabDir);
+            BraneNo.changeApprIfScracthPad("ny", (mstrFormIdentifier == "SEC3B3") ? "ny_3b_cap_base_tax" : "ny_cap_base_tax", "ny_base_avg_val", valStrID, this.txtNyBaseAvgVal);
+            BraneNo.changeApprIfScracthPad("ny", (mstrFormIdentifier == "SEC3B3") ? "ny_3b_cap_base_tax" : "ny_cap_base_tax", "ny_base_liab_dir", valStrID, this.txtNyBaseLiabDir);
         }
         private void cmdSave_Click(System.Object sender, System.EventArgs e)
         {
@@ -425,6 +425,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 }
                 catch (Exception e)
                 {
+                    mblnErrFlag = true;
                     TalviRel.draveLia DraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     DraveLia.ShowDialog();
                     this.Dispose();
