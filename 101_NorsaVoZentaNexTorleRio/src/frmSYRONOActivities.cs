@@ -195,23 +195,24 @@ namespace NorsaVo.ZentaNex.TorleRio
         //Loads the details stored in XML File
         private void LoadStoredValues()
         {
-            // Reloads the screen from the first row of the return's data file and is what the
+            // Reloads the screen from the current record in the return's data file and is what the
             // Reset Screen menu item runs. The region name is set first so an error report raised
             // from here names this step.
             BraneNo.gstrRegionName = "RALVILIXRetrive";
             try
             {
-                // Each list gets a leading blank item so the user can leave the field empty.
-                cboNYLocation.Items.Add("");
+                // Each list gets a leading blank item so the user can leave the field empty. An
+                // item the list already holds is not added again, so a reset adds no duplicates.
+                if (cboNYLocation.Items.FindByDataValue("") == null) cboNYLocation.Items.Add("");
                 dtResData = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
                 for (int i = 0; i < dtResData.Rows.Count; i++)
                 {
-                    cboNYLocation.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
+                    if (cboNYLocation.Items.FindByDataValue(dtResData.Rows[i]["state_abbr"].ToString().ToUpper()) == null) cboNYLocation.Items.Add(dtResData.Rows[i]["state_abbr"].ToString().ToUpper());
                 }
 
-                cboBeganMon.Items.Add("");
-                cboBeganDate.Items.Add("");
-                cboBeganYear.Items.Add("");
+                if (cboBeganMon.Items.FindByDataValue("") == null) cboBeganMon.Items.Add("");
+                if (cboBeganDate.Items.FindByDataValue("") == null) cboBeganDate.Items.Add("");
+                if (cboBeganYear.Items.FindByDataValue("") == null) cboBeganYear.Items.Add("");
 
                 // The stored month, day and year of every row are offered as choices, so a saved
                 // value can be selected again.
@@ -219,14 +220,14 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                 for (int i = 0; i < dtResData.Rows.Count; i++)
                 {
-                    cboBeganMon.Items.Add(dtResData.Rows[i]["ny_began_acti_mon"].ToString().ToUpper());
-                    cboBeganDate.Items.Add(dtResData.Rows[i]["ny_began_acti_date"].ToString().ToUpper());
-                    cboBeganYear.Items.Add(dtResData.Rows[i]["ny_began_acti_year"].ToString().ToUpper());
+                    if (cboBeganMon.Items.FindByDataValue(dtResData.Rows[i]["ny_began_acti_mon"].ToString().ToUpper()) == null) cboBeganMon.Items.Add(dtResData.Rows[i]["ny_began_acti_mon"].ToString().ToUpper());
+                    if (cboBeganDate.Items.FindByDataValue(dtResData.Rows[i]["ny_began_acti_date"].ToString().ToUpper()) == null) cboBeganDate.Items.Add(dtResData.Rows[i]["ny_began_acti_date"].ToString().ToUpper());
+                    if (cboBeganYear.Items.FindByDataValue(dtResData.Rows[i]["ny_began_acti_year"].ToString().ToUpper()) == null) cboBeganYear.Items.Add(dtResData.Rows[i]["ny_began_acti_year"].ToString().ToUpper());
                 }
                 
-                // Only the first row is shown. If the table has no rows, the controls keep
+                // Only the current record is shown. If no row matches, the controls keep
                 // whatever they already hold.
-                dtResData = XMLFormConnect.XMLQuery("select ny_activ_addr,ny_activ_city,ny_location_activity,ny_activ_zip,ny_nature_activity,ny_began_acti_mon,ny_began_acti_date,ny_began_acti_year from ny_ct245_maintainfee");
+                dtResData = XMLFormConnect.XMLQuery("select ny_activ_addr,ny_activ_city,ny_location_activity,ny_activ_zip,ny_nature_activity,ny_began_acti_mon,ny_began_acti_date,ny_began_acti_year from ny_ct245_maintainfee where ny_ct245_maintainfeeID=" + this.mdecRecordID.ToString());
 
                 if (dtResData.Rows.Count > 0)
                 {
@@ -594,10 +595,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strPkgName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPkgName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strPkgName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    strPkgName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strPkgName != "")
                 {
