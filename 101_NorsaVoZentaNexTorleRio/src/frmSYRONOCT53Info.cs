@@ -265,6 +265,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 					// the row and fetches its ID, so the pad is tied to a real record. If
 					// validation fails, the pad does not open.
 					VerifyAndSaveCustomerInfo();
+					if (mblnIsExceptionThrown)
+						return;
 					// The tags are rebuilt after saving so that they carry the record ID the save
 					// may just have assigned.
 					TagInitialized();
@@ -580,8 +582,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 		private void LoadStoredValues()
 		{
-			// The name, EIN and last amount field are cleared first. In "ADD" mode they stay at
-			// their NullText.
+			// All fields are cleared first. In "ADD" mode they stay at their NullText or blank
+			// entry.
 			ClearInputScreen();
 			// Only "EDIT" reads from the store. A new record has no row to read yet.
 			if (mstrAction.ToUpper() == "EDIT")
@@ -676,6 +678,13 @@ namespace NorsaVo.ZentaNex.TorleRio
 			txtNyItmNumber.Text = txtNyItmNumber.NullText;
 			txtNyDesc.Text = txtNyDesc.NullText;
 			txtNyElrevanPaidCt5Ct54.Text = txtNyElrevanPaidCt5Ct54.NullText;
+			txtNySubsiFixDolElrevan.Text = txtNySubsiFixDolElrevan.NullText;
+			txtNyPriorYrPaymt.Text = txtNyPriorYrPaymt.NullText;
+			txtNyTotCt400Paymt.Text = txtNyTotCt400Paymt.NullText;
+			cboNyTyFromMon.SelectedIndex = 0;
+			cboNyTyFromYear.SelectedIndex = 0;
+			cboNyTyToMon.SelectedIndex = 0;
+			cboNyTyToYear.SelectedIndex = 0;
 			ResetAllErrProMsgs();
 		}
 
@@ -787,10 +796,11 @@ namespace NorsaVo.ZentaNex.TorleRio
 		{
 			// The tags are rebuilt with the current record ID. Each field's table and column must
 			// match the ones the scratch pad edits.
-			txtNySubsiFixDolElrevan.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNySubsiFixDolElrevan.Text.ToString().Replace(".", "") + "#ny_ct53_part1#ny_subsi_fix_dol_elrevan#" + mstrRecordID.ToString();
-			txtNyPriorYrPaymt.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyPriorYrPaymt.Text.ToString().Replace(".", "") + "#ny_ct53_part1#ny_prior_yr_paymt#" + mstrRecordID.ToString();
-			txtNyTotCt400Paymt.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyTotCt400Paymt.Text.ToString().Replace(".", "") + "#ny_ct53_part1#ny_tot_ct400_paymt#" + mstrRecordID.ToString();
-			txtNyElrevanPaidCt5Ct54.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyElrevanPaidCt5Ct54.Text.ToString().Replace(".", "") + "#ny_ct53_part1#ny_elrevan_paid_ct5_ct54#" + mstrRecordID.ToString();
+			string strTable = mstrFormIdentifier == "SCHE2" ? "ny_ct53_part2" : "ny_ct53_part1";
+			txtNySubsiFixDolElrevan.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNySubsiFixDolElrevan.Text.ToString().Replace(".", "") + "#" + strTable + "#ny_subsi_fix_dol_elrevan#" + mstrRecordID.ToString();
+			txtNyPriorYrPaymt.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyPriorYrPaymt.Text.ToString().Replace(".", "") + "#" + strTable + "#ny_prior_yr_paymt#" + mstrRecordID.ToString();
+			txtNyTotCt400Paymt.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyTotCt400Paymt.Text.ToString().Replace(".", "") + "#" + strTable + "#ny_tot_ct400_paymt#" + mstrRecordID.ToString();
+			txtNyElrevanPaidCt5Ct54.ButtonsRight[0].Tag = "NY CT-5.3#" + lblNyElrevanPaidCt5Ct54.Text.ToString().Replace(".", "") + "#" + strTable + "#ny_elrevan_paid_ct5_ct54#" + mstrRecordID.ToString();
 		}
 
 		#endregion
