@@ -230,8 +230,8 @@ namespace NorsaVo.ZentaNex.TorleRio
         #region "Events"
 
         /// <summary>
-        /// This runs from the Reset menu item. It reloads the first stored row, not necessarily the
-        /// record being edited. It also appends the stored month, day and year values to the
+        /// This runs from the Reset menu item. When editing, it reloads the record being edited;
+        /// otherwise it reloads the first stored row. It also appends the stored month, day and year values to the
         /// combos, so every reset adds to the lists.
         /// </summary>
         private void LoadStoredValues()
@@ -257,11 +257,12 @@ namespace NorsaVo.ZentaNex.TorleRio
                     cboBeganYear.Items.Add(dtResData.Rows[iCount]["ny_began_acti_year"].ToString().ToUpper());
                 }
 
-                // This has no WHERE clause, so with several records the fields show whichever row
-                // comes first.
+                // Outside Edit mode there is no WHERE clause, so with several records the fields show
+                // whichever row comes first.
                 dtResData =
                     XMLFormConnect.XMLQuery(
-                        "select ny_emp_name,ny_emp_title,ny_began_acti_mon,ny_began_acti_date,ny_began_acti_year,ny_emp_response,ny_emp_comp from ny_ct245_emp");
+                        "select ny_emp_name,ny_emp_title,ny_began_acti_mon,ny_began_acti_date,ny_began_acti_year,ny_emp_response,ny_emp_comp from ny_ct245_emp" +
+                        (Action == "Edit" ? " where ny_ct245_empID=" + mdecRecordID : ""));
 
                 if (dtResData.Rows.Count > 0)
                 {
@@ -585,6 +586,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     var frmErrorRpt = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
 
