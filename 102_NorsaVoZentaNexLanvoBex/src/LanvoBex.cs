@@ -245,17 +245,36 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             if (strPrevNodeIndex != tvwAllForms.Nodes[intI].Nodes[intJ].Name)
                             {
                                 // The previous highlight is found by name, under its root when one
-                                // was recorded. If that name no longer exists in tvwAllForms, the
-                                // indexer returns null and setting its colours throws.
+                                // was recorded. It may be in either tree, so each lookup is checked
+                                // with ContainsKey.
                                 if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                                 {
-                                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
+                                    else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
                                 }
                                 else
                                 {
-                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                    tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex))
+                                    {
+                                        if (tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                        {
+                                            tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                            tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                        }
+                                    }
+                                    else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
                                 }
 
                                 if (tvwAllForms.Nodes[intI].Nodes[intJ].Parent != null)
@@ -315,13 +334,32 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
                             if (strPrevNodeRootIndex == "" || strPrevNodeRootIndex == null)
                             {
-                                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
+                                else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
                             }
                             else
                             {
-                                tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
-                                tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeRootIndex))
+                                {
+                                    if (tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                    {
+                                        tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                        tvwAllForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                    }
+                                }
+                                else if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeRootIndex) && tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes.ContainsKey(strPrevNodeIndex))
+                                {
+                                    tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].BackColor = Color.White;
+                                    tvwAllCityForms.Nodes[strPrevNodeRootIndex].Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                                }
                             }                           
 
                             if (tvwAllForms.Nodes[intI].Parent != null)
@@ -439,6 +477,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             jalriFenOpenForms tempFrmOpenForms = new jalriFenOpenForms(ocol);
             tempFrmOpenForms.ShowDialog();
+            tempFrmOpenForms.Dispose();
             // The dialog is modal, so the shared name is read only after it closes; if the user
             // picked nothing, the search runs on whatever that field held.
             txtSearchForm.Text = BraneNo.gstrTreeNodeName;
