@@ -47,11 +47,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             cbo606FirstCertYear.Items.Add("");
 
             // Years run from the current tax year down to 2000, newest first. The items are
-            // integers, while LoadStoredValues assigns a string.
+            // strings, matching what LoadStoredValues assigns.
             for (int i = BraneNo.TaxYear; i >= 2000; i--)
             {
-                cboFirstCertYear.Items.Add(i);
-                cbo606FirstCertYear.Items.Add(i);
+                cboFirstCertYear.Items.Add(i.ToString());
+                cbo606FirstCertYear.Items.Add(i.ToString());
             }
 
             // Stored values load before the context menu and focus handlers are attached, so
@@ -686,20 +686,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                                     ",ny_204_entity_type5" +
                                                     " from ny_buss_it_204");
 
-                // Only checks are applied from the stored row. A box is unchecked only when
-                // another one is checked.
+                // Each box is set to the stored state, checked or unchecked.
                 if (dtbl.Rows.Count > 0)
                 {
-                    if (dtbl.Rows[0]["ny_204_entity_type1"].ToString() == "1")
-                        chkNy204EntityType1.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type2"].ToString() == "1")
-                        chkNy204EntityType2.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type3"].ToString() == "1")
-                        chkNy204EntityType3.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type4"].ToString() == "1")
-                        chkNy204EntityType4.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type5"].ToString() == "1")
-                        chkNy204EntityType5.Checked = true;
+                    chkNy204EntityType1.Checked = dtbl.Rows[0]["ny_204_entity_type1"].ToString() == "1";
+                    chkNy204EntityType2.Checked = dtbl.Rows[0]["ny_204_entity_type2"].ToString() == "1";
+                    chkNy204EntityType3.Checked = dtbl.Rows[0]["ny_204_entity_type3"].ToString() == "1";
+                    chkNy204EntityType4.Checked = dtbl.Rows[0]["ny_204_entity_type4"].ToString() == "1";
+                    chkNy204EntityType5.Checked = dtbl.Rows[0]["ny_204_entity_type5"].ToString() == "1";
                 }
             }
             catch (Exception ex)
@@ -709,8 +703,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                                           NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                           XMLConnect.gstrFileName, ex.Message.ToString());
                 error.ShowDialog();
-                // A load failure disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A load failure disposes the whole parent form, not just this control, when the
+                // control is already on a form.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
