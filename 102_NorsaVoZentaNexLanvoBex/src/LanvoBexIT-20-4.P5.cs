@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmOver = new frmSYRONOOverride(strFormName, strControlName, strFldName, strOVLevel, strSchedule);
                 frmOver.ShowDialog();
+                frmOver.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
