@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (objMaskedTextBox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             String tableName = "";
                             String fieldName = "";
@@ -952,6 +952,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 if (dtblinfo.Rows[0]["ny_it370pf_ind"].ToString() == "1")
                                 {
                                     gbxIT370PFInfo.Visible = true;
+                                    txtNySalesUseTax.ButtonsRight[0].Enabled = true;
+                                    txtNyTotalPayments.ButtonsRight[0].Enabled = true;
                                     chkNyStateTax.Checked = dtblinfo.Rows[0]["ny_it370pf_nys"].ToString() == "1" ? true : false;
                                     chkNyCityTax.Checked = dtblinfo.Rows[0]["ny_it370pf_nyc"].ToString() == "1" ? true : false;
                                     chkNyYonkersTax.Checked = dtblinfo.Rows[0]["ny_it370pf_yonk"].ToString() == "1" ? true : false;
@@ -994,7 +996,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         if (strStRetStatus == "REJECTED")
                         {
                             gbx370.Visible = true; gbx370.SendToBack();
-                            gbxFormOverrideMsg.Visible = false; gbxFormOverrideMsg.BringToFront();
+                            gbxFormOverrideMsg.Visible = true; gbxFormOverrideMsg.BringToFront();
                             lblWarning.Text = "Your extension to file your New York tax return has been rejected the New York State";
                             gbxFormOverrideMsg.Location = new Point(5, 385);
                         }
