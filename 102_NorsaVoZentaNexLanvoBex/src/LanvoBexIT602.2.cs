@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // The form is saved first so the scratch pad opens against a stored record id;
                     // on a validation error the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (this.mblnErrFlag == false)
+                    if (this.mblnErrFlag == false && this.mblnIsExceptionThrown == false)
                     {
                         string strTabKey = "";
                         string strFormKey = "";
@@ -281,9 +281,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // dispose only this control.
                 this.ParentForm.Dispose();
             }
-            // The contribution amount is checked against record "1001" for scratch pad data,
+            // The contribution amount is checked against the current record for scratch pad data,
             // separately from the loop below.
-            BraneNo.changeApprIfScracthPad(("ny"), ("ny_it602"), ("ny_pship_elrevan_cont"), ("1001"), txtNyPshipElrevanCont);
+            BraneNo.changeApprIfScracthPad(("ny"), ("ny_it602"), ("ny_pship_elrevan_cont"), (mstrRecordId.ToString()), txtNyPshipElrevanCont);
 
             foreach (Control oCtrl in gbxNYState.Controls)
             {
@@ -323,9 +323,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
             JALVOTIXWarning.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
-                // This clears every row of ny_buss_it_606_sch1, not only rows tied to the current
-                // IT 602 record.
-                XMLFormConnect.XMLQuery("delete from ny_buss_it_606_sch1");
+                // This removes the current IT 602 record and its contribution, trust and recapture
+                // rows.
+                XMLFormConnect.XMLQuery("delete from ny_it602 where ny_it602ID=" + mstrRecordId.ToString() + "");
+                XMLFormConnect.XMLQuery("delete from ny_pship_commdevi where ny_it602_id=" + mstrRecordId.ToString() + "");
+                XMLFormConnect.XMLQuery("delete from ny_pship_truinfo where ny_it602_id=" + mstrRecordId.ToString() + "");
+                XMLFormConnect.XMLQuery("delete from ny_pship_captax where ny_it602_id=" + mstrRecordId.ToString() + "");
                 CalculateRefundMeter();
                 this.ReloadValues();
             }
@@ -414,6 +417,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             frmSYRONOIT602CommDevl frmCommdevl = new frmSYRONOIT602CommDevl(("602P1"), ("add"), ("0"), ("Contributions of money to EZ community development projects"), mstrRecordId.ToString());
             frmCommdevl.ShowDialog();
             ReloadNY2Summary();
+            if (BraneNo.gblnCanCallStateCalcInTabChange == true)
+            {
+                CalculateRefundMeter();
+                LoadStoredValues();
+            }
             BraneNo.gblnCanCallStateCalcInTabChange = false;
         }
 
