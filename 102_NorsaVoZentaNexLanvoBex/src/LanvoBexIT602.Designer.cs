@@ -63,6 +63,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     NorsaVo.TalviRel.BraneNo.gstrRegionName,
                     NorsaVo.TalviRel.XMLConnect.gstrFileName, ee.Message.ToString());
                 f1.ShowDialog();
+                f1.Dispose();
                 this.Dispose();
             }
         }
