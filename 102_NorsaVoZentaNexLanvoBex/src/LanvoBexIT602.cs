@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {//The below used for down & up page  down Key presses
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
@@ -532,14 +532,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             // positive ones, so -Y + 50 moves the view 50 pixels further down.
                             // Example: scrolled 200 pixels down, the getter gives Y = -200 and the
                             // new position is 250.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
                             // Same sign flip as Page Down, but moving 50 pixels up. Example: from
                             // a read Y of -200 the new position is 150.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
