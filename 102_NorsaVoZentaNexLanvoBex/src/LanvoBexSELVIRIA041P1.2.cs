@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string vParentID, vParentRecID, vFieldCaption, vSectionType, vFormNumber;
                         string[] vRecSplitArray;
@@ -307,13 +307,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
             //For Label also show help 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strNewHelpFileIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strNewHelpFileIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strNewHelpFileIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
 
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string vControlType, vFormNumber, vRecordID, vFieldCaption, vControlSource;
                 string[] vRecSplitArray = ((UltraMaskedEdit)(sender)).ButtonsRight[0].Tag.ToString().Split('#');
