@@ -423,10 +423,10 @@ namespace NorsaVo.ZentaNex.LanvoBex {
             // parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if(!this.ActiveControl.Name.Equals(""))
+                if(this.ActiveControl.Tag != null && !this.ActiveControl.Name.Equals(""))
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if(!this.ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
-                    strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if(!Convert.ToString(this.ActiveControl.Parent.Tag).Trim().Equals(""))
+                    strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (!strHelpFileName.Equals(""))
                 {
