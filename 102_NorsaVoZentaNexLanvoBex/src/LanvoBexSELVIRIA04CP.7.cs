@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 if (cboSeinsMonth.Text.Trim() != "" || cboSeinsMonth.Text.Trim().Length != 0)
                 {
                     cboSeinsYear.Appearance.BackColor = System.Drawing.Color.White;
-                    errproSTNY.SetError(cboFoinsYear, "");
+                    errproSTNY.SetError(cboSeinsYear, "");
                     if (cboSeinsYear.Text.Trim() == "" || cboSeinsYear.Text.Trim().Length == 0)
                     {
                         // Generic Error Check
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         if (cboFoinsYear.Text.Trim() == "" || cboFoinsYear.Text.Trim().Length == 0)
                         {
-                            errproSTNY.SetError(cboFoinsYear, BraneNo.getErrorMessage("YearErr"));
+                            errproSTNY.SetError(cboFoinsYear, BraneNo.getErrorMessage("DateErr"));
                         }
                         else
                         {
