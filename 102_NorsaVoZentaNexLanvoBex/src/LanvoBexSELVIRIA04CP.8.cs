@@ -464,11 +464,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
                 if (CurObjXMLTable.Rows.Count > 3)
                 {
-                    ITMADDAMT.Width = 230;
+                    dgvIncSubt.Columns[1].Width = 230;
                 }
                 else
                 {
-                    ITMADDAMT.Width = 250;
+                    dgvIncSubt.Columns[1].Width = 250;
                 }
 
             }
