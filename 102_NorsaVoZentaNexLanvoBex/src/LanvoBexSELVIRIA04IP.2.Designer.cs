@@ -10,6 +10,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMADDK1", "Add", "0", "New York State Itemized Additions", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadItmAddSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -27,6 +28,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMADDK1", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["K1ITMADDID"].Value.ToString(), "New York State Itemized Additions", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -45,6 +47,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMADDK1", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["K1ITMADDID"].Value.ToString(), "New York State Itemized Additions", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -82,6 +85,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMSUBK1", "Add", "0", "New York State Itemized Subtractions", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadItmSubSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -98,6 +102,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMSUBK1", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["K1ITMSUBID"].Value.ToString(), "New York State Itemized Subtractions", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -115,6 +120,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("OTHERITMSUBK1", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["K1ITMSUBID"].Value.ToString(), "New York State Itemized Subtractions", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -375,6 +381,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTBASEK1", "Add", "0", "Credit Bases", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadCdtBaseSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -391,6 +398,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTBASEK1", "Edit", dgvNYPShipCdtBase.SelectedRows[0].Cells["BASEID"].Value.ToString(), "Credit Bases", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadCdtBaseSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -407,6 +415,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTBASEK1", "Edit", dgvNYPShipCdtBase.SelectedRows[0].Cells["BASEID"].Value.ToString(), "Credit Bases", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadCdtBaseSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -443,6 +452,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTFACTORK1", "Add", "0", "Credit Information", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadCdtFactSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -459,6 +469,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTFACTORK1", "Edit", dgvNYPShipCdtFactor.SelectedRows[0].Cells["FACTID"].Value.ToString(), "Credit Information", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadCdtFactSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -476,6 +487,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("CDTFACTORK1", "Edit", dgvNYPShipCdtFactor.SelectedRows[0].Cells["FACTID"].Value.ToString(), "Credit Information", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadCdtFactSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -513,6 +525,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("PASSTHRUK1", "Add", "0", "New York State Pass-through Credits", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadPassthruSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -528,6 +541,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("PASSTHRUK1", "Edit", dgvNYPShipPassthru.SelectedRows[0].Cells["PassthruID"].Value.ToString(), "New York State Pass-through Credits", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadPassthruSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -544,6 +558,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("PASSTHRUK1", "Edit", dgvNYPShipPassthru.SelectedRows[0].Cells["PassthruID"].Value.ToString(), "New York State Pass-through Credits", getal_sch_D_NRID.ToString());
                 frmSYRONOK1MultipleEntry.ShowDialog();
+                frmSYRONOK1MultipleEntry.Dispose();
                 ReloadPassthruSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -581,6 +596,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSYRONOK1MultipleEntry frmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("ADDBACKK1", "Add", "0", "New York State Addbacks of Credits and Recaptures", getal_sch_D_NRID.ToString());
             frmSYRONOK1MultipleEntry.ShowDialog();
+            frmSYRONOK1MultipleEntry.Dispose();
             ReloadPassAddbackSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
