@@ -157,50 +157,50 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
 
                         if (cboFrinsYear.Text.Trim() != "" && cboFrinsMonth.Text.Trim() != "" && cboFrinsDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_first_ins_date=" + cboFrinsMonth.Value.ToString()
-								+ cboFrinsDate.Value.ToString() + cboFrinsYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_first_ins_date='" + cboFrinsMonth.Value.ToString()
+								+ cboFrinsDate.Value.ToString() + cboFrinsYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_first_ins_date=''";
 
 						if (cboSeinsYear.Text.Trim() != "" && cboSeinsMonth.Text.Trim() != "" && cboSeinsDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_second_ins_date=" + cboSeinsMonth.Value.ToString()
-								+ cboSeinsDate.Value.ToString() + cboSeinsYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_second_ins_date='" + cboSeinsMonth.Value.ToString()
+								+ cboSeinsDate.Value.ToString() + cboSeinsYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_second_ins_date=''";
 
 						if (cboThinsYear.Text.Trim() != "" && cboThinsMonth.Text.Trim() != "" && cboThinsDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_third_ins_date=" + cboThinsMonth.Value.ToString()
-								+ cboThinsDate.Value.ToString() + cboThinsYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_third_ins_date='" + cboThinsMonth.Value.ToString()
+								+ cboThinsDate.Value.ToString() + cboThinsYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_third_ins_date=''";
 
 						if (cboFoinsYear.Text.Trim() != "" && cboFoinsMonth.Text.Trim() != "" && cboFoinsDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_fourth_ins_date=" + cboFoinsMonth.Value.ToString()
-								+ cboFoinsDate.Value.ToString() + cboFoinsYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_fourth_ins_date='" + cboFoinsMonth.Value.ToString()
+								+ cboFoinsDate.Value.ToString() + cboFoinsYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_fourth_ins_date=''";
 
                         if (cboFrinsMcmtYear.Text.Trim() != "" && cboFrinsMcmtMonth.Text.Trim() != "" && cboFrinsMcmtDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_first_mcmt_date=" + cboFrinsMcmtMonth.Value.ToString()
-								+ cboFrinsMcmtDate.Value.ToString() + cboFrinsMcmtYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_first_mcmt_date='" + cboFrinsMcmtMonth.Value.ToString()
+								+ cboFrinsMcmtDate.Value.ToString() + cboFrinsMcmtYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_first_mcmt_date=''";
 
 						if (cboSeinsMcmtYear.Text.Trim() != "" && cboSeinsMcmtMonth.Text.Trim() != "" && cboSeinsMcmtDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_second_mcmt_date=" + cboSeinsMcmtMonth.Value.ToString()
-								+ cboSeinsMcmtDate.Value.ToString() + cboSeinsMcmtYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_second_mcmt_date='" + cboSeinsMcmtMonth.Value.ToString()
+								+ cboSeinsMcmtDate.Value.ToString() + cboSeinsMcmtYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_second_mcmt_date=''";
 
 						if (cboThinsMcmtYear.Text.Trim() != "" && cboThinsMcmtMonth.Text.Trim() != "" && cboThinsMcmtDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_third_mcmt_date=" + cboThinsMcmtMonth.Value.ToString()
-								+ cboThinsMcmtDate.Value.ToString() + cboThinsMcmtYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_third_mcmt_date='" + cboThinsMcmtMonth.Value.ToString()
+								+ cboThinsMcmtDate.Value.ToString() + cboThinsMcmtYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_third_mcmt_date=''";
 
 						if (cboFoinsMcmtYear.Text.Trim() != "" && cboFoinsMcmtMonth.Text.Trim() != "" && cboFoinsMcmtDate.Text.Trim() != "")
-							strUpdateScript = strUpdateScript + ",ny_k1_fourth_mcmt_date=" + cboFoinsMcmtMonth.Value.ToString()
-								+ cboFoinsMcmtDate.Value.ToString() + cboFoinsMcmtYear.Value.ToString();
+							strUpdateScript = strUpdateScript + ",ny_k1_fourth_mcmt_date='" + cboFoinsMcmtMonth.Value.ToString()
+								+ cboFoinsMcmtDate.Value.ToString() + cboFoinsMcmtYear.Value.ToString() + "'";
 						else
 							strUpdateScript = strUpdateScript + ",ny_k1_fourth_mcmt_date=''";	
 
