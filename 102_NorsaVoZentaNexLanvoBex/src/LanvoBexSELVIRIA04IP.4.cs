@@ -152,6 +152,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboSeinsDate.Text.Trim() != "" && cboSeinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboSeinsDate.Value.ToString());
@@ -217,6 +220,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboThinsDate.Text.Trim() != "" && cboThinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboThinsDate.Value.ToString());
@@ -282,6 +288,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboFoinsDate.Text.Trim() != "" && cboFoinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboFoinsDate.Value.ToString());
