@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             appearance161.Image = global::NorsaVo.ZentaNex.LanvoBex.LanvoBexResource.ow;
             editorButton0.Appearance = appearance161;
             editorButton0.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
-            editorButton0.Tag = "204P8#Long-term care insurance credit#ny_buss_it_204#ny_204_long_insur_cdt#1001";
+            editorButton0.Tag = "204P8#Tangible property credit#ny_buss_it_204#ny_204_tang_prop_cdt#1001";
             this.txtNy204TangPropCdt.ButtonsRight.Add(editorButton0);
             this.txtNy204TangPropCdt.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtNy204TangPropCdt.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
