@@ -689,8 +689,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
             editorButton1.Appearance = appearance30;
             editorButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             editorButton1.Key = "SCRATCH";
-            editorButton1.Tag = "Form IT 204 IP(Schedule-K1)#Net income(loss) from rental real estate activities#ny" +
-    "_k1_form_1065#ny_f1065_inc_frm_scheduleE_ny#1001";
+            editorButton1.Tag = "Form IT 204 IP(Schedule-K1)#Net earnings (loss) from self-employment#ny" +
+    "_k1_form_1065#ny_f1065_net_earn_selfemp_ny#1001";
             this.txtNyNetEarnSelfEmp.ButtonsRight.Add(editorButton1);
             this.txtNyNetEarnSelfEmp.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtNyNetEarnSelfEmp.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
