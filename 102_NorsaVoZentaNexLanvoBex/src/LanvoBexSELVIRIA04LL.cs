@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 					{
 						if (this.ActiveControl.Name != "")
 						{
-							varHelpFileIndex = this.ActiveControl.Tag.ToString().Trim();
+							varHelpFileIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
 						}
 						else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 						{
