@@ -98,11 +98,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void showHelpOnIndex()
         {
             string helpTag = "";
-            // The control's own tag is used when it has a name; the parent's tag is used only for
-            // an unnamed control.
+            // The control's own tag is used when it has a name and a tag; otherwise the parent's tag
+            // is used.
             if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
                 return;
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 helpTag = this.ActiveControl.Tag.ToString().Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 helpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // The current answers are saved before the override dialog opens. If validation fails,
             // the dialog is not shown.
             this.VerifyAndSaveCustomerInfo();
-            if (this.mblnErrFlag)
+            if (this.mblnErrFlag || this.mblnIsExceptionThrown)
                 return;
             // The button tag must hold five '#'-separated parts in this order: control name,
             // category, form line, line sequence, schedule. A tag with fewer parts throws here.
@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string text = "";
             if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
                 return;
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 text = this.ActiveControl.Tag.ToString().Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 text = this.ActiveControl.Parent.Tag.ToString().Trim();
