@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
 		private void cmdSave_Click(object sender, System.EventArgs e)
 		{
+			VerifyAndSaveCustomerInfo();
 			if(mblnErrFlag == true || mblnIsExceptionThrown == true)
 			{
 				//do nothing.. there is an error
@@ -159,7 +160,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strNodeName = "";
                 string strRootNode = "";
