@@ -221,9 +221,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 }
                 catch (Exception ex)
                 {
-                    // The flag records that the save failed. This catch block never changes
-                    // mblnErrFlag.
+                    // The flags record that the save failed.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia frmSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendReport.ShowDialog();
@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 // The tag is trimmed, and it comes from the active control or else from its
                 // parent. When the tag is empty, no help is requested.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = this.ActiveControl.Parent.Tag.ToString().Trim();
