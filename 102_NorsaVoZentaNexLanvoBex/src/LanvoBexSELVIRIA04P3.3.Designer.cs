@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			this.txtNy204LessAccumDepred.Padding = 0;
 			this.txtNy204LessAccumDepred.PromptChar = ' ';
 			this.txtNy204LessAccumDepred.ReadOnly = true;
-			this.txtNy204LessAccumDepred.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+			this.txtNy204LessAccumDepred.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.txtNy204LessAccumDepred.ShowInkButton = Infragistics.Win.ShowInkButton.WhenInkAvailable;
 			this.txtNy204LessAccumDepred.Size = new System.Drawing.Size(73, 15);
 			this.txtNy204LessAccumDepred.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
