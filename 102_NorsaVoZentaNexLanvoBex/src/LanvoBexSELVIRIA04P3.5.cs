@@ -656,7 +656,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAccumAmortd.Padding = 0;
             this.txtNy204LessAccumAmortd.PromptChar = ' ';
             this.txtNy204LessAccumAmortd.ReadOnly = true;
-            this.txtNy204LessAccumAmortd.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtNy204LessAccumAmortd.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtNy204LessAccumAmortd.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtNy204LessAccumAmortd.Size = new System.Drawing.Size(73, 15);
             ((Infragistics.Win.UltraControlBase)this.txtNy204LessAccumAmortd).UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
