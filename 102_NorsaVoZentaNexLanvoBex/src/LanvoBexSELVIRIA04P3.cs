@@ -425,10 +425,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                            
                             NorsaVo.TalviRel.frmZentaNexScratchPad objScratchPad = new NorsaVo.TalviRel.frmZentaNexScratchPad("ny", tblName, fieldName, refForm, scMainDescr, classVarName);
                             objScratchPad.ShowDialog();
+                            bool blnNeedToCallCalculation = objScratchPad.gblnNeedToCallCalculation;
+                            objScratchPad.Dispose();
                             // Recalculation and reload run only when the pad reports it needs
                             // them. The refund meter is recalculated first, then stored values are
                             // reloaded so the fields show what the pad changed.
-                            if (objScratchPad.gblnNeedToCallCalculation)
+                            if (blnNeedToCallCalculation)
                             {
                                 this.CalculateRefundMeter();
                                 LoadStoredValues();
