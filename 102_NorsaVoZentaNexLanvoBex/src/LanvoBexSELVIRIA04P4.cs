@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 if ((tempMTB.ButtonsRight.Count == 1) && (tempMTB.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         strScreen = ""; strField = ""; strStateAbbr = ""; strValCalc = ""; strTitle = "";
                         strFieldArr = tempMTB.ButtonsRight[0].Tag.ToString().Split('#');
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
