@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 if ((objUltraMaskedEdit.ButtonsRight.Count == 1) && (objUltraMaskedEdit.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strRegionLabel = "";
@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchPadConfig.Dispose();
                     }
                 }
             }
@@ -544,11 +545,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strMetadata = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strMetadata = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     strMetadata = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
