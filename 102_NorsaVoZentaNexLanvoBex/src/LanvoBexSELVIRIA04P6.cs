@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         // Saves before opening the pad. The pad opens only if that save succeeded.
                         VerifyAndSaveCustomerInfo(); //verify current fields
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strTableName = "";
                             string strFieldName = "";
@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpTagIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpTagIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
@@ -924,7 +924,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 ofrm.ShowDialog();
                 // Unlike the other handlers, this closes the whole parent form instead of only
                 // this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 #endregion Load Stored Values
@@ -1010,6 +1013,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 //perform deletion activity
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_204");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_buss_it_204'");
+                foreach (string strInd in new string[] { "3", "4" })
+                {
+                    DataTable dtItmIds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_pship_add_subID from ny_pship_add_sub where ny_pship_add_sub_ind='" + strInd + "'");
+                    for (int i = 0; i < dtItmIds.Rows.Count; i++)
+                    {
+                        NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_pship_add_sub' & parent_id='" + dtItmIds.Rows[i]["ny_pship_add_subID"].ToString() + "'");
+                    }
+                }
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_pship_add_sub where ny_pship_add_sub_ind='3'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_pship_add_sub where ny_pship_add_sub_ind='4'");
                 // The grids are reloaded before recalculating so their totals labels match the
