@@ -48,13 +48,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
 						strSQL = strSQL + ",ny_204_real_prop_owna=''";
 						strSQL = strSQL + ",ny_204_real_prop_renta=''";
 						strSQL = strSQL + ",ny_204_tang_prop_owna=''";
+						strSQL = strSQL + ",ny_204_tang_rent_owna=''";
 						strSQL = strSQL + ",ny_204_real_prop_ownb=''";
 						strSQL = strSQL + ",ny_204_real_prop_rentb=''";
 						strSQL = strSQL + ",ny_204_tang_prop_ownb=''";
+						strSQL = strSQL + ",ny_204_tang_rent_ownb=''";
 						strSQL = strSQL + ",ny_204_prop_perc_a=''";
 						strSQL = strSQL + ",ny_204_payroll_perc_a=''";
 						strSQL = strSQL + ",ny_204_grossinc_perc_a=''";
 						strSQL = strSQL + ",ny_204_payroll_perc_b=''";
+						strSQL = strSQL + ",ny_204_grossinc_perc_b=''";
 						strSQL = strSQL + ",ny_204_buss_alloc_perc_c=''";
 					}
 					else
@@ -344,7 +347,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{				
 			VerifyAndSaveCustomerInfo();
-			if( mblnErrFlag == false )
+			if( mblnErrFlag == false && mblnIsExceptionThrown == false )
 			{
 				string strtblName = "";
 				string strColName = "";
