@@ -92,8 +92,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
             /// If Tag of active control is not null and parent control of active control is not null 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                /// If Name of the active control is not empty
-                if (this.ActiveControl.Name != "")
+                /// If Name of the active control is not empty and its Tag is not null
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     /// strHelpKeyWord = Tag of active control
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
@@ -318,10 +318,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strHelpId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // When the active control has a name, its own Tag is used even if only the
-                    // parent's Tag is set, and a null Tag then throws.
+                    // When the active control has a name and its own Tag, that Tag is used;
+                    // otherwise the parent's Tag is used.
                     strHelpId = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
