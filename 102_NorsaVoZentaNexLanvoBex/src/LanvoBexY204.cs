@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // screen; if validation flags an error the pad is not opened.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lstrParentID = "";
                         string lstrTableName = "";
@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Saves before opening the override dialog so it works on current values; nothing
             // opens if validation flags an error.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string lstrParentID = "";
                 string lstrTableName = "";
