@@ -623,6 +623,7 @@ namespace NorsaVo.ZentaNex.EvleDor
                 {
                     draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErr.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
@@ -648,7 +649,11 @@ namespace NorsaVo.ZentaNex.EvleDor
         }
         private void ResetAllValues()
         {
-            cboNyOtherAddDesc.SelectedIndex = 0;
+            if (cboNyOtherAddDesc.Items.Count > 0)
+            {
+                cboNyOtherAddDesc.SelectedIndex = 0;
+            }
+            txtNyOtherAddElrevan.Text = txtNyOtherAddElrevan.NullText.Trim();
         }
         private void ClearAllErrorFlags()
         {
