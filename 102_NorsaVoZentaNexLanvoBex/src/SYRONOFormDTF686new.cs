@@ -320,7 +320,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
         {
             SYRONOFunction.ClearInputScreen(this);
-            LoadStoredValues();
+            if (mstrAction == "Edit")
+            {
+                LoadStoredValues();
+            }
         }
 
         /// <summary>
@@ -587,6 +590,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // On any failure the error report dialog is shown, and then this control
                     // disposes itself. Disposing also runs the Disposed handler, which stores
                     // memory content to file.
+                    blnErrFlag = true;
                     TalviRel.draveLia objError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objError.ShowDialog();
                     this.Dispose();
