@@ -465,8 +465,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew dlgDeleteConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            dlgDeleteConfirm.ShowDialog();
-
+            DialogResult dlgResult = dlgDeleteConfirm.ShowDialog();
+            if (dlgResult != DialogResult.Yes && dlgResult != DialogResult.OK)
+            {
+                return;
+            }
             // Both schedule tables are emptied, not just the one this page reads.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch2");
