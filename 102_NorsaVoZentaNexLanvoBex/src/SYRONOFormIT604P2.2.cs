@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboFIOBY1Year, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboFIOBY1Month, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboFIOBY1Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboFIOBY2Year, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboFIOBY2Month, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboFIOBY2Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboFIOBY3Year, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboFIOBY3Month, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboFIOBY3Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboFIOBY4Year, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboFIOBY4Month, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboFIOBY4Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboFIOBY5Year, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboFIOBY5Month, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboFIOBY5Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboSchBTYFromYr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboSchBTYFromMon, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboSchBTYFromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (intMon == 0)
                     {
                         dt.Rows.Add(BraneNo.getErrorMessage("MonthErr"), "C");
-                        errproSTNY.SetError(cboSchBTYToYr, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTNY.SetError(cboSchBTYToMon, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
                         cboSchBTYToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
