@@ -149,7 +149,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew frmWarnNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            frmWarnNew.ShowDialog();
+            DialogResult dlgResult = frmWarnNew.ShowDialog();
+            if (dlgResult != DialogResult.Yes && dlgResult != DialogResult.OK)
+            {
+                return;
+            }
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch2");
             CalculateRefundMeter();
