@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (e.KeyCode == System.Windows.Forms.Keys.Next)
                         {
