@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // The page is saved first, so the scratch pad starts from the values on
                     // screen. An error here cancels opening it.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strpdfName = "", strFieldDisplayName = "", strTableName = "", strFieldName = "", strMapRef = "";
                         // The button Tag must hold five '#'-separated parts: PDF name, display
@@ -601,8 +601,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
         }
 
         /// <summary>
-        /// This clears only mblnErrFlag and the cboTYBenifPeriod error mark. Marks and error colors
-        /// on the article fields are left as they are.
+        /// This clears mblnErrFlag and the error marks and error colors on cboTYBenifPeriod and
+        /// the article fields.
         /// </summary>
         private void ResetAllErrProMsgs()
         {
@@ -611,6 +611,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             cboTYBenifPeriod.Appearance.BackColor = Color.White;
             errproSTNY.SetError(cboTYBenifPeriod, "");
+            txtArticle33CmbElrevan.Appearance.BackColor = Color.White;
+            errproSTNY.SetError(txtArticle33CmbElrevan, "");
+            txtArticle9AElrevan.Appearance.BackColor = Color.White;
+            errproSTNY.SetError(txtArticle9AElrevan, "");
         }
 
         private void LoadStoredValues()
@@ -652,7 +656,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmMsgDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmMsgDlg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // These calls run even after a failed read. They cover only the seven fields that have
             // scratch-pad buttons.
