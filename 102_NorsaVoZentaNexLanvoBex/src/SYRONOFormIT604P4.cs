@@ -782,7 +782,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 jalriFenErrorReport.ShowDialog();
                 // A failed load disposes the whole parent form, not just this control. In the
                 // constructor, ParentForm is not yet set.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
