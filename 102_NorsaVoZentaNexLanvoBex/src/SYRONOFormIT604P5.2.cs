@@ -463,7 +463,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             // The confirmation dialog is shown before the stored rows are removed.
             talsaNorNew dlgWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            dlgWarningMsg.ShowDialog();
+            DialogResult dlgResult = dlgWarningMsg.ShowDialog();
+            if (dlgResult != DialogResult.Yes && dlgResult != DialogResult.OK)
+            {
+                return;
+            }
 
             //Delete the form information and load the input screen.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
