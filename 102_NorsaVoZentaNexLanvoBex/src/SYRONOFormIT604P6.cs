@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intFIOBY1Month == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboFIOBY1Year,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboFIOBY1Month,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboFIOBY1Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intFIOBY2Month == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboFIOBY2Year,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboFIOBY2Month,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboFIOBY2Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -133,7 +133,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intFIOBY3Month == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboFIOBY3Year,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboFIOBY3Month,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboFIOBY3Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intFIOBY4Month == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboFIOBY4Year,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboFIOBY4Month,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboFIOBY4Month.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -197,7 +197,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intSchKTYFromMonth == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboSchKTYFromYr,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboSchKTYFromMon,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboSchKTYFromMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					if(intSchKTYToMonth == 0)
 					{
 						strErrTbl.Rows.Add(new object[] {BraneNo.getErrorMessage("MonthErr"),"C"} );
-						errproSTNY.SetError(cboSchKTYToYr,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
+						errproSTNY.SetError(cboSchKTYToMon,strErrTbl.Rows[strErrTbl.Rows.Count-1]["ErrMessage"].ToString());
 						cboSchKTYToMon.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 						mblnErrFlag = true;
 					}
@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				{
 					ResetAllErrProMsgs();
 				}
+				jalriFenErrMessage.Dispose();
 
 			}
 		}
