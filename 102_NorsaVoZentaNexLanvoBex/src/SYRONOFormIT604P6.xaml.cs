@@ -435,12 +435,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         {
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, so the sign is flipped before adding the 50-pixel step.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
