@@ -773,7 +773,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew frmWarningMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            frmWarningMsg.ShowDialog();
+            if (frmWarningMsg.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
             // Both IT-604 schedule tables are emptied. The refund meter and the screen are then
             // refreshed from the emptied data.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
