@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
