@@ -357,6 +357,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ResetAllErrProMsgs();
                     }
+                    displayErrorFrm.Dispose();
                 }
             }
         }
