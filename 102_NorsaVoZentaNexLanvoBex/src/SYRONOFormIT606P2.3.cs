@@ -330,6 +330,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // The dialog is created with a third argument of 2 and is shown modally below.
             var objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             objJALVOTIXWarning.ShowDialog();
+            if (objJALVOTIXWarning.DialogResult != DialogResult.Yes && objJALVOTIXWarning.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
 
             // The statement has no where clause, so it removes every row in ny_buss_it_606_sch1,
             // not just the row shown.
