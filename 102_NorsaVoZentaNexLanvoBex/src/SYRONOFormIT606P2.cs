@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
