@@ -347,9 +347,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 }
                 catch (Exception eSError)
                 {
-                    // Once set, this flag keeps cmdSave_Click from recalculating. Nothing in this
-                    // class clears it again. The control is disposed after the report dialog
-                    // closes.
+                    // Once set, this flag keeps cmdSave_Click from recalculating and the scratch
+                    // pad and override from opening. Nothing in this class clears it again. The
+                    // control is disposed after the report dialog closes.
                     mblnIsExceptionThrown = true;
                     draveLia eSErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eSError.Message.ToString());
                     eSErr.ShowDialog();
@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strTabPageName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTabPageName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // Validation failure stops the override, so an override is never opened against
             // unsaved or invalid values.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTable = "";
                 string strField = "";
