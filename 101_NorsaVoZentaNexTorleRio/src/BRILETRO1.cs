@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 			string strHelpControlTag = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
