@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     if (masktxt.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strPyrId = "";
                             string strCsttaxYear = "";
