@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 return;
             }
             string tag = "";
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {
                 tag = Convert.ToString(this.ActiveControl.Tag).Trim();
             }
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // Saving first keeps unsaved edits from being lost when the screen reloads after the
             // override. If that save raises mblnErrFlag, no dialog opens.
             this.VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldName = "";
@@ -418,8 +418,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                // Unlike the other error paths, this one disposes the whole parent form.
-                this.ParentForm.Dispose();
+                // Unlike the other error paths, this one disposes the whole parent form, when there
+                // is one.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
