@@ -153,10 +153,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (inType.ButtonsRight.Count == 1 &&
                     inType.ButtonsRight[0].Key == "SCRATCH")
                 {
-                    // The pad opens only if mblnErrFlag is still false after
-                    // VerifyAndSaveCustomerInfo runs.
+                    // The pad opens only if mblnErrFlag and mblnIsExceptionThrown are still false
+                    // after VerifyAndSaveCustomerInfo runs.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strConstKeyName = "";
                         string strControlName = "";
