@@ -302,7 +302,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia objSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                                                                  XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             //#29608 - ended
 
