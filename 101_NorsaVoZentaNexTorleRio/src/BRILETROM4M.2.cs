@@ -453,8 +453,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message).ToString());
                 obj.ShowDialog();
-                // On failure the whole parent form is disposed, not only this control.
-                this.ParentForm.Dispose();
+                // On failure the whole parent form, when there is one, is disposed, not only this
+                // control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
     }
