@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormInd = "";
                 string strStateInd = "";
@@ -352,7 +352,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
                 return;
             }
         }
