@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strURLInfo = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strURLInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -428,7 +428,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                 XMLConnect.gstrFileName,
                 Ex.Message.ToString());
                 delForm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
