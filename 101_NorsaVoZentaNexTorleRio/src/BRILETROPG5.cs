@@ -296,7 +296,7 @@ public partial class BRILETROPG5 : System.Windows.Forms.UserControl
                         // screen is reloaded only when the pad reports that a recalculation is
                         // needed.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strType = "", strTableName = "", strFieldName = "", strParentIdName = "", strParentId = "";
                             // The same five-part tag layout as the override button is used:
@@ -582,7 +582,7 @@ public partial class BRILETROPG5 : System.Windows.Forms.UserControl
             string strIndexHelp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndexHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -637,7 +637,7 @@ public partial class BRILETROPG5 : System.Windows.Forms.UserControl
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strType = "", strTableName = "", strFieldName = "", strParentIdName = "", strParentId = "";
                 // The first right-hand button's Tag must hold at least five '#'-separated parts;
