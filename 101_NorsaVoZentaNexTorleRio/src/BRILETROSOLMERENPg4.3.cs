@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 								LoadStoredValues();
 							}
+							frmScratchPad.Dispose();
 						}
 					}
 				}
