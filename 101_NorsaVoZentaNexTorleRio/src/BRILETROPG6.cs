@@ -352,9 +352,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (infMaskEdit.ButtonsRight.Count == 1 && infMaskEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Saves the page first so the worksheet works from the current entries. If
-                    // that save sets mblnErrFlag, the scratchpad is not opened.
+                    // that save sets mblnErrFlag or fails, the scratchpad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTagInfo = infMaskEdit.ButtonsRight[0].Tag.ToString();
                         // Each Tag holds five '#'-separated fields in this order: worksheet name,
