@@ -190,15 +190,15 @@ namespace NorsaVo.ZentaNex.TorleRio
             draveLia errform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
             // ShowDialog blocks here until the user closes the report. Disposal waits until then.
             errform.ShowDialog();
-            // After the report dialog closes the control disposes itself. The method does not
-            // return here, so execution continues to the scratchpad calls that follow the catch
-            // block.
+            // After the report dialog closes the control disposes itself, and the method
+            // returns without the scratchpad calls that follow the catch block.
             this.Dispose();
+            return;
         }
         #region "Code For Changes in Scracthpad"
-        // These calls sit outside the try block. They run after a successful load, after an empty
-        // result, and after the catch. An exception thrown here is not handled in this method and
-        // passes to the caller. They also run only after the text boxes have been filled, so each
+        // These calls sit outside the try block. They run after a successful load and after an
+        // empty result, not after the catch. An exception thrown here is not handled in this
+        // method and passes to the caller. They also run only after the text boxes have been filled, so each
         // marking is applied to a box that already holds its loaded value. Each column name must
         // be the same one read into that text box above. "1001" is passed unchanged for every
         // field. Only amount fields are marked here; the check boxes are not.
