@@ -133,9 +133,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                                                                                 XMLConnect.gstrFileName, ex.Message.ToString());
                  frm.ShowDialog();
-                // The control disposes itself after the report is shown, and execution then
-                // continues into the marking calls below.
+                // The control disposes itself after the report is shown, and the method then
+                // returns without the marking calls below.
                 Dispose();
+                return;
             }
             // Marking runs outside the try, after values are loaded. These fields get the
             // scratch-pad appearance when the shared helper finds scratch-pad data for them.
