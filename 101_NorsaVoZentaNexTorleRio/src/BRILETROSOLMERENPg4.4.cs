@@ -141,12 +141,13 @@ namespace NorsaVo.ZentaNex.TorleRio
 				// ShowDialog blocks until the user closes the report, so the dispose on the next
 				// line only happens after that.
 				sendErrorReportForm.ShowDialog();
-				// The control is disposed after a failed load. Control then continues to the
-				// scratch pad marking below, which still uses this control's text boxes.
+				// The control is disposed after a failed load, and the method returns without
+				// the scratch pad marking below.
 				base.Dispose();
+				return;
 			}
-			// This marking runs after the try/catch, so it runs whether the query returned a row,
-			// returned none, or threw. It is also outside the try, so an exception raised here is
+			// This marking runs after the try/catch, so it runs whether the query returned a row
+			// or returned none. It is also outside the try, so an exception raised here is
 			// not caught by the handler above and reaches the caller. Each call is given the state
 			// code, the table name, the column name, a fixed "1001" argument and the text box that
 			// shows that column. The column and box in each call must belong together, or the mark
