@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strTag = Convert.ToString(ActiveControl.Tag ).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag ).Trim();
                 }
