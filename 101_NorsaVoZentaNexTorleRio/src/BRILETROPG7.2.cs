@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strControlIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if ((ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlIndex = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
