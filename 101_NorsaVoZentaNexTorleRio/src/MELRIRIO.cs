@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strTag = Convert.ToString(ActiveCtrl.Tag).Trim();
                 }
-                else if (ActiveCtrl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveCtrl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveCtrl.Parent.Tag).Trim();
                 }
@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strTag = Convert.ToString(ActiveCtrl.Tag).Trim();
                 }
-                else if (ActiveCtrl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveCtrl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveCtrl.Parent.Tag).Trim();
                 }
