@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmSendErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendErrReport.ShowDialog();
+                    frmSendErrReport.Dispose();
                     // The control disposes itself only after the modal report closes, so nothing
                     // should use this page once the flag above is set.
                     Dispose();
