@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 					}
 					frmHelpShow objFrmHelpShow = new frmHelpShow("NY",dtHelpFiles);
 					objFrmHelpShow.ShowDialog();
+					objFrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -122,6 +123,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 				BraneNo.gblnCanBypassWarn = false;
 				frmSYRONOOverride	fOverride=new frmSYRONOOverride(strParentID,strTableName,strFieldName,strCalcValue,strDefValue);
 				fOverride.ShowDialog();
+				fOverride.Dispose();
 				// When the flag stays false, the refund meter is recalculated before the stored
 				// values are reloaded.
 				if(!BraneNo.gblnCanBypassWarn)
@@ -239,6 +241,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 						{
 							talsaNorNew objNewWarning = new talsaNorNew("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",2);
 							objNewWarning.ShowDialog();
+							objNewWarning.Dispose();
 							// Deletion happens only on confirmation, and the meter is recalculated
 							// before the values reload.
 							if (BraneNo.gblnWarningConfirmInd)
