@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     var draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    draveLia.Dispose();
                     this.Dispose();
                 }
 
