@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("NY", dtbHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmOverride = new frmSYRONOOverride(strFirst, strSecond, strThird, strFourth, strFifth);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     // The recalculation runs before the reload so the fields show the recomputed
