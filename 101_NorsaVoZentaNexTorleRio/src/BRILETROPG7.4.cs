@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
+                            objtalsaNorNew.Dispose();
                             // The warning dialog sets this flag. Deletes and recalculation run
                             // only after the user confirms.
                             if (BraneNo.gblnWarningConfirmInd == true)
