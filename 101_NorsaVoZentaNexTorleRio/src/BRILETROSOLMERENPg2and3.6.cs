@@ -108,6 +108,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             talsaNorNew frmObjWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmObjWarningNew.ShowDialog();
+                            frmObjWarningNew.Dispose();
                             // The answer is read from a shared flag after the dialog closes.
                             if (BraneNo.gblnWarningConfirmInd)
                             {
