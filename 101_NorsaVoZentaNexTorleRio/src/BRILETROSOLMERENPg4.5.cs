@@ -93,6 +93,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     }
                     frmHelpShow helpFile = new frmHelpShow("NY", dtHlpInfo);
                     helpFile.ShowDialog();
+                    helpFile.Dispose();
                 }
             }
         }
@@ -133,6 +134,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride dbgSYRONOOverride = new frmSYRONOOverride(strTableName, strFieldName, strExplanation, strParentID, strID);
                 dbgSYRONOOverride.ShowDialog();
+                dbgSYRONOOverride.Dispose();
                 // The page is recalculated and then reloaded only when the flag is still false
                 // after the dialog closes.
                 if (BraneNo.gblnCanBypassWarn == false)
@@ -277,6 +279,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             talsaNorNew dlgWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             dlgWarningNew.ShowDialog();
+                            dlgWarningNew.Dispose();
                             // Deletion runs only when the warning dialog has set the confirm flag.
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
