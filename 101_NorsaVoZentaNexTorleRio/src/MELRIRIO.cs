@@ -89,6 +89,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     var objExcepMess = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objExcepMess.ShowDialog();
+                    objExcepMess.Dispose();
                     Dispose();
                 }
             }
@@ -207,6 +208,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                     var objJALVOTIX2290Help = new frmHelpShow("NY", dtbFileNames);
                     objJALVOTIX2290Help.ShowDialog();
+                    objJALVOTIX2290Help.Dispose();
                 }
             }
         }
@@ -235,6 +237,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 var objSTNYOverride = new frmSYRONOOverride(strSource, strFormField, strLineDescription, strNYTable, strNYFormField);
                 objSTNYOverride.ShowDialog();
+                objSTNYOverride.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
