@@ -428,5 +428,59 @@ namespace NorsaVo.Tests
             Assert.Equal(1200, BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct13_wag_ew from ny_ct13").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// On the sample filed as CT-3-A, CT-3-A page 5's Form CT-611.2 line: a double-click opens its scratch pad, whose total
+        /// is stored on that line and not on the CT-611.1 line above it.
+        /// </summary>
+        [Fact]
+        public void CT3APage5sCT6112ScratchPadStoresOnItsOwnLine()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            Func<string, Control> Node = strTag =>
+            {
+                TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+                ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                    new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find(strTag, true).First(), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            };
+            HashSet<Form> setAnswered = new HashSet<Form>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal && setAnswered.Add(frmOpen));
+                if (frmDialog is frmZentaNexScratchPad)
+                {
+                    frmDialog.Controls.OfType<DataGridView>().First().Rows.Add("CREDIT", "40");
+                    ((Infragistics.Win.Misc.UltraButton)frmDialog.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+                else if (frmDialog != null)
+                {
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            Control ucPage = Node("CT3PG1");
+            ucPage.Controls.Find("txtNyFilNum", true).First().Text = "1001";
+            var cboForm = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyCtFormTypeInd", true).First();
+            cboForm.SelectedIndex = cboForm.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "CT - 3A");
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            ContainerControl ucCT3A5 = (ContainerControl)Node("CT3APG5");
+            Control txtCT6112 = ucCT3A5.Controls.Find("txtNyCt6112", true).First();
+            ucCT3A5.ActiveControl = txtCT6112;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtCT6112, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("40 0", string.Join(" ", XMLFormConnect.XMLQuery("select ny_ct6112,ny_ct6111 from ny_ct3a").Rows[0].ItemArray.Select(objValue => BraneNo.FormatDouble(objValue.ToString()))));
+            frmMain.Dispose();
+        }
     }
 }
