@@ -40,9 +40,9 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strControlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own tag. An unnamed one falls back to its parent's
-                // tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a tag supplies its own tag. Any other falls back to its
+                // parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
