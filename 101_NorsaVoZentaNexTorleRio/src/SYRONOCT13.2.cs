@@ -349,11 +349,11 @@ namespace NorsaVo.ZentaNex.TorleRio
            // Help applies when either the focused control or its parent carries a tag.
            if (ActiveControl.Tag !=null ||  ActiveControl.Parent.Tag !=null)
            {
-               // A focused control with a name uses its own tag, which may be empty; the parent
-               // tag is used only for a control whose name is empty.
-               if (ActiveControl.Name != "")
+               // A focused control with a name and a tag uses its own tag, which may be empty; the
+               // parent tag is used for any other control.
+               if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     NameValue = Convert.ToString(ActiveControl.Tag).Trim();
-               else if(ActiveControl.Parent.Tag.ToString().Trim() != "")
+               else if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                {
                    NameValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                }
