@@ -37,13 +37,13 @@ namespace NorsaVo.ZentaNex.TorleRio
             String strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag; an unnamed one, such as an editor's inner text
-                // box, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; any other, such as an editor's inner
+                // text box, falls back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
