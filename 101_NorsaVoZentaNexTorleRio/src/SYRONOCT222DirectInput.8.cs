@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpId = ActiveControl.Parent.Tag.ToString().Trim();
                     }
