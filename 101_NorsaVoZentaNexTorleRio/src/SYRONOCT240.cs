@@ -554,12 +554,11 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void showHelpOnIndex()
         {
             string strHelpID = "";
-            // A control with a non-empty Name uses its own Tag even if that Tag is null, in which
-            // case the id is "" and no help is shown. The parent's Tag is used only for unnamed
-            // controls, such as a child hosted inside an editor.
+            // A control with a non-empty Name and a Tag uses its own Tag. The parent's Tag is used
+            // for any other control, such as an unnamed child hosted inside an editor.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelpID = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -585,7 +584,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strHelpID = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelpID = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
