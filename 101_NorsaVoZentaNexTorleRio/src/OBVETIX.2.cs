@@ -110,12 +110,13 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia ldraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                             XMLConnect.gstrFileName, exc.Message.ToString());
                 ldraveLia.ShowDialog();
-                // After an error report this control is disposed. Execution still goes on to the
-                // appearance calls below.
+                // After an error report this control is disposed, and the appearance calls below
+                // are skipped.
                 this.Dispose();
+                return;
             }
             // These run after the try block, so the override marks are applied to whatever text
-            // the fields hold, whether or not the load succeeded.
+            // the fields hold, once the load succeeded.
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_tot_cdts_ref_elig", "1001", txtNyTotCdtsRefElig);
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_ct37", "1001", txtNyCt37);
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_ct43", "1001", txtNyCt43);
