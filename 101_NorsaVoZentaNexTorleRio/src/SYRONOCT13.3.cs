@@ -290,10 +290,11 @@ namespace NorsaVo.ZentaNex.TorleRio
                 jalvotixSendReport.ShowDialog();
                 jalvotixSendReport.Dispose();
                 Dispose();
+                return;
             }
 
             // The override and scratch-pad marking runs after the try/catch, so it runs whether or
-            // not a row was found and even after the catch block has run. Each field is passed
+            // not a row was found, but not after the catch block has run. Each field is passed
             // once, to either the override list or the scratch-pad list, never both. If you move a
             // field from one list to the other, its look on screen changes.
             BraneNo.changeApprIfOverride("ny", "ny_ct13", "ny_ct13_irs_sec_ded", "1001", txtNyCt13IrsSecDed);
