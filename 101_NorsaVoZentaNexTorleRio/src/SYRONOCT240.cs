@@ -713,8 +713,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 frmErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Runs even after a failed load, because it sits outside the try. The nine scratch-pad
+            // Runs only after a load that did not fail, as a failed one returns. The nine scratch-pad
             // lines and the three override lines are marked separately, matching the button type
             // each one carries.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ny", "ny_ct240", "ny_ct240_issue_outstd_val", "1001", txtNYCT240IssueOutsdVal);
