@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scrPadForm.Dispose();
                     }
                 }
             }
