@@ -366,6 +366,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 this.CalculateRefundMeter();
                                 this.LoadStoredValues();
                             }
+                            frmStScratchPad.Dispose();
                         }
                     }
                 }
