@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
