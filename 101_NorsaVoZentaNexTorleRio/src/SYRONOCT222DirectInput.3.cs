@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objSRAMount = new frmSTNYCT5();
             objSRAMount.ShowDialog();
+            objSRAMount.Dispose();
 
             // The refund meter is recalculated only when the global flag allows state calculation,
             // so closing the dialog alone never forces a recalculation.
@@ -41,6 +42,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objSRAMount = new frmSTNYCT5();
             objSRAMount.ShowDialog();
+            objSRAMount.Dispose();
 
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
