@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 					this.mblnIsExceptionThrown = true;
 					draveLia frmErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					frmErr.ShowDialog();
+					frmErr.Dispose();
 					base.Dispose();
 				}
 			}
