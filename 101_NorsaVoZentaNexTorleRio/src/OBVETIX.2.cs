@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia ldraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                             XMLConnect.gstrFileName, exc.Message.ToString());
                 ldraveLia.ShowDialog();
+                ldraveLia.Dispose();
                 // After an error report this control is disposed, and the appearance calls below
                 // are skipped.
                 this.Dispose();
