@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia newError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,  ex.Message.ToString());
                 // ShowDialog is modal. Dispose below runs only after the user closes the report.
                 newError.ShowDialog();
+                newError.Dispose();
                 // The page disposes itself after a failed load, so it does not stay open showing a
                 // partial set of values.
                 Dispose();
