@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia errFrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     errFrm.ShowDialog();
+                    errFrm.Dispose();
                     this.Dispose();
                 }
             }
