@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frm.ShowDialog();
+                    frm.Dispose();
                     this.Dispose();
                 }
 
