@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia ObjdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, x.Message.ToString());
                 ObjdraveLia.ShowDialog();
+                ObjdraveLia.Dispose();
                 base.Dispose();
             }
         }
