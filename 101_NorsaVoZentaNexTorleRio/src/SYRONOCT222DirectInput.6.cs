@@ -600,6 +600,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 // the current file name and the exception message.
                 draveLia oUserInput = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 oUserInput.ShowDialog();
+                oUserInput.Dispose();
                 // The control disposes itself after the report dialog closes, so callers must not
                 // use this screen after a failed load.
                 this.Dispose();
