@@ -516,6 +516,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     frmErrReport.ShowDialog();
+                    frmErrReport.Dispose();
                     this.Dispose();
                 }
             }
@@ -713,6 +714,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 frmErrReport.ShowDialog();
+                frmErrReport.Dispose();
                 this.Dispose();
                 return;
             }
