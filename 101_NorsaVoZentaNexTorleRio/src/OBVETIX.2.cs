@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     ResetAllErrProMsgs();
                 }
+                lvalvaNix.Dispose();
             }
         }
 
@@ -283,6 +284,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride listf = new frmSYRONOOverride(lstrRegion, lstrForm, lstrRecord, lstrSubRecord, lstrColumn);
                 listf.ShowDialog();
+                listf.Dispose();
                 // The page reloads only while the flag is still false after the dialog closes. If
                 // the dialog sets it to true, the refund meter and page are left as they were.
                 if (BraneNo.gblnCanBypassWarn == false)
