@@ -34,6 +34,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     this.ResetAllErrProMsgs();
                 }
+                frmErrMsg.Dispose();
             }
         }
 
@@ -116,6 +117,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                 frmSYRONOOverride frmOLTNYOverride = new frmSYRONOOverride(strIsInRange, strTableName, strFieldName, strParentID, strMinValue);
                 frmOLTNYOverride.ShowDialog();
+                frmOLTNYOverride.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
