@@ -412,6 +412,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     BraneNo.gblnCanBypassWarn = false;
                     frmSYRONOOverride frm = new frmSYRONOOverride(strApprovalRequiredIndexControlName, strFormToBeRecalculated, strApprovalDescriptionText, strApprovalSequenceName, strapprovalMaxValue);
                     frm.ShowDialog();
+                    frm.Dispose();
                     // The flag is false both when the dialog leaves it unset and before it opens,
                     // so recalculation and reloading run unless the dialog sets it to true.
                     if (BraneNo.gblnCanBypassWarn == false)
