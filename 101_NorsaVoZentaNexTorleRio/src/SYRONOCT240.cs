@@ -645,6 +645,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride frmOverRide = new NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride(strRowID, strTableName, strFieldName, strParentName, strModFormType);
                 frmOverRide.ShowDialog();
+                frmOverRide.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     this.CalculateRefundMeter();
