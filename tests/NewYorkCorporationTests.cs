@@ -371,6 +371,39 @@ namespace NorsaVo.Tests
                 + " " + string.Join("/", strDates.Select(strDate => Find<Control>(ucPage, strDate).Text)));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, CT-3 page 8's Form CT-501 line opens its scratch pad under that form's name, and the pad's total is stored on the line.</summary>
+        [Fact]
+        public void CT3Page8sCT501ScratchPadIsNamedForItsFormAndStoresOnTheLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ContainerControl ucPage = (ContainerControl)Node(Find<Control>(frmMain, "TorleRio"), "tvwAllForms", "CT3PG8");
+            string strLineShown = "";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrDialog.Stop();
+                    strLineShown = frmPad.Controls.OfType<Label>().First().Text;
+                    frmPad.Controls.OfType<DataGridView>().First().Rows.Add("PAYOUT CREDIT", "300");
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.ActiveControl = Find<Control>(ucPage, "txtNyCt501");
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage.ActiveControl, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("Form CT-501 Form CT-501 300", strLineShown + " " + XMLFormConnect.XMLQuery("select form_line_desc from ny_scratchpad_info where field_name='ny_ct501'").Rows[0][0]
+                + " " + BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct501 from ny_ct3").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
     }
 
     /// <summary>The CT-3 hub's pages whose buttons the missing designer code wired, on a copy of the sample.</summary>
