@@ -311,11 +311,11 @@ namespace NorsaVo.ZentaNex.TorleRio {
 						cboTerminDate.Enabled = false;
 						cboTerminMon.Enabled = false;
 						cboTerminYear.Enabled = false;
-						// Sets the combo value to false rather than to an empty value when the
-						// termination date is not used.
-						cboTerminDate.Value = false;
-						cboTerminMon.Value = false;
-						cboTerminYear.Value = false;
+						// Sets the combo value to the blank entry when the termination date is not
+						// used.
+						cboTerminDate.Value = "";
+						cboTerminMon.Value = "";
+						cboTerminYear.Value = "";
 					}
 					else
 					{
@@ -328,9 +328,9 @@ namespace NorsaVo.ZentaNex.TorleRio {
 						cboCeasedMon.Enabled = false;
 						cboCeasedDate.Enabled = false;
 						cboCeasedYear.Enabled = false;
-						cboCeasedMon.Value = false;
-						cboCeasedDate.Value = false;
-						cboCeasedYear.Value = false;
+						cboCeasedMon.Value = "";
+						cboCeasedDate.Value = "";
+						cboCeasedYear.Value = "";
 					}
 					else
 					{
