@@ -894,11 +894,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strTemp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This uses Tag.ToString() without a null check. A named control whose Tag is null
-                // while its parent's Tag is set throws here.
-                if (this.ActiveControl.Name != "")
+                // A named control whose Tag is null takes its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTemp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTemp != "")
                 {
