@@ -639,11 +639,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 #region IndexKey
-                // Unlike showHelpOnIndex this calls Tag.ToString() directly, so a named control
-                // with a null Tag throws when its parent has a Tag.
-                if (ActiveControl.Name != "")
+                // A named control with a null Tag takes its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strIndexKey = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strIndexKey = ActiveControl.Parent.Tag.ToString().Trim();
                 if (strIndexKey != "")
                 {
