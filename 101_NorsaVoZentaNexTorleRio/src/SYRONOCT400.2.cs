@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 					XMLConnect.gstrFileName, err.Message.ToString());
 				frmSendError.ShowDialog();
 				this.Dispose();
+				return;
 			}
 	
 			// The scratchpad appearance is applied to every amount field after the load, so it
