@@ -638,9 +638,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLiaName.ShowDialog();
                 //Terminate JALVOTIX if there are any exceptions here this may cause currapt data
                 base.Dispose();
+                return;
             }
-            // These calls run even after an exception, so the fields' appearance always reflects
-            // the override and scratch pad state stored for them.
+            // These calls mark the fields' appearance with the override and scratch pad state
+            // stored for them.
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_add_mort_flowentity", "1001", this.txtNyAddMortFlowentity);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_ct43_tax", "1001", this.txtNyCt43Tax);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_ct43_min_tax", "1001", this.txtNyCt43MinTax);
