@@ -257,10 +257,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia ferr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 ferr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
-            // Runs even when the query above failed and the control was disposed, and marks fields
-            // whose value came from an override using parent key "1001".
+            // Marks fields whose value came from an override using parent key "1001".
             BraneNo.changeApprIfOverride("ny", "ny_ct47", "ny_recap_farmer_cdt", "1001", txtNyRecapFarmerCdt);
             BraneNo.changeApprIfOverride("ny", "ny_ct47", "ny_elrevan_frm_ct3_3a", "1001", txtNyElrevanFrmCt33A);
             BraneNo.changeApprIfOverride("ny", "ny_ct47", "ny_ct47_min_tax_limit", "1001", txtNyCt47MinTaxLimit);
