@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     if (txtEditTemp.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strRegionNameTemp = "";
                             string strTableNameTemp = "";
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strRegionNameTemp = "";
                 string strTableNameTemp = "";
