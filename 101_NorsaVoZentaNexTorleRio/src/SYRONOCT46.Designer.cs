@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             VerifyAndSaveCustomerInfo();
             //--If error in any of the custom inputs, we skip processing.
-            if (mblnErrFlag == false)
+            if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
             {
                 string strFileCode;
                 string strTableName;
