@@ -574,7 +574,7 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
                     // The screen is validated and saved before the scratch pad opens, so the pad
                     // works from stored values; on a validation error nothing opens.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strFormCaption = "";
