@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // The screen is saved before the dialog opens, so the scratch pad works on
                     // current data and a failed save stops the dialog.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String sTableName = "";
                         String sFieldName = "";
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String sTableName = "";
                 String sFieldName = "";
