@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {   
                 /* Tag = tablename#fieldname#fldvalue#area#region */
                 string strTableName = "", strFieldName = "", strOverrideFlag = "", strArea = "", strRegion = "";
