@@ -464,7 +464,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The screen is saved first, so the scratch pad works against the current
                         // stored values. The pad does not open if validation fails.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strModuleType = "";
                             string strScreenID = "";
