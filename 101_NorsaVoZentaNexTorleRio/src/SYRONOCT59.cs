@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if ((activeControl.ButtonsRight.Count == 1) && (activeControl.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         string rowid = "";
                         string tableName = "";
