@@ -357,6 +357,7 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
         {
             frmSTNYCT5 frmStNQ = new frmSTNYCT5();
             frmStNQ.ShowDialog();
+            frmStNQ.Dispose();
             // The refund meter is recalculated after the prepayment dialog only when the global
             // flag allows state calculation during tab changes.
             if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -369,6 +370,7 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
         {
             frmSTNYCT5 frmStNQ = new frmSTNYCT5();
             frmStNQ.ShowDialog();
+            frmStNQ.Dispose();
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
                 CalculateRefundMeter();
