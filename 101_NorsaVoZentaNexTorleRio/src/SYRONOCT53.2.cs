@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLFormConnect.XMLQuery("delete from ny_ct53_part1 where ny_ct53_part1ID=" + dgvNYSchedule.SelectedRows[0].Cells["G1000ID"].Value.ToString());
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("Warning", "Please select any one of the record ", 1);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
             }
         }
 
@@ -275,6 +277,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmSYRONOOverride = new frmSYRONOOverride(strTableName, strFieldName, strOverrideFlag, strArea, strRegion);
                 frmSYRONOOverride.ShowDialog();
+                frmSYRONOOverride.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
