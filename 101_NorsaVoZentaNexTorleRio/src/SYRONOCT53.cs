@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objfrmSTNYCT5 = new frmSTNYCT5();
             objfrmSTNYCT5.ShowDialog();
+            objfrmSTNYCT5.Dispose();
 
             // The refund meter is recalculated after the dialog only when the global flag allows
             // state calculation during a tab change.
