@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                  ex.Message.ToString());
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
