@@ -515,5 +515,84 @@ namespace NorsaVo.Tests
             Assert.Equal("40 0", string.Join(" ", XMLFormConnect.XMLQuery("select ny_ct6112,ny_ct6111 from ny_ct3a").Rows[0].ItemArray.Select(objValue => BraneNo.FormatDouble(objValue.ToString()))));
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// CT-47 with qualified agricultural property and the worksheet done: the recapture line's override opens only
+        /// once the eligible school tax property answer is yes.
+        /// </summary>
+        [Fact]
+        public void CT47sRecaptureOverrideFollowsTheSchoolTaxPropertyAnswer()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("CT47", true).First(), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucCT47 = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            List<bool> lstEnabled = new List<bool>();
+            foreach (string strSchoolTax in new[] { "chkNyElgSchTaxPropIndN", "chkNyElgSchTaxPropIndY" })
+            {
+                foreach (string strCheck in new[] { "chkNyQualSollavikPropIndY", "chkNyCompWrkshbInd", strSchoolTax })
+                {
+                    ((CheckBox)ucCT47.Controls.Find(strCheck, true).First()).Checked = true;
+                }
+                ((Infragistics.Win.Misc.UltraButton)ucCT47.Controls.Find("cmdSave", true).First()).PerformClick();
+                Application.DoEvents();
+                lstEnabled.Add(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ucCT47.Controls.Find("txtNyRecapFarmerCdt", true).First()).ButtonsRight[0].Enabled);
+            }
+            Assert.Equal(new[] { false, true }, lstEnabled);
+            frmMain.Dispose();
+        }
+
+        /// <summary>CT-43's delete of the whole screen also removes the properties of its credit computation, which its grid then no longer shows.</summary>
+        [Fact]
+        public void CT43sDeleteRemovesItsCreditComputationProperties()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("CT43", true).First(), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucCT43 = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal);
+                if (frmDialog is NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry)
+                {
+                    frmDialog.Controls.Find("txtNyInvestDescrip", true).First().Text = "12 MAIN ST";
+                    frmDialog.Controls.Find("txtNyAvgVal", true).First().Text = "100000";
+                    foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)frmDialog.Controls.Find(strDate, true).First()).SelectedIndex = 3;
+                    frmDialog.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmDialog, new object[] { null, EventArgs.Empty });
+                }
+                else if (frmDialog is talsaNorNew)
+                {
+                    ((Button)frmDialog.Controls.Find("cmdWarningYes", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)ucCT43.Controls.Find("cmdComAdd", true).First()).PerformClick();
+            DataGridView dgvComCrdt = (DataGridView)ucCT43.Controls.Find("dgvComCrdt", true).First();
+            int intAdded = dgvComCrdt.Rows.Count;
+            ucCT43.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucCT43, new object[] { null, EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("1 0 0", intAdded + " " + dgvComCrdt.Rows.Count + " " + XMLFormConnect.XMLQuery("select ny_ct43_com_crdtID from ny_ct43_com_crdt").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
