@@ -546,6 +546,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     Dispose();
