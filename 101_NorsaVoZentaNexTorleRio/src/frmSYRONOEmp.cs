@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             }
 
             // The blank first entry in each combo lets a stored empty value match an item, so the
-            // date can be left unset. LoadStoredValues adds another blank entry each time it runs.
+            // date can be left unset.
             cboBeganMon.Items.Add("");
             cboBeganDate.Items.Add("");
             cboBeganYear.Items.Add("");
@@ -231,8 +231,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         /// <summary>
         /// This runs from the Reset menu item. When editing, it reloads the record being edited;
-        /// otherwise it reloads the first stored row. It also appends the stored month, day and year values to the
-        /// combos, so every reset adds to the lists.
+        /// otherwise it reloads the first stored row. It also adds the stored month, day and year values to the
+        /// combos, skipping those the lists already hold.
         /// </summary>
         private void LoadStoredValues()
         {
@@ -240,9 +240,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             try
             {
-                cboBeganMon.Items.Add("");
-                cboBeganDate.Items.Add("");
-                cboBeganYear.Items.Add("");
+                if (cboBeganMon.Items.FindByDataValue("") == null) cboBeganMon.Items.Add("");
+                if (cboBeganDate.Items.FindByDataValue("") == null) cboBeganDate.Items.Add("");
+                if (cboBeganYear.Items.FindByDataValue("") == null) cboBeganYear.Items.Add("");
 
                 dtResData =
                     XMLConnect.XMLQuery(
@@ -251,10 +251,11 @@ namespace NorsaVo.ZentaNex.TorleRio
                 for (var iCount = 0; iCount < dtResData.Rows.Count; iCount++)
                 {
                     // Values are upper-cased before being added. For the numeric strings this form
-                    // stores, that leaves them unchanged.
-                    cboBeganMon.Items.Add(dtResData.Rows[iCount]["ny_began_acti_mon"].ToString().ToUpper());
-                    cboBeganDate.Items.Add(dtResData.Rows[iCount]["ny_began_acti_date"].ToString().ToUpper());
-                    cboBeganYear.Items.Add(dtResData.Rows[iCount]["ny_began_acti_year"].ToString().ToUpper());
+                    // stores, that leaves them unchanged. A value the list already holds is not
+                    // added again.
+                    if (cboBeganMon.Items.FindByDataValue(dtResData.Rows[iCount]["ny_began_acti_mon"].ToString().ToUpper()) == null) cboBeganMon.Items.Add(dtResData.Rows[iCount]["ny_began_acti_mon"].ToString().ToUpper());
+                    if (cboBeganDate.Items.FindByDataValue(dtResData.Rows[iCount]["ny_began_acti_date"].ToString().ToUpper()) == null) cboBeganDate.Items.Add(dtResData.Rows[iCount]["ny_began_acti_date"].ToString().ToUpper());
+                    if (cboBeganYear.Items.FindByDataValue(dtResData.Rows[iCount]["ny_began_acti_year"].ToString().ToUpper()) == null) cboBeganYear.Items.Add(dtResData.Rows[iCount]["ny_began_acti_year"].ToString().ToUpper());
                 }
 
                 // Outside Edit mode there is no WHERE clause, so with several records the fields show
