@@ -522,6 +522,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                     draveLia.ShowDialog();
                     // After the report, the window is disposed and the method returns. Changes
                     // already written before the failure, such as an inserted row, are not undone.
+                    // The error flag tells the callers not to write the file or open the pad.
+                    mblnErrFlag = true;
                     base.Dispose();
                     return;
                 }
