@@ -158,9 +158,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (btnS.ButtonsRight.Count == 1 && btnS.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Entries are saved before the scratch pad opens. If validation sets the error
-                    // flag, the dialog never opens.
+                    // flag, or the update throws and the page is disposed, the dialog never opens.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string OTAXACD = "";
                         string SCRPFRM = "";
