@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 
                 }
+                frmwarn.Dispose();
             }
         }
         #endregion Validate_Inputs
