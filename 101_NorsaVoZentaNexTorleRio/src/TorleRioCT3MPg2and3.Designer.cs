@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.TorleRio {
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride objJALVOTIXOverride = new frmSYRONOOverride(strTableName, strfld, strFieldValue, strParentID, strlblid);
                 objJALVOTIXOverride.ShowDialog();
+                objJALVOTIXOverride.Dispose();
 
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) {
                     CalculateRefundMeter();
