@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             ShowPreviousRecord();
                         }
+                        fScrtpad.Dispose();
                     }
                 }
             }
@@ -784,6 +785,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             ResetAllErrProMsgs();
                         }
+                        ObjfrmErr.Dispose();
                     }
                 }
             }
