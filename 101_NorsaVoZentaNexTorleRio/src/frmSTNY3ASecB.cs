@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             {
                                 LoadStoredValues();
                             }
+                            fedscratchpad.Dispose();
                         }
                     }
                 }
@@ -544,6 +545,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         ResetAllErrProMsgs();
                     }
+                    jalriFenFormError.Dispose();
                 }
             }
         }
