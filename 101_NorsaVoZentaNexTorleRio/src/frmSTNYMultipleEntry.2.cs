@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             // Reload the record when the scratch pad asks for a recalculation.
                             ShowPreviousRecord();
                         }
+                        jalriFen.Dispose();
                     }
                 }
             }
