@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     ResetAllErrProMsgs();
                 }
+                objErrFrm.Dispose();
             }
         }
     }
