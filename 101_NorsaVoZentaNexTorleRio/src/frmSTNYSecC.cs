@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             LoadStoredValues();
                         }
+                        tfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -452,6 +453,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     ResetAllErrProMsgs();
                 }
+                ValvaNix.Dispose();
             }
 
         }
