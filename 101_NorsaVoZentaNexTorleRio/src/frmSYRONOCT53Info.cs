@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 						{
 							LoadStoredValues();
 						}
+						STNYCustomerScratchPad.Dispose();
 					}
 				}
 			}
