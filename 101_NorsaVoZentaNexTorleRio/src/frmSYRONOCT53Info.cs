@@ -704,13 +704,13 @@ namespace NorsaVo.ZentaNex.TorleRio
 			// the parent's Tag. A Tag holding '#' opens several help entries, one per part.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					tagName = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
-					tagName = this.ActiveControl.Parent.Tag.ToString().Trim();
+					tagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 				if (tagName != "")
 				{
