@@ -656,15 +656,15 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     moActiveTag = ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
-                        moActiveTag = ActiveControl.Parent.Tag.ToString().Trim();
+                        moActiveTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     }
                 }
 
