@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 				}
 				else
 				{
-					if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					{
 						strBuildHelpKey=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
