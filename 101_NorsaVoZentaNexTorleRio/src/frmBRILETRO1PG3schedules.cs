@@ -907,9 +907,9 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     TagValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    TagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    TagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (TagValue != "")
                 {
