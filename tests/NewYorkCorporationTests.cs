@@ -404,6 +404,45 @@ namespace NorsaVo.Tests
                 + " " + BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct501 from ny_ct3").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>A CT-46 property whose credit base passes 350,000,000 gets 5% of the first 350,000,000 and 4% of the rest.</summary>
+        [Fact]
+        public void ACT46PropertyAbove350MillionGetsBothTiersOfItsCredit()
+        {
+            NewReturn("132345690");
+            Form frmProperty = new NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry("CT46SCHA", "Add", "0", "New York State Investment Credit");
+            frmProperty.Show();
+            Find<Control>(frmProperty, "txtNyInvestDescrip").Text = "PLANT";
+            Find<Control>(frmProperty, "txtNyAvgVal").Text = "400000000";
+            foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmProperty, strDate)).SelectedIndex = 3;
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            // 350,000,000 at 5%: 17,500,000, and the 50,000,000 above it at 4%: 2,000,000.
+            Assert.Equal("PLANT 19500000", XMLFormConnect.XMLQuery("select ny_desc_prop,ny_inve_tax_cdt from ny_ct46_scha").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
+        }
+
+        /// <summary>CT-245: Reset while editing the second activity shows that activity again and adds nothing to the date lists.</summary>
+        [Fact]
+        public void ResetWhileEditingTheSecondCT245ActivityShowsThatActivity()
+        {
+            NewReturn("132345691");
+            foreach (string strAddress in new[] { "1 FIRST ST", "2 SECOND ST" })
+            {
+                Form frmAdd = new NorsaVo.ZentaNex.TorleRio.frmSYRONOActivities("NYActivity", "Add", "0", "NY maintain activity");
+                frmAdd.Show();
+                Find<Control>(frmAdd, "txtNyActivAddr").Text = strAddress;
+                frmAdd.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmAdd, new object[] { null, EventArgs.Empty });
+            }
+            string strSecondID = XMLFormConnect.XMLQuery("select ny_ct245_maintainfeeID from ny_ct245_maintainfee").Rows[1][0].ToString();
+            Form frmEdit = new NorsaVo.ZentaNex.TorleRio.frmSYRONOActivities("NYActivity", "Edit", strSecondID, "NY maintain activity");
+            frmEdit.Show();
+            var cboMonth = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmEdit, "cboBeganMon");
+            int intMonths = cboMonth.Items.Count;
+            for (int intReset = 0; intReset < 2; intReset++)
+                frmEdit.GetType().GetMethod("JALVOTIXResetScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmEdit, new object[] { null, EventArgs.Empty });
+            Assert.Equal("2 SECOND ST " + intMonths, Find<Control>(frmEdit, "txtNyActivAddr").Text + " " + cboMonth.Items.Count);
+            frmEdit.Dispose();
+        }
     }
 
     /// <summary>The CT-3 hub's pages whose buttons the missing designer code wired, on a copy of the sample.</summary>
