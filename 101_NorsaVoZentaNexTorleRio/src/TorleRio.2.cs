@@ -687,7 +687,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 if (tvwAllCityForms.Nodes[i].GetNodeCount(true) > 0)
                 {
-                    for (int j = 0; j < tvwAllCityForms.Nodes[i].GetNodeCount(true); j++)
+                    for (int j = 0; j < tvwAllCityForms.Nodes[i].Nodes.Count; j++)
                     {
                         // City entries whose text is "PARENT" or empty are left out of the
                         // suggestions. State entries are all added.
