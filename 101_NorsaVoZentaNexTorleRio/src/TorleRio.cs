@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         if (this.tvwAllCityForms.Nodes[crCnt].GetNodeCount(true) > 0)
                         {
-                            for (int crCnt1 = 0; crCnt1 < this.tvwAllCityForms.Nodes[crCnt].GetNodeCount(true); crCnt1++)
+                            for (int crCnt1 = 0; crCnt1 < this.tvwAllCityForms.Nodes[crCnt].Nodes.Count; crCnt1++)
                             {
                                 if (this.tvwAllCityForms.Nodes[crCnt].Nodes[crCnt1].Tag.ToString().ToUpper() == strCurFormIndex.ToString().ToUpper().Trim())
                                 {
