@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErrMessage.Dispose();
 
             }
         }
@@ -439,7 +440,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
