@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState((int)ScrollBars.Vertical) == true)
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) == true)
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                         {
@@ -440,12 +440,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 // AutoScrollPosition reads back negative offsets but is set with
                                 // positive ones. Y is negated here before 50 is added. For
                                 // example, a reading of -120 sets 170.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
