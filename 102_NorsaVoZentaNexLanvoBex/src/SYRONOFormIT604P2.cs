@@ -475,12 +475,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             // AutoScrollPosition reads back negative but is set with positive
                             // values, so it is negated first. For example, a read Y of -100 sets
                             // 150, moving 50 pixels further down.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                             e.Handled = true;
                         }
                         else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                             e.Handled = true;
                         }
                     }
