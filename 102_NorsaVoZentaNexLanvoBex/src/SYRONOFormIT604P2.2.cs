@@ -380,6 +380,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                valvaNix.Dispose();
             }
         }
 
