@@ -127,7 +127,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     NorsaVo.TalviRel.XMLConnect.gstrFileName,
                     err.Message.ToString());
                 jalriFenReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
 
