@@ -451,20 +451,20 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (evt.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but must be set positive,
                             // hence the negation. For example, a read Y of -100 sets 150 on
                             // PageDown.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X,
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                 -AutoScrollPosition.Y + 50);
                             evt.Handled = true;
                         }
                         else if (evt.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X,
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 50);
                             evt.Handled = true;
                         }
@@ -588,6 +588,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 frmMsgDlg.ShowDialog();
                 if (frmMsgDlg.mblnContinueWithErrors == true)
                 { ResetAllErrProMsgs(); }
+                frmMsgDlg.Dispose();
             }
         }
         #endregion
@@ -694,9 +695,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew jalvotixWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            jalvotixWarn.ShowDialog();
-            // Both schedule tables are cleared here, not only the one this page edits. The
-            // dialog's answer is not read before these queries run.
+            if (jalvotixWarn.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
+            // Both schedule tables are cleared here, not only the one this page edits.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch2");
 
