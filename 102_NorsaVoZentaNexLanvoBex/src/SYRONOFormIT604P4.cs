@@ -509,12 +509,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // AutoScrollPosition reads back as negative but is set with
                                     // positive offsets, so Y is negated before adding 50. Example:
                                     // a read value of -100 becomes a set value of 150.
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
                             }
@@ -538,7 +538,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strFormType = "";
                         string strRegionName = "";
