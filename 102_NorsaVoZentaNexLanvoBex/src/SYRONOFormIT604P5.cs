@@ -457,18 +457,18 @@ namespace NorsaVo.ZentaNex.LanvoBex
       System.Windows.Forms.SendKeys.Send("+{Tab}");
      }
     }
-    else if(this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+    else if(this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
     {
      if(e.KeyCode==System.Windows.Forms.Keys.PageDown || e.KeyCode== System.Windows.Forms.Keys.Next)
      {
       // AutoScrollPosition reads back negative but is set with positive offsets, so the read value
       // is negated before 50 is added or subtracted.
-      this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+      this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
       e.Handled = true;
      }
      else if(e.KeyCode==System.Windows.Forms.Keys.PageUp || e.KeyCode==System.Windows.Forms.Keys.Prior)
      {
-      this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+      this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
       e.Handled = true;
      }
     }
