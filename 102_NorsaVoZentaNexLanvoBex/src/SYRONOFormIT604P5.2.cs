@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     //Continue with the errors.
                     ResetAllErrProMsgs();
                 }
+                dlgErrorValidation.Dispose();
             }
         }
         
@@ -429,7 +430,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia dlgErrorMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 dlgErrorMessage.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         #endregion
