@@ -448,7 +448,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				mblnIsExceptionThrown = true;
 				draveLia frmErrReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				frmErrReport.ShowDialog();
-				ParentForm.Dispose();
+				if(ParentForm != null)
+				{
+					ParentForm.Dispose();
+				}
 			}
 
 		}
@@ -481,7 +484,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 		{
 
 			talsaNorNew frmTempWar=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this form information?",2);
-			frmTempWar.ShowDialog();
+			if(frmTempWar.ShowDialog() != DialogResult.Yes)
+			{
+				return;
+			}
 
 			//604
 			NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
