@@ -396,7 +396,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         }
 
         /// <summary>
-        /// Up and Down move focus like Shift+Tab and Tab in text-style controls. With a horizontal
+        /// Up and Down move focus like Shift+Tab and Tab in text-style controls. With a vertical
         /// scroll bar shown, PageUp and PageDown scroll 50 pixels while focus is inside an
         /// UltraTextEditor.
         /// </summary>
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
