@@ -485,21 +485,21 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // The AutoScrollPosition getter returns negative offsets, while the
                             // setter takes positive ones. So -Y + 50 moves 50 px down. For
                             // example, a getter value of -120 becomes 170.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
                             // Mirror of PageDown: for example, -120 becomes 70. The setter clamps
                             // values below 0.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -523,7 +523,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     //Function to verify and save the customer's details
                     VerifyAndSaveCustomerInfo();
                     //If there is no validation error
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         //Get the data
                         string fed_form_name = String.Empty;
@@ -654,6 +654,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         ResetAllErrProMsgs();
                     }
+                    frmErrMessages.Dispose();
                 }
             }
         }
@@ -737,7 +738,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 draveLia frmErrPNC = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrPNC.ShowDialog();
                 // A load failure closes the whole hosting form, not just this screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
             //Scratch pad code
