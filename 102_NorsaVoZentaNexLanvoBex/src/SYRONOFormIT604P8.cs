@@ -349,16 +349,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-1 * this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }
@@ -520,6 +520,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                objform.Dispose();
             }
         }
         private void LoadStoredValues()
