@@ -638,12 +638,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             // AutoScrollPosition reads back negative and is set with positive
                             // values. If the view is scrolled 100 pixels down, the getter gives Y
                             // = -100, and this sets 150, moving 50 pixels further down.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
