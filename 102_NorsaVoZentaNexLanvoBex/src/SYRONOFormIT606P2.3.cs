@@ -270,7 +270,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 objJALVOTIXSendErrMsg.ShowDialog();
 
                 // Unload Parent Form
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
 
             }
         }
