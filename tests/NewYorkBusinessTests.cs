@@ -218,6 +218,36 @@ namespace NorsaVo.Tests
                 Assert.Contains("BO 123456782 40000", strLines);
             }
         }
+
+        /// <summary>IT-604 page 1's delete, answered No, keeps what the page saved.</summary>
+        [Fact]
+        public void AnIT604DeleteAnsweredNoKeepsWhatThePageSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234572"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<LinkLabel>(Node(ucHub, "SELVIRIA04P8"), "llblit604"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            Application.DoEvents();
+            Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            Find<Control>(ucPage, "txtNYQEZEName").Text = "ALBANY WORKS";
+            ucPage.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmConfirm != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningNo").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { null, EventArgs.Empty });
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "ALBANY WORKS" }, XMLFormConnect.XMLQuery("select ny_604_qeze_name from ny_buss_it_604_sch1").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 
     /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
