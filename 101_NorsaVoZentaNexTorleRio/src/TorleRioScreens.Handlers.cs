@@ -88,7 +88,9 @@ namespace NorsaVo.ZentaNex.TorleRio
             string[] strTag = txtActive.ButtonsRight[0].Tag.ToString().Split('#');
             frmZentaNexScratchPad frmScratchPad = new frmZentaNexScratchPad("ny", strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]);
             frmScratchPad.ShowDialog();
-            return frmScratchPad.gblnNeedToCallCalculation;
+            bool blnNeedToCallCalculation = frmScratchPad.gblnNeedToCallCalculation;
+            frmScratchPad.Dispose();
+            return blnNeedToCallCalculation;
         }
     }
 
@@ -101,7 +103,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         }
         private void fnScratchPadValue(object sender, EventArgs e)
         {
-            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag)) LoadStoredValues();
+            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag || mblnIsExceptionThrown)) LoadStoredValues();
         }
     }
 
@@ -114,7 +116,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         }
         private void fnScratchPadValue(object sender, EventArgs e)
         {
-            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag)) LoadStoredValues();
+            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag || mblnIsExceptionThrown)) LoadStoredValues();
         }
 
         /// <summary>Saves the page's totals (CT-3-A page 6) in the return's ny_ct3a row.</summary>
@@ -174,7 +176,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         }
         private void fnScratchPadValue(object sender, EventArgs e)
         {
-            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag)) LoadStoredValues();
+            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag || mblnIsExceptionThrown)) LoadStoredValues();
         }
     }
 
@@ -194,7 +196,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         }
         private void fnScratchPadValue(object sender, EventArgs e)
         {
-            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag)) LoadStoredValues();
+            if (TorleRioScreens.ScratchPad(this, VerifyAndSaveCustomerInfo, () => mblnErrFlag || mblnIsExceptionThrown)) LoadStoredValues();
         }
     }
 
