@@ -433,12 +433,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             // AutoScrollPosition returns a negative Y but must be set with a
                             // positive one. The value is negated before the offset is added; for
                             // example, a read of -120 becomes 170 for Page Down.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (ctlMasked.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             // The button Tag holds five '#'-separated parts in this order: form
                             // name, tooltip, table, column and format indicator. A Tag with fewer
@@ -609,7 +609,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frmErrMsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErrMsg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // These calls run even after an exception, and they update the appearance of the two
             // scratch-pad fields based on saved scratch-pad data for their columns.
@@ -640,10 +643,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             NorsaVo.TalviRel.talsaNorNew frmDelScreen =
                 new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            // The delete runs no matter which button closes the confirmation dialog, because the
-            // dialog's result is not checked. It removes every row from ny_buss_it_606_sch1, then
-            // recalculates and reloads.
-            frmDelScreen.ShowDialog();
+            // On Yes it removes every row from ny_buss_it_606_sch1, then recalculates and reloads.
+            if (frmDelScreen.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_606_sch1");
             CalculateRefundMeter();
             LoadStoredValues();
