@@ -348,16 +348,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     else
                     {
                         //setting AutoScroll postion
-                        if (GetScrollState(2) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if (GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 if (txtScratchPad.ButtonsRight.Count == 1 && txtScratchPad.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strStateCode = "";
                         String strFormCode = "";
@@ -520,6 +520,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                valvaNix.Dispose();
             }
         }
 
@@ -546,7 +547,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrorReport.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
         }
 
