@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                arrErrorMessage.Dispose();
             }
         }
         /// <summary>
@@ -401,7 +402,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         /// <summary>
@@ -433,7 +437,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew arrMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            arrMessage.ShowDialog();
+            if (arrMessage.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
             NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_606_sch2");
             // The meter is updated before reloading, so the figure reflects the emptied table.
             CalculateRefundMeter();
