@@ -461,19 +461,19 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         // Page Down and Page Up scroll the page by 50 pixels, and only from inside
                         // an UltraTextEditor.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // The AutoScrollPosition getter returns negative offsets, so the
                                 // value is negated before setting it. For example, Y = -100
                                 // scrolls to 150 on Page Down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }
