@@ -404,12 +404,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 // set with positive ones. The Y value is negated before stepping
                                 // 50 pixels. For example, a reading of -120 becomes a new position
                                 // of 170 on PageDown, or 70 on PageUp.
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if ((e.KeyCode == Keys.PageUp))
                             {
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         // The screen is saved first so the scratch pad works on current values.
                         // The pad does not open if validation set the error flag.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strscreen = "";
                             string strformname = "";
@@ -513,6 +513,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         {
                             ResetAllErrProMsgs();
                         }
+                        frmFormErrorMessage.Dispose();
                     }
         }
         private void ClearInputScreen()
@@ -581,7 +582,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
                 // A failed load closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // Each field's appearance follows whether a scratch pad total exists for its column.
             // The "1001" matches the last part of each button Tag.
@@ -611,7 +615,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew clstalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            clstalsaNorNew.ShowDialog();
+            if (clstalsaNorNew.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
 
             // This removes every row of the schedule table, then refreshes the meter and reloads,
             // so the screen shows the emptied state.
