@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 CalculateRefundMeter();
                 LoadStoredValues();
