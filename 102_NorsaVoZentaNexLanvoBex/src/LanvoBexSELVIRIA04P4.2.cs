@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // The page is saved first so the override dialog works from stored values; when the
             // save sets the error flag, no dialog opens.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldName = "";
