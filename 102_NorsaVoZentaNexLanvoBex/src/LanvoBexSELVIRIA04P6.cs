@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Saves before leaving. The navigation happens only when that save did not flag an
             // error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lbl = (LinkLabel)sender;
                 if (lbl.Tag.ToString().Trim() != "")
@@ -840,7 +840,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ip = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
 
