@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
                 // The scratch pad opens only when the save just above left no error, so it always
                 // works from stored values that match what is on screen.
-                if (!mblnErrFlag)
+                if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     string strFormID = "";
                     string strLineNbr = "";
