@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 if (jalvotixMETextbox.ButtonsRight.Count == 1 && jalvotixMETextbox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string stTableOrFormName = "";
                         string stScratchPadform = "";
