@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Saving first writes the current entries before the override form reads them; if
             // validation sets mblnErrFlag, no override dialog opens.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTabName = "";
                 string strCtrlName = "";
