@@ -427,7 +427,7 @@ public LanvoBexSELVIRIA04P8()
 			// Save and validate first so that a jump never leaves with unsaved or invalid entries;
 			// mblnErrFlag set by the check keeps the user on this screen.
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 				System.Windows.Forms.LinkLabel link = (System.Windows.Forms.LinkLabel)sender;
 				// A link with an empty Tag does nothing, and a null Tag would throw here, so every
