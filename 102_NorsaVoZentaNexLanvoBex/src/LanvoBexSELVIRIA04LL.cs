@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 							{		
 								VerifyAndSaveCustomerInfo();
 
-								if (mblnErrFlag == false)
+								if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 								{
 									String strvOLTOLAScrPadFormName = "";
 									String strvOLTOLAScrPadTableName = "";
