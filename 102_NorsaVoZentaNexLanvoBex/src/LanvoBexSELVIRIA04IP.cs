@@ -206,8 +206,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         VerifyAndSaveCustomerInfo();
                         // The scratch pad opens only when VerifyAndSaveCustomerInfo leaves
-                        // mblnErrFlag false.
-                        if (!(mblnErrFlag))
+                        // mblnErrFlag and mblnIsExceptionThrown false.
+                        if (!(mblnErrFlag) && !mblnIsExceptionThrown)
                         {
                             string dataFieldCaption = "";
                             string dataFormName = "";
