@@ -286,7 +286,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Current entries are saved first. If that sets the error flag, the override dialog is
             // never opened.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOverrideActionType = "";
                 string strOverridetable_name = "";
