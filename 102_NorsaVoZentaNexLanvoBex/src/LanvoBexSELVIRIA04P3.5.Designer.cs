@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAllowd.Padding = 0;
             this.txtNy204LessAllowd.PromptChar = ' ';
             this.txtNy204LessAllowd.ReadOnly = true;
-            this.txtNy204LessAllowd.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtNy204LessAllowd.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtNy204LessAllowd.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtNy204LessAllowd.Size = new System.Drawing.Size(73, 15);
             this.txtNy204LessAllowd.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAllowb.Padding = 0;
             this.txtNy204LessAllowb.PromptChar = ' ';
             this.txtNy204LessAllowb.ReadOnly = true;
-            this.txtNy204LessAllowb.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtNy204LessAllowb.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtNy204LessAllowb.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtNy204LessAllowb.Size = new System.Drawing.Size(73, 15);
             this.txtNy204LessAllowb.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
