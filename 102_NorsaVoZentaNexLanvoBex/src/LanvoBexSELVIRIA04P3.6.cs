@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAccumAmortb.Padding = 0;
             this.txtNy204LessAccumAmortb.PromptChar = ' ';
             this.txtNy204LessAccumAmortb.ReadOnly = true;
-            this.txtNy204LessAccumAmortb.RightToLeft = RightToLeft.Yes;
+            this.txtNy204LessAccumAmortb.RightToLeft = RightToLeft.No;
             this.txtNy204LessAccumAmortb.ShowInkButton = ShowInkButton.WhenInkAvailable;
             this.txtNy204LessAccumAmortb.Size = new System.Drawing.Size(73, 15);
             this.txtNy204LessAccumAmortb.UseOsThemes = DefaultableBoolean.False;
@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAccumDepled.Padding = 0;
             this.txtNy204LessAccumDepled.PromptChar = ' ';
             this.txtNy204LessAccumDepled.ReadOnly = true;
-            this.txtNy204LessAccumDepled.RightToLeft = RightToLeft.Yes;
+            this.txtNy204LessAccumDepled.RightToLeft = RightToLeft.No;
             this.txtNy204LessAccumDepled.ShowInkButton = ShowInkButton.WhenInkAvailable;
             this.txtNy204LessAccumDepled.Size = new System.Drawing.Size(73, 15);
             this.txtNy204LessAccumDepled.UseOsThemes = DefaultableBoolean.False;
@@ -581,7 +581,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtNy204LessAccumDepleb.Padding = 0;
             this.txtNy204LessAccumDepleb.PromptChar = ' ';
             this.txtNy204LessAccumDepleb.ReadOnly = true;
-            this.txtNy204LessAccumDepleb.RightToLeft = RightToLeft.Yes;
+            this.txtNy204LessAccumDepleb.RightToLeft = RightToLeft.No;
             this.txtNy204LessAccumDepleb.ShowInkButton = ShowInkButton.WhenInkAvailable;
             this.txtNy204LessAccumDepleb.Size = new System.Drawing.Size(73, 15);
             this.txtNy204LessAccumDepleb.UseOsThemes = DefaultableBoolean.False;
