@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			// Add mode passes "0" as the record id because no record exists yet.
 			frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Add","0","New York State Additions", getal_sch_D_NRID.ToString());
 			frmShw.ShowDialog();
+			frmShw.Dispose();
 			// The grid is reloaded even when no recalculation follows, so it always shows the
 			// saved rows.
 			ReloadRehabSummary();
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Edit",dgvNYPShipAdd.SelectedRows[0].Cells ["AddID"].Value.ToString(),"New York State Additions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 				ReloadRehabSummary();
 
 
@@ -402,6 +404,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Edit", dgvNYPShipAdd.SelectedRows[0].Cells ["AddID"].Value.ToString(),"New York State Additions", getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 				ReloadRehabSummary();
 
 
@@ -462,6 +465,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			// flow matches the additions.
 			frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1","Add","0","New York State Subtractions", getal_sch_D_NRID.ToString());
 			frmShw.ShowDialog();
+			frmShw.Dispose();
  
 			// The subtractions grid is refreshed by ReloadAddbackSummary.
 			ReloadAddbackSummary();
@@ -482,6 +486,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1", "Edit", dgvNYPShipSub.SelectedRows[0].Cells["SubID"].Value.ToString(),"New York State Subtractions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 
 				ReloadAddbackSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -506,6 +511,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1","Edit", dgvNYPShipSub.SelectedRows[0].Cells ["SubID"].Value.ToString(),"New York State Subtractions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 
 				ReloadAddbackSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
