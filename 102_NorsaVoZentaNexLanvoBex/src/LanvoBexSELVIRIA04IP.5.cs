@@ -31,6 +31,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry oFrmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("ADDBACKK1", "Edit", this.dgvNYPShipAddback.SelectedRows[0].Cells["AddbackID"].Value.ToString(), "New York State Addbacks of Credits and Recaptures", getal_sch_D_NRID.ToString());
                 oFrmSYRONOK1MultipleEntry.ShowDialog();
+                oFrmSYRONOK1MultipleEntry.Dispose();
                 // The grid is reloaded whether or not anything changed, which also clears the
                 // selection.
                 this.ReloadPassAddbackSummary();
@@ -52,6 +53,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmSYRONOK1MultipleEntry oFrmSYRONOK1MultipleEntry = new frmSYRONOK1MultipleEntry("ADDBACKK1", "Edit", this.dgvNYPShipAddback.SelectedRows[0].Cells["AddbackID"].Value.ToString(), "New York State Addbacks of Credits and Recaptures", getal_sch_D_NRID.ToString());
                 oFrmSYRONOK1MultipleEntry.ShowDialog();
+                oFrmSYRONOK1MultipleEntry.Dispose();
                 this.ReloadPassAddbackSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
