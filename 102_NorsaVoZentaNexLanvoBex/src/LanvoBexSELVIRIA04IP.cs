@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 LoadStoredValues();
                                 ReloadValues();
                             }
+                            frm_ScratchPad.Dispose();
                         }
                     }
                 }
