@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 										CalculateRefundMeter();
 										LoadStoredValues();
 									}
+									frmSPForm.Dispose();
 
 								}
 							}
