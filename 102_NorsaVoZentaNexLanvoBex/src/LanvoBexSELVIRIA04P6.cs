@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            ofrm.Dispose();
                         }
                     }
                 }
@@ -536,6 +537,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Add", "0", "New York State Itemized Additions");
             ofrm.ShowDialog();
+            ofrm.Dispose();
             // The grid is reloaded whether or not anything changed, so a cancelled dialog still
             // shows current data.
             ReloadItmAddSummary();
@@ -557,6 +559,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Itemized Additions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -574,6 +577,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Itemized Additions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -616,6 +620,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Add", "0", "New York State Itemized Subtractions");
             ofrm.ShowDialog();
+            ofrm.Dispose();
             ReloadItmSubSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -633,6 +638,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Itemized Subtractions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -650,6 +656,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Itemized Subtractions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
