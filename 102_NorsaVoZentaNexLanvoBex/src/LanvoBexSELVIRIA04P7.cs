@@ -108,6 +108,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Add","0","New York State Entity Information");
 			MultipleEntryForm.ShowDialog();
+			MultipleEntryForm.Dispose();
 			ReloadItmAddSummary();
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
@@ -122,6 +123,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Edit",dgvNYPShipEntity.SelectedRows[0].Cells["EntityID"].Value.ToString(),"New York State Entity Information");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmAddSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -138,6 +140,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Edit",dgvNYPShipEntity.SelectedRows[0].Cells["EntityID"].Value.ToString(),"New York State Entity Information");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmAddSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -174,6 +177,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Add","0","New York State Allocation Schedule");
 			MultipleEntryForm.ShowDialog();
+			MultipleEntryForm.Dispose();
 			ReloadItmSubSummary();
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
@@ -189,6 +193,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Edit",dgvNYAllocSch.SelectedRows[0].Cells["AllocSchID"].Value.ToString(),"New York State Allocation Schedule");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmSubSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -205,6 +210,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Edit",dgvNYAllocSch.SelectedRows[0].Cells["AllocSchID"].Value.ToString(),"New York State Allocation Schedule");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmSubSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
