@@ -521,6 +521,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }
+                    f1.Dispose();
                 }
             }
         }
