@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -175,6 +176,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry frmAdd = new frmLanvoBexMultipleEntry("CDTBASE", "Add", "0", "New York State Credit Bases");
             frmAdd.ShowDialog();
+            frmAdd.Dispose();
             ReloadCdtBaseSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 CalculateRefundMeter();
@@ -188,6 +190,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("CDTBASE", "Edit", dgvNYPShipCdtBase.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Credit Bases");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadCdtBaseSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -201,6 +204,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("CDTBASE", "Edit", dgvNYPShipCdtBase.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Credit Bases");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadCdtBaseSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -236,6 +240,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry frmAdd = new frmLanvoBexMultipleEntry("CDTFACTOR", "Add", "0", "New York State Credit Factor");
             frmAdd.ShowDialog();
+            frmAdd.Dispose();
             ReloadCdtFactSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 CalculateRefundMeter();
@@ -249,6 +254,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("CDTFACTOR", "Edit", dgvNYPShipCdtFactor.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Credit Factor");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadCdtFactSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -262,6 +268,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("CDTFACTOR", "Edit", dgvNYPShipCdtFactor.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Credit Factor");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadCdtFactSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -296,6 +303,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry frmAdd = new frmLanvoBexMultipleEntry("PASSTHRU", "Add", "0", "New York State Pass-through Credits");
             frmAdd.ShowDialog();
+            frmAdd.Dispose();
             ReloadItmAddSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 CalculateRefundMeter();
@@ -309,6 +317,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("PASSTHRU", "Edit", dgvNYPShipPassthru.SelectedRows[0].Cells["PassthruID"].Value.ToString(), "New York State Pass-through Credits");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadItmAddSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -322,6 +331,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("PASSTHRU", "Edit", dgvNYPShipPassthru.SelectedRows[0].Cells["PassthruID"].Value.ToString(), "New York State Pass-through Credits");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadItmAddSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -357,6 +367,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry frmAdd = new frmLanvoBexMultipleEntry("ADDBACK", "Add", "0", "New York State Addbacks of Credits and Recaptures");
             frmAdd.ShowDialog();
+            frmAdd.Dispose();
             ReloadItmSubSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                 CalculateRefundMeter();
@@ -370,6 +381,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("ADDBACK", "Edit", dgvNYPShipAddback.SelectedRows[0].Cells["AddbackID"].Value.ToString(), "New York State Addbacks of Credits and Recaptures");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadItmSubSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
@@ -383,6 +395,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry frmEdit = new frmLanvoBexMultipleEntry("ADDBACK", "Edit", dgvNYPShipAddback.SelectedRows[0].Cells["AddbackID"].Value.ToString(), "New York State Addbacks of Credits and Recaptures");
                 frmEdit.ShowDialog();
+                frmEdit.Dispose();
                 ReloadItmSubSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
                     CalculateRefundMeter();
