@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadn.Dispose();
                     }
                 }
             }
