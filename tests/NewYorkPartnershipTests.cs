@@ -174,5 +174,56 @@ namespace NorsaVo.Tests
             tmrDialog.Dispose();
             return frmMain;
         }
+
+        /// <summary>On a copy of the sample, IT-204 page 2's repairs of 2,500 typed and its Save clicked: the repairs are stored and the ordinary income and the meter fall from 205,000 to 202,500.</summary>
+        [Fact]
+        public void IT204Page2sSaveStoresTheRepairsAndMovesTheMeter()
+        {
+            Form frmMain;
+            Control ucPage = OpenPage("SELVIRIA04P2", out frmMain);
+            ucPage.Controls.Find("txtNy204Repairs", true).First().Text = "2500";
+            ((UltraButton)ucPage.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("2500.00 202500 $ 202500", XMLFormConnect.XMLQuery("select ny_204_repairs from ny_buss_it_204").Rows[0][0] + " "
+                + XMLFormConnect.XMLQuery("select ny_204_ord_buss_inc from ny_buss_it_204").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, IT-204 page 7 saved with books not kept and a tangible rent and a gross income percent in column B, then saved with books kept: both are blanked like the other allocation entries.</summary>
+        [Fact]
+        public void IT204Page7sBooksAnswerYesBlanksTheTangibleRentAndGrossIncomeOfColumnB()
+        {
+            Form frmMain;
+            Control ucPage = OpenPage("SELVIRIA04P7", out frmMain);
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoBooks = (Infragistics.Win.UltraWinEditors.UltraOptionSet)ucPage.Controls.Find("rdoNy204BookRecIncInd", true).First();
+            UltraButton cmdSave = (UltraButton)ucPage.Controls.Find("cmdSave", true).First();
+            rdoBooks.CheckedIndex = 1;
+            ucPage.Controls.Find("txtNy204TangRentOwnb", true).First().Text = "5000";
+            ucPage.Controls.Find("txtNy204GrossincPercB", true).First().Text = "40";
+            cmdSave.PerformClick();
+            rdoBooks.CheckedIndex = 0;
+            cmdSave.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("[] []", "[" + XMLFormConnect.XMLQuery("select ny_204_tang_rent_ownb from ny_buss_it_204").Rows[0][0] + "] ["
+                + XMLFormConnect.XMLQuery("select ny_204_grossinc_perc_b from ny_buss_it_204").Rows[0][0] + "]");
+            frmMain.Dispose();
+        }
+
+        /// <summary>Opens a page of the IT-204 hub from its tree on a copy of the sample.</summary>
+        private static Control OpenPage(string strNode, out Form frmMain)
+        {
+            string strReturn = "NY1065SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NY1065SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("LanvoBex", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => (tnForm.Tag ?? "").ToString() == strNode), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+        }
     }
 }
