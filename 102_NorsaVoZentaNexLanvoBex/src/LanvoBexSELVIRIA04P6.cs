@@ -972,7 +972,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpTagIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpTagIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
