@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // its parent's.
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
