@@ -292,7 +292,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
