@@ -266,7 +266,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 oltfrmSendErrorReport.ShowDialog();
                 // Disposing the parent form closes the whole page after the report dialog is
                 // dismissed.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
             //changing the color of the field, if it is overriden
