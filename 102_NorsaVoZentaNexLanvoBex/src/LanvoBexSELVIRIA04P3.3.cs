@@ -206,7 +206,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
           	// Modal: the next line does not run until the user closes the report.
           	lfrmSendErrorReport.ShowDialog();
           	// Disposes the whole containing form, not just this control.
-          	this.ParentForm.Dispose();
+          	if (this.ParentForm != null)
+          	{
+          		this.ParentForm.Dispose();
+          	}
         }
         
             // Runs whichever branch filled the boxes. Each call is keyed on the state table and
