@@ -198,7 +198,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 xfrm.ShowDialog();
                 // The parent form is disposed after the report, so the page is not left showing
                 // partly loaded values.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // The override appearance is applied to each overridable amount after loading, whether
             // the values came from the stored row or from the schedules.
