@@ -369,7 +369,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // Disposing the parent form closes the whole screen instead of leaving it partly
                 // filled. Execution still continues past the catch block into the override marking
                 // below.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
 
