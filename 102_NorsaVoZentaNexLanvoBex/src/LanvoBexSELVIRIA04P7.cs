@@ -428,7 +428,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				mblnIsExceptionThrown = true;
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,oException.Message.ToString());
 				objdraveLia.ShowDialog();	
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 			BraneNo.changeApprIfOverride("ny","ny_buss_it_204","ny_204_src_gross_inc","1001",txtNy204SrcGrossInc);
 			BraneNo.changeApprIfScracthPad("ny","ny_buss_it_204","ny_204_real_prop_owna","1001",txtNy204RealPropOwna);                                  
