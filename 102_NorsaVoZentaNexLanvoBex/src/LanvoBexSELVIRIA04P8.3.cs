@@ -230,7 +230,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 frmErrorRpt.ShowDialog();
                 // Here the whole parent form is disposed, not only this control, so the caller
                 // must not touch the form after a failed load.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             #region "Colour Change In Data load for Overrides"
             // Override colouring runs after the try block, so it is applied even when the load
