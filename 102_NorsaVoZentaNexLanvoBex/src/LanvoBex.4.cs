@@ -464,6 +464,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 frmSYRONORelatedForms objNYRelatedForms = new frmSYRONORelatedForms(dtPdfInfo);
                 objNYRelatedForms.ShowDialog();
+                objNYRelatedForms.Dispose();
             }
         }
 
@@ -618,6 +619,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             jalriFenPanelConfigure objPanelConfigure = new jalriFenPanelConfigure();
             objPanelConfigure.ShowDialog();
+            objPanelConfigure.Dispose();
 
             // The panel layout is reapplied after the configuration dialog closes, so changes take
             // effect immediately.
