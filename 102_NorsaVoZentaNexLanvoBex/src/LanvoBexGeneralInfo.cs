@@ -508,12 +508,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name supplies its own Tag. The parent's Tag is used only for an
-                // unnamed inner part, such as an editor's embedded text box.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag supplies its own Tag. The parent's Tag is used for
+                // an unnamed inner part, such as an editor's embedded text box, or an untagged one.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpString = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strHelpString = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty Tag triggers no help request; the designer sets Tag to "" on most
                 // inputs.
@@ -779,10 +779,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpString = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strHelpString = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpString != "")
                 {
