@@ -1102,9 +1102,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             String strFileName = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "") { strFileName = ActiveControl.Tag.ToString().Trim(); }
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) { strFileName = ActiveControl.Tag.ToString().Trim(); }
                 else
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "") { strFileName = ActiveControl.Parent.Tag.ToString().Trim(); }
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") { strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim(); }
                 if (strFileName != "")
                 {
                     DataTable dtblhelp = new DataTable();
