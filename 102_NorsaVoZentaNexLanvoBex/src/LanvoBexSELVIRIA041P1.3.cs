@@ -360,8 +360,9 @@ namespace NorsaVo.ZentaNex.LanvoBex {
                 draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrRep.ShowDialog();
                 // Unlike the reload routines, a failure here disposes the whole parent form, not
-                // just this control.
-                this.ParentForm.Dispose();
+                // just this control, when the control is already on a form.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // update line editors
