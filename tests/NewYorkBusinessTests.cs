@@ -248,6 +248,44 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "ALBANY WORKS" }, XMLFormConnect.XMLQuery("select ny_604_qeze_name from ny_buss_it_604_sch1").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>The hub's search box: a city form found first, then a state form, opens the state form.</summary>
+        [Fact]
+        public void SearchingACityFormThenAStateFormOpensTheStateForm()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234572"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "LanvoBex");
+            TreeView tvwState = Find<TreeView>(ucHub, "tvwAllForms");
+            // A city form whose name no state form has, so the search goes on to the city tree.
+            TreeNode tnCity = Find<TreeView>(ucHub, "tvwAllCityForms").Nodes.Cast<TreeNode>().First(tnForm => tvwState.Nodes.Cast<TreeNode>().All(tnState => tnState.Text != tnForm.Text));
+            Action<string> Search = strText =>
+            {
+                Find<Control>(ucHub, "txtSearchForm").Text = strText;
+                ucHub.GetType().GetMethod("cmdSearchForm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            };
+            Search(tnCity.Text);
+            Search(tvwState.Nodes.Cast<TreeNode>().First(tnForm => "IT602".Equals(tnForm.Tag)).Text);
+            Assert.Contains("LanvoBexIT602", Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls.Cast<Control>().Select(ctlPage => ctlPage.GetType().Name));
+            frmMain.Dispose();
+        }
+
+        /// <summary>General information's Reset shows the stored entity type again: a box ticked but not saved is cleared.</summary>
+        [Fact]
+        public void GeneralInformationsResetClearsAnEntityTypeTickedButNotSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234573"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "GI");
+            CheckBox chkEntity = Find<CheckBox>(ucPage, "chkNy204EntityType1");
+            chkEntity.Checked = true;
+            ucPage.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Assert.False(chkEntity.Checked);
+            frmMain.Dispose();
+        }
     }
 
     /// <summary>The New York fiduciary (IT-205) hub of part 100 (NorsaVo.ZentaNex.MINOLIX.MINOLIX), its calculation and forms.</summary>
