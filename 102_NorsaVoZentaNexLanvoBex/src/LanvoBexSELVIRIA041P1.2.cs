@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objStateScratchPad.Dispose();
                     }
                 }
             }
