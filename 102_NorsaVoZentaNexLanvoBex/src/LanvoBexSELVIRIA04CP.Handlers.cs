@@ -57,6 +57,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 LoadStoredValues();
                 ReloadValues();
             }
+            frmScratchPad.Dispose();
         }
     }
 }
