@@ -371,6 +371,78 @@ namespace NorsaVo.Tests
                 + " " + string.Join("/", strDates.Select(strDate => Find<Control>(ucPage, strDate).Text)));
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, CT-3 page 8's Form CT-501 line opens its scratch pad under that form's name, and the pad's total is stored on the line.</summary>
+        [Fact]
+        public void CT3Page8sCT501ScratchPadIsNamedForItsFormAndStoresOnTheLine()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ContainerControl ucPage = (ContainerControl)Node(Find<Control>(frmMain, "TorleRio"), "tvwAllForms", "CT3PG8");
+            string strLineShown = "";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrDialog.Stop();
+                    strLineShown = frmPad.Controls.OfType<Label>().First().Text;
+                    frmPad.Controls.OfType<DataGridView>().First().Rows.Add("PAYOUT CREDIT", "300");
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.ActiveControl = Find<Control>(ucPage, "txtNyCt501");
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucPage.ActiveControl, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("Form CT-501 Form CT-501 300", strLineShown + " " + XMLFormConnect.XMLQuery("select form_line_desc from ny_scratchpad_info where field_name='ny_ct501'").Rows[0][0]
+                + " " + BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct501 from ny_ct3").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        /// <summary>A CT-46 property whose credit base passes 350,000,000 gets 5% of the first 350,000,000 and 4% of the rest.</summary>
+        [Fact]
+        public void ACT46PropertyAbove350MillionGetsBothTiersOfItsCredit()
+        {
+            NewReturn("132345690");
+            Form frmProperty = new NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry("CT46SCHA", "Add", "0", "New York State Investment Credit");
+            frmProperty.Show();
+            Find<Control>(frmProperty, "txtNyInvestDescrip").Text = "PLANT";
+            Find<Control>(frmProperty, "txtNyAvgVal").Text = "400000000";
+            foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmProperty, strDate)).SelectedIndex = 3;
+            frmProperty.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmProperty, new object[] { null, EventArgs.Empty });
+            // 350,000,000 at 5%: 17,500,000, and the 50,000,000 above it at 4%: 2,000,000.
+            Assert.Equal("PLANT 19500000", XMLFormConnect.XMLQuery("select ny_desc_prop,ny_inve_tax_cdt from ny_ct46_scha").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
+        }
+
+        /// <summary>CT-245: Reset while editing the second activity shows that activity again and adds nothing to the date lists.</summary>
+        [Fact]
+        public void ResetWhileEditingTheSecondCT245ActivityShowsThatActivity()
+        {
+            NewReturn("132345691");
+            foreach (string strAddress in new[] { "1 FIRST ST", "2 SECOND ST" })
+            {
+                Form frmAdd = new NorsaVo.ZentaNex.TorleRio.frmSYRONOActivities("NYActivity", "Add", "0", "NY maintain activity");
+                frmAdd.Show();
+                Find<Control>(frmAdd, "txtNyActivAddr").Text = strAddress;
+                frmAdd.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmAdd, new object[] { null, EventArgs.Empty });
+            }
+            string strSecondID = XMLFormConnect.XMLQuery("select ny_ct245_maintainfeeID from ny_ct245_maintainfee").Rows[1][0].ToString();
+            Form frmEdit = new NorsaVo.ZentaNex.TorleRio.frmSYRONOActivities("NYActivity", "Edit", strSecondID, "NY maintain activity");
+            frmEdit.Show();
+            var cboMonth = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(frmEdit, "cboBeganMon");
+            int intMonths = cboMonth.Items.Count;
+            for (int intReset = 0; intReset < 2; intReset++)
+                frmEdit.GetType().GetMethod("JALVOTIXResetScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmEdit, new object[] { null, EventArgs.Empty });
+            Assert.Equal("2 SECOND ST " + intMonths, Find<Control>(frmEdit, "txtNyActivAddr").Text + " " + cboMonth.Items.Count);
+            frmEdit.Dispose();
+        }
     }
 
     /// <summary>The CT-3 hub's pages whose buttons the missing designer code wired, on a copy of the sample.</summary>
@@ -426,6 +498,139 @@ namespace NorsaVo.Tests
             tmrDialog.Dispose();
             Assert.Equal("75", XMLFormConnect.XMLQuery("select override_elrevan from ny_override where field_name='ny_addition_fti'").Rows[0][0].ToString());
             Assert.Equal(1200, BraneNo.FormatDouble(XMLFormConnect.XMLQuery("select ny_ct13_wag_ew from ny_ct13").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// On the sample filed as CT-3-A, CT-3-A page 5's Form CT-611.2 line: a double-click opens its scratch pad, whose total
+        /// is stored on that line and not on the CT-611.1 line above it.
+        /// </summary>
+        [Fact]
+        public void CT3APage5sCT6112ScratchPadStoresOnItsOwnLine()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            Func<string, Control> Node = strTag =>
+            {
+                TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+                ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                    new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find(strTag, true).First(), MouseButtons.Left, 1, 0, 0) });
+                Application.DoEvents();
+                return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            };
+            HashSet<Form> setAnswered = new HashSet<Form>();
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal && setAnswered.Add(frmOpen));
+                if (frmDialog is frmZentaNexScratchPad)
+                {
+                    frmDialog.Controls.OfType<DataGridView>().First().Rows.Add("CREDIT", "40");
+                    ((Infragistics.Win.Misc.UltraButton)frmDialog.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+                else if (frmDialog != null)
+                {
+                    frmDialog.Close();
+                }
+            };
+            tmrDialog.Start();
+            Control ucPage = Node("CT3PG1");
+            ucPage.Controls.Find("txtNyFilNum", true).First().Text = "1001";
+            var cboForm = (Infragistics.Win.UltraWinEditors.UltraComboEditor)ucPage.Controls.Find("cboNyCtFormTypeInd", true).First();
+            cboForm.SelectedIndex = cboForm.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "CT - 3A");
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            ContainerControl ucCT3A5 = (ContainerControl)Node("CT3APG5");
+            Control txtCT6112 = ucCT3A5.Controls.Find("txtNyCt6112", true).First();
+            ucCT3A5.ActiveControl = txtCT6112;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtCT6112, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("40 0", string.Join(" ", XMLFormConnect.XMLQuery("select ny_ct6112,ny_ct6111 from ny_ct3a").Rows[0].ItemArray.Select(objValue => BraneNo.FormatDouble(objValue.ToString()))));
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// CT-47 with qualified agricultural property and the worksheet done: the recapture line's override opens only
+        /// once the eligible school tax property answer is yes.
+        /// </summary>
+        [Fact]
+        public void CT47sRecaptureOverrideFollowsTheSchoolTaxPropertyAnswer()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("CT47", true).First(), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucCT47 = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            List<bool> lstEnabled = new List<bool>();
+            foreach (string strSchoolTax in new[] { "chkNyElgSchTaxPropIndN", "chkNyElgSchTaxPropIndY" })
+            {
+                foreach (string strCheck in new[] { "chkNyQualSollavikPropIndY", "chkNyCompWrkshbInd", strSchoolTax })
+                {
+                    ((CheckBox)ucCT47.Controls.Find(strCheck, true).First()).Checked = true;
+                }
+                ((Infragistics.Win.Misc.UltraButton)ucCT47.Controls.Find("cmdSave", true).First()).PerformClick();
+                Application.DoEvents();
+                lstEnabled.Add(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ucCT47.Controls.Find("txtNyRecapFarmerCdt", true).First()).ButtonsRight[0].Enabled);
+            }
+            Assert.Equal(new[] { false, true }, lstEnabled);
+            frmMain.Dispose();
+        }
+
+        /// <summary>CT-43's delete of the whole screen also removes the properties of its credit computation, which its grid then no longer shows.</summary>
+        [Fact]
+        public void CT43sDeleteRemovesItsCreditComputationProperties()
+        {
+            string strReturn = "NYCT3SAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NYCT3SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.TorleRio.TorleRio", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = frmMain.Controls.Find("TorleRio", true).First();
+            TreeView tvwForms = (TreeView)ucHub.Controls.Find("tvwAllForms", true).First();
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucHub, new object[] { tvwForms,
+                new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Find("CT43", true).First(), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ucCT43 = ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (objSender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.Modal);
+                if (frmDialog is NorsaVo.ZentaNex.TorleRio.frmSTNYMultipleEntry)
+                {
+                    frmDialog.Controls.Find("txtNyInvestDescrip", true).First().Text = "12 MAIN ST";
+                    frmDialog.Controls.Find("txtNyAvgVal", true).First().Text = "100000";
+                    foreach (string strDate in new[] { "cboNySec1MaturityMonth", "cboNySec1MaturityDay", "cboNySec1MaturityYear" })
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)frmDialog.Controls.Find(strDate, true).First()).SelectedIndex = 3;
+                    frmDialog.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmDialog, new object[] { null, EventArgs.Empty });
+                }
+                else if (frmDialog is talsaNorNew)
+                {
+                    ((Button)frmDialog.Controls.Find("cmdWarningYes", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)ucCT43.Controls.Find("cmdComAdd", true).First()).PerformClick();
+            DataGridView dgvComCrdt = (DataGridView)ucCT43.Controls.Find("dgvComCrdt", true).First();
+            int intAdded = dgvComCrdt.Rows.Count;
+            ucCT43.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucCT43, new object[] { null, EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("1 0 0", intAdded + " " + dgvComCrdt.Rows.Count + " " + XMLFormConnect.XMLQuery("select ny_ct43_com_crdtID from ny_ct43_com_crdt").Rows.Count);
             frmMain.Dispose();
         }
     }

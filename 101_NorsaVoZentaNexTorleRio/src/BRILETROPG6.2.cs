@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmSendErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendErrReport.ShowDialog();
+                    frmSendErrReport.Dispose();
                     // The control disposes itself only after the modal report closes, so nothing
                     // should use this page once the flag above is set.
                     Dispose();
@@ -199,7 +200,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strTag = Convert.ToString(ActiveControl.Tag ).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag ).Trim();
                 }

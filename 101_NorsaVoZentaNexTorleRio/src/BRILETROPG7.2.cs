@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The screen is saved before the scratch pad opens, so the pad works with
                         // the values just entered. The pad is skipped if validation fails.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string identification = "";
                             string strScreenID = "";
@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objScratchPad.Dispose();
                         }
                     }
                 }
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     var draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
+                    draveLia.Dispose();
                     this.Dispose();
                 }
 
@@ -337,7 +339,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     strControlIndex = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if ((ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlIndex = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }

@@ -149,9 +149,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 				if (txtBox.ButtonsRight.Count == 1) {
 					if (txtBox.ButtonsRight[0].Key == "SCRATCH") {
 						// The page is saved before the pad opens, so the pad works from the values
-						// on screen. If validation sets mblnErrFlag, the pad is not shown at all.
+						// on screen. If validation sets mblnErrFlag or the save fails, the pad is not shown.
 						VerifyAndSaveCustomerInfo();
-						if (! mblnErrFlag) {
+						if (! mblnErrFlag && ! mblnIsExceptionThrown) {
 							string CitySchWaysBargeFunctionName = "";
 							string CityFormIduvarName = "";
 							string CityFormMultiYearPrefixTag = "";
@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 								LoadStoredValues();
 							}
+							frmScratchPad.Dispose();
 						}
 					}
 				}
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
+                    frmError.Dispose();
                     // After the error report the page disposes itself. Any further use of its
                     // controls is then invalid.
                     this.Dispose();
@@ -346,7 +348,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 if (this.ActiveControl.Name != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpIndex != "")

@@ -110,12 +110,14 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLia ldraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                             XMLConnect.gstrFileName, exc.Message.ToString());
                 ldraveLia.ShowDialog();
-                // After an error report this control is disposed. Execution still goes on to the
-                // appearance calls below.
+                ldraveLia.Dispose();
+                // After an error report this control is disposed, and the appearance calls below
+                // are skipped.
                 this.Dispose();
+                return;
             }
             // These run after the try block, so the override marks are applied to whatever text
-            // the fields hold, whether or not the load succeeded.
+            // the fields hold, once the load succeeded.
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_tot_cdts_ref_elig", "1001", txtNyTotCdtsRefElig);
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_ct37", "1001", txtNyCt37);
             BraneNo.changeApprIfOverride("ny", "ny_ct3", "ny_ct43", "1001", txtNyCt43);
@@ -192,6 +194,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     ResetAllErrProMsgs();
                 }
+                lvalvaNix.Dispose();
             }
         }
 
@@ -281,6 +284,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride listf = new frmSYRONOOverride(lstrRegion, lstrForm, lstrRecord, lstrSubRecord, lstrColumn);
                 listf.ShowDialog();
+                listf.Dispose();
                 // The page reloads only while the flag is still false after the dialog closes. If
                 // the dialog sets it to true, the refund meter and page are left as they were.
                 if (BraneNo.gblnCanBypassWarn == false)

@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if (obj.ButtonsRight.Count == 1 && obj.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strBEZKeyDocID = "";
                         string strBEZKYear = "";
@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scrPadForm.Dispose();
                     }
                 }
             }
@@ -366,6 +367,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia errFrm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     errFrm.ShowDialog();
+                    errFrm.Dispose();
                     this.Dispose();
                 }
             }

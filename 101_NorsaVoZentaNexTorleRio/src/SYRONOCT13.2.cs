@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // after the report dialog closes, so nothing in it should be used after this
                     // point.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     // The following are the values being passed
                     // 1. Specify the user control name where the exception occurred.
                     // 2. Specify the region / part of JALVOTIX where the exception occurred.
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
                     draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frm.ShowDialog();
+                    frm.Dispose();
                     this.Dispose();
                 }
 
@@ -348,11 +350,11 @@ namespace NorsaVo.ZentaNex.TorleRio
            // Help applies when either the focused control or its parent carries a tag.
            if (ActiveControl.Tag !=null ||  ActiveControl.Parent.Tag !=null)
            {
-               // A focused control with a name uses its own tag, which may be empty; the parent
-               // tag is used only for a control whose name is empty.
-               if (ActiveControl.Name != "")
+               // A focused control with a name and a tag uses its own tag, which may be empty; the
+               // parent tag is used for any other control.
+               if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     NameValue = Convert.ToString(ActiveControl.Tag).Trim();
-               else if(ActiveControl.Parent.Tag.ToString().Trim() != "")
+               else if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                {
                    NameValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                }
@@ -410,6 +412,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     BraneNo.gblnCanBypassWarn = false;
                     frmSYRONOOverride frm = new frmSYRONOOverride(strApprovalRequiredIndexControlName, strFormToBeRecalculated, strApprovalDescriptionText, strApprovalSequenceName, strapprovalMaxValue);
                     frm.ShowDialog();
+                    frm.Dispose();
                     // The flag is false both when the dialog leaves it unset and before it opens,
                     // so recalculation and reloading run unless the dialog sets it to true.
                     if (BraneNo.gblnCanBypassWarn == false)

@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objSRAMount = new frmSTNYCT5();
             objSRAMount.ShowDialog();
+            objSRAMount.Dispose();
 
             // The refund meter is recalculated only when the global flag allows state calculation,
             // so closing the dialog alone never forces a recalculation.
@@ -41,6 +42,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objSRAMount = new frmSTNYCT5();
             objSRAMount.ShowDialog();
+            objSRAMount.Dispose();
 
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -231,6 +233,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -362,6 +365,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia ObjdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, x.Message.ToString());
                 ObjdraveLia.ShowDialog();
+                ObjdraveLia.Dispose();
                 base.Dispose();
             }
         }

@@ -27,14 +27,14 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if(ActiveControl.Name != "")
+                if(ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpId = ActiveControl.Tag.ToString().Trim();
                     
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpId = ActiveControl.Parent.Tag.ToString().Trim();
                     }

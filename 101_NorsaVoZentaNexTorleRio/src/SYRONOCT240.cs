@@ -366,6 +366,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 this.CalculateRefundMeter();
                                 this.LoadStoredValues();
                             }
+                            frmStScratchPad.Dispose();
                         }
                     }
                 }
@@ -512,8 +513,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 {
                     // After any failure, an error report is shown and the whole control is
                     // disposed, which also triggers the file write in SYRONOCT240_Disposed.
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                     frmErrReport.ShowDialog();
+                    frmErrReport.Dispose();
                     this.Dispose();
                 }
             }
@@ -553,12 +556,11 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void showHelpOnIndex()
         {
             string strHelpID = "";
-            // A control with a non-empty Name uses its own Tag even if that Tag is null, in which
-            // case the id is "" and no help is shown. The parent's Tag is used only for unnamed
-            // controls, such as a child hosted inside an editor.
+            // A control with a non-empty Name and a Tag uses its own Tag. The parent's Tag is used
+            // for any other control, such as an unnamed child hosted inside an editor.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelpID = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -584,7 +586,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strHelpID = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strHelpID = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -643,6 +645,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride frmOverRide = new NorsaVo.ZentaNex.RenvoRo.frmSYRONOOverride(strRowID, strTableName, strFieldName, strParentName, strModFormType);
                 frmOverRide.ShowDialog();
+                frmOverRide.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     this.CalculateRefundMeter();
@@ -712,9 +715,11 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 NorsaVo.TalviRel.draveLia frmErrReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 frmErrReport.ShowDialog();
+                frmErrReport.Dispose();
                 this.Dispose();
+                return;
             }
-            // Runs even after a failed load, because it sits outside the try. The nine scratch-pad
+            // Runs only after a load that did not fail, as a failed one returns. The nine scratch-pad
             // lines and the three override lines are marked separately, matching the button type
             // each one carries.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ny", "ny_ct240", "ny_ct240_issue_outstd_val", "1001", txtNYCT240IssueOutsdVal);

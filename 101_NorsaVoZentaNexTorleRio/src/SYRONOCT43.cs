@@ -391,7 +391,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     if (txtEditTemp.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strRegionNameTemp = "";
                             string strTableNameTemp = "";
@@ -571,7 +571,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strRegionNameTemp = "";
                 string strTableNameTemp = "";
@@ -638,9 +638,10 @@ namespace NorsaVo.ZentaNex.TorleRio
                 draveLiaName.ShowDialog();
                 //Terminate JALVOTIX if there are any exceptions here this may cause currapt data
                 base.Dispose();
+                return;
             }
-            // These calls run even after an exception, so the fields' appearance always reflects
-            // the override and scratch pad state stored for them.
+            // These calls mark the fields' appearance with the override and scratch pad state
+            // stored for them.
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_add_mort_flowentity", "1001", this.txtNyAddMortFlowentity);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_ct43_tax", "1001", this.txtNyCt43Tax);
             NorsaVo.TalviRel.BraneNo.changeApprIfOverride("ny", "ny_ct43", "ny_ct43_min_tax", "1001", this.txtNyCt43MinTax);
@@ -894,11 +895,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             string strTemp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This uses Tag.ToString() without a null check. A named control whose Tag is null
-                // while its parent's Tag is set throws here.
-                if (this.ActiveControl.Name != "")
+                // A named control whose Tag is null takes its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTemp = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTemp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTemp != "")
                 {
@@ -928,8 +928,8 @@ namespace NorsaVo.ZentaNex.TorleRio
 
         /// <summary>
         /// Removes the main row, its scratch pad entries and overrides, and the flow-through entity
-        /// rows with their scratch pad entries. The grids are reloaded before the recalculation,
-        /// and the fields are reloaded after it.
+        /// and property computation rows with their scratch pad entries. The grids are reloaded
+        /// before the recalculation, and the fields are reloaded after it.
         /// </summary>
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
@@ -942,6 +942,8 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_override where table_name='ny_ct43'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct43_flow_entity");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct43_flow_entity'");
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_ct43_com_crdt");
+                NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_ct43_com_crdt'");
                 ReloadEntitySummary();
                 ReloadComputationSummary();
                 CalculateRefundMeter();

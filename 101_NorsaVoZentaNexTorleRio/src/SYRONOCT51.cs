@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     // The screen is saved before the dialog opens, so the scratch pad works on
                     // current data and a failed save stops the dialog.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String sTableName = "";
                         String sFieldName = "";
@@ -417,11 +417,11 @@ namespace NorsaVo.ZentaNex.TorleRio
                         sUpdateStr += ",ny_ct33m_2_ind='0'";
 
                     // The box's MaxLength of 449 only limits typing, so this catches longer text
-                    // set in code; the cut keeps 448 characters, e.g. 500 characters are saved as
-                    // the first 448.
+                    // set in code; the cut keeps 449 characters, e.g. 500 characters are saved as
+                    // the first 449.
                     if (txtNyCt51Expln.Text.Length > 449)
                     {
-                        txtNyCt51Expln.Text = txtNyCt51Expln.Text.Substring(0, 448); 
+                        txtNyCt51Expln.Text = txtNyCt51Expln.Text.Substring(0, 449); 
                     }
                     // FixText is applied to the explanation before it goes inside the quoted
                     // value, and again to the value read back in LoadStoredValues.
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String sTableName = "";
                 String sFieldName = "";
@@ -639,11 +639,10 @@ namespace NorsaVo.ZentaNex.TorleRio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 #region IndexKey
-                // Unlike showHelpOnIndex this calls Tag.ToString() directly, so a named control
-                // with a null Tag throws when its parent has a Tag.
-                if (ActiveControl.Name != "")
+                // A named control with a null Tag takes its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strIndexKey = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strIndexKey = ActiveControl.Parent.Tag.ToString().Trim();
                 if (strIndexKey != "")
                 {

@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objfrmSTNYCT5 = new frmSTNYCT5();
             objfrmSTNYCT5.ShowDialog();
+            objfrmSTNYCT5.Dispose();
 
             // The refund meter is recalculated after the dialog only when the global flag allows
             // state calculation during a tab change.
@@ -254,6 +255,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         {
             frmSTNYCT5 objfrmSTNYCT5 = new frmSTNYCT5();
             objfrmSTNYCT5.ShowDialog();
+            objfrmSTNYCT5.Dispose();
 
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -463,7 +465,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // The screen is saved first, so the scratch pad works against the current
                         // stored values. The pad does not open if validation fails.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strModuleType = "";
                             string strScreenID = "";
@@ -488,6 +490,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objfrmZentaNexScratchPad.Dispose();
                         }
                     }
                 }

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 if ((activeControl.ButtonsRight.Count == 1) && (activeControl.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         string rowid = "";
                         string tableName = "";
@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.TorleRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 string strFormControl = "";
                 string strControlName = "";

@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 
 
                 }
+                frmwarn.Dispose();
             }
         }
         #endregion Validate_Inputs
@@ -138,6 +139,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSYRONOOverride frmsetings = new frmSYRONOOverride(pstrTableName, pstrFieldName, pstrParentID, pstrLine, pstrLocation);
                 frmsetings.ShowDialog();
+                frmsetings.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();

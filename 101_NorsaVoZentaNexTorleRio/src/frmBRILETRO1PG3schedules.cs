@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             ShowPreviousRecord();
                         }
+                        fScrtpad.Dispose();
                     }
                 }
             }
@@ -756,6 +757,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     NorsaVo.TalviRel.draveLia FrmSendErrorReport;
                     FrmSendErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     FrmSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -783,6 +785,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         {
                             ResetAllErrProMsgs();
                         }
+                        ObjfrmErr.Dispose();
                     }
                 }
             }
@@ -900,13 +903,13 @@ namespace NorsaVo.ZentaNex.TorleRio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     TagValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    TagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    TagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (TagValue != "")
                 {

@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             {
                                 LoadStoredValues();
                             }
+                            fedscratchpad.Dispose();
                         }
                     }
                 }
@@ -509,6 +510,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     sendErrForm.ShowDialog();
                     // A failed save also disposes the form after the error report, so the user
                     // cannot keep editing that half-saved record.
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -543,6 +545,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                     {
                         ResetAllErrProMsgs();
                     }
+                    jalriFenFormError.Dispose();
                 }
             }
         }

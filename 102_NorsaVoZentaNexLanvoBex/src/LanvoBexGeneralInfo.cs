@@ -47,11 +47,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             cbo606FirstCertYear.Items.Add("");
 
             // Years run from the current tax year down to 2000, newest first. The items are
-            // integers, while LoadStoredValues assigns a string.
+            // strings, matching what LoadStoredValues assigns.
             for (int i = BraneNo.TaxYear; i >= 2000; i--)
             {
-                cboFirstCertYear.Items.Add(i);
-                cbo606FirstCertYear.Items.Add(i);
+                cboFirstCertYear.Items.Add(i.ToString());
+                cbo606FirstCertYear.Items.Add(i.ToString());
             }
 
             // Stored values load before the context menu and focus handlers are attached, so
@@ -337,19 +337,19 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition returns negative offsets but is set with positive
                             // ones, so -Y gives the current offset. Example: a read Y of -100 sets
                             // 150, which scrolls 50 pixels down; Page Up subtracts 50 instead.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -508,12 +508,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name supplies its own Tag. The parent's Tag is used only for an
-                // unnamed inner part, such as an editor's embedded text box.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag supplies its own Tag. The parent's Tag is used for
+                // an unnamed inner part, such as an editor's embedded text box, or an untagged one.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpString = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strHelpString = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty Tag triggers no help request; the designer sets Tag to "" on most
                 // inputs.
@@ -686,20 +686,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                                     ",ny_204_entity_type5" +
                                                     " from ny_buss_it_204");
 
-                // Only checks are applied from the stored row. A box is unchecked only when
-                // another one is checked.
+                // Each box is set to the stored state, checked or unchecked.
                 if (dtbl.Rows.Count > 0)
                 {
-                    if (dtbl.Rows[0]["ny_204_entity_type1"].ToString() == "1")
-                        chkNy204EntityType1.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type2"].ToString() == "1")
-                        chkNy204EntityType2.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type3"].ToString() == "1")
-                        chkNy204EntityType3.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type4"].ToString() == "1")
-                        chkNy204EntityType4.Checked = true;
-                    if (dtbl.Rows[0]["ny_204_entity_type5"].ToString() == "1")
-                        chkNy204EntityType5.Checked = true;
+                    chkNy204EntityType1.Checked = dtbl.Rows[0]["ny_204_entity_type1"].ToString() == "1";
+                    chkNy204EntityType2.Checked = dtbl.Rows[0]["ny_204_entity_type2"].ToString() == "1";
+                    chkNy204EntityType3.Checked = dtbl.Rows[0]["ny_204_entity_type3"].ToString() == "1";
+                    chkNy204EntityType4.Checked = dtbl.Rows[0]["ny_204_entity_type4"].ToString() == "1";
+                    chkNy204EntityType5.Checked = dtbl.Rows[0]["ny_204_entity_type5"].ToString() == "1";
                 }
             }
             catch (Exception ex)
@@ -709,8 +703,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                                           NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                           XMLConnect.gstrFileName, ex.Message.ToString());
                 error.ShowDialog();
-                // A load failure disposes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A load failure disposes the whole parent form, not just this control, when the
+                // control is already on a form.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -783,10 +779,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpString = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strHelpString = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpString != "")
                 {

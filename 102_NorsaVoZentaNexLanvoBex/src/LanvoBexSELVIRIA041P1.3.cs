@@ -360,8 +360,9 @@ namespace NorsaVo.ZentaNex.LanvoBex {
                 draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrRep.ShowDialog();
                 // Unlike the reload routines, a failure here disposes the whole parent form, not
-                // just this control.
-                this.ParentForm.Dispose();
+                // just this control, when the control is already on a form.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             // update line editors
@@ -423,10 +424,10 @@ namespace NorsaVo.ZentaNex.LanvoBex {
             // parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if(!this.ActiveControl.Name.Equals(""))
+                if(this.ActiveControl.Tag != null && !this.ActiveControl.Name.Equals(""))
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if(!this.ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
-                    strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if(!Convert.ToString(this.ActiveControl.Parent.Tag).Trim().Equals(""))
+                    strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (!strHelpFileName.Equals(""))
                 {

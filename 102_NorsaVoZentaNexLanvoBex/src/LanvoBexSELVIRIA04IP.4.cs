@@ -152,6 +152,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboSeinsDate.Text.Trim() != "" && cboSeinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboSeinsDate.Value.ToString());
@@ -217,6 +220,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboThinsDate.Text.Trim() != "" && cboThinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboThinsDate.Value.ToString());
@@ -282,6 +288,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					}
 
 					// Date Validation
+					dtDayFrinsDt = 0;
+					dtMonFrinsDt = 0;
+					dtYearFrinsDt = 0;
 					if (cboFoinsDate.Text.Trim() != "" && cboFoinsDate.Text.Trim().Length != 0)
 					{
 						dtDayFrinsDt = BraneNo.FormatInt(cboFoinsDate.Value.ToString());
@@ -345,6 +354,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			// Add mode passes "0" as the record id because no record exists yet.
 			frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Add","0","New York State Additions", getal_sch_D_NRID.ToString());
 			frmShw.ShowDialog();
+			frmShw.Dispose();
 			// The grid is reloaded even when no recalculation follows, so it always shows the
 			// saved rows.
 			ReloadRehabSummary();
@@ -370,6 +380,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Edit",dgvNYPShipAdd.SelectedRows[0].Cells ["AddID"].Value.ToString(),"New York State Additions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 				ReloadRehabSummary();
 
 
@@ -393,6 +404,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERADDK1","Edit", dgvNYPShipAdd.SelectedRows[0].Cells ["AddID"].Value.ToString(),"New York State Additions", getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 				ReloadRehabSummary();
 
 
@@ -453,6 +465,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			// flow matches the additions.
 			frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1","Add","0","New York State Subtractions", getal_sch_D_NRID.ToString());
 			frmShw.ShowDialog();
+			frmShw.Dispose();
  
 			// The subtractions grid is refreshed by ReloadAddbackSummary.
 			ReloadAddbackSummary();
@@ -473,6 +486,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1", "Edit", dgvNYPShipSub.SelectedRows[0].Cells["SubID"].Value.ToString(),"New York State Subtractions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 
 				ReloadAddbackSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -497,6 +511,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange= false ;
 				frmSYRONOK1MultipleEntry frmShw = new frmSYRONOK1MultipleEntry("OTHERSUBK1","Edit", dgvNYPShipSub.SelectedRows[0].Cells ["SubID"].Value.ToString(),"New York State Subtractions",getal_sch_D_NRID.ToString());
 				frmShw.ShowDialog();
+				frmShw.Dispose();
 
 				ReloadAddbackSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)

@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 							{		
 								VerifyAndSaveCustomerInfo();
 
-								if (mblnErrFlag == false)
+								if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 								{
 									String strvOLTOLAScrPadFormName = "";
 									String strvOLTOLAScrPadTableName = "";
@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 										CalculateRefundMeter();
 										LoadStoredValues();
 									}
+									frmSPForm.Dispose();
 
 								}
 							}
@@ -608,7 +609,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 					{
 						if (this.ActiveControl.Name != "")
 						{
-							varHelpFileIndex = this.ActiveControl.Tag.ToString().Trim();
+							varHelpFileIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
 						}
 						else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 						{

@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Saves before leaving. The navigation happens only when that save did not flag an
             // error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel lbl = (LinkLabel)sender;
                 if (lbl.Tag.ToString().Trim() != "")
@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     {
                         // Saves before opening the pad. The pad opens only if that save succeeded.
                         VerifyAndSaveCustomerInfo(); //verify current fields
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strTableName = "";
                             string strFieldName = "";
@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            ofrm.Dispose();
                         }
                     }
                 }
@@ -536,6 +537,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Add", "0", "New York State Itemized Additions");
             ofrm.ShowDialog();
+            ofrm.Dispose();
             // The grid is reloaded whether or not anything changed, so a cancelled dialog still
             // shows current data.
             ReloadItmAddSummary();
@@ -557,6 +559,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Itemized Additions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -574,6 +577,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMADD", "Edit", dgvNYPShipItemizedAdd.SelectedRows[0].Cells["ItmAddID"].Value.ToString(), "New York State Itemized Additions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmAddSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -616,6 +620,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Add", "0", "New York State Itemized Subtractions");
             ofrm.ShowDialog();
+            ofrm.Dispose();
             ReloadItmSubSummary();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
@@ -633,6 +638,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Itemized Subtractions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -650,6 +656,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 frmLanvoBexMultipleEntry ofrm = new frmLanvoBexMultipleEntry("OTHERITMSUB", "Edit", dgvNYPShipItemizedSub.SelectedRows[0].Cells["ItmSubID"].Value.ToString(), "New York State Itemized Subtractions");
                 ofrm.ShowDialog();
+                ofrm.Dispose();
                 ReloadItmSubSummary();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -816,7 +823,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpTagIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpTagIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
@@ -840,7 +847,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ip = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
 
@@ -924,7 +931,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 ofrm.ShowDialog();
                 // Unlike the other handlers, this closes the whole parent form instead of only
                 // this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 #endregion Load Stored Values
@@ -962,7 +972,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpTagIndex = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpTagIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
@@ -1010,6 +1020,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 //perform deletion activity
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_buss_it_204");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_buss_it_204'");
+                foreach (string strInd in new string[] { "3", "4" })
+                {
+                    DataTable dtItmIds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select ny_pship_add_subID from ny_pship_add_sub where ny_pship_add_sub_ind='" + strInd + "'");
+                    for (int i = 0; i < dtItmIds.Rows.Count; i++)
+                    {
+                        NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_scratchpad_info where table_name='ny_pship_add_sub' & parent_id='" + dtItmIds.Rows[i]["ny_pship_add_subID"].ToString() + "'");
+                    }
+                }
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_pship_add_sub where ny_pship_add_sub_ind='3'");
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from ny_pship_add_sub where ny_pship_add_sub_ind='4'");
                 // The grids are reloaded before recalculating so their totals labels match the

@@ -48,13 +48,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
 						strSQL = strSQL + ",ny_204_real_prop_owna=''";
 						strSQL = strSQL + ",ny_204_real_prop_renta=''";
 						strSQL = strSQL + ",ny_204_tang_prop_owna=''";
+						strSQL = strSQL + ",ny_204_tang_rent_owna=''";
 						strSQL = strSQL + ",ny_204_real_prop_ownb=''";
 						strSQL = strSQL + ",ny_204_real_prop_rentb=''";
 						strSQL = strSQL + ",ny_204_tang_prop_ownb=''";
+						strSQL = strSQL + ",ny_204_tang_rent_ownb=''";
 						strSQL = strSQL + ",ny_204_prop_perc_a=''";
 						strSQL = strSQL + ",ny_204_payroll_perc_a=''";
 						strSQL = strSQL + ",ny_204_grossinc_perc_a=''";
 						strSQL = strSQL + ",ny_204_payroll_perc_b=''";
+						strSQL = strSQL + ",ny_204_grossinc_perc_b=''";
 						strSQL = strSQL + ",ny_204_buss_alloc_perc_c=''";
 					}
 					else
@@ -105,6 +108,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Add","0","New York State Entity Information");
 			MultipleEntryForm.ShowDialog();
+			MultipleEntryForm.Dispose();
 			ReloadItmAddSummary();
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
@@ -119,6 +123,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Edit",dgvNYPShipEntity.SelectedRows[0].Cells["EntityID"].Value.ToString(),"New York State Entity Information");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmAddSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -135,6 +140,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ENTITY","Edit",dgvNYPShipEntity.SelectedRows[0].Cells["EntityID"].Value.ToString(),"New York State Entity Information");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmAddSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -171,6 +177,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Add","0","New York State Allocation Schedule");
 			MultipleEntryForm.ShowDialog();
+			MultipleEntryForm.Dispose();
 			ReloadItmSubSummary();
 			if(BraneNo.gblnCanCallStateCalcInTabChange)
 			{
@@ -186,6 +193,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Edit",dgvNYAllocSch.SelectedRows[0].Cells["AllocSchID"].Value.ToString(),"New York State Allocation Schedule");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmSubSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -202,6 +210,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				frmLanvoBexMultipleEntry MultipleEntryForm = new frmLanvoBexMultipleEntry("ALLOCSCH","Edit",dgvNYAllocSch.SelectedRows[0].Cells["AllocSchID"].Value.ToString(),"New York State Allocation Schedule");
 				MultipleEntryForm.ShowDialog();
+				MultipleEntryForm.Dispose();
 				ReloadItmSubSummary();
 				if(BraneNo.gblnCanCallStateCalcInTabChange)
 				{
@@ -344,7 +353,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{				
 			VerifyAndSaveCustomerInfo();
-			if( mblnErrFlag == false )
+			if( mblnErrFlag == false && mblnIsExceptionThrown == false )
 			{
 				string strtblName = "";
 				string strColName = "";
@@ -419,7 +428,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				mblnIsExceptionThrown = true;
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,oException.Message.ToString());
 				objdraveLia.ShowDialog();	
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 			BraneNo.changeApprIfOverride("ny","ny_buss_it_204","ny_204_src_gross_inc","1001",txtNy204SrcGrossInc);
 			BraneNo.changeApprIfScracthPad("ny","ny_buss_it_204","ny_204_real_prop_owna","1001",txtNy204RealPropOwna);                                  

@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // screen; if validation flags an error the pad is not opened.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lstrParentID = "";
                         string lstrTableName = "";
@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadn.Dispose();
                     }
                 }
             }
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Saves before opening the override dialog so it works on current values; nothing
             // opens if validation flags an error.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string lstrParentID = "";
                 string lstrTableName = "";
@@ -662,7 +663,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // its parent's.
                 if (this.ActiveControl.Name != "")
                 {
-                    strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
+                    strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {

@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErrMessage.Dispose();
 
             }
         }
@@ -439,7 +440,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -465,8 +469,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew dlgDeleteConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            dlgDeleteConfirm.ShowDialog();
-
+            DialogResult dlgResult = dlgDeleteConfirm.ShowDialog();
+            if (dlgResult != DialogResult.Yes && dlgResult != DialogResult.OK)
+            {
+                return;
+            }
             // Both schedule tables are emptied, not just the one this page reads.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch2");

@@ -451,20 +451,20 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (evt.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but must be set positive,
                             // hence the negation. For example, a read Y of -100 sets 150 on
                             // PageDown.
-                            AutoScrollPosition = new Point(AutoScrollPosition.X,
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                 -AutoScrollPosition.Y + 50);
                             evt.Handled = true;
                         }
                         else if (evt.KeyCode == Keys.PageUp)
                         {
-                            AutoScrollPosition = new Point(AutoScrollPosition.X,
+                            AutoScrollPosition = new Point(-AutoScrollPosition.X,
                                  -AutoScrollPosition.Y - 50);
                             evt.Handled = true;
                         }
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // The page is saved first, so the scratch pad starts from the values on
                     // screen. An error here cancels opening it.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strpdfName = "", strFieldDisplayName = "", strTableName = "", strFieldName = "", strMapRef = "";
                         // The button Tag must hold five '#'-separated parts: PDF name, display
@@ -588,6 +588,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 frmMsgDlg.ShowDialog();
                 if (frmMsgDlg.mblnContinueWithErrors == true)
                 { ResetAllErrProMsgs(); }
+                frmMsgDlg.Dispose();
             }
         }
         #endregion
@@ -601,8 +602,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
         }
 
         /// <summary>
-        /// This clears only mblnErrFlag and the cboTYBenifPeriod error mark. Marks and error colors
-        /// on the article fields are left as they are.
+        /// This clears mblnErrFlag and the error marks and error colors on cboTYBenifPeriod and
+        /// the article fields.
         /// </summary>
         private void ResetAllErrProMsgs()
         {
@@ -611,6 +612,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             cboTYBenifPeriod.Appearance.BackColor = Color.White;
             errproSTNY.SetError(cboTYBenifPeriod, "");
+            txtArticle33CmbElrevan.Appearance.BackColor = Color.White;
+            errproSTNY.SetError(txtArticle33CmbElrevan, "");
+            txtArticle9AElrevan.Appearance.BackColor = Color.White;
+            errproSTNY.SetError(txtArticle9AElrevan, "");
         }
 
         private void LoadStoredValues()
@@ -652,7 +657,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmMsgDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmMsgDlg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // These calls run even after a failed read. They cover only the seven fields that have
             // scratch-pad buttons.
@@ -687,9 +695,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew jalvotixWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
-            jalvotixWarn.ShowDialog();
-            // Both schedule tables are cleared here, not only the one this page edits. The
-            // dialog's answer is not read before these queries run.
+            if (jalvotixWarn.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
+            // Both schedule tables are cleared here, not only the one this page edits.
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch1");
             XMLFormConnect.XMLQuery("delete from ny_buss_it_604_sch2");
 

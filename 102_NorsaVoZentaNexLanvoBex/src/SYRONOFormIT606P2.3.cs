@@ -270,7 +270,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 objJALVOTIXSendErrMsg.ShowDialog();
 
                 // Unload Parent Form
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
 
             }
         }
@@ -330,6 +333,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // The dialog is created with a third argument of 2 and is shown modally below.
             var objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             objJALVOTIXWarning.ShowDialog();
+            if (objJALVOTIXWarning.DialogResult != DialogResult.Yes && objJALVOTIXWarning.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
 
             // The statement has no where clause, so it removes every row in ny_buss_it_606_sch1,
             // not just the row shown.
