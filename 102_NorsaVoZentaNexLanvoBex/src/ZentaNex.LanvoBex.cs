@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void ClearInputScreen()
         {
             txtNy204Cashb.Text = txtNy204Cashb.NullText;
-            txtNy204Cashd.Text = txtNy204Cashd.Text;
+            txtNy204Cashd.Text = txtNy204Cashd.NullText;
             txtNy204TradeNotesa.Text = txtNy204TradeNotesa.NullText;
             txtNy204TradeNotesc.Text = txtNy204TradeNotesc.NullText;
             txtNy204LessAllowa.Text = txtNy204LessAllowa.NullText;
@@ -30,8 +30,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
             txtNy204Inventoriesd.Text = txtNy204Inventoriesd.NullText;
             txtNy204UsgovObligb.Text = txtNy204UsgovObligb.NullText;
             txtNy204UsgovObligd.Text = txtNy204UsgovObligd.NullText;
-            txtNy204TaxExemb.Text = txtNy204TaxExemb.Text;
-            txtNy204TaxExemd.Text = txtNy204TaxExemd.Text;
+            txtNy204TaxExemb.Text = txtNy204TaxExemb.NullText;
+            txtNy204TaxExemd.Text = txtNy204TaxExemd.NullText;
             txtNy204OthCurrAssetsb.Text = txtNy204OthCurrAssetsb.NullText;
             txtNy204OthCurrAssetsd.Text = txtNy204OthCurrAssetsd.NullText;
             txtNy204OtherAssetsd.Text = txtNy204OtherAssetsd.NullText;
@@ -64,14 +64,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             txtNy204TotalAssetsd.Text = txtNy204TotalAssetsd.NullText;
             txtNy204AccPayableb.Text = txtNy204AccPayableb.NullText;
             txtNy204AccPayabled.Text = txtNy204AccPayabled.NullText;
-            txtNy204MortLessPayb.Text = txtNy204MortLessPayb.Text;
-            txtNy204MortLessPayd.Text = txtNy204MortLessPayd.Text;
-            txtNy204OthCurrentLiabb.Text = txtNy204OthCurrentLiabb.Text;
-            txtNy204OthCurrentLiabd.Text = txtNy204OthCurrentLiabd.Text;
+            txtNy204MortLessPayb.Text = txtNy204MortLessPayb.NullText;
+            txtNy204MortLessPayd.Text = txtNy204MortLessPayd.NullText;
+            txtNy204OthCurrentLiabb.Text = txtNy204OthCurrentLiabb.NullText;
+            txtNy204OthCurrentLiabd.Text = txtNy204OthCurrentLiabd.NullText;
             txtNy204NonsecLoanb.Text = txtNy204NonsecLoanb.NullText;
             txtNy204NonsecLoand.Text = txtNy204NonsecLoand.NullText;
-            txtNy204MortMorePayb.Text = txtNy204MortMorePayb.Text;
-            txtNy204MortMorePayd.Text = txtNy204MortMorePayd.Text;
+            txtNy204MortMorePayb.Text = txtNy204MortMorePayb.NullText;
+            txtNy204MortMorePayd.Text = txtNy204MortMorePayd.NullText;
             txtNy204OthLiabb.Text = txtNy204OthLiabb.NullText;
             txtNy204OthLiabd.Text = txtNy204OthLiabd.NullText;
             // Each field is set to its NullText, and then the error state is reset so earlier
