@@ -210,13 +210,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     uttOthrAdd6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd6.ToolTipText = "Letter";
-                    ttmSTNY.SetUltraToolTip(txtElrevan1, uttOthrAdd6);
+                    ttmSTNY.SetUltraToolTip(cboDescription1, uttOthrAdd6);
 
                     Infragistics.Win.UltraWinToolTip.UltraToolTipInfo uttOthrAdd7;
                     uttOthrAdd7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd7 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd7.ToolTipText = "Amount";
-                    ttmSTNY.SetUltraToolTip(txtDesc, uttOthrAdd7);
+                    ttmSTNY.SetUltraToolTip(txtElrevan1, uttOthrAdd7);
                     break;
                 case "OTHERITMSUB":
                     lblComboDesc1.Text = "Letter ...................................";
@@ -234,13 +234,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     uttOthrSub = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrSub = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrSub.ToolTipText = "Letter";
-                    ttmSTNY.SetUltraToolTip(txtElrevan1, uttOthrSub);
+                    ttmSTNY.SetUltraToolTip(cboDescription1, uttOthrSub);
 
                     Infragistics.Win.UltraWinToolTip.UltraToolTipInfo uttOthrAdd8;
                     uttOthrAdd8 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd8 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo();
                     uttOthrAdd8.ToolTipText = "Amount";
-                    ttmSTNY.SetUltraToolTip(txtDesc, uttOthrAdd8);
+                    ttmSTNY.SetUltraToolTip(txtElrevan1, uttOthrAdd8);
                     break;
                 case "CDTBASE":
                     lblElrevan1.Visible = true;
@@ -469,8 +469,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 DataTable dtOtherAdds = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select other_add_id,other_add_expln from " +
                     "ref_ny_pship_additions_stny distinct other_add_id where it_2041_ind='1'");
                 cboDescription1.Items.Clear();
-                // This placeholder text differs from "Select One", and the validation only checks
-                // for "Select One".
+                // This placeholder text differs from "Select One", so the validation checks for
+                // both texts.
                 cboDescription1.Items.Add("--------------Select any number--------------");
                 for (int intCounter = 0; intCounter < dtOtherAdds.Rows.Count; intCounter++)
                 {
@@ -556,9 +556,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // Auto populate State and city abbr
             DataTable dtStateCityData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select city,state,zip,zip_ext from ind_label where state = 'NY'");
             // The address fields are prefilled from a NY label row, if one exists.
-            // LoadStoredValues has already run, so in EDIT mode this replaces the loaded city,
-            // state and zip code.
-            if (dtStateCityData.Rows.Count > 0)
+            // LoadStoredValues has already run, so in EDIT mode the loaded city, state and zip
+            // code are kept.
+            if (dtStateCityData.Rows.Count > 0 && mstrAction.ToUpper() != "EDIT")
             {
                 txtCity.Text = "";
                 // Index 0 is selected first so that the state combo has a valid item before Value
@@ -599,12 +599,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             if (this.blnIsSaveClicked != true)
             {
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = true;
-                this.Dispose();
                 if (mblnErrFlag)
                 {
-                    // Close is cancelled when the last validation failed. Dispose has already been
-                    // called above, though.
+                    // Close is cancelled when the last validation failed, and the form stays open.
                     e.Cancel = true;
+                }
+                else
+                {
+                    this.Dispose();
                 }
                 //To bypass the warning msgbox
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing = false;
@@ -1132,7 +1134,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             }
                         case "CDTFACTOR":
                             {
-                                if (FormatAmount(txtElrevan1.Text) > 0)
+                                if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtElrevan1.Text) > 0)
                                 {
                                     if (mstrAction.ToUpper() == "ADD")
                                     {
@@ -1257,6 +1259,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // FormatCity is applied to the city, and FixText to the
                                     // free-text fields, before they go into the query text.
                                     strQueryClause = strQueryClause + ",ny_204_alloc_sch_city='" + NorsaVo.TalviRel.BraneNo.FormatCity(txtCity.Text) + "'";
+                                    strQueryClause = strQueryClause + ",ny_204_alloc_sch_zip='" + NorsaVo.TalviRel.BraneNo.FixText(txtZip.Text) + "'";
                                     // The state column is written only when a state is shown, so
                                     // saving with no state keeps any earlier stored value.
                                     if (cboState.Text != "")
@@ -1394,9 +1397,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         {
                             this.cboDescription1.BackColor = Color.White;
                             this.errproSTNY.SetError(cboDescription1, "");
-                            // Index 0 holds the "Select One" placeholder, so a selection still
-                            // equal to that text means nothing was chosen.
-                            if (cboDescription1.Text == "--------------Select One--------------")
+                            // Index 0 holds a placeholder, so a selection still equal to either
+                            // placeholder text means nothing was chosen.
+                            if (cboDescription1.Text == "--------------Select One--------------" || cboDescription1.Text == "--------------Select any number--------------")
                             {
                                 this.errproSTNY.SetError(cboDescription1, "Please select any one other addition");
                                 cboDescription1.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1410,7 +1413,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         {
                             this.cboDescription1.BackColor = Color.White;
                             this.errproSTNY.SetError(cboDescription1, "");
-                            if (cboDescription1.Text == "--------------Select One--------------")
+                            if (cboDescription1.Text == "--------------Select One--------------" || cboDescription1.Text == "--------------Select any number--------------")
                             {
                                 this.errproSTNY.SetError(cboDescription1, "Please select any one other subtraction");
                                 cboDescription1.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1486,7 +1489,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             this.errproSTNY.SetError(this.txtDesc, "");
                             if (this.txtDesc.Text.Length == 0)
                             {
-                                errproSTNY.SetError(cboDescription1, "NY States allocated amount is greater than total amount");
+                                errproSTNY.SetError(this.txtDesc, "Please enter a valid code");
                                 this.txtDesc.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
                                 mblnErrFlag = true;
                             }
@@ -1508,6 +1511,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     case "ALLOCSCH":
                         if (strCheckName == "ALL")
                         {
+                            strCheckName = strCheckName.ToLower();
                             if (strCheckName == "all" || strCheckName == "txtcity")
                             {
                                 this.txtCity.Appearance.BackColor = Color.White;
@@ -1549,9 +1553,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             if (strCheckName == "all" || strCheckName == "cbostate")
                             {
                                 this.cboState.Appearance.BackColor = Color.White;
-                                // Index 0 is treated like no selection, so the first state in the
-                                // loaded list cannot be chosen here.
-                                if (cboState.SelectedIndex == -1 || cboState.SelectedIndex == 0)
+                                // The state list has no blank item, so only index -1 means no
+                                // selection.
+                                if (cboState.SelectedIndex == -1)
                                 {
                                     this.errproSTNY.SetError(this.cboState, NorsaVo.TalviRel.BraneNo.getErrorMessage("stateerr"));
                                     this.cboState.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1622,6 +1626,15 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                         mblnErrFlag = true;
                                     }
                                 }
+                                else if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString().Length == 6)
+                                {
+                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 6))
+                                    {
+                                        this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
+                                        this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                                        mblnErrFlag = true;
+                                    }
+                                }
                             }
                         }
                         break;
@@ -1649,6 +1662,15 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 else if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 5)
                                 {
                                     if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 5))
+                                    {
+                                        this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
+                                        this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
+                                        mblnErrFlag = true;
+                                    }
+                                }
+                                else if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 6)
+                                {
+                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 6))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1696,10 +1718,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     }
                                 }
                             }
-                            // The cap is applied after rounding, so a factor of 100.4 rounds to
-                            // 100 and is accepted, while 100.5 rounds to 100 (half to even) and is
-                            // also accepted.
-                            if (FormatAmount(txtElrevan1.Text) > 100)
+                            // The cap is applied to the typed value without rounding.
+                            if (NorsaVo.TalviRel.BraneNo.FormatDouble(txtElrevan1.Text) > 100)
                             {
                                 this.errproSTNY.SetError(this.txtElrevan1, "Credit factor cannot be greater than 100");
                                 this.txtElrevan1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -2178,9 +2198,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     FormatAmount = Convert.ToDouble(strAmountVal);
                     // Math.Round with no mode rounds half to even, so the value is a whole number.
-                    // For example, "0.49" becomes 0 and "2.5" becomes 2. Every amount test on this
-                    // form, including the "> 0" save gates and the 100 factor cap, sees this
-                    // rounded value and not the typed one.
+                    // For example, "0.49" becomes 0 and "2.5" becomes 2. The amount tests on this
+                    // form, including the "> 0" save gates, see this rounded value and not the
+                    // typed one, except the credit factor tests, which read the typed value.
                     FormatAmount = Math.Round(FormatAmount);
                 }
             }
