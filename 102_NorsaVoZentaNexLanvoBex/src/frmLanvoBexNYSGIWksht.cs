@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
                                             "ny_204_wk_gros_income='" + txtNy204WkGrosIncome.Text + "'");
                 }
                 catch (Exception ex) {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.draveLia draveLia;
                     draveLia = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName
                         , BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
