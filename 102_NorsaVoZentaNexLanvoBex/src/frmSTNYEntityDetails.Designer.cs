@@ -197,11 +197,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			if (blnIsSaveClicked == false)
 			{
 				BraneNo.gblnIsReturnClosing = true;
-				this.Dispose();
 
 				if (mblnErrFlag == true)
 				{
 					e.Cancel = true;
+				}
+				else
+				{
+					this.Dispose();
 				}
 				BraneNo.gblnIsReturnClosing = false;
 				BraneNo.gblnCanBypassWarn = false;
@@ -447,6 +450,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				BraneNo.gstrRegionName = "SYRONOUpdate";
 				try
 				{
+					string strEIN = txtEIN.Text.Replace("-", "").Replace(" ", "");
 					switch (mstrFormIdentifier)
 					{
 						#region "217"
@@ -471,9 +475,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",partnership_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",partnership_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",partnership_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -504,9 +508,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",partner_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",partner_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",partner_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -536,9 +540,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",partnership_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",partnership_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",partnership_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -568,9 +572,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",partner_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",partner_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",partner_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -600,9 +604,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",partner_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",partner_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",partner_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -632,9 +636,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",ny_it634_schb_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",ny_it634_schb_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",ny_it634_schb_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -664,9 +668,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",ny_it635_schd_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",ny_it635_schd_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",ny_it635_schd_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -696,9 +700,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 								{
 									strQueryClause = strQueryClause + ",ny_it636_schc_type='" + cboType.Value.ToString() + "'";
 								}
-								if (txtEIN.Text.Length == 9)
+								if (strEIN.Length == 9)
 								{
-									strQueryClause = strQueryClause + ",ny_it636_schc_ein='" + txtEIN.Text + "'";
+									strQueryClause = strQueryClause + ",ny_it636_schc_ein='" + strEIN + "'";
 								}
 								else
 								{
@@ -1124,6 +1128,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
 		private void JALVOTIXResetScreen_ContextMenu(System.Object sender, System.EventArgs e)
 		{
+			ClearInputScreen();
 			LoadStoredValues();
 		}
 		
