@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         txtElrevan1.ButtonsRight[0].Visible = false;
                         txtElrevan2.ButtonsRight[0].Visible = false;
                         //To asssign lgext path for scartchpead to txt control
-                        txtElrevan2.ButtonsRight[0].Tag = "NY IT603 Schedule A#Investment Credit Base#ny_it603_schA" + "#ny_schA_cdt_base" + "#" + "1001";
+                        txtElrevan2.ButtonsRight[0].Tag = "NY IT603 Schedule A#Investment Credit Base#ny_it603_schA" + "#ny_invest_cdt_base" + "#" + "1001";
 
                         break;
                     }
@@ -1016,10 +1016,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     txtElrevan3.Text = dtResData.Rows[0]["ny_schF_allowed_elrevan"].ToString();
                                     txtElrevan4.Text = dtResData.Rows[0]["ny_schF_EIC_noYr"].ToString();
                                     // Only a stored value that FormatInt reads as 1 ticks the box.
-                                    // The box is never unticked here.
+                                    // Any other stored value unticks it.
                                     if (BraneNo.FormatInt(dtResData.Rows[0]["ny_schF_prior_yr"].ToString()) == 1)
                                     {
                                         chkEZITCPriorYr.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        chkEZITCPriorYr.Checked = false;
                                     }
                                 }
                                 break;
