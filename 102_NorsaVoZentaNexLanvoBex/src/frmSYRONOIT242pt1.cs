@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         if (dtResData.Rows.Count > 0)
                         {
                             mstrPart1RecordID = dtResData.Rows[0]["ny_selviria42_pt1ID"].ToString().Trim();
+                            mstrPart1Action = "EDIT";
 
                         }
                     }
@@ -414,6 +415,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     // Any failure shows the error report, naming the region set above, and then
                     // the form is disposed.
+                    blnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
