@@ -80,10 +80,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			if(!blnIsSaveClicked)
 			{
 				BraneNo.gblnIsReturnClosing = true;
-				this.Dispose();
 				if(blnErrFlag)
 				{
 					e.Cancel = true;
+				}
+				else
+				{
+					this.Dispose();
 				}
 				BraneNo.gblnIsReturnClosing = false;
 				BraneNo.gblnCanBypassWarn = false;
@@ -322,6 +325,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				{
 					NorsaVo.TalviRel.draveLia suppDataError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, SaveExc.Message.ToString());
 					suppDataError.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
