@@ -115,11 +115,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             if (blnIsSaveClicked == false)
             {
                 BraneNo.gblnIsReturnClosing = true;
-                this.Dispose();
                 //following check is added to stay inside the form when validation failed.
                 if (blnErrFlag == true)
                 {
                     e.Cancel = true;
+                }
+                else
+                {
+                    this.Dispose();
                 }
                 BraneNo.gblnIsReturnClosing = false;
                 BraneNo.gblnCanBypassWarn = false;
@@ -478,6 +481,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // so the dialog ends without saving.
                     draveLia frmErrMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrMsg.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -542,10 +546,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     if (strCheckName == "ALL" || strCheckName == "cboVALVIREL242Pt6State")
                     {
                         this.cboVALVIREL242Pt6State.Appearance.BackColor = System.Drawing.Color.White;
-                        // Index 0 counts as no choice for the state, matching the blank entries
-                        // added first to the date combos, even though no blank entry is added to
-                        // the state list.
-                        if (cboVALVIREL242Pt6State.SelectedIndex == -1 || cboVALVIREL242Pt6State.SelectedIndex == 0)
+                        // Only index -1 counts as no choice for the state, since no blank entry
+                        // is added to the state list.
+                        if (cboVALVIREL242Pt6State.SelectedIndex == -1)
                         {
                             errproSTNY.SetError(this.cboVALVIREL242Pt6State, BraneNo.getErrorMessage("StateErr"));
                             this.cboVALVIREL242Pt6State.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
