@@ -387,6 +387,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 catch (System.Exception exc)
                 {
                     //Error
+                    mblnErrFlag = true;
                     draveLia fmrErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     fmrErrorReport.ShowDialog();
                     base.Dispose();
@@ -431,7 +432,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			ResetAllErrProMsgs();
 			mblnErrFlag = false;
 
-            if ((cboNyPshipCtMonth.Text == "" || cboNyPshipCtDay.Text == "" || cboNyPshipCtYear.Text == ""))
+            if ((cboNyPshipCtMonth.Text == "" || cboNyPshipCtDay.Text == "" || cboNyPshipCtYear.Text == "" || BraneNo.IsValidDate(BraneNo.FormatInt(cboNyPshipCtYear.Text), BraneNo.FormatInt(cboNyPshipCtMonth.Text), BraneNo.FormatInt(cboNyPshipCtDay.Text)) == 0))
             {
                 if ((strCheckName == "ALL" || strCheckName == "cboNyPshipCtMonth") == true)
                 {
@@ -510,7 +511,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 }
             }
 
-            if (cboNyPshipCtEndmon.Text == "" || cboNyPshipCtEndday.Text == "" || cboNyPshipCtEndyear.Text == "")
+            if (cboNyPshipCtEndmon.Text == "" || cboNyPshipCtEndday.Text == "" || cboNyPshipCtEndyear.Text == "" || BraneNo.IsValidDate(BraneNo.FormatInt(cboNyPshipCtEndyear.Text), BraneNo.FormatInt(cboNyPshipCtEndmon.Text), BraneNo.FormatInt(cboNyPshipCtEndday.Text)) == 0)
             {
                 if ((strCheckName == "ALL" || strCheckName == "cboNyPshipCtEndmon") == true)
                 {
