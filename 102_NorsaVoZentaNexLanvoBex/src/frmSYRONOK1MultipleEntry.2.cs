@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             {
                                 LoadStoredValues();
                             }
+                            ScratchPadValueForm.Dispose();
                         }
                     }
                 }
