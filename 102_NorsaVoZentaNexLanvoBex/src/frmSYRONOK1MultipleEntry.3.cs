@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_k1_pship_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_k1_pship_add_sub_ind=3";
                                 strQueryClause += ",ny_k1_form_1065ID='" + mstrParentID + "'";
