@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // check.
                     if (txtDesc.Text.Length == 0)
                     {
-                        errproSTNY.SetError(cboDescription1, "NY States allocated amount is greater than total amount");
+                        errproSTNY.SetError(txtDesc, "Please enter a valid description");
                         txtDesc.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -256,9 +256,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             {
                                 for (int i = 0; i < dt.Rows.Count; i++)
                                 {
-                                    if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
+                                    if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 4 && Convert.ToString(cboDescription1.Value).PadRight(5).Substring(4, 1) == " ")
                                     {
-                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == cboDescription1.Value.ToString().Substring(0, 4))
+                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == Convert.ToString(cboDescription1.Value).PadRight(5).Substring(0, 4))
                                         {
                                             errproSTNY.SetError(cboDescription1, "You have selected this option already");
                                             cboDescription1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     }
                                     else if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 5)
                                     {
-                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == cboDescription1.Value.ToString().Substring(0, 5))
+                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == Convert.ToString(cboDescription1.Value).PadRight(5).Substring(0, 5))
                                         {
                                             errproSTNY.SetError(cboDescription1, "You have selected this option already");
                                             cboDescription1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
