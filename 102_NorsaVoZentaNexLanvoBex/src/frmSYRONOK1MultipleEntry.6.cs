@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             this.txtElrevan2.Text = this.txtElrevan2.NullText;
 
             this.txtDesc.Text = this.txtDesc.NullText;
-            this.txtDesc1.Text = this.txtDesc.NullText;
+            this.txtDesc1.Text = this.txtDesc1.NullText;
 
             // Clearing the fields alone leaves the old red backgrounds and error icons, so they
             // are reset as well.
@@ -57,16 +57,16 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // The help is shown only when the focused control or its parent carries a Tag.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag. A control with no name falls back to the
-                // Tag of its parent container.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag. Any other control falls back to
+                // the Tag of its parent container.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     mstrHelp = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        mstrHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                        mstrHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (mstrHelp != "")
                 {
@@ -86,14 +86,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     mstrHelp = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        mstrHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                        mstrHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (mstrHelp != "")
                 {
@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // The help window is modal, so the entry screen waits until it is closed.
                     frmHelpShow frmHelp = new frmHelpShow("NY", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
