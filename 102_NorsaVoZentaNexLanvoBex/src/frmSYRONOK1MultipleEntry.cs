@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else if (mstrFormIdentifier == "OTHERSUB2041" || mstrFormIdentifier == "OTHERINCSUBCP")
             {
-                lblComboDesc1.Text = "Other Addition";
+                lblComboDesc1.Text = "Other Subtraction";
                 DataTable loDataTable = new DataTable();
                 loDataTable = XMLFormConnect.XMLQuery("select other_add_id,other_add_expln from ref_ny_pship_subtractions_stny distinct other_add_id where it_2041_ind='1'");
                 cboDescription1.Items.Clear();
