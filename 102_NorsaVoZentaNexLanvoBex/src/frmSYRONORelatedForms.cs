@@ -70,6 +70,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             try
             {
+                objPdfProcess = new Process();
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
