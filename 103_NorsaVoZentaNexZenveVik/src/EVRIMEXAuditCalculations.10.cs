@@ -53,8 +53,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     strFieldCBPart_1 = dtCount.Rows[0]["oh_cityCB_partnerID"].ToString();
                 }
                 strSqlQuery = "update oh_cityCB_partner set ";
-                strSqlQuery = strSqlQuery + " oh_cityCB_partner_name='" + strField1065_2.ToString() + "'";
-                strSqlQuery = strSqlQuery + ",oh_cityCB_partner_fedid='" + strField1065_3.ToString() + "'";
+                strSqlQuery = strSqlQuery + " oh_cityCB_partner_name='" + strField1065_2.ToString().Replace("'", "''") + "'";
+                strSqlQuery = strSqlQuery + ",oh_cityCB_partner_fedid='" + strField1065_3.ToString().Replace("'", "''") + "'";
                 strSqlQuery = strSqlQuery + ",oh_cityCB_1065_fedid='" + strField1065_1.ToString() + "'";
                 strSqlQuery = strSqlQuery + " where oh_cityCB_partnerID='" + strFieldCBPart_1 + "'";
                 XMLFormConnect.XMLQuery(strSqlQuery);
