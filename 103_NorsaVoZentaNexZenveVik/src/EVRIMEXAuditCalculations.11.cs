@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     strCMN1065ID = dtChkResData.Rows[0]["oh_citycmn_fsec1ID"].ToString();
                 }
                 strSqlQuery = "update oh_citycmn_fsec1 set ";
-                strSqlQuery += " oh_citycmn_fsec1_name='" + strFiledName.ToString() + "'";
+                strSqlQuery += " oh_citycmn_fsec1_name='" + strFiledName.ToString().Replace("'", "''") + "'";
                 strSqlQuery += ",oh_citycmn_fsec1_idno='" + strFiledIdn.ToString() + "'";
                 strSqlQuery += ",oh_citycmn_fsec1_fedid='" + strForm1065ID.ToString() + "'";
                 strSqlQuery += ",oh_citycmn_fsec1_ctycd='" + cityCode.ToString() + "'";
