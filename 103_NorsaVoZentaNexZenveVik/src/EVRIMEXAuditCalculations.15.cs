@@ -97,6 +97,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // 700.
             dblMunicialTax = dblNTTaxableinc * 1.75 / 100;//Calculating Municipal Income Tax
 
+            if (dblMunicialTax < 0)
+                dblMunicialTax = 0;
+
             dblNTWithheld = Convert.ToDouble(BraneNo.JALVOTIXRound(oh_cy_txwithhld_FED));
 
             // The withholding figure may be replaced by a value stored for this field. The stored
