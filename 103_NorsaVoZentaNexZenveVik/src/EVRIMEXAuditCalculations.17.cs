@@ -313,13 +313,17 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 // refund.
                 dblRefund = BraneNo.JALVOTIXRound(dblOverPay - dblList3EstTax);
 
-                // Penalty and interest are taken from the refund only when they exceed it. For
+                // Penalty and interest are taken from the refund, and any excess becomes due. For
                 // example, a refund of 30 with 50 in penalty and interest gives a due of 20 and a
                 // refund of 0.
                 if (dblList3Penalty + dblList3Interest > dblRefund)
                 {
                     dblDue = (dblList3Penalty + dblList3Interest) - dblRefund;
                     dblRefund = 0;
+                }
+                else
+                {
+                    dblRefund = BraneNo.JALVOTIXRound(dblRefund - (dblList3Penalty + dblList3Interest));
                 }
             }
 
