@@ -224,11 +224,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
                 // The branches pick which figure becomes the taxable income. With no apportionment
                 // percentage and no net adjustment, the combined income is used as is. With no
-                // percentage but a nonzero adjustment, the adjusted income is used. With both
-                // nonzero, the apportioned amount is used.
+                // percentage but a nonzero adjustment, the adjusted income is used. With a nonzero
+                // percentage, the apportioned amount is used.
                 if (oh_cityschY_ln5perc == 0.0 && ln8c == 0.0) citySM_inctx_ln6 = BraneNo.JALVOTIXRound(ln3);
                 else if (oh_cityschY_ln5perc == 0.0 && ln8c != 0.0) citySM_inctx_ln6 = BraneNo.JALVOTIXRound(ln9);
-                else if (oh_cityschY_ln5perc != 0.0 && ln8c != 0.0) citySM_inctx_ln6 = BraneNo.JALVOTIXRound(ln10);
+                else if (oh_cityschY_ln5perc != 0.0) citySM_inctx_ln6 = BraneNo.JALVOTIXRound(ln10);
 
                 // The tax is 1.25% of the chosen taxable income. For example, 20,000 gives 250. A
                 // negative income is floored at zero tax.
