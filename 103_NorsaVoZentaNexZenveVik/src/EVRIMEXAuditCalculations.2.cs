@@ -119,7 +119,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // Each W-2 row looks up its own city rate. If no city name matches,
-                    // dblCityTaxRate keeps the rate of the earlier row, or 0 for the first row.
+                    // dblCityTaxRate is 0 for that row.
+                    dblCityTaxRate = 0.0;
                     strCityName = dt.Rows[i]["oh_cityGA_emp_city"].ToString();
                     dblWages += BraneNo.FormatAmount(dt.Rows[i]["oh_cityGA_w2s_inc"].ToString());
                     dblTotFd2106Expense += BraneNo.FormatAmount(dt.Rows[i]["oh_cityGA_f2106_expense"].ToString());
