@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     refund = BraneNo.JALVOTIXRound(refund-termcdt);
                     baldue = 0;
                 }
-                else if(penalty>tax_int)
+                else
                 {
                     overpayment = BraneNo.JALVOTIXRound(penalty - tax_int);
                     termcdt = 0;
