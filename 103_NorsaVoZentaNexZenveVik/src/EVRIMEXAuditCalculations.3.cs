@@ -268,8 +268,6 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     // Workplace income combines the four schedule amounts before any carryforward
                     // is applied.
                     dblSchJWageInc = BraneNo.JALVOTIXRound(dblSchJWageInc + dblSchJTaxWhheld + dblSchJResTaxWhheld + dblSchJTaxWheldOth);
-                    if (strResMun == strNetTaxMun)
-                    dblSchJWageInc -= dblSchJCarryFwd;
                     dblNetTax = BraneNo.JALVOTIXRound(dblSchJWageInc - dblSchJCarryFwd);
                     dblSchJTaxdue = 0;
                     dblCrntTaxDue = 0;
