@@ -114,8 +114,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 // This is a flat 25 for each late month, so 3 months gives 75, whatever the
                 // balance.
                 dblline13a = BraneNo.JALVOTIXRound(intlatemnth * 25);
-                // This amount scales only with the late-month count, not with the balance due.
-                dblline14 = BraneNo.JALVOTIXRound(intlatemnth * .00417);
+                // This amount scales with both the balance due and the late-month count.
+                dblline14 = BraneNo.JALVOTIXRound(dblline12 * intlatemnth * .00417);
             }
             else
             {
@@ -134,10 +134,10 @@ namespace NorsaVo.ZentaNex.ZenveVik
             dblmnthinterest = BraneNo.JALVOTIXRound(dblline13 + dblline13a + dblline14);
 
             dblline15 = BraneNo.JALVOTIXRound(dblline12 + dblmnthinterest);
-            // dblline16 is set only when line 15 is below the tax. It then holds payments minus
+            // dblline16 is set only when line 15 is not above the tax. It then holds payments minus
             // tax, which the next line clamps at zero. For example, tax 300 and payments 450 give
             // 150; payments of 250 give -50, which becomes 0.
-            if (dblline15 < dblincometax) dblline16 = (dblincometax - dbltotpayments) * -1;
+            if (dblline15 <= dblincometax) dblline16 = (dblincometax - dbltotpayments) * -1;
             if (dblline16 < 0) dblline16 = 0;
             // The amount on line 18 can never exceed line 16, and line 17 takes the rest. With
             // line 16 at 150, a line 18 of 200 is cut to 150 and line 17 becomes 0. A line 18 of
