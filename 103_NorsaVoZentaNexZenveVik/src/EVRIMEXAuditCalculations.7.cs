@@ -316,8 +316,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 else
                 {
                     // dbTaxDueFrmTot is always 0 on this path, since a refund only remains when
-                    // credits exceed tax, so only the charges are left to pay.
-                    dbTotElrevanDue = BraneNo.JALVOTIXRound(dbTotOwnServTax - dbNetEstDue);
+                    // credits exceed tax, so the charges and the minimum due are left to pay.
+                    dbTotElrevanDue = BraneNo.JALVOTIXRound(dbTotOwnServTax - dbNetEstDue + dbMinAmountDue);
                     dbNetEstDue = 0;
 
                 }
