@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 oh_cityCNNR_othertx = BraneNo.JALVOTIXRound(oh_othrcy_withhld_FED);
                 oh_cityCNNR_othertx = GetOverRideAmount("oh_cityCN", "oh_cityCNNR_othertx", "1001", oh_cityCNNR_othertx);
                 oh_cityCNNR_txpaid = BraneNo.JALVOTIXRound(oh_cityCNNR_txwith + oh_cityCNNR_othertx);
-                oh_cityCNNR_refund = BraneNo.JALVOTIXRound(oh_cityCNNR_inc - oh_cityCNNR_txpaid);
+                oh_cityCNNR_refund = BraneNo.JALVOTIXRound(oh_cityCNNR_txpaid - oh_cityCNNR_inc);
                 if(oh_cityCNNR_refund < 0)
                     oh_cityCNNR_refund = 0;
 
