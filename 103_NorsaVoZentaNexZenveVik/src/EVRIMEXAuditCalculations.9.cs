@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             else
             {
                 OH_Win_Due = 0;
+                OH_Win_Refund = BraneNo.JALVOTIXRound((OH_Tot_city_credit - OH_Others_City_Elrevan));
                 nPenality = 0;
                 nInt = 0;
                 nPenal_int = 0;
