@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                                     ohcityto_grosswagetot = GetOverRideAmount("oh_cityTO_w2", "oh_cityTO_w2_gross_wage", ohcityto_w2_id, ohcityto_grosswagetot);
 
                                     strSqlQuery = "update oh_cityTO_w2 set ";
-                                    strSqlQuery = strSqlQuery + " oh_cityTO_w2_emp_name='" + ohcityto_w2_emp_place + "'";
+                                    strSqlQuery = strSqlQuery + " oh_cityTO_w2_emp_name='" + ohcityto_w2_emp_place.Replace("'", "''") + "'";
                                     strSqlQuery = strSqlQuery + ",oh_cityTO_w2_emp_plac='" + oh_city_loc_ar[j].ToString() + "'";
                                     strSqlQuery = strSqlQuery + ",oh_cityTO_w2_TO_txheld='" + ohcity_tx_withheld_tot.ToString() + "'";
                                     strSqlQuery = strSqlQuery + ",oh_cityTO_w2_ot_txheld='" + ohcityto_fedTXwithheldtot.ToString() + "'";
@@ -446,7 +446,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             }
             else
             {
-                oh_cityTO_no_ent_ln27b = BraneNo.JALVOTIXRound(Math.Min(Ohcityto_otherwhld_taxpa1, Ohcityto_otherwhld_spou1)) + BraneNo.JALVOTIXRound(Math.Min(Ohcityto_amtworktaxpay, Ohcityto_amtworkspou));
+                oh_cityTO_no_ent_ln27b = BraneNo.JALVOTIXRound(Math.Min(Ohcityto_otherwhld_taxpa1, Ohcityto_amtworktaxpay)) + BraneNo.JALVOTIXRound(Math.Min(Ohcityto_otherwhld_spou1, Ohcityto_amtworkspou));
             }
             Double Ololcityto58Formon7set = BraneNo.JALVOTIXRound(Ololcityto54Formon7set - oh_cityTO_no_ent_ln27b);
             Double Ololcityto59Formon7set = BraneNo.JALVOTIXRound(Ohcityto_estpaytot + Ohcityto_previlovepay1);
