@@ -282,8 +282,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "oh_city_PB.pdf";
             // The template page is opened through mintPDFpdi right after this call.
             CreatePDF();
-            // If the template page fails to open, a message box is shown and drawing still goes on
-            // against whatever mintPDFPage then holds.
+            // If the template page fails to open, a message box is shown and nothing is drawn.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, ""); //Copy of original PDF form
@@ -291,6 +290,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHPBFORMP" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -526,6 +526,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHPBFORMP" + ex.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             // Page two is drawn in Times New Roman at 10 points, unlike the Microsoft Sans Serif
