@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHPBFORMP" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
