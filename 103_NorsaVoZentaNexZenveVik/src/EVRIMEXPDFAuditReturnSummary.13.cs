@@ -21,8 +21,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // CreatePDF must run before a page is opened, because it sets up pdf and mintPDFpdi
             // from the two paths built above.
             CreatePDF();
-            // If the template page fails to open, only a message box is shown and the code goes on
-            // to format and draw with the old mintPDFPage.
+            // If the template page fails to open, a message box is shown and nothing is drawn or
+            // queued.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception Exp)
             {
                 MessageBox.Show("Show - OHRITA" + Exp.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -237,6 +238,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception Exp)
             {
                 MessageBox.Show("showOHCYTXWVPG1" + Exp.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -389,6 +391,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception Exp)
             {
                 MessageBox.Show("showOHCYTXWVPG2" + Exp.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
 
