@@ -29,13 +29,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
             try
             {
-                // If the template page cannot be opened, the error is only shown and drawing still
-                // goes ahead on the current page.
+                // If the template page cannot be opened, the error is shown and the page is not
+                // drawn.
                 this.mintPDFPage = this.pdf.open_pdi_page(this.mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("Show_OH_WVcity_stmt_record" + ex.Message );
+                return;
             }
 
             
