@@ -233,8 +233,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // The PDF is created only after both paths are set, since the template and output
             // names are complete by this point.
             CreatePDF();
-            // If the template page fails to open, a message is shown and the method goes on to
-            // format and fill the page anyway.
+            // If the template page fails to open, a message is shown and the page is not drawn.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -244,6 +243,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 // The message is prefixed with the routine name so the failing page can be
                 // identified.
                 MessageBox.Show("showOHCYTXCLPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
             //refund*/
@@ -262,9 +262,12 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 pdf.show_xy(str_oh_city_spFirstName + " " + str_oh_city_spMiddle_ltr + " " + str_oh_city_spLastName, 30, 663);
                 // The SSN is split into 3-2-4 groups for the boxes, for example 123456789 becomes
                 // 123 / 45 / 6789.
-                pdf.show_xy(spSSN.Substring(0, 3), 250, 663);
-                pdf.show_xy(spSSN.Substring(3, 2), 290, 663);
-                pdf.show_xy(spSSN.Substring(5, 4), 324, 663);
+                if (spSSN.Length >= 9)
+                {
+                    pdf.show_xy(spSSN.Substring(0, 3), 250, 663);
+                    pdf.show_xy(spSSN.Substring(3, 2), 290, 663);
+                    pdf.show_xy(spSSN.Substring(5, 4), 324, 663);
+                }
             }
             pdf.show_xy(mstrTPName, 30, 683);
             // The taxpayer SSN boxes are filled only when it has exactly nine characters. Any
@@ -283,7 +286,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // state and zip line.
             if (foreign_address_ind == "1")
             {
-                csc = mstrCity + " " + foreign_state + " " + mstrZip;
+                csc = mstrCity + " " + foreign_state;
                 csz = csc + " , " + foreign_country;
                 // The zip part is added only when a zip exists, so an empty zip leaves no trailing
                 // " - ".
