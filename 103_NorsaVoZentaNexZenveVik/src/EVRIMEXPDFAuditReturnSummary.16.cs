@@ -28,13 +28,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             //Ori pdf file
             try
             {
-                // If the template page cannot be opened, a message is shown and the method carries
-                // on with whatever mintPDFPage holds, so the page is still drawn and closed below.
+                // If the template page cannot be opened, a message is shown and the method returns
+                // without drawing, closing or registering the page.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show_OH_CLcity_stmt1_record" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // The title is drawn with the font left active by FormatPDFPage; the 8 point font
@@ -181,9 +182,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             pdf.end_page();
             pdf.close_pdi_page(mintPDFPage);
             pdf.close();
-            // This page is registered as "OH_CL_statement 3", the same label used by
-            // Show_OH_CLcity_stmt_record, so the two entries differ only by file path.
-            mstrcolStMultiPages.Add("OH_CL_statement 3#" + mstrOutPDFName);
+            // This page is registered as "OH_CL_statement 2", matching its title and output file.
+            mstrcolStMultiPages.Add("OH_CL_statement 2#" + mstrOutPDFName);
             
 
         }
