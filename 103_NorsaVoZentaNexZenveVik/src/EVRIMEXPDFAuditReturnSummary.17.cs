@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 pdf.show_xy(mstrAddress1, 90, 620);
             if (foreign_address_ind == "1")
             {
-                string strForiegnCityInfo = mstrCity + " " + foreign_state + " " + mstrZip;
+                string strForiegnCityInfo = mstrCity + " " + foreign_state;
                 strCityInfo= strForiegnCityInfo + " , " + foreign_country;
                 if (mstrZip != "")
                     strCityInfo += " - " + mstrZip;
@@ -269,11 +269,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 pdf.show_xy(StateDateInFromMonth, 387, 642);
                 pdf.show_xy(StateDateInFromDay, 405, 642);
                 // Only the last two digits of the year are printed, for example 2023 becomes 23.
-                // This requires a year of at least 4 characters, otherwise Substring throws.
-                pdf.show_xy(StateDateInFromYear.Substring(2, 2), 423, 642);
+                // A year shorter than 4 characters is printed as it is.
+                pdf.show_xy(StateDateInFromYear.Length >= 4 ? StateDateInFromYear.Substring(2, 2) : StateDateInFromYear, 423, 642);
                 pdf.show_xy(StateDateInToMonth, 393, 632);
                 pdf.show_xy(StateDateInToDay, 411, 632);
-                pdf.show_xy(StateDateInToYear.Substring(2, 2), 427, 632);
+                pdf.show_xy(StateDateInToYear.Length >= 4 ? StateDateInToYear.Substring(2, 2) : StateDateInToYear, 427, 632);
             }
             if (StateResidentType == "N")
             {
