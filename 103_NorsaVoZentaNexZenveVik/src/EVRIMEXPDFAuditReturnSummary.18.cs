@@ -21,8 +21,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             mstrOriPDFName += "stmt_record_lng.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "Show_OH_WHcity_stmt_record.pdf";
             CreatePDF();
-            // If opening the template page fails, a message is shown and the method keeps going,
-            // so later drawing calls depend on what CreatePDF left in place.
+            // If opening the template page fails, a message is shown and the method returns
+            // without drawing or recording the output.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception eX)
             {
                 MessageBox.Show("Show_OH_WHcity_stmt_record" + eX.Message);
+                return;
             }
             FormatPDFPage();
             // This heading uses whatever font FormatPDFPage set; the 8-point font below applies
@@ -113,6 +114,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 catch (Exception eX)
                 {
                     MessageBox.Show("Show - OHWHFORMP" + eX.Message);
+                    return;
                 }
                 FormatPDFPage();
                
