@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             if (resindicator == "P")
             {
                 pdf.show_xy(pri_frommonth + "/" + pri_fromday + "/" + pri_fromyear, 277, 575);
-                pdf.show_xy(pri_tomonth + "/" + pri_today + "/" + pri_fromyear, 354, 575);
+                pdf.show_xy(pri_tomonth + "/" + pri_today + "/" + pri_toyear, 354, 575);
             }
             if (firstyear == "1")
                 pdf.show_xy("X", 569, 668);
