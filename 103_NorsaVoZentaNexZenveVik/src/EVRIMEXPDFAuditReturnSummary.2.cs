@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			// 2016 and prints "16", and PREVIOUSYEAR is 2014 and prints "14".
 			PREVIOUSYEAR = NorsaVo.TalviRel.BraneNo.TaxYear - 1;
 			ACCYR = NorsaVo.TalviRel.BraneNo.TaxYear + 1;
-			pdf.show_xy("15", 117, 712);
+			pdf.show_xy(NorsaVo.TalviRel.BraneNo.TaxYear.ToString().Substring(2), 117, 712);
 			pdf.show_xy(ACCYR.ToString().Substring(2), 164, 712);
 			// TPNAME followed by Spouse name
 			if (mstrTPName.Length > 30)
@@ -448,9 +448,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			pdf.close();
 
 			// The list entry has the form "OH City - <Name>#<path>", with the name in title case,
-			// so "SOLMEREN" becomes "Solmeren". The city name must be non-empty here, or Substring(0, 1)
-			// throws.
-			mstrcolCyTxForms.Add("OH City - " + strCITYNAME.Substring(0, 1).ToUpper() + strCITYNAME.Substring(1).ToLower() + "#" + mstrOutPDFName);
+			// so "SOLMEREN" becomes "Solmeren". An empty city name leaves the name part
+			// blank.
+			mstrcolCyTxForms.Add("OH City - " + (strCITYNAME.Length > 0 ? strCITYNAME.Substring(0, 1).ToUpper() + strCITYNAME.Substring(1).ToLower() : "") + "#" + mstrOutPDFName);
 		}
 	}
 }
