@@ -234,14 +234,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             //*********************************************************************************************************************************************
             try
             {
-                // If opening page 1 of the template fails, the error is only shown to the user.
-                // Execution carries on to FormatPDFPage and the writes with whatever mintPDFPage
-                // already holds.
+                // If opening page 1 of the template fails, the error is shown to the user and
+                // no page is written.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHNiles" + ex.Message);
+                return;
             }
 
 
@@ -408,13 +408,15 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
             try
             {
-                // If this open fails, the message text shown is "showOHCYTXCN", not this form's
-                // name, and execution goes on as it does on page 1.
+                // If this open fails, the error is shown, the document is closed with page 1 only
+                // and it is not listed.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("showOHCYTXCN" + ex.Message);
+                System.Windows.Forms.MessageBox.Show("Show - OHNiles" + ex.Message);
+                pdf.close();
+                return;
             }
 
 
