@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             BraneNo.gstrRegionName = "OH PDFCYTX21620131155";
             dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
             int schcnum = 442;
-            for (int i = 0; i < dtResData.Rows.Count; i++)
+            for (int i = 0; i < dtResData.Rows.Count && i < 6; i++)
             {
                 oh_cityRV_tot_wag3 = BraneNo.FormatAmount(dtResData.Rows[i]["oh_cityRV_tot_wag"].ToString()).ToString();
                 oh_cityRV_mul_totwag3 = BraneNo.FormatAmount(dtResData.Rows[i]["oh_cityRV_mul_totwag"].ToString()).ToString();
@@ -460,9 +460,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 pdf.show_boxed(oh_cityRV_tax_wheld3, 200, schcnum, 58, 12, "right", "");
                 pdf.show_boxed(oh_cityRV_elrevan_exp3, 435, schcnum, 58, 12, "right", "");
                 pdf.show_boxed(oh_cityRV_adj_taxinc3, 518, schcnum, 58, 12, "right", "");
-                // Worksheet II rows step down 17 points from y 442. This loop has no row cap, so a
-                // long result set keeps moving down into the area where the nonresident rows start
-                // at y 346.
+                // Worksheet II rows step down 17 points from y 442. At most six rows are printed,
+                // so the rows stay above the area where the nonresident rows start at y 346.
                 schcnum -= 17;
             }
             // The outside-city worksheet prints only when the residency indicator is "1", which is
