@@ -137,9 +137,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
             if (foreign_address_ind == "1")
             {
                 string strtemp;
-                strtemp = mstrCity + " " + foreign_state + " " + mstrZip;
-                // For a foreign address, the ZIP appears twice: once after the state and again
-                // after the country when it is non-empty.
+                strtemp = mstrCity + " " + foreign_state;
+                // For a foreign address, the ZIP appears once, after the country, when it is
+                // non-empty.
                 strceszip = strtemp + " , " + foreign_country;
                 if (mstrZip != "")
                     strceszip = strceszip + " - " + mstrZip;
