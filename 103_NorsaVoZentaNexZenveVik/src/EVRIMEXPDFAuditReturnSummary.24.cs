@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			catch (Exception e)
 			{
 					MessageBox.Show("Show - OHNiles" + e.Message);
+					return;
 			}
 			FormatPDFPage();
 
@@ -414,6 +415,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			catch (Exception e)
 			{
 				MessageBox.Show("showOHCYTXCN" + e.Message);
+				pdf.close();
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
