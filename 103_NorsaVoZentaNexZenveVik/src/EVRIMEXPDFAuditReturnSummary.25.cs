@@ -81,13 +81,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
             try
             {
-                // A failure here is only reported in a message box; execution continues, and the
-                // page formatting and drawing below still run.
+                // A failure here is reported in a message box and the page is not produced.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHLordstown" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -112,11 +112,10 @@ namespace NorsaVo.ZentaNex.ZenveVik
             else
                 pdf.show_xy(mstrAddress2, 50, 655);
 
-            // For a foreign address the zip can appear twice: once inside the city and state text
-            // and again after the country when it is non-empty.
+            // For a foreign address the zip appears after the country when it is non-empty.
             if (foreign_address_ind == "1")
             {
-                String foreignstate = mstrCity + " " + foreign_state + " " + mstrZip;
+                String foreignstate = mstrCity + " " + foreign_state;
                 strAddress = foreignstate + " , " + foreign_country;
                 if (mstrZip != "")
                     strAddress = strAddress + " - " + mstrZip;
