@@ -446,8 +446,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 pdf.show_xy(total_per + " %", 531, 346);
                 pdf.show_xy(avg_per + " %", 531, 330);
                 pdf.show_xy(mul_avgper_inc, 531, 311);
-                // The same product is printed at two positions on the form.
-                pdf.show_xy(mul_avgper_inc, 460, 313);
+                // The net business income is printed beside the product.
+                pdf.show_xy(net_inc_bus, 460, 313);
             }
 
             string sch_letter = "";
