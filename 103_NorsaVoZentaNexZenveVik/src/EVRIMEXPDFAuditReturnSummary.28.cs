@@ -21,13 +21,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
             try
             {
-                // If the template page fails to open, only a message is shown and drawing
-                // continues on whatever page handle mintPDFPage holds.
+                // If the template page fails to open, a message is shown and the statement
+                // is not drawn or queued.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show_OH_AK_WksA_stmt_record" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHAKWKS-K" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
