@@ -303,8 +303,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 if (dtResData.Rows.Count > 0)
                 {
                     // strCityDistno stays empty when the city lookup finds nothing. The
-                    // registration line at the end calls Substring(0, 1) on it, which throws on an
-                    // empty string.
+                    // registration line at the end then registers the entry with an empty name.
                     strCityDistno = dtResData.Rows[0]["city_name"].ToString();
                 }
                 //Westerville CMN City
@@ -842,7 +841,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.show_xy(mstrTPName, 23, 747);
                     if (mstrPrimarySSN.Length > 0)
                         pdf.show_xy(mstrPrimarySSN.Substring(0, 3) + " " + mstrPrimarySSN.Substring(3, 2)
-                        + mstrPrimarySSN.Substring(5), 420, 745);
+                        + " " + mstrPrimarySSN.Substring(5), 420, 745);
 
                     pdf.show_boxed(strAvgcost, 523, 699, 60, 12, "right", "");
 
@@ -1415,7 +1414,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.show_xy(mstrTPName, 23, 747);
                     if (mstrPrimarySSN.Length > 0)
                         pdf.show_xy(mstrPrimarySSN.Substring(0, 3) + " " + mstrPrimarySSN.Substring(3, 2)
-                        + mstrPrimarySSN.Substring(5), 420, 745);
+                        + " " + mstrPrimarySSN.Substring(5), 420, 745);
 
                     pdf.show_boxed(strAvgcost, 523, 699, 60, 12, "right", "");
 
@@ -1512,10 +1511,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.close();
                 }
                 // The entry is registered as "OH City - Name#path", with the name recased from its
-                // first letter, for example "WESTERVILLE" becomes "Westerville". It runs whenever
-                // the main row was found, outside both city branches.
-                mstrcolCyTxForms.Add("OH City - " + strCityDistno.Substring(0, 1).ToUpper() +
-                                                 strCityDistno.Substring(1).ToLower() + "#" + mstrOutPDFName);
+                // first letter, for example "WESTERVILLE" becomes "Westerville". It runs only when
+                // one of the two city branches drew a PDF.
+                if (strCmncnty == "WETA" || strCmncnty == "WHFA")
+                    mstrcolCyTxForms.Add("OH City - " + strCityDistno.Substring(0, Math.Min(1, strCityDistno.Length)).ToUpper() +
+                                                 strCityDistno.Substring(Math.Min(1, strCityDistno.Length)).ToLower() + "#" + mstrOutPDFName);
             }
 
 
