@@ -27,13 +27,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // ***** Formatting PDF Return *****           
             try
             {
-                // If opening the template page fails, the message is shown and the method carries
-                // on to formatting and writing anyway.
+                // If opening the template page fails, the message is shown and the method stops
+                // without formatting, writing or queuing the page.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception e)
             {
                 MessageBox.Show("Show_OH_CBcity_stmt_record" + e.Message);
+                return;
             }
             FormatPDFPage();
 
