@@ -247,13 +247,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
             try
             {
-                // Template page numbers start at 1. If opening fails, only the message box is
-                // shown and drawing continues on the current document.
+                // Template page numbers start at 1. If opening fails, the message box is
+                // shown and the form is not written.
                 mintPDFPage = pdf.open_pdi_page((mintPDFpdi), 1, "");
             }
             catch (Exception exc)
             {
                 MessageBox.Show("Show - OHWindham" + exc.Message);
+                return;
             }
             // The font is loaded again after each page is set up, before any text is drawn on it.
             FormatPDFPage();
@@ -366,6 +367,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception exc)
             {
                 MessageBox.Show("showOHWINDHAM" + exc.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
