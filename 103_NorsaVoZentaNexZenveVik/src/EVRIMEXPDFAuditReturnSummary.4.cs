@@ -218,13 +218,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
             int intCurentYr;
             try
             {
-                // A failure here is only shown in a message box. Drawing then carries on with
-                // whatever mintPDFPage last held.
+                // A failure here is shown in a message box and the method stops without drawing.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception err)
             {
                 MessageBox.Show("ShowCYTXWNPG1" + err.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -437,8 +437,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
             }
             catch (Exception err)
             {
-                // As with page one, an open failure is only reported and the method keeps drawing.
+                // As with page one, an open failure is reported and the method stops, closing the
+                // document that already holds page one.
                 MessageBox.Show("ShowCYTXWNPG2" + err.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
