@@ -354,8 +354,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             if (mstrPhone.Length == 7)
             {
                 pdf.show_xy(mstAreacode, 475, 555);
-                pdf.show_xy(mstrPhone.Substring(0, 2), 515, 555);
-                pdf.show_xy(mstrPhone.Substring(2), 547, 555);
+                pdf.show_xy(mstrPhone.Substring(0, 3), 515, 555);
+                pdf.show_xy(mstrPhone.Substring(3), 547, 555);
             }
 
             // Income
