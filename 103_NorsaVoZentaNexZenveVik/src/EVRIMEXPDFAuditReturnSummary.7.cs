@@ -120,13 +120,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 try
                 {
                     // Page 1 of the blank form is opened from the template that CreatePDF loaded.
-                    // If this throws, a message is shown and drawing still goes on with the handle
-                    // left as it was.
+                    // If this throws, a message is shown and the form is not drawn.
                     mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception exe)
                 {
                     MessageBox.Show("ShowCYTXVGPG1" + exe.Message);
+                    return;
                 }
                 //Formatting page
                 FormatPDFPage();
@@ -235,7 +235,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 }
                 catch (Exception exe)
                 {
-                    MessageBox.Show("ShowCYTXVGPG1" + exe.Message);
+                    MessageBox.Show("ShowCYTXVGPG2" + exe.Message);
+                    pdf.close();
+                    return;
                 }
                 //Formatting page
                 FormatPDFPage();
