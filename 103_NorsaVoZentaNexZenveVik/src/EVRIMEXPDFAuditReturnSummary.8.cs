@@ -233,8 +233,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             int intStatementYN = 0;
 
             #region PDFPage #1
-            // If opening a template page fails, only a message is shown and drawing continues on
-            // the same handle. The later end_page and close_pdi_page calls still run.
+            // If opening a template page fails, a message is shown and the method stops; the
+            // return is not queued.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("showOHCYTXTol" + ex.Message);
+                return;
             }
             // FormatPDFPage() runs before any text is drawn. Later font changes on this page
             // replace the font it sets.
@@ -433,6 +434,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowMO1040" + ex.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             // Page two switches to Times New Roman at 10 points after FormatPDFPage(), so its font
