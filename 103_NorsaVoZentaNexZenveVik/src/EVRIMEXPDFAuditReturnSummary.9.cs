@@ -23,13 +23,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             string strempname, strempplace, strTOwgthld, strotwgthld, strwage;
             try
             {
-                // If the template page cannot be opened the error is only shown; the method keeps
-                // writing to the page after the message.
+                // If the template page cannot be opened the error is shown and the method stops
+                // without writing or recording the page.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Show_OH_TOcity_stmt_record" + e.Message);
+                return;
             }
             FormatPDFPage();
             pdf.show_xy("COMPENSATION FROM WAGES - W2", 130, 745);
