@@ -156,13 +156,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
             try
             {
-                // If opening the page fails, only a message box is shown. Execution continues with
-                // whatever handle mintPDFPage already held.
+                // If opening the page fails, a message box is shown and nothing further is drawn
+                // for this form.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHPIFORM-R2" + ex.Message);
+                return;
             }
             // The font is loaded and set after FormatPDFPage on each page. "host" loads the
             // installed Windows font by name.
@@ -332,6 +333,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHPIFORM-R2" + ex.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
