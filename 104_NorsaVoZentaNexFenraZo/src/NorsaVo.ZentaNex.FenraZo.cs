@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     strHelpFileInd = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
