@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     VerifyAndSaveCustomerInfo();
                     //-------------------------------------------------------------------------------//
                     //If there are no error while validation and saving screen
-                    if (mblnErrFlag == false)
+                    if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
                     {
                         string tableName = "";
                         string columnName = "";
