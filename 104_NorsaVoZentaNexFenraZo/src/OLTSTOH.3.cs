@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // user action.
                     BraneNo.gblnIsReturnClosing = true;
                     SplitNaviInput.Panel2.Controls[intControlCnt].Dispose();
+                    intControlCnt--;
                     BraneNo.gblnIsReturnClosing = false;
                     blnCanAddNextCtrl = true;
                 }
@@ -392,8 +393,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (lblRefundMeterEvent.Location.X != 383)
                 {
                     // The busy flag is raised before the busy-dialog thread starts, so the dialog
-                    // sees it set from its first check. It is lowered only after the summary and
-                    // filed forms have been reloaded.
+                    // sees it set from its first check. It is lowered after the summary and
+                    // filed forms have been reloaded, or when an error is reported.
                     BraneNo.gblnIsApplicationBusy = true;
                     this.ApplicationBusyThread = new Thread(new ThreadStart(ApplicationStatusCheck));
                     this.ApplicationBusyThread.Name = "Application Busy Status";
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             }
             catch (Exception ex)
             {
+                BraneNo.gblnIsApplicationBusy = false;
                 draveLia objSendReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendReport.ShowDialog();
                 this.Dispose();
@@ -744,7 +746,8 @@ namespace NorsaVo.ZentaNex.FenraZo
             }
             // Focus goes back to the current input screen, found by the key held in
             // mstrCurCtrlIndexVal[1]. A missing key leaves nothing to focus.
-            SplitNaviInput.Panel2.Controls[mstrCurCtrlIndexVal[1]].Focus();
+            if (SplitNaviInput.Panel2.Controls[mstrCurCtrlIndexVal[1]] != null)
+                SplitNaviInput.Panel2.Controls[mstrCurCtrlIndexVal[1]].Focus();
         }
 
         private void JALVOTIXCloseFormOrReturn_ContextMenu(object sender, EventArgs e)
