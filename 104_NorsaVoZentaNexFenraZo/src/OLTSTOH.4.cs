@@ -35,9 +35,12 @@ namespace NorsaVo.ZentaNex.FenraZo
             if (blnLoadControl)
             {
                 // The previous node is un-highlighted by name before strPrevNodeIndex moves to the
-                // new node; the name must still exist in this tree.
-                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                // new node; this is skipped when the name is not in this tree.
+                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                {
+                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                }
                 tvwAllForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllForms.SelectedNode.Name;
