@@ -342,12 +342,10 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                 for (intCnt = 0; intCnt <= tvwAllForms.Nodes.Count - 1; intCnt++)
                 {
-                    // GetNodeCount(true) counts all descendants, but the inner loop indexes only
-                    // the direct children of this root.
                     if (tvwAllForms.Nodes[intCnt].GetNodeCount(true) > 0)
                     {
 
-                        for (int intCnt1 = 0; intCnt1 <= tvwAllForms.Nodes[intCnt].GetNodeCount(true) - 1; intCnt1++)
+                        for (int intCnt1 = 0; intCnt1 <= tvwAllForms.Nodes[intCnt].Nodes.Count - 1; intCnt1++)
                         {
 
                             if (tvwAllForms.Nodes[intCnt].Nodes[intCnt1].Text.ToString().ToUpper() == txtSearchForm.Text.ToString().ToUpper().Trim())
@@ -518,7 +516,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (tvwAllCityForms.Nodes[intCnt].GetNodeCount(true) > 0)
                 {
 
-                    for (int intCnt1 = 0; intCnt1 <= tvwAllCityForms.Nodes[intCnt].GetNodeCount(true) - 1; intCnt1++)
+                    for (int intCnt1 = 0; intCnt1 <= tvwAllCityForms.Nodes[intCnt].Nodes.Count - 1; intCnt1++)
                     {
                         if (tvwAllCityForms.Nodes[intCnt].Nodes[intCnt1].Text.ToString().ToUpper().Trim() == txtSearchForm.Text.ToString().ToUpper().Trim())
                         {
