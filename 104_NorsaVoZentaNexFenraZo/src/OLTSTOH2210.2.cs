@@ -26,11 +26,13 @@ namespace NorsaVo.ZentaNex.FenraZo
             dtTempErr.Columns.Add("ErrMessage");
             dtTempErr.Columns.Add("ErrType");
 
-            // Every call starts from a clean screen, so marks left by an earlier check of another
-            // field are wiped first; without this a single-field check would leave stale red boxes
-            // elsewhere.
-            ResetAllErrProMsgs();
-            mblnErrFlag = false;
+            // A full check starts from a clean screen, so marks left by an earlier check are wiped
+            // first; a single-field check clears only its own box and keeps the other marks.
+            if (strCheckName == "ALL")
+            {
+                ResetAllErrProMsgs();
+                mblnErrFlag = false;
+            }
 
             if ((strCheckName == "ALL") || (strCheckName == "cboOhPayDateMonCola"))
             {
@@ -403,7 +405,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     if (this.ActiveControl.Name != "")
                         strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     if (strFileName != "")
                     {
@@ -429,7 +431,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (this.ActiveControl.Name != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
