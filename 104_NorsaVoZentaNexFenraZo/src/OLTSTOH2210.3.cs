@@ -175,12 +175,13 @@ namespace NorsaVo.ZentaNex.FenraZo
                     this.txtOhCumuTaxWitheld.Text = TalviRel.BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["oh_cumu_tax_witheld"].ToString());
 
                     // An empty annualize indicator defaults the option set to its first item;
-                    // strOh2210AnnualizeInd is left as it was, so the gbxPart2 check below uses
-                    // whatever value that field already held.
+                    // strOh2210AnnualizeInd is cleared, so the gbxPart2 check below disables
+                    // Part 2.
                     if ((dtResData.Rows[0]["oh_2210_annualize_ind"].ToString() == null || dtResData.Rows[0]["oh_2210_annualize_ind"].ToString() == ""))
                     {
                         // With no stored indicator the first option is selected.
                         rdoOh2210AnnualizeInd.Value = 0;
+                        strOh2210AnnualizeInd = "";
                     }
                     else
                     {
@@ -201,6 +202,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // With no oh_2210 row the option set falls back to its first item, as with an
                     // empty indicator.
                     rdoOh2210AnnualizeInd.Value = 0;
+                    strOh2210AnnualizeInd = "";
                 }
 
                 strQueryClause = "";
@@ -272,9 +274,10 @@ namespace NorsaVo.ZentaNex.FenraZo
                 TalviRel.draveLia frmSendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
                 base.Dispose();
+                return;
             }
 
-            // These calls run after the try block, so they also run when loading failed. Each
+            // These calls run after the try block only when loading succeeded. Each
             // pairs a table and column with its field; "1001" is passed the same way for every
             // field.
             TalviRel.BraneNo.changeApprIfScracthPad("oh", "oh_2210", "oh_2210_withheld_ref_crd", "1001", txtOh2210WithheldRefCrd);
