@@ -50,6 +50,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         {
                             TalviRel.talsaNorNew deleditwin = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             deleditwin.ShowDialog();
+                            deleditwin.Dispose();
                             if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int i = 0; i < compvaltable.Rows.Count; i++)
