@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             editorButton9.Appearance = appearance17;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton9.Key = "SCRATCH";
-            editorButton9.Tag = "OH 2210#Cumulative Ixletec taxable Income for each period#oh_sd_2210#oh_cumm_add_fed_agi_" +
+            editorButton9.Tag = "OH 2210#Cumulative Ixletec taxable Income for each period#oh_sd_2210#oh_cumula_tax_" +
     "cola#1001";
             txtOhCumulaTaxCola.ButtonsRight.Add(editorButton9);
             this.txtOhCumulaTaxCola.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
