@@ -212,8 +212,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                     cboEwyear.Items.Add(intCY);
 
                     // The shared save button goes into whichever box is shown. When a refund is
-                    // due as well, the block below moves it to the refund box and hooks Click a
-                    // second time.
+                    // due as well, the block below moves it to the refund box and keeps a single
+                    // Click handler.
                     cmdSave.Location = new Point(gbxWholeBox.Width - cmdSave.Width - 15, gbxWholeBox.Height - cmdSave.Height - 10);
                     cmdSave.Click += new EventHandler(cmdSave_Click);
                     cmdSave.TabIndex = rdoOhIatInd.TabIndex + 1;
@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 gbxRefWholeBox.Visible = true;
                 gbxRefWholeBox.Location = new Point(5, 1);
                 cmdSave.Location = new Point(gbxRefWholeBox.Width - cmdSave.Width - 15, gbxRefWholeBox.Height - cmdSave.Height - 15);
+                cmdSave.Click -= new EventHandler(cmdSave_Click);
                 cmdSave.Click += new EventHandler(cmdSave_Click);
                 gbxRefWholeBox.Controls.Add(cmdSave);
             }
@@ -905,11 +906,14 @@ namespace NorsaVo.ZentaNex.FenraZo
             }
         }
         /// <summary>
-        /// The Add/Edit/Delete buttons are created again and added to the group on every call.
-        /// Their tab order follows right after the grid.
+        /// The Add/Edit/Delete buttons of the last call are disposed, and new ones created and
+        /// added to the group. Their tab order follows right after the grid.
         /// </summary>
         public void add_AddEditDelete()
         {
+            cmdAdd.Dispose();
+            cmdEdit.Dispose();
+            cmdDelete.Dispose();
             //add
             cmdAdd = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += new EventHandler(cmdAdd_Click);
