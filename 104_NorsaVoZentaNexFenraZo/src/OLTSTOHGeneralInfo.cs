@@ -307,9 +307,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.cboToMonthSP.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboToDaySP.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboToYearSP.Leave += new System.EventHandler(AfterInfraComboLeave);
-            this.cboOHCounty.Enter += new System.EventHandler(AfterInfraComboLeave);
-            this.cboOhHomeCounty.Enter += new System.EventHandler(AfterInfraComboLeave);
-            this.cboOhNonresStateSp.Enter += new System.EventHandler(AfterInfraComboLeave);
+            this.cboOHCounty.Leave += new System.EventHandler(AfterInfraComboLeave);
+            this.cboOhHomeCounty.Leave += new System.EventHandler(AfterInfraComboLeave);
+            this.cboOhNonresStateSp.Leave += new System.EventHandler(AfterInfraComboLeave);
 
             //End
             //for cntrl Scroll in Maskedit
@@ -342,9 +342,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.cboToMonthSP.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             this.cboToDaySP.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             this.cboToYearSP.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
-            this.cboOHCounty.Enter += new System.EventHandler(ComboAfterCloseUp);
-            this.cboOhHomeCounty.Enter += new System.EventHandler(ComboAfterCloseUp);
-            this.cboOhNonresStateSp.Enter += new System.EventHandler(ComboAfterCloseUp);
+            this.cboOHCounty.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
+            this.cboOhHomeCounty.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
+            this.cboOhNonresStateSp.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
 
 
             this.cboFromMonth.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
@@ -359,9 +359,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.cboToMonthSP.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
             this.cboToDaySP.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
             this.cboToYearSP.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
-            this.cboOHCounty.Enter += new System.EventHandler(ComboAfterDropDown);
-            this.cboOhHomeCounty.Enter += new System.EventHandler(ComboAfterDropDown);
-            this.cboOhNonresStateSp.Enter += new System.EventHandler(ComboAfterDropDown);
+            this.cboOHCounty.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
+            this.cboOhHomeCounty.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
+            this.cboOhNonresStateSp.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
              
             // Both allocation links share one handler and open the same Ixletec allocation dialog.
             this.llblAllocate.LinkClicked += new LinkLabelLinkClickedEventHandler(llblAllocate_LinkClicked);
@@ -568,6 +568,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             frmZentaNexCommonPart frmZentaNex = new frmZentaNexCommonPart("OH");
             frmZentaNex.Dock = DockStyle.Fill;
             frmZentaNex.ShowDialog();
+            frmZentaNex.Dispose();
             if (BraneNo.gblnCanCallStateCalcInTabChange)
             {
                 CalculateRefundMeter();
