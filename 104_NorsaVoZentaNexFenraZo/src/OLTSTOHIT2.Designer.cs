@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				NorsaVo.TalviRel.draveLia frmErrorObj = (new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString()));
 				frmErrorObj.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			NorsaVo.TalviRel.JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = (new NorsaVo.TalviRel.JALVOTIXFedContextMenu());
