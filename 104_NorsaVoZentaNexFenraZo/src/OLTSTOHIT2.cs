@@ -174,7 +174,6 @@ namespace NorsaVo.ZentaNex.FenraZo
             //This is to take care of blocking and non-blocking mandatory error
             if (strCheckName == "ALL")
             {
-                if (txtEmployerCity.Text == "" || txtEmployerZipcode.Text == "" || txtEmployerName.Text == "" || cboEmployerState.SelectedIndex == -1)
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtEmployerCity")
                     {
