@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.FenraZo
             string myDescp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") myDescp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") myDescp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) myDescp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") myDescp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (myDescp != "")
                 {
                     System.Data.DataTable MyDataSetHelp = new System.Data.DataTable();
@@ -240,16 +240,16 @@ namespace NorsaVo.ZentaNex.FenraZo
                     }
                     else
                     {
-                        if ((this.GetScrollState(System.Convert.ToInt32(System.Windows.Forms.ScrollBars.Vertical))) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                        if ((this.GetScrollState(ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                         {
                             if (e.KeyCode == System.Windows.Forms.Keys.Next)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == System.Windows.Forms.Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
 
