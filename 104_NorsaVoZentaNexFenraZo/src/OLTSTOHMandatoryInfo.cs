@@ -83,11 +83,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.cboOHCounty.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             this.cboOHSchoolDist.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
 
-            this.cboOHCounty.Enter += new System.EventHandler(this.ComboAfterCloseUp);
-            this.cboOHSchoolDist.Enter += new System.EventHandler(this.ComboAfterCloseUp);
+            this.cboOHCounty.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
+            this.cboOHSchoolDist.AfterCloseUp += new System.EventHandler(this.ComboAfterCloseUp);
 
-            this.cboOHCounty.Enter += new System.EventHandler(this.ComboAfterDropDown);
-            this.cboOHSchoolDist.Enter += new System.EventHandler(this.ComboAfterDropDown);
+            this.cboOHCounty.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
+            this.cboOHSchoolDist.AfterDropDown += new System.EventHandler(this.ComboAfterDropDown);
 
             this.cboOHCounty.ValueChanged += new System.EventHandler(this.cboOHCounty_ValueChanged);
             this.cboOHSchoolDist.ValueChanged += new System.EventHandler(this.cboOHSchoolDist_ValueChanged);
@@ -155,7 +155,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 }
                 // The indicator is looked up by code alone, and the first row with that code
                 // decides it. If no code was found, this query runs with an empty code, and
-                // sch_dist_ind keeps its previous value when no row matches.
+                // sch_dist_ind is set to 0 when no row matches.
                 dttrd = XMLConnect.XMLQuery("select sch_dist,sch_dist_ind from ref_county_sch_dist_oh_stoh where sch_dist_cd= '" + BraneNo.FixText(txtSchoolDistrictCode.Text) + "'");
                 if (dttrd.Rows.Count > 0)
                 {
@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     sch_dist_ind = Convert.ToInt16(dttrd.Rows[0]["sch_dist_ind"].ToString());
 
                 }
+                else { sch_dist_ind = 0; }
             }
 
 
