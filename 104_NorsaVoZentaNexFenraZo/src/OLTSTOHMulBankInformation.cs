@@ -635,6 +635,10 @@ namespace NorsaVo.ZentaNex.FenraZo
                 strRecordId = dgvOHMulBank.SelectedRows[0].Cells["oh_1040_bank_infoID"].Value.ToString().Trim();
                 OLTSTOHFrmFunction.ClearInputScreen(this);
                 LoadStoredValues();
+                cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
+                cmdSave.Click += new EventHandler(cmdSave_Click);
+                cmdSave.Location = new System.Drawing.Point(300, 256);
+                gbxMulBankInfoValue.Controls.Add(cmdSave);
             }
         }
 
@@ -821,13 +825,14 @@ namespace NorsaVo.ZentaNex.FenraZo
                             strSQLQuery += ",routing_nbr='" + BraneNo.FixText(txtMulRoutingNumber.Text) + "'";
                             strSQLQuery += ",account_nbr='" + BraneNo.FixText(txtMulAccountNumber.Text) + "'";
 
-                            // Sums the amounts already stored for every bank row, including the
-                            // row being edited, before the new amount is added.
+                            // Sums the amounts already stored for the other bank rows, leaving
+                            // out the row being saved, before the new amount is added.
                             double MulAccAmnt = 0;
-                            DataTable dtBankAmounts = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select oh_elrevan_refund_dd from oh_1040_bank_info");
+                            DataTable dtBankAmounts = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select oh_1040_bank_infoID,oh_elrevan_refund_dd from oh_1040_bank_info");
                             for (int plcMulAcc = 0; plcMulAcc < dtBankAmounts.Rows.Count; plcMulAcc++)
                             {
-                                MulAccAmnt += BraneNo.FormatAmount(dtBankAmounts.Rows[plcMulAcc]["oh_elrevan_refund_dd"].ToString());
+                                if (dtBankAmounts.Rows[plcMulAcc]["oh_1040_bank_infoID"].ToString().Trim() != strRecordId)
+                                    MulAccAmnt += BraneNo.FormatAmount(dtBankAmounts.Rows[plcMulAcc]["oh_elrevan_refund_dd"].ToString());
                             }
 
                             double currMulAcc = 0;
@@ -863,8 +868,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                             }
                             else
                             {
-                                strSQLQuery += ",bneficia_name= ";
-                                strSQLQuery += ",bneficia_ssn= ";
+                                strSQLQuery += ",bneficia_name=''";
+                                strSQLQuery += ",bneficia_ssn=''";
                             }
                             strSQLQuery += " where oh_1040_bank_infoID='" + strRecordId + "'";
                         }
@@ -1450,10 +1455,11 @@ namespace NorsaVo.ZentaNex.FenraZo
                     System.Collections.Specialized.StringCollection objSCol = new StringCollection();
                     if (gbxSingleBankInfo.Visible)
                     {
-                        // In single-account mode the ID sent is mintRecordID, which this class
-                        // never sets, so it keeps its initial 0.
-                        objSCol.Add(mintRecordID.ToString());
-                        ActionOnDeleteRecord(objSCol);
+                        // In single-account mode the details live on oh_1040, so they are
+                        // cleared there.
+                        XMLFormConnect.XMLQuery("update oh_1040 set account_type='',routing_nbr='',account_nbr='',pay_credit_ind='',bank_info_ind=''");
+                        LoadStoredValues();
+                        CalculateRefundMeter();
                     }
                     else
                     {
@@ -1492,8 +1498,8 @@ namespace NorsaVo.ZentaNex.FenraZo
         }
 
         /// <summary>
-        /// Runs one delete per ID, then signals a refund recalculation. The grid is not reloaded
-        /// here, and an empty collection does nothing.
+        /// Runs one delete per ID, then reloads the grid and signals a refund recalculation. An
+        /// empty collection does nothing.
         /// </summary>
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
         {
@@ -1505,6 +1511,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     XMLFormConnect.XMLQuery("delete from oh_1040_bank_info where oh_1040_bank_infoID='" + strcolRecIDtoDel[i] + "'");
                 }
 
+                ReloadBankSummary();
                 CalculateRefundMeter();
             }
         }
