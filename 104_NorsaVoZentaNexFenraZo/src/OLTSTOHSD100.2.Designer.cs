@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             this.txtSdCredToNextYr.NullText = " 0.00";
             this.txtSdCredToNextYr.Padding = 0;
             this.txtSdCredToNextYr.PromptChar = ' ';
-            this.txtSdCredToNextYr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtSdCredToNextYr.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtSdCredToNextYr.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
             this.txtSdCredToNextYr.Size = new System.Drawing.Size(106, 15);
             this.txtSdCredToNextYr.TabIndex = 26;
