@@ -474,6 +474,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     //clear the error control
                     ResetAllErrProMsgs();
                 }
+                objvalvaNix.Dispose();
             }
 
 
