@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // is closed.
                     frmHelpShow objHelp = new frmHelpShow("OH", dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
 
