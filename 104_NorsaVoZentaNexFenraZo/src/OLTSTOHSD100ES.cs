@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					if (ultraMaskedTextbox.ButtonsRight[0].Key == "SCRATCH")
 					{
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag)
+						if (!mblnErrFlag && !mblnIsExceptionThrown)
 						{
 							string strFormName = "";
 							string strTableName = "";
