@@ -170,6 +170,8 @@ namespace NorsaVo.ZentaNex.FenraZo
 					if (dtResData.Rows.Count > 0)
 						num = BraneNo.FormatInt(dtResData.Rows[0]["amended_ctr"].ToString().Trim());
 					string text = XMLConnect.gstrFileName + "AMD" + num.ToString();
+					try
+					{
 					XMLConnect.gstrFileName = text;
 					XMLFormConnect.LoadFileContentToMemory();
 					objStringBuilder.Remove(0, objStringBuilder.Length);
@@ -197,11 +199,15 @@ namespace NorsaVo.ZentaNex.FenraZo
                         this.txtSchDistTaxWithheldX.ReadOnly = true;
                         this.txtSchDistCredCarryoverX.ReadOnly = true;
                     }
-					// Switches back to the current return's file and reloads it. Every query after
-					// this point, and all later saves, depend on this step running. An exception
-					// before it leaves the amended file loaded.
-					XMLConnect.gstrFileName = gstrFileName;
-					XMLFormConnect.LoadFileContentToMemory();
+					}
+					finally
+					{
+						// Switches back to the current return's file and reloads it. Every query after
+						// this point, and all later saves, depend on this step running. It runs in a
+						// finally block, so an exception before it still restores the current file.
+						XMLConnect.gstrFileName = gstrFileName;
+						XMLFormConnect.LoadFileContentToMemory();
+					}
 				}
 				strQueryClause = "";
 				// Yes/no answers, explanation and payment lines for the amendment. Radio values
