@@ -168,9 +168,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                     updateQuery = "update oh_schd_C_states set oh_schC_del_ind='1'";
                 updateQuery = updateQuery + " where oh_schd_C_statesID='" + oh_schd_C_statesID + "'";
                 XMLFormConnect.XMLQuery(string.Format("{0}", updateQuery));
-                DataTable dt = XMLFormConnect.XMLQuery("select oh_schC_del_ind from oh_schd_C_states where oh_schC_del_ind > 0");
-                // Overrides for the selected row are removed only when at least one row anywhere
-                // is marked excluded.
+                DataTable dt = XMLFormConnect.XMLQuery("select oh_schC_del_ind from oh_schd_C_states where oh_schC_del_ind > 0 & oh_schd_C_statesID='" + oh_schd_C_statesID + "'");
+                // Overrides for the selected row are removed only when that row is marked
+                // excluded.
                 if (dt.Rows.Count > 0)
                 {
                     XMLFormConnect.XMLQuery("delete from oh_override where table_name='oh_schd_C_states' & parent_id='" + dgvOHSchC.SelectedRows[0].Cells["OSCId"].Value.ToString() + "'");
@@ -404,19 +404,19 @@ namespace NorsaVo.ZentaNex.FenraZo
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative and is set with a
                                 // positive value. If Y reads -120, the new value is 170, which
                                 // scrolls 50 px further down.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
