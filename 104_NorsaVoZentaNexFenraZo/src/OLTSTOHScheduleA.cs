@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (targetBox.ButtonsRight.Count == 1 && targetBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag )
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strtableName = "";
                         string strControlName = "";
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strformTag = "";
                 string strcontrolName = "";
