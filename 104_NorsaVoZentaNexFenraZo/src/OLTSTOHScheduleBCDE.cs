@@ -144,7 +144,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             VerifyAndSaveCustomerInfo();
 
-            if (!(mblnErrFlag))
+            if (!(mblnErrFlag) && !mblnIsExceptionThrown)
             {
                 string strOverFormNo = "";
                 string strOverLineNo = "";
@@ -185,9 +185,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileNames != "")
@@ -204,9 +204,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileNames != "")
@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, e.Message.ToString()).ShowDialog();
                 Dispose();
+                return;
             }
             BraneNo.changeApprIfOverride("oh", "oh_1040", "oh_jnt_fil_cred", "1001", txtOhJntFilCred);
             BraneNo.changeApprIfOverride("oh", "oh_schd_D", "oh_agi_not_earned_in_oh", "1001", txtOhAgiNotEarnedInOh);
