@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // works from stored data. If validation fails, the pad is not opened.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String pstrAliasName = "";
                         String pstrRegionName = "";
