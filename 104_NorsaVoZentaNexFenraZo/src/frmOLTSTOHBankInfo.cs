@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // The current entries are validated and saved first, so the scratch pad works
                     // against a stored record. The pad opens only if that save passed.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strFormType = "", strHeading = "", strDatabaseColumn = "", strMaskInput = "", strParamRecordID = "";
                         // The scratch button Tag must hold five '#'-separated parts in this order:
@@ -256,7 +256,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                         scratchScreen.ShowDialog();
                         // The screen is reloaded only when the scratch pad reports that a
                         // recalculation is needed.
-                        if (scratchScreen.gblnNeedToCallCalculation == true) { LoadStoredValues(); }
+                        bool blnNeedToCallCalculation = scratchScreen.gblnNeedToCallCalculation;
+                        scratchScreen.Dispose();
+                        if (blnNeedToCallCalculation == true) { LoadStoredValues(); }
                     }
                 }
             }
@@ -508,6 +510,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             }
             double mintDDElrevan = 0;
             dtResData = XMLFormConnect.XMLQuery("select oh_elrevan_refund_dd from oh_1040_bank_info");
+            int intBankRowCount = dtResData.Rows.Count;
             // The total covers every bank info row, because the amounts across all rows together
             // must not exceed the single refund read above.
             for (int i = 0; i < dtResData.Rows.Count; i++)
@@ -537,7 +540,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             // An amount equal to the refund passes; only a strictly greater total is an error.
             if (mintDDElrevan > mintRefundAmount)
             {
-                recordset.Rows.Add(new object[] { "The total amount you enetered on the " + dtResData.Rows.Count.ToString()
+                recordset.Rows.Add(new object[] { "The total amount you enetered on the " + intBankRowCount.ToString()
                     + "Dividends is $" + mintDDElrevan.ToString() + " which should not be greater than your Refund Amount $" + mintRefundAmount.ToString(), "C" });
                 errproSTOH.SetError(this.txtMulOhDirDebElrevan, recordset.Rows[recordset.Rows.Count - 1]["ErrMessage"].ToString());
                 this.txtMulOhDirDebElrevan.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
