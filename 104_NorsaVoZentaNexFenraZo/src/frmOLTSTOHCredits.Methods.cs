@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     draveLia fosreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fosreport.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
