@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 			// The record is saved first so the scratch pad works against an existing row ID. A
 			// validation failure stops the scratch pad from opening.
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strCustomerId = "";
 				string strFormName = "";
@@ -615,11 +615,10 @@ namespace NorsaVo.ZentaNex.FenraZo
 			// again.
 			ResetAllErrProMsgs();
 			mblnErrFlag = false;
-			// The detailed checks run only when called with "ALL". Inside that, they run only when
-			// an employer city, zip, or name is empty, or no employer state is selected.
+			// The detailed checks run only when called with "ALL".
 			if (strCheckName == "ALL")
 			{
-				if (!(txtEmployerCity.Text != "" && txtEmployerZipcode.Text != "" && txtEmployerName.Text != "") || cboEmployerState.SelectedIndex == -1)
+				if (strCheckName == "ALL")
 				{
 					if (strCheckName == "ALL" || strCheckName == "txtEmployerCity")
 					{
@@ -880,18 +879,19 @@ namespace NorsaVo.ZentaNex.FenraZo
 				{
 					// When the return is not joint, the option is forced back to Primary. This can
 					// raise ValueChanged again and re-enter this handler through the first branch.
-					// The P row is loaded here as well, without the W-7 check.
+					// The P row is loaded here as well, with the same W-7 check.
 					rdoWhoseInd.CheckedIndex = 0;
 					
 					strQueryClause = "";
 					strQueryClause = "select ";
-					strQueryClause += "ssn,first_name,middle_initial,last_name";
+					strQueryClause += "ssn,w7_itin_not_updated_ind,first_name,middle_initial,last_name";
 					strQueryClause += " from customer where relation='P'";
 					dtResData = XMLFormConnect.XMLQuery(strQueryClause);
 					
 					if (dtResData.Rows.Count > 0)
 					{
-						txtEmpSSN.Text = dtResData.Rows[0]["ssn"].ToString();
+						if (dtResData.Rows[0]["w7_itin_not_updated_ind"].ToString() != "1")
+							txtEmpSSN.Text = dtResData.Rows[0]["ssn"].ToString();
 						txtEmpFName.Text = dtResData.Rows[0]["first_name"].ToString();
 						txtEmpMI.Text = dtResData.Rows[0]["middle_initial"].ToString();
 						txtEmpLName.Text = dtResData.Rows[0]["last_name"].ToString();
@@ -946,7 +946,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					
 					// An empty indicator defaults to Primary ("1").
 					if (dtResData.Rows[0]["oh_whose_IT_2_ind"].ToString() == null || dtResData.Rows[0]["oh_whose_IT_2_ind"].ToString() == "")
-						rdoWhoseInd.Value = 1;
+						rdoWhoseInd.Value = "1";
 					else
 						rdoWhoseInd.Value = dtResData.Rows[0]["oh_whose_IT_2_ind"].ToString();
 				}
@@ -959,6 +959,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
 				draveLia.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.gstrRegionName = "OLTSTOHRetrive";
 			
@@ -1176,7 +1177,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					SendKeys.Send("+{Tab}");
 				}
 			}
-			else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+			else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 			{
 				if (e.KeyCode == Keys.Next)
 				{
