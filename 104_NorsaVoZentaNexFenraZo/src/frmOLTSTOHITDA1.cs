@@ -124,7 +124,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ctlObj.Enter += new EventHandler(AfterInfraTextBoxEnter);
                     ctlObj.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                    ctlObj.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
 
             }
