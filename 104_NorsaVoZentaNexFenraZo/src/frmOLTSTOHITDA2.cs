@@ -109,7 +109,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ctrl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                     ctrl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                    ctrl.KeyDown +=new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
             // In the designer the option set starts at index 1 ("No", outside the U.S.). A new
@@ -317,7 +316,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
 
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strformID = "", strreturntype = "", striflag = "", strSSN = "";
                             string strCtrlID = "";
