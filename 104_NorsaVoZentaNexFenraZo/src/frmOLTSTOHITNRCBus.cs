@@ -83,7 +83,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     c.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
                     c.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-                    c.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
 
@@ -273,7 +272,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.mblnIsExceptionThrown)
                         {
                             string DocLocID;
                             string FormID;
