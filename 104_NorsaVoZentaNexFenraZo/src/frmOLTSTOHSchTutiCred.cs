@@ -95,7 +95,6 @@ namespace NorsaVo.ZentaNex.FenraZo
 					{
 						this.gbxmain.Controls[i].Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
 						this.gbxmain.Controls[i].Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
-						this.gbxmain.Controls[i].KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 					}
 					else if(this.gbxmain.Controls[i].GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor")) 
 					{
@@ -306,6 +305,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				}
 				catch(System.Exception s)
 				{
+					mblnErrFlag=true;
 					draveLia jalvotixSendErrorReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,s.Message.ToString());
 					jalvotixSendErrorReport.ShowDialog();
 					this.Dispose();
