@@ -139,7 +139,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         ctrl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                         ctrl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                        ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
                 }
             }
@@ -427,8 +426,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     draveLia frmX = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmX.ShowDialog();
-                    // A failed save is reported and the form is disposed. cmdSave_Click still sees
-                    // mblnErrFlag as false here.
+                    // A failed save is reported and the form is disposed. mblnErrFlag is set so
+                    // that cmdSave_Click neither stores the data nor closes the form.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
