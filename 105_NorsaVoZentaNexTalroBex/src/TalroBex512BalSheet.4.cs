@@ -142,12 +142,13 @@ namespace NorsaVo.ZentaNex.TalroBex
 				// ShowDialog blocks until the user closes the report, and the control is disposed
 				// only after that.
 				frmSendErrorReport.ShowDialog();
-                // Execution continues after Dispose, so the appearance calls below still run on
-                // this control.
+                // Returns after Dispose, so the appearance calls below do not run on this
+                // control.
                 Dispose();
+                return;
 			}
-			// These calls sit outside the try block, so they run after a successful load, after an
-			// empty result, and after a failure. Each call passes the state code, the table, the
+			// These calls sit outside the try block, so they run after a successful load and after
+			// an empty result, but not after a failure. Each call passes the state code, the table, the
 			// column and the field that shows it. The column must be the one that field was filled
 			// from above, or the wrong field gets flagged.
 			BraneNo.changeApprIfScracthPad("OK", "ok_ccorp_512_balsheet", "ok_cash_bgn", "1001",txtOkCashBgn);
