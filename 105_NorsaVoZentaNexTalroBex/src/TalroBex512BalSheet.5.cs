@@ -73,9 +73,11 @@ namespace NorsaVo.ZentaNex.TalroBex
             // save stay visible for correction.
             if (!mblnErrFlag && !mblnIsExceptionThrown)
                 LoadStoredValues();
-            // This runs even after a failed save. It reads the totals back from the table rather
-            // than from the screen, so it reflects whatever is stored.
-            AssetsMismatchWarning();
+            // This runs after a save, but not after one that failed and disposed the screen. It
+            // reads the totals back from the table rather than from the screen, so it reflects
+            // whatever is stored.
+            if (!mblnIsExceptionThrown)
+                AssetsMismatchWarning();
         }
 
 
@@ -159,13 +161,14 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (Exception exp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     error.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
-                // The refund meter is refreshed even when the update above failed and disposed the
-                // control.
+                // The refund meter is refreshed only when the update above succeeded.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -466,40 +469,39 @@ namespace NorsaVo.ZentaNex.TalroBex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Only the horizontal scrollbar's visibility is tested here, yet the vertical keys
-            // scroll too. Without a horizontal bar, no key scrolls the screen.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            // Keys scroll the screen when either scrollbar is visible.
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but must be set with positive
                     // ones, hence the sign flip. Example: scrolled 120 px down, Y reads -120, so
                     // Page Down sets Y to 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
 
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The base class still gets every key, so arrow keys also move focus as usual
                 // after the scroll.
