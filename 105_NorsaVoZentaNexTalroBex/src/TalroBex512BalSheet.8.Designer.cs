@@ -668,7 +668,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             this.txtOkRetainEarnUnappBgn.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtOkRetainEarnUnappBgn.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtOkRetainEarnUnappBgn.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Double;
-            this.txtOkRetainEarnUnappBgn.InputMask = "{double:11.2}";
+            this.txtOkRetainEarnUnappBgn.InputMask = "{double:-11.2}";
             this.txtOkRetainEarnUnappBgn.Location = new System.Drawing.Point(342, 839);
             this.txtOkRetainEarnUnappBgn.Margin = new System.Windows.Forms.Padding(0);
             appearance21.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
