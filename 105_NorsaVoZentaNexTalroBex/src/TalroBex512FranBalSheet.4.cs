@@ -132,7 +132,9 @@ namespace NorsaVo.ZentaNex.TalroBex
                 // ShowDialog blocks until the user closes the report, so the dispose call below
                 // runs only after that.
                 objErrorReport.ShowDialog();
+                objErrorReport.Dispose();
                 base.Dispose();
+                return;
             }
 
             // This marking runs after the try/catch, so it runs whether or not a saved row was
