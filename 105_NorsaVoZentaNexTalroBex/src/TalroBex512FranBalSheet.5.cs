@@ -125,9 +125,11 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (System.Exception excep)
                 {
+                    mblnErrFlag = true;
                     draveLia frmreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excep.Message.ToString());
                     frmreport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is reset before each step, so an error report names the step
@@ -370,9 +372,9 @@ namespace NorsaVo.ZentaNex.TalroBex
         /// <param name="keyData">keys</param>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while this scroll state bit is set. Otherwise keys get
+            // Custom scrolling applies only while a scrollbar is visible. Otherwise keys get
             // default handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -395,11 +397,11 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs, so Tab and arrow navigation keep working after the
                 // scroll.
