@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			{
 				talsaNorNew val2 = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 				((Form)val2).ShowDialog();
+				((Form)val2).Dispose();
 				// The dialog reports the answer through this shared flag, not a return value.
 				if (BraneNo.gblnWarningConfirmInd)
 				{
