@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.TalroBex
         {
             frmOKCorpAllocatedItems frmokallocitems = new frmOKCorpAllocatedItems("ADD", "1001");
             frmokallocitems.ShowDialog();
+            frmokallocitems.Dispose();
             ReloadOKAllocItemsInfo();
         }
 
@@ -118,10 +119,11 @@ namespace NorsaVo.ZentaNex.TalroBex
                 // The control disposes itself after the report, and the Disposed handler then
                 // writes the in-memory data to file.
                 this.Dispose();
+                return;
             }
 
-            // These calls run after the try block, so they also run after a failed query has
-            // disposed the control. Each passes the state code, table, column, the entity code
+            // These calls run after the try block, and only when the query has not failed.
+            // Each passes the state code, table, column, the entity code
             // "1001" and the box showing that column.
             BraneNo.changeApprIfScracthPad("OK", "ok_ccorp_512_schb", "ok_tax_based_income", "1001", txtOkTaxBasedIncome);
             BraneNo.changeApprIfScracthPad("OK", "ok_ccorp_512_schb", "ok_fed_netoper_ded", "1001", txtOkFedNetoperDed);
