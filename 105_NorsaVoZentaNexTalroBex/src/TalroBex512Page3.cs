@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 
                 talsaNorNew objWarning = new talsaNorNew("Delete Confirmation", "Are you sure want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
 
                 // The warning dialog reports its answer through a shared static flag rather than a
                 // DialogResult, so this must be read right after ShowDialog returns, before
@@ -367,6 +368,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             {
                 frmOKCorpAllocatedItems objOKCorpAllocatedItems = new frmOKCorpAllocatedItems("EDIT", this.dgvOkAllocItemSummary.SelectedRows[0].Cells["ok_512_alloc_item_schID"].Value.ToString());
                 objOKCorpAllocatedItems.ShowDialog();
+                objOKCorpAllocatedItems.Dispose();
                 // The grid is reloaded after the dialog closes whether the user saved or
                 // cancelled, so any change made in the item form shows here. Unlike delete, no
                 // refund meter recalculation follows.
