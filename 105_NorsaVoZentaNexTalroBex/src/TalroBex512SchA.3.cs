@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             // Disposing the control also raises its Disposed handler, which writes the in-memory
             // content to file.
             this.Dispose();
+            return;
          }
          // Federal return figures come from ccorp_return. Reusing dtResData replaces the schedule
          // row read above.
@@ -244,11 +245,12 @@ namespace NorsaVo.ZentaNex.TalroBex
             }
             catch (Exception ex)
             {
+               mblnIsExceptionThrown = true;
                draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                    XMLFormConnect.gstrFileName, ex.Message.ToString());
                draveLiaObj.ShowDialog();
                this.Dispose();
-
+               return;
             }
             // The refund meter gets its own region name and try block, so a failure in the
             // estimate is reported as separate from the save.
