@@ -45,6 +45,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmUniqueScratcPad.Dispose();
 					}
 				}
 			}
@@ -88,6 +89,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 				NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverride = new NorsaVo.ZentaNex.SellaVia.frmSTOKOverride(strModuleName, strTableName, strFieldName, strParentKeyID, strOverrideTypeInd);
 				frmOverride.ShowDialog();
+				frmOverride.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
 				{
 					this.CalculateRefundMeter();
@@ -177,12 +179,13 @@ namespace  NorsaVo.ZentaNex.TalroBex
 					// this.Name must be at least 7 characters long, or Substring throws.
 					NorsaVo.TalviRel.frmHelpShow frmCommmon = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), gobjDataTable);
 					frmCommmon.ShowDialog();
+					frmCommmon.Dispose();
 				}
 			}
 		}
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(2) == true)
+			if (this.GetScrollState(ScrollStateHScrollVisible) == true || this.GetScrollState(ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.Next)
 				{
@@ -205,11 +208,11 @@ namespace  NorsaVo.ZentaNex.TalroBex
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				// The key still goes to base handling, so normal dialog-key processing runs after
 				// the scroll.
