@@ -462,7 +462,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
