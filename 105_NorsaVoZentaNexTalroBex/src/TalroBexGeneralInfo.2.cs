@@ -128,8 +128,9 @@ namespace NorsaVo.ZentaNex.TalroBex
                 oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
                 oFrm.ShowDialog();
                 Dispose();
+                return;
             }
-            // This runs after the try/catch, so it applies even when the load failed. It must stay
+            // This runs after the try/catch when the load succeeded. It must stay
             // after the loads above, because it clears bank fields that were just filled whenever
             // direct deposit is not "1". For example, stored routing and account numbers with
             // ok_refund_dd_ind "0" show as blank and disabled.
@@ -172,8 +173,8 @@ namespace NorsaVo.ZentaNex.TalroBex
         private void cmdSave_Click(object sender, EventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            // The form reloads only when validation passed and the refund calculation raised no
-            // exception. The reload reapplies the enable and clear rules to the saved values.
+            // The form reloads only when validation and the update passed and the refund calculation
+            // raised no exception. The reload reapplies the enable and clear rules to the saved values.
             if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LoadStoredValues();
@@ -255,13 +256,15 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (Exception oEx)
                 {
+                    mblnErrFlag = true;
                     draveLia oFrm;
                     oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
                     oFrm.ShowDialog();
                     Dispose();
+                    return;
                 }
-                // The refund meter is recalculated after the update attempt. It also runs when the
-                // update failed, because the update's catch does not return.
+                // The refund meter is recalculated after a successful update. It does not run when
+                // the update failed, because the update's catch returns.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -270,7 +273,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 catch (Exception oEx)
                 {
                     // Only a failure in this step sets mblnIsExceptionThrown. A failed update
-                    // alone does not stop the reload in cmdSave_Click.
+                    // sets mblnErrFlag, which stops the reload in cmdSave_Click.
                     mblnIsExceptionThrown = true;
                     draveLia oFrm;
                     oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
