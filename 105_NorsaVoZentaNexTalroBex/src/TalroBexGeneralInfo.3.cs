@@ -109,8 +109,11 @@ namespace NorsaVo.ZentaNex.TalroBex
 
             if (strCheckName == "ALL" || strCheckName == "txtOkPrincplZip")
             {
-                cboOkPrincplState.Appearance.BackColor = System.Drawing.Color.White;
-                errproSTOKCCorp.SetError(cboOkPrincplState, "");
+                if (strCheckName != "ALL")
+                {
+                    cboOkPrincplState.Appearance.BackColor = System.Drawing.Color.White;
+                    errproSTOKCCorp.SetError(cboOkPrincplState, "");
+                }
                 txtOkPrincplZip.Appearance.BackColor = System.Drawing.Color.White;
                 errproSTOKCCorp.SetError(txtOkPrincplZip, "");
                 // A ZIP must be exactly five characters before it is checked against the chosen
