@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             txtOkPrinLocOkZip.Text = txtOkPrinLocOkZip.NullText;
 
             txtOkPrincplAddrs.Text = txtOkPrincplAddrs.NullText;
-            txtOk512BusinessCode.Text = txtOk512BusinessCode.Text;
+            txtOk512BusinessCode.Text = txtOk512BusinessCode.ReadOnly ? txtOk512BusinessCode.Text : txtOk512BusinessCode.NullText;
 
             txtOkPrincplCity.Text = txtOkPrincplCity.NullText;
             txtOkPrincplZip.Text = txtOkPrincplZip.NullText;
