@@ -200,7 +200,10 @@ namespace NorsaVo.ZentaNex.TalroBex
 			{
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
-				base.ParentForm.Dispose();
+				if (base.ParentForm != null)
+				{
+					base.ParentForm.Dispose();
+				}
 			}
 		}
 
@@ -235,7 +238,10 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
-					base.ParentForm.Dispose();
+					if (base.ParentForm != null)
+					{
+						base.ParentForm.Dispose();
+					}
 				}
 			}
 		}
@@ -332,8 +338,6 @@ namespace NorsaVo.ZentaNex.TalroBex
 			}
 			if (strCheckName == "ALL")
 			{
-				this.errPro561C.SetError(this.cboOk561CState, "");
-				this.cboOk561CState.Appearance.BackColor = System.Drawing.Color.White;
 				if (this.txtOk561CZip.Text.Length == 5 && this.cboOk561CState.SelectedIndex != 0 && this.cboOk561CState.SelectedIndex != -1 && BraneNo.IsValidZip(this.cboOk561CState.Value.ToString(), this.txtOk561CZip.Text.ToString()) == 0)
 				{
 					this.errPro561C.SetError(this.txtOk561CZip, BraneNo.getErrorMessage("StateErr"));
@@ -401,7 +405,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			this.VerifyAndSaveCustomerInfo();
-			if (!this.mblnErrFlag)
+			if (!this.blnErrFlag)
 			{
 				string strFormName = "";
 				string strFieldDesc = "";
