@@ -193,6 +193,9 @@ namespace NorsaVo.ZentaNex.RalneRen
 			txtOkOthIntrstIncFed.Enter += new EventHandler(AfterMaskedTextBoxEnter);
 			txtOkOthIntrstIncFed.Leave += new EventHandler(AfterMaskedTextBoxLeave);
 			txtOkOthIntrstIncFed.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+			txtOkOthDedAuthrizdFed.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+			txtOkOthDedAuthrizdFed.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+			txtOkOthDedAuthrizdFed.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 			// Double-click opens scratch-pad entry. All fields share one handler, so
 			// fnScratchPadValue has to work out the target field from the sender rather than from
 			// a fixed control.
