@@ -490,7 +490,10 @@ namespace NorsaVo.ZentaNex.RalneRen
                 {
                     draveLia frmOSErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmOSErrorReport.ShowDialog();
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -704,19 +707,19 @@ namespace NorsaVo.ZentaNex.RalneRen
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Argument 2 asks GetScrollState about the vertical scroll bar. Page keys move 50
+            // GetScrollState is asked about the vertical scroll bar. Page keys move 50
             // pixels and arrow keys move 5. AutoScrollPosition reads back negative, which is why
             // the sign is flipped before the offset is added.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
-                { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
-                { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
                 else if (keyData == System.Windows.Forms.Keys.Down)
-                { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
                 else if (keyData == System.Windows.Forms.Keys.Up)
-                { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
                 else if (keyData == System.Windows.Forms.Keys.Left)
@@ -1125,11 +1128,10 @@ namespace NorsaVo.ZentaNex.RalneRen
                             strParentCaption = strTagSplitVals[1];
                             strTableAccessor = strTagSplitVals[2];
                             strColNameAccessor = strTagSplitVals[3];
-                            strParentEleAccessor = strTagSplitVals[4];
+                            strParentEleAccessor = mintRecordID.ToString();
                             // The conditions are joined with '&', which this XMLQuery dialect is
-                            // expected to accept. Tag part 4 is the parent ID. In the designer tag
-                            // that part is "1001 " with a trailing space, and it is matched as
-                            // written.
+                            // expected to accept. The parent ID is the record ID, the same value
+                            // used when the override was saved.
                             DataTable dtOverRideInfo = XMLFormConnect.XMLQuery("select ok_overrideID from ok_override where table_name='" + strTableAccessor + "' & " + "field_name='" + strColNameAccessor + "' & " + "parent_id='" + strParentEleAccessor + "'");
                             if (dtOverRideInfo.Rows.Count > 0)
                             {
