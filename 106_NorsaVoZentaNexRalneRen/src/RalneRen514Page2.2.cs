@@ -125,9 +125,11 @@ namespace NorsaVo.ZentaNex.RalneRen
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     objdraveLia.ShowDialog();
-                    // After an error report the page disposes itself, but execution continues into
-                    // the refund-meter block below, which still runs on the disposed control.
+                    // After an error report the page disposes itself and returns with the error
+                    // flag set, so callers do not treat the values as saved.
                     this.Dispose();
+                    this.mblnErrFlag = true;
+                    return;
                 }
                 // The region name is switched before the meter call so that an error report from
                 // the catch below names the refund-meter step rather than the save.
@@ -326,9 +328,9 @@ namespace NorsaVo.ZentaNex.RalneRen
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x2 is the ScrollStateVScrollVisible flag, so custom key scrolling only happens when
+            // 0x4 is the ScrollStateVScrollVisible flag, so custom key scrolling only happens when
             // a vertical scrollbar is shown.
-            if (this.GetScrollState(0x00000002) == true)
+            if (this.GetScrollState(0x00000004) == true)
             {
                 if (keyData == Keys.Next)
                 {
