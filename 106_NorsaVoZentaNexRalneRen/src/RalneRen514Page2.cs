@@ -97,14 +97,16 @@ namespace NorsaVo.ZentaNex.RalneRen
                  // retrieve step set before the try.
                  draveLia Errorfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, Error.Message.ToString());
                 Errorfrm.ShowDialog();
+                Errorfrm.Dispose();
                 // The page disposes itself once the user closes the error dialog, so a failed
                 // state load does not leave it open.
                 this.Dispose();
+                return;
                 
             }
 
-            // These calls run after the try block whether or not the load succeeded, so field
-            // marking still happens when an error was reported. Each call names the state, table
+            // These calls run after the try block only when the load succeeded, since a failed
+            // load disposes the page and returns. Each call names the state, table
             // and column behind one field, so the column text must stay in step with the query and
             // the control.
             BraneNo.changeApprIfScracthPad("OK", "ok_514_part2_3", "ok_gros_receip_allow_st", "1001", txtOkGrosReceipAllowSt);
