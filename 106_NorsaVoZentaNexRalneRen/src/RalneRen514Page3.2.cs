@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                 DataTable ldtbReceive = XMLFormConnect.XMLQuery(lstrSQL);
 
                 // Only the first row is read. When the table has no rows, the fields stay cleared
-                // and the group box keeps whatever enabled state it already had.
+                // and the group box is disabled to match the unchecked indicator.
                 if (ldtbReceive.Rows.Count > 0)
                 {
                     // Only the exact text "1" checks the box. Null, empty or any other stored
@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                     txtOkShipIn.Text = BraneNo.InputFieldFmtAmount(ldtbReceive.Rows[0]["ok_ship_in"].ToString());
                     txtOkSaleShipUsGov.Text = BraneNo.InputFieldFmtAmount(ldtbReceive.Rows[0]["ok_sale_ship_us_gov"].ToString());
                     txtOkSaleShipPurchaser.Text = BraneNo.InputFieldFmtAmount(ldtbReceive.Rows[0]["ok_sale_ship_purchaser"].ToString());
-                    // The group box follows the stored indicator only when a row exists. This ties
+                    // The group box follows the stored indicator when a row exists. This ties
                     // the part's entry fields to the check box state on every load.
                     if (chkOk514P4PartlyInd.Checked)
                     {
@@ -135,6 +135,10 @@ namespace NorsaVo.ZentaNex.RalneRen
                     {
                         gbxOkP4Enable.Enabled = false;
                     }
+                }
+                else
+                {
+                    gbxOkP4Enable.Enabled = false;
                 }
             }
             catch (Exception ex)
@@ -146,9 +150,10 @@ namespace NorsaVo.ZentaNex.RalneRen
                     // Disposing the page after the report also raises the Disposed handler, so
                     // in-memory content is still written to file on this failure path.
                     this.Dispose();
+                    return;
             }
-            // These calls run after the try/catch, so they run even when no row was found or the
-            // query threw. Only amount fields are passed here; description fields and the check
+            // These calls run after the try/catch, so they run even when no row was found. Only
+            // amount fields are passed here; description fields and the check
             // box never go through this step.
             BraneNo.changeApprIfScracthPad("OK", "ok_514_part4App", "ok_add_tax_bas_inc", "1001", txtOkAddTaxBasInc);
             BraneNo.changeApprIfScracthPad("OK", "ok_514_part4App", "ok_unallow_ded", "1001", txtOkUnallowDed);
