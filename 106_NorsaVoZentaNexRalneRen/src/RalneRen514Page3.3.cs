@@ -158,9 +158,12 @@ namespace NorsaVo.ZentaNex.RalneRen
                 }
                 catch (System.Exception f)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmOLTerrorrep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, f.Message.ToString());
                     frmOLTerrorrep.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
