@@ -346,7 +346,8 @@ namespace NorsaVo.ZentaNex.RalneRen
                 strSQLScmd = strSQLScmd + ",ok_561p_fed_net_capgn='" + BraneNo.FormatAmount(txtOkFedNetCapgn.Text) + "'";
                 strSQLScmd = strSQLScmd + ",ok_561p_st_net_capgn='" + BraneNo.FormatAmount(txtOkStNetCapgn.Text) + "'";
                 strSQLScmd = strSQLScmd + ",ok_561p_nr_perc='" + BraneNo.FormatAmount(txtOk561PNrPerc.Text) + "'";
-                strSQLScmd += ",ok_561p_finish_ind='0'";
+                if (mstrAction != "EDIT")
+                    strSQLScmd += ",ok_561p_finish_ind='0'";
 
                 strSQLScmd = strSQLScmd + " where ok_561pID='" + mstrRecordID + "'";
 
@@ -620,6 +621,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                 if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     VerifyAndSaveCustomerInfo();
+                    if (mblnErrFlag) return;
                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update ok_561p set ok_561p_finish_ind='1' where ok_561pID='" + mstrRecordID + "'");
                     CalculateRefundMeter();
                     ReloadSummary();
