@@ -259,10 +259,11 @@ namespace NorsaVo.ZentaNex.RalneRen
                     draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, strlongMsg.Message.ToString());
                     jalriFenErrReport.ShowDialog();
                     Dispose();
+                    return;
                 }
         #endregion Inserting
-                // The refund meter has its own try block, so a failed update above still leads to
-                // a recalculation attempt unless Dispose has already torn the control down.
+                // The refund meter has its own try block and is only recalculated when the update
+                // above succeeded, since a failed update has already disposed the control.
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
