@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_selviria04cp_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_selviria04cp_add_sub_ind=3";
                                 strQueryClause += ",ny_selviria04_cpID='" + mstrParentID + "'";
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_k1_pship_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_k1_pship_add_sub_ind=4";
                                 strQueryClause += ",ny_k1_form_1065ID='" + mstrParentID + "'";
@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_selviria04cp_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_selviria04cp_add_sub_ind=4";
                                 strQueryClause += ",ny_selviria04_cpID='" + mstrParentID + "'";
@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_k1_pship_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_k1_pship_add_sub_ind=5";
                                 strQueryClause += ",ny_k1_form_1065ID='" + mstrParentID + "'";
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_selviria04cp_add_sub set ";
-                                strQueryClause += "ny_k1_pship_number='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_pship_number='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_pship_tot_elrevan='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_selviria04cp_add_sub_ind=5";
                                 strQueryClause += ",ny_selviria04_cpID='" + mstrParentID + "'";
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_k1_204_cdt_factor set ";
-                                strQueryClause += "ny_k1_204_cdt_factor_code='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_k1_204_cdt_factor_code='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_k1_204_cdt_factor_val='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_k1_form_1065ID='" + mstrParentID + "'";
                                 strQueryClause += " where ny_k1_204_cdt_factorID='" + mstrRecordID + "'";
@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     mstrAction = "EDIT";
                                 }
                                 strQueryClause = "update ny_selviria04cp_cdt_factor set ";
-                                strQueryClause += "ny_selviria04cp_cdt_factor_code='" + txtDesc.Text + "'";
+                                strQueryClause += "ny_selviria04cp_cdt_factor_code='" + BraneNo.FixText(txtDesc.Text) + "'";
                                 strQueryClause += ",ny_selviria04cp_cdt_factor_val='" + txtElrevan1.Text + "'";
                                 strQueryClause += ",ny_selviria04_cpID='" + mstrParentID + "'";
                                 strQueryClause += " where ny_selviria04cp_cdt_factorID='" + mstrRecordID + "'";
