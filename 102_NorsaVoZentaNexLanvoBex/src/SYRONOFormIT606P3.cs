@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // up-to-date values. The page reloads afterwards because the worksheet can change the
             // stored results on this page, such as the recapture amount.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string Sheet = "IT606WshtA";
 
@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     CalculateRefundMeter();
                 }
+                frmPShipWksht.Dispose();
                 LoadStoredValues();
             }
         }
@@ -205,7 +206,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         private void lblVALVIREL606WSB_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string Sheet = "IT606WshtB";
                 frmLANVOBEXWksht frmPShipWksht = new frmLANVOBEXWksht(Sheet);
@@ -214,6 +215,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 {
                     CalculateRefundMeter();
                 }
+                frmPShipWksht.Dispose();
                 LoadStoredValues();
             }
         }
@@ -253,6 +255,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmErrMsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrMsg.ShowDialog();
+                    frmErrMsg.Dispose();
                     // After a failed update the control disposes itself, which also triggers the
                     // file store in LanvoBexIT606P3_Disposed.
                     this.Dispose();
@@ -505,6 +508,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratch.Dispose();
                         }
                     }
                 }
@@ -609,6 +613,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frmErrMsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmErrMsg.ShowDialog();
+                frmErrMsg.Dispose();
                 if (this.ParentForm != null)
                 {
                     this.ParentForm.Dispose();
@@ -644,7 +649,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             NorsaVo.TalviRel.talsaNorNew frmDelScreen =
                 new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
             // On Yes it removes every row from ny_buss_it_606_sch1, then recalculates and reloads.
-            if (frmDelScreen.ShowDialog() != DialogResult.Yes)
+            DialogResult drDelete = frmDelScreen.ShowDialog();
+            frmDelScreen.Dispose();
+            if (drDelete != DialogResult.Yes)
             {
                 return;
             }
