@@ -548,11 +548,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                //This flag is also useful for dispose after warning messages. Particularly in house entries. 
                BraneNo.gblnIsReturnClosing = true;
-               base.Dispose();
                if (mblnErrFlag)
                {
-                   // If the error flag is set, the close is cancelled.
+                   // If the error flag is set, the close is cancelled and the form stays open.
                    e.Cancel = true;
+               }
+               else
+               {
+                   base.Dispose();
                }
                BraneNo.gblnIsReturnClosing = false;
                // The bypass-warning flag is cleared together with the closing flag, so the next
