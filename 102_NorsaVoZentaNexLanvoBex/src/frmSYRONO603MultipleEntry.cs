@@ -400,11 +400,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 //To cancel validation when user closing window without save
                 BraneNo.gblnIsReturnClosing = true;
-                this.Dispose();
                 if (mblnErrFlag == true)
                 {
                     // Closing is cancelled only if an earlier validation left the error flag set.
                     e.Cancel = true;
+                }
+                else
+                {
+                    this.Dispose();
                 }
 
                 BraneNo.gblnIsReturnClosing = false;
