@@ -126,9 +126,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
             if (blnIsSaveClicked == false)
             {
                 BraneNo.gblnIsReturnClosing = true;
-                Dispose();
                 if (mblnErrFlag)
                     e.Cancel = true;
+                else
+                    Dispose();
                 BraneNo.gblnIsReturnClosing = false;
                 BraneNo.gblnCanBypassWarn = false;
             }
