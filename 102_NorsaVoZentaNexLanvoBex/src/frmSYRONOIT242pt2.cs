@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 						if (dtResData.Rows.Count>0)
 						{
 							mstrPart2RecordID = dtResData.Rows[0]["ny_selviria42_pt2ID"].ToString().Trim();
+							mstrPart2Action = "EDIT";
 						}
 					}
 
