@@ -433,13 +433,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // passed in and the update uses it.
                     if (mstrPart6Action.ToUpper() == "ADD")
                     {
-                        // This insert runs on every save while mstrPart6Action is still "ADD",
-                        // because the action is never switched to "EDIT" after the first insert,
-                        // so a second save in the same dialog inserts another row.
+                        // The action is switched to "EDIT" after the first insert, so a second save
+                        // in the same dialog updates that row instead of inserting another.
                         dtResData = XMLFormConnect.XMLQuery("insert into ny_selviria42_pt6");
                         if (dtResData.Rows.Count > 0)
                         {
                             mstrPart6RecordID = dtResData.Rows[0]["ny_selviria42_pt6ID"].ToString().Trim();
+                            mstrPart6Action = "EDIT";
                         }
                     }
 
