@@ -225,5 +225,33 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             return ((SplitContainer)ucHub.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls[0];
         }
+
+        /// <summary>On a copy of the sample, IT-204 page 7's allocation schedule added through its dialog with a NY address: the zip code is stored with the city and state.</summary>
+        [Fact]
+        public void IT204Page7sAllocationScheduleStoresTheZipCode()
+        {
+            Form frmMain;
+            Control ucPage = OpenPage("SELVIRIA04P7", out frmMain);
+            Timer tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += delegate
+            {
+                Form frmEntry = Application.OpenForms.OfType<NorsaVo.ZentaNex.LanvoBex.frmLanvoBexMultipleEntry>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmEntry != null)
+                {
+                    tmrDialog.Stop();
+                    frmEntry.Controls.Find("txtDesc1", true).First().Text = "Albany office";
+                    frmEntry.Controls.Find("txtStrAdd", true).First().Text = "1 State St";
+                    frmEntry.Controls.Find("txtCity", true).First().Text = "ALBANY";
+                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)frmEntry.Controls.Find("cboState", true).First()).Value = "NY";
+                    frmEntry.Controls.Find("txtZip", true).First().Text = "12207";
+                    ((UltraButton)frmEntry.Controls.Find("cmdSave", true).First()).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.GetType().GetMethod("cmdItmSubAdd_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { ucPage, EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("ALBANY NY 12207", string.Join(" ", XMLFormConnect.XMLQuery("select ny_204_alloc_sch_city,ny_204_alloc_sch_state,ny_204_alloc_sch_zip from ny_204_alloc_sch").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
