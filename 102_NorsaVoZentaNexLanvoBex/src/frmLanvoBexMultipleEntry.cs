@@ -2097,14 +2097,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
             // its parent's Tag. For example, txtZip carries "101312".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // When the active control has a name, its own Tag is read even if only the
-                // parent's Tag was non-null, so the control's Tag is expected to be set whenever
-                // its name is non-empty.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; any other control uses the
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpindex1 = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpindex1 = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -2125,11 +2124,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strhelpindex1 = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpindex1 = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpindex1 = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
