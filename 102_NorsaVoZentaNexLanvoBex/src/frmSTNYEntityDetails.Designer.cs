@@ -1090,13 +1090,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
 			string strHelpFileName = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 					}
