@@ -1072,12 +1072,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             string strCntrl = "";
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. The parent case covers the inner box of an editor.
+            // no name or no Tag. The parent case covers the inner box of an editor.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCntrl = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCntrl = this.ActiveControl.Parent.Tag.ToString().Trim();
                 //To Display l path
                 if (strCntrl != "")
@@ -1097,9 +1097,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strHelpTag = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpTag != "")
