@@ -373,13 +373,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             String ltag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // Unlike the other two tag lookups, this uses Tag.ToString() directly, so a
-                    // named control with a null Tag throws here.
                     ltag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     ltag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
