@@ -277,9 +277,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                // A read failure disposes the whole parent form, while save and summary failures
-                // dispose only this control.
-                this.ParentForm.Dispose();
+                // A read failure disposes the whole parent form, once the control is on one, while
+                // save and summary failures dispose only this control.
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
             // The contribution amount is checked against the current record for scratch pad data,
             // separately from the loop below.
