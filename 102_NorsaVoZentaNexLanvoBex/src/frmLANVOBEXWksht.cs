@@ -291,7 +291,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // dialog.
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, clException.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }
@@ -367,11 +370,15 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 }
                 catch (Exception ex)
                 {
-                    // A save failure is reported and then the parent form is disposed, the same as
-                    // a load failure.
+                    // A save failure is reported and flagged, so Save does not close the worksheet
+                    // as saved; a parent form is disposed, the same as on a load failure.
+                    mblnErrFlag = true;
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
         }
