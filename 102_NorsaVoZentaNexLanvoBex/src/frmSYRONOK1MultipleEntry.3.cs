@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
                         //074 - New York State S Corporation Excelsior Jobs Program Credit - Grow New York Factor
                         case "CDTFACTORK1":
-                            if (FormatAmount(txtElrevan1.Text) > 0)
+                            if (BraneNo.FormatDouble(txtElrevan1.Text) > 0)
                             {
                                 if (mstrAction.ToUpper() == "ADD")
                                 {
@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             break;
                         //NYS Investor Information Sheet - Excelsior Jobs Program Credit - Grow New York Factor
                         case "CDTFACTORK1CP":
-                            if (FormatAmount(txtElrevan1.Text) > 0)
+                            if (BraneNo.FormatDouble(txtElrevan1.Text) > 0)
                             {
                                 if (mstrAction.ToUpper() == "ADD")
                                 {
