@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         // For this identifier, a factor up to 100 is accepted; 100 passes and
                         // 100.01 is flagged. This limit is checked only when strCheckName is
                         // "ALL", for both adding and editing.
-                        if (FormatAmount(txtElrevan1.Text) > 100.00)
+                        if (BraneNo.FormatDouble(txtElrevan1.Text) > 100.00)
                         {
                             errproSTNY.SetError(txtElrevan1, "Credit factor cannot be greater than 100");
                             txtElrevan1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // For the CP variant, the factor is capped at 1 instead of 100; 0.75 passes
                     // and 1.5 is flagged. This test sits outside both the "ALL" and the action
                     // checks, so it runs on every call once no earlier error is set.
-                    if (BraneNo.FormatAmount(txtElrevan1.Text) > 1.00)
+                    if (BraneNo.FormatDouble(txtElrevan1.Text) > 1.00)
                     {
                         errproSTNY.SetError(txtElrevan1, "Credit Factor should be less than or equal to 1");
                         txtElrevan1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
