@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                                         #endregion 
 
                                         strSqlQuery = "update oh_cityCN_wkshA set ";
-                                        strSqlQuery = strSqlQuery + " oh_cityCN_emp_name='" + oh_city_CN_employer_name + "'";
+                                        strSqlQuery = strSqlQuery + " oh_cityCN_emp_name='" + oh_city_CN_employer_name.Replace("'", "''") + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_loc_your_work='" + city_local[j].ToString() + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_wag_qual='" + oh_city_CN_wag_qual.ToString() + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_tax_with='" + oh_city_CN_tax_with.ToString() + "'";
