@@ -526,5 +526,16 @@ namespace NorsaVo.Tests
             Assert.Equal(1800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from oh_override where field_name='oh_ded_qual_soc_sec_ben'").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Toledo (part 103): a W-2 employer's name with an apostrophe is calculated and kept on Toledo's W-2 row.</summary>
+        [Fact]
+        public void AnEmployerNameWithAnApostropheIsKeptByTheToledoCalculation()
+        {
+            SampleReturn();
+            XMLFormConnect.XMLQuery("update w2 set employer_name='O''NEIL GLASS' where w2ID='1001'");
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("TOAA");
+            Assert.Equal("O'NEIL GLASS", XMLFormConnect.XMLQuery("select oh_cityTO_w2_emp_name from oh_cityTO_w2").Rows[0][0].ToString());
+            Assert.Equal("40000", XMLFormConnect.XMLQuery("select oh_cityTO_total_wages from oh_cityTO").Rows[0][0].ToString());
+        }
     }
 }
