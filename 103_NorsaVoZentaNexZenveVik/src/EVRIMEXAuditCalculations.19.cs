@@ -187,12 +187,12 @@ namespace NorsaVo.ZentaNex.ZenveVik
             othrcpd_city = BraneNo.JALVOTIXRound(oh_othrcy_withhld_FED);
              othrcpd_city=GetOverRideAmount("oh_cityST", "oh_cityST_cdtpd_city", "1001", othrcpd_city);
             totcredit = BraneNo.JALVOTIXRound(tx_withheld + est_pay + ovpd_prior + othrcpd_city);
-            // When tax due equals credits neither branch runs: balance, refund and the
-            // carry-forward split keep their prior values.
-            if (taxdue > totcredit)
+            // When tax due equals credits the first branch runs: nothing is left to refund or
+            // to carry forward.
+            if (taxdue >= totcredit)
             {
                 balance_due = BraneNo.JALVOTIXRound(taxdue - totcredit);
-                // Penalty is added only when a balance is due.
+                // Penalty is added only in this branch.
                 duepaynow = BraneNo.JALVOTIXRound(balance_due + penalty);
                 refund_elrevan = 0;
                 pri_overpd = 0;
