@@ -199,12 +199,12 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			// CreatePDF must run before any page is opened, because page 1 is opened right after
 			// it through pdf and mintPDFpdi.
 			CreatePDF();
-			// If the page cannot be opened, the error is shown and drawing carries on with
-			// whatever mintPDFPage holds.
+			// If a page cannot be opened, the error is shown and the form is not drawn or listed.
 			try {
 				mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
 			} catch (System.Exception excep) {
 				MessageBox.Show("ShowCYTXGENPG1" + excep.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -338,6 +338,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			}
 			catch (System.Exception excep) {
 				MessageBox.Show("ShowCYTXGENPG2" + excep.Message);
+				pdf.close();
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";
