@@ -325,13 +325,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     CreatePDF();
                     try
                     {
-                        // If a template page cannot be opened, a message is shown and drawing goes
-                        // on with whatever mintPDFPage already holds.
+                        // If a template page cannot be opened, a message is shown and the form is
+                        // not drawn further or registered.
                         mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
                     }
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG1" + exc.Message);
+                        return;
                     }
                     // Each page gets its own FormatPDFPage call and font load. Font settings are
                     // not carried across pages here.
@@ -547,6 +548,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG2" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -618,6 +621,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG3" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -828,6 +833,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG4" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -962,6 +969,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG1" + exc.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1142,6 +1150,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG2" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1213,6 +1223,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG3" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1401,6 +1413,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG4" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
