@@ -14,12 +14,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
             mstrOriPDFName = mstrOriPDFName + "stmt_record_lng.pdf";
             mstrOutPDFName += mstrOutPDFPrefix + "Show_OH_WNcity_stmt_record.pdf";
             CreatePDF();
-            // If the template page cannot be opened, a message is shown and the rest of the page
-            // is still drawn.
+            // If the template page cannot be opened, a message is shown and the page is not
+            // drawn or recorded.
             try { mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, ""); }
             catch (Exception exp)
             {
                 MessageBox.Show("Show_OH_WNcity_stmt_record" + exp.Message);
+                return;
             }
             FormatPDFPage();
 
