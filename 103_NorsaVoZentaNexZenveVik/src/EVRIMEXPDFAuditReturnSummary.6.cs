@@ -268,9 +268,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
             }
             catch (Exception axE)
             {
-                // The message is shown and drawing then carries on, using whatever mintPDFPage
-                // holds at that point.
+                // The message is shown and the form is not drawn.
                 MessageBox.Show("ShowCYTXSTPG1" + axE.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -468,6 +468,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception dxE)
             {
                 MessageBox.Show("ShowCYTXSTPG2" + dxE.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
