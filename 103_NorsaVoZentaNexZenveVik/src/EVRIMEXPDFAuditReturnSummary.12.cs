@@ -197,8 +197,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // opened, formatted, filled, ended and its template page closed, in that order.
             CreatePDF();
 
-            // If a template page fails to open, the message is shown and filling still continues
-            // onto the page.
+            // If a template page fails to open, the message is shown and the form is not filled
+            // further or listed.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("showOHCYTXRTForm37PG1" + e.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -390,6 +391,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("showOHCYTXRTForm37PG2" + e.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
 
@@ -478,6 +481,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("showOHCYTXRTForm37PG3" + e.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             // Page 3 starts the non-resident city columns at x 200.
@@ -618,6 +623,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 catch (Exception e)
                 {
                     System.Windows.Forms.MessageBox.Show("showOHCYTXRTForm37PG4" + e.Message);
+                    pdf.close();
+                    return;
                 }
                 FormatPDFPage();
                 string strscheduleA = "", strscheduleCGain = "", strSchCSubtract = "", strschwagefrmgains = "";
