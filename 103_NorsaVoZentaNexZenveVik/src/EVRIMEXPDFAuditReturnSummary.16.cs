@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show_OH_CLcity_stmt2_record" + ex.Message);
+                return;
             }
             FormatPDFPage();
             pdf.show_xy("SECTION A STATEMENT 2", 225, 745);
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show_OH_CLcity_stmt_record" + ex.Message);
+                return;
             }
             FormatPDFPage();
             pdf.show_xy("SECTION A-1 STATEMENT 3", 225, 745);
