@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
             // CreatePDF must run before open_pdi_page, because the page handle depends on the
             // document and template handle it sets up. If opening fails, the message is shown and
-            // processing goes on with whatever page handle was left.
+            // the form is not drawn further.
             CreatePDF();
             try
             {
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("showOHCYTXWHPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -421,6 +422,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("showOHCYTXWHPG3" + ex.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             
