@@ -287,8 +287,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
 
             #region ShowPage
-            // If the page cannot be opened, the error is only shown and drawing continues, so the
-            // output may then be incomplete.
+            // If the page cannot be opened, the error is shown and the form is not drawn further.
             try
             {
                 // PDFlib page numbers start at 1, so this is the first page of the template.
@@ -297,6 +296,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception exOh)
             {
                 MessageBox.Show("ShowCYTXSMPG1" + exOh.Message);
+                return;
             }
             // FormatPDFPage must run before any text is placed, because it starts the output page
             // that the show calls draw on.
@@ -461,6 +461,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception exOh)
             {
                 MessageBox.Show("ShowCYTXSMPG2" + exOh.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
 
