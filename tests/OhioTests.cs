@@ -537,5 +537,24 @@ namespace NorsaVo.Tests
             Assert.Equal("O'NEIL GLASS", XMLFormConnect.XMLQuery("select oh_cityTO_w2_emp_name from oh_cityTO_w2").Rows[0][0].ToString());
             Assert.Equal("40000", XMLFormConnect.XMLQuery("select oh_cityTO_total_wages from oh_cityTO").Rows[0][0].ToString());
         }
+
+        /// <summary>
+        /// A city the city-name file does not name (Bexley) takes the generic return: calculated, it is written
+        /// over its form and listed, with the return's tax year.
+        /// </summary>
+        [Fact]
+        public void AGenericCityReturnIsWrittenWithTheReturnsTaxYear()
+        {
+            SampleReturn();
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("BEAA");
+            string strID = XMLFormConnect.XMLQuery("select oh_generic_cityID from oh_generic_city").Rows[0][0].ToString();
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHGENERICCY", strID).getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains((BraneNo.TaxYear % 100).ToString(), strWords);
+                Assert.DoesNotContain("15", strWords);
+            }
+        }
     }
 }
