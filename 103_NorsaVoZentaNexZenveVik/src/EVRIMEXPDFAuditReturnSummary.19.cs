@@ -215,13 +215,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
             try
             {
-                // A failure to open the template page is only reported. Drawing then continues on
-                // whatever page handle is left.
+                // A failure to open the template page is reported and the form is not written.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Show - OHCincinnati" + e.Message);
+                return;
             }
             // FormatPDFPage has to follow the page open so the new output page takes the template
             // page's layout. The font is loaded again for each page because PDFlib font settings
@@ -374,6 +374,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception e)
             {
                 MessageBox.Show("showOHCYTXCN" + e.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             // Page two uses a different font from page one, so it is loaded and set after the new
