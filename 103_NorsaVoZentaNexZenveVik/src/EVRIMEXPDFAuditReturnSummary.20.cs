@@ -132,12 +132,13 @@ namespace NorsaVo.ZentaNex.ZenveVik
             CreatePDF();
             try
             {
-                // A failure here only shows a message and the rest of the page is still drawn.
+                // A failure here shows a message and the form is not written.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, ""); //Open the first PDF
             }
             catch (System.Exception exc)
             {
                 MessageBox.Show("ShowCYTXCNNRPG1" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -290,13 +291,15 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 try
                 {
                     // Page 2 of the template is opened again for every employer row, so the same
-                    // blank layout is reused each time. If opening fails, only a message is shown
-                    // and filling continues.
+                    // blank layout is reused each time. If opening fails, a message is shown and
+                    // the document is closed with the pages written so far, and not listed.
                     mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 2, "");
                 }
                 catch (System.Exception exc1)
                 {
                     MessageBox.Show("ShowCYTXCNNRPG2" + exc1.Message);
+                    pdf.close();
+                    return;
                 }
                 FormatPDFPage();
                 mstrPDFfontFace = "Times New Roman";
@@ -401,6 +404,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception exc1)
             {
                 MessageBox.Show("Show_OH_CNcity_stmt_record" + exc1.Message);
+                return;
             }
             FormatPDFPage();
             // The title is drawn before the font below is loaded, so it uses whichever font is
