@@ -298,12 +298,12 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 strFullAddress = mstrCity + " , " + mstrState + " - " + mstrZip;
             pdf.show_xy(mstrAddress1 + " " + mstrAddress2, 14, 593);
 
-            // For a foreign address the domestic line is replaced. The zip shows up twice: inside
-            // the city/state text and again after the country when it is non-empty.
+            // For a foreign address the domestic line is replaced. The zip shows up once, after
+            // the country, when it is non-empty.
             if (foreign_address_ind == "1")
             {
                 string strCombinedCityState;
-                strCombinedCityState = mstrCity + " " + foreign_state + " " + mstrZip;
+                strCombinedCityState = mstrCity + " " + foreign_state;
 
                 strFullAddress = strCombinedCityState + " , " + foreign_country;
 
