@@ -204,8 +204,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             mstrOriPDFName = mstrOriPDFName + "oh_city_RV.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "oh_city_RV.pdf";
             CreatePDF();
-            // When the template page cannot be opened, the error is shown and the page layout and
-            // drawing calls still run, so drawing goes ahead on whatever handle mintPDFPage holds.
+            // When the template page cannot be opened, the error is shown and the form is not
+            // written.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHRVFORM-FR" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -343,6 +344,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHRVFORM-FR" + ex.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
@@ -475,7 +478,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 BraneNo.gstrRegionName = "OH PDFCYTX21620131218";
                 dtResData = XMLFormConnect.XMLQuery(strSqlQuery);
                 int schcOutnum = 346;
-                for (int i = 0; i < dtResData.Rows.Count; i++)
+                for (int i = 0; i < dtResData.Rows.Count && i < 6; i++)
                 {
                     oh_cityRV_out_tot_wag3 = BraneNo.FormatAmount(dtResData.Rows[i]["oh_cityRV_out_tot_wag"].ToString()).ToString();
                     oh_cityRV_out_mul_towag3 = BraneNo.FormatAmount(dtResData.Rows[i]["oh_cityRV_out_mul_towag"].ToString()).ToString();
@@ -492,8 +495,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.show_boxed(oh_cityRV_out_elrevan_exp3, 350, schcOutnum, 58, 12, "right", "");
                     pdf.show_boxed(oh_cityRV_out_allowance3, 430, schcOutnum, 58, 12, "right", "");
                     pdf.show_boxed(oh_cityRV_out_adj_taxinc3, 518, schcOutnum, 58, 12, "right", "");
-                    // Nonresident rows also step 17 points and are not capped. Rows past the sixth
-                    // reach the Schedule C to F lines that begin at y 263.
+                    // Nonresident rows also step 17 points. At most six rows are printed, so no row
+                    // past the sixth reaches the Schedule C to F lines that begin at y 263.
                     schcOutnum -= 17;
                 }
             }
