@@ -107,13 +107,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
             //Page One
             try
             {
-                // If page one cannot be opened, the error is only shown in a message box and
-                // drawing goes on with whatever handle mintPDFPage already holds.
+                // If page one cannot be opened, the error is shown in a message box and the form
+                // is not written.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHMcDonald" + ex.Message);
+                return;
             }
             // Font face and size are set after FormatPDFPage, so text on this page uses 10 pt
             // Times New Roman.
@@ -254,13 +255,15 @@ namespace NorsaVo.ZentaNex.ZenveVik
             //Page Two
             try
             {
-                // The same error handling applies as on page one. The message text names another
-                // form.
+                // If page two cannot be opened, the error is shown and the document is closed
+                // with page one only, and not listed.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("showOHCYTXCN" + ex.Message);
+                System.Windows.Forms.MessageBox.Show("Show - OHMcDonald" + ex.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Times New Roman";
