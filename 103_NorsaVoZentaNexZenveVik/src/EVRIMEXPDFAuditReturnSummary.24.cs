@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			}
 			catch (Exception e)
 			{
-					MessageBox.Show("Show - OHNiles" + e.Message);
+					MessageBox.Show("Show - OHNewtonFalls" + e.Message);
 					return;
 			}
 			FormatPDFPage();
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show("showOHCYTXCN" + e.Message);
+				MessageBox.Show("Show - OHNewtonFalls" + e.Message);
 				pdf.close();
 				return;
 			}
