@@ -20,13 +20,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
 
             try
             {
-                // If opening the template page fails, the message is shown and the method carries
-                // on. Everything after this point draws on an unopened page.
+                // If opening the template page fails, the message is shown and the statement is
+                // not drawn or queued.
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception f)
             {
                 MessageBox.Show("Show_OH_PIcity_stmt_record" + f.Message);
+                return;
             }
 
             FormatPDFPage();
