@@ -135,8 +135,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             mstrOriPDFName += "oh_city_AK.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "oh_city_AK.pdf";
             CreatePDF();
-            // If the template page cannot be opened, the error is only shown in a message box and
-            // drawing continues with the previous page handle.
+            // If the template page cannot be opened, the error is shown in a message box and the
+            // form is not written.
             try
             {
                 //Page 1
@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ecp)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHAKFORM-IR" + ecp.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Microsoft Sans Serif";
@@ -241,8 +242,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             // The page has to be ended before its imported template page is closed.
             pdf.end_page();
             pdf.close_pdi_page(mintPDFPage);
-            // Page 2 error handling is the same as for page 1: a failure is reported in a message
-            // box and drawing carries on.
+            // A page 2 failure is reported in a message box and the document is closed with page
+            // 1 only, and not listed.
             try
             {
                 //Page 2
@@ -251,6 +252,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (System.Exception ecp)
             {
                 System.Windows.Forms.MessageBox.Show("Show - OHAKFORM-IR" + ecp.Message);
+                pdf.close();
+                return;
             }
             FormatPDFPage();
             // Page 2 needs its own font setup for the same reason as page 1.
