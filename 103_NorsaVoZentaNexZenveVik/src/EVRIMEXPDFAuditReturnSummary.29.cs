@@ -409,8 +409,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             string strWithheldEmployer = "";
             string strlastempname = "";
 
-            // If opening a page fails, a message is shown and the code continues. The page is
-            // still formatted and written afterwards, using whatever page handle remains.
+            // If opening a page fails, a message is shown and the form is not written; a later
+            // page closes the document with the pages before it, which is not listed.
             try
             {
                 mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
@@ -418,6 +418,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHCBFORMIR25" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -844,6 +845,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHCBFORMIR25" + ex.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
@@ -922,6 +925,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHCBFORMIR25" + ex.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
@@ -1158,6 +1163,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception ex)
             {
                 MessageBox.Show("Show - OHCBFORMIR25" + ex.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
