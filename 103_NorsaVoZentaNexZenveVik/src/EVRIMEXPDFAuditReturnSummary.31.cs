@@ -471,6 +471,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception exc)
             {
                 MessageBox.Show("showOHWINDHAM" + exc.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();
