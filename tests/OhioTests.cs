@@ -556,5 +556,20 @@ namespace NorsaVo.Tests
                 Assert.DoesNotContain("15", strWords);
             }
         }
+
+        /// <summary>Akron's Form IR (part 103): Worksheet C's line prints the net business income of 12,000 beside its 50% share, 6,000.</summary>
+        [Fact]
+        public void AkronsWorksheetCPrintsTheNetBusinessIncomeBesideItsShare()
+        {
+            SampleReturn();
+            XMLFormConnect.XMLQuery("insert into oh_cityAK_wkshC where oh_cityAK_avg_per='50' & oh_cityAK_net_inc_bus='12000' & oh_cityAK_mul_avgper_inc='6000'");
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHAKFORMIR", "").getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("12000", strWords);
+                Assert.Contains("6000", strWords);
+            }
+        }
     }
 }
