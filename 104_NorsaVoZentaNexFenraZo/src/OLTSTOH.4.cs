@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         #region LoadOHCityFormOnNodeSelect
         /// <summary>
         /// Same steps as LoadControlOnNodeSelect but for the city tree; both share
-        /// strPrevNodeIndex, so a node name from one tree is looked up in the other.
+        /// strPrevNodeIndex, so a name that is not in the city tree is not un-highlighted.
         /// </summary>
         private void LoadCityControlOnNodeSelect()
         {
@@ -80,8 +80,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             if (strPrevNodeIndex == tvwAllCityForms.SelectedNode.Name) blnLoadControl = false;
             if (blnLoadControl)
             {
-                tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                {
+                    tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                    tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                }
                 tvwAllCityForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllCityForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllCityForms.SelectedNode.Name;
