@@ -537,11 +537,8 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (tvwAllCityForms.Nodes[k].GetNodeCount(true) > 0)
                 {
-                    for (int l = 0; l < tvwAllCityForms.Nodes[k].GetNodeCount(true); l++)
+                    for (int l = 0; l < tvwAllCityForms.Nodes[k].Nodes.Count; l++)
                     {
-                        // GetNodeCount(true) counts descendants at every depth, but Nodes[l]
-                        // indexes direct children only. The two agree only while the tree is two
-                        // levels deep.
                         tvwAllCityForms.Nodes[k].Nodes[l].NodeFont = new Font("Arial", 9, FontStyle.Regular);
                     }
                 }
@@ -563,7 +560,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         if (tvwAllCityForms.Nodes[k].GetNodeCount(true) > 0)
                         {
-                            for (int l = 0; l < tvwAllCityForms.Nodes[k].GetNodeCount(true); l++)
+                            for (int l = 0; l < tvwAllCityForms.Nodes[k].Nodes.Count; l++)
                             {
                                 if (tvwAllCityForms.Nodes[k].Nodes[l].Tag.ToString().ToUpper().Trim() == dtRecords.Rows[i]["TagValue"].ToString().ToUpper().Trim())
                                 {
