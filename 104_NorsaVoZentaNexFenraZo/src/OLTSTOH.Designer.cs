@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (tvwAllForms.Nodes[i].GetNodeCount(true) > 0)
                 {
-                    for (int j = 0; j < tvwAllForms.Nodes[i].GetNodeCount(true); j++)
+                    for (int j = 0; j < tvwAllForms.Nodes[i].Nodes.Count; j++)
                     {
                         txtSearchForm.AutoCompleteCustomSource.Add(tvwAllForms.Nodes[i].Nodes[j].Text.ToString());
                     }
@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     if (tvwAllCityForms.Nodes[i].GetNodeCount(true) > 0)
                     {
-                        for (int j = 0; j < tvwAllCityForms.Nodes[i].GetNodeCount(true); j++)
+                        for (int j = 0; j < tvwAllCityForms.Nodes[i].Nodes.Count; j++)
                         {
                             txtSearchForm.AutoCompleteCustomSource.Add(tvwAllCityForms.Nodes[i].Nodes[j].Text.ToString());
                         }
@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (tvwAllForms.Nodes[i].GetNodeCount(true) > 0)
                 {
-                    for (int j = 0; j < tvwAllForms.Nodes[i].GetNodeCount(true); j++)
+                    for (int j = 0; j < tvwAllForms.Nodes[i].Nodes.Count; j++)
                     {
                         newCollection.Add(tvwAllForms.Nodes[i].Nodes[j].Text.ToString());
                     }
@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (tvwAllCityForms.Nodes[i].GetNodeCount(true) > 0)
                 {
-                    for (int j = 0; j < tvwAllCityForms.Nodes[i].GetNodeCount(true); j++)
+                    for (int j = 0; j < tvwAllCityForms.Nodes[i].Nodes.Count; j++)
                     {
                         newCollection.Add(tvwAllCityForms.Nodes[i].Nodes[j].Text.ToString());
                     }
@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         if (tvwAllCityForms.Nodes[intIndex].GetNodeCount(true) > 0)
                         {
-                            for (int intIndex1 = 0; intIndex1 < tvwAllCityForms.Nodes[intIndex].GetNodeCount(true); intIndex1++)
+                            for (int intIndex1 = 0; intIndex1 < tvwAllCityForms.Nodes[intIndex].Nodes.Count; intIndex1++)
                             {
                                 if ((tvwAllCityForms.Nodes[intIndex].Nodes[intIndex1].Tag.ToString()).ToUpper() == (strForm.ToString()).ToUpper().Trim())
                                 {
