@@ -118,13 +118,13 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strHelpFileInd = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // The control's own Tag is used whenever its name is non-empty, even if that Tag
-                // is null. The parent's Tag is used only for unnamed controls.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; any other control uses the
+                // parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileInd = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileInd = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -355,11 +355,11 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             string strHelpFileInd = "";
 
-            // The control's own Tag is used whenever it has a name. Convert.ToString turns a null
-            // Tag into "", and in that case no help is shown.
+            // A named control with a Tag uses its own Tag; any other control uses the parent's
+            // Tag. Convert.ToString turns a null parent Tag into "", and then no help is shown.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileInd = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
