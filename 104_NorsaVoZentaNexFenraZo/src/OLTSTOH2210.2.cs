@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
         /// <summary>
         /// The help file comes from the focused control's Tag, or from its parent's Tag when the
-        /// control has no name.
+        /// control has no name or no Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 // Tag to turn null into an empty string rather than throw.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                     else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
