@@ -333,12 +333,12 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             string strCurrCntrlHelpName = "";
 
-            // A control with an empty Name takes its help key from its parent's Tag.
+            // A control with an empty Name or no Tag takes its help key from its parent's Tag.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCurrCntrlHelpName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCurrCntrlHelpName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strCurrCntrlHelpName != "")
@@ -456,9 +456,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strCurrCntrlHelpName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strCurrCntrlHelpName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strCurrCntrlHelpName != "")
