@@ -17,16 +17,15 @@ public partial class OLTSTOHScheduleADeduction : System.Windows.Forms.UserContro
     private void showHelpOnIndex()
 	{
 		string sHelptoShow = "";	
-		// Uses the active control's Tag if the control has a name. Otherwise it falls back to the
-		// parent's Tag. If ActiveControl has no Tag and the parent does, an unnamed control reads
-		// the parent's Tag.
+		// Uses the active control's Tag if the control has a name and a Tag. Otherwise it falls
+		// back to the parent's Tag.
 		if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 		{
-			if (ActiveControl.Name != "")
+			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 			{
 				sHelptoShow = Convert.ToString(ActiveControl.Tag).Trim();
 			}
-			else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 			{
 				sHelptoShow = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 			}
@@ -99,8 +98,9 @@ public partial class OLTSTOHScheduleADeduction : System.Windows.Forms.UserContro
             draveLia oJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
             oJALVOTIXSendErrorReport.ShowDialog();
             Dispose();
+            return;
         }
-        // These calls run after the try/catch, even when loading failed. They only restyle the
+        // These calls run after the try/catch only when loading succeeded. They only restyle the
         // editor if a matching override row exists for this field.
         BraneNo.changeApprIfOverride("oh","oh_schd_A","oh_ded_fed_int_div","1001",this.txtOhDedFedIntDiv);
         BraneNo.changeApprIfOverride("oh","oh_schd_A","oh_ded_st_mun_inc","1001",this.txtOhDedStMunInc);
@@ -146,11 +146,11 @@ public partial class OLTSTOHScheduleADeduction : System.Windows.Forms.UserContro
         string sHelptoShow = "";
         if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
         {
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
             {
                 sHelptoShow = Convert.ToString(ActiveControl.Tag).Trim();
             }
-            else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
             {
                 sHelptoShow = Convert.ToString(ActiveControl.Parent.Tag).Trim();
             }
