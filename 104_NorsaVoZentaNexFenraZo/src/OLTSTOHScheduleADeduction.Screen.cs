@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag) return;
+            if (mblnErrFlag || mblnIsExceptionThrown) return;
             string[] strTag = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
             BraneNo.gblnCanBypassWarn = false;
             new frmOLTSTOHOverride(strTag[0], strTag[1], strTag[2], strTag[3], strTag[4]).ShowDialog();
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             UltraMaskedEdit targetBox = ActiveControl as UltraMaskedEdit;
             if (targetBox == null || targetBox.ButtonsRight.Count != 1 || targetBox.ButtonsRight[0].Key != "SCRATCH") return;
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag) return;
+            if (mblnErrFlag || mblnIsExceptionThrown) return;
             string[] splitPart = targetBox.ButtonsRight[0].Tag.ToString().Split('#');
             frmZentaNexScratchPad objscratchpad = new frmZentaNexScratchPad("oh", splitPart[0], splitPart[1], splitPart[2], splitPart[3], splitPart[4]);
             objscratchpad.ShowDialog();
