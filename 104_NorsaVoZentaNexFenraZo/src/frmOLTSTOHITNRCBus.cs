@@ -377,9 +377,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strHelpIndex = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpIndex = ActiveControl.Tag.ToString();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = ActiveControl.Parent.Tag.ToString();
                 if (strHelpIndex != "")
                 {
