@@ -583,12 +583,12 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             string strControlName = "";
             // The help key comes from the focused control's Tag, such as "FAQOHSCHALN1". The
-            // parent's Tag is used only when the control has no Name.
+            // parent's Tag is used when the control has no Name or no Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "")
                 {
@@ -657,6 +657,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 NorsaVo.TalviRel.draveLia objError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 objError.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Handling UltraMaskedEdit Override and ScratchPad Fields
@@ -716,9 +717,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // the focused line.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strControlName != "")
                 {
