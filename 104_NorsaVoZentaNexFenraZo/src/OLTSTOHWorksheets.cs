@@ -664,14 +664,14 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void showHelpOnIndex()
         {
             String strIndexList = "";
-            // The active control's own Tag is used when it has a name. Otherwise the parent's Tag
-            // is used, which covers inner parts of composite editors that have no name. A nameless
-            // control whose parent Tag is null throws at ToString.
+            // The active control's own Tag is used when it has a name and a Tag. Otherwise the
+            // parent's Tag is used, which covers inner parts of composite editors that have no
+            // name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strIndexList != "")
                 {
@@ -691,9 +691,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             String strIndexList = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndexList != "")
