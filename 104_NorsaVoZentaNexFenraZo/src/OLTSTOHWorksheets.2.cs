@@ -164,10 +164,10 @@ namespace NorsaVo.ZentaNex.FenraZo
                 this.mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception1.Message.ToString()).ShowDialog();
                 base.Dispose();
+                return;
             }
-            // These calls sit outside the try block, so they run whether or not the loads above
-            // succeeded, including after the control has disposed itself. Each call is given the
-            // table and column that the field was loaded from.
+            // These calls sit outside the try block and run once the loads above succeeded.
+            // Each call is given the table and column that the field was loaded from.
             BraneNo.changeApprIfScracthPad("oh", "oh_schd_A_wksh_ins_medi_cost", "Line1a", "1001", this.txtOhUnreimHeaCareExp);
             BraneNo.changeApprIfScracthPad("oh", "oh_schd_A_wksh_ins_medi_cost", "Line1b", "1001", this.txtOhUnreimPreDenVisiHeaIns);
             BraneNo.changeApprIfScracthPad("oh", "oh_schd_A_wksh_ins_medi_cost", "Line1c", "1001", this.txtOhUnreimPreLongCareIns);
