@@ -1001,17 +1001,17 @@ namespace NorsaVo.ZentaNex.FenraZo
             return JALVOTIXStrltdHelpFileNames;
         }
         /// <summary>
-        /// The focused control's Tag is used as the help index. Controls with an empty Name fall
-        /// back to their parent's Tag.
+        /// The focused control's Tag is used as the help index. Controls with an empty Name or no
+        /// Tag fall back to their parent's Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
             string strhelpindex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelpindex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpindex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelpindex != "")
                 {
@@ -1030,9 +1030,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strhelpindex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strhelpindex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     if (strhelpindex != "")
                     {
