@@ -281,9 +281,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strTagVal != "")
@@ -668,9 +668,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(ActiveControl.Tag);
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagVal = ActiveControl.Parent.Tag.ToString();
 
                 if (strTagVal != "")
