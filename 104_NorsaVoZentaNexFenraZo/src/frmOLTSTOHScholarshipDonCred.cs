@@ -443,9 +443,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // several help files separated by '#', and each becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhlpCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhlpCtrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhlpCtrlTag != "")
@@ -639,9 +639,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strhlpCtrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhlpCtrlTag = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhlpCtrlTag = this.ActiveControl.Parent.Tag.ToString();
                 if (strhlpCtrlTag != "")
                 {
