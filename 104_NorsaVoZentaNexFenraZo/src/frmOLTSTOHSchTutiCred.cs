@@ -317,9 +317,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string strTagVal="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strTagVal= Convert.ToString (this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") 
 					strTagVal= Convert.ToString (this.ActiveControl.Parent.Tag).Trim();
 				if (strTagVal!="")
 				{
@@ -496,9 +496,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string strTagVal="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strTagVal= this.ActiveControl.Tag.ToString();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") 
 					strTagVal= this.ActiveControl.Parent.Tag.ToString();
 				
 				if (strTagVal!="")
