@@ -470,9 +470,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // Tag.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpKey = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpKey = this.ActiveControl.Parent.Tag.ToString();
                 if (helpKey != "")
                 {
@@ -638,9 +638,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpKey = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (helpKey != "")
