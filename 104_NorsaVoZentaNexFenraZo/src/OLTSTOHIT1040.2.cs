@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 			// Pending entries are saved first because the refresh after the dialog calls
 			// LoadStoredValues, which clears the screen and reloads it from the database.
 			VerifyAndSaveCustomerInfo();
-			if(!mblnErrFlag)
+			if(!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strTaxCode = "";
 				string strTaxType = "";
@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
 				frmSendErrorReport.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			//To check overridden values exist in the database and place a calculator in appropriate source textboxes
 			BraneNo.changeApprIfOverride("oh","oh_1040","oh_int_pen", "1001", this.txtOhIntPen);
@@ -295,14 +296,13 @@ namespace NorsaVo.ZentaNex.FenraZo
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag!= null)
 			{
 
-				// A named control uses only its own Tag. Convert.ToString turns a null Tag into an
-				// empty string, so no help opens. The parent's Tag is used only when the control
-				// has an empty name.
-				if (ActiveControl.Name !="")
+				// A named control with a Tag uses its own Tag. The parent's Tag is used when the
+				// control has an empty name or no Tag.
+				if (ActiveControl.Name !="" && ActiveControl.Tag !=null)
 				{
 					strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
@@ -322,11 +322,11 @@ namespace NorsaVo.ZentaNex.FenraZo
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag!= null)
 			{
 	
-				if (ActiveControl.Name !="")
+				if (ActiveControl.Name !="" && ActiveControl.Tag !=null)
 				{
 					strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
