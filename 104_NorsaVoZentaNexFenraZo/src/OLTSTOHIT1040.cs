@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void LinkLabelClickCdt(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 LinkLabel linkLabel1;
                 linkLabel1 = (LinkLabel)sender;
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // Pending entries are saved first. The scratch pad only opens if that save set
                     // no error.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String strScrPadEntID = "";
                         String strScrPadFormCode = "";
