@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // validation fails and the user does not continue, the scratch pad never
                     // opens.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         string foo = "";
                         string toObj = "";
@@ -495,10 +495,10 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strRecName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag. Only an unnamed control falls back to
-                // its parent's Tag. An empty result shows no help.
-                if (this.ActiveControl.Name != "") strRecName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strRecName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A control with a name and a Tag uses its own Tag; any other control falls back
+                // to its parent's Tag. An empty result shows no help.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strRecName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strRecName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strRecName != "")
                 {
                     TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strRecName;
@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             //Validate the current Screen..
             VerifyAndSaveCustomerInfo();
-            if (!this.mblnErrFlag)
+            if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
             {
                 string foo = "";
                 string toObj = "";
@@ -649,8 +649,8 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strRecName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strRecName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strRecName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strRecName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strRecName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strRecName != "")
                 {
                     DataTable dtblHelpColl = new DataTable();
