@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (TempMaskInfraTxtBox.ButtonsRight.Count == 1 && TempMaskInfraTxtBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strControlName = "", strTemparentName = "";
                         string strTabName = "", strFldName = "", strFldIndex = "";
@@ -765,11 +765,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strHelp = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a non-empty Name uses its own Tag, even if that Tag is null,
-                // which gives "". The parent Tag is used only for unnamed inner parts.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty Name and a Tag uses its own Tag; unnamed inner parts
+                // and named controls without a Tag use the parent Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -819,9 +819,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // row per part.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -953,8 +953,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                 draveLia frmSendeRR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendeRR.ShowDialog();
-                // After disposing, the scratch-pad calls below still run on the disposed controls.
+                // After disposing, the scratch-pad calls below are skipped.
                 this.Dispose();
+                return;
             }
 
             // Marks each amount box that has a scratch-pad entry. "1001" must match the parent id
