@@ -859,7 +859,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (ubTextBox.ButtonsRight.Count == 1 && ubTextBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string sSectionName = "";
                         string sTagName = "";
