@@ -15,10 +15,10 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // Saving runs before the dialog so that the override works on current values; if
-            // saving sets mblnErrFlag, no dialog is shown.
+            // saving sets mblnErrFlag or fails, no dialog is shown.
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
             {
                 string titleValue;
                 string strXMLTable;
