@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         // Saves first; if validation sets mblnErrFlag, the scratch pad is not
                         // opened.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strnamespaceName = "";
                             string strclassName = "";
@@ -436,7 +436,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         private void LinkLabelClickCdt(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel linkLblobj = (LinkLabel)sender;
                 if (linkLblobj.Tag.ToString().Trim() != "")
