@@ -571,5 +571,42 @@ namespace NorsaVo.Tests
                 Assert.Contains("6000", strWords);
             }
         }
+    
+
+        /// <summary>
+        /// The resident credit page: the override of an excluded state's line, entered through its Edit, stays when the state is ticked
+        /// back in while another state stays excluded.
+        /// </summary>
+        [Fact]
+        public void ResidentCreditsOverrideStaysWhenItsStateIsTickedBackIn()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SCHC");
+            AddResidentCreditStates(ucPage, new[] { new[] { "AZ", "5000", "120" }, new[] { "CO", "9000", "150" } });
+            DataGridView dgvStates = Find<DataGridView>(ucPage, "dgvOHSchC");
+            foreach (int intRow in new[] { 1, 0 })
+            {
+                dgvStates.Rows[intRow].Selected = true;
+                dgvStates.Rows[intRow].Cells[0].Value = false;
+                Application.DoEvents();
+            }
+            dgvStates.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCEdit")).PerformClick();
+            using (WhenDialogOpens("frmOLTSTOHOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "100";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                if (frmOverride.Visible) frmOverride.Close();
+            }))
+                Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtOhTaxMinusCreditsOthSt").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select override_elrevan from oh_override where table_name='oh_schd_C_states'").Rows.Count);
+            dgvStates.Rows[0].Selected = true;
+            dgvStates.Rows[0].Cells[0].Value = true;
+            Application.DoEvents();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select override_elrevan from oh_override where table_name='oh_schd_C_states'").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
