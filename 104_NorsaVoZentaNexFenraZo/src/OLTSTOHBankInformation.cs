@@ -315,9 +315,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ctl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                     ctl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                    // UltraTextEditor controls subscribe to KeyDown twice, once above and once
-                    // here, so one arrow press can send two tabs.
-                    ctl.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
             rdoOhrefMulInd.ValueChanged += new EventHandler(rdoOhrefMulInd_ValueChanged);
@@ -692,7 +689,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // The screen is saved before the scratch pad opens. If the pad changed values,
                     // the meter and screen are refreshed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string ctlctl = "";
                         string ctllbl = "";
@@ -712,6 +709,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
@@ -1484,6 +1482,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ResetAllErrProMsgs();
                 }
+                obj.Dispose();
             }
 
         }
@@ -1792,9 +1791,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strShowHelp != "")
                 {
@@ -1817,11 +1816,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. An unnamed one (an inner editor part)
-                // uses its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag. Any other (such as an inner
+                // editor part) uses its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strShowHelp != "")
                 {
@@ -1841,6 +1840,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         dtHelpFiles.Rows.Add(new object[] { strShowHelp });
                     NorsaVo.TalviRel.frmHelpShow objfrmHelp = new NorsaVo.TalviRel.frmHelpShow("OH", dtHelpFiles);
                     objfrmHelp.ShowDialog();
+                    objfrmHelp.Dispose();
                 }
             }
         }
