@@ -27,6 +27,7 @@ namespace NorsaVo.ZentaNex.FenraZo
             {
                 valvaNix frmErrDisplay = new valvaNix("OH", "General Information", dtErrMesg);
                 frmErrDisplay.ShowDialog();
+                frmErrDisplay.Dispose();
             }
         }
 
