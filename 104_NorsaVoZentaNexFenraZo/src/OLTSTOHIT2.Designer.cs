@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				if (sourceControl.ButtonsRight.Count == 1 && sourceControl.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strFormNum = "";
 						string strFormLocation = "";
@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						scratchpadObj.Dispose();
 					}
 				}
 			}
