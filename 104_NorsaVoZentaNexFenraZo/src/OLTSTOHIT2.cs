@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ResetAllErrProMsgs();
                 }
+                valvaNix.Dispose();
             } //end of error message display confirmation  
         }
 
@@ -385,9 +386,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strCtrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")//This is for cell updates
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")//This is for cell updates
                     strCtrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
