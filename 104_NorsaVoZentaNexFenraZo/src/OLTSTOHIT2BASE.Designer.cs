@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     //Pop up form of help show 
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("OH", MyDataSetHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
