@@ -165,9 +165,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         objControl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                         objControl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                        // Text editors are hooked for KeyDown twice, once above and once here, so
-                        // the handler runs twice per key.
-                        objControl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
 
                 }
@@ -431,9 +428,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                 if (msktxtFctrl.ButtonsRight.Count == 1 && msktxtFctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Saves before opening the scratch pad, and skips opening it when validation
-                    // fails.
+                    // or the save fails.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strKeyCapIndex = "";
                         string strKeyCapName = "";
@@ -457,6 +454,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
@@ -1082,6 +1080,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ResetAllErrProMsgs();
                 }
+                objvalvaNix.Dispose();
             }
         }
         
@@ -1300,12 +1299,12 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             string strHelpIndex = "";
 
-            // The control's own Tag is used whenever it has a name. The parent's Tag is used only
-            // for unnamed inner controls, such as the edit part of an editor.
+            // The control's own Tag is used when it has a name and a Tag. Otherwise the parent's
+            // Tag is used, as for unnamed inner controls such as the edit part of an editor.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndex != "")
                 {
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpIndex;
@@ -1322,8 +1321,8 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strKeyCapIndex = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strKeyCapIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strKeyCapIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strKeyCapIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strKeyCapIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strKeyCapIndex != "")
                 {
@@ -1343,6 +1342,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                     NorsaVo.TalviRel.frmHelpShow f = new NorsaVo.TalviRel.frmHelpShow("OH", dtHelpKeys);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
