@@ -108,13 +108,14 @@ namespace NorsaVo.ZentaNex.FenraZo
                 DataTable c = XMLConnect.XMLQuery("select sch_dist_cd,sch_dist_ind from ref_county_sch_dist_oh_stoh where county = '" + cboOHCounty.Text.Replace("'", "''") + "' and sch_dist='" + cboOHSchoolDist.Text.Replace("'", "''") + "'");
 
                 // If no row matches the county and district pair, the code stays blank and
-                // sch_dist_ind keeps its previous value.
+                // sch_dist_ind is set to 0.
                 if (c.Rows.Count > 0)
                 {
                     txtSchoolDistrictCode.Text = c.Rows[0]["sch_dist_cd"].ToString();
                     // Convert.ToInt16 throws if sch_dist_ind holds an empty or non-numeric value.
                     sch_dist_ind = Convert.ToInt16(c.Rows[0]["sch_dist_ind"].ToString());
                 }
+                else { sch_dist_ind = 0; }
             }
 
             // Confirmation is always reset to the second option first, so the detail box starts
@@ -422,7 +423,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         //opens up scratchpad
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strTableName = "";
                             string strFieldName = "";
@@ -446,6 +447,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchPad.Dispose();
                         }
                     }
                 }
