@@ -227,6 +227,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         ResetAllErrProMsgs();
                     }
+                    valvaNix.Dispose();
                 }
             }
         }
