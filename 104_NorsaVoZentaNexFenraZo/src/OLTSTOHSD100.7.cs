@@ -145,12 +145,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             // the Tag test.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own Tag, and only an unnamed control falls back
-                // to its parent's Tag. A named control with a null Tag gives an empty string, so
-                // no help is shown even if the parent has a Tag.
-                if (ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag; any other control falls back
+                // to its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     helpTagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (helpTagValue != "")
@@ -168,9 +167,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string helpTagValue = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     helpTagValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTagValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (helpTagValue != "")
