@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frmStScratchPad.Dispose();
 						}
 					}
 				}
@@ -694,6 +695,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				{
 					ResetAllErrProMsgs();
 				}
+				ferrMsg.Dispose();
 			}
 		}
 		public DataTable GetSTRelatedPDFS()
@@ -720,9 +722,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					helptblname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					helptblname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (helptblname != "")
@@ -763,9 +765,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					helptblname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					helptblname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (helptblname != "")
@@ -785,6 +787,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 						dtHelpInfo.Rows.Add(helptblname);
 					frmHelpShow helpFrm = new frmHelpShow("OH", dtHelpInfo);
 					helpFrm.ShowDialog();
+					helpFrm.Dispose();
 				}
 			}
 		}
