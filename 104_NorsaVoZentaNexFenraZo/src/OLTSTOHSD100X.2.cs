@@ -275,13 +275,13 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				// A named control uses its own Tag, even if that Tag is empty. An unnamed control
-				// falls back to its parent's Tag.
-				if (ActiveControl.Name != "")
+				// A named control with a Tag uses its own Tag. Any other control falls back to its
+				// parent's Tag.
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("OH", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
