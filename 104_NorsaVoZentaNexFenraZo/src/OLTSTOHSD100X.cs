@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.FenraZo {
 				{
 					ResetAllErrProMsgs();
 				}
+				objvalvaNix.Dispose();
 			}
 		}
 		#endregion Functions
@@ -470,9 +471,9 @@ namespace NorsaVo.ZentaNex.FenraZo {
 			// parent's tag; an empty tag shows no help.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					ctrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (ctrlTag != "")
 				{
