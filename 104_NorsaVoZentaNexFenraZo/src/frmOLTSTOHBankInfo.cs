@@ -335,12 +335,12 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strIndexName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The Tag is read when the control has a name; otherwise the parent's Tag is used.
+                // The Tag is read when the control has a name and a Tag; otherwise the parent's Tag is used.
                 // The SHOWHELP# prefix marks the global value as a help request for the index
                 // name.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexName = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexName = this.ActiveControl.Parent.Tag.ToString();
                 if (strIndexName != "")
                 {
@@ -628,9 +628,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strIndexName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strIndexName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strIndexName != "")
                 {
@@ -651,6 +651,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         dtHelpFilesName.Rows.Add(new object[] { strIndexName });
                     frmHelpShow helpScreen = new frmHelpShow("OH Banking Info", dtHelpFilesName);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
 
