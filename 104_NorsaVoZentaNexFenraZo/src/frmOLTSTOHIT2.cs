@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					CalculateRefundMeter();
 					LoadStoredValues();
 				}
+				frmZentaNexScratchPad.Dispose();
 			}
 		}
 		
@@ -748,6 +749,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				{
 					ResetAllErrProMsgs();
 				}
+				valvaNix.Dispose();
 			}
 		}
 
@@ -1043,15 +1045,15 @@ namespace NorsaVo.ZentaNex.FenraZo
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			// A control with a Name uses its own Tag as the help key; otherwise its parent's Tag
+			// A control with a Name and a Tag uses its own Tag as the help key; otherwise its parent's Tag
 			// is used. A Tag containing '#' lists several help files, each shown as its own row.
 			if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
 			{
 				return;
 			}
-			if (ActiveControl.Name != "")
+			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				text = Convert.ToString(ActiveControl.Tag).Trim();
-			else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 			if (text == "")
 			{
@@ -1073,6 +1075,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 			}
 			frmHelpShow frmHelpShow = new frmHelpShow("OH", dataTable);
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		private void AutoPullStateAndCity(string strControlName)
@@ -1181,12 +1184,12 @@ namespace NorsaVo.ZentaNex.FenraZo
 			{
 				if (e.KeyCode == Keys.Next)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 					e.Handled = true;
 				}
 				else if (e.KeyCode == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 					e.Handled = true;
 				}
 			}
