@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                     // The scratch pad opens only after a successful validate-and-save, so the
                     // record exists and has an ID before the pad works with its data.
-                    if (!(mblnErrFlag))
+                    if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
                     {
                         string strColumnName = "";
                         string strFieldValue = "";
@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         {
                             LoadStoredValues();
                         }
+                        SPad1.Dispose();
                     }
                 }
             }
@@ -442,9 +443,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // no name. The "SHOWHELP#" prefix tells the shared handler to show help for that tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString();
 
                 if (strHelpTag != "")
@@ -649,9 +650,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpTag != "")
@@ -675,6 +676,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                     frmHelpShow JALVOTIXHelpFile = new frmHelpShow("OH Banking Info", dtResData);
                     JALVOTIXHelpFile.ShowDialog();
+                    JALVOTIXHelpFile.Dispose();
                 }
             }
         }
