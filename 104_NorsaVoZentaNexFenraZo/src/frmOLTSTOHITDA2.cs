@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                             {
                                 LoadStoredValues();
                             }
+                            objfrmJALVOTIXScratchPad.Dispose();
                         }
                     }
                 }
@@ -437,13 +438,13 @@ namespace NorsaVo.ZentaNex.FenraZo
         {
             string strContInd ="";    
             // Help is keyed by the active control's Tag, or by its parent's Tag when the active
-            // control has no name. The key is handed on through a shared global as "SHOWHELP#"
+            // control has no name or no Tag. The key is handed on through a shared global as "SHOWHELP#"
             // plus the tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strContInd =this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strContInd = this.ActiveControl.Parent.Tag.ToString();
                 if (strContInd != "")
                 {
@@ -615,9 +616,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strContInd = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strContInd = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strContInd = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strContInd != "")
                 {
@@ -640,6 +641,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     }
                     frmHelpShow objfrmhelpshow = new frmHelpShow("OH Banking Info", dt);
                     objfrmhelpshow.ShowDialog();
+                    objfrmhelpshow.Dispose();
                 }
             }
         }
