@@ -608,5 +608,33 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLFormConnect.XMLQuery("select override_elrevan from oh_override where table_name='oh_schd_C_states'").Rows.Count);
             frmMain.Dispose();
         }
+
+        /// <summary>The SD 100's IT-2 with every employer entry filled but a zip code outside the employer's state: Save keeps the dialog open and stores nothing.</summary>
+        [Fact]
+        public void TheIT2RefusesAnEmployerZipOutsideItsState()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SD100");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOHCounty").Value = "FAIRFIELD";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoOhSdConfirmInd").CheckedIndex = 0;
+            bool blnOpenAfterSave = false;
+            Timer tmrIT2 = WhenDialogOpens("frmOLTSTOHIT2", frmIT2 =>
+            {
+                foreach (string strField in new[] { "txtEmployerName=LAKE GLASS", "txtEmployerCity=TOLEDO", "txtEmployerZipcode=90210", "txtTotWagesPaid=40000", "txtSchDistTaxWithheld=600" })
+                    Find<Control>(frmIT2, strField.Split('=')[0]).Text = strField.Split('=')[1];
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmIT2, "cboEmployerState").Value = "OH";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmIT2, "cmdSave")).PerformClick();
+                blnOpenAfterSave = frmIT2.Visible;
+                frmIT2.Close();
+            });
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd1")).PerformClick();
+            tmrIT2.Stop();
+            Assert.True(blnOpenAfterSave);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select employer_name from oh_IT_2").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
