@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if ((GetScrollState(2) == true))
+			if ((GetScrollState(ScrollStateVScrollVisible) == true) || (GetScrollState(ScrollStateHScrollVisible) == true))
 			{
 				if (keyData == Keys.Next)
 				{
