@@ -112,6 +112,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia objErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message);
                 objErr.ShowDialog();
+                objErr.Dispose();
                 this.Dispose();
             }
         }
