@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnErrFlag = true;
                     draveLia objErr = new draveLia(BraneNo.gstrControlName ,BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ErrObj.Message.ToString());
                     objErr.ShowDialog();
+                    objErr.Dispose();
                     this.Dispose();
                     return;
                 }
@@ -77,6 +78,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia objErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ErrObj.Message.ToString());
                     objErr.ShowDialog();
+                    objErr.Dispose();
                     this.Dispose();
                 }
                 
@@ -116,6 +118,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                          // Reset the Error Pro Messages as no more error.
                          ResetAllErrProMsgs();
                      }
+                    objErrDia.Dispose();
 
                  
                 }
@@ -171,6 +174,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                                     CalculateRefundMeter();
                                     LoadStoredValues();
                                 }
+                                objScratch.Dispose();
 
                                 
                             }
@@ -226,6 +230,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 TalviRel.BraneNo.gblnCanBypassWarn = false ;
                 frmSTOKOverride objOver = new frmSTOKOverride(strTableName, strColumnName, strCaseReference, strWorkSheetName, strScreenNumber);
                 objOver.ShowDialog();
+                objOver.Dispose();
                 
                 // Recalculation and reload run unless the override form set the flag to true.
                 // Reload comes after the calculation so the screen shows the recalculated values.
@@ -335,6 +340,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     // Pass the state code(as the help file folder name) and the help file name information.
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpfileInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
 
                 }
             }
@@ -376,6 +382,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 // Call the windows form for data enty.
                 frmOKDonMultipleEntry objForm = new frmOKDonMultipleEntry(strTabName, strKeyPhySIcalName, strKeyRecordId, strNType, dtInsTable);
                 objForm.ShowDialog();
+                objForm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -415,6 +422,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia objErr = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
                 objErr.ShowDialog();
+                objErr.Dispose();
                 this.Dispose();
             }
         }
@@ -967,6 +975,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                         {
                         talsaNorNew objWarningForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                         objWarningForm.ShowDialog();
+                        objWarningForm.Dispose();
 
                         // This flag is read after the warning form closes. Deletion and
                         // recalculation happen only on confirmation.
