@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 						if (dtId.Rows.Count > 0) {
 							talsaNorNew objfrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							objfrm.ShowDialog();
+							objfrm.Dispose();
 
 							if (BraneNo.gblnWarningConfirmInd) {
 								
