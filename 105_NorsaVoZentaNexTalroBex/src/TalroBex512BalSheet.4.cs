@@ -142,6 +142,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				// ShowDialog blocks until the user closes the report, and the control is disposed
 				// only after that.
 				frmSendErrorReport.ShowDialog();
+				frmSendErrorReport.Dispose();
                 // Returns after Dispose, so the appearance calls below do not run on this
                 // control.
                 Dispose();
