@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 
             talsaNorNew mobjtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this OK512 Balance Sheet?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             mobjtalsaNor.ShowDialog();
+            mobjtalsaNor.Dispose();
             // The warning dialog reports the answer only through this global flag.
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -164,6 +165,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     error.ShowDialog();
+                    error.Dispose();
                     this.Dispose();
                     return;
                 }
@@ -179,6 +181,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     error.ShowDialog();
+                    error.Dispose();
                     this.Dispose();
                 }
             }
@@ -235,6 +238,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        mobjfrmJALVOTIXScratchPad.Dispose();
                     }
                 }
             }
@@ -290,7 +294,9 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                 error.ShowDialog();
+                error.Dispose();
                 this.Dispose();
+                return;
             }
             dblAssetsBgn = BraneNo.FormatAmount(ok_tot_asse_bgn.ToString());
             dblAssetsEnd = BraneNo.FormatAmount(ok_tot_asse_end.ToString());
@@ -307,6 +313,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14b, 27b", "The Amount of Total Assets(Line 14b) exceeded by $" + dblGrByTamount + " than Total Liabilities(Line 27b)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             else if (dblLiablSrhldrEqutyBgn > dblAssetsBgn)
             {
@@ -314,6 +321,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14b, 27b", "The Amount of Total liabilities(Line 27b) exceeded by $" + dblLrByTamount + " than Total Assets(Line 14b)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             if (dblAssetsEnd > dblLiablSrhldrEqutyEnd)
             {
@@ -321,6 +329,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14d, 27d", "The Amount of Total Asset(Line 14d) exceeded by $" + dblGrByTamount + " than Total Liabilities(line 27d)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             else if (dblLiablSrhldrEqutyEnd > dblAssetsEnd)
             {
@@ -328,6 +337,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14d, 27d", "The Amount of Total liabilities(Line 27d) exceeded by $" + dblLrByTamount + " than Total Assets(Line 14d)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
 
         }
@@ -361,6 +371,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTOKOverride mobjfrmJALVOTIXOverride = new frmSTOKOverride(strScreen, strMergeCol, strCalledBy, strParaMeters, strOvrdInput);
                 mobjfrmJALVOTIXOverride.ShowDialog();
+                mobjfrmJALVOTIXOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -459,6 +470,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     // throws.
                     frmHelpShow mobjfrmJALVOTIXItemHelp = new frmHelpShow(this.Name.Substring(5, 2), dtTempHelpFile);
                     mobjfrmJALVOTIXItemHelp.ShowDialog();
+                    mobjfrmJALVOTIXItemHelp.Dispose();
                 }
             }
         }
