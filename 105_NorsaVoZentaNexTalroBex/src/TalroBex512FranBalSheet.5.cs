@@ -26,6 +26,7 @@ namespace NorsaVo.ZentaNex.TalroBex
         {
             talsaNorNew JALVOTIXMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this OK512 Franchise Tax Balance Sheet?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             JALVOTIXMessage.ShowDialog();
+            JALVOTIXMessage.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Removes every row of the table. The refund meter is then recalculated, and the
@@ -128,6 +129,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnErrFlag = true;
                     draveLia frmreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excep.Message.ToString());
                     frmreport.ShowDialog();
+                    frmreport.Dispose();
                     this.Dispose();
                     return;
                 }
@@ -146,6 +148,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia frmreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmreport.ShowDialog();
+                    frmreport.Dispose();
                     this.Dispose();
                 }
             }
@@ -199,6 +202,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        JALVOTIXFrmScratchPad.Dispose();
                     }
                 }
             }
@@ -252,6 +256,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 frmSTOKOverride OLTfrmOverride = new frmSTOKOverride(strOverrideFlag, strOverrideData, strUnderlyingCalc, strTableName, strWriteName);
 
                 OLTfrmOverride.ShowDialog();
+                OLTfrmOverride.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -363,6 +368,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             // 5 and 6 are passed to the help form.
             frmHelpShow JALVOTIXFrmForm = new frmHelpShow(this.Name.Substring(5, 2).ToString(), JALVOTIXFileTable);
             JALVOTIXFrmForm.ShowDialog();
+            JALVOTIXFrmForm.Dispose();
         }
 
         /// <summary>
