@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
+                frmSendError.Dispose();
                 // The control disposes itself after the report, and the Disposed handler then
                 // writes the in-memory data to file.
                 this.Dispose();
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
+                frmSendError.Dispose();
                 this.Dispose();
             }
         }
@@ -216,6 +218,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             //Opens the warning window.
             talsaNorNew frmWrngCnfNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form 512 Page 3?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             frmWrngCnfNew.ShowDialog();
+            frmWrngCnfNew.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 //Deletes the records from the related tables.
@@ -232,10 +235,12 @@ namespace NorsaVo.ZentaNex.TalroBex
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
+                    frmSendError.Dispose();
                     this.Dispose();
+                    return;
                 }
-                // These still run after a failed indicator update, even though the control has
-                // been disposed by then.
+                // These run only after the indicator update succeeded, as a failed one has
+                // disposed the control.
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
