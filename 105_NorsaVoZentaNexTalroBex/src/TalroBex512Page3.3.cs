@@ -27,6 +27,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
 					mblnErrFlag = true;
 					return;
@@ -39,6 +40,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
 					mblnErrFlag = true;
 					return;
@@ -53,6 +55,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
 					mblnErrFlag = true;
 				}
@@ -85,6 +88,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					ResetAllErrProMsgs();
 				}
+				frmErrorMessage.Dispose();
 			}
 		}
 		private void fnScratchPadValue(object sender, System.EventArgs e)
@@ -115,6 +119,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmScratchPad.Dispose();
 					}
 				}
 			}
@@ -147,6 +152,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 				NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverRide = new NorsaVo.ZentaNex.SellaVia.frmSTOKOverride(strFieldName,strWorkTab,strFormName,strScreenName,strSignReverse,ultraMaskedEdit.InputMask);
 				frmOverRide.ShowDialog();
+				frmOverRide.Dispose();
 				if ((NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false))
 				{					
 					CalculateRefundMeter();
@@ -219,6 +225,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelpPG = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtTemp);
 					frmHelpPG.ShowDialog();
+					frmHelpPG.Dispose();
 				}
 			}
 		}
