@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                             // gblnWarningConfirmInd on the next lines.
                             NorsaVo.TalviRel.talsaNorNew frmUndoLine = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmUndoLine.ShowDialog();
+                            frmUndoLine.Dispose();
                             // This reads a static flag that the warning dialog sets. It must be
                             // read right after ShowDialog returns, before anything else can change
                             // it.
