@@ -41,9 +41,11 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia frmReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmReport.ShowDialog();
+                frmReport.Dispose();
                 this.Dispose();
+                return;
             }
-            // This branch runs after the lookup whether or not the query threw.
+            // This branch runs after the lookup when the query did not throw.
             if (chkOkScha100perInd.Checked)
             {
                 // Values are copied as display text with no numeric parsing. Whatever the federal
