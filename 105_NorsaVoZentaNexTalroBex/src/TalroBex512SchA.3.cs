@@ -112,6 +112,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                 XMLFormConnect.gstrFileName, ex.Message.ToString());
             draveLiaObj.ShowDialog();
+            draveLiaObj.Dispose();
             // Disposing the control also raises its Disposed handler, which writes the in-memory
             // content to file.
             this.Dispose();
@@ -149,6 +150,7 @@ namespace NorsaVo.ZentaNex.TalroBex
          // dialog's button style.
          talsaNorNew talsaNorNewObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form 512 Schedule A?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
          talsaNorNewObj.ShowDialog();
+         talsaNorNewObj.Dispose();
          // The dialog reports the user's choice through this shared flag, so it must be read right
          // after ShowDialog returns.
          if (BraneNo.gblnWarningConfirmInd)
@@ -249,6 +251,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                    XMLFormConnect.gstrFileName, ex.Message.ToString());
                draveLiaObj.ShowDialog();
+               draveLiaObj.Dispose();
                this.Dispose();
                return;
             }
@@ -266,6 +269,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                draveLia draveLiaObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                    XMLFormConnect.gstrFileName, ex.Message.ToString());
                draveLiaObj.ShowDialog();
+               draveLiaObj.Dispose();
                this.Dispose();
             }
          }
