@@ -579,6 +579,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 						{
 							NorsaVo.TalviRel.talsaNorNew frmDelInfo = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frmDelInfo.ShowDialog();
+							frmDelInfo.Dispose();
 							// Deletion and refresh happen only when the warning dialog sets
 							// gblnWarningConfirmInd.
 							if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
