@@ -202,7 +202,9 @@ namespace  NorsaVo.ZentaNex.TalroBex
                     NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                     objErr.Message.ToString());
                 objErrRpt.ShowDialog();
+                objErrRpt.Dispose();
                 this.Dispose();
+                return;
             }
 
               
@@ -227,6 +229,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form 512 Schedule M2?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen",
                 2);
             objWarning.ShowDialog();
+            objWarning.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 strQueryClause = "delete from ok_ccorp_512_schm2";
@@ -277,12 +280,15 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 }
                 catch (Exception objErr)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                         NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                         objErr.Message.ToString());
                     objErrRpt.ShowDialog();
+                    objErrRpt.Dispose();
                     this.Dispose();
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -297,6 +303,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                         NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                         objErr.Message.ToString());
                     objErrRpt.ShowDialog();
+                    objErrRpt.Dispose();
                     this.Dispose();
                 }
             }
@@ -344,6 +351,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmscrtch.Dispose();
                     }
                 }
             }
@@ -379,6 +387,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverride = new SellaVia.frmSTOKOverride(FormGrp, WksTblName, WksFldName, WksInst, CtrlName);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     //Calculate
@@ -456,6 +465,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtREL_DOCS);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -832,6 +842,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                                 new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",
                                 2);
                             objWarning.ShowDialog();
+                            objWarning.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtOvrRec.Rows.Count; i++)
