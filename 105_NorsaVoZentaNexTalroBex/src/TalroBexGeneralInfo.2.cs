@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 draveLia oFrm;
                 oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
                 oFrm.ShowDialog();
+                oFrm.Dispose();
                 Dispose();
                 return;
             }
@@ -260,6 +261,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     draveLia oFrm;
                     oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
                     oFrm.ShowDialog();
+                    oFrm.Dispose();
                     Dispose();
                     return;
                 }
@@ -278,6 +280,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     draveLia oFrm;
                     oFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, oEx.Message.ToString());
                     oFrm.ShowDialog();
+                    oFrm.Dispose();
                     Dispose();
                 }
             }
