@@ -566,6 +566,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 {
                     this.ResetAllErrProMsgs();
                 }
+                displayErrorMessage.Dispose();
             }
             #endregion
         }
