@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     // the name must be at least seven characters long.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
