@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			{
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
+				draveLia.Dispose();
 				if (base.ParentForm != null)
 				{
 					base.ParentForm.Dispose();
@@ -238,6 +239,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
+					draveLia.Dispose();
 					if (base.ParentForm != null)
 					{
 						base.ParentForm.Dispose();
@@ -426,6 +428,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				BraneNo.gblnCanBypassWarn = false;
 				frmSTOKOverride frmSTOKOverride = new frmSTOKOverride(strFormName, strFieldDesc, strTableName, strFieldName, strParentID);
 				frmSTOKOverride.ShowDialog();
+				frmSTOKOverride.Dispose();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
 					new TalroBexCalculation();
@@ -496,6 +499,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 						{
 							talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							talsaNorNew.ShowDialog();
+							talsaNorNew.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int i = 0; i < dtRecForDel.Rows.Count; i++)
