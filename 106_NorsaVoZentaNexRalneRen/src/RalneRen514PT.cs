@@ -721,9 +721,9 @@ namespace NorsaVo.ZentaNex.RalneRen
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
                 else if (keyData == System.Windows.Forms.Keys.Right)
-                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }
                 else if (keyData == System.Windows.Forms.Keys.Left)
-                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }
+                { this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }
                 return base.ProcessDialogKey(keyData);
             }
             return base.ProcessDialogKey(keyData);
