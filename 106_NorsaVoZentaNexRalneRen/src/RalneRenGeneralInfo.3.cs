@@ -236,7 +236,7 @@ strScreenName, strFilingCategory);
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // AutoScrollPosition reads back negative offsets but is set with positive ones,
                 // hence the sign flip. For example, scrolled 100 px down, Y reads -100, and Page
