@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                 catch (Exception strlongMsg)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, strlongMsg.Message.ToString());
                     jalriFenErrReport.ShowDialog();
                     Dispose();
