@@ -765,7 +765,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                 strLine = strVALUES[1];
                 strTableName = strVALUES[2];
                 strFieldName = strVALUES[3];
-                strPDFKEY = strVALUES[4];
+                strPDFKEY = mstrRecordID;
 
                 BraneNo.gblnCanBypassWarn = false;
                 ZentaNex.SellaVia.frmSTOKOverride frmSTOverride = new ZentaNex.SellaVia.frmSTOKOverride(strForm, strLine, strTableName, strFieldName, strPDFKEY);
