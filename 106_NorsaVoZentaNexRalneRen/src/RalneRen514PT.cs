@@ -223,8 +223,9 @@ namespace NorsaVo.ZentaNex.RalneRen
                 // After an error report the control disposes itself. Dispose also triggers
                 // StoreMemoryContentToFile through the Disposed handler.
                 this.Dispose();
+                return;
             }
-            // This runs even when no row was found or an exception was reported, so the field
+            // This runs even when no row was found, so the field
             // appearance always matches the stored scratch-pad state for mintRecordID.
             BraneNo.changeApprIfScracthPad("OK", "ok_514_pt", "ok_addn_subtraction", mintRecordID.ToString(),txtOkAddnSubtraction);
         }
