@@ -121,5 +121,38 @@ namespace NorsaVo.Tests
             Assert.Equal("1|abc12 ITEM|34", string.Join("|", XMLFormConnect.XMLQuery("select ok_514_p4_partly_ind,ok_add_sep_itm1_desc,ok_add_sep_itm1_elrevan from ok_514_part4App").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form561PsSavedRecordStaysWhenAnEditOpensTheScratchPadAndIsCancelled()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "OK514SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RalneRen.RalneRen561P", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Func<string, Control> fnFind = strName => frmMain.Controls.Find(strName, true)[0];
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdMainAdd")).PerformClick();
+            fnFind("txtOk561PName").Text = "RED RIVER LLC";
+            fnFind("txtOk561PSsnFeinValue").Text = "731234590";
+            new[] { "cboOk561PAcqDay", "cboOk561PAcqMon", "cboOk561PAcqYear" }.ToList().ForEach(strCombo => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind(strCombo)).SelectedIndex = 2);
+            fnFind("txtOkStNetCapgn").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdSave")).PerformClick();
+            Application.DoEvents();
+            DataGridView dgvSummary = (DataGridView)fnFind("dgvCapGainSummary");
+            dgvSummary.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdMainEdit")).PerformClick();
+            // The scratch pad saves the record first; the user then leaves the pad and cancels.
+            fnFind("txtOkStNetCapgn").Focus();
+            Control ctlScreen = Descendants(frmMain).First(ctlChild => ctlChild.GetType().Name == "RalneRen561P");
+            ctlScreen.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdCancel")).PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal("RED RIVER LLC|1", string.Join(",", XMLFormConnect.XMLQuery("select ok_561p_name,ok_561p_finish_ind from ok_561p").Rows.Cast<System.Data.DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
+            frmMain.Dispose();
+        }
     }
 }
