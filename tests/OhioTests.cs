@@ -526,5 +526,115 @@ namespace NorsaVo.Tests
             Assert.Equal(1800, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select override_elrevan from oh_override where field_name='oh_ded_qual_soc_sec_ben'").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Toledo (part 103): a W-2 employer's name with an apostrophe is calculated and kept on Toledo's W-2 row.</summary>
+        [Fact]
+        public void AnEmployerNameWithAnApostropheIsKeptByTheToledoCalculation()
+        {
+            SampleReturn();
+            XMLFormConnect.XMLQuery("update w2 set employer_name='O''NEIL GLASS' where w2ID='1001'");
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("TOAA");
+            Assert.Equal("O'NEIL GLASS", XMLFormConnect.XMLQuery("select oh_cityTO_w2_emp_name from oh_cityTO_w2").Rows[0][0].ToString());
+            Assert.Equal("40000", XMLFormConnect.XMLQuery("select oh_cityTO_total_wages from oh_cityTO").Rows[0][0].ToString());
+        }
+
+        /// <summary>
+        /// A city the city-name file does not name (Bexley) takes the generic return: calculated, it is written
+        /// over its form and listed, with the return's tax year.
+        /// </summary>
+        [Fact]
+        public void AGenericCityReturnIsWrittenWithTheReturnsTaxYear()
+        {
+            SampleReturn();
+            new EVRIMEXAuditCalculations().CalculateSTOHCYTXReturn("BEAA");
+            string strID = XMLFormConnect.XMLQuery("select oh_generic_cityID from oh_generic_city").Rows[0][0].ToString();
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHGENERICCY", strID).getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text).ToArray();
+                Assert.Contains((BraneNo.TaxYear % 100).ToString(), strWords);
+                Assert.DoesNotContain("15", strWords);
+            }
+        }
+
+        /// <summary>Akron's Form IR (part 103): Worksheet C's line prints the net business income of 12,000 beside its 50% share, 6,000.</summary>
+        [Fact]
+        public void AkronsWorksheetCPrintsTheNetBusinessIncomeBesideItsShare()
+        {
+            SampleReturn();
+            XMLFormConnect.XMLQuery("insert into oh_cityAK_wkshC where oh_cityAK_avg_per='50' & oh_cityAK_net_inc_bus='12000' & oh_cityAK_mul_avgper_inc='6000'");
+            string[] strForm = new EVRIMEXPDFAuditReturnSummary("OHAKFORMIR", "").getCityFormNames()[0].Split('#');
+            using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
+            {
+                string[] strWords = objPdf.GetPages().SelectMany(objPage => objPage.GetWords()).Select(objWord => objWord.Text).ToArray();
+                Assert.Contains("12000", strWords);
+                Assert.Contains("6000", strWords);
+            }
+        }
+    
+
+        /// <summary>
+        /// The resident credit page: the override of an excluded state's line, entered through its Edit, stays when the state is ticked
+        /// back in while another state stays excluded.
+        /// </summary>
+        [Fact]
+        public void ResidentCreditsOverrideStaysWhenItsStateIsTickedBackIn()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SCHC");
+            AddResidentCreditStates(ucPage, new[] { new[] { "AZ", "5000", "120" }, new[] { "CO", "9000", "150" } });
+            DataGridView dgvStates = Find<DataGridView>(ucPage, "dgvOHSchC");
+            foreach (int intRow in new[] { 1, 0 })
+            {
+                dgvStates.Rows[intRow].Selected = true;
+                dgvStates.Rows[intRow].Cells[0].Value = false;
+                Application.DoEvents();
+            }
+            dgvStates.Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchCEdit")).PerformClick();
+            using (WhenDialogOpens("frmOLTSTOHOverride", frmOverride =>
+            {
+                Find<Control>(frmOverride, "txtOverride").Text = "100";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmOverride, "cmdSave")).PerformClick();
+                if (frmOverride.Visible) frmOverride.Close();
+            }))
+                Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtOhTaxMinusCreditsOthSt").AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select override_elrevan from oh_override where table_name='oh_schd_C_states'").Rows.Count);
+            dgvStates.Rows[0].Selected = true;
+            dgvStates.Rows[0].Cells[0].Value = true;
+            Application.DoEvents();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select override_elrevan from oh_override where table_name='oh_schd_C_states'").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The SD 100's IT-2 with every employer entry filled but a zip code outside the employer's state: Save keeps the dialog open and stores nothing.</summary>
+        [Fact]
+        public void TheIT2RefusesAnEmployerZipOutsideItsState()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.FenraZo.OLTSTOH", SampleReturn());
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "OLTSTOH"), "SD100");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboOHCounty").Value = "FAIRFIELD";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoOhSdConfirmInd").CheckedIndex = 0;
+            bool blnOpenAfterSave = false;
+            Timer tmrIT2 = WhenDialogOpens("frmOLTSTOHIT2", frmIT2 =>
+            {
+                foreach (string strField in new[] { "txtEmployerName=LAKE GLASS", "txtEmployerCity=TOLEDO", "txtEmployerZipcode=90210", "txtTotWagesPaid=40000", "txtSchDistTaxWithheld=600" })
+                    Find<Control>(frmIT2, strField.Split('=')[0]).Text = strField.Split('=')[1];
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmIT2, "cboEmployerState").Value = "OH";
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmIT2, "cmdSave")).PerformClick();
+                blnOpenAfterSave = frmIT2.Visible;
+                frmIT2.Close();
+            });
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdAdd1")).PerformClick();
+            tmrIT2.Stop();
+            Assert.True(blnOpenAfterSave);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select employer_name from oh_IT_2").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }

@@ -291,7 +291,10 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 // dialog.
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, clException.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }
@@ -367,11 +370,15 @@ namespace NorsaVo.ZentaNex.LanvoBex
                 }
                 catch (Exception ex)
                 {
-                    // A save failure is reported and then the parent form is disposed, the same as
-                    // a load failure.
+                    // A save failure is reported and flagged, so Save does not close the worksheet
+                    // as saved; a parent form is disposed, the same as on a load failure.
+                    mblnErrFlag = true;
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
         }
@@ -461,11 +468,11 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }

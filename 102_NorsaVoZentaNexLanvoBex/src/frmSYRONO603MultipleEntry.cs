@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         txtElrevan1.ButtonsRight[0].Visible = false;
                         txtElrevan2.ButtonsRight[0].Visible = false;
                         //To asssign lgext path for scartchpead to txt control
-                        txtElrevan2.ButtonsRight[0].Tag = "NY IT603 Schedule A#Investment Credit Base#ny_it603_schA" + "#ny_schA_cdt_base" + "#" + "1001";
+                        txtElrevan2.ButtonsRight[0].Tag = "NY IT603 Schedule A#Investment Credit Base#ny_it603_schA" + "#ny_invest_cdt_base" + "#" + "1001";
 
                         break;
                     }
@@ -400,11 +400,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                 //To cancel validation when user closing window without save
                 BraneNo.gblnIsReturnClosing = true;
-                this.Dispose();
                 if (mblnErrFlag == true)
                 {
                     // Closing is cancelled only if an earlier validation left the error flag set.
                     e.Cancel = true;
+                }
+                else
+                {
+                    this.Dispose();
                 }
 
                 BraneNo.gblnIsReturnClosing = false;
@@ -1016,10 +1019,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     txtElrevan3.Text = dtResData.Rows[0]["ny_schF_allowed_elrevan"].ToString();
                                     txtElrevan4.Text = dtResData.Rows[0]["ny_schF_EIC_noYr"].ToString();
                                     // Only a stored value that FormatInt reads as 1 ticks the box.
-                                    // The box is never unticked here.
+                                    // Any other stored value unticks it.
                                     if (BraneNo.FormatInt(dtResData.Rows[0]["ny_schF_prior_yr"].ToString()) == 1)
                                     {
                                         chkEZITCPriorYr.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        chkEZITCPriorYr.Checked = false;
                                     }
                                 }
                                 break;
@@ -1065,12 +1072,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             string strCntrl = "";
             // The help tag comes from the active control, or from its parent when the control has
-            // no name. The parent case covers the inner box of an editor.
+            // no name or no Tag. The parent case covers the inner box of an editor.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCntrl = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCntrl = this.ActiveControl.Parent.Tag.ToString().Trim();
                 //To Display l path
                 if (strCntrl != "")
@@ -1090,9 +1097,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
             string strHelpTag = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHelpTag != "")

@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // check.
                     if (txtDesc.Text.Length == 0)
                     {
-                        errproSTNY.SetError(cboDescription1, "NY States allocated amount is greater than total amount");
+                        errproSTNY.SetError(txtDesc, "Please enter a valid description");
                         txtDesc.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -256,9 +256,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             {
                                 for (int i = 0; i < dt.Rows.Count; i++)
                                 {
-                                    if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
+                                    if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 4 && Convert.ToString(cboDescription1.Value).PadRight(5).Substring(4, 1) == " ")
                                     {
-                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == cboDescription1.Value.ToString().Substring(0, 4))
+                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == Convert.ToString(cboDescription1.Value).PadRight(5).Substring(0, 4))
                                         {
                                             errproSTNY.SetError(cboDescription1, "You have selected this option already");
                                             cboDescription1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     }
                                     else if (dt.Rows[i]["ny_k1_pship_number"].ToString().Length == 5)
                                     {
-                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == cboDescription1.Value.ToString().Substring(0, 5))
+                                        if (Convert.ToString(dt.Rows[i]["ny_k1_pship_number"]) == Convert.ToString(cboDescription1.Value).PadRight(5).Substring(0, 5))
                                         {
                                             errproSTNY.SetError(cboDescription1, "You have selected this option already");
                                             cboDescription1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         // For this identifier, a factor up to 100 is accepted; 100 passes and
                         // 100.01 is flagged. This limit is checked only when strCheckName is
                         // "ALL", for both adding and editing.
-                        if (FormatAmount(txtElrevan1.Text) > 100.00)
+                        if (BraneNo.FormatDouble(txtElrevan1.Text) > 100.00)
                         {
                             errproSTNY.SetError(txtElrevan1, "Credit factor cannot be greater than 100");
                             txtElrevan1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -679,7 +679,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                     // For the CP variant, the factor is capped at 1 instead of 100; 0.75 passes
                     // and 1.5 is flagged. This test sits outside both the "ALL" and the action
                     // checks, so it runs on every call once no earlier error is set.
-                    if (BraneNo.FormatAmount(txtElrevan1.Text) > 1.00)
+                    if (BraneNo.FormatDouble(txtElrevan1.Text) > 1.00)
                     {
                         errproSTNY.SetError(txtElrevan1, "Credit Factor should be less than or equal to 1");
                         txtElrevan1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;

@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
             }
             else if (mstrFormIdentifier == "OTHERSUB2041" || mstrFormIdentifier == "OTHERINCSUBCP")
             {
-                lblComboDesc1.Text = "Other Addition";
+                lblComboDesc1.Text = "Other Subtraction";
                 DataTable loDataTable = new DataTable();
                 loDataTable = XMLFormConnect.XMLQuery("select other_add_id,other_add_expln from ref_ny_pship_subtractions_stny distinct other_add_id where it_2041_ind='1'");
                 cboDescription1.Items.Clear();
@@ -548,11 +548,14 @@ namespace NorsaVo.ZentaNex.LanvoBex
             {
                //This flag is also useful for dispose after warning messages. Particularly in house entries. 
                BraneNo.gblnIsReturnClosing = true;
-               base.Dispose();
                if (mblnErrFlag)
                {
-                   // If the error flag is set, the close is cancelled.
+                   // If the error flag is set, the close is cancelled and the form stays open.
                    e.Cancel = true;
+               }
+               else
+               {
+                   base.Dispose();
                }
                BraneNo.gblnIsReturnClosing = false;
                // The bypass-warning flag is cleared together with the closing flag, so the next

@@ -230,7 +230,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                                         #endregion 
 
                                         strSqlQuery = "update oh_cityCN_wkshA set ";
-                                        strSqlQuery = strSqlQuery + " oh_cityCN_emp_name='" + oh_city_CN_employer_name + "'";
+                                        strSqlQuery = strSqlQuery + " oh_cityCN_emp_name='" + oh_city_CN_employer_name.Replace("'", "''") + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_loc_your_work='" + city_local[j].ToString() + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_wag_qual='" + oh_city_CN_wag_qual.ToString() + "'";
                                         strSqlQuery = strSqlQuery + ",oh_cityCN_tax_with='" + oh_city_CN_tax_with.ToString() + "'";
@@ -635,7 +635,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 oh_cityCNNR_othertx = BraneNo.JALVOTIXRound(oh_othrcy_withhld_FED);
                 oh_cityCNNR_othertx = GetOverRideAmount("oh_cityCN", "oh_cityCNNR_othertx", "1001", oh_cityCNNR_othertx);
                 oh_cityCNNR_txpaid = BraneNo.JALVOTIXRound(oh_cityCNNR_txwith + oh_cityCNNR_othertx);
-                oh_cityCNNR_refund = BraneNo.JALVOTIXRound(oh_cityCNNR_inc - oh_cityCNNR_txpaid);
+                oh_cityCNNR_refund = BraneNo.JALVOTIXRound(oh_cityCNNR_txpaid - oh_cityCNNR_inc);
                 if(oh_cityCNNR_refund < 0)
                     oh_cityCNNR_refund = 0;
 

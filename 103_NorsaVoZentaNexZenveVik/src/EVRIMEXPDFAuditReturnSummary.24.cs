@@ -257,7 +257,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			}
 			catch (Exception e)
 			{
-					MessageBox.Show("Show - OHNiles" + e.Message);
+					MessageBox.Show("Show - OHNewtonFalls" + e.Message);
+					return;
 			}
 			FormatPDFPage();
 
@@ -413,7 +414,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show("showOHCYTXCN" + e.Message);
+				MessageBox.Show("Show - OHNewtonFalls" + e.Message);
+				pdf.close();
+				return;
 			}
 			FormatPDFPage();
 			mstrPDFfontFace = "Times New Roman";

@@ -303,8 +303,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                 if (dtResData.Rows.Count > 0)
                 {
                     // strCityDistno stays empty when the city lookup finds nothing. The
-                    // registration line at the end calls Substring(0, 1) on it, which throws on an
-                    // empty string.
+                    // registration line at the end then registers the entry with an empty name.
                     strCityDistno = dtResData.Rows[0]["city_name"].ToString();
                 }
                 //Westerville CMN City
@@ -326,13 +325,14 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     CreatePDF();
                     try
                     {
-                        // If a template page cannot be opened, a message is shown and drawing goes
-                        // on with whatever mintPDFPage already holds.
+                        // If a template page cannot be opened, a message is shown and the form is
+                        // not drawn further or registered.
                         mintPDFPage = pdf.open_pdi_page(mintPDFpdi, 1, "");
                     }
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG1" + exc.Message);
+                        return;
                     }
                     // Each page gets its own FormatPDFPage call and font load. Font settings are
                     // not carried across pages here.
@@ -548,6 +548,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG2" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -619,6 +621,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG3" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -829,6 +833,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG4" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -842,7 +848,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.show_xy(mstrTPName, 23, 747);
                     if (mstrPrimarySSN.Length > 0)
                         pdf.show_xy(mstrPrimarySSN.Substring(0, 3) + " " + mstrPrimarySSN.Substring(3, 2)
-                        + mstrPrimarySSN.Substring(5), 420, 745);
+                        + " " + mstrPrimarySSN.Substring(5), 420, 745);
 
                     pdf.show_boxed(strAvgcost, 523, 699, 60, 12, "right", "");
 
@@ -963,6 +969,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG1" + exc.Message);
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1143,6 +1150,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG2" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1214,6 +1223,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG3" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1402,6 +1413,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     catch (Exception exc)
                     {
                         MessageBox.Show("ShowCYTXCMNPG4" + exc.Message);
+                        pdf.close();
+                        return;
                     }
                     FormatPDFPage();
                     mstrPDFfontFace = "Times New Roman";
@@ -1415,7 +1428,7 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.show_xy(mstrTPName, 23, 747);
                     if (mstrPrimarySSN.Length > 0)
                         pdf.show_xy(mstrPrimarySSN.Substring(0, 3) + " " + mstrPrimarySSN.Substring(3, 2)
-                        + mstrPrimarySSN.Substring(5), 420, 745);
+                        + " " + mstrPrimarySSN.Substring(5), 420, 745);
 
                     pdf.show_boxed(strAvgcost, 523, 699, 60, 12, "right", "");
 
@@ -1512,10 +1525,11 @@ namespace NorsaVo.ZentaNex.ZenveVik
                     pdf.close();
                 }
                 // The entry is registered as "OH City - Name#path", with the name recased from its
-                // first letter, for example "WESTERVILLE" becomes "Westerville". It runs whenever
-                // the main row was found, outside both city branches.
-                mstrcolCyTxForms.Add("OH City - " + strCityDistno.Substring(0, 1).ToUpper() +
-                                                 strCityDistno.Substring(1).ToLower() + "#" + mstrOutPDFName);
+                // first letter, for example "WESTERVILLE" becomes "Westerville". It runs only when
+                // one of the two city branches drew a PDF.
+                if (strCmncnty == "WETA" || strCmncnty == "WHFA")
+                    mstrcolCyTxForms.Add("OH City - " + strCityDistno.Substring(0, Math.Min(1, strCityDistno.Length)).ToUpper() +
+                                                 strCityDistno.Substring(Math.Min(1, strCityDistno.Length)).ToLower() + "#" + mstrOutPDFName);
             }
 
 

@@ -268,9 +268,9 @@ namespace NorsaVo.ZentaNex.ZenveVik
             }
             catch (Exception axE)
             {
-                // The message is shown and drawing then carries on, using whatever mintPDFPage
-                // holds at that point.
+                // The message is shown and the form is not drawn.
                 MessageBox.Show("ShowCYTXSTPG1" + axE.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -354,8 +354,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             if (mstrPhone.Length == 7)
             {
                 pdf.show_xy(mstAreacode, 475, 555);
-                pdf.show_xy(mstrPhone.Substring(0, 2), 515, 555);
-                pdf.show_xy(mstrPhone.Substring(2), 547, 555);
+                pdf.show_xy(mstrPhone.Substring(0, 3), 515, 555);
+                pdf.show_xy(mstrPhone.Substring(3), 547, 555);
             }
 
             // Income
@@ -468,6 +468,8 @@ namespace NorsaVo.ZentaNex.ZenveVik
             catch (Exception dxE)
             {
                 MessageBox.Show("ShowCYTXSTPG2" + dxE.Message);
+                pdf.close();
+                return;
             }
 
             FormatPDFPage();

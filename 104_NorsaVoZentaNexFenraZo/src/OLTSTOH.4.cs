@@ -35,9 +35,12 @@ namespace NorsaVo.ZentaNex.FenraZo
             if (blnLoadControl)
             {
                 // The previous node is un-highlighted by name before strPrevNodeIndex moves to the
-                // new node; the name must still exist in this tree.
-                tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                // new node; this is skipped when the name is not in this tree.
+                if (tvwAllForms.Nodes.ContainsKey(strPrevNodeIndex))
+                {
+                    tvwAllForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                    tvwAllForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                }
                 tvwAllForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllForms.SelectedNode.Name;
@@ -64,7 +67,7 @@ namespace NorsaVo.ZentaNex.FenraZo
         #region LoadOHCityFormOnNodeSelect
         /// <summary>
         /// Same steps as LoadControlOnNodeSelect but for the city tree; both share
-        /// strPrevNodeIndex, so a node name from one tree is looked up in the other.
+        /// strPrevNodeIndex, so a name that is not in the city tree is not un-highlighted.
         /// </summary>
         private void LoadCityControlOnNodeSelect()
         {
@@ -77,8 +80,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             if (strPrevNodeIndex == tvwAllCityForms.SelectedNode.Name) blnLoadControl = false;
             if (blnLoadControl)
             {
-                tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
-                tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                if (tvwAllCityForms.Nodes.ContainsKey(strPrevNodeIndex))
+                {
+                    tvwAllCityForms.Nodes[strPrevNodeIndex].BackColor = Color.White;
+                    tvwAllCityForms.Nodes[strPrevNodeIndex].ForeColor = Color.Black;
+                }
                 tvwAllCityForms.SelectedNode.BackColor = PribeNia.FromArgb_88_18_80;
                 tvwAllCityForms.SelectedNode.ForeColor = Color.White;
                 strPrevNodeIndex = tvwAllCityForms.SelectedNode.Name;

@@ -26,11 +26,13 @@ namespace NorsaVo.ZentaNex.FenraZo
             dtTempErr.Columns.Add("ErrMessage");
             dtTempErr.Columns.Add("ErrType");
 
-            // Every call starts from a clean screen, so marks left by an earlier check of another
-            // field are wiped first; without this a single-field check would leave stale red boxes
-            // elsewhere.
-            ResetAllErrProMsgs();
-            mblnErrFlag = false;
+            // A full check starts from a clean screen, so marks left by an earlier check are wiped
+            // first; a single-field check clears only its own box and keeps the other marks.
+            if (strCheckName == "ALL")
+            {
+                ResetAllErrProMsgs();
+                mblnErrFlag = false;
+            }
 
             if ((strCheckName == "ALL") || (strCheckName == "cboOhPayDateMonCola"))
             {
@@ -391,7 +393,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
         /// <summary>
         /// The help file comes from the focused control's Tag, or from its parent's Tag when the
-        /// control has no name.
+        /// control has no name or no Tag.
         /// </summary>
         private void showHelpOnIndex()
         {
@@ -401,9 +403,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                 // Tag to turn null into an empty string rather than throw.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     if (strFileName != "")
                     {
@@ -427,9 +429,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {

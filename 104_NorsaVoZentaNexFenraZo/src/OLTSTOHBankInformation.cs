@@ -212,8 +212,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                     cboEwyear.Items.Add(intCY);
 
                     // The shared save button goes into whichever box is shown. When a refund is
-                    // due as well, the block below moves it to the refund box and hooks Click a
-                    // second time.
+                    // due as well, the block below moves it to the refund box and keeps a single
+                    // Click handler.
                     cmdSave.Location = new Point(gbxWholeBox.Width - cmdSave.Width - 15, gbxWholeBox.Height - cmdSave.Height - 10);
                     cmdSave.Click += new EventHandler(cmdSave_Click);
                     cmdSave.TabIndex = rdoOhIatInd.TabIndex + 1;
@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 gbxRefWholeBox.Visible = true;
                 gbxRefWholeBox.Location = new Point(5, 1);
                 cmdSave.Location = new Point(gbxRefWholeBox.Width - cmdSave.Width - 15, gbxRefWholeBox.Height - cmdSave.Height - 15);
+                cmdSave.Click -= new EventHandler(cmdSave_Click);
                 cmdSave.Click += new EventHandler(cmdSave_Click);
                 gbxRefWholeBox.Controls.Add(cmdSave);
             }
@@ -314,9 +315,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ctl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                     ctl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                    // UltraTextEditor controls subscribe to KeyDown twice, once above and once
-                    // here, so one arrow press can send two tabs.
-                    ctl.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
             rdoOhrefMulInd.ValueChanged += new EventHandler(rdoOhrefMulInd_ValueChanged);
@@ -691,7 +689,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                     // The screen is saved before the scratch pad opens. If the pad changed values,
                     // the meter and screen are refreshed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string ctlctl = "";
                         string ctllbl = "";
@@ -711,6 +709,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
@@ -905,11 +904,14 @@ namespace NorsaVo.ZentaNex.FenraZo
             }
         }
         /// <summary>
-        /// The Add/Edit/Delete buttons are created again and added to the group on every call.
-        /// Their tab order follows right after the grid.
+        /// The Add/Edit/Delete buttons of the last call are disposed, and new ones created and
+        /// added to the group. Their tab order follows right after the grid.
         /// </summary>
         public void add_AddEditDelete()
         {
+            cmdAdd.Dispose();
+            cmdEdit.Dispose();
+            cmdDelete.Dispose();
             //add
             cmdAdd = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += new EventHandler(cmdAdd_Click);
@@ -1480,6 +1482,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     ResetAllErrProMsgs();
                 }
+                obj.Dispose();
             }
 
         }
@@ -1788,9 +1791,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strShowHelp != "")
                 {
@@ -1813,11 +1816,11 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. An unnamed one (an inner editor part)
-                // uses its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag. Any other (such as an inner
+                // editor part) uses its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strShowHelp != "")
                 {
@@ -1837,6 +1840,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                         dtHelpFiles.Rows.Add(new object[] { strShowHelp });
                     NorsaVo.TalviRel.frmHelpShow objfrmHelp = new NorsaVo.TalviRel.frmHelpShow("OH", dtHelpFiles);
                     objfrmHelp.ShowDialog();
+                    objfrmHelp.Dispose();
                 }
             }
         }

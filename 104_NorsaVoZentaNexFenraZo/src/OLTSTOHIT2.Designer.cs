@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				NorsaVo.TalviRel.draveLia frmErrorObj = (new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString()));
 				frmErrorObj.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			NorsaVo.TalviRel.JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = (new NorsaVo.TalviRel.JALVOTIXFedContextMenu());
@@ -349,7 +350,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				if (sourceControl.ButtonsRight.Count == 1 && sourceControl.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strFormNum = "";
 						string strFormLocation = "";
@@ -370,6 +371,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						scratchpadObj.Dispose();
 					}
 				}
 			}

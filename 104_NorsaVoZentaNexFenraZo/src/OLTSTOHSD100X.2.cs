@@ -170,6 +170,8 @@ namespace NorsaVo.ZentaNex.FenraZo
 					if (dtResData.Rows.Count > 0)
 						num = BraneNo.FormatInt(dtResData.Rows[0]["amended_ctr"].ToString().Trim());
 					string text = XMLConnect.gstrFileName + "AMD" + num.ToString();
+					try
+					{
 					XMLConnect.gstrFileName = text;
 					XMLFormConnect.LoadFileContentToMemory();
 					objStringBuilder.Remove(0, objStringBuilder.Length);
@@ -197,11 +199,15 @@ namespace NorsaVo.ZentaNex.FenraZo
                         this.txtSchDistTaxWithheldX.ReadOnly = true;
                         this.txtSchDistCredCarryoverX.ReadOnly = true;
                     }
-					// Switches back to the current return's file and reloads it. Every query after
-					// this point, and all later saves, depend on this step running. An exception
-					// before it leaves the amended file loaded.
-					XMLConnect.gstrFileName = gstrFileName;
-					XMLFormConnect.LoadFileContentToMemory();
+					}
+					finally
+					{
+						// Switches back to the current return's file and reloads it. Every query after
+						// this point, and all later saves, depend on this step running. It runs in a
+						// finally block, so an exception before it still restores the current file.
+						XMLConnect.gstrFileName = gstrFileName;
+						XMLFormConnect.LoadFileContentToMemory();
+					}
 				}
 				strQueryClause = "";
 				// Yes/no answers, explanation and payment lines for the amendment. Radio values
@@ -269,13 +275,13 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				// A named control uses its own Tag, even if that Tag is empty. An unnamed control
-				// falls back to its parent's Tag.
-				if (ActiveControl.Name != "")
+				// A named control with a Tag uses its own Tag. Any other control falls back to its
+				// parent's Tag.
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
@@ -297,6 +303,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("OH", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}

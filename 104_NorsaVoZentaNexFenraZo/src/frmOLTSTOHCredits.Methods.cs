@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     draveLia fosreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fosreport.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -280,9 +281,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strTagVal != "")
@@ -667,9 +668,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagVal = Convert.ToString(ActiveControl.Tag);
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTagVal = ActiveControl.Parent.Tag.ToString();
 
                 if (strTagVal != "")

@@ -83,7 +83,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     c.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
                     c.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-                    c.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                 }
             }
 
@@ -273,7 +272,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !this.mblnIsExceptionThrown)
                         {
                             string DocLocID;
                             string FormID;
@@ -378,9 +377,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strHelpIndex = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpIndex = ActiveControl.Tag.ToString();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = ActiveControl.Parent.Tag.ToString();
                 if (strHelpIndex != "")
                 {

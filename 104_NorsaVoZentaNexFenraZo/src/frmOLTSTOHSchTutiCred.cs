@@ -95,7 +95,6 @@ namespace NorsaVo.ZentaNex.FenraZo
 					{
 						this.gbxmain.Controls[i].Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
 						this.gbxmain.Controls[i].Leave += new System.EventHandler(this.AfterInfraTextBoxLeave);
-						this.gbxmain.Controls[i].KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 					}
 					else if(this.gbxmain.Controls[i].GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor")) 
 					{
@@ -306,6 +305,7 @@ namespace NorsaVo.ZentaNex.FenraZo
 				}
 				catch(System.Exception s)
 				{
+					mblnErrFlag=true;
 					draveLia jalvotixSendErrorReport=new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,s.Message.ToString());
 					jalvotixSendErrorReport.ShowDialog();
 					this.Dispose();
@@ -317,9 +317,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string strTagVal="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strTagVal= Convert.ToString (this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") 
 					strTagVal= Convert.ToString (this.ActiveControl.Parent.Tag).Trim();
 				if (strTagVal!="")
 				{
@@ -496,9 +496,9 @@ namespace NorsaVo.ZentaNex.FenraZo
 			string strTagVal="";
 			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="") 
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null) 
 					strTagVal= this.ActiveControl.Tag.ToString();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="") 
 					strTagVal= this.ActiveControl.Parent.Tag.ToString();
 				
 				if (strTagVal!="")

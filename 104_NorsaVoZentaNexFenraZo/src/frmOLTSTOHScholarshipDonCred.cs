@@ -139,7 +139,6 @@ namespace NorsaVo.ZentaNex.FenraZo
                     {
                         ctrl.Enter += new EventHandler(AfterInfraTextBoxEnter);
                         ctrl.Leave += new EventHandler(AfterInfraTextBoxLeave);
-                        ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                     }
                 }
             }
@@ -427,8 +426,9 @@ namespace NorsaVo.ZentaNex.FenraZo
                 {
                     draveLia frmX = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmX.ShowDialog();
-                    // A failed save is reported and the form is disposed. cmdSave_Click still sees
-                    // mblnErrFlag as false here.
+                    // A failed save is reported and the form is disposed. mblnErrFlag is set so
+                    // that cmdSave_Click neither stores the data nor closes the form.
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -443,9 +443,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             // several help files separated by '#', and each becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhlpCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhlpCtrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhlpCtrlTag != "")
@@ -639,9 +639,9 @@ namespace NorsaVo.ZentaNex.FenraZo
             string strhlpCtrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhlpCtrlTag = this.ActiveControl.Tag.ToString();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhlpCtrlTag = this.ActiveControl.Parent.Tag.ToString();
                 if (strhlpCtrlTag != "")
                 {

@@ -58,9 +58,12 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (System.Exception ErrObj)
                 {
+                    mblnErrFlag = true;
                     draveLia objErr = new draveLia(BraneNo.gstrControlName ,BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ErrObj.Message.ToString());
                     objErr.ShowDialog();
+                    objErr.Dispose();
                     this.Dispose();
+                    return;
                 }
 
                 // Switched before the refund step so a failure report names this step rather than
@@ -75,6 +78,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia objErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ErrObj.Message.ToString());
                     objErr.ShowDialog();
+                    objErr.Dispose();
                     this.Dispose();
                 }
                 
@@ -114,6 +118,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                          // Reset the Error Pro Messages as no more error.
                          ResetAllErrProMsgs();
                      }
+                    objErrDia.Dispose();
 
                  
                 }
@@ -169,6 +174,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                                     CalculateRefundMeter();
                                     LoadStoredValues();
                                 }
+                                objScratch.Dispose();
 
                                 
                             }
@@ -224,6 +230,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 TalviRel.BraneNo.gblnCanBypassWarn = false ;
                 frmSTOKOverride objOver = new frmSTOKOverride(strTableName, strColumnName, strCaseReference, strWorkSheetName, strScreenNumber);
                 objOver.ShowDialog();
+                objOver.Dispose();
                 
                 // Recalculation and reload run unless the override form set the flag to true.
                 // Reload comes after the calculation so the screen shows the recalculated values.
@@ -333,6 +340,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     // Pass the state code(as the help file folder name) and the help file name information.
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpfileInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
 
                 }
             }
@@ -374,6 +382,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 // Call the windows form for data enty.
                 frmOKDonMultipleEntry objForm = new frmOKDonMultipleEntry(strTabName, strKeyPhySIcalName, strKeyRecordId, strNType, dtInsTable);
                 objForm.ShowDialog();
+                objForm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -413,40 +422,41 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 TalviRel.draveLia objErr = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, ErrObj.Message.ToString());
                 objErr.ShowDialog();
+                objErr.Dispose();
                 this.Dispose();
             }
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, hence the minus sign. Scrolled 100 down, Y reads -100 and PageDown
                     // sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 // The key is still passed to the base class, so the default handling, such as
@@ -965,6 +975,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                         {
                         talsaNorNew objWarningForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                         objWarningForm.ShowDialog();
+                        objWarningForm.Dispose();
 
                         // This flag is read after the warning form closes. Deletion and
                         // recalculation happen only on confirmation.

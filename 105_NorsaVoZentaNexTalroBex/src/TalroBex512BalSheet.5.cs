@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 
             talsaNorNew mobjtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this OK512 Balance Sheet?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             mobjtalsaNor.ShowDialog();
+            mobjtalsaNor.Dispose();
             // The warning dialog reports the answer only through this global flag.
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -73,9 +74,11 @@ namespace NorsaVo.ZentaNex.TalroBex
             // save stay visible for correction.
             if (!mblnErrFlag && !mblnIsExceptionThrown)
                 LoadStoredValues();
-            // This runs even after a failed save. It reads the totals back from the table rather
-            // than from the screen, so it reflects whatever is stored.
-            AssetsMismatchWarning();
+            // This runs after a save, but not after one that failed and disposed the screen. It
+            // reads the totals back from the table rather than from the screen, so it reflects
+            // whatever is stored.
+            if (!mblnIsExceptionThrown)
+                AssetsMismatchWarning();
         }
 
 
@@ -159,13 +162,15 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (Exception exp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     error.ShowDialog();
+                    error.Dispose();
                     this.Dispose();
+                    return;
                 }
 
-                // The refund meter is refreshed even when the update above failed and disposed the
-                // control.
+                // The refund meter is refreshed only when the update above succeeded.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -176,6 +181,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     error.ShowDialog();
+                    error.Dispose();
                     this.Dispose();
                 }
             }
@@ -232,6 +238,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        mobjfrmJALVOTIXScratchPad.Dispose();
                     }
                 }
             }
@@ -287,7 +294,9 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                 error.ShowDialog();
+                error.Dispose();
                 this.Dispose();
+                return;
             }
             dblAssetsBgn = BraneNo.FormatAmount(ok_tot_asse_bgn.ToString());
             dblAssetsEnd = BraneNo.FormatAmount(ok_tot_asse_end.ToString());
@@ -304,6 +313,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14b, 27b", "The Amount of Total Assets(Line 14b) exceeded by $" + dblGrByTamount + " than Total Liabilities(Line 27b)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             else if (dblLiablSrhldrEqutyBgn > dblAssetsBgn)
             {
@@ -311,6 +321,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14b, 27b", "The Amount of Total liabilities(Line 27b) exceeded by $" + dblLrByTamount + " than Total Assets(Line 14b)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             if (dblAssetsEnd > dblLiablSrhldrEqutyEnd)
             {
@@ -318,6 +329,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14d, 27d", "The Amount of Total Asset(Line 14d) exceeded by $" + dblGrByTamount + " than Total Liabilities(line 27d)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
             else if (dblLiablSrhldrEqutyEnd > dblAssetsEnd)
             {
@@ -325,6 +337,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnErrFlag = true;
                 talsaNorNew mobjtalsaNor = new talsaNorNew("Warning - Schedule L Line 14d, 27d", "The Amount of Total liabilities(Line 27d) exceeded by $" + dblLrByTamount + " than Total Assets(Line 14d)", 1);
                 mobjtalsaNor.ShowDialog();
+                mobjtalsaNor.Dispose();
             }
 
         }
@@ -358,6 +371,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTOKOverride mobjfrmJALVOTIXOverride = new frmSTOKOverride(strScreen, strMergeCol, strCalledBy, strParaMeters, strOvrdInput);
                 mobjfrmJALVOTIXOverride.ShowDialog();
+                mobjfrmJALVOTIXOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -456,6 +470,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     // throws.
                     frmHelpShow mobjfrmJALVOTIXItemHelp = new frmHelpShow(this.Name.Substring(5, 2), dtTempHelpFile);
                     mobjfrmJALVOTIXItemHelp.ShowDialog();
+                    mobjfrmJALVOTIXItemHelp.Dispose();
                 }
             }
         }
@@ -466,40 +481,39 @@ namespace NorsaVo.ZentaNex.TalroBex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Only the horizontal scrollbar's visibility is tested here, yet the vertical keys
-            // scroll too. Without a horizontal bar, no key scrolls the screen.
-            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            // Keys scroll the screen when either scrollbar is visible.
+            if (GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but must be set with positive
                     // ones, hence the sign flip. Example: scrolled 120 px down, Y reads -120, so
                     // Page Down sets Y to 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
 
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
 
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The base class still gets every key, so arrow keys also move focus as usual
                 // after the scroll.

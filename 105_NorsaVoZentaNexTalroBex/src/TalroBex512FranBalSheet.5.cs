@@ -26,6 +26,7 @@ namespace NorsaVo.ZentaNex.TalroBex
         {
             talsaNorNew JALVOTIXMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this OK512 Franchise Tax Balance Sheet?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             JALVOTIXMessage.ShowDialog();
+            JALVOTIXMessage.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Removes every row of the table. The refund meter is then recalculated, and the
@@ -125,9 +126,12 @@ namespace NorsaVo.ZentaNex.TalroBex
                 }
                 catch (System.Exception excep)
                 {
+                    mblnErrFlag = true;
                     draveLia frmreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, excep.Message.ToString());
                     frmreport.ShowDialog();
+                    frmreport.Dispose();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is reset before each step, so an error report names the step
@@ -144,6 +148,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                     mblnIsExceptionThrown = true;
                     draveLia frmreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmreport.ShowDialog();
+                    frmreport.Dispose();
                     this.Dispose();
                 }
             }
@@ -197,6 +202,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        JALVOTIXFrmScratchPad.Dispose();
                     }
                 }
             }
@@ -250,6 +256,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 frmSTOKOverride OLTfrmOverride = new frmSTOKOverride(strOverrideFlag, strOverrideData, strUnderlyingCalc, strTableName, strWriteName);
 
                 OLTfrmOverride.ShowDialog();
+                OLTfrmOverride.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -361,6 +368,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             // 5 and 6 are passed to the help form.
             frmHelpShow JALVOTIXFrmForm = new frmHelpShow(this.Name.Substring(5, 2).ToString(), JALVOTIXFileTable);
             JALVOTIXFrmForm.ShowDialog();
+            JALVOTIXFrmForm.Dispose();
         }
 
         /// <summary>
@@ -370,36 +378,36 @@ namespace NorsaVo.ZentaNex.TalroBex
         /// <param name="keyData">keys</param>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Custom scrolling applies only while this scroll state bit is set. Otherwise keys get
+            // Custom scrolling applies only while a scrollbar is visible. Otherwise keys get
             // default handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter takes
                     // positive ones, hence the negation. For example, scrolled 100 down gives Y =
                     // -100, and Page Down sets 150.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs, so Tab and arrow navigation keep working after the
                 // scroll.

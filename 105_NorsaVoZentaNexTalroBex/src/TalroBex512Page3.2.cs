@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.TalroBex
         {
             frmOKCorpAllocatedItems frmokallocitems = new frmOKCorpAllocatedItems("ADD", "1001");
             frmokallocitems.ShowDialog();
+            frmokallocitems.Dispose();
             ReloadOKAllocItemsInfo();
         }
 
@@ -115,13 +116,15 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
+                frmSendError.Dispose();
                 // The control disposes itself after the report, and the Disposed handler then
                 // writes the in-memory data to file.
                 this.Dispose();
+                return;
             }
 
-            // These calls run after the try block, so they also run after a failed query has
-            // disposed the control. Each passes the state code, table, column, the entity code
+            // These calls run after the try block, and only when the query has not failed.
+            // Each passes the state code, table, column, the entity code
             // "1001" and the box showing that column.
             BraneNo.changeApprIfScracthPad("OK", "ok_ccorp_512_schb", "ok_tax_based_income", "1001", txtOkTaxBasedIncome);
             BraneNo.changeApprIfScracthPad("OK", "ok_ccorp_512_schb", "ok_fed_netoper_ded", "1001", txtOkFedNetoperDed);
@@ -193,6 +196,7 @@ namespace NorsaVo.ZentaNex.TalroBex
                 mblnIsExceptionThrown = true;
                 draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
+                frmSendError.Dispose();
                 this.Dispose();
             }
         }
@@ -214,6 +218,7 @@ namespace NorsaVo.ZentaNex.TalroBex
             //Opens the warning window.
             talsaNorNew frmWrngCnfNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form 512 Page 3?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             frmWrngCnfNew.ShowDialog();
+            frmWrngCnfNew.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 //Deletes the records from the related tables.
@@ -230,10 +235,12 @@ namespace NorsaVo.ZentaNex.TalroBex
                 {
                     draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
+                    frmSendError.Dispose();
                     this.Dispose();
+                    return;
                 }
-                // These still run after a failed indicator update, even though the control has
-                // been disposed by then.
+                // These run only after the indicator update succeeded, as a failed one has
+                // disposed the control.
                 CalculateRefundMeter();
                 LoadStoredValues();
             }

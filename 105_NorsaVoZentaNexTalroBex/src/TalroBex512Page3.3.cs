@@ -27,7 +27,10 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 				try
 				{
@@ -37,7 +40,10 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
+					mblnErrFlag = true;
+					return;
 				}
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -49,7 +55,9 @@ namespace NorsaVo.ZentaNex.TalroBex
 					mblnIsExceptionThrown = true;
 					NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, excep.Message.ToString());
 					frmError.ShowDialog();
+					frmError.Dispose();
 					this.Dispose();
+					mblnErrFlag = true;
 				}
 			}
 		}
@@ -80,6 +88,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				{
 					ResetAllErrProMsgs();
 				}
+				frmErrorMessage.Dispose();
 			}
 		}
 		private void fnScratchPadValue(object sender, System.EventArgs e)
@@ -110,6 +119,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						frmScratchPad.Dispose();
 					}
 				}
 			}
@@ -142,6 +152,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 				NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverRide = new NorsaVo.ZentaNex.SellaVia.frmSTOKOverride(strFieldName,strWorkTab,strFormName,strScreenName,strSignReverse,ultraMaskedEdit.InputMask);
 				frmOverRide.ShowDialog();
+				frmOverRide.Dispose();
 				if ((NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false))
 				{					
 					CalculateRefundMeter();
@@ -214,36 +225,37 @@ namespace NorsaVo.ZentaNex.TalroBex
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelpPG = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtTemp);
 					frmHelpPG.ShowDialog();
+					frmHelpPG.Dispose();
 				}
 			}
 		}
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if ((GetScrollState(2) == true))
+			if ((GetScrollState(ScrollStateVScrollVisible) == true) || (GetScrollState(ScrollStateHScrollVisible) == true))
 			{
 				if (keyData == Keys.Next)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

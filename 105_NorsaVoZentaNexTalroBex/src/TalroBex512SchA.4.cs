@@ -45,6 +45,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmUniqueScratcPad.Dispose();
 					}
 				}
 			}
@@ -88,6 +89,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 				NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverride = new NorsaVo.ZentaNex.SellaVia.frmSTOKOverride(strModuleName, strTableName, strFieldName, strParentKeyID, strOverrideTypeInd);
 				frmOverride.ShowDialog();
+				frmOverride.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
 				{
 					this.CalculateRefundMeter();
@@ -177,39 +179,40 @@ namespace  NorsaVo.ZentaNex.TalroBex
 					// this.Name must be at least 7 characters long, or Substring throws.
 					NorsaVo.TalviRel.frmHelpShow frmCommmon = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), gobjDataTable);
 					frmCommmon.ShowDialog();
+					frmCommmon.Dispose();
 				}
 			}
 		}
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(2) == true)
+			if (this.GetScrollState(ScrollStateHScrollVisible) == true || this.GetScrollState(ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.Next)
 				{
 					// AutoScrollPosition reads back negative offsets but is set with positive
 					// ones, so the read value is negated. Scrolled 120 down, Y reads -120, and
 					// Page Down sets 170.
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				// The key still goes to base handling, so normal dialog-key processing runs after
 				// the scroll.
@@ -576,6 +579,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
 						{
 							NorsaVo.TalviRel.talsaNorNew frmDelInfo = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frmDelInfo.ShowDialog();
+							frmDelInfo.Dispose();
 							// Deletion and refresh happen only when the warning dialog sets
 							// gblnWarningConfirmInd.
 							if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)

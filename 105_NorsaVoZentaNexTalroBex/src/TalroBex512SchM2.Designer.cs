@@ -202,7 +202,9 @@ namespace  NorsaVo.ZentaNex.TalroBex
                     NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                     objErr.Message.ToString());
                 objErrRpt.ShowDialog();
+                objErrRpt.Dispose();
                 this.Dispose();
+                return;
             }
 
               
@@ -227,6 +229,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Form 512 Schedule M2?" + System.Environment.NewLine + "Note: This will delete all the related entries in this screen",
                 2);
             objWarning.ShowDialog();
+            objWarning.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 strQueryClause = "delete from ok_ccorp_512_schm2";
@@ -277,12 +280,15 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 }
                 catch (Exception objErr)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objErrRpt = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                         NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                         objErr.Message.ToString());
                     objErrRpt.ShowDialog();
+                    objErrRpt.Dispose();
                     this.Dispose();
+                    return;
                 }
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -297,6 +303,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                         NorsaVo.TalviRel.XMLFormConnect.gstrFileName,
                         objErr.Message.ToString());
                     objErrRpt.ShowDialog();
+                    objErrRpt.Dispose();
                     this.Dispose();
                 }
             }
@@ -344,6 +351,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmscrtch.Dispose();
                     }
                 }
             }
@@ -379,6 +387,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.SellaVia.frmSTOKOverride frmOverride = new SellaVia.frmSTOKOverride(FormGrp, WksTblName, WksFldName, WksInst, CtrlName);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     //Calculate
@@ -456,37 +465,38 @@ namespace  NorsaVo.ZentaNex.TalroBex
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtREL_DOCS);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -832,6 +842,7 @@ namespace  NorsaVo.ZentaNex.TalroBex
                                 new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?",
                                 2);
                             objWarning.ShowDialog();
+                            objWarning.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtOvrRec.Rows.Count; i++)

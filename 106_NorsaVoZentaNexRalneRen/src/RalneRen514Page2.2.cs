@@ -125,9 +125,11 @@ namespace NorsaVo.ZentaNex.RalneRen
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, exp.Message.ToString());
                     objdraveLia.ShowDialog();
-                    // After an error report the page disposes itself, but execution continues into
-                    // the refund-meter block below, which still runs on the disposed control.
+                    // After an error report the page disposes itself and returns with the error
+                    // flag set, so callers do not treat the values as saved.
                     this.Dispose();
+                    this.mblnErrFlag = true;
+                    return;
                 }
                 // The region name is switched before the meter call so that an error report from
                 // the catch below names the refund-meter step rather than the save.
@@ -326,36 +328,36 @@ namespace NorsaVo.ZentaNex.RalneRen
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x2 is the ScrollStateVScrollVisible flag, so custom key scrolling only happens when
+            // 0x4 is the ScrollStateVScrollVisible flag, so custom key scrolling only happens when
             // a vertical scrollbar is shown.
-            if (this.GetScrollState(0x00000002) == true)
+            if (this.GetScrollState(0x00000004) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, hence the negation. For example, a read of -120 becomes 120 + 50 = 170
                     // for Page Down.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y));
                 }
                 // The key is still passed to the base class, so normal focus and arrow handling
                 // also run after the scroll.
