@@ -571,7 +571,6 @@ namespace NorsaVo.Tests
                 Assert.Contains("6000", strWords);
             }
         }
-    
 
         /// <summary>
         /// The resident credit page: the override of an excluded state's line, entered through its Edit, stays when the state is ticked

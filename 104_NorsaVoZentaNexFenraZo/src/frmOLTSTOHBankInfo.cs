@@ -256,9 +256,8 @@ namespace NorsaVo.ZentaNex.FenraZo
                         scratchScreen.ShowDialog();
                         // The screen is reloaded only when the scratch pad reports that a
                         // recalculation is needed.
-                        bool blnNeedToCallCalculation = scratchScreen.gblnNeedToCallCalculation;
+                        if (scratchScreen.gblnNeedToCallCalculation == true) { LoadStoredValues(); }
                         scratchScreen.Dispose();
-                        if (blnNeedToCallCalculation == true) { LoadStoredValues(); }
                     }
                 }
             }
