@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                             }
                         }
 
-                        if (txtAccountNbr.Text.Length <= 17 && !Convert.ToBoolean(TalviRel.BraneNo.IsAlphaNumeric(TalviRel.BraneNo.FixText(txtAccountNbr.Text))))//Account Number
+                        if (txtAccountNbr.Text.Length > 17 || !Convert.ToBoolean(TalviRel.BraneNo.IsAlphaNumeric(TalviRel.BraneNo.FixText(txtAccountNbr.Text))))//Account Number
                         {
                             mdtbError.Rows.Add(TalviRel.BraneNo.getErrorMessage("AcctErr"), "C");
                             errproSTOKPship.SetError(txtAccountNbr, mdtbError.Rows[mdtbError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -162,8 +162,11 @@ namespace NorsaVo.ZentaNex.RalneRen
 
             if (strCheckName == "ALL" || strCheckName == "txtOkPrincplZip")
             {
-                cboOkPrincplState.Appearance.BackColor = Color.White;
-                errproSTOKPship.SetError(cboOkPrincplState, "");
+                if (strCheckName != "ALL")
+                {
+                    cboOkPrincplState.Appearance.BackColor = Color.White;
+                    errproSTOKPship.SetError(cboOkPrincplState, "");
+                }
                 txtOkPrincplZip.Appearance.BackColor = Color.White;
                 errproSTOKPship.SetError(txtOkPrincplZip, "");
                 if (txtOkPrincplZip.Text.Length != 5)
@@ -330,7 +333,7 @@ namespace NorsaVo.ZentaNex.RalneRen
                         cboEwyear.Appearance.BackColor = Color.White;
                         errproSTOKPship.SetError(cboEwyear, "");
 
-                        if (cboEwday.SelectedIndex == -1 || cboEwday.SelectedIndex == 0 || cboEwmonth.SelectedIndex == -1 || cboEwmonth.SelectedIndex == 0 || cboEwyear.SelectedIndex == -1)
+                        if (cboEwday.SelectedIndex == -1 || cboEwday.SelectedIndex == 0 || cboEwmonth.SelectedIndex == -1 || cboEwmonth.SelectedIndex == 0 || cboEwyear.SelectedIndex == -1 || cboEwyear.SelectedIndex == 0)
                         {
                             mdtbError.Rows.Add(TalviRel.BraneNo.getErrorMessage("DateErr").ToString(), "C");
                             errproSTOKPship.SetError(cboEwyear, mdtbError.Rows[mdtbError.Rows.Count - 1]["ErrMessage"].ToString());
