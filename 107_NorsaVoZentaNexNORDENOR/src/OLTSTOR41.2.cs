@@ -244,6 +244,15 @@ namespace NorsaVo.ZentaNex.NORDENOR
             cboOr990TDueYear.Enter += new EventHandler(AfterInfraComboEnter);
             cboOr990TDueDate.Enter += new EventHandler(AfterInfraComboEnter);
             cboOr990TDueMonth.Enter += new EventHandler(AfterInfraComboEnter);
+            cboTaxEndYear.Leave += new EventHandler(AfterInfraComboLeave);
+            cboTaxEndDate.Leave += new EventHandler(AfterInfraComboLeave);
+            cboTaxEndMonth.Leave += new EventHandler(AfterInfraComboLeave);
+            cboTaxBeginYear.Leave += new EventHandler(AfterInfraComboLeave);
+            cboTaxBeginDate.Leave += new EventHandler(AfterInfraComboLeave);
+            cboTaxBeginMonth.Leave += new EventHandler(AfterInfraComboLeave);
+            cboOr990TDueYear.Leave += new EventHandler(AfterInfraComboLeave);
+            cboOr990TDueDate.Leave += new EventHandler(AfterInfraComboLeave);
+            cboOr990TDueMonth.Leave += new EventHandler(AfterInfraComboLeave);
 
             
             cboTaxEndYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
