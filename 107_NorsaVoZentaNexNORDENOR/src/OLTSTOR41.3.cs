@@ -352,8 +352,8 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 cboTaxBeginDate.Value = "01";
                 cboTaxEndDate.Value = "31";
 
-                cboTaxBeginYear.Value = BraneNo.TaxYear;
-                cboTaxEndYear.Value = BraneNo.TaxYear;
+                cboTaxBeginYear.Value = BraneNo.TaxYear.ToString();
+                cboTaxEndYear.Value = BraneNo.TaxYear.ToString();
             }
         }
 
