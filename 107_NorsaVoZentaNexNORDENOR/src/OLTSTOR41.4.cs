@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 			string lstrHelpFileName = "";
 			// The focused control's own Tag is preferred. The parent's Tag is used only when the
 			// control's Tag is null or blank.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
 					lstrHelpFileName = this.ActiveControl.Tag.ToString().Trim();
