@@ -470,10 +470,10 @@ namespace NorsaVo.ZentaNex.NORDENOR
             }
 
             // 1041 Part Year Date Valid Check =
-            if (strCheckName == "ALL" &&
+            if (strCheckName == "ALL" && (
                 ((cboFromDay.SelectedIndex > 0) || (cboFromMonth.SelectedIndex > 0) || (cboFromYear.SelectedIndex > 0)) ||
                 ((cboToDay.SelectedIndex > 0) || (cboToMonth.SelectedIndex > 0) || (cboToYear.SelectedIndex > 0))
-                )
+                ))
             {
                 // This block parses the from date whenever any from or to part has a real
                 // selection. An unpicked from part stays zero, so a from date that is only partly
@@ -516,10 +516,10 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
 
             }
-            if (strCheckName == "ALL" &&
+            if (strCheckName == "ALL" && (
                     ((cboToDay.SelectedIndex > 0) || (cboToMonth.SelectedIndex > 0) || (cboToYear.SelectedIndex > 0)) ||
                         ((cboFromDay.SelectedIndex > 0) || (cboFromMonth.SelectedIndex > 0) || (cboFromYear.SelectedIndex > 0))
-                        )
+                        ))
             {
                 // These variables carry the "From" names but hold the to-date parts. The rules
                 // match the from-date block above.
@@ -634,6 +634,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 {
                     ResetAllErrProMsgs();
                 }
+                l_Err.Dispose();
             }
 
         }
