@@ -118,15 +118,16 @@ namespace NorsaVo.ZentaNex.NORDENOR
             string strHelpKey = "";
 
             // A named control takes its help key from its own Tag. An unnamed control, such as an
-            // inner edit box, takes the key from its parent's Tag. A blank key shows nothing.
+            // inner edit box, or one with no Tag takes the key from its parent's Tag. A blank key
+            // shows nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKey = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -493,17 +494,17 @@ namespace NorsaVo.ZentaNex.NORDENOR
             if (this.GetScrollState(2)) //Auto Scroll
             {
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     
                 return base.ProcessDialogKey(keyData);
             }
