@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.NORDENOR {
                         } else if (e.KeyCode == Keys.Up) {
                             SendKeys.Send("+{Tab}");
                         }
-                    } else if (base.GetScrollState(2) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+                    } else if (base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                         if (e.KeyCode == Keys.Next) {
                             base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                             e.Handled = true;
