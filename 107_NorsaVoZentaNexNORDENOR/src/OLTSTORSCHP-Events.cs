@@ -191,30 +191,30 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 {
                     // AutoScrollPosition reads back negative and is set with positive values. If Y
                     // reads -200, PageDown sets 250, one 50-pixel step down, and PageUp sets 150.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
 
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll in 5-pixel steps, a tenth of the PageUp/PageDown step. For
                     // example, a Y of -40 becomes 45 on Down and 35 on Up.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
                 // Scrolling happens before the key goes to the base class, so the key still moves
                 // focus or reaches the control as usual.
