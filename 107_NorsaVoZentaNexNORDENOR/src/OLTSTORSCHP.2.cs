@@ -154,9 +154,9 @@ namespace NorsaVo.ZentaNex.NORDENOR
 			string strFilNmControlFirst = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFilNmControlFirst = this.ActiveControl.Tag.ToString().Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strFilNmControlFirst = this.ActiveControl.Parent.Tag.ToString().Trim();	
 
 				if(strFilNmControlFirst != "")
@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 			// derive the overridden fields in the form and add it to the overridden
 			// field string each time a save is attempted
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag==false)
+			if (mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{						
 				// pass the information of the schedule kind and the help file
 				// name in frmOLTSTORMultipleEntrySummary form
@@ -430,9 +430,9 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFilNmControl = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFilNmControl = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strFilNmControl != "")
