@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 					mblnIsExceptionThrown = true;
 					draveLia errfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
 					errfrm.ShowDialog();
-					this.ParentForm.Dispose();               
+					if (this.ParentForm != null) this.ParentForm.Dispose();
 				}				
 			}
 		}
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     mblnIsExceptionThrown = true;
                     draveLia errfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     errfrm.ShowDialog();
-                    this.ParentForm.Dispose();                   
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
 			}
 		}
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 mblnIsExceptionThrown = true;
                 draveLia errfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 errfrm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
 
 			// With more than 7 rows, the amount column is made 14 pixels narrower than its normal
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 				txtAmount.Appearance.BackColor = System.Drawing.Color.White;
 				errproCCorpStmt.SetError(txtAmount, "");
 				// A zero amount is rejected, which also catches the "0" left by ResetAllValues.
-				if (txtAmount.Text.Trim().Length < 0  || txtAmount.Text.Trim() == "0")
+				if (txtAmount.Text.Trim().Length == 0  || txtAmount.Text.Trim() == "0" || BraneNo.FormatDouble(txtAmount.Text.Trim()) == 0)
 				{
 					errproCCorpStmt.SetError(txtAmount, "Please enter valid money value");
 					txtAmount.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
