@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.LorriTor
         private void cmdSummaryBtn1_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
             {
                 // To ensure that PDF is not being calculated when In Summary Screen
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -224,14 +224,15 @@ namespace NorsaVo.ZentaNex.LorriTor
             catch (Exception ex)
             {
 
-                // On failure the error is shown and the hosting form is disposed. Execution still
+                // On failure the error is shown and the hosting form, if any, is disposed. Execution still
                 // continues to ReloadOREmpDettSummary after the catch.
                 mblnIsExceptionThrown = true;
                 // Show Error Message and Log File
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 //Dispose the parent form
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             ReloadOREmpDettSummary();
 
