@@ -317,7 +317,10 @@ namespace NorsaVo.ZentaNex.LorriTor
                 frmSendReportError.ShowDialog();
                 // A failed read is treated as fatal for the whole screen. The error report is
                 // shown first, and then the hosting form is disposed.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -692,9 +695,9 @@ namespace NorsaVo.ZentaNex.LorriTor
         #region "Keys"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key only happens while this scroll-state bit is set. Otherwise the key
+            // Scrolling by key only happens while the vertical scroll bar is visible. Otherwise the key
             // goes straight to default dialog-key handling.
-            if (GetScrollState(0x0002))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -719,11 +722,11 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
