@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                         }
                         else
                         {
-                            dttErrStack.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
+                            dttErrStack.Rows.Add(BraneNo.getErrorMessage("DateErr"), "C");
                             errproSTORCorp.SetError(this.cboTaxBeginYear, dttErrStack.Rows[dttErrStack.Rows.Count - 1]["ErrMessage"].ToString());
 
                         }
@@ -460,11 +460,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             {
                 // A named control uses its own Tag. An unnamed one, such as the inner box of an
                 // editor, uses its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHlpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHlpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
