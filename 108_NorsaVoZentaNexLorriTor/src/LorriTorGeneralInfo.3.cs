@@ -54,6 +54,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -111,7 +112,7 @@ namespace NorsaVo.ZentaNex.LorriTor
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Keys scroll the panel only while its vertical scroll bar is shown.
-            if (this.GetScrollState((int)ScrollBars.Vertical))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
@@ -134,11 +135,11 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so normal dialog-key handling also
                 // runs.
