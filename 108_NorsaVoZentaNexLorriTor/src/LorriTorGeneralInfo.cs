@@ -384,14 +384,14 @@ namespace NorsaVo.ZentaNex.LorriTor
             txtF20SchapOrSales.Text = "0.00";
             // The default white background is restored along with the value.
             txtF20SchapOrSales.Appearance.BackColor = System.Drawing.Color.White;
-            // The tax period combos are reset through Value, unlike the date-began and state
-            // combos above, which are cleared through SelectedIndex.
-            cboTaxBeginMonth.Value = -1;
-            cboTaxBeginDate.Value = -1;
-            cboTaxBeginYear.Value = -1;
-            cboTaxEndMonth.Value = -1;
-            cboTaxEndDate.Value = -1;
-            cboTaxEndYear.Value = -1;
+            // The tax period combos are cleared through SelectedIndex, like the date-began and
+            // state combos above.
+            cboTaxBeginMonth.SelectedIndex = -1;
+            cboTaxBeginDate.SelectedIndex = -1;
+            cboTaxBeginYear.SelectedIndex = -1;
+            cboTaxEndMonth.SelectedIndex = -1;
+            cboTaxEndDate.SelectedIndex = -1;
+            cboTaxEndYear.SelectedIndex = -1;
             chkF208886RicInd.Checked = false;
             chkF20AutoPeriodInd.Checked = false;
             chkF20RicInd.Checked = false;
@@ -414,6 +414,8 @@ namespace NorsaVo.ZentaNex.LorriTor
             chkF20ConsolOrInd.Checked = false;
             chkF20FedNotOrInd.Checked = false;
             chkF20LowIncInd.Checked = false;
+            chkF20AgCoOpInd.Checked = false;
+            chkF20IcDiscInd.Checked = false;
             txtF20ParentCorpName.Text = "";
             txtF20ParentCorpFein.Text = "";
             txtF20NoOfCorp.Text = "0";
