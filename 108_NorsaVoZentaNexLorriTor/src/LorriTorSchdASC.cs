@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 // ShowDialog blocks until the editor closes, so the recalculation check and the
                 // total reload below always see the data as the dialog left it.
                 frm.ShowDialog();
+                frm.Dispose();
                 //If any value is deleted or added then it may have an impact on other entries
                 //so we need to call meter calculation
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -213,6 +214,7 @@ namespace NorsaVo.ZentaNex.LorriTor
 
                 frmOLTSTORMultiEntrySummary frm = new frmOLTSTORMultiEntrySummary(arrTableName, arrTableUniqueID, arrFromCodes, arrColumnNames, arrToCodes);
                 frm.ShowDialog();
+                frm.Dispose();
                 //If any value is deleted or added then it may have an impact on other entries
                 //so we need to call meter calculation
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -287,6 +289,7 @@ namespace NorsaVo.ZentaNex.LorriTor
 
                 frmOLTSTORMultiEntrySummary frm = new frmOLTSTORMultiEntrySummary(arrTableName, arrTableUniqueID, arrFromCodes, arrColumnNames, arrToCodes);
                 frm.ShowDialog();
+                frm.Dispose();
                 //If any value is deleted or added then it may have an impact on other entries
                 //so we need to call meter calculation
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
