@@ -307,6 +307,8 @@ namespace NorsaVo.ZentaNex.LorriTor
             // Every amount is set back to the zero display string, including the read-only label
             // values.
             this.txtF20FedTaxInc.Text = "0.00";
+            this.txtF20OrTaxInc.Text = "0.00";
+            this.txtF20OrFcgAdj.Text = "0.00";
             this.txtF20OthInc.Text = "0.00";
             this.txtF20TotAdjustments.Text = "0.00";
             this.txtF20NetLossDed.Text = "0.00";
