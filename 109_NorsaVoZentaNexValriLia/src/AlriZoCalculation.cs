@@ -571,6 +571,10 @@ try{
                 {
                     dblOrForm20ScorpRefund = dblOrForm20ScorpOverPayment - dblOrForm20ScorpTotalPenalty;
                 }
+              else
+                {
+                    dblOrForm20ScorpRefund = 0;
+                }
              // The amount applied elsewhere is capped at the refund, so the net refund is never
              // negative.
              if (dblOrForm20ScorpRefund < 0)
@@ -1114,7 +1118,7 @@ public void ORschdSM()
     {
         strOrSchApQry = "select ";
         strOrSchApQry += "f1120_ord_income,f1120_inc_frm_scheduleE,f1120_other_rental,f1120_int_income,f1120_ord_div,f1120_qual_div,f1120_royalty_inc,f1120_short_term_gain,f1120_long_term_gain,f1120_1231_gain,f1120_179_deduction,f1120_corp_in,f1120_corp_name,f1120_share_in,f1120_share_name";
-        strOrSchApQry += ",f1120_share_percent from k1_form_1120s";
+        strOrSchApQry += ",f1120_share_percent,k1_form_1120sID from k1_form_1120s";
 
         dtScorpForm = XMLFormConnect.XMLQuery(strOrSchApQry);//k1_form_1120s
 
@@ -1143,11 +1147,12 @@ public void ORschdSM()
                    //To get Or_ScheduleSM ID,OR_scorp_Share_nonres_ind column from or_scorp_scheduleSM table
                    strOrSchdmQry = "select or_scorp_scheduleSMID,or_scorp_non_res_ind from or_scorp_scheduleSM where or_scorp_share_fin='" + PreviousTaxReturnShareholderFIN + "'";
                    dtOrScorpSchdsM = XMLFormConnect.XMLQuery(strOrSchdmQry);
-                   // A shareholder without a row gets a new one. Its nonresident indicator keeps
-                   // the value from the previous shareholder, because the field is not reset on
-                   // this path.
+                   // A shareholder without a row gets a new one. Its nonresident indicator starts
+                   // at 0 on this path.
                    if (dtOrScorpSchdsM.Rows.Count == 0)
                    {
+                       intORScorpShareNonresInd = 0;
+                       mintRecordID = 0;
                        dtOrScorpSchdsM = XMLFormConnect.XMLQuery("insert into or_scorp_scheduleSM where or_scorp_share_fin='" + PreviousTaxReturnShareholderFIN + "'");
                        if (dtOrScorpSchdsM.Rows.Count > 0)
                        {
@@ -1210,7 +1215,7 @@ public void ORschdSM()
                 dblORScorpsection179Deduction = GetOverRideAmount("or_scorp_scheduleSM", "or_schdk1_fed_irc_179", System.Convert.ToString(mintRecordID), dblORScorpsection179Deduction);
 
                 double dblORScorpOtherDedElrevan = 0;
-                DataTable dtOtherDeductions = XMLFormConnect.XMLQuery("select f1120s_other_ded_elrevan from k1_1120s_other_deductions");
+                DataTable dtOtherDeductions = XMLFormConnect.XMLQuery("select f1120s_other_ded_elrevan from k1_1120s_other_deductions where k1_f1120s_id='" + dtScorpForm.Rows[intForm]["k1_form_1120sID"].ToString() + "'");
                 for (int count = 0; count < dtOtherDeductions.Rows.Count; count++)
                 {
                     dblORScorpOtherDedElrevan += FormatAmount(dtOtherDeductions.Rows[count]["f1120s_other_ded_elrevan"].ToString());
@@ -1393,7 +1398,7 @@ public void ORschdSM()
                         DataTable dtOverRide = XMLFormConnect.XMLQuery("select or_schdk1_buss,or_schdk1_real_est,or_schdk1_oth_net,or_schdk1_guarnd_pay,or_schdk1_interest,or_schdk1_ord_divi,or_schdk1_royalties,or_schdk1_short_cap_gain,or_schdk1_long_cap_gain,or_schdk1_net_1231_gain,or_schdk1_oth_income,or_schdk1_irc_179,or_schdk1_oth_adj,or_schdk1_local_gov_bond,or_schdk1_oth_add,or_schdk1_us_govt_int,or_schdk1_deprec,or_schdk1_oth_sub from or_scorp_scheduleSM");
                         for (int intField = 0; intField < dtOverRide.Columns.Count; intField++)
                         {
-                            XMLFormConnect.XMLQuery("delete from or_override where field_name='" + dtOverRide.Columns[intField].ToString() + "' and table_name='or_scorp_scheduleSM'");
+                            XMLFormConnect.XMLQuery("delete from or_override where field_name='" + dtOverRide.Columns[intField].ToString() + "' and table_name='or_scorp_scheduleSM' and parent_id='" + mintRecordID + "'");
                         }
                     }
                     strOrSchdkSMQry = strOrSchdkSMQry + ",or_schdk1_fed_buss='" + dblORScorpOregon + "'";
@@ -1595,26 +1600,24 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
             dblOrForm37TaxIncomeAnnualized = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomePerAnnualized * .066);
         else
         {
-            // From here on, the variable holds only the part above 250,000. That reduced figure is
-            // what gets written to or_ann_inc_colm18a.
-            dblOrForm37TaxableIncomePerAnnualized = dblOrForm37TaxableIncomePerAnnualized - 250000;
-            dblOrForm37TaxIncomeAnnualized = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomePerAnnualized * .076);
+            // Only the part above 250,000 is taxed at 7.6%. The variable keeps the full annualized
+            // income that gets written to or_ann_inc_colm18a.
+            dblOrForm37TaxIncomeAnnualized = BraneNo.JALVOTIXRound((dblOrForm37TaxableIncomePerAnnualized - 250000) * .076);
             dblOrForm37TaxIncomeAnnualized = dblOrForm37TaxIncomeAnnualized + 16500;
         }
         // The value stored as column A net annualized tax is this difference, and the quarter-one
         // annualized installment is derived from it.
-        dblOrForm37TotalTaxes = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomePerAnnualized - dblOrForm37TaxIncomeAnnualized);
+        dblOrForm37TotalTaxes = BraneNo.JALVOTIXRound(dblOrForm37TaxIncomeAnnualized - dblOrForm37CreditColA);
         
         dblOrForm37TaxableIncomeAnnualizedColB = BraneNo.JALVOTIXRound(dblOrForm37AnnualizedColB * dblOrForm37AnnFactorColB);
         if (dblOrForm37TaxableIncomeAnnualizedColB <= 250000)
             dblOrForm37TaxIncomeAnnualizedColB = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColB * .066);
         else
         {
-            dblOrForm37TaxableIncomeAnnualizedColB = dblOrForm37TaxableIncomeAnnualizedColB - 250000;
-            dblOrForm37TaxIncomeAnnualizedColB = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColB * .076);
+            dblOrForm37TaxIncomeAnnualizedColB = BraneNo.JALVOTIXRound((dblOrForm37TaxableIncomeAnnualizedColB - 250000) * .076);
             dblOrForm37TaxIncomeAnnualizedColB = dblOrForm37TaxIncomeAnnualizedColB + 16500;
         }
-        dblOrForm37TotalTaxesColB = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColB - dblOrForm37TaxIncomeAnnualizedColB);
+        dblOrForm37TotalTaxesColB = BraneNo.JALVOTIXRound(dblOrForm37TaxIncomeAnnualizedColB - dblOrForm37CreditColB);
         
         dblOrForm37TaxableIncomeAnnualizedColC = BraneNo.JALVOTIXRound(dblOrForm37AnnualizedColC * dblOrForm37AnnFactorColC);
         BraneNo.gstrRegionName = "OLTSTORForm37_3";            
@@ -1622,22 +1625,20 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
             dblOrForm37TaxIncomeAnnualizedColC = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColC * .066);
         else
         {
-            dblOrForm37TaxableIncomeAnnualizedColC = dblOrForm37TaxableIncomeAnnualizedColC - 250000;
-            dblOrForm37TaxIncomeAnnualizedColC = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColC * .076);
+            dblOrForm37TaxIncomeAnnualizedColC = BraneNo.JALVOTIXRound((dblOrForm37TaxableIncomeAnnualizedColC - 250000) * .076);
             dblOrForm37TaxIncomeAnnualizedColC = dblOrForm37TaxIncomeAnnualizedColC + 16500;
         }
-        dblOrForm37TotalTaxesColC = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColC - dblOrForm37TaxIncomeAnnualizedColC);
+        dblOrForm37TotalTaxesColC = BraneNo.JALVOTIXRound(dblOrForm37TaxIncomeAnnualizedColC - dblOrForm37CreditColC);
         
         dblOrForm37TaxableIncomeAnnualizedColD = BraneNo.JALVOTIXRound(dblOrForm37AnnualizedColD * dblOrForm37AnnFactorColD);
         if (dblOrForm37TaxableIncomeAnnualizedColD <= 250000)
             dblOrForm37TaxIncomeAnnualizedColD = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColD*.066);
         else
         {
-            dblOrForm37TaxableIncomeAnnualizedColD = dblOrForm37TaxableIncomeAnnualizedColD - 250000;
-            dblOrForm37TaxIncomeAnnualizedColD = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColD * .076);
+            dblOrForm37TaxIncomeAnnualizedColD = BraneNo.JALVOTIXRound((dblOrForm37TaxableIncomeAnnualizedColD - 250000) * .076);
             dblOrForm37TaxIncomeAnnualizedColD = dblOrForm37TaxIncomeAnnualizedColD + 16500;
         }
-        dblOrForm37TotalTaxesColD = BraneNo.JALVOTIXRound(dblOrForm37TaxableIncomeAnnualizedColD - dblOrForm37TaxIncomeAnnualizedColD);
+        dblOrForm37TotalTaxesColD = BraneNo.JALVOTIXRound(dblOrForm37TaxIncomeAnnualizedColD - dblOrForm37CreditColD);
         
         //get value for Column1 - Quarter 1
         dblOrForm37QuarterOne = BraneNo.JALVOTIXRound(dblOrForm37Net20EstA/ 4);
@@ -1718,11 +1719,11 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
         
         //Column A
         dblOrForm37InterestBaseColA = BraneNo.JALVOTIXRound(dblOrForm37UnderPaymentColA);
-        // Months and days both count from the payment date to the underpayment date for the same
-        // column. If any part of either date is zero, both counts are 0, and no interest accrues
-        // for that column.
+        // Months count from the payment date to the underpayment date for the same column, and
+        // days are those left over after the whole months. If any part of either date is zero,
+        // both counts are 0, and no interest accrues for that column.
         intORForm37NumberMonthColA = NumofMonths(intORForm37PaidMonthColA, intORForm37PaidDayColA, intORForm37PaidYearColA, intORForm37UnderPaidMonthColA, intORForm37UnderPaidDayColA, intORForm37UnderPaidYearColA);
-        intORForm37NumberDayColA = NumofDays(intORForm37PaidMonthColA, intORForm37PaidDayColA, intORForm37PaidYearColA, intORForm37UnderPaidMonthColA, intORForm37UnderPaidDayColA, intORForm37UnderPaidYearColA);
+        intORForm37NumberDayColA = NumofLeftoverDays(intORForm37PaidMonthColA, intORForm37PaidDayColA, intORForm37PaidYearColA, intORForm37UnderPaidMonthColA, intORForm37UnderPaidDayColA, intORForm37UnderPaidYearColA, intORForm37NumberMonthColA);
         // Interest is months × monthly rate plus days × daily rate, each applied to the
         // underpayment, divided by 100 (the rates are percents) and rounded to dollars separately.
         // Example: base 1,000, 3 months and 10 days gives 12.501 → 13, plus 1.37 → 1, for 14 in
@@ -1736,7 +1737,7 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
         //Column B
         dblOrForm37InterestBaseColB = BraneNo.JALVOTIXRound(dblOrForm37UnderPaymentColB);
         intORForm37NumberMonthColB = NumofMonths(intORForm37PaidMonthColB, intORForm37PaidDayColB, intORForm37PaidYearColB, intORForm37UnderPaidMonthColB, intORForm37UnderPaidDayColB, intORForm37UnderPaidYearColB);
-        intORForm37NumberDayColB = NumofDays(intORForm37PaidMonthColB, intORForm37PaidDayColB, intORForm37PaidYearColB, intORForm37UnderPaidMonthColB, intORForm37UnderPaidDayColB, intORForm37UnderPaidYearColB);
+        intORForm37NumberDayColB = NumofLeftoverDays(intORForm37PaidMonthColB, intORForm37PaidDayColB, intORForm37PaidYearColB, intORForm37UnderPaidMonthColB, intORForm37UnderPaidDayColB, intORForm37UnderPaidYearColB, intORForm37NumberMonthColB);
         dblOrForm37MonthlyInterestRateColB = intORForm37NumberMonthColB * CONSTORMonthlyIntRate * dblOrForm37InterestBaseColB;
         dblOrForm37MonthlyInterestRateColB = BraneNo.JALVOTIXRound(dblOrForm37MonthlyInterestRateColB / 100);
         dblOrForm37DailyInterestRateColB = intORForm37NumberDayColB * CONSTORDailyIntRate * dblOrForm37InterestBaseColB;
@@ -1746,7 +1747,7 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
         //Column C
         dblOrForm37InterestBaseColC = BraneNo.JALVOTIXRound(dblOrForm37UnderPaymentColC);
         intORForm37NumberMonthColC = NumofMonths(intORForm37PaidMonthColC, intORForm37PaidDayColC, intORForm37PaidYearColC, intORForm37UnderPaidMonthColC, intORForm37UnderPaidDayColC, intORForm37UnderPaidYearColC);
-        intORForm37NumberDayColC = NumofDays(intORForm37PaidMonthColC, intORForm37PaidDayColC, intORForm37PaidYearColC, intORForm37UnderPaidMonthColC, intORForm37UnderPaidDayColC, intORForm37UnderPaidYearColC);
+        intORForm37NumberDayColC = NumofLeftoverDays(intORForm37PaidMonthColC, intORForm37PaidDayColC, intORForm37PaidYearColC, intORForm37UnderPaidMonthColC, intORForm37UnderPaidDayColC, intORForm37UnderPaidYearColC, intORForm37NumberMonthColC);
         dblOrForm37MonthlyInterestRateColC = intORForm37NumberMonthColC * CONSTORMonthlyIntRate * dblOrForm37InterestBaseColC;
         dblOrForm37MonthlyInterestRateColC = BraneNo.JALVOTIXRound(dblOrForm37MonthlyInterestRateColC / 100);
         dblOrForm37DailyInterestRateColC = intORForm37NumberDayColC * CONSTORDailyIntRate * dblOrForm37InterestBaseColC;
@@ -1756,7 +1757,7 @@ BraneNo.gstrRegionName = "OLTSTORForm37_1";
         //Column D
         dblOrForm37InterestBaseColD = BraneNo.JALVOTIXRound(dblOrForm37UnderPaymentColD);
         intORForm37NumberMonthColD = NumofMonths(intORForm37PaidMonthColD, intORForm37PaidDayColD, intORForm37PaidYearColD, intORForm37UnderPaidMonthColD, intORForm37UnderPaidDayColD, intORForm37UnderPaidYearColD);
-        intORForm37NumberDayColD = NumofDays(intORForm37PaidMonthColD, intORForm37PaidDayColD, intORForm37PaidYearColD, intORForm37UnderPaidMonthColD, intORForm37UnderPaidDayColD, intORForm37UnderPaidYearColD);
+        intORForm37NumberDayColD = NumofLeftoverDays(intORForm37PaidMonthColD, intORForm37PaidDayColD, intORForm37PaidYearColD, intORForm37UnderPaidMonthColD, intORForm37UnderPaidDayColD, intORForm37UnderPaidYearColD, intORForm37NumberMonthColD);
         dblOrForm37MonthlyInterestRateColD = intORForm37NumberMonthColD * CONSTORMonthlyIntRate * dblOrForm37InterestBaseColD;
         dblOrForm37MonthlyInterestRateColD = BraneNo.JALVOTIXRound(dblOrForm37MonthlyInterestRateColD / 100);
         dblOrForm37DailyInterestRateColD = intORForm37NumberDayColD * CONSTORDailyIntRate * dblOrForm37InterestBaseColD;
@@ -2086,6 +2087,21 @@ public static int NumofDays(int beginMonth, int beginDay, int beginYear, int end
      totalDays = eDate.Subtract(bDate).Days;
    }
     return totalDays;
+}
+
+/// <summary>
+/// Days left over after the given number of whole months, counted from the begin date.
+/// </summary>
+private static int NumofLeftoverDays(int beginMonth, int beginDay, int beginYear, int endMonth, int endDay, int endYear, int months)
+{
+   int leftDays = 0;
+   if (beginMonth > 0 && beginDay > 0 && beginYear > 0 && endMonth > 0 && endDay > 0 && endYear > 0)
+   {
+     DateTime bDate = new DateTime(beginYear, beginMonth, beginDay);
+     DateTime eDate = new DateTime(endYear, endMonth, endDay);
+     leftDays = eDate.Subtract(bDate.AddMonths(eDate < bDate ? -months : months)).Days;
+   }
+   return leftDays;
 }
 
 /// <summary>
