@@ -32,13 +32,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // If the page cannot be opened, a message is shown and the method carries on.
-                // Later drawing calls then raise errors that the handler below catches.
+                // If the page cannot be opened, a message is shown and the form is neither drawn
+                // nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORSCHAP" + ex.Message);
+                return;
             }
             // FormatPDFPage sets mdblPDFPageHeight, which is copied into dblPDFHeight on the next
             // line.
@@ -210,11 +211,11 @@ namespace NorsaVo.ZentaNex.ValriLia
                         intrecCount++;
                         strTempSt = strbuss_activity.Substring(intbbgn, 87);
                         mobjPDF.show_xy(strTempSt, dblxPos, dblyPos);
-                        // The start index moves 81 places while strlen drops by 87, so the next
-                        // line starts 6 characters before the end of the previous one. Example:
+                        // The start index moves 87 places while strlen drops by 87, so the next
+                        // line starts right after the end of the previous one. Example:
                         // 140 characters gives line one 0-49, line two 50-136, and the tail starts
-                        // at 131.
-                        intbbgn = intbbgn + 81;// Value assigned due to blank spaces being truncated.
+                        // at 137.
+                        intbbgn = intbbgn + 87;
                         strlen = strlen - 87;
                         dblyPos = dblyPos - 12;
                     }
