@@ -27,6 +27,7 @@ namespace NorsaVo.ZentaNex.ValriLia
          catch (Exception ex)
          {
             MessageBox.Show("ShowORSchDepreciat" + ex.Message);
+            return;
          }
          FormatPDFPage();
          // set the font face and size
@@ -87,10 +88,9 @@ namespace NorsaVo.ZentaNex.ValriLia
                dEntry3 = dEntry3 + FormatAmount(objRecordSet.Rows[i]["or_schd_Depreciat_oregon"].ToString());
                dEntry4 = dEntry4 + FormatAmount(objRecordSet.Rows[i]["or_schd_Depreciat_federal"].ToString());
                // Only the last two digits of the year are printed, e.g. "2019" becomes "19",
-               // giving "03/15/19". A non-empty year shorter than 4 characters makes Substring
-               // throw.
+               // giving "03/15/19". A year of 2 characters or fewer is printed as stored.
                if (strSerYr != "")
-                  strSr4YY = strSerYr.Substring(2, 2);
+                  strSr4YY = strSerYr.Length > 2 ? strSerYr.Substring(strSerYr.Length - 2) : strSerYr;
                strDep = strSerMon + "/" + strSerDay + "/" + strSr4YY;
 
                // Descriptions are cut to 17 characters so they stay in the column before the date
@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                dEntry4 = dEntry4 + FormatAmount(objRecordSet.Rows[i]["or_schd_Depreciat_federal"].ToString());
 
                if (strSerYr != "")
-                  strSr4YY = strSerYr.Substring(2, 2);
+                  strSr4YY = strSerYr.Length > 2 ? strSerYr.Substring(strSerYr.Length - 2) : strSerYr;
                strDep = strSerMon + "/" + strSerDay + "/" + strSr4YY;
                strContent = "";
                strContent = FormatStmtContent(strDesc, 11) + " ";
@@ -275,6 +275,7 @@ namespace NorsaVo.ZentaNex.ValriLia
          catch (Exception ex)
          {
             MessageBox.Show("ShowORForm24" + ex.Message);
+            return;
          }
          FormatPDFPage();
          // set the font face and size
