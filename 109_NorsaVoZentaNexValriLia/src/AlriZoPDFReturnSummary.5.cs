@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             mstrOriPDFName += "ORSCHK1.pdf";
             mstrOutPDFName += mstrOutPDFPrefix + "ORSCHK1-" + mintFormBaseRecordID.ToString() + ".pdf";
             CreatePDF();
-            // Every field starts as an empty string or zero. If a query finds no row or throws,
+            // Every field starts as an empty string or zero. If a query finds no row,
             // the form is still drawn, with those fields left blank or printed as 0.
             string strTaxBeginYear = "";
             string strTaxBeginDate = "";
@@ -126,17 +126,19 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 draveLia frmError = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmError.ShowDialog();
+                return;
             }
 
             try
             {
                 // Only page 1 of the template is opened. A failure here is shown in a message box,
-                // and drawing then goes ahead on whatever mintPDFPage holds.
+                // and the schedule is not produced.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowORSchK1" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             // Offsets below are measured down from the top of the page. PDF coordinates start at
@@ -244,8 +246,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                     p = new PDFlib_dotnet.PDFlib();
                 }
                 p.set_parameter("license", mstrPDFLicence);
-                // If opening the output or the template fails, only a message is shown. Every
-                // later call on p then works with handles that were never opened.
+                // If opening the output or the template fails, a message is shown and the
+                // work pad is not built.
                 doc = p.open_file(pdffileout);
                 pdiHandle = p.open_pdi(pdffile, "", 0);
 
@@ -254,6 +256,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 MessageBox.Show("CreateStmtPDF" + Ex.Message);
+                return;
             }
             try
             {
@@ -263,6 +266,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 TalviRel.draveLia frmError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmError.ShowDialog();
+                return;
             }
             TalviRel.BraneNo.gstrRegionName = "OLTSTORShow_ORWorkPad_2";
             try
@@ -643,7 +647,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
                 TalviRel.BraneNo.gstrRegionName = "OLTSTORShow_ORWorkPad_7";
                 //add the record for the last form
-                if (dblTotal != 0)
+                if (rtempr.Length > 0)
                 {
                     if (ipagey < pdi_page_height - 760)
                     {
@@ -677,10 +681,11 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
 
             }
-            // Ends the page that is still open, then releases the template page and writes the
-            // file before the path is recorded.
+            // Ends the page that is still open, then releases the template page and document and
+            // writes the file before the path is recorded.
             p.end_page();
             p.close_pdi_page(page);
+            p.close_pdi(pdiHandle);
             p.close();
             // Stored with the same "<label>#<path>" pattern as the schedule pages.
             mstrcolSTForms.Add("OR-Work Pad#" + pdffileout);
