@@ -1353,7 +1353,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTORShowOR20s_2D_12";
 
-                string systemDate1 = "01/25/2011";
+                string systemDate1 = System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 mobjPDF.show_xy(systemDate1, 324.66, y2 - 627.68);
 
                 // The 40-character cut never applies, because the name was already cut to 30
