@@ -55,6 +55,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORFCG20 - " + Ex.Message);
+                return;
             }
             FormatPDFPage();
             //per.name,scorp-nmae
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORSignForm" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -293,6 +295,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -696,6 +699,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 // generation got before the failure.
                 objdraveLia = new draveLia(BraneNo.gstrRegionName, strStackTrace, XMLConnect.gstrFileName, Exc.Message.ToString());
                 objdraveLia.ShowDialog();
+                mobjPDF.delete();
             }
         }
 
