@@ -87,8 +87,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTST20S_V_2";
 			
 			
-			// A failure to open the template page is only shown to the user. Drawing continues
-			// afterward with whatever page handle is held.
+			// A failure to open the template page is shown to the user, and the form is then
+			// neither drawn nor listed.
 			try
 			{
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch (Exception e)
 			{
 				System.Windows.Forms.MessageBox.Show("ShowORform20V" + e.Message);
+				return;
 			}
 			FormatPDFPage();
 			
@@ -287,8 +288,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 				strsqlein = objDTLabel.Rows[0]["scorp_EIN"].ToString().Trim();
 			}
             BraneNo.gstrRegionName = "OLTST20S_V_2";
-			// A failure here is only reported in a message box. The method still goes on to draw
-			// and close the document.
+			// A failure here is reported in a message box, and the voucher is then neither drawn
+			// nor listed.
 			try
 			{
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch (Exception e)
 			{
 				System.Windows.Forms.MessageBox.Show("ShowORform20V" + e.Message);
+				return;
 			}
 			FormatPDFPage();
 			
