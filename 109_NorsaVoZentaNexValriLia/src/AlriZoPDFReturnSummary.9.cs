@@ -1429,7 +1429,7 @@ private string GenerateORBarcodeText()
 		// The formatted phone is area code, then the first 3 digits, then the next 4. Example:
 		// "503" and "5551234" give "503-555-1234". The number needs at least 7 characters for both
 		// substrings to succeed.
-		if (mstrPrepPhone.Length>0)
+		if (mstrPrepPhone.Length>=7)
 		{
 			mstrPPho = mstrPrepAreaCode + "-" + mstrPrepPhone.Substring(0,3) + "-" + mstrPrepPhone.Substring(3,4);
 			// The built string always contains two hyphens, so this test is always true once a
