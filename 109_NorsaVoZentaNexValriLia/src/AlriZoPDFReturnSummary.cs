@@ -622,6 +622,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                                 mobjPDF.end_page();
                                 mobjPDF.close_pdi_page(mintPDFPage);
                             }
+                            mobjPDF.close_pdi(mintPDFpdi);
 
                             
                         }
