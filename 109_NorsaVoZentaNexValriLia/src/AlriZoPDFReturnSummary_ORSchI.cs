@@ -56,9 +56,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             string strCheck_Ind_Temp = "";
             string StrSql = "";
             
-            // Any failure in the three queries below is reported through the error-report dialog
-            // and then ignored. The form is still drawn with whatever values were loaded before
-            // the failure, and the rest keep their zero or empty defaults.
+            // Any failure in the three queries below is reported through the error-report dialog,
+            // and the form is then not drawn, saved or listed.
             try
             {
                 // Only the first row is read. With no row, the percentage stays 0 and later prints
@@ -190,6 +189,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 TalviRel.draveLia objdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();     
+                return;
             }
 
 
