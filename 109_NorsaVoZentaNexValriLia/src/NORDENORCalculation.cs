@@ -999,11 +999,14 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
 
                 // Unlike the main form, this beneficiary share is not rounded. The fiduciary share
-                // is then always added, whatever the direction indicator says.
+                // is then subtracted when the subtract indicator is set, and added otherwise.
                 dblIncDist = dblLicIncInc * (dblPercentage / 100);
                 dblFidShare = dblLicIncInc - dblIncDist;
                 dblIncBen = dblBenefShare + dblIncDist;
-                dblTaxIncFid = dblTotTaxInc + dblFidShare;
+                if (intSchPSub == 1)
+                    dblTaxIncFid = dblTotTaxInc - dblFidShare;
+                else
+                    dblTaxIncFid = dblTotTaxInc + dblFidShare;
 
                 dblOrTaxIncFid = dblOr1041OrTaxIncFid;
 
