@@ -90,12 +90,13 @@ namespace NorsaVo.ZentaNex.ValriLia {
             }
 
             #region PDF text display
-            // If the template page fails to open, a message is shown but drawing still continues
-            // on mintPDFPage.
+            // If the template page fails to open, a message is shown and the form is neither drawn
+            // nor listed.
             try {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch(Exception ex) {
                 System.Windows.Forms.MessageBox.Show("ShowORform41V" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
