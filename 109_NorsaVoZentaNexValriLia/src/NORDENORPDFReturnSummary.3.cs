@@ -335,17 +335,19 @@ namespace NorsaVo.ZentaNex.ValriLia
                 // exception.
                 draveLia f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 f.ShowDialog();
+                return;
             }
             try
             {
                 BraneNo.gstrRegionName = "OLTSTORShowOR41_5";
-                // If the template page cannot be opened, a message is shown and execution
-                // continues onto the page calls below.
+                // If the template page cannot be opened, a message is shown and the form is not
+                // printed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ErrorTag)
             {
                 MessageBox.Show("Show_OR_41" + ErrorTag.Message);
+                return;
             }
             FormatPDFPage();
             BraneNo.gstrRegionName = "OLTSTORShowOR41_6";
