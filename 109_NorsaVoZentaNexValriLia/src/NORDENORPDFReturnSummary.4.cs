@@ -223,13 +223,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTORShowORSchP_4";
             try
             {
-                // A failure to open the template page is only shown in a message box, and drawing
-                // then goes on with mintPDFPage.
+                // A failure to open the template page is shown in a message box, and the method
+                // then stops without drawing.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex1)
             {
                 MessageBox.Show("Show_OR_41" + ex1.Message);
+                return;
             }
             FormatPDFPage();
             // Names longer than 30 characters are cut to the first 30 to fit the field.
