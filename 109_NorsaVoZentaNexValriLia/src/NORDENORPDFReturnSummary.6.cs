@@ -105,14 +105,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // Page 1 of the input document opened by CreatePDF is used. If this fails, only a
-                // message box is shown and the drawing calls that follow still run against
-                // mintPDFPage.
+                // Page 1 of the input document opened by CreatePDF is used. If this fails, a
+                // message box is shown and the page is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Show_OR_41" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -348,10 +348,9 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             mobjPDF.show_boxed(vtot_cdt_234.ToString(), 169, 194, 87, 12, "right", "");
 
-            // The region name is set to "OLTSTORShowORSCHASC_4" again, the same name used for the
-            // subtraction section. Error reports from these two sections cannot be told apart by
-            // region.
-            BraneNo.gstrRegionName = "OLTSTORShowORSCHASC_4";
+            // The carryforward section has its own region name, so its error reports can be told
+            // apart from the other sections.
+            BraneNo.gstrRegionName = "OLTSTORShowORSCHASC_6";
             // Carryforward starts at 134. Four rows end at 97.4, above the total at 86.
             vY_val = 134;
 
