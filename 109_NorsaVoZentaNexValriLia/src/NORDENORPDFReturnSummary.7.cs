@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception varError)
             {
                 MessageBox.Show("CreateStmtPDF" + varError.Message);
+                return;
             }
 
             BraneNo.gstrRegionName = "OLTSTORShow_ORWorkPad_2";
@@ -75,6 +76,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 draveLia objStates = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, varError.Message.ToString());
                 objStates.ShowDialog();
+                return;
             }
 
             try
@@ -92,6 +94,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception varError)
             {
                 MessageBox.Show("FormatStatement" + varError.Message);
+                return;
             }
 
             BraneNo.gstrRegionName = "OLTSTORShow_ORWorkPad_3";
@@ -561,10 +564,11 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
             }
 
-            // end_page closes the last open page, and the imported page is released before close
-            // writes the file.
+            // end_page closes the last open page, and the imported page and template document are
+            // released before close writes the file.
             p.end_page();
             p.close_pdi_page(iPDF_page);
+            p.close_pdi(iPDF_pdi_doc);
             p.close();
 
             // The entry joins the display title and the output path with '#'.
