@@ -431,6 +431,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                                 mobjPDF.end_page();
                                 mobjPDF.close_pdi_page(mintPDFPage);
                             }
+                            mobjPDF.close_pdi(mintPDFpdi);
                         }
                         mobjPDF.close();
 
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception ex)
             {
+                mobjPDF.delete();
                 draveLia objerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                 objerr.ShowDialog();
             
