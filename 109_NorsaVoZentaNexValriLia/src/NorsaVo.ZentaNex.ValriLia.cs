@@ -265,6 +265,10 @@ namespace NorsaVo.ZentaNex.ValriLia
 			{
 				MessageBox.Show("Print" + ex.Message);
 			}
+			finally
+			{
+				proc.Close();
+			}
 		}
 
 
@@ -465,6 +469,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 				catch (Exception ex)
 				{
 					MessageBox.Show("CreateStmtPDF" + ex.Message);
+					return;
 				}
 
 				try
@@ -476,6 +481,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 				{
 					NorsaVo.TalviRel.draveLia frmSendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName ,NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					frmSendError.ShowDialog();
+					return;
 				}
 
 
@@ -538,9 +544,9 @@ namespace NorsaVo.ZentaNex.ValriLia
 					// IndexOutOfRangeException.
 					DataRow[] drTB = dtStmtRecord.Select("StmtNo='"+(i+1)+"'");
 
-					// A new page starts before a statement whose top would fall below 791 - 760 =
-					// 31 pt. The header is drawn again on every new page.
-					if (yOffset <(mdblnewPDFPageHeight-760))
+					// A new page starts before a statement whose title and first two lines would
+					// take the position below 791 - 760 = 31 pt. The header is drawn again on every new page.
+					if ((yOffset - 52) <(mdblnewPDFPageHeight-760))
 					{
 						yOffset = (int)mdblnewPDFPageHeight - 101;
 						mobjpPDF.end_page_ext( "");
@@ -593,6 +599,29 @@ namespace NorsaVo.ZentaNex.ValriLia
 								cnt+=82;
 								yOffset-=14;
 								iStrLength-=strLeng;
+								if (iStrLength > 0 && yOffset <(mdblnewPDFPageHeight-760))
+								{
+									yOffset = (int)mdblnewPDFPageHeight - 101;
+									mobjpPDF.end_page_ext( "");
+									mobjpPDF.begin_page_ext(611.19,791.00, "");
+									mobjpPDF.place_pdi_page(PDFPage, 0, 0, 1, 1);
+
+									mintPDFfont = mobjpPDF.findfont(mstrPDFfontFace, "host", 0);
+									mobjpPDF.setfont(mintPDFfont, 10);
+									PDFfont = mobjpPDF.load_font(mstrPDFfontFace, "host", "");
+									mobjpPDF.setfont(PDFfont, 18);
+									mobjpPDF.show_xy(NorsaVo.TalviRel.BraneNo.TaxYear.ToString(), 25, mdblnewPDFPageHeight-40);
+
+									PDFfont = mobjpPDF.load_font(mstrPDFfontFace, "host", "");
+									mobjpPDF.setfont(PDFfont, 14);
+									mobjpPDF.show_xy("Oregon Statements", 227, mdblnewPDFPageHeight-45);
+
+									PDFfont = mobjpPDF.load_font("Courier", "host", "");
+									mobjpPDF.setfont(PDFfont, 10);
+
+									mobjpPDF.show_xy(strScorpname,56, mdblnewPDFPageHeight-74);
+									mobjpPDF.show_xy(mstrEIN,455, mdblnewPDFPageHeight-74);
+								}
 							}
 						}
 						// No page break follows the last line of a statement. newPage records a
