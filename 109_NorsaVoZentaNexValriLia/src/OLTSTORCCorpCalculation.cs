@@ -555,6 +555,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     }
                     dblOrOtherGain = BraneNo.JALVOTIXRound(dblScheduleOthTaxElrevan);
                 }
+                dblF20OthAdditions = dblOrOtherGain;
                 dblOrTotalInc = dblOrTaxableInc + dblOrOtherGain;
                 dblOrTotalInc = JALVOTIXRound(dblOrTotalInc);
                 BraneNo.gstrRegionName = "OLTSTORForm20_6";
@@ -587,6 +588,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     dblF20OthSubtractions = BraneNo.JALVOTIXRound(dblScheduleOthSubElrevan);
                 }
                 //Schedule OR(20) Net Income
+                dblOrTotSubtraction = dblF20OthSubtractions;
                 dblOrIncSubTotal = dblOrTotalInc - dblF20OthSubtractions;
                 // Example: 520,000 − 35,000 = 485,000 before loss deductions.
                 dblOrIncSubTotal = JALVOTIXRound(dblOrIncSubTotal);
@@ -1031,9 +1033,9 @@ namespace NorsaVo.ZentaNex.ValriLia
                 BraneNo.gstrRegionName = "OLTSTORForm20_11";
                 double dblForm37IntDue = 0;
                 // Computes underpayment interest and writes the Form 37 table. ORForm37 reads
-                // f20_excise_tax as stored before this method saves the form, so it sees the
-                // excise tax from the last save rather than the figure computed above. The field
-                // passed in is not changed.
+                // f20_excise_tax from the table, so the figure computed above is stored first.
+                // The field passed in is not changed.
+                XMLFormConnect.XMLQuery("update or_corp_frm20 set f20_excise_tax='" + dblOrMinExTax + "'");
                 dblForm37IntDue = ORForm37(dblOrTotIntDue);
                 BraneNo.gstrRegionName = "OLTSTORForm20_11";
                 // An override on f20_int_underpay replaces the computed interest.
@@ -1058,10 +1060,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     // rest is the refund. Example: an overpayment of 1,000 less 200 of penalty and
                     // interest leaves a refund of 800.
                     dblOrTotalDue = 0;
-                    if (dblOrOvpayPrev > dblOrTotalPenInt)
-                    {
-                        dblOrRefund = dblOrOvpayPrev - dblOrTotalPenInt;
-                    }
+                    dblOrRefund = dblOrOvpayPrev - dblOrTotalPenInt;
                     if (dblOrRefund >= 0)
                     {
                         // The amount applied to next year cannot exceed the refund. A refund of
@@ -1484,7 +1483,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             else
             {
                 // A refund remains only when the overpayment exceeds penalty and interest.
-                if (dblInsOverPayElrevan > dblInsTotalPenIntElrevan) dblInsRefundElrevan = (dblInsOverPayElrevan) - (dblInsTotalPenIntElrevan);
+                dblInsRefundElrevan = (dblInsOverPayElrevan) - (dblInsTotalPenIntElrevan);
                 if (dblInsRefundElrevan < 0)
                 {
                     dblInsTotalDueElrevan = Math.Abs(dblInsRefundElrevan);
@@ -1941,7 +1940,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             // Despite its name, inUseForm20i holds the insurer indicator. A value of 1 takes the
             // excise tax from the insurer table instead of Form 20. Either way the figure is the
-            // one last stored, not a fresh calculation.
+            // one the caller stored just before this call.
             DataTable rs = XMLFormConnect.XMLQuery("select f20_excise_tax,f20_use_form_20ins_ind from or_corp_frm20");
             if (rs.Rows.Count > 0)
             {
@@ -2727,9 +2726,12 @@ namespace NorsaVo.ZentaNex.ValriLia
                 XMLFormConnect.XMLQuery(strUp);
             }
             // Form 20-i takes precedence, then insurer, then Form 20. Only the chosen table's row
-            // for this code is written, and rows of the other code are not touched on this path.
+            // for this code is written, and rows of the other code are removed from all three tables.
             if (dblOrAddition > 0)
             {
+                XMLFormConnect.XMLQuery("delete from or_corp_20i_oth_sub where or_20i_oth_sub_code='353'");
+                XMLFormConnect.XMLQuery("delete from or_corp_ins_oth_sub where or_ins_oth_sub_code='353'");
+                XMLFormConnect.XMLQuery("delete from or_corp_20_oth_sub where or_20_oth_sub_code='353'");
                 if (intUseForm20IUseInd == 1)
                 {
                     string strExistMasterCheck20i = "select or_corp_20i_oth_addID from or_corp_20i_oth_add where or_20i_oth_add_code='174'";
@@ -2777,6 +2779,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             else if (dblSubtraction > 0)
             {
+                XMLFormConnect.XMLQuery("delete from or_corp_20i_oth_add where or_20i_oth_add_code='174'");
+                XMLFormConnect.XMLQuery("delete from or_corp_ins_oth_add where or_ins_oth_add_code='174'");
+                XMLFormConnect.XMLQuery("delete from or_corp_20_oth_add where or_20_oth_add_code='174'");
                 if (intUseForm20IUseInd == 1)
                 {
                     string strExistMasterCheck20i = "select or_corp_20i_oth_subID from or_corp_20i_oth_sub where or_20i_oth_sub_code='353'";
