@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                         }
                         GenerateStmt(mstrcolStmtContent, false);
-                        mobjPDF.show_xy("STM#" + mintStmtNumber.ToString(), 256, PageHeight - 715);
+                        mobjPDF.show_xy("STMT#" + mintStmtNumber.ToString(), 256, PageHeight - 715);
                         mstrcolStmtContent.Clear();
                     }
 
