@@ -54,13 +54,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             DataTable objDT;
             try
             {
-                // If page 1 cannot be opened, only a message box is shown. The method then carries
-                // on and draws on whatever mintPDFPage holds.
+                // If page 1 cannot be opened, a message box is shown and the method stops without
+                // drawing or listing the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORWkshtAP - " + ex.Message);
+                return;
             }
             // FormatPDFPage runs after the page is opened and before any text is drawn.
             FormatPDFPage();
@@ -112,9 +113,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             mobjPDF.show_boxed(dblpercent2.ToString(), 487, 510, 65, 12, "right", "");
             mobjPDF.show_boxed(dblwagesA.ToString(), 354, 498, 65, 12, "right", "");
             mobjPDF.show_boxed(dblwagesB.ToString(), 426, 498, 65, 12, "right", "");
-            // This percentage is rounded to 2 places where the other percentages use 4, so 12.3456
-            // prints as 12.35.
-            dblpercent3 = Math.Round(dblpercent3, 2);
+            // This percentage is rounded to 4 places like the other percentages, so 12.345678
+            // prints as 12.3457.
+            dblpercent3 = Math.Round(dblpercent3, 4);
             mobjPDF.show_boxed(dblpercent3.ToString(), 487, 498, 65, 12, "right", "");
             mobjPDF.show_boxed(dblottotA.ToString(), 354, 485, 65, 12, "right", "");
             mobjPDF.show_boxed(dblottotB.ToString(), 426, 485, 65, 12, "right", "");
