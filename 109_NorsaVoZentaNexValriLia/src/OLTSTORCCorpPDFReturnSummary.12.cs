@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
-            catch(Exception ex) { MessageBox.Show("ShowORSchAF"+ex.Message); }
+            catch(Exception ex) { MessageBox.Show("ShowORSchAF"+ex.Message); return; }
             FormatPDFPage();
 
             try
@@ -134,6 +134,9 @@ namespace NorsaVo.ZentaNex.ValriLia
                 draveLia ldraveLia = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
                 ldraveLia.ShowDialog();
+                try { mobjPDF.end_page(); } catch(Exception) { }
+                try { mobjPDF.close_pdi_page(mintPDFPage); } catch(Exception) { }
+                try { mobjPDF.close(); } catch(Exception) { }
             }
 
         }
@@ -174,7 +177,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 mintPDFFontCourierBold=objPDF.open_file(mstrOutputPDF);
                 mintPDFFontCourierPDI=objPDF.open_pdi(mstrOriginalPDF,"",0);
             }
-            catch(Exception ex) { MessageBox.Show("CreateStmtPDF"+ex.Message);}
+            catch(Exception ex) { MessageBox.Show("CreateStmtPDF"+ex.Message); return; }
             try
             {
                 mintPDFPageCourier = objPDF.open_pdi_page(mintPDFFontCourierPDI, 1, "");
@@ -184,6 +187,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 draveLia ldraveLia = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
                 ldraveLia.ShowDialog();
+                return;
             }
             try
             {
@@ -198,7 +202,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 objPDF.setfont(mintPDFFontCourierReg, 10);
 
             }
-            catch(Exception ex) { MessageBox.Show("FormatStatement"+ex.Message);}
+            catch(Exception ex) { MessageBox.Show("FormatStatement"+ex.Message); return; }
 
 
             //Title headers
@@ -246,7 +250,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			{
 				strLine="";							
                 ldtbReturn = XMLFormConnect.XMLQuery("select form_line_desc,form_name,line_desc,line_elrevan from or_scratchpad_info where form_name='"+
-                    ldtbFormsORDR[i]["FormName"].ToString()+"'");
+                    ldtbFormsORDR[i]["FormName"].ToString().Replace("'","''")+"'");
 				// The subtotal and the previous line key are reset for each form, so the first row
 				// of a form always starts a fresh group through the j == 0 branch.
 				dblTotal=0;
@@ -597,6 +601,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             // before the template page and the document are closed.
             objPDF.end_page();
             objPDF.close_pdi_page(mintPDFPageCourier);
+            objPDF.close_pdi(mintPDFFontCourierPDI);
             objPDF.close();
             // The entry uses the same "label#path" form as the schedule pages.
             mstrcolSTForms.Add("OR-Work Pad" + "#" + mstrOutputPDF);
