@@ -753,7 +753,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             // The business activity code is written as it stands when it is one to six characters.
             // A longer value is shortened.
             if (busAct.Trim().Length > 6)
-                strTaxCdFrm = strTaxCdFrm + busAct.Substring(0, 2) + strNewLine;
+                strTaxCdFrm = strTaxCdFrm + busAct.Substring(0, 6) + strNewLine;
             else if (busAct.Trim().Length > 0 && busAct.Trim().Length <= 6)
                 strTaxCdFrm = strTaxCdFrm + busAct + strNewLine;
             else
@@ -1341,13 +1341,15 @@ namespace NorsaVo.ZentaNex.ValriLia
                 strTaxCdFrm = strTaxCdFrm + lptn + strNewLine;
             else if (lptn.Length > 9)
                 strTaxCdFrm = strTaxCdFrm + lptn.Substring(0, 9) + strNewLine;
+            else
+                strTaxCdFrm = strTaxCdFrm + lptn + strNewLine;
 
             // The preparer date is the same constant for every return. It does not come from any
             // stored data.
             pt_date = "01252011";
             strTaxCdFrm = strTaxCdFrm + pt_date + strNewLine;
 
-            if (prepPhnNum.Length > 0)
+            if (prepPhnNum.Length >= 7)
             {
                 // This builds the phone number as area code, then the first three digits, then the
                 // next four, joined by hyphens. It needs at least seven digits in prepPhnNum. For
@@ -1356,6 +1358,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                 string ptr_num = prepAreaNum + "-" + prepPhnNum.Substring(0, 3) + "-" + prepPhnNum.Substring(3, 4);
                 if (ptr_num.Length > 10)
                     strTaxCdFrm = strTaxCdFrm + ptr_num + strNewLine;
+                else
+                    strTaxCdFrm += strNewLine;
             }
             else
             {
