@@ -378,14 +378,15 @@ namespace NorsaVo.ZentaNex.ValriLia
             // Open Original PDF file (read-only mode)
             try
             {
-                // If the page cannot be opened, the error is shown and writing still goes on, so
-                // later calls act on whatever page handle is left.
+                // If the page cannot be opened, the error is shown and the form is not written
+                // further.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } // end try
 
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowOR20" + ex.Message);
+                return;
             } //end catch
             //3.1 populate the head parts
             FormatPDFPage();
@@ -530,6 +531,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception ex)
             {
                 MessageBox.Show("Show_OR_f20 - " + ex.Message);
+                mobjPDF.close();
+                return;
             } //end catch
             FormatPDFPage();
             //page2 populate first part
@@ -629,6 +632,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception ex)
             {
                 MessageBox.Show("Show_OR_f20 - " + ex.Message);
+                mobjPDF.close();
+                return;
             } //end catch
 
             FormatPDFPage();
@@ -837,16 +842,16 @@ namespace NorsaVo.ZentaNex.ValriLia
                     OLTOR24_pr_phone_num = strPrPhoneNo; 
                     OLTOR24_pr_fax_num = strPrAreaCode; 
                 } 
-                // This block runs after the branches above and replaces their chosen name: the
-                // firm name when present, otherwise the preparer's full name, either way cut to 30
-                // characters.
+                // This block runs after the branches above: when a firm name is stored, their
+                // chosen name is kept, otherwise the preparer's full name is used, either way cut
+                // to 30 characters.
                 if (strFrName.Trim() != "") 
                 { 
-                    if (strFrName.Trim().Length > 30) 
+                    if (OLTOR24firmname.Trim().Length > 30) 
                     { 
-                        // A firm name of 30 characters or fewer is not reassigned here, so the
+                        // A name of 30 characters or fewer is not reassigned here, so the
                         // value from the branches above is kept.
-                        OLTOR24firmname = strFrName.Trim().Substring(0, 30); 
+                        OLTOR24firmname = OLTOR24firmname.Trim().Substring(0, 30); 
                     } 
                 }
                 else
