@@ -261,14 +261,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // If the page cannot be opened, only a message is shown and drawing continues
-                // against whatever handle mintPDFPage holds.
+                // If the page cannot be opened, a message is shown and the form is not produced.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 
             }
             catch (Exception X)
             {
                 MessageBox.Show("ShowOR20" + X.Message);
+                return;
             }
 
             // FormatPDFPage is called after every page is opened and before anything is drawn on
@@ -457,6 +457,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception X)
             {
                 MessageBox.Show("Show_OR_f20 - " + X.Message);
+                mobjPDF.close();
+                return;
 
             }
             FormatPDFPage();
@@ -573,6 +575,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception X)
             {
                 MessageBox.Show("Show_OR_f20 - " + X.Message);
+                mobjPDF.close();
+                return;
 
             }
             FormatPDFPage();
@@ -744,14 +748,13 @@ namespace NorsaVo.ZentaNex.ValriLia
                     phone = prepPhoneNum;
                     areaCode = prepAreaCode;
                 }
-                // This step replaces the name chosen above in every case. The firm name is used
-                // whenever it is non-blank, otherwise the preparer's full name, and either is cut
-                // to 30 characters after trimming.
+                // When a firm name is stored, the name chosen above is kept, otherwise the
+                // preparer's full name is used, and either is cut to 30 characters after trimming.
                 if (firmName.Trim() != "")
                 {
-                    if (firmName.Trim().Length > 30)
+                    if (name.Trim().Length > 30)
                     {
-                        name = firmName.Trim().Substring(0, 30);
+                        name = name.Trim().Substring(0, 30);
                     }
                 }
                 else
