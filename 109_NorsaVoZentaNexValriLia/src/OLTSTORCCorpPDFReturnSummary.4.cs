@@ -485,9 +485,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                 dblScheduleEsTotPrepay = this.FormatAmount(tbl.Rows[0]["or_est_tot_prepay"].ToString().Trim());
             }
             BraneNo.gstrRegionName = "OLTSTORShowOR20INS_4";
-            // If the template page cannot be opened, the exception is only shown in a message box
-            // and execution continues. mintPDFPage then keeps whatever value it held before this
-            // call.
+            // If the template page cannot be opened, the exception is shown in a message box
+            // and the method returns without drawing or closing any page.
             try
             {
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
@@ -495,6 +494,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20INS" + exp.Message);
+                return;
             }
             // FormatPDFPage is called after each page is opened and before any drawing. The font
             // is then set explicitly, so each page starts in Courier 10 no matter what
@@ -744,13 +744,15 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTORShowOR20INS_7";
             try
             {
-                // The second template page has the same open-failure behaviour as page 1: a
-                // message box is shown and the method continues.
+                // If the second template page cannot be opened, a message box is shown and the
+                // form is closed without being listed.
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 2, "");
             }
             catch (System.Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20INS" + exp.Message);
+                this.mobjPDF.close();
+                return;
             }
             this.FormatPDFPage();
             this.mstrPDFfontFace = "Courier";
@@ -872,13 +874,15 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTORShowOR20INS_7";
             try
             {
-                // The third template page is opened the same way, with the same catch-and-continue
+                // The third template page is opened the same way, with the same catch-and-close
                 // behaviour.
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 3, "");
             }
             catch (System.Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20INS" + exp.Message);
+                this.mobjPDF.close();
+                return;
             }
             this.FormatPDFPage();
             this.mstrPDFfontFace = "Courier";
