@@ -13,8 +13,8 @@ namespace NorsaVo.ZentaNex.ValriLia
         /// <summary>
         /// Fills both pages of the ASC schedule from the saved return data, then closes the output
         /// PDF and records it in mstrcolSTForms. Each of the four sections prints its rows on the
-        /// form when it has fewer than 20, and otherwise lists them all on a separate statement
-        /// with only a "STATEMENT#" reference on the form.
+        /// form when it has fewer than 20 (7 for the standard credits), and otherwise lists them
+        /// all on a separate statement with only a "STATEMENT#" reference on the form.
         /// </summary>
         private void ShowORASC()
         {
@@ -431,9 +431,9 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             dblOtherStdCrdCount = tblOth3.Rows.Count;
             // The standard credits start at y 638 on page 2, and their total sits at 565. More
-            // than about 6 inline rows would run into that total line, so the 20-row limit does
-            // not keep them apart here.
-            if (dblOtherStdCrdCount < 20)
+            // than about 6 inline rows would run into that total line, so this section uses a
+            // 7-row limit instead of 20.
+            if (dblOtherStdCrdCount < 7)
             {
 
                 for (Int32 intCnt = 0; intCnt < tblOth3.Rows.Count; intCnt++)
