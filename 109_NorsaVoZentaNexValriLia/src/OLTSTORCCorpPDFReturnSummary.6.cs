@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 dblf20_net_cap_loss_ded = FormatAmount(dt.Rows[0]["f20_net_cap_loss_ded"].ToString().Trim());
                 dblf20_tot_adjustments = FormatAmount(dt.Rows[0]["f20_tot_adjustments"].ToString().Trim());
                 dblf20_pollution_crd = FormatAmount(dt.Rows[0]["f20_pollution_crd"].ToString().Trim());
+                dblf20_engy_conser_crd = FormatAmount(dt.Rows[0]["f20_engy_conser_crd"].ToString().Trim());
                 dblf20_oth_subtract = FormatAmount(dt.Rows[0]["f20_oth_subtract"].ToString().Trim());
                 dblf20_engy_con_fac_crd = FormatAmount(dt.Rows[0]["f20_engy_con_fac_crd"].ToString().Trim());
                 dblf20_farm_hous_invest_crd = FormatAmount(dt.Rows[0]["f20_farm_hous_invest_crd"].ToString().Trim());
@@ -354,14 +355,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and the drawing continues. Later calls then act on whatever value mintPDFPage
-                // holds.
+                // If the template page cannot be opened, the error is shown in a message box
+                // and the form is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20" + ex.Message);
+                return;
             }
 
             // FormatPDFPage prepares the page that was just opened. It must run before any show_xy
@@ -660,13 +661,15 @@ namespace NorsaVo.ZentaNex.ValriLia
             try
             {
                 BraneNo.gstrRegionName = "OLTSTORShowOR20_2D_8";
-                // Page 2 of the same template. An error opening it is only reported in a message
-                // box, just like page 1.
+                // Page 2 of the same template. An error opening it is reported in a message box,
+                // and the form is closed without being listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show_OR_f20 - " + ex.Message);
+                mobjPDF.close();
+                return;
             }
 
 
@@ -693,7 +696,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 mobjPDF.show_boxed(dblf20_tot_adjustments.ToString(), 370, iheight - 142, 95, 12, "right", "");
             mobjPDF.show_boxed(dblf20_tot_tax.ToString(), 476, iheight - 154, 95, 12, "right", "");
             mobjPDF.show_boxed(dblf20_pollution_crd.ToString(), 370, iheight - 166, 95, 12, "right", "");
-            // dblf20_engy_conser_crd is never loaded from the query, so this box always shows 0.
+            // Energy conservation credit, loaded from f20_engy_conser_crd.
             mobjPDF.show_boxed(dblf20_engy_conser_crd.ToString(), 370, iheight - 178, 95, 12, "right", "");
             mobjPDF.show_boxed(dblf20_reengy_contbn_crd.ToString(), 370, iheight - 190, 95, 12, "right", "");
             mobjPDF.show_boxed(dblf20_engy_conser_proj_crd.ToString(), 370, iheight - 202, 95, 12, "right", "");
