@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
 			
 				// If the first template page fails to open, a message box shows the error and the
-				// method goes on to draw with the page handle it already has.
+				// method stops without drawing or listing the form.
 				try
 				{
 					mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -415,6 +415,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 				catch (Exception loEx)
 				{
 					MessageBox.Show("ShowORform37" + loEx.Message);
+					return;
 				}
 
 			FormatPDFPage();
@@ -527,6 +528,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 				catch (Exception loEx)
 				{
 					MessageBox.Show("ShowORform37" + loEx.Message);
+					mobjPDF.close();
+					return;
 				}
 
 			FormatPDFPage();
