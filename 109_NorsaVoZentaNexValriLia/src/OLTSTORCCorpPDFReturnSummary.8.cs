@@ -268,13 +268,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // A failure to open the template page is only reported in a message box. Execution
-                // then carries on with the page drawing.
+                // A failure to open the template page is only reported in a message box. The method
+                // then returns without drawing the page.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORDRD" + ex1.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -368,6 +369,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORSignForm" + ex1.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -520,6 +522,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORform20V" + ex1.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
