@@ -93,13 +93,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTOShowORACC_2";
             try
             {
-                // If opening the template page fails, the user sees a message but drawing still
-                // goes on with the current mintPDFPage value.
+                // If opening the template page fails, the user sees a message and the form is
+                // skipped.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception err)
             {
                 MessageBox.Show("ShowORform20V" + err.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -447,6 +448,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception err)
             {
                 MessageBox.Show("ShowORDepCare" + err.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -567,6 +569,9 @@ namespace NorsaVo.ZentaNex.ValriLia
               // the current gstrRegionName, which is why that value is updated before each step.
               draveLia msgSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
               msgSendErrorReport.ShowDialog();
+              mobjPDF.end_page();
+              mobjPDF.close_pdi_page(mintPDFPage);
+              mobjPDF.close();
           }//catch (Exception ex)
 
         }//private void ShowORDepCareCrd(int intFormRecordID)
