@@ -43,9 +43,10 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception ex)
             {
-                // If the blank template page cannot be opened, a message is shown and drawing
-                // carries on regardless.
+                // If the blank template page cannot be opened, a message is shown and the
+                // schedule is not produced.
                 MessageBox.Show("ShowORSchDepreciat" + ex.Message);
+                return;
             }
             // The template page has to be placed before any text is drawn, because the show calls
             // draw onto the current page.
@@ -130,8 +131,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                     dblTotFed += FormatAmount(objDT.Rows[i]["or_schd_Depreciat_federal"].ToString());
 
                     // Only the last two digits of a four-digit year are kept, so 2019 prints as
-                    // "19". A year shorter than four characters makes Substring throw.
-                    if (stryear != "") strMonth = stryear.Substring(2, 2);
+                    // "19". A year shorter than four characters prints as stored.
+                    if (stryear != "") strMonth = stryear.Length >= 4 ? stryear.Substring(2, 2) : stryear;
                     // Month and day print as stored, and empty parts still leave the slashes:
                     // "3/7/19", or "//" when all three are blank.
                     strDate = strmon + "/" + strDay + "/" + strMonth;
@@ -205,7 +206,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     dblTotOregon += FormatAmount(objDT.Rows[i]["or_schd_Depreciat_oregon"].ToString());
                     dblTotFed += FormatAmount(objDT.Rows[i]["or_schd_Depreciat_federal"].ToString());
 
-                    if (stryear != "") strMonth = stryear.Substring(2, 2);
+                    if (stryear != "") strMonth = stryear.Length >= 4 ? stryear.Substring(2, 2) : stryear;
                     strDate = strmon + "/" + strDay + "/" + strMonth;
 
                     strStmtTemp = "";
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORForm24" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -431,8 +433,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             //Close the PDF document
             mobjPDF.close();
-            // The file is listed only after it is closed, and this happens even when the template
-            // failed to open.
+            // The file is listed only after it is closed, and not when the template failed to
+            // open.
             mstrcolSTForms.Add("OR Form24#" + mstrOutPDFName);
         }
         #endregion
