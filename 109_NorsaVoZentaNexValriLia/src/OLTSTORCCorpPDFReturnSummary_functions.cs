@@ -251,6 +251,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             mstrcolStmtContent = new System.Collections.Specialized.StringCollection();
             mstrcolOpenedFiles = new System.Collections.Specialized.StringCollection();
             mstrcolSTALLForms = new System.Collections.Specialized.StringCollection();
+            mstrcolSTForms = new System.Collections.Specialized.StringCollection();
+            dtStmtRecord.Rows.Clear();
+            mintStmtNumber = 0;
             // Label details must be loaded before the output path is built, because the path uses
             // the EIN.
             GetFedDetails();
@@ -560,6 +563,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                                 // placed, so handles do not pile up while many files are merged.
                                 mobjPDF.close_pdi_page(mintPDFPage);
                             }
+                            mobjPDF.close_pdi(mintPDFpdi);
                         }
 
                         mobjPDF.close();
