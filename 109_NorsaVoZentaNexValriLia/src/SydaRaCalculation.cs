@@ -191,10 +191,9 @@ namespace NorsaVo.ZentaNex.ValriLia
                 BraneNo.gstrRegionName = "OLTSTORCalculateSTORReturn_7";
                 StringBuilder myquery = new StringBuilder();
                 myquery.Append("update ind_state_payments set ");
-                // The refund is written as 0 on this path. The amount owed is the full minimum
-                // tax, not the balance after payments.
-                myquery.Append("state_refund='" + Dblrefund_or_fed + "'");
-                myquery.Append(",state_amount_owe='" + dblOr_pship_tax_due + "'");
+                // The refund and the amount owed are the balances computed above after payments.
+                myquery.Append("state_refund='" + dblOr_pship_min_refund + "'");
+                myquery.Append(",state_amount_owe='" + dblOr_pship_min_tax_due + "'");
                 myquery.Append(" where state_abbr='OR'");
                 XMLFormConnect.XMLQuery(Convert.ToString(myquery));
 
@@ -1300,6 +1299,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     oOregonSchedI = XMLFormConnect.XMLQuery(strQuery1);
                     if (oOregonSchedI.Rows.Count == 0)
                     {
+                        intORScorpShareNonresInd = 0;
                         oOregonSchedI = XMLFormConnect.XMLQuery("insert into or_pship_scheduleI where or_pship_fin='" + strPartInd + "'");
                         if (oOregonSchedI.Rows.Count > 0)
                         {
@@ -1535,10 +1535,10 @@ namespace NorsaVo.ZentaNex.ValriLia
                         strQuery += ",or_schdk1_oth_sub='0'";
                         DataTable od_Temp = XMLFormConnect.XMLQuery("select or_schdk1_buss,or_schdk1_real_est,or_schdk1_oth_net,or_schdk1_guarnd_pay,or_schdk1_interest,or_schdk1_ord_divi,or_schdk1_royalties,or_schdk1_short_cap_gain,or_schdk1_long_cap_gain,or_schdk1_net_1231_gain,or_schdk1_oth_income,or_schdk1_irc_179,or_schdk1_oth_adj,or_schdk1_local_gov_bond,or_schdk1_oth_add,or_schdk1_us_govt_int,or_schdk1_deprec,or_schdk1_oth_sub from or_pship_scheduleI");
                         // The query is used only for its column names, one delete per state
-                        // column. Those deletes are not limited to this partner's parent id.
+                        // column. Those deletes are limited to this partner's parent id.
                         for (int j = 0; j < od_Temp.Columns.Count; j++)
                         {
-                            XMLFormConnect.XMLQuery("delete from or_override where field_name='" + od_Temp.Columns[j].ToString() + "' and table_name='or_pship_scheduleI'");
+                            XMLFormConnect.XMLQuery("delete from or_override where field_name='" + od_Temp.Columns[j].ToString() + "' and table_name='or_pship_scheduleI' and parent_id='" + mintRecordID + "'");
                         }
                     }
 
