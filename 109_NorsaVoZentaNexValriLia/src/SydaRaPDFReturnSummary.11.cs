@@ -68,11 +68,14 @@ namespace NorsaVo.ZentaNex.ValriLia
                     proc.Close();
                 }
 
+                try
+                {
                 // Create new PDFlib object 
                 try
                 {
                     if (pdf != null)
                     {
+                        pdf.delete();
                         pdf = null;
                         pdf = new PDFlib();
                     }
@@ -155,7 +158,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                   
                     // The bottom margin is 791 − 760 = 31 points. A fresh page restarts the text
                     // at 791 − 101 = 690, below the header lines at 751, 746 and 717.
-                    if (intVPos < (mintPageHeight - 760)) // Auto page break
+                    if ((intVPos - 52) < (mintPageHeight - 760)) // Auto page break
                     {
                         intVPos = mintPageHeight - 101;
                         pdf.end_page_ext("");
@@ -273,11 +276,17 @@ namespace NorsaVo.ZentaNex.ValriLia
                 // Add In Form Collection
                 mstrcolStmts.Add("OR Statements#" + strRtnLoc);
 
-                // The last page must be ended before close(), and the template page handle is
-                // released first.
+                // The last page must be ended before close(), and the template page handle and
+                // document are released first.
                 pdf.end_page();
                 pdf.close_pdi_page(mintInputPageHandle);
+                pdf.close_pdi(mintOpenInputPDF);
                 pdf.close();
+                }
+                finally
+                {
+                    pdf.delete();
+                }
             }
         }        
         /// <summary>
