@@ -600,9 +600,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 string sOutput1 = FormatStmtContent("Credits Summary", 80);
                 mstrcolStmtContent.Add(sOutput1);
-                // The credit header pads CODE to 50, while the addition and subtraction headers
-                // pad it to 70. Row widths are the same in all three statements.
-                sOutput1 = FormatStmtContent("CODE", 50);
+                // The credit header pads CODE to 70, like the addition and subtraction headers.
+                // Row widths are the same in all three statements.
+                sOutput1 = FormatStmtContent("CODE", 70);
                 sOutput1 = sOutput1 + FormatStmtContent("AMOUNT", 12);
                 mstrcolStmtContent.Add(sOutput1);
                 for (int i = 0; i < dtResData.Rows.Count; i++)
