@@ -104,14 +104,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // If the template page fails to open, the message is shown and the code carries
-                // on, so the later drawing and close calls run with whatever mintPDFPage already
-                // holds.
+                // If the template page fails to open, the message is shown and the method returns
+                // before any drawing or close call runs.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORForm24" + ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after the template page is open and before any text is drawn,
@@ -260,13 +260,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // As on Form 24, a failure to open the page is only reported through a message box
-                // and the method keeps going.
+                // As on Form 24, a failure to open the page is reported through a message box
+                // and the method returns.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORFormLTD" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -486,9 +487,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             mobjPDF.show_boxed(decExtPmtP.ToString(), 470, 338, 105, 13, "right", "");
             //Late Est Payments Penalties
             mobjPDF.show_boxed(decTaxOwed.ToString(), 470, 326, 105, 13, "right", "");
-            //Overpayment
-            mobjPDF.show_boxed(decTaxOwedP.ToString(), 470, 314, 105, 13, "right", "");
             //Amount Due
+            mobjPDF.show_boxed(decTaxOwedP.ToString(), 470, 314, 105, 13, "right", "");
+            //Overpayment
             mobjPDF.show_boxed(decTaxableTotalP.ToString(), 470, 302, 105, 13, "right", "");
             // Sales, service and other can each be checked on their own; more than one may be
             // marked at once.
