@@ -362,10 +362,10 @@ namespace NorsaVo.ZentaNex.ValriLia {
                     mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
                     mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
                     //------Address---Phone------
-                    mobjPDF.show_xy(prepAddress1, 310, 135);
-                    mobjPDF.show_xy( prepCity, 310, 110);
-                    mobjPDF.show_xy(prepState, 470, 110);
-                    mobjPDF.show_xy(prepZip, 499, 110);
+                    mobjPDF.show_xy(checkFirmAddr.Trim() != "" ? firmAddress1 : prepAddress1, 310, 135);
+                    mobjPDF.show_xy(checkFirmAddr.Trim() != "" ? firmCity : prepCity, 310, 110);
+                    mobjPDF.show_xy(checkFirmAddr.Trim() != "" ? firmState : prepState, 470, 110);
+                    mobjPDF.show_xy(checkFirmAddr.Trim() != "" ? firmZip : prepZip, 499, 110);
                     mobjPDF.show_xy(strFirmPhoneNum, 499, 160);
                     mobjPDF.show_xy(strFirmAreaCode, 469, 160);
                     //------Address end---Phone end------
@@ -466,9 +466,9 @@ namespace NorsaVo.ZentaNex.ValriLia {
                 or_form_LTD_AP_ind = dtReturnOLA.Rows[0]["or_form_LTD_AP_ind"].ToString();
                 or_form_LTD_AP1_sales_in = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP1_sales_in"].ToString());
                 or_form_LTD_AP1_sales_out = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP1_sales_out"].ToString());
-                // The single-factor percentage is read with FormatAmount and printed without the
+                // The single-factor percentage is read with FormatDouble and printed without the
                 // 4-decimal rounding used for the other method's percentages.
-                or_form_LTD_AP1_sales_perc = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP1_sales_perc"].ToString());
+                or_form_LTD_AP1_sales_perc = FormatDouble(dtReturnOLA.Rows[0]["or_form_LTD_AP1_sales_perc"].ToString());
                 or_form_LTD_AP2_own_in = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP2_own_in"].ToString());
                 or_form_LTD_AP2_own_out = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP2_own_out"].ToString());
                 or_form_LTD_AP2_wages_in = FormatAmount(dtReturnOLA.Rows[0]["or_form_LTD_AP2_wages_in"].ToString());
