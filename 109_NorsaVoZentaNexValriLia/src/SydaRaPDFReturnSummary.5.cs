@@ -47,13 +47,16 @@ namespace NorsaVo.ZentaNex.ValriLia
             // we bring the existing PDFT file
             try
             {
-                // Page 1 of the blank form is opened as the background. A failure here is only
-                // shown in a message box, and the method then continues with an unset page handle.
+                // Page 1 of the blank form is opened as the background. A failure here is
+                // shown in a message box, and the method then stops without writing the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+                if (mintPDFPage == -1)
+                    throw new Exception(mobjPDF.get_errmsg());
             }
             catch (Exception oerr)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORFormTMAP" + oerr.Message);
+                return;
             }
 
             // Here we format the page - Letter or Legal
