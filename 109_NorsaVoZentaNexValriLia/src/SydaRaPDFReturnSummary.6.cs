@@ -252,14 +252,14 @@ namespace NorsaVo.ZentaNex.ValriLia
                     mobjPDF.show_boxed(dblor_tot_sales_colb_42.ToString(), 458, 253, 100, 12, "right", "");
                     // split number 
                     double intFormat = JALVOTIXRound(dblor_app_perct_50, 4);
-                    string strPctText = intFormat.ToString();
+                    string strPctText = intFormat.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     string strPct = "";
                     string strPctWhole = "";
                     int intpct = 0;
                     int intpctl = strPctText.Length;
                     int intctjp = 0;
-                    // The scan looks only for the '.' character, so the split depends on the text
-                    // ToString produces.
+                    // The scan looks only for the '.' character, which the invariant culture
+                    // always writes as the decimal point.
                     while (intctjp < intpctl)
                     {
                         if (strPctText[intctjp] == '.')
