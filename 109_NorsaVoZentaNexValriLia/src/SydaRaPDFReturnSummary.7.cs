@@ -22,13 +22,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTORShowDepreciat_1"; 
             try
             {
-                // If the template page cannot be opened, the error is shown and filling continues
-                // with whatever handle mintPDFPage holds.
+                // If the template page cannot be opened, the error is shown and the form is
+                // neither filled nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORSchDepreciat" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -225,6 +226,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORform65V" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -388,6 +390,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORform65V" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
