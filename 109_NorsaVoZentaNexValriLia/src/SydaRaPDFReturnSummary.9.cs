@@ -233,18 +233,19 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
 				draveLia excError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, pshipmessage.Message.ToString());
                 excError.ShowDialog();
-                 
+                return;
             }
 			
 			BraneNo.gstrRegionName = "OLTSTORShowORSchi_3";
 			
 			try {
-				// A failure here only shows a message. The calls that follow still run against
+				// A failure here shows a message and stops before anything is drawn on
 				// mobjPDF.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 			}
 			catch (Exception oleError) {
 				System.Windows.Forms.MessageBox.Show("ShowORSchI" + oleError.Message);
+				return;
 			}
 			FormatPDFPage();
 			mintPDFHeight = mdblPDFPageHeight;
