@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                         BraneNo.gstrRegionName = "OLTSTORBankInfo";
                         OR_BankInfo(); break;
                     case "ORCORPEXT":
-                        BraneNo.gstrRegionName = "OLTSTORBankInfo";
+                        BraneNo.gstrRegionName = "OLTSTORShowORCorpExt";
                         ShowORCorpExt(); break;
                 }
                 BraneNo.gstrRegionName = "OLTSTORshowStatePDF_2";
@@ -513,6 +513,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                         for (int intJ = 0; intJ < stColl.Count; intJ++)
                         {
                             mintPDFpdi = mobjPDF.open_pdi(stColl[intJ], "", 0);
+                            try
+                            {
                             // The page count is read from the PDF's own page tree and returned as
                             // a double, so it is converted before the loop.
                             double PDFPages = mobjPDF.get_pdi_value("/Root/Pages/Count", mintPDFpdi, -1, 0);
@@ -532,6 +534,11 @@ namespace NorsaVo.ZentaNex.ValriLia
                                 mobjPDF.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
                                 mobjPDF.end_page();
                                 mobjPDF.close_pdi_page(mintPDFPage);
+                            }
+                            }
+                            finally
+                            {
+                                mobjPDF.close_pdi(mintPDFpdi);
                             }
                         }
                         mobjPDF.close();
