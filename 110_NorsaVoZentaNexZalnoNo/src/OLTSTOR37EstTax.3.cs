@@ -34,7 +34,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             int intEndYear = 0;
 
             // Each block follows the same order. It first resets the control's background to white
-            // and clears its error text. Only then does it run the check. A field that now passes
+            // and clears its error text, except where that would erase a marker set by an earlier
+            // block for the same field. Only then does it run the check. A field that now passes
             // therefore loses any marker left from an earlier check.
             if (strCheckName == "ALL" || strCheckName == "txtOrEndYearColm15A")
             {
@@ -74,8 +75,11 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             if (strCheckName == "ALL" || strCheckName == "txtOrExcpNoClaimColm3A")
             {
                 // Revert back the control appearance to the original status
-                txtOrExcpNoClaimColm3A.Appearance.BackColor = Color.White;
-                errproSTORCorp.SetError(txtOrExcpNoClaimColm3A, "");
+                if (txtOrExcpNoClaimColm3A.Text != "")
+                {
+                    txtOrExcpNoClaimColm3A.Appearance.BackColor = Color.White;
+                    errproSTORCorp.SetError(txtOrExcpNoClaimColm3A, "");
+                }
 
                 // An exception number is flagged only when the field is not empty and its value is
                 // greater than 4. A blank field passes this check. Values from 0 to 4 are
@@ -137,8 +141,11 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             if (strCheckName == "ALL" || strCheckName == "txtOrExcpNoClaimColm3B")
             {
                 // Revert back the control appearance to the original status
-                txtOrExcpNoClaimColm3B.Appearance.BackColor = Color.White;
-                errproSTORCorp.SetError(txtOrExcpNoClaimColm3B, "");
+                if (txtOrExcpNoClaimColm3B.Text == "")
+                {
+                    txtOrExcpNoClaimColm3B.Appearance.BackColor = Color.White;
+                    errproSTORCorp.SetError(txtOrExcpNoClaimColm3B, "");
+                }
 
                 if (txtOrExcpNoClaimColm3B.Text == "")
                 {
@@ -546,7 +553,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     int intD2YDay = 0;
                     string trtest1 = txtOrEstPayYrCol23A.Text;
                     string trtest2 = txtOrUnderPayYrCol24A.Text;
-                    if (txtOrEstPayYrCol23A.Text != "")
+                    if (trtest1.Length >= 8)
                     {
                         // The same fixed positions are used as in the checks above. Characters 0
                         // and 1 go into intD1Year, characters 2 and 3 into intD1Month, and
@@ -556,7 +563,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         intD1Month = BraneNo.FormatInt(trtest1.Substring(2, 2));
                         intD1YDay = BraneNo.FormatInt(trtest1.Substring(4, 4));
                     }
-                    if (txtOrUnderPayYrCol24A.Text != "")
+                    if (trtest2.Length >= 8)
                     {
                         intD2Year = BraneNo.FormatInt(trtest2.Substring(0, 2));
                         intD2Month = BraneNo.FormatInt(trtest2.Substring(2, 2));
@@ -591,13 +598,13 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     int intD2YDay = 0;
                     string trtest1 = txtOrEstPayYrCol23B.Text;
                     string trtest2 = txtOrUnderPayYrCol24B.Text;
-                    if (txtOrEstPayYrCol23B.Text != "")
+                    if (trtest1.Length >= 8)
                     {
                         intD1Year = BraneNo.FormatInt(trtest1.Substring(0, 2));
                         intD1Month = BraneNo.FormatInt(trtest1.Substring(2, 2));
                         intD1YDay = BraneNo.FormatInt(trtest1.Substring(4, 4));
                     }
-                    if (txtOrUnderPayYrCol24B.Text != "")
+                    if (trtest2.Length >= 8)
                     {
                         intD2Year = BraneNo.FormatInt(trtest2.Substring(0, 2));
                         intD2Month = BraneNo.FormatInt(trtest2.Substring(2, 2));
@@ -624,13 +631,13 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     int intD2YDay = 0;
                     string trtest1 = txtOrEstPayYrCol23C.Text;
                     string trtest2 = txtOrUnderPayYrCol24C.Text;
-                    if (txtOrEstPayYrCol23C.Text != "")
+                    if (trtest1.Length >= 8)
                     {
                         intD1Year = BraneNo.FormatInt(trtest1.Substring(0, 2));
                         intD1Month = BraneNo.FormatInt(trtest1.Substring(2, 2));
                         intD1YDay = BraneNo.FormatInt(trtest1.Substring(4, 4));
                     }
-                    if (txtOrUnderPayYrCol24C.Text != "")
+                    if (trtest2.Length >= 8)
                     {
                         intD2Year = BraneNo.FormatInt(trtest2.Substring(0, 2));
                         intD2Month = BraneNo.FormatInt(trtest2.Substring(2, 2));
@@ -657,13 +664,13 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     int intD2YDay = 0;
                     string trtest1 = txtOrEstPayYrCol23D.Text;
                     string trtest2 = txtOrUnderPayYrCol24D.Text;
-                    if (txtOrEstPayYrCol23D.Text != "")
+                    if (trtest1.Length >= 8)
                     {
                         intD1Year = BraneNo.FormatInt(trtest1.Substring(0, 2));
                         intD1Month = BraneNo.FormatInt(trtest1.Substring(2, 2));
                         intD1YDay = BraneNo.FormatInt(trtest1.Substring(4, 4));
                     }
-                    if (txtOrUnderPayYrCol24D.Text != "")
+                    if (trtest2.Length >= 8)
                     {
                         intD2Year = BraneNo.FormatInt(trtest2.Substring(0, 2));
                         intD2Month = BraneNo.FormatInt(trtest2.Substring(2, 2));
