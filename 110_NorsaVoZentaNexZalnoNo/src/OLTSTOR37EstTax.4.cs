@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateVScrollVisible) || GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                     AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
