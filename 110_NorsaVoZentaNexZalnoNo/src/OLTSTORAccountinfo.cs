@@ -81,9 +81,10 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 }
                 if (intForm20Ind == 1)
                 {
-                    dblOrTotpay = BraneNo.FormatAmount(dtResData1.Rows[0]["or_20ins_tot_due"].ToString().Trim());
+                    if (dtResData1.Rows.Count > 0)
+                        dblOrTotpay = BraneNo.FormatAmount(dtResData1.Rows[0]["or_20ins_tot_due"].ToString().Trim());
                 }
-                else
+                else if (dtResData.Rows.Count > 0)
                 {
                     dblOrTotpay = BraneNo.FormatAmount(dtResData.Rows[0]["f20_tot_due"].ToString().Trim());
                 }
@@ -974,7 +975,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 }
                 for (int i = BraneNo.TaxYear + 1; i <= BraneNo.TaxYear + 1; i++)
                 {
-                    cboF20PaymentYear.Items.Add(i);
+                    cboF20PaymentYear.Items.Add(i.ToString());
                 }
                 int intForm20Ind = 0;
                 if (BraneNo.gstrProductFormType == "1120")
@@ -1205,6 +1206,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     // to have the uniform css throughout
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow("OR", dtHlpInfo);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
