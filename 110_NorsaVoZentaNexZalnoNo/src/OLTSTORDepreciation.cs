@@ -274,7 +274,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 draveLia lfrmReport = new draveLia(BraneNo.gstrControlName
                     , BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 lfrmReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             if (dgvORDepreSummary.Rows.Count > 4)
