@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 int intDay = 0;
                 int intMonth = 0;
                 int intYear = 0;
-                if (!(cboF20YearBegan.SelectedIndex == -1 & cboF20YearBegan.SelectedIndex == 0 & cboF20MonthBegan.SelectedIndex == -1 & cboF20MonthBegan.SelectedIndex == 0 & cboF20DayBegan.SelectedIndex == -1) | cboF20DayBegan.SelectedIndex != 0)
+                if (!((cboF20YearBegan.SelectedIndex == -1 | cboF20YearBegan.SelectedIndex == 0) & (cboF20MonthBegan.SelectedIndex == -1 | cboF20MonthBegan.SelectedIndex == 0) & (cboF20DayBegan.SelectedIndex == -1 | cboF20DayBegan.SelectedIndex == 0)))
                 {
                     if (cboF20YearBegan.SelectedIndex == -1 | cboF20YearBegan.SelectedIndex == 0)
                     {
@@ -518,31 +518,31 @@ namespace NorsaVo.ZentaNex.ZalnoNo
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true) // vertical scrolling is activated.
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) == true) // vertical scrolling is activated.
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
