@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             // Help is shown only when the focused control or its parent carries a help tag.
             if(ActiveControl.Tag!= null || ActiveControl.Parent.Tag!= null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     lstrControlNames = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrControlNames = ActiveControl.Parent.Tag.ToString().Trim();
