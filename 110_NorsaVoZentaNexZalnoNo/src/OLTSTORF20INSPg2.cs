@@ -427,7 +427,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 draveLia.ShowDialog();
                 // The hosting form is disposed after the report dialog closes, so a load failure
                 // ends the whole form, not just this page.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
     }
