@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             this.ContextMenuStrip = objCMS;
             IntializeControls();
             LoadStoredValues();
+            if (mblnIsExceptionThrown) return;
 
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
@@ -376,7 +377,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     strSqlCommand += ",or_def_gain='" + txtOrDefGain.Text + "'";
 
                     XMLFormConnect.XMLQuery(strSqlCommand);
-                    double dblFormElrevan = BraneNo.FormatAmount(txtOrRealGain.Text) + BraneNo.FormatAmount(txtOrRecogGain.Text) + BraneNo.FormatAmount(txtOrDefGain.Text);
+                    double dblFormElrevan = Math.Abs(BraneNo.FormatAmount(txtOrRealGain.Text)) + Math.Abs(BraneNo.FormatAmount(txtOrRecogGain.Text)) + Math.Abs(BraneNo.FormatAmount(txtOrDefGain.Text));
                     if (BraneNo.gstrProductFormType == "1065")
                     {
                         string strSqlCommand65 = "update or_pship_frm65 set";
@@ -436,7 +437,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     this.mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == "txtOrForm24BussId")
             {
                 txtOrForm24BussId.Appearance.BackColor = System.Drawing.Color.White;
                 errproSTOR.SetError(txtOrForm24BussId, "");
@@ -667,6 +668,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             TalviRel.BraneNo.changeApprIfScracthPad("or", "or_prop_form24", "or_real_gain", "1001", txtOrRealGain);
             TalviRel.BraneNo.changeApprIfScracthPad("or", "or_prop_form24", "or_recog_gain", "1001", txtOrRecogGain);
@@ -825,6 +827,10 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             {
                 XMLFormConnect.XMLQuery("delete from or_prop_form24");
                 XMLFormConnect.XMLQuery("delete from or_scratchpad_info where table_name='or_prop_form24'");
+                if (BraneNo.gstrProductFormType == "1065")
+                    XMLFormConnect.XMLQuery("update or_pship_frm65 set or_pship_form24_ind='0'");
+                else if (BraneNo.gstrProductFormType == "1040")
+                    XMLFormConnect.XMLQuery("update or_40 set or_form24_ind='0'");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
