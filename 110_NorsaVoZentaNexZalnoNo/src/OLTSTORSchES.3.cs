@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             string lnstrHelpIndexTag = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lnstrHelpIndexTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lnstrHelpIndexTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride recfrmOverride = new frmOLTSTOROverride(strForm, strSheduleName, strParentSheduleName, strSubSheduleInd, strCSValsInd, false);
                 recfrmOverride.ShowDialog();
+                recfrmOverride.Dispose();
                 if ((!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn))
                 {
                     this.CalculateRefundMeter();
@@ -551,6 +552,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						recfrmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
@@ -619,9 +621,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 } else if ((keyData == Keys.Up)) {
                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 5);
                 } else if ((keyData == Keys.Right)) {
-                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X + 50, - this.AutoScrollPosition.Y);
                 } else if ((keyData == Keys.Left)) {
-                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X - 50, - this.AutoScrollPosition.Y);
                 }
                 // The key is still passed to the base class after scrolling, so normal dialog-key
                 // handling also runs.
