@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 						if (dtRecords.Rows.Count > 0) {
 							var win = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							win.ShowDialog();
+							win.Dispose();
 							if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true) {
 								for (int intDelRec = 0; intDelRec <= dtRecords.Rows.Count - 1; intDelRec++) {
 									NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from or_override where or_overrideID='" + dtRecords.Rows[intDelRec]["StOverrideID"].ToString().Replace("'", "''") + "'");
