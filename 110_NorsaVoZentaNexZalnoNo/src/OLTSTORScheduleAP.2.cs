@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             txtOrSchdapRentPropColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapCompColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapOthrWagesColb.Appearance.BackColor = System.Drawing.Color.White;
+            txtOrSchdapTotSalesColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapIncome.Appearance.BackColor = System.Drawing.Color.White;
 
             // Only fields that can be worksheet-fed are made editable again here. The column B
