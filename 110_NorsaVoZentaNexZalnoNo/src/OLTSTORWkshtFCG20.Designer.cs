@@ -162,7 +162,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                          NorsaVo.TalviRel.XMLConnect.gstrFileName,
                        objException.Message.ToString());
                 SendReportWind.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         #endregion //Load Stored Values
