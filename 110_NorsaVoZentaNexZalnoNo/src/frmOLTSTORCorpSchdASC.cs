@@ -546,17 +546,17 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 {
                     // Under carried-forward credits, some codes are left out depending on the
                     // return: 835 and 850 when the 20i indicator is set, and 851 when the
-                    // insurance indicator is set. The 20i check comes first here, which is the
-                    // opposite order from Formind, so when both indicators are 1 the 20i filter
+                    // insurance indicator is set. The insurance check comes first here, in the
+                    // same order as Formind, so when both indicators are 1 the insurance filter
                     // applies to the insurance table.
-                    if (intF20UseForm20iInd == 1)
-                    {
-                        if (dtResData.Rows[intOffset][GRefCode].ToString().Trim() != "835" && dtResData.Rows[intOffset][GRefCode].ToString().Trim() != "850")
-                            cboORCode.Items.Add(dtResData.Rows[intOffset][GRefCode].ToString().Trim(), dtResData.Rows[intOffset][GRefCode].ToString().Trim() + " - " + dtResData.Rows[intOffset][GRefDesc].ToString().Trim());
-                    }
-                    else if (intF20UseForm20InsInd == 1)
+                    if (intF20UseForm20InsInd == 1)
                     {
                         if (dtResData.Rows[intOffset][GRefCode].ToString().Trim() != "851")
+                            cboORCode.Items.Add(dtResData.Rows[intOffset][GRefCode].ToString().Trim(), dtResData.Rows[intOffset][GRefCode].ToString().Trim() + " - " + dtResData.Rows[intOffset][GRefDesc].ToString().Trim());
+                    }
+                    else if (intF20UseForm20iInd == 1)
+                    {
+                        if (dtResData.Rows[intOffset][GRefCode].ToString().Trim() != "835" && dtResData.Rows[intOffset][GRefCode].ToString().Trim() != "850")
                             cboORCode.Items.Add(dtResData.Rows[intOffset][GRefCode].ToString().Trim(), dtResData.Rows[intOffset][GRefCode].ToString().Trim() + " - " + dtResData.Rows[intOffset][GRefDesc].ToString().Trim());
                     }
                     else
