@@ -487,7 +487,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                 mblnIsExceptionThrown = true;
                 draveLia SendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 SendError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -524,7 +527,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         {
             string strFormHelp = "";
             // Help names come from the active control's Tag, falling back to its parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A non-null control Tag wins even when it is empty. In that case the parent Tag
                 // is not tried, and no help is shown.
