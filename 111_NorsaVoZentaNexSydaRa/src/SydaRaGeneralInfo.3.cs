@@ -465,6 +465,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				{
 					this.ResetAllErrProMsgs();
 				}
+				valvaNix.Dispose();
 			}
 		}
 
