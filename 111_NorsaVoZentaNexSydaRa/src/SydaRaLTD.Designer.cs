@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			if (chkOrLtdInd.Checked == true)
 			{
