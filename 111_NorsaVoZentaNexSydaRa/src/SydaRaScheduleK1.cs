@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                     // ShowDialog blocks until the user closes the report, so the report is always
                     // seen before the form goes away.
                     obj.ShowDialog();
+                    obj.Dispose();
                     // The whole hosting form is disposed rather than just this control, so nothing
                     // is left showing a half-loaded schedule.
                     this.ParentForm.Dispose();
