@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 draveLia objTempForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objTempForm.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (chkOrTMInd.Checked == true)
@@ -608,6 +609,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 draveLia objTempForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objTempForm.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             BraneNo.changeApprIfOverride("or", "or_form_TM", "or_form_TM_less", "1001", txtOrFormTmLess);
