@@ -623,7 +623,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                 mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exMain.Message.ToString()).ShowDialog();
                 // Here the whole parent form is disposed, not only this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
