@@ -106,12 +106,12 @@ namespace NorsaVo.ZentaNex.SydaRa
             {
                 if (e.KeyCode == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     e.Handled = true;
                 }
                 else if (e.KeyCode == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                     e.Handled = true;
                 }
             }
@@ -163,22 +163,22 @@ namespace NorsaVo.ZentaNex.SydaRa
                 switch (keyData)
                 {
                     case Keys.PageDown:
-                        this.AutoScrollPosition = new Point(position.X, -position.Y + 50);
+                        this.AutoScrollPosition = new Point(-position.X, -position.Y + 50);
                         break;
                     case Keys.PageUp:
-                        this.AutoScrollPosition = new Point(position.X, -position.Y - 50);
+                        this.AutoScrollPosition = new Point(-position.X, -position.Y - 50);
                         break;
                     case Keys.Down:
-                        this.AutoScrollPosition = new Point(position.X, -position.Y + 5);
+                        this.AutoScrollPosition = new Point(-position.X, -position.Y + 5);
                         break;
                     case Keys.Up:
-                        this.AutoScrollPosition = new Point(position.X, -position.Y - 5);
+                        this.AutoScrollPosition = new Point(-position.X, -position.Y - 5);
                         break;
                     case Keys.Right:
-                        this.AutoScrollPosition = new Point(-position.X + 50, position.Y);
+                        this.AutoScrollPosition = new Point(-position.X + 50, -position.Y);
                         break;
                     case Keys.Left:
-                        this.AutoScrollPosition = new Point(-position.X - 50, position.Y);
+                        this.AutoScrollPosition = new Point(-position.X - 50, -position.Y);
                         break;
                 }
             }
@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.SydaRa
             {
                 talsaNorNew warning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     foreach (DataRow row in recordsToDelete.Rows)
