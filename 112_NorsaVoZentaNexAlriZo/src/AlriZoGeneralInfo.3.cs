@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.AlriZo
                         }
                         else
                         {
-                            dtbError.Rows.Add(new object[] { BraneNo.getErrorMessage("DayErr"), "C" });
+                            dtbError.Rows.Add(new object[] { BraneNo.getErrorMessage("DateErr"), "C" });
                             errproSTORSCorp.SetError((Control)cboTaxBeginYear, dtbError.Rows[dtbError.Rows.Count - 1]["ErrMessage"].ToString());
                         }
                         ((TextEditorControlBase)cboTaxBeginDate).Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -647,19 +647,19 @@ namespace NorsaVo.ZentaNex.AlriZo
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // AutoScrollPosition reads back as negative offsets but is set with
                             // positive ones, hence the sign flip. For example, scrolled 120 pixels
                             // down, Y reads -120 and Page Down sets it to 170.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }
