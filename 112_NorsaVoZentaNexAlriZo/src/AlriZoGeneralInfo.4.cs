@@ -43,38 +43,38 @@ namespace NorsaVo.ZentaNex.AlriZo
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Bit 2 of the scroll state is the visible vertical scrollbar. Without it the keys get
-            // only default handling.
-            if (GetScrollState(2) == true)
+            // The scroll state is checked for a visible vertical or horizontal scrollbar. Without
+            // one the keys get only default handling.
+            if (GetScrollState(ScrollStateVScrollVisible) == true || GetScrollState(ScrollStateHScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so Y is negated before the step is added. If the page is scrolled 120
                     // px down, the getter gives -120 and Page Down sets 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys step 5 px. Page keys step 50 px.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    // Horizontal steps are 50 px. Y is passed through as read.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    // Horizontal steps are 50 px. Y is negated so the vertical position is kept.
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // Base handling still runs after the scroll, so arrow keys keep moving focus or
                 // changing values as usual.
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.AlriZo
 
                             for (int kk2 = 0; kk2 < recDel.Rows.Count; kk2++)
                             {
-                                XMLFormConnect.XMLQuery("delete from in_override where or_overrideID='" + recDel.Rows[kk2]["StOverrideID"].ToString() + "'");
+                                XMLFormConnect.XMLQuery("delete from or_override where or_overrideID='" + recDel.Rows[kk2]["StOverrideID"].ToString() + "'");
                             }
 
                             // The refund meter is recalculated before the stored values are
