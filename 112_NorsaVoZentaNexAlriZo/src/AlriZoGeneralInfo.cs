@@ -242,6 +242,9 @@ namespace NorsaVo.ZentaNex.AlriZo
             cboTaxBeginYear.AfterDropDown += ComboAfterDropDown;
             cboTaxBeginDate.AfterDropDown += ComboAfterDropDown;
             cboTaxBeginMonth.AfterDropDown += ComboAfterDropDown;
+            cboTaxEndYear.AfterDropDown += ComboAfterDropDown;
+            cboTaxEndDate.AfterDropDown += ComboAfterDropDown;
+            cboTaxEndMonth.AfterDropDown += ComboAfterDropDown;
 
             cboTaxEndYear.MouseWheel += ComboMouseWheel;
             cboTaxEndDate.MouseWheel += ComboMouseWheel;
