@@ -143,6 +143,7 @@ namespace NorsaVo.ZentaNex.AlriZo {
                         if (RecForDel.Rows.Count > 0) {
                             NorsaVo.TalviRel.talsaNorNew DeleteEntry = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             DeleteEntry.ShowDialog();
+                            DeleteEntry.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) {
                                 for (int j = 0; j < RecForDel.Rows.Count; j++) {
                                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from or_override where or_overrideID='" + RecForDel.Rows[j]["StOverrideID"].ToString().Replace("'", "''") + "'");
