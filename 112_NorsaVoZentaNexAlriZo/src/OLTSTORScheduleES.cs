@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.AlriZo
         /// </summary>
         private void ResetAllErrProMsgs()
         {
+            errproSTORSCorp.Clear();
             //resetting the err flag
             mblnErrFlag = false;
             //settin block validation true for save
