@@ -485,7 +485,7 @@ namespace NorsaVo.ZentaNex.AlriZo
 
                         if (dtResData.Rows.Count > 0)
                         {
-                            strDescrip = BraneNo.FixText(dtResData.Rows[0]["or_scorp_crd_desc"].ToString());
+                            strDescrip = dtResData.Rows[0]["or_scorp_crd_desc"].ToString();
 
                             // The stored amount goes through InputFieldFmtAmount before it is
                             // shown, so it matches the editor's number format.
@@ -536,12 +536,12 @@ namespace NorsaVo.ZentaNex.AlriZo
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //To allow also label to get HELP
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFNts = this.ActiveControl.Tag.ToString().Trim();
                 }
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFNts = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
