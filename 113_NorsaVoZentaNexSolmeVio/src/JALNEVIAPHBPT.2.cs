@@ -590,7 +590,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             // has been picked, and then all three become required.
             if (cboPaPhIntPenMonth.SelectedIndex > 0 || cboPaPhIntPenDate.SelectedIndex > 0 || cboPaPhIntPenYear.SelectedIndex > 0)
             {
-                if (strCheckName == "ALL" || strCheckName == "cboPaPhSitTerMon")
+                if (strCheckName == "ALL" || strCheckName == "cboPaPhIntPenMonth")
                 {
                     if (cboPaPhIntPenMonth.SelectedIndex < 1)
                     {
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
                         mblnErrFlag = true;
                     }
                 }
-                if (strCheckName == "ALL" || strCheckName == "cboPaPhSitTerDat")
+                if (strCheckName == "ALL" || strCheckName == "cboPaPhIntPenDate")
                 {
                     if (cboPaPhIntPenDate.SelectedIndex < 1)
                     {
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
                         mblnErrFlag = true;
                     }
                 }
-                if (strCheckName == "ALL" || strCheckName == "cboPaPhSitTerYr")
+                if (strCheckName == "ALL" || strCheckName == "cboPaPhIntPenYear")
                 {
                     if (cboPaPhIntPenYear.SelectedIndex < 1)
                     {
