@@ -108,6 +108,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 					NorsaVo.TalviRel.XMLConnect.gstrFileName,exc.Message.ToString());
                 frmError.ShowDialog();
                 this.Dispose();
+                return;
             }
             if (chkPaPhBptezInd.Checked)
             {
@@ -206,9 +207,12 @@ namespace NorsaVo.ZentaNex.SolmeVio
 				}
 				catch (Exception exc)
 				{
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
 					frmError.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
                 if (rdoPaPhBptezMtdInd.CheckedIndex == 0)
@@ -246,7 +250,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 			int[] daysInMonth = new int[13];
 			daysInMonth[1] = 31;
 			daysInMonth[2] = 28;
-			if (year % 4 == 0)
+			if ((year % 4 == 0 && year % 100 != 0) || year % 400 == 0)
 				daysInMonth[2] = 29;
 			daysInMonth[3] = 31;
 			daysInMonth[4] = 30;
