@@ -394,6 +394,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						objScratchPad.Dispose();
 					}
 				}
 			}
