@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 			label41.Name = "label41";
 			label41.Size = new System.Drawing.Size(25, 15);
 			label41.TabIndex = 4809;
-			label41.Text = "2A";
+			label41.Text = "2";
 			label41.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			#endregion
 			
