@@ -743,7 +743,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
             this.txtPaCityPhEetOverPay.NullText = "0.00";
             this.txtPaCityPhEetOverPay.Padding = 0;
             this.txtPaCityPhEetOverPay.PromptChar = ' ';
-            this.txtPaCityPhEetOverPay.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtPaCityPhEetOverPay.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtPaCityPhEetOverPay.ShowInkButton = Infragistics.Win.ShowInkButton.Never;
             this.txtPaCityPhEetOverPay.Size = new System.Drawing.Size(106, 15);
             this.txtPaCityPhEetOverPay.TabIndex = 45;
