@@ -66,6 +66,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 					draveLia frmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (Ex.Message.ToString()));
 					frmSendError.ShowDialog();
 					Dispose();
+					return;
 				}
 
                 #region Call Calculate Refund
