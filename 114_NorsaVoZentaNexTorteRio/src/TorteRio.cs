@@ -737,7 +737,7 @@ namespace NorsaVo.ZentaNex.TorteRio
                                     // The box is cleared after a successful selection. A failed
                                     // search leaves the text in place.
                                     txtSearchForm.Text = "";
-                                    break;
+                                    return;
                                 }
                                 else
                                 {
