@@ -18,12 +18,10 @@ namespace NorsaVo.ZentaNex.NorriMex
             objTemperr.Columns.Add("ErrType");
             ResetAllErrProMsgs();
             mblnErrFlag = false;
-            // Every check, including the single-field branches inside, runs only when strCheckName
-            // is "ALL"; any other name only clears the error marks and leaves the flag false.
-            if (strCheckName == "ALL")
+            // "ALL" checks every field; any other name checks only the field of that name.
+            if (strCheckName != null)
             {
-                // The inner name tests repeat the "ALL" test, so within this block they are always
-                // true and each field is checked every time.
+                // Each inner name test passes for "ALL" or for the field's own name.
                 if (strCheckName == "ALL" || strCheckName == "txtRiLocCorpBook")
                 {
                     txtRiLocCorpBook.Appearance.BackColor = Color.White;
@@ -156,7 +154,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                     
                 }
                
-                if (strCheckName == "ALL")
+                if (strCheckName != null)
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtRiCcorpBookCity")
                     {
@@ -218,7 +216,7 @@ namespace NorsaVo.ZentaNex.NorriMex
 
                     // The principal business location is optional as a group; once any one of its
                     // four fields has a value, all four become required.
-                    if (txtRiLocPrinBusiCity.Text != "" || txtRiLocPrinBusiZip.Text != "" || cboRiLocPrinBusiSt.SelectedIndex != -1 || txtRiLocPrinBusi.Text !="")
+                    if (txtRiLocPrinBusiCity.Text != "" || txtRiLocPrinBusiZip.Text != "" || cboRiLocPrinBusiSt.SelectedIndex > 0 || txtRiLocPrinBusi.Text !="")
                     {
                         if (strCheckName == "ALL" || strCheckName == "txtRiLocPrinBusi")
                         {
