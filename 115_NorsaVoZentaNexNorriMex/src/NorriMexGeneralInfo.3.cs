@@ -205,10 +205,11 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia fsendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fsendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // These run after the try/catch, so override styling is applied on top of the loaded
-            // amounts. They run even when loading failed. Each passes the same "1001" and the
+            // amounts. They are skipped when loading failed. Each passes the same "1001" and the
             // amount's column name.
             BraneNo.changeApprIfOverride("ri", "ri_1120", "ri_gros_recpt", "1001", txtRiGrosRecpt);
             BraneNo.changeApprIfOverride("ri", "ri_1120", "ri_depre_aset", "1001", txtRiDepreAset);
