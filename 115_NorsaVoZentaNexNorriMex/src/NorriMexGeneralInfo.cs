@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                         // The screen is saved before the scratch pad opens, and the pad is only
                         // shown if that save passed validation.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             //Retriving the scratch pad settings stored in the button tag
                             string[] lstrTagParts = theTextBox.ButtonsRight[0].Tag.ToString().Split('#');
@@ -551,10 +551,15 @@ namespace NorsaVo.ZentaNex.NorriMex
                 // Now let's see if the mouse is in the list of items:
                 if (dropDown.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 {
-                    // The result in nogood is not used after this point, so the handler changes
-                    // nothing.
+                    // The mouse is over the open list, so the wheel is allowed.
                     nogood = false;
                 }
+            }
+
+            HandledMouseEventArgs lhandledArgs = e as HandledMouseEventArgs;
+            if (lhandledArgs != null)
+            {
+                lhandledArgs.Handled = nogood;
             }
         }
 
