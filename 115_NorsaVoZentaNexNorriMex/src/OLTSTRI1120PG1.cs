@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                      ",ri_resrch_devel_adj='" + txtRiResrchDevelAdj.Text + "'" +
                      ",ri_pollu_cnrl_haza_adj='" + txtRiPolluCnrlHazaAdj.Text + "'" +
                      ",ri_cap_invest_ded='" + txtRiCapInvestDed.Text + "'" +
-                     ",ri_tot_cdt_elrevan='" + txtRiTotCdts.Text + "'" +
+                     ",ri_tot_cdts_main='" + txtRiTotCdts.Text + "'" +
                      ",ri_recap_cdts='" + txtRiRecapCdts.Text + "'" +
                      ",ri_job_growth_tax='" + txtRiJobGrowthTax.Text + "'"
                      );
@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                         NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLConnect.gstrFileName,
