@@ -405,6 +405,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 catch (Exception e)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     //Show the error report form
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     objdraveLia.ShowDialog();
