@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             // the last stored ones; if validation fails nothing is saved and the dialog is not
             // shown.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strAdjustText = "";
                 string strFedAmount = "";
