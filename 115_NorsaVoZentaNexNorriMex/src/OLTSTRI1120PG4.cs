@@ -508,6 +508,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmTemp.Dispose();
                     }
                 }
             }
