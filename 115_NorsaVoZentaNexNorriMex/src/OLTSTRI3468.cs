@@ -476,9 +476,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                     // linked through parent_id as text.
                     XMLFormConnect.XMLQuery("delete from ri_3468_property where ri_3468_propertyID=" + dgvRI3468.SelectedRows[0].Cells["ri_3468_propertyID"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ri_scratchpad_info where table_name='ri_3468_property' & parent_id='" + dgvRI3468.SelectedRows[0].Cells["ri_3468_propertyID"].Value.ToString() + "'");
-                    // The grid and total are rebuilt from the store, but the refund meter is not
-                    // recalculated here.
+                    // The grid and total are rebuilt from the store, and the refund meter is
+                    // recalculated.
                     ReloadRI3468Summary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -550,6 +551,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
                     // On failure, the error report is shown and this control disposes itself.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
                 #endregion
