@@ -1197,7 +1197,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
         {
             if (e.KeyCode == Keys.Enter)
             {
-                if (this.dgvShowPDFSummary.CurrentCell.RowIndex != -1)
+                if (this.dgvShowPDFSummary.CurrentCell != null && this.dgvShowPDFSummary.CurrentCell.RowIndex != -1)
                 {
                     ShowPDFSummaryGridEvent(this.dgvShowPDFSummary.CurrentCell.RowIndex);
                 }
