@@ -355,22 +355,22 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     }
                     else
                     {
-                        // Page Down/Up scroll the page only when GetScrollState(2) is set and the
+                        // Page Down/Up scroll the page only when its vertical bar shows and the
                         // key came from inside an UltraTextEditor. In every other case the key
                         // passes through.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set positive. When
                                 // the page is scrolled by 120, Y reads -120, and setting 170
                                 // scrolls 50 further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -491,7 +491,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
         {
             // Scroll steps are 50 for page keys and 5 for arrow keys. Both branches still return
             // the base result, so normal dialog-key handling still happens after scrolling.
-            if (this.GetScrollState(2)) //Auto Scroll
+            if (this.GetScrollState(ScrollStateVScrollVisible)) //Auto Scroll
             {
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
