@@ -79,9 +79,9 @@ namespace NorsaVo.ZentaNex.NORDENOR {
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string str = "";
             if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)) {
-                if (base.ActiveControl.Name != "") {
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null) {
                     str = base.ActiveControl.Tag.ToString().Trim();
-                } else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "") {
                     str = base.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (str != "") {
@@ -223,9 +223,9 @@ namespace NorsaVo.ZentaNex.NORDENOR {
         public void showHelpOnIndex() {
             string str = "";
             if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)) {
-                if (base.ActiveControl.Name != "") {
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null) {
                     str = base.ActiveControl.Tag.ToString().Trim();
-                } else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "") {
                     str = base.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (str != "") {
