@@ -375,10 +375,10 @@ namespace NorsaVo.ZentaNex.NORDENOR {
                         }
                     } else if (base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                         if (e.KeyCode == Keys.Next) {
-                            base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                            base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         } else if (e.KeyCode == Keys.Prior) {
-                            base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                            base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
