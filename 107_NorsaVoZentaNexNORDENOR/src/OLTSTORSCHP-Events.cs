@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     {
                         // PageUp and PageDown scroll here only when the active control sits inside
                         // an UltraTextEditor. Other text controls leave them to ProcessDialogKey.
-                        if (GetScrollState(2) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -64,14 +64,14 @@ namespace NorsaVo.ZentaNex.NORDENOR
                                 // offsets, so the sign is flipped before adding. For example, if
                                 // the view is scrolled 120 pixels down, Y reads -120 and the new
                                 // position is 120 + 50 = 170, which is 50 pixels further down.
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 // Marking the key handled stops the editor from also processing
                                 // PageDown.
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -183,9 +183,9 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll adjustments apply only while GetScrollState(2) reports true. Otherwise
+            // The scroll adjustments apply only while the vertical bar shows. Otherwise
             // the key goes straight to the base class untouched.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
