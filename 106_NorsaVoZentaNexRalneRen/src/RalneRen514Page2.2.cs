@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.RalneRen
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -191,7 +191,7 @@ strScreenName, strFilingCategory);
             // Make the tooltip String empty at the begining
             string strTooltipString = "";
             // Check the current active control comes with a tag otherwise make the focus into the control form which pressed the HELP button
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // This is for radio buttons as the actual tags and name are in parent control
                 if (this.ActiveControl.Name != "")
