@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.NORDENOR {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string str = "";
-            if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)) {
+            if ((base.ActiveControl != null) && ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null))) {
                 if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null) {
                     str = base.ActiveControl.Tag.ToString().Trim();
                 } else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "") {

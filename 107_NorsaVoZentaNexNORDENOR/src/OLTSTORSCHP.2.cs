@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strFilNmControlFirst = "";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strFilNmControlFirst = this.ActiveControl.Tag.ToString().Trim();
