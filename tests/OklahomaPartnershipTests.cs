@@ -154,5 +154,36 @@ namespace NorsaVo.Tests
             Assert.Equal("RED RIVER LLC|1", string.Join(",", XMLFormConnect.XMLQuery("select ok_561p_name,ok_561p_finish_ind from ok_561p").Rows.Cast<System.Data.DataRow>().Select(drRow => string.Join("|", drRow.ItemArray))));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationRefusesAnAccountNumberOfMoreThan17Characters()
+        {
+            string strReturn = "OkTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "OK514SAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RalneRen.RalneRenGeneralInfo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Func<string, Control> fnFind = strName => frmMain.Controls.Find(strName, true)[0];
+            foreach (string strEntry in new[] { "txtOkPrincplAddrs=100 MAIN ST", "txtOkPrincplCity=TULSA", "txtOkPrincplZip=74103", "txtOkBussnameLocation=TULSA PLANT",
+                "txtOkPrinLocOkBussName=CIMARRON RANCH", "txtOkPrinLocOkCity=TULSA", "txtOkPrinLocOkZip=74103", "txtRoutingNbr=011000015", "txtReTypeRoutingNbr=011000015",
+                "txtAccountNbr=123456789012345678", "txReTypetAccountNbr=123456789012345678" })
+            {
+                fnFind(strEntry.Split('=')[0]).Text = strEntry.Split('=')[1];
+            }
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind("cboOkPrincplState")).Value = "OK";
+            new[] { "cboOkBussBgnMon", "cboOkBussBgnDay", "cboOkBussBgnYear" }.ToList().ForEach(strCombo => ((Infragistics.Win.UltraWinEditors.UltraComboEditor)fnFind(strCombo)).SelectedIndex = 2);
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fnFind("rdoOkRefundDdInd")).Value = "1";
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fnFind("rdoAccountType")).CheckedIndex = 0;
+            // An account in the United States, whose number has at most 17 characters.
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)fnFind("rdoOkAccOutUsInd")).Value = "0";
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)fnFind("cmdSave")).PerformClick();
+            tmrDialog.Stop();
+            Assert.DoesNotContain("123456789012345678", XMLFormConnect.XMLQuery("select account_nbr from ok_514").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }
