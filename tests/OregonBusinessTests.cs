@@ -278,5 +278,18 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form41PagesHelpWithNoFieldInFocusShowsNoError()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            foreach (string strNode in new[] { "OR Schedule 1 & 2", "OR Schedule P", "OR 1041" })
+            {
+                // The page chosen by the search box has none of its fields in focus.
+                UserControl ctlPage = (UserControl)Page(frmMain, strNode);
+                Assert.Null(ctlPage.ActiveControl);
+                ctlPage.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+        }
     }
 }
