@@ -225,15 +225,15 @@ namespace NorsaVo.ZentaNex.LorriTor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpKeyValue = "";
-            // Short-circuit order matters. If the control's Tag is null but the parent's is not,
-            // the Name check still reads Tag.ToString() and throws.
+            // A named control with a Tag uses its own Tag; any other control uses its parent's
+            // Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -453,11 +453,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strHelpKeyValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }

@@ -339,14 +339,13 @@ namespace NorsaVo.ZentaNex.LorriTor
             // becomes one row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // Any control with a non-empty name uses its own Tag, even when that Tag is null.
-                // Convert.ToString turns a null Tag into an empty string, and then no help is
-                // shown.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty name uses its own Tag; one without a Tag, or without
+                // a name, uses its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -428,11 +427,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strHelpText = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
