@@ -186,7 +186,8 @@ namespace NorsaVo.ZentaNex.LorriTor
                 frmErrorReport.ShowDialog();
                 // A load failure closes the whole host form after the error report, not just this
                 // screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
          

@@ -264,7 +264,10 @@ namespace NorsaVo.ZentaNex.LorriTor
                 mblnIsExceptionThrown = true;
                 draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 errorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
             if (!mblnIsExceptionThrown)
