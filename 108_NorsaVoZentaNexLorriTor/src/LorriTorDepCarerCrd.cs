@@ -736,9 +736,9 @@ namespace NorsaVo.ZentaNex.LorriTor
                     else
                     {
 
-                        // Page keys scroll only when GetScrollState(2) reports true, and only for
+                        // Page keys scroll only while the vertical scroll bar is shown, and only for
                         // the inner box of an UltraTextEditor.
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -816,7 +816,7 @@ namespace NorsaVo.ZentaNex.LorriTor
             // When scrolling is possible, keys scroll the page by 50 pixels (page and side arrows)
             // or 5 pixels (up and down). The key is still passed to the base handler in both
             // branches.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {

@@ -421,10 +421,10 @@ namespace NorsaVo.ZentaNex.LorriTor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state 2 is the vertical scroll bar. Paging keys move 50 pixels and arrow keys
+            // Only while the vertical scroll bar is shown: paging keys move 50 pixels and arrow keys
             // 5. AutoScrollPosition reads back negative, so its sign is flipped before the
             // position is set again.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)

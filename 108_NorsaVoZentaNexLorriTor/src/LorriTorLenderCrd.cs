@@ -487,9 +487,9 @@ namespace NorsaVo.ZentaNex.LorriTor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The argument 2 asks GetScrollState whether a vertical scroll bar is shown. Without
+            // GetScrollState asks whether the vertical scroll bar is shown. Without
             // one, keys pass through unchanged.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

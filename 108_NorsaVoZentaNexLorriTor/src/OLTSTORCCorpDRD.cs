@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                         }
                     }
                     /*Code for page up and page down scrolling */
-                    else if (this.GetScrollState(ScrollStateHScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -752,7 +752,7 @@ namespace NorsaVo.ZentaNex.LorriTor
         protected override bool ProcessDialogKey(Keys keyData)
         {
             /*Code for up and down arrow button scrollbar */
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
