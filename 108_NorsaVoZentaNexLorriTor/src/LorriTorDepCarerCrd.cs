@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 dtLookupValues.Columns.Add("Value");
                 frmOLTSTORMultiEntrySummary frmTestSummaryScreen = new frmOLTSTORMultiEntrySummary(sbTableNames, sbOverfieldNames, sbAddlFilterClause, sbHeaders, dtLookupValues);
                 frmTestSummaryScreen.ShowDialog();
+                frmTestSummaryScreen.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {

@@ -128,6 +128,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 frmOLTSTORMultiEntrySummary frmMultiSumm = new frmOLTSTORMultiEntrySummary(strTableName, strPkfld, strScrackPadFiledNames, strSummArgu, SummaryColumnNames);
                 frmMultiSumm.ShowDialog();
+                frmMultiSumm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -665,6 +666,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchPad.Dispose();
                         }
                     }
                 }

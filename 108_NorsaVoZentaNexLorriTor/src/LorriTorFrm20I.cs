@@ -363,6 +363,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 frmOLTSTORMultiEntrySummary frmMultiEntry = new frmOLTSTORMultiEntrySummary(strngField, strngUpdateFld, strngUpdateValue, strngSourceTable, dtCategory);
                 frmMultiEntry.ShowDialog();
+                frmMultiEntry.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     this.CalculateRefundMeter();
@@ -975,6 +976,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratch.Dispose();
 
                     }
 

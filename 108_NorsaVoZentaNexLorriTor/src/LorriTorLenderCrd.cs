@@ -748,6 +748,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objscratchpad.Dispose();
                     }
                 }
             }
