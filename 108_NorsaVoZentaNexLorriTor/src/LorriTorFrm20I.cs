@@ -492,6 +492,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendReportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendReportError.ShowDialog();
                     this.ParentForm.Dispose();

@@ -478,6 +478,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia xdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     xdraveLia.ShowDialog();
