@@ -456,5 +456,21 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "OR TM" }, FormsListed(frmMain));
             frmMain.Dispose();
         }
+
+        /// <summary>Help asked on Form 20's Save button, which has no help key of its own, shows the help of its box.</summary>
+        [Fact]
+        public void Form20HelpOnTheSaveButtonShowsItsBoxsHelp()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorFrm20", NewReturn("OR20SAMPLE"));
+            Find<Button>(frmMain, "cmdSave").Focus();
+            bool blnHelpShown = false;
+            var tmrHelp = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrHelp.Tick += (sender, e) => Application.OpenForms.OfType<frmHelpShow>().ToList().ForEach(frmHelp => { blnHelpShown = true; frmHelp.Close(); });
+            tmrHelp.Start();
+            Find<Control>(frmMain, "LorriTorFrm20").ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick();
+            tmrHelp.Stop();
+            Assert.True(blnHelpShown);
+            frmMain.Dispose();
+        }
     }
 }
