@@ -269,11 +269,13 @@ namespace NorsaVo.ZentaNex.ValriLia
                     // The page must end before the template page and the document are closed.
                     objpdf.end_page();
                     objpdf.close_pdi_page(mintstmtPDFPage);
+                    objpdf.close_pdi(mintstmtPDFpdi);
                     objpdf.close();
                 }
                 catch (Exception exp)
                 {
                     MessageBox.Show("GenerateContinuesStmt" + exp.Message);
+                    objpdf.delete();
                 }
 
             }
@@ -395,6 +397,10 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.ComponentModel.Win32Exception ex)
             {
                 MessageBox.Show("Print" + ex.Message);
+            }
+            finally
+            {
+                printJob.Close();
             }
 
 
