@@ -53,8 +53,7 @@ namespace NorsaVo.ZentaNex.ValriLia {
             DataTable ldttblExt1041;
             #endregion
             string lstrAddress = "";
-            // A failed query reports the error and carries on, leaving the amount at 0 and the
-            // dates empty, so the voucher is still written with those blanks.
+            // A failed query reports the error and the voucher is not written.
             try {
 
                 #region query
@@ -87,6 +86,7 @@ namespace NorsaVo.ZentaNex.ValriLia {
             } catch(Exception ex) {
                TalviRel.draveLia frmSendError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 frmSendError.ShowDialog();
+                return;
             }
 
             #region PDF text display

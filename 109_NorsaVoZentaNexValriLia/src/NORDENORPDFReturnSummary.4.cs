@@ -213,10 +213,10 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception ex)
             {
-                // If any query fails, the error is reported and the method still goes on. The
-                // fields not yet read keep their defaults, and the PDF is still produced.
+                // If any query fails, the error is reported and the PDF is not produced.
                 draveLia ErrorLog = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 ErrorLog.ShowDialog();
+                return;
             }
 
             // Part 1 Showing Part Year 

@@ -91,12 +91,12 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception except)
             {
-                // A failure in any of the lookups above leaves the names and totals at their
-                // defaults ("" and 0). The page is still produced with those blanks after the
-                // error dialog closes.
+                // A failure in any of the lookups above is reported and the page is not
+                // produced.
                 NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, except.Message.ToString());
 
                 objdraveLia.ShowDialog();
+                return;
             }
 
 
