@@ -560,6 +560,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORForm24" + ex1.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

@@ -208,8 +208,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 			mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "or_1041_sur_crd_wkh.pdf";
 
 			CreatePDF();
-            // A failure to open the template page is shown to the user, and the drawing still
-            // carries on.
+            // A failure to open the template page is shown to the user, and the page is not
+            // drawn.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORSURPLUSWKSHT" + ex1.Message);
+                return;
             }
 			FormatPDFPage();
 
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORSchDepreciat" + ex1.Message);
+                return;
             }
             FormatPDFPage();
 
