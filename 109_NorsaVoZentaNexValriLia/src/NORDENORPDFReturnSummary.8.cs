@@ -46,8 +46,9 @@ namespace NorsaVo.ZentaNex.ValriLia
                 if (pdfprocess != null) pdfprocess.Close();
 
                 objpdf = new PDFlib();
-                // Each stage has its own catch, so a failure is shown and the later stages still
-                // run on whatever handles were obtained.
+                // Each stage has its own catch. A failure to open the files or the template page
+                // is shown and stops the statement; a later failure is shown and the next stages
+                // still run.
                 try
                 {
                     if (objpdf != null)
@@ -64,6 +65,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 catch (Exception exp)
                 {
                     MessageBox.Show("CreateStmtPDF" + exp.Message);
+                    return;
                 }
 
                 try
@@ -74,6 +76,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 {
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     error.ShowDialog();
+                    return;
                 }
 
                 try
