@@ -509,8 +509,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             int iAddInd = 0;
             int iSubInd = 0;
             double dblPyRefundElrevan = 0;
-            // If the query fails, the error is shown and the form is still drawn with the default
-            // empty or zero values.
+            // If the query fails, the error is shown and the form is not drawn.
             try
             {
                 strSql = "select ";
@@ -587,10 +586,10 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 draveLia objerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                 objerr.ShowDialog();            
+                return;
             }
 
-            // A failed page open is only reported. Drawing still goes on with the previous page
-            // handle.
+            // A failed page open is reported and the form is not drawn.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -598,6 +597,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception e)
             {
                 MessageBox.Show("ShowORform41V" + e.Message);
+                return;
             }
 
             FormatPDFPage();
