@@ -291,5 +291,28 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+        [Fact]
+        public void SchedulePSubtractsTheFiduciarysShareWhenItsSubtractionsExceedItsAdditions()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            Control ctlPage = Page(frmMain, "OR 1041");
+            Find<CheckBox>(ctlPage, "chkOr1041PartYrTrustInd").Checked = true;
+            // In Oregon from 01/01 to 12/31 of the tax year.
+            string[] arrCombos = { "cboFromMonth", "cboFromDay", "cboFromYear", "cboToMonth", "cboToDay", "cboToYear" };
+            int[] arrIndexes = { 1, 1, 1, 12, 31, 1 };
+            for (int i = 0; i < arrCombos.Length; i++)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, arrCombos[i]).SelectedIndex = arrIndexes[i];
+            }
+            Click(ctlPage, "cmdSave");
+            ctlPage = Page(frmMain, "OR Schedule P");
+            Find<Control>(ctlPage, "txtOrSchpOrIncTaxRefund").Text = "1000";
+            Click(ctlPage, "cmdSave");
+            // A part-year trust's Oregon income tax refund of 1000, no additions and no taxable income:
+            // the fiduciary's share, all 1000, lowers its taxable income.
+            Assert.Equal(new[] { "1", "1000", "-1000" }, new[] { "or_SchP_sub_ind", "or_SchP_fid_shr", "or_SchP_tax_inc_fid" }.Select(strColumn => Stored(strColumn, "or_1041_SchP").Single()));
+            frmMain.Dispose();
+        }
+
     }
 }
