@@ -1203,7 +1203,7 @@ public void ORschdSM()
                 dblORScorpNet12310rdinaryGain= GetOverRideAmount("or_scorp_scheduleSM", "or_schdk1_fed_net_1231_gain", System.Convert.ToString(mintRecordID), dblORScorpNet12310rdinaryGain);
 
                 double dblORScorpOtherincome = 0;
-                DataTable dtOtherIncome = XMLFormConnect.XMLQuery("select f1120s_other_inc_elrevan from k1_1120s_other_income where k1_1120s_other_incomeID='" + mintRecordID + "'");
+                DataTable dtOtherIncome = XMLFormConnect.XMLQuery("select f1120s_other_inc_elrevan from k1_1120s_other_income where k1_f1120s_id='" + dtScorpForm.Rows[intForm]["k1_form_1120sID"].ToString() + "'");
                 for (int count = 0; count < dtOtherIncome.Rows.Count; count++)
                 {
                     dblORScorpOtherincome += FormatAmount(dtOtherIncome.Rows[count]["f1120s_other_inc_elrevan"].ToString());
