@@ -269,13 +269,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 			TalviRel.BraneNo.gstrRegionName="OLTSTORShowOR20s_4";
 			try
 			{
-				// If the page cannot be opened, a message is shown and the drawing calls below
-				// still run.
+				// If the page cannot be opened, a message is shown and the form is neither drawn
+				// nor listed.
 				mintPDFPage=mobjPDF.open_pdi_page(mintPDFpdi,1,"");
 			}
 			catch(Exception e)
 			{
 				MessageBox.Show("ShowOR20S" + e.Message);
+				return;
 			}
       // FormatPDFPage sets up the page and its height. dblPDFHeight is taken afterwards, so page-1
       // offsets measure down from the top edge.
@@ -510,6 +511,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch(Exception e)
 			{
 				MessageBox.Show("ShowOR20S" + e.Message);
+				mobjPDF.close();
+				return;
 			}
 
       FormatPDFPage();
@@ -679,6 +682,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch(Exception e)
 			{
 				MessageBox.Show("ShowOR20S" + e.Message);
+				mobjPDF.close();
+				return;
 			}
 
 			// Page 3 is drawn with whatever font FormatPDFPage sets.

@@ -459,8 +459,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 
 
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTORShowOR20s_2D_4";
-            // A failure to open template page 1 only shows a message box; drawing then carries on
-            // with whatever page handle is current.
+            // A failure to open template page 1 shows a message box, and the form is then neither
+            // drawn nor listed.
             try
             {
                 // Page numbers in open_pdi_page start at 1, so this is the first page of the
@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20S" + exc.Message);
+                return;
             }
 
             // FormatPDFPage prepares the output page that the show_xy and show_boxed calls below
@@ -977,6 +978,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20S" + exc.Message);
+                mobjPDF.close();
+                return;
             }
 
 

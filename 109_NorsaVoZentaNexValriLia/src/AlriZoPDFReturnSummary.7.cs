@@ -147,6 +147,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                mobjPDF.close();
+                return;
             }
             // Page 2 sets Courier 10 explicitly before its values are drawn.
             FormatPDFPage();
@@ -475,6 +477,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

@@ -197,8 +197,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             // step above.
             BraneNo.gstrRegionName = "OLTSTORShowORSchi_3";
 
-            // A failure here is only reported. Drawing continues afterwards, so the later calls
-            // run even if the template page did not open.
+            // A failure here is reported, and the form is then not drawn, saved or listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -206,6 +205,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORSchI" + ex.Message);
+                return;
             }
            
 

@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch (Exception objException)
 			{
 				System.Windows.Forms.MessageBox.Show("ShowORform37" + objException.Message);
+				return;
 			}
 
 			// The page is prepared before any text is drawn, so everything below lands on this
@@ -496,6 +497,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 			catch (Exception objException)
 			{
 				System.Windows.Forms.MessageBox.Show("ShowORform37" + objException.Message);
+				mobjPDF.close();
+				return;
 			}
 
 			FormatPDFPage();
