@@ -99,8 +99,8 @@ namespace NorsaVo.ZentaNex.ValriLia
       double est1Elrevan=0;double est2Elrevan=0;double est3Elrevan=0;double est4Elrevan=0;double estOverPayment=0;double estPayExt=0;double estTotPrepay=0;
       double fcgAdj=0;double minTax=0;double totCalTax=0;double taxes=0;
 
-			// A failure in any of these queries shows the error-report dialog and drawing goes on.
-			// Any field not yet read keeps its empty or zero default.
+			// A failure in any of these queries shows the error-report dialog, and the form is
+			// then neither drawn nor listed.
 			try{
 				TalviRel.BraneNo.gstrRegionName="OLTSTORShowOR20s_2"; 
         strSql="select ";
@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 			{
 				var frm=new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLConnect.gstrFileName,exc.Message.ToString());
         frm.ShowDialog();
+				return;
 			}
 
 

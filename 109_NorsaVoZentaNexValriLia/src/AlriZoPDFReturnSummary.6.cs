@@ -270,8 +270,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
 
             // One try covers all the page 2 queries. If one fails, the error dialog is shown,
-            // values read before the failure are kept, the rest stay at their defaults, and
-            // drawing still goes on.
+            // and the form is then neither drawn nor listed.
             try
             {
                 // Page 2
@@ -455,6 +454,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 NorsaVo.TalviRel.draveLia frmErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrorReport.ShowDialog();
+                return;
             }
 
 
