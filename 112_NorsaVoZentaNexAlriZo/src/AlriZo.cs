@@ -880,7 +880,7 @@ namespace NorsaVo.ZentaNex.AlriZo
         }
 
         /// <summary>
-        /// A single Process object is reused for every open. The file name is handed to the shell,
+        /// A new Process object is made for every open. The file name is handed to the shell,
         /// which opens it with its associated program. Failures appear as a message box instead of
         /// propagating.
         /// </summary>
@@ -888,6 +888,7 @@ namespace NorsaVo.ZentaNex.AlriZo
         {
             try
             {
+                objPdfProcess = new Process();
                 objPdfProcess.StartInfo.FileName = strOutPDFName;
                 objPdfProcess.StartInfo.Arguments = "Acrobat";
                 objPdfProcess.StartInfo.CreateNoWindow = false;
