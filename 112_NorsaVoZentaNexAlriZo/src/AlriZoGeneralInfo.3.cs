@@ -405,16 +405,16 @@ namespace NorsaVo.ZentaNex.AlriZo
         public void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            // A control with a Name uses its own Tag as the help index. An unnamed one, such as
+            // A control with a Name and a Tag uses its own Tag as the help index. Any other, such as
             // the inner box of a composite editor, uses its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
