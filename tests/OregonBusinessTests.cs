@@ -314,5 +314,41 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form20SRefundIsClearedWhenTheEstimatesOnlyMeetTheNetTax()
+        {
+            NewReturn("OR20SSAMPLE");
+            var lstRefunds = new System.Collections.Generic.List<string>();
+            // Estimates of 5000 against the net tax of 3960 give a refund of 1040; estimates of 3960 then leave none.
+            foreach (string strEstimates in new[] { "5000", "3960" })
+            {
+                var frmOverride = new NorsaVo.ZentaNex.ZalnoNo.frmOLTSTOROverride("OR Form 20-S", "Estimated tax", "or_scorp_frm20s", "or_scorp_esti_taxA", "1001", false);
+                frmOverride.Show();
+                Find<Control>(frmOverride, "txtOverride").Text = strEstimates;
+                Click(frmOverride, "cmdSave");
+                new AlriZoCalculation().CalculateSTORSCorpReturn();
+                lstRefunds.Add(Stored("or_scorp_refund", "or_scorp_frm20s").Single());
+            }
+            Assert.Equal(new[] { "1040", "0" }, lstRefunds);
+        }
+
+        [Fact]
+        public void Form37AnnualizesTheIncomeAndTakesTheCreditsFromItsTax()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", NewReturn("OR20SSAMPLE"));
+            Control ctlPage = Page(frmMain, "OR Form 37");
+            // Each quarter claims exception 3 (annualized income) over 3 months.
+            foreach (string strColumn in new[] { "A", "B", "C", "D" })
+            {
+                Find<Control>(ctlPage, "txtOrExcpNoClaimColm3" + strColumn).Text = "3";
+                Find<Control>(ctlPage, "txtOrEndYearColm15" + strColumn).Text = "3";
+            }
+            Find<Control>(ctlPage, "txtOrActualIncColm16A").Text = "100000";
+            Find<Control>(ctlPage, "txtOrLessTaxCrdColm20A").Text = "900";
+            Click(ctlPage, "cmdSave");
+            // 100000 in 3 months is 400000 a year, taxed 16500 + 7.6% of 150000 = 27900, less the credits of 900.
+            Assert.Equal(new[] { "400000|27900|27000" }, XMLFormConnect.XMLQuery("select or_ann_inc_colm18a,or_ann_tax_colm19a,or_net_ann_tax_colm21a from or_corp_frm37").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
+            frmMain.Dispose();
+        }
     }
 }
