@@ -96,13 +96,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
               try 
               {
-                  // If the page fails to open, the error is only shown and drawing carries on with
-                  // whatever mintPDFPage already holds.
+                  // If the page fails to open, the error is shown and the schedule is not
+                  // produced.
                   mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
               } 
               catch (Exception objExc) 
               {
                   MessageBox.Show("ShowORASC" + objExc.Message);
+                  return;
               }
             // The font is loaded again after each page is set up. The second page repeats this
             // same sequence below.
@@ -410,6 +411,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception objExc)
             {
                 MessageBox.Show("ShowORASC" + objExc.Message);
+                mobjPDF.close();
+                return;
             }
 
             FormatPDFPage();
