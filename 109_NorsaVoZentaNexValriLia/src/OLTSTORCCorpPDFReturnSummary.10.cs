@@ -92,13 +92,14 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                // This opens page 1 of the template. If it fails, only a message box is shown and
-                // the method carries on drawing.
+                // This opens page 1 of the template. If it fails, a message box is shown and
+                // the schedule is not produced.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORSCHAP" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
