@@ -197,12 +197,13 @@ namespace NorsaVo.ZentaNex.ValriLia
             CreatePDF();
             try
             {
-                // A failed open of page 1 shows a message and does not stop the method.
+                // A failed open of page 1 shows a message and stops the method.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORQRACDT - " + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -316,12 +317,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             try
             {
                 // Page 2 of the same template is opened from the same mintPDFpdi handle. A failure
-                // only shows a message.
+                // shows a message and closes the form without listing it.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORform37" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // The font is set explicitly on page 2 as host Courier at 10 points before any text is
@@ -387,12 +390,13 @@ namespace NorsaVo.ZentaNex.ValriLia
             CreatePDF();
             try
             {
-                // A failed open of page 1 shows a message and does not stop the method.
+                // A failed open of page 1 shows a message and stops the method.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORFCG20 - " + ex.Message);
+                return;
             }
             FormatPDFPage();           
             // When form 20 has no row, strGFINID stays an empty string.
@@ -468,12 +472,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             mobjPDF.close_pdi_page(mintPDFPage);
             try
             {
-                // A failure to open page 2 shows a message and does not stop the method.
+                // A failure to open page 2 shows a message and closes the form without listing it.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORASC" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // The font is set to Courier 10 again for page 2 before it is drawn on.
