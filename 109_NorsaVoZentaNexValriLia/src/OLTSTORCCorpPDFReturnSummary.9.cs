@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception err)
             {
                 MessageBox.Show("ShowLDCRD - " + err.Message);
+                return;
             }
 
             FormatPDFPage();
