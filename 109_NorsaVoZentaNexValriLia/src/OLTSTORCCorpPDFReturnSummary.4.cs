@@ -1112,17 +1112,15 @@ namespace NorsaVo.ZentaNex.ValriLia
                     strFpPhone = strPrepPhnNum;
                     strFpAreaCode = strPrepPhnAreaCode;
                 }
-                // This step runs after the branches above and can replace the name they chose. A
-                // non-blank firm name longer than 30 characters is always replaced by its first 30
-                // characters. A blank firm name always yields the preparer's full name, cut to 30.
-                // A non-blank firm name of 30 characters or fewer keeps whatever the branch chose.
-                // In the individual branch, that means the preparer's name is kept even though a
-                // firm name exists.
+                // This step runs after the branches above. A non-blank firm name keeps whatever
+                // the branch chose, cut to 30 characters; in the individual branch, that means the
+                // preparer's name is kept even though a firm name exists. A blank firm name always
+                // yields the preparer's full name, cut to 30.
                 if (strPrepFirmName.Trim() != "")
                 {
-                    if (strPrepFirmName.Trim().Length > 30)
+                    if (strFpName.Trim().Length > 30)
                     {
-                        strFpName = strPrepFirmName.Trim().Substring(0, 30);
+                        strFpName = strFpName.Trim().Substring(0, 30);
                     }
                 }
                 else
