@@ -990,14 +990,13 @@ namespace NorsaVo.ZentaNex.ValriLia
                 strFirmAreaCode = strPAreaCode;
             }
 
-            // This overrides the choice made above. A non-blank firm name is always kept, cut to
-            // 30 characters. Otherwise the preparer's full name is used, regardless of
-            // prep_or_firm_ind.
+            // With a non-blank firm name, the name chosen above is kept, cut to 30 characters.
+            // Otherwise the preparer's full name is used, regardless of prep_or_firm_ind.
             if (strFCName.Trim() != "")
             {
-                if (strFCName.Trim().Length > 30)
+                if (strPaidName.Trim().Length > 30)
                 {
-                    strPaidName = strFCName.Trim().Substring(0, 30);
+                    strPaidName = strPaidName.Trim().Substring(0, 30);
                 }
             }
             else
