@@ -1465,7 +1465,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             BraneNo.gstrRegionName = "OLTSTORForm20INS_4";
             dblInsIntundpayElrevan = 0;
             // Same Form 37 calculation as the standard form. With the insurer indicator at 1, it
-            // takes the excise tax from the insurer table as last stored.
+            // takes the excise tax from the insurer table, so the figure computed above is stored
+            // first.
+            XMLFormConnect.XMLQuery("update or_corp_frm20ins set or_20ins_excise_tax='" + dblInsExciseTaxElrevan + "'");
             dblInsIntundpayElrevan = ORForm37(dblOrTotIntDue);
             BraneNo.gstrRegionName = "OLTSTORForm20INS_4";
             dblInsIntundpayElrevan = BraneNo.JALVOTIXRound(dblInsIntundpayElrevan);
