@@ -350,5 +350,19 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "400000|27900|27000" }, XMLFormConnect.XMLQuery("select or_ann_inc_colm18a,or_ann_tax_colm19a,or_net_ann_tax_colm21a from or_corp_frm37").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
             frmMain.Dispose();
         }
+        [Fact]
+        public void Form20CalculationStoresItsTotalsAndWhatPenaltyLeavesDueOfAnOverpayment()
+        {
+            string strReturn = NewReturn("OR20SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorFrm20", strReturn);
+            // Withholding of 16200 overpays the tax of 16170 by 30; a penalty of 100 leaves 70 due.
+            Find<Control>(frmMain, "txtF20WithholdPay").Text = "16200";
+            Find<Control>(frmMain, "txtF20PenaltyDue").Text = "100";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            new OLTSTORCCorpCalculation().CalculateSTORCCorpReturn();
+            // Additions 3000 and subtractions 8000 of the sample.
+            Assert.Equal(new[] { "3000", "8000", "70", "0" }, new[] { "f20_tot_additions", "f20_tot_subtract", "f20_tot_due", "f20_refund" }.Select(strColumn => Stored(strColumn, "or_corp_frm20").Single()));
+        }
     }
 }
