@@ -68,9 +68,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception e)
             {
-                // Errors here are only shown, not rethrown, so the method carries on with whatever
-                // handles were obtained.
+                // Errors here are only shown, not rethrown, and the method stops without drawing.
                 MessageBox.Show("CreateStmtPDF" + e.Message);
+                return;
             }
 
 
@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception e)
             {
                 MessageBox.Show("FormatStatement" + e.Message);
+                return;
             }
 
 
@@ -709,6 +710,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             objPDF.close_pdi_page(pdipage);
 
+            objPDF.close_pdi(pdiimage);
+
             objPDF.close();
 
             // The entry is the title and the output path joined by '#'.
@@ -992,7 +995,8 @@ namespace NorsaVo.ZentaNex.ValriLia
                 PrintProcess.StartInfo.FileName = FileName;
                 PrintProcess.StartInfo.Verb = "Print";
                 PrintProcess.StartInfo.CreateNoWindow = true;
-                if (PrintProcess.Start() && PrintProcess.HasExited) { PrintProcess.Close(); }
+                PrintProcess.Start();
+                PrintProcess.Close();
             }
             catch (System.ComponentModel.Win32Exception er)
             {
