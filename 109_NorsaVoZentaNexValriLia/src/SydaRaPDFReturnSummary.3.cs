@@ -654,7 +654,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                     // The name and address are trimmed and cut to 40 and 60 characters. Those
                     // results are not drawn here, though, since the address lines below print the
-                    // raw preparer fields.
+                    // firm's fields, or the preparer's when no firm address is stored.
                     if (strName.Trim().Length > 40)
                     {
                         strName = strName.Trim().Substring(0, 40);
@@ -673,10 +673,10 @@ namespace NorsaVo.ZentaNex.ValriLia
                     mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
                     mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
 
-                    mobjPDF.show_xy(strPrepAddr1, 310, 135);
-                    mobjPDF.show_xy(strPrepCity, 310, 110);
-                    mobjPDF.show_xy(strPrepState, 470, 110);
-                    mobjPDF.show_xy(strPrepZip, 499, 110);
+                    mobjPDF.show_xy(strFirmInfo.Trim() != "" ? strPrepFirmAddr1 : strPrepAddr1, 310, 135);
+                    mobjPDF.show_xy(strFirmInfo.Trim() != "" ? strPrepFirmCity : strPrepCity, 310, 110);
+                    mobjPDF.show_xy(strFirmInfo.Trim() != "" ? strPrepFirmState : strPrepState, 470, 110);
+                    mobjPDF.show_xy(strFirmInfo.Trim() != "" ? strPrepFirmZip : strPrepZip, 499, 110);
                     mobjPDF.show_xy(strPreparerPhone, 499, 160);
                     mobjPDF.show_xy(strPreparerArea, 469, 160);
                 }
