@@ -86,6 +86,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 catch (Exception e)
                 {
                     MessageBox.Show("CreateStmtPDF" + e.Message);
+                    return;
                 }
 
 
@@ -100,6 +101,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                     draveLia frmOLTmessage = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmOLTmessage.ShowDialog();
+                    return;
                 }
 
                 try
@@ -118,6 +120,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 catch (Exception e)
                 {
                     MessageBox.Show("FormatStatement" + e.Message);
+                    return;
                 }
 
 

@@ -170,13 +170,13 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
 
                 // Page 1 of the template is opened inside the try. If the query or open fails,
-                // only a message box is shown, and the drawing below still runs against whatever
-                // mintPDFPage then holds.
+                // a message box is shown and the form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65- " + xe.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -364,6 +364,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65 - " + xe.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             if (intCorpPartnerInd == 1)
@@ -565,6 +567,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65" + xe.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // Page 3 switches to 10-point Courier. This font stays active for the credits, signer

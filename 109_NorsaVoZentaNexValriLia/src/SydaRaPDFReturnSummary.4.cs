@@ -23,12 +23,12 @@ namespace NorsaVo.ZentaNex.ValriLia {
             CreatePDF();
             BraneNo.gstrRegionName = "OLTSTORShowFormTM_1";
             try {
-                // If the template page cannot be opened, the error is only shown in a message box.
-                // The method then carries on and draws onto whatever mintPDFPage holds.
+                // If the template page cannot be opened, the error is shown in a message box and
+                // the form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception er)
-            { MessageBox.Show("ShowORFormTM" + er.Message); }
+            { MessageBox.Show("ShowORFormTM" + er.Message); return; }
             FormatPDFPage();
 
             mstrPDFfontFace = "Courier";
@@ -400,12 +400,11 @@ namespace NorsaVo.ZentaNex.ValriLia {
             CreatePDF();
             BraneNo.gstrRegionName = "OLTSTORShowFormLTDAP_1";
             try{    
-                // As on the transit page, a failure here only shows a message, and drawing
-                // continues.
+                // As on the transit page, a failure here shows a message and the method returns.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch(Exception er)
-            {MessageBox.Show("ShowORFormLTDAP"+er.Message);}
+            {MessageBox.Show("ShowORFormLTDAP"+er.Message); return;}
             FormatPDFPage();
 
             mstrPDFfontFace = "Courier";

@@ -30,14 +30,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             mintPDFHeight = mdblPDFPageHeight;
             try
             {
-                // A failure here only shows a message and does not stop the method, so
-                // FormatPDFPage and the drawing below still run.
+                // A failure here shows a message and stops the method before anything is drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception Ex)
             {
 
                 MessageBox.Show("ShowORSCHAP" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
