@@ -104,6 +104,7 @@ namespace NorsaVo.ZentaNex.SydaRa
             {
                 talsaNorNew warning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from or_override where or_overrideID='" + overrides.Rows[0]["or_overrideID"].ToString() + "'");

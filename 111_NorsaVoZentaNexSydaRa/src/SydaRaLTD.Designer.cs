@@ -669,6 +669,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 						{
 							talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							objtalsaNorNew.ShowDialog();
+							objtalsaNorNew.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int i = 0; i < oltDTab.Rows.Count; i++)

@@ -748,6 +748,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                         {
                             talsaNorNew objFrmWn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objFrmWn.ShowDialog();
+                            objFrmWn.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int cntRow = 0; cntRow < dtDeleteRows.Rows.Count; cntRow++)

@@ -1028,6 +1028,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                         {
                             talsaNorNew objWarSch = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarSch.ShowDialog();
+                            objWarSch.Dispose();
                             // The warning dialog reports the user's answer through this global
                             // flag.
                             if (BraneNo.gblnWarningConfirmInd == true)
