@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                     {
                         ResetAllErrProMsgs();
                     }
+                    child.Dispose();
                 }
             }
         }

@@ -413,6 +413,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				{
 					ResetAllErrProMsgs();
 				}
+				objvalvaNix.Dispose();
 			}
 		}
 

@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                     {
                         ResetAllErrProMsgs();
                     }
+                    objFrmErr.Dispose();
                 }
             }
 

@@ -588,6 +588,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 {
                     ResetAllErrProMsgs();
                 }
+                objEM.Dispose();
             }
         }
         /// <summary>
