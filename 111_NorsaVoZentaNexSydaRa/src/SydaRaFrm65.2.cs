@@ -604,16 +604,16 @@ namespace NorsaVo.ZentaNex.SydaRa
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(2)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))   //pgdn pgup
+                    else if ((this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))   //pgdn pgup
                     {
                         if (e.KeyCode == Keys.Next)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                     SendKeys.Send("+{Tab}");
                 }
             }
-            else if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+            else if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
                 if (e.KeyCode == Keys.PageDown)
                 {
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 Point position = this.AutoScrollPosition;
                 switch (keyData)
