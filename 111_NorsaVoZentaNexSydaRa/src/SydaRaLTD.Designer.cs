@@ -536,6 +536,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			BraneNo.changeApprIfOverride("or", "or_form_LTD", "or_form_LTD_less", "1001", this.txtOrFormLtdLess);
 		}
