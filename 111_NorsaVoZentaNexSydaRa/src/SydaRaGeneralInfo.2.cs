@@ -74,7 +74,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                 mblnIsExceptionThrown = true;
                 draveLia Err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Err.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }

@@ -209,7 +209,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                     obj.Dispose();
                     // The whole hosting form is disposed rather than just this control, so nothing
                     // is left showing a half-loaded schedule.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
             }
         }
