@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strLink = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

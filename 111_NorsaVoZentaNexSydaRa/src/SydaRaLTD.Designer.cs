@@ -592,7 +592,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string lblStHelpnot = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{

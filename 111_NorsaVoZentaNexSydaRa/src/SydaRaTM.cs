@@ -667,7 +667,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         {
             //Show the help for selected control
             string strHelpFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -927,7 +927,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         {
             string strHelpName = "";
             //20130503 - Added new line to check null exception in parent property
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get the tag name of the control
                 if (this.ActiveControl.Name != "")
