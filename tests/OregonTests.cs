@@ -472,5 +472,15 @@ namespace NorsaVo.Tests
             Assert.True(blnHelpShown);
             frmMain.Dispose();
         }
+
+        /// <summary>The forms page's calculation puts Form 65's balance after payments into the state payment: 150 less the 100 paid.</summary>
+        [Fact]
+        public void Form65sCalculationStoresTheBalanceAfterPaymentsAsTheStatePayment()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.ValriLia.SydaRaFiledFormsList", NewReturn("OR65SAMPLE"));
+            Assert.Equal("50", Stored("state_amount_owe", "ind_state_payments where state_abbr='OR'"));
+            Assert.Equal("0", Stored("state_refund", "ind_state_payments where state_abbr='OR'"));
+            frmMain.Dispose();
+        }
     }
 }
