@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 // 1st prioriy: go through control level
                 // 2nd prioriy: go through parent level
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 // 1st prioriy: go through control level
                 // 2nd prioriy: go through parent level
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
