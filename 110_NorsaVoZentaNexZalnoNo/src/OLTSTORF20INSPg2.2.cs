@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(2) || this.GetScrollState(4))
 			{
 				Keys keys = keyData;
 				if (keys != Keys.Next)
