@@ -609,17 +609,17 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if ((this.GetScrollState(2)))
+			if ((this.GetScrollState(2) || this.GetScrollState(4)))
 			{
 				// Page keys step 50 pixels; Up and Down step 5; Left and Right step 50 sideways.
 				if ((keyData == Keys.Next)) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 50);
                 } else if ((keyData == Keys.Prior)) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 50);
                 } else if ((keyData == Keys.Down)) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X, - this.AutoScrollPosition.Y + 5);
                 } else if ((keyData == Keys.Up)) {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X, - this.AutoScrollPosition.Y - 5);
                 } else if ((keyData == Keys.Right)) {
                     this.AutoScrollPosition = new Point(- this.AutoScrollPosition.X + 50, - this.AutoScrollPosition.Y);
                 } else if ((keyData == Keys.Left)) {
