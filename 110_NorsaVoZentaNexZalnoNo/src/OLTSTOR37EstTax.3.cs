@@ -159,8 +159,11 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             if (strCheckName == "ALL" || strCheckName == "txtOrExcpNoClaimColm3C")
             {
                 // Revert back the control appearance to the original status
-                txtOrExcpNoClaimColm3C.Appearance.BackColor = Color.White;
-                errproSTORCorp.SetError(txtOrExcpNoClaimColm3C, "");
+                if (txtOrExcpNoClaimColm3C.Text == "")
+                {
+                    txtOrExcpNoClaimColm3C.Appearance.BackColor = Color.White;
+                    errproSTORCorp.SetError(txtOrExcpNoClaimColm3C, "");
+                }
 
                 if (txtOrExcpNoClaimColm3C.Text == "")
                 {
@@ -174,8 +177,11 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             if (strCheckName == "ALL" || strCheckName == "txtOrExcpNoClaimColm3D")
             {
                 // Revert back the control appearance to the original status
-                txtOrExcpNoClaimColm3D.Appearance.BackColor = Color.White;
-                errproSTORCorp.SetError(txtOrExcpNoClaimColm3D, "");
+                if (txtOrExcpNoClaimColm3D.Text == "")
+                {
+                    txtOrExcpNoClaimColm3D.Appearance.BackColor = Color.White;
+                    errproSTORCorp.SetError(txtOrExcpNoClaimColm3D, "");
+                }
 
                 if (txtOrExcpNoClaimColm3D.Text == "")
                 {
