@@ -289,7 +289,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 strmJALVOTIXSendErrorReport.ShowDialog();
                 // Disposing the parent form closes the whole window, not just this screen. Nothing
                 // after this point may touch the controls.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion

@@ -195,7 +195,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                                                        ex.Message.ToString());
 
                 fSndErrorRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 

@@ -258,7 +258,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 form1.ShowDialog();
                 // After an error is reported, the whole parent form is disposed rather than
                 // leaving a partly filled screen open.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion

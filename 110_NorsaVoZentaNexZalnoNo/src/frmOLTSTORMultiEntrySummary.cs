@@ -449,7 +449,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             {
                 NorsaVo.TalviRel.draveLia objBug = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 objBug.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             CalculateTotalAmount();
         }
