@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         dtbltags.Rows.Add(new object[] { StrTagName });
                     frmHelpShow frmhelp = new frmHelpShow("OR", dtbltags);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
 
                 }
             }

@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride ovrFrom = new frmOLTSTOROverride(strTableName, strFieldName, strDispFieldValue, strOverrideRelatedID, strDispOvrRelatedID, false);
                 ovrFrom.ShowDialog();
+                ovrFrom.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -393,6 +394,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        sp.Dispose();
                     }
                 }
             }
@@ -605,6 +607,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarn.ShowDialog();
+                            frmWarn.Dispose();
                             // Rows are deleted, and the screen recalculated, only after the user
                             // confirms the warning.
                             if (BraneNo.gblnWarningConfirmInd)

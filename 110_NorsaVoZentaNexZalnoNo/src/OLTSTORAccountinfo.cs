@@ -552,6 +552,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ScratchPad.Dispose();
 
                     }
                 }
@@ -1267,6 +1268,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                                 "Are you sure you want to cancel the override entry for this line.?", 
                                 2);
                             frmWarningNew.ShowDialog();
+                            frmWarningNew.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtOverrideRec.Rows.Count; i++)

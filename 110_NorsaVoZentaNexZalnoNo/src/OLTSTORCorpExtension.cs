@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalriFenScratchpad.Dispose();
                     }
                 }
             }
@@ -344,6 +345,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride oo = new frmOLTSTOROverride(strLabel, strTable, strField, strScInd, strAlias, false);
                 oo.ShowDialog();
+                oo.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -566,6 +568,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             dtblHelpInfo.Rows.Add(new object[] { strHelpFileName });
                         frmHelpShow frmhelight = new frmHelpShow("OR", dtblHelpInfo);
                         frmhelight.ShowDialog();
+                        frmhelight.Dispose();
                     }
                 }
             }
@@ -796,6 +799,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             talsaNorNew fnfrmwarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             fnfrmwarning.ShowDialog();
+                            fnfrmwarning.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int inti = 0; inti < dtblHelpInfo.Rows.Count; inti++)

@@ -630,6 +630,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     frmHelpShow lfrmHelpShow = new frmHelpShow("OR", dtbReprint);
                     lfrmHelpShow.ShowDialog();
+                    lfrmHelpShow.Dispose();
                 }
             }
         }

@@ -457,6 +457,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();//refresh/resync screen after save
                         }
+                        ScratchPad.Dispose();
                     }
                         
                 }
@@ -613,6 +614,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             talsaNorNew talsaNorNewObj = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNewObj.ShowDialog();
+                            talsaNorNewObj.Dispose();
                             //redirect based on confirmtion 
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {

@@ -511,6 +511,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     // help window.
                     frmHelpShow olthelp = new frmHelpShow("OR", HelpDt);
                     olthelp.ShowDialog();
+                    olthelp.Dispose();
                 }
             }
         }

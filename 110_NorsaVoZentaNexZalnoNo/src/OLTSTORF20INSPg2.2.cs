@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("OR", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -248,6 +249,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 			BraneNo.gblnCanBypassWarn = false;
 			frmOLTSTOROverride frmOLTSTOROverride = new frmOLTSTOROverride(tableName, fieldName, labelCaption, uiLabelName, parentID, flag);
 			frmOLTSTOROverride.ShowDialog();
+			frmOLTSTOROverride.Dispose();
 			if (!BraneNo.gblnCanBypassWarn)
 			{
 				this.CalculateRefundMeter();
@@ -667,6 +669,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 				this.CalculateRefundMeter();
 				this.LoadStoredValues();
 			}
+			frmZentaNexScratchPad.Dispose();
 		}
 
 		private void NextCtrlLinkLabelClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -742,6 +745,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 						{
 							talsaNorNew formID = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", 2);
 							formID.ShowDialog();
+							formID.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int rowIndex = 0; rowIndex < dataTable.Rows.Count; rowIndex++)

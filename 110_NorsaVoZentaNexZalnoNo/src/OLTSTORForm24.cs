@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -736,6 +737,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("OR", objDataTable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -793,6 +795,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             TalviRel.talsaNorNew objtalsaNorNew = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
+                            objtalsaNorNew.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int intSpt = 0; intSpt < strOverrideIDs.Rows.Count; intSpt++)

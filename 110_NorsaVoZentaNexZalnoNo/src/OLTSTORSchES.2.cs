@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", aryHelpList);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }

@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     frmHelpShow JALVOTIXHelpUserGuide = new frmHelpShow("OR", dtrstrhelpfile);
 
                     JALVOTIXHelpUserGuide.ShowDialog();
+                    JALVOTIXHelpUserGuide.Dispose();
                 }
             }
         }

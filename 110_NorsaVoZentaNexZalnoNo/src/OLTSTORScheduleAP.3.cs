@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride frmOverride = new frmOLTSTOROverride(strKeyIndexValue, strTableName, strFieldName, strPrKeyCol, strPrKeyVal, false);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (! BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter(); LoadStoredValues();
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             {
                                 CalculateRefundMeter(); LoadStoredValues();
                             }
+                            scratchPad.Dispose();
                         }
                 }
             }
@@ -553,6 +555,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             talsaNorNew frmPrnWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmPrnWarn.ShowDialog();
+                            frmPrnWarn.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int iRow = 0; iRow < dtRecForDel.Rows.Count; iRow++)

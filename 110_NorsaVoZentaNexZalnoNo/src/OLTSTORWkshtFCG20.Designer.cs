@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                     NorsaVo.TalviRel.frmHelpShow objSTFrmHelpShow
                         = new NorsaVo.TalviRel.frmHelpShow("OR", SelectedRec);
                     objSTFrmHelpShow.ShowDialog();
+                    objSTFrmHelpShow.Dispose();
                 }
             }
         }
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride lfrmOLTSTOROverride = new frmOLTSTOROverride(strFormType, strLineId, strTableName, strFieldName, strParentId, false);
                 lfrmOLTSTOROverride.ShowDialog();
+                lfrmOLTSTOROverride.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false) {
                     CalculateRefundMeter();
@@ -554,6 +556,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        lfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -732,6 +735,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                         if (dtTableToDelete.Rows.Count > 0) {
                             NorsaVo.TalviRel.talsaNorNew ltalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             ltalsaNorNew.ShowDialog();
+                            ltalsaNorNew.Dispose();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true) {
                                 for (int intCurRefIndex = 0;

@@ -885,6 +885,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     frmHelpShow frmShowHelp = new frmHelpShow("KY", DTHelp);
                     frmShowHelp.ShowDialog();
+                    frmShowHelp.Dispose();
                 }
             }
         }
