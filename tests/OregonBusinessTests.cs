@@ -291,6 +291,7 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
         [Fact]
         public void SchedulePSubtractsTheFiduciarysShareWhenItsSubtractionsExceedItsAdditions()
         {
@@ -350,6 +351,7 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "400000|27900|27000" }, XMLFormConnect.XMLQuery("select or_ann_inc_colm18a,or_ann_tax_colm19a,or_net_ann_tax_colm21a from or_corp_frm37").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
             frmMain.Dispose();
         }
+
         [Fact]
         public void Form20CalculationStoresItsTotalsAndWhatPenaltyLeavesDueOfAnOverpayment()
         {
@@ -363,6 +365,37 @@ namespace NorsaVo.Tests
             new OLTSTORCCorpCalculation().CalculateSTORCCorpReturn();
             // Additions 3000 and subtractions 8000 of the sample.
             Assert.Equal(new[] { "3000", "8000", "70", "0" }, new[] { "f20_tot_additions", "f20_tot_subtract", "f20_tot_due", "f20_refund" }.Select(strColumn => Stored(strColumn, "or_corp_frm20").Single()));
+        }
+
+        [Fact]
+        public void Form20InsPage1SavesWithTheBusinessStartDateLeftBlank()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTORF20INSPg1", NewReturn("OR20SAMPLE"));
+            // An error list would stop the save; it is closed as the user closes it.
+            var tmrErrors = new Timer { Interval = 100 };
+            tmrErrors.Tick += (sender, e) => { foreach (Form frmList in Application.OpenForms.OfType<valvaNix>().ToArray()) frmList.Dispose(); };
+            tmrErrors.Start();
+            Find<Control>(frmMain, "txtF20OrContact").Text = "Dana Reyes";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            tmrErrors.Dispose();
+            Assert.Equal(new[] { "Dana Reyes" }, Stored("f20_or_contact", "or_corp_frm20"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form37ListsAShortPaymentDateAsAnError()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTOR37EstTax", NewReturn("OR20SAMPLE"));
+            bool blnListed = false;
+            WhenShown("valvaNix", frmList =>
+            {
+                blnListed = true;
+                frmList.Dispose();
+            });
+            Find<Control>(frmMain, "txtOrEstPayYrCol23A").Text = "0315";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            Assert.True(blnListed);
+            frmMain.Dispose();
         }
     }
 }
