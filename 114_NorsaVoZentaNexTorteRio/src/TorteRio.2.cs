@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.TorteRio
                 {
                     jalriFenErrSolutionSummary dlgErrPSSummary = new jalriFenErrSolutionSummary();
                     dlgErrPSSummary.ShowDialog();
+                    dlgErrPSSummary.Dispose();
                     return;
                 }
                 // Only the first form name is used, and only when it has a '#'; the part after the
