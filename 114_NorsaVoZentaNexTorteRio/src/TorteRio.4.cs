@@ -699,6 +699,9 @@ namespace NorsaVo.ZentaNex.TorteRio
         #endregion
         #region [Filed Forms : Populate All Filed Forms]
 
+        private static readonly Font mfntFiledNodeRegular = new Font("Arial", 9, FontStyle.Regular);
+        private static readonly Font mfntFiledNodeBold = new Font("Arial", 9, FontStyle.Bold);
+
         /// <summary>
         /// Populate All Filed Forms
         /// </summary>
@@ -710,7 +713,7 @@ namespace NorsaVo.ZentaNex.TorteRio
             // bold.
             for (int intI = 0; intI < tvwAllForms.Nodes.Count; intI++)
             {
-                tvwAllForms.Nodes[intI].NodeFont = new Font("Arial", 9, FontStyle.Regular);
+                tvwAllForms.Nodes[intI].NodeFont = mfntFiledNodeRegular;
             }
 
             TorteRioFiledFormsList objJALVOTIXAllyFiledForms = new TorteRioFiledFormsList();
@@ -726,7 +729,7 @@ namespace NorsaVo.ZentaNex.TorteRio
                         // top-level node with a null Tag throws here.
                         if (tvwAllForms.Nodes[intJ].Tag.ToString().ToUpper().Trim() == dtAllRowRtn.Rows[intI]["TagValue"].ToString().ToUpper().Trim())
                         {
-                            tvwAllForms.Nodes[intJ].NodeFont = new Font("Arial", 9, FontStyle.Bold);
+                            tvwAllForms.Nodes[intJ].NodeFont = mfntFiledNodeBold;
                         }
                     }
                 }
