@@ -139,6 +139,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            ZentaNexPopEntry.Dispose();
                         }
                     }
 
