@@ -493,6 +493,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                                 LoadStoredValues();
                                 // SD-XMLFILE ACCESS-END
                             }
+                            ofrm.Dispose();
                         }
                     }
                 }

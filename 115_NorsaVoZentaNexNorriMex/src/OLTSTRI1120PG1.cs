@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmrefund.Dispose();
                     }
                 }
             }

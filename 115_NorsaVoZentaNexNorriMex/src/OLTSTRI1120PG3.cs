@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.NorriMex
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frmScratch.Dispose();
 						}
 					}
 				}

@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            jalriFenScratch.Dispose();
                     }
                 }
             }

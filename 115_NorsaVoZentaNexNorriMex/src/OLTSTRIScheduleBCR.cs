@@ -98,6 +98,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
+            frmScratchPad.Dispose();
         }
 
         /// <summary>The investment tax credit comes from RI-3468; its button overrides it.</summary>

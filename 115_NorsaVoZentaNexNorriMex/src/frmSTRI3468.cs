@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                         {
                             LoadStoredValues();
                         }
+                        frmSTScratchPad.Dispose();
                     }
                 }
             }
