@@ -478,9 +478,9 @@ namespace NorsaVo.ZentaNex.NorriMex
                 if ((tmpTxtBox.ButtonsRight.Count == 1) && (tmpTxtBox.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     // The page is verified and saved before the pad opens. If that step leaves
-                    // mblnErrFlag set, the pad is not shown.
+                    // mblnErrFlag set, or the save failed, the pad is not shown.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lblCaption = "";
                         string sLinetype = "";
