@@ -592,9 +592,10 @@ namespace NorsaVo.ZentaNex.SolmeVio
                 OLTSER = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e1.Message.ToString());
                 OLTSER.ShowDialog();
                 this.Dispose();
+                return;
             }
 
-            // The scratch pad appearance is applied even after a load error.
+            // The scratch pad appearance is applied once the values are loaded.
             BraneNo.changeApprIfScracthPad("PA","pa_city_ph_schc1","pa_ph_schc1_receipts_ph","1001",txtPaPhSchc1ReceiptsPh);
             BraneNo.changeApprIfScracthPad("PA","pa_city_ph_schc1","pa_ph_schc1_receipts_ew","1001",txtPaPhSchc1ReceiptsEw);
             
@@ -637,10 +638,13 @@ namespace NorsaVo.ZentaNex.SolmeVio
                 }
                 catch (Exception e1)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia OLTSER;
                     OLTSER = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e1.Message.ToString());
                     OLTSER.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
             //recalculate and save the values that are dependent on this screen
