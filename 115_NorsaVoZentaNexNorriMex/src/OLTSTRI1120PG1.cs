@@ -605,9 +605,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                     );
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Restyles the fields that have scratch-pad detail. This runs after the try block,
-            // whether or not the load succeeded. "1001" must match the parent id in each button
+            // once the load succeeded. "1001" must match the parent id in each button
             // tag.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ri", "ri_1120", "ri_resrch_devel_adj", "1001", txtRiResrchDevelAdj);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ri", "ri_1120", "ri_pollu_cnrl_haza_adj", "1001", txtRiPolluCnrlHazaAdj);

@@ -639,9 +639,10 @@ namespace NorsaVo.ZentaNex.NorriMex
 				//Show the error report form
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
 				objdraveLia.ShowDialog();
-				// After a failed load the control disposes itself. The highlight calls below still
-				// run on the disposed controls.
+				// After a failed load the control disposes itself, and the highlight calls below
+				// are skipped.
 				this.Dispose();
+				return;
 			}
 			
 			//Mark the field as overridden

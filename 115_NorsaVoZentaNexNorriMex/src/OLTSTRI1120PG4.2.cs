@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }            
 
             // Calling Method for override highlight fields.

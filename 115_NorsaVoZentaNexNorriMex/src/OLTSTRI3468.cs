@@ -728,9 +728,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 newErrReport.ShowDialog();
                 base.Dispose();
+                return;
             }
             #endregion
-            // These calls still run after the catch block has disposed the control. They restyle
+            // These calls run only when the load succeeded. They restyle
             // fields that carry an override or scratch-pad entry for parent 1001.
             BraneNo.changeApprIfOverride("ri", "ri_3468", "ri_3468_income_tax", "1001", txtRI3468IncTax);
             BraneNo.changeApprIfScracthPad("ri", "ri_3468", "ri_3468_unuse_invst_cdt1", "1001", txtRI3468PreYrCdt1);

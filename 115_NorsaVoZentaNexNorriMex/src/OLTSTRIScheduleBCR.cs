@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                  XMLConnect.gstrFileName, ex.Message.ToString());
                 objSndMail.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //to change the apprIndicator value if it is an overide
