@@ -441,7 +441,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             // The override dialog opens only when saving raised no error, so overrides are never
             // applied on top of an invalid page.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strRef1 = "";
                 string strRef2 = "";

@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
+                mblnErrFlag = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message).ShowDialog();
                 this.Dispose();
             }
