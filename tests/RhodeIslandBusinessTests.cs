@@ -304,5 +304,20 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void GeneralInformationSavesWithoutThePrincipalBusinessLocation()
+        {
+            string strReturn = NewReturn("RI1120SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.NorriMex.NorriMexGeneralInfo", strReturn);
+            foreach (string strName in new[] { "txtRiLocPrinBusi", "txtRiLocPrinBusiCity", "txtRiLocPrinBusiZip" })
+                Enter(frmMain, strName, "");
+            // The state list's first entry is its blank one.
+            Find<UltraComboEditor>(frmMain, "cboRiLocPrinBusiSt").SelectedIndex = 0;
+            WhenShown("valvaNix", frmErrors => frmErrors.Dispose());
+            Save(frmMain);
+            Assert.Equal("|", Stored("ri_loc_prin_busi", "ri_1120") + "|" + Stored("ri_prin_busi_state", "ri_1120"));
+            frmMain.Dispose();
+        }
     }
 }
