@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 mstrCcorpEin = dt.Rows[0]["ccorp_ein"].ToString();
             }
-            // These gains decide f20_form24_ind at the end; a positive amount in any of the three
+            // These gains decide f20_form24_ind at the end; a gain or loss in any of the three
             // sets it.
             strSQL = "select or_real_gain,or_recog_gain,or_def_gain from or_prop_form24";
             dt = XMLFormConnect.XMLQuery(strSQL);
@@ -1136,7 +1136,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                     // The indicators go in a separate update after the amounts.
                     strSQL = "update or_corp_frm20 set ";
-                    if (dblOrRealGain > 0 || dblOrRecogGain > 0 || dblOrDefGain > 0)
+                    if (dblOrRealGain != 0 || dblOrRecogGain != 0 || dblOrDefGain != 0)
                         strSQL += "f20_form24_ind='1'";
                     else
                         strSQL += "f20_form24_ind='0'";
@@ -1545,7 +1545,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             // Only the form 24 indicator is set here; ORForm37 has already set f20_form37_ind.
             strSQL = "update or_corp_frm20 set ";
-            if (dblOrRealGain > 0 || dblOrRecogGain > 0 || dblOrDefGain > 0)
+            if (dblOrRealGain != 0 || dblOrRecogGain != 0 || dblOrDefGain != 0)
                 strSQL += "f20_form24_ind='1'";
             else
                 strSQL += "f20_form24_ind='0'";
