@@ -235,10 +235,10 @@ namespace NorsaVo.ZentaNex.ELRABEX
                                 mblnErrFlag = true;
                             }
 
-                            // The character check runs only on trimmed lengths of 17 or less.
-                            // FixText is applied first, and IsAlphaNumeric's result goes through
-                            // Convert.ToBoolean.
-                            if (txtAccountNbr.Text.Trim().Length <= 17 && !Convert.ToBoolean(BraneNo.IsAlphaNumeric(BraneNo.FixText(txtAccountNbr.Text))))
+                            // Trimmed lengths over 17 are refused, and so is text that is not
+                            // alphanumeric after FixText (IsAlphaNumeric's result goes through
+                            // Convert.ToBoolean).
+                            if (txtAccountNbr.Text.Trim().Length > 17 || !Convert.ToBoolean(BraneNo.IsAlphaNumeric(BraneNo.FixText(txtAccountNbr.Text))))
                             {
                                 dtblErrMsgSTMD.Rows.Add(BraneNo.getErrorMessage("AcctErr").ToString(), "C");
                                 errproSTMD.SetError(txtAccountNbr, dtblErrMsgSTMD.Rows[dtblErrMsgSTMD.Rows.Count - 1]["ErrMessage"].ToString());

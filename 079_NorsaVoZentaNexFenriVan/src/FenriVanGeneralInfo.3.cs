@@ -126,9 +126,9 @@ namespace NorsaVo.ZentaNex.FenriVan
                                 mblnErrFlag = true;
                             }
 
-                            // Only entries of up to 17 trimmed characters are tested for
-                            // alphanumeric content, after FixText. Longer entries skip this test.
-                            if (txtAccountNbr.Text.Trim().Length <= 17 && Convert.ToBoolean(BraneNo.IsAlphaNumeric(BraneNo.FixText(txtAccountNbr.Text))) == false)
+                            // Entries over 17 trimmed characters, or not alphanumeric after FixText,
+                            // are refused.
+                            if (txtAccountNbr.Text.Trim().Length > 17 || Convert.ToBoolean(BraneNo.IsAlphaNumeric(BraneNo.FixText(txtAccountNbr.Text))) == false)
                             {
                                 objErrTable.Rows.Add(new string[] { BraneNo.getErrorMessage("AcctErr").ToString(), "C" });
                                 errproSTMD.SetError(txtAccountNbr, objErrTable.Rows[objErrTable.Rows.Count - 1]["ErrMessage"].ToString());
