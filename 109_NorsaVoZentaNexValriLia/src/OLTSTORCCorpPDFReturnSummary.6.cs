@@ -1008,8 +1008,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
             }
 
-            // The date printed in the preparer block is this fixed string, not the current date.
-            string msysdate = "01/25/2011";
+            string msysdate = System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             mobjPDF.show_xy(msysdate, 324.66, iheight - 640);
 
