@@ -278,5 +278,124 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form41PagesHelpWithNoFieldInFocusShowsNoError()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            foreach (string strNode in new[] { "OR Schedule 1 & 2", "OR Schedule P", "OR 1041" })
+            {
+                // The page chosen by the search box has none of its fields in focus.
+                UserControl ctlPage = (UserControl)Page(frmMain, strNode);
+                Assert.Null(ctlPage.ActiveControl);
+                ctlPage.ContextMenuStrip.Items["helpToolStripMenuItem"].PerformClick();
+            }
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SchedulePSubtractsTheFiduciarysShareWhenItsSubtractionsExceedItsAdditions()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.NORDENOR.NORDENOR", NewReturn("ORF41SAMPLE"));
+            Control ctlPage = Page(frmMain, "OR 1041");
+            Find<CheckBox>(ctlPage, "chkOr1041PartYrTrustInd").Checked = true;
+            // In Oregon from 01/01 to 12/31 of the tax year.
+            string[] arrCombos = { "cboFromMonth", "cboFromDay", "cboFromYear", "cboToMonth", "cboToDay", "cboToYear" };
+            int[] arrIndexes = { 1, 1, 1, 12, 31, 1 };
+            for (int i = 0; i < arrCombos.Length; i++)
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, arrCombos[i]).SelectedIndex = arrIndexes[i];
+            }
+            Click(ctlPage, "cmdSave");
+            ctlPage = Page(frmMain, "OR Schedule P");
+            Find<Control>(ctlPage, "txtOrSchpOrIncTaxRefund").Text = "1000";
+            Click(ctlPage, "cmdSave");
+            // A part-year trust's Oregon income tax refund of 1000, no additions and no taxable income:
+            // the fiduciary's share, all 1000, lowers its taxable income.
+            Assert.Equal(new[] { "1", "1000", "-1000" }, new[] { "or_SchP_sub_ind", "or_SchP_fid_shr", "or_SchP_tax_inc_fid" }.Select(strColumn => Stored(strColumn, "or_1041_SchP").Single()));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form20SRefundIsClearedWhenTheEstimatesOnlyMeetTheNetTax()
+        {
+            NewReturn("OR20SSAMPLE");
+            var lstRefunds = new System.Collections.Generic.List<string>();
+            // Estimates of 5000 against the net tax of 3960 give a refund of 1040; estimates of 3960 then leave none.
+            foreach (string strEstimates in new[] { "5000", "3960" })
+            {
+                var frmOverride = new NorsaVo.ZentaNex.ZalnoNo.frmOLTSTOROverride("OR Form 20-S", "Estimated tax", "or_scorp_frm20s", "or_scorp_esti_taxA", "1001", false);
+                frmOverride.Show();
+                Find<Control>(frmOverride, "txtOverride").Text = strEstimates;
+                Click(frmOverride, "cmdSave");
+                new AlriZoCalculation().CalculateSTORSCorpReturn();
+                lstRefunds.Add(Stored("or_scorp_refund", "or_scorp_frm20s").Single());
+            }
+            Assert.Equal(new[] { "1040", "0" }, lstRefunds);
+        }
+
+        [Fact]
+        public void Form37AnnualizesTheIncomeAndTakesTheCreditsFromItsTax()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AlriZo.AlriZo", NewReturn("OR20SSAMPLE"));
+            Control ctlPage = Page(frmMain, "OR Form 37");
+            // Each quarter claims exception 3 (annualized income) over 3 months.
+            foreach (string strColumn in new[] { "A", "B", "C", "D" })
+            {
+                Find<Control>(ctlPage, "txtOrExcpNoClaimColm3" + strColumn).Text = "3";
+                Find<Control>(ctlPage, "txtOrEndYearColm15" + strColumn).Text = "3";
+            }
+            Find<Control>(ctlPage, "txtOrActualIncColm16A").Text = "100000";
+            Find<Control>(ctlPage, "txtOrLessTaxCrdColm20A").Text = "900";
+            Click(ctlPage, "cmdSave");
+            // 100000 in 3 months is 400000 a year, taxed 16500 + 7.6% of 150000 = 27900, less the credits of 900.
+            Assert.Equal(new[] { "400000|27900|27000" }, XMLFormConnect.XMLQuery("select or_ann_inc_colm18a,or_ann_tax_colm19a,or_net_ann_tax_colm21a from or_corp_frm37").Rows.Cast<DataRow>().Select(drRow => string.Join("|", drRow.ItemArray)));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form20CalculationStoresItsTotalsAndWhatPenaltyLeavesDueOfAnOverpayment()
+        {
+            string strReturn = NewReturn("OR20SAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.LorriTor.LorriTorFrm20", strReturn);
+            // Withholding of 16200 overpays the tax of 16170 by 30; a penalty of 100 leaves 70 due.
+            Find<Control>(frmMain, "txtF20WithholdPay").Text = "16200";
+            Find<Control>(frmMain, "txtF20PenaltyDue").Text = "100";
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            new OLTSTORCCorpCalculation().CalculateSTORCCorpReturn();
+            // Additions 3000 and subtractions 8000 of the sample.
+            Assert.Equal(new[] { "3000", "8000", "70", "0" }, new[] { "f20_tot_additions", "f20_tot_subtract", "f20_tot_due", "f20_refund" }.Select(strColumn => Stored(strColumn, "or_corp_frm20").Single()));
+        }
+
+        [Fact]
+        public void Form20InsPage1SavesWithTheBusinessStartDateLeftBlank()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTORF20INSPg1", NewReturn("OR20SAMPLE"));
+            // An error list would stop the save; it is closed as the user closes it.
+            var tmrErrors = new Timer { Interval = 100 };
+            tmrErrors.Tick += (sender, e) => { foreach (Form frmList in Application.OpenForms.OfType<valvaNix>().ToArray()) frmList.Dispose(); };
+            tmrErrors.Start();
+            Find<Control>(frmMain, "txtF20OrContact").Text = "Dana Reyes";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            tmrErrors.Dispose();
+            Assert.Equal(new[] { "Dana Reyes" }, Stored("f20_or_contact", "or_corp_frm20"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form37ListsAShortPaymentDateAsAnError()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.ZalnoNo.OLTSTOR37EstTax", NewReturn("OR20SAMPLE"));
+            bool blnListed = false;
+            WhenShown("valvaNix", frmList =>
+            {
+                blnListed = true;
+                frmList.Dispose();
+            });
+            Find<Control>(frmMain, "txtOrEstPayYrCol23A").Text = "0315";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            Assert.True(blnListed);
+            frmMain.Dispose();
+        }
     }
 }

@@ -118,15 +118,16 @@ namespace NorsaVo.ZentaNex.NORDENOR
             string strHelpKey = "";
 
             // A named control takes its help key from its own Tag. An unnamed control, such as an
-            // inner edit box, takes the key from its parent's Tag. A blank key shows nothing.
+            // inner edit box, or one with no Tag takes the key from its parent's Tag. A blank key
+            // shows nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKey = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKey = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -354,22 +355,22 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     }
                     else
                     {
-                        // Page Down/Up scroll the page only when GetScrollState(2) is set and the
+                        // Page Down/Up scroll the page only when its vertical bar shows and the
                         // key came from inside an UltraTextEditor. In every other case the key
                         // passes through.
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
                                 // AutoScrollPosition reads back negative but is set positive. When
                                 // the page is scrolled by 120, Y reads -120, and setting 170
                                 // scrolls 50 further down.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -490,20 +491,20 @@ namespace NorsaVo.ZentaNex.NORDENOR
         {
             // Scroll steps are 50 for page keys and 5 for arrow keys. Both branches still return
             // the base result, so normal dialog-key handling still happens after scrolling.
-            if (this.GetScrollState(2)) //Auto Scroll
+            if (this.GetScrollState(ScrollStateVScrollVisible)) //Auto Scroll
             {
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     
                 return base.ProcessDialogKey(keyData);
             }

@@ -78,10 +78,10 @@ namespace NorsaVo.ZentaNex.NORDENOR {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string str = "";
-            if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)) {
-                if (base.ActiveControl.Name != "") {
+            if ((base.ActiveControl != null) && ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null))) {
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null) {
                     str = base.ActiveControl.Tag.ToString().Trim();
-                } else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "") {
                     str = base.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (str != "") {
@@ -223,9 +223,9 @@ namespace NorsaVo.ZentaNex.NORDENOR {
         public void showHelpOnIndex() {
             string str = "";
             if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null)) {
-                if (base.ActiveControl.Name != "") {
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null) {
                     str = base.ActiveControl.Tag.ToString().Trim();
-                } else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "") {
                     str = base.ActiveControl.Parent.Tag.ToString().Trim();
                 }
                 if (str != "") {
@@ -373,12 +373,12 @@ namespace NorsaVo.ZentaNex.NORDENOR {
                         } else if (e.KeyCode == Keys.Up) {
                             SendKeys.Send("+{Tab}");
                         }
-                    } else if (base.GetScrollState(2) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+                    } else if (base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) && base.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                         if (e.KeyCode == Keys.Next) {
-                            base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                            base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         } else if (e.KeyCode == Keys.Prior) {
-                            base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                            base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     {
                         // PageUp and PageDown scroll here only when the active control sits inside
                         // an UltraTextEditor. Other text controls leave them to ProcessDialogKey.
-                        if (GetScrollState(2) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) == true && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
@@ -64,14 +64,14 @@ namespace NorsaVo.ZentaNex.NORDENOR
                                 // offsets, so the sign is flipped before adding. For example, if
                                 // the view is scrolled 120 pixels down, Y reads -120 and the new
                                 // position is 120 + 50 = 170, which is 50 pixels further down.
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                                 // Marking the key handled stops the editor from also processing
                                 // PageDown.
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.PageUp)
                             {
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                                this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                                 e.Handled = true;
                             }
                         }
@@ -183,38 +183,38 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The scroll adjustments apply only while GetScrollState(2) reports true. Otherwise
+            // The scroll adjustments apply only while the vertical bar shows. Otherwise
             // the key goes straight to the base class untouched.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
                     // AutoScrollPosition reads back negative and is set with positive values. If Y
                     // reads -200, PageDown sets 250, one 50-pixel step down, and PageUp sets 150.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
 
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll in 5-pixel steps, a tenth of the PageUp/PageDown step. For
                     // example, a Y of -40 becomes 45 on Down and 35 on Up.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
                 // Scrolling happens before the key goes to the base class, so the key still moves
                 // focus or reaches the control as usual.

@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.LorriTor
         private void cmdSummaryBtn1_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if ((mblnErrFlag == false) && (mblnIsExceptionThrown == false))
             {
                 // To ensure that PDF is not being calculated when In Summary Screen
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 dtLookupValues.Columns.Add("Value");
                 frmOLTSTORMultiEntrySummary frmTestSummaryScreen = new frmOLTSTORMultiEntrySummary(sbTableNames, sbOverfieldNames, sbAddlFilterClause, sbHeaders, dtLookupValues);
                 frmTestSummaryScreen.ShowDialog();
+                frmTestSummaryScreen.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -224,14 +225,15 @@ namespace NorsaVo.ZentaNex.LorriTor
             catch (Exception ex)
             {
 
-                // On failure the error is shown and the hosting form is disposed. Execution still
+                // On failure the error is shown and the hosting form, if any, is disposed. Execution still
                 // continues to ReloadOREmpDettSummary after the catch.
                 mblnIsExceptionThrown = true;
                 // Show Error Message and Log File
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
                 //Dispose the parent form
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             ReloadOREmpDettSummary();
 
@@ -417,13 +419,13 @@ namespace NorsaVo.ZentaNex.LorriTor
             // is used. A Tag holding '#' lists several topics, one per help row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -518,13 +520,13 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -735,9 +737,9 @@ namespace NorsaVo.ZentaNex.LorriTor
                     else
                     {
 
-                        // Page keys scroll only when GetScrollState(2) reports true, and only for
+                        // Page keys scroll only while the vertical scroll bar is shown, and only for
                         // the inner box of an UltraTextEditor.
-                        if (GetScrollState(2))
+                        if (GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -747,12 +749,12 @@ namespace NorsaVo.ZentaNex.LorriTor
                                     // positive offsets, so Y is negated. For example, scrolled 100
                                     // down: the getter gives Y = -100, and the new Y is 100 + 50 =
                                     // 150.
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.PageUp)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                     e.Handled = true;
                                 }
 
@@ -815,33 +817,33 @@ namespace NorsaVo.ZentaNex.LorriTor
             // When scrolling is possible, keys scroll the page by 50 pixels (page and side arrows)
             // or 5 pixels (up and down). The key is still passed to the base handler in both
             // branches.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // The same sign flip applies to X: the getter reads negative and the setter
                     // takes positive.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -80,7 +80,8 @@ namespace NorsaVo.ZentaNex.LorriTor
                 mblnIsExceptionThrown = true;
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
             
@@ -127,6 +128,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 frmOLTSTORMultiEntrySummary frmMultiSumm = new frmOLTSTORMultiEntrySummary(strTableName, strPkfld, strScrackPadFiledNames, strSummArgu, SummaryColumnNames);
                 frmMultiSumm.ShowDialog();
+                frmMultiSumm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -169,9 +171,9 @@ namespace NorsaVo.ZentaNex.LorriTor
             // part with a blank name falls into this case.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKeys = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKeys = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpKeys != "")
                 {
@@ -242,6 +244,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.ParentForm.Dispose();
@@ -396,9 +399,9 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strHelpKeys = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKeys = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKeys = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelpKeys != "")
                 {
@@ -419,36 +422,36 @@ namespace NorsaVo.ZentaNex.LorriTor
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state 2 is the vertical scroll bar. Paging keys move 50 pixels and arrow keys
+            // Only while the vertical scroll bar is shown: paging keys move 50 pixels and arrow keys
             // 5. AutoScrollPosition reads back negative, so its sign is flipped before the
             // position is set again.
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.Next)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so the normal dialog handling also
                 // runs.
@@ -663,6 +666,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchPad.Dispose();
                         }
                     }
                 }

@@ -317,7 +317,10 @@ namespace NorsaVo.ZentaNex.LorriTor
                 frmSendReportError.ShowDialog();
                 // A failed read is treated as fatal for the whole screen. The error report is
                 // shown first, and then the hosting form is disposed.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -360,6 +363,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 }
                 frmOLTSTORMultiEntrySummary frmMultiEntry = new frmOLTSTORMultiEntrySummary(strngField, strngUpdateFld, strngUpdateValue, strngSourceTable, dtCategory);
                 frmMultiEntry.ShowDialog();
+                frmMultiEntry.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     this.CalculateRefundMeter();
@@ -402,11 +406,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             // in the FileName table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -488,6 +492,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendReportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendReportError.ShowDialog();
                     this.ParentForm.Dispose();
@@ -658,11 +663,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -692,9 +697,9 @@ namespace NorsaVo.ZentaNex.LorriTor
         #region "Keys"
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scrolling by key only happens while this scroll-state bit is set. Otherwise the key
+            // Scrolling by key only happens while the vertical scroll bar is visible. Otherwise the key
             // goes straight to default dialog-key handling.
-            if (GetScrollState(0x0002))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -702,28 +707,28 @@ namespace NorsaVo.ZentaNex.LorriTor
                     // ones, hence the negation. For example, if the view is scrolled 100 down, Y
                     // reads -100 and the new value is 150. Page keys move 50 pixels, arrow keys 5.
                     // The key is still passed on to the base handler afterwards.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
 
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -972,6 +977,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                             this.CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratch.Dispose();
 
                     }
 

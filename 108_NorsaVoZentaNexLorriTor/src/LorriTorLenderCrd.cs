@@ -186,7 +186,8 @@ namespace NorsaVo.ZentaNex.LorriTor
                 frmErrorReport.ShowDialog();
                 // A load failure closes the whole host form after the error report, not just this
                 // screen.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
          
@@ -225,15 +226,15 @@ namespace NorsaVo.ZentaNex.LorriTor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpKeyValue = "";
-            // Short-circuit order matters. If the control's Tag is null but the parent's is not,
-            // the Name check still reads Tag.ToString() and throws.
+            // A named control with a Tag uses its own Tag; any other control uses its parent's
+            // Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorReport.ShowDialog();
@@ -453,11 +455,11 @@ namespace NorsaVo.ZentaNex.LorriTor
             string strHelpKeyValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpKeyValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpKeyValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -486,36 +488,36 @@ namespace NorsaVo.ZentaNex.LorriTor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The argument 2 asks GetScrollState whether a vertical scroll bar is shown. Without
+            // GetScrollState asks whether the vertical scroll bar is shown. Without
             // one, keys pass through unchanged.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative but is set as a positive offset, so Y
                     // is negated before the step is added. Example: a read Y of -100 with PageDown
                     // sets 150.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // Scrolling does not consume the key, so the base handling still moves focus as
                 // usual.
@@ -747,6 +749,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objscratchpad.Dispose();
                     }
                 }
             }

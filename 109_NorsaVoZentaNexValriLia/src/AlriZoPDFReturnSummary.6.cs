@@ -270,8 +270,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
 
             // One try covers all the page 2 queries. If one fails, the error dialog is shown,
-            // values read before the failure are kept, the rest stay at their defaults, and
-            // drawing still goes on.
+            // and the form is then neither drawn nor listed.
             try
             {
                 // Page 2
@@ -455,12 +454,13 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 NorsaVo.TalviRel.draveLia frmErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrorReport.ShowDialog();
+                return;
             }
 
 
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTORShowOR20s_2D_4";
-            // A failure to open template page 1 only shows a message box; drawing then carries on
-            // with whatever page handle is current.
+            // A failure to open template page 1 shows a message box, and the form is then neither
+            // drawn nor listed.
             try
             {
                 // Page numbers in open_pdi_page start at 1, so this is the first page of the
@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20S" + exc.Message);
+                return;
             }
 
             // FormatPDFPage prepares the output page that the show_xy and show_boxed calls below
@@ -977,6 +978,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (System.Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("ShowOR20S" + exc.Message);
+                mobjPDF.close();
+                return;
             }
 
 
@@ -1353,7 +1356,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTORShowOR20s_2D_12";
 
-                string systemDate1 = "01/25/2011";
+                string systemDate1 = System.DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 mobjPDF.show_xy(systemDate1, 324.66, y2 - 627.68);
 
                 // The 40-character cut never applies, because the name was already cut to 30

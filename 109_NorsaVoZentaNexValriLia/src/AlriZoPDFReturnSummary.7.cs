@@ -55,6 +55,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORFCG20 - " + Ex.Message);
+                return;
             }
             FormatPDFPage();
             //per.name,scorp-nmae
@@ -146,6 +147,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                mobjPDF.close();
+                return;
             }
             // Page 2 sets Courier 10 explicitly before its values are drawn.
             FormatPDFPage();
@@ -203,6 +206,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORSignForm" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -293,6 +297,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -472,6 +477,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("ShowORASC" + Ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -696,6 +703,7 @@ namespace NorsaVo.ZentaNex.ValriLia
                 // generation got before the failure.
                 objdraveLia = new draveLia(BraneNo.gstrRegionName, strStackTrace, XMLConnect.gstrFileName, Exc.Message.ToString());
                 objdraveLia.ShowDialog();
+                mobjPDF.delete();
             }
         }
 

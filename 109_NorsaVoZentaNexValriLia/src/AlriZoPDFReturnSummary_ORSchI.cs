@@ -56,9 +56,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             string strCheck_Ind_Temp = "";
             string StrSql = "";
             
-            // Any failure in the three queries below is reported through the error-report dialog
-            // and then ignored. The form is still drawn with whatever values were loaded before
-            // the failure, and the rest keep their zero or empty defaults.
+            // Any failure in the three queries below is reported through the error-report dialog,
+            // and the form is then not drawn, saved or listed.
             try
             {
                 // Only the first row is read. With no row, the percentage stays 0 and later prints
@@ -190,6 +189,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 TalviRel.draveLia objdraveLia = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();     
+                return;
             }
 
 
@@ -197,8 +197,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             // step above.
             BraneNo.gstrRegionName = "OLTSTORShowORSchi_3";
 
-            // A failure here is only reported. Drawing continues afterwards, so the later calls
-            // run even if the template page did not open.
+            // A failure here is reported, and the form is then not drawn, saved or listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -206,6 +205,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORSchI" + ex.Message);
+                return;
             }
            
 

@@ -53,8 +53,7 @@ namespace NorsaVo.ZentaNex.ValriLia {
             DataTable ldttblExt1041;
             #endregion
             string lstrAddress = "";
-            // A failed query reports the error and carries on, leaving the amount at 0 and the
-            // dates empty, so the voucher is still written with those blanks.
+            // A failed query reports the error and the voucher is not written.
             try {
 
                 #region query
@@ -87,15 +86,17 @@ namespace NorsaVo.ZentaNex.ValriLia {
             } catch(Exception ex) {
                TalviRel.draveLia frmSendError = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message);
                 frmSendError.ShowDialog();
+                return;
             }
 
             #region PDF text display
-            // If the template page fails to open, a message is shown but drawing still continues
-            // on mintPDFPage.
+            // If the template page fails to open, a message is shown and the form is neither drawn
+            // nor listed.
             try {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             } catch(Exception ex) {
                 System.Windows.Forms.MessageBox.Show("ShowORform41V" + ex.Message);
+                return;
             }
 
             FormatPDFPage();

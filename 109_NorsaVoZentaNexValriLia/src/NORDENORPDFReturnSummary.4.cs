@@ -213,23 +213,24 @@ namespace NorsaVo.ZentaNex.ValriLia
             }
             catch (Exception ex)
             {
-                // If any query fails, the error is reported and the method still goes on. The
-                // fields not yet read keep their defaults, and the PDF is still produced.
+                // If any query fails, the error is reported and the PDF is not produced.
                 draveLia ErrorLog = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 ErrorLog.ShowDialog();
+                return;
             }
 
             // Part 1 Showing Part Year 
             BraneNo.gstrRegionName = "OLTSTORShowORSchP_4";
             try
             {
-                // A failure to open the template page is only shown in a message box, and drawing
-                // then goes on with mintPDFPage.
+                // A failure to open the template page is shown in a message box, and the method
+                // then stops without drawing.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex1)
             {
                 MessageBox.Show("Show_OR_41" + ex1.Message);
+                return;
             }
             FormatPDFPage();
             // Names longer than 30 characters are cut to the first 30 to fit the field.
@@ -559,6 +560,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception ex1)
             {
                 MessageBox.Show("ShowORForm24" + ex1.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";

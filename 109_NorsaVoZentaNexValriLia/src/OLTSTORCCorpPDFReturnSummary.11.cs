@@ -54,13 +54,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             DataTable objDT;
             try
             {
-                // If page 1 cannot be opened, only a message box is shown. The method then carries
-                // on and draws on whatever mintPDFPage holds.
+                // If page 1 cannot be opened, a message box is shown and the method stops without
+                // drawing or listing the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORWkshtAP - " + ex.Message);
+                return;
             }
             // FormatPDFPage runs after the page is opened and before any text is drawn.
             FormatPDFPage();
@@ -112,9 +113,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             mobjPDF.show_boxed(dblpercent2.ToString(), 487, 510, 65, 12, "right", "");
             mobjPDF.show_boxed(dblwagesA.ToString(), 354, 498, 65, 12, "right", "");
             mobjPDF.show_boxed(dblwagesB.ToString(), 426, 498, 65, 12, "right", "");
-            // This percentage is rounded to 2 places where the other percentages use 4, so 12.3456
-            // prints as 12.35.
-            dblpercent3 = Math.Round(dblpercent3, 2);
+            // This percentage is rounded to 4 places like the other percentages, so 12.345678
+            // prints as 12.3457.
+            dblpercent3 = Math.Round(dblpercent3, 4);
             mobjPDF.show_boxed(dblpercent3.ToString(), 487, 498, 65, 12, "right", "");
             mobjPDF.show_boxed(dblottotA.ToString(), 354, 485, 65, 12, "right", "");
             mobjPDF.show_boxed(dblottotB.ToString(), 426, 485, 65, 12, "right", "");
@@ -196,12 +197,13 @@ namespace NorsaVo.ZentaNex.ValriLia
             CreatePDF();
             try
             {
-                // A failed open of page 1 shows a message and does not stop the method.
+                // A failed open of page 1 shows a message and stops the method.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORQRACDT - " + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -315,12 +317,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             try
             {
                 // Page 2 of the same template is opened from the same mintPDFpdi handle. A failure
-                // only shows a message.
+                // shows a message and closes the form without listing it.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORform37" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // The font is set explicitly on page 2 as host Courier at 10 points before any text is
@@ -386,12 +390,13 @@ namespace NorsaVo.ZentaNex.ValriLia
             CreatePDF();
             try
             {
-                // A failed open of page 1 shows a message and does not stop the method.
+                // A failed open of page 1 shows a message and stops the method.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORFCG20 - " + ex.Message);
+                return;
             }
             FormatPDFPage();           
             // When form 20 has no row, strGFINID stays an empty string.
@@ -467,12 +472,14 @@ namespace NorsaVo.ZentaNex.ValriLia
             mobjPDF.close_pdi_page(mintPDFPage);
             try
             {
-                // A failure to open page 2 shows a message and does not stop the method.
+                // A failure to open page 2 shows a message and closes the form without listing it.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("ShowORASC" + ex.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // The font is set to Courier 10 again for page 2 before it is drawn on.

@@ -170,13 +170,13 @@ namespace NorsaVo.ZentaNex.ValriLia
                 }
 
                 // Page 1 of the template is opened inside the try. If the query or open fails,
-                // only a message box is shown, and the drawing below still runs against whatever
-                // mintPDFPage then holds.
+                // a message box is shown and the form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65- " + xe.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -364,6 +364,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65 - " + xe.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             if (intCorpPartnerInd == 1)
@@ -565,6 +567,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             catch (Exception xe)
             {
                 MessageBox.Show("Show_OR_65" + xe.Message);
+                mobjPDF.close();
+                return;
             }
             FormatPDFPage();
             // Page 3 switches to 10-point Courier. This font stays active for the credits, signer
@@ -600,9 +604,9 @@ namespace NorsaVo.ZentaNex.ValriLia
             {
                 string sOutput1 = FormatStmtContent("Credits Summary", 80);
                 mstrcolStmtContent.Add(sOutput1);
-                // The credit header pads CODE to 50, while the addition and subtraction headers
-                // pad it to 70. Row widths are the same in all three statements.
-                sOutput1 = FormatStmtContent("CODE", 50);
+                // The credit header pads CODE to 70, like the addition and subtraction headers.
+                // Row widths are the same in all three statements.
+                sOutput1 = FormatStmtContent("CODE", 70);
                 sOutput1 = sOutput1 + FormatStmtContent("AMOUNT", 12);
                 mstrcolStmtContent.Add(sOutput1);
                 for (int i = 0; i < dtResData.Rows.Count; i++)

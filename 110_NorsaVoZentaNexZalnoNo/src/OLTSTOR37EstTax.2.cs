@@ -289,7 +289,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 strmJALVOTIXSendErrorReport.ShowDialog();
                 // Disposing the parent form closes the whole window, not just this screen. Nothing
                 // after this point may touch the controls.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
@@ -371,6 +372,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         dtbltags.Rows.Add(new object[] { StrTagName });
                     frmHelpShow frmhelp = new frmHelpShow("OR", dtbltags);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
 
                 }
             }

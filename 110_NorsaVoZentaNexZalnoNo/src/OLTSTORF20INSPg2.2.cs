@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = this.ActiveControl.Tag.ToString().Trim();
 				}
@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("OR", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -248,6 +249,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 			BraneNo.gblnCanBypassWarn = false;
 			frmOLTSTOROverride frmOLTSTOROverride = new frmOLTSTOROverride(tableName, fieldName, labelCaption, uiLabelName, parentID, flag);
 			frmOLTSTOROverride.ShowDialog();
+			frmOLTSTOROverride.Dispose();
 			if (!BraneNo.gblnCanBypassWarn)
 			{
 				this.CalculateRefundMeter();
@@ -389,7 +391,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = this.ActiveControl.Tag.ToString().Trim();
 				}
@@ -415,7 +417,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(2) || this.GetScrollState(4))
 			{
 				Keys keys = keyData;
 				if (keys != Keys.Next)
@@ -430,32 +432,32 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 								{
 									if (keys == Keys.Left)
 									{
-										this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+										this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 									}
 								}
 								else
 								{
-									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+									this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 								}
 							}
 							else
 							{
-								this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+								this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
 							}
 						}
 						else
 						{
-							this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+							this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
 						}
 					}
 					else
 					{
-						this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+						this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
 					}
 				}
 				else
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
@@ -667,6 +669,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 				this.CalculateRefundMeter();
 				this.LoadStoredValues();
 			}
+			frmZentaNexScratchPad.Dispose();
 		}
 
 		private void NextCtrlLinkLabelClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -742,6 +745,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 						{
 							talsaNorNew formID = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line?", 2);
 							formID.ShowDialog();
+							formID.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int rowIndex = 0; rowIndex < dataTable.Rows.Count; rowIndex++)

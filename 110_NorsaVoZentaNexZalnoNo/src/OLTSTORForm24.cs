@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             this.ContextMenuStrip = objCMS;
             IntializeControls();
             LoadStoredValues();
+            if (mblnIsExceptionThrown) return;
 
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
@@ -278,6 +279,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -376,7 +378,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     strSqlCommand += ",or_def_gain='" + txtOrDefGain.Text + "'";
 
                     XMLFormConnect.XMLQuery(strSqlCommand);
-                    double dblFormElrevan = BraneNo.FormatAmount(txtOrRealGain.Text) + BraneNo.FormatAmount(txtOrRecogGain.Text) + BraneNo.FormatAmount(txtOrDefGain.Text);
+                    double dblFormElrevan = Math.Abs(BraneNo.FormatAmount(txtOrRealGain.Text)) + Math.Abs(BraneNo.FormatAmount(txtOrRecogGain.Text)) + Math.Abs(BraneNo.FormatAmount(txtOrDefGain.Text));
                     if (BraneNo.gstrProductFormType == "1065")
                     {
                         string strSqlCommand65 = "update or_pship_frm65 set";
@@ -436,7 +438,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     this.mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" || strCheckName == "txtOrForm24BussId")
             {
                 txtOrForm24BussId.Appearance.BackColor = System.Drawing.Color.White;
                 errproSTOR.SetError(txtOrForm24BussId, "");
@@ -667,6 +669,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     TalviRel.XMLConnect.gstrFileName, excp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             TalviRel.BraneNo.changeApprIfScracthPad("or", "or_prop_form24", "or_real_gain", "1001", txtOrRealGain);
             TalviRel.BraneNo.changeApprIfScracthPad("or", "or_prop_form24", "or_recog_gain", "1001", txtOrRecogGain);
@@ -734,6 +737,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("OR", objDataTable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -791,6 +795,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             TalviRel.talsaNorNew objtalsaNorNew = new TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
+                            objtalsaNorNew.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int intSpt = 0; intSpt < strOverrideIDs.Rows.Count; intSpt++)
@@ -825,6 +830,10 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             {
                 XMLFormConnect.XMLQuery("delete from or_prop_form24");
                 XMLFormConnect.XMLQuery("delete from or_scratchpad_info where table_name='or_prop_form24'");
+                if (BraneNo.gstrProductFormType == "1065")
+                    XMLFormConnect.XMLQuery("update or_pship_frm65 set or_pship_form24_ind='0'");
+                else if (BraneNo.gstrProductFormType == "1040")
+                    XMLFormConnect.XMLQuery("update or_40 set or_form24_ind='0'");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }

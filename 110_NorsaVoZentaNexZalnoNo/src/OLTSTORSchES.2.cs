@@ -195,7 +195,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                                                        ex.Message.ToString());
 
                 fSndErrorRpt.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", aryHelpList);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }

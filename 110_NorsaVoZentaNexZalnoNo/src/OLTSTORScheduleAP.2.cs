@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             txtOrSchdapRentPropColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapCompColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapOthrWagesColb.Appearance.BackColor = System.Drawing.Color.White;
+            txtOrSchdapTotSalesColb.Appearance.BackColor = System.Drawing.Color.White;
             txtOrSchdapIncome.Appearance.BackColor = System.Drawing.Color.White;
 
             // Only fields that can be worksheet-fed are made editable again here. The column B
@@ -257,7 +258,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 form1.ShowDialog();
                 // After an error is reported, the whole parent form is disposed rather than
                 // leaving a partly filled screen open.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     frmHelpShow JALVOTIXHelpUserGuide = new frmHelpShow("OR", dtrstrhelpfile);
 
                     JALVOTIXHelpUserGuide.ShowDialog();
+                    JALVOTIXHelpUserGuide.Dispose();
                 }
             }
         }

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride frmOverride = new frmOLTSTOROverride(strKeyIndexValue, strTableName, strFieldName, strPrKeyCol, strPrKeyVal, false);
                 frmOverride.ShowDialog();
+                frmOverride.Dispose();
                 if (! BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter(); LoadStoredValues();
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                             {
                                 CalculateRefundMeter(); LoadStoredValues();
                             }
+                            scratchPad.Dispose();
                         }
                 }
             }
@@ -420,21 +422,21 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            bool blnScr = this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible);
+            bool blnScr = this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible);
             if (blnScr)
             {
                 if (keyData == Keys.PageDown)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else
@@ -553,6 +555,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         {
                             talsaNorNew frmPrnWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmPrnWarn.ShowDialog();
+                            frmPrnWarn.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int iRow = 0; iRow < dtRecForDel.Rows.Count; iRow++)

@@ -162,7 +162,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                          NorsaVo.TalviRel.XMLConnect.gstrFileName,
                        objException.Message.ToString());
                 SendReportWind.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) {
+                    this.ParentForm.Dispose();
+                }
             }
         }
         #endregion //Load Stored Values
@@ -194,7 +196,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 // 1st prioriy: go through control level
                 // 2nd prioriy: go through parent level
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -218,6 +220,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                     NorsaVo.TalviRel.frmHelpShow objSTFrmHelpShow
                         = new NorsaVo.TalviRel.frmHelpShow("OR", SelectedRec);
                     objSTFrmHelpShow.ShowDialog();
+                    objSTFrmHelpShow.Dispose();
                 }
             }
         }
@@ -343,7 +346,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 // 1st prioriy: go through control level
                 // 2nd prioriy: go through parent level
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -378,6 +381,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTOROverride lfrmOLTSTOROverride = new frmOLTSTOROverride(strFormType, strLineId, strTableName, strFieldName, strParentId, false);
                 lfrmOLTSTOROverride.ShowDialog();
+                lfrmOLTSTOROverride.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false) {
                     CalculateRefundMeter();
@@ -552,6 +556,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        lfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -598,24 +603,24 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
 
         #endregion Overriding Infragistic drop down
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData) {
-            if (this.GetScrollState(2) == true) {
+            if (this.GetScrollState(2) == true || this.GetScrollState(4) == true) {
                 if (keyData == System.Windows.Forms.Keys.Next) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up) {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right) {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left) {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
@@ -730,6 +735,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo {
                         if (dtTableToDelete.Rows.Count > 0) {
                             NorsaVo.TalviRel.talsaNorNew ltalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             ltalsaNorNew.ShowDialog();
+                            ltalsaNorNew.Dispose();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true) {
                                 for (int intCurRefIndex = 0;

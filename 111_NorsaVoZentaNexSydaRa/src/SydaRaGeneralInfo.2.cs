@@ -74,7 +74,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                 mblnIsExceptionThrown = true;
                 draveLia Err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 Err.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
         }
@@ -120,7 +123,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strLink = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {

@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			if (chkOrLtdInd.Checked == true)
 			{
@@ -412,6 +413,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				{
 					ResetAllErrProMsgs();
 				}
+				objvalvaNix.Dispose();
 			}
 		}
 
@@ -534,6 +536,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			BraneNo.changeApprIfOverride("or", "or_form_LTD", "or_form_LTD_less", "1001", this.txtOrFormLtdLess);
 		}
@@ -589,7 +592,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string lblStHelpnot = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -668,6 +671,7 @@ namespace NorsaVo.ZentaNex.SydaRa
 						{
 							talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							objtalsaNorNew.ShowDialog();
+							objtalsaNorNew.Dispose();
 							if (BraneNo.gblnWarningConfirmInd)
 							{
 								for (int i = 0; i < oltDTab.Rows.Count; i++)

@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 draveLia objTempForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objTempForm.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (chkOrTMInd.Checked == true)
@@ -474,6 +475,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                     {
                         ResetAllErrProMsgs();
                     }
+                    objFrmErr.Dispose();
                 }
             }
 
@@ -608,6 +610,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 draveLia objTempForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objTempForm.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             BraneNo.changeApprIfOverride("or", "or_form_TM", "or_form_TM_less", "1001", txtOrFormTmLess);
@@ -664,7 +667,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         {
             //Show the help for selected control
             string strHelpFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -746,6 +749,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                         {
                             talsaNorNew objFrmWn = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objFrmWn.ShowDialog();
+                            objFrmWn.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int cntRow = 0; cntRow < dtDeleteRows.Rows.Count; cntRow++)

@@ -588,6 +588,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                 {
                     ResetAllErrProMsgs();
                 }
+                objEM.Dispose();
             }
         }
         /// <summary>
@@ -623,7 +624,10 @@ namespace NorsaVo.ZentaNex.SydaRa
                 mblnIsExceptionThrown = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exMain.Message.ToString()).ShowDialog();
                 // Here the whole parent form is disposed, not only this control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -923,7 +927,7 @@ namespace NorsaVo.ZentaNex.SydaRa
         {
             string strHelpName = "";
             //20130503 - Added new line to check null exception in parent property
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //Get the tag name of the control
                 if (this.ActiveControl.Name != "")
@@ -1025,6 +1029,7 @@ namespace NorsaVo.ZentaNex.SydaRa
                         {
                             talsaNorNew objWarSch = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objWarSch.ShowDialog();
+                            objWarSch.Dispose();
                             // The warning dialog reports the user's answer through this global
                             // flag.
                             if (BraneNo.gblnWarningConfirmInd == true)

@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmrefund.Dispose();
                     }
                 }
             }
@@ -338,7 +339,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                      ",ri_resrch_devel_adj='" + txtRiResrchDevelAdj.Text + "'" +
                      ",ri_pollu_cnrl_haza_adj='" + txtRiPolluCnrlHazaAdj.Text + "'" +
                      ",ri_cap_invest_ded='" + txtRiCapInvestDed.Text + "'" +
-                     ",ri_tot_cdt_elrevan='" + txtRiTotCdts.Text + "'" +
+                     ",ri_tot_cdts_main='" + txtRiTotCdts.Text + "'" +
                      ",ri_recap_cdts='" + txtRiRecapCdts.Text + "'" +
                      ",ri_job_growth_tax='" + txtRiJobGrowthTax.Text + "'"
                      );
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia objdraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                         NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLConnect.gstrFileName,
@@ -603,9 +605,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                     );
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Restyles the fields that have scratch-pad detail. This runs after the try block,
-            // whether or not the load succeeded. "1001" must match the parent id in each button
+            // once the load succeeded. "1001" must match the parent id in each button
             // tag.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ri", "ri_1120", "ri_resrch_devel_adj", "1001", txtRiResrchDevelAdj);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ri", "ri_1120", "ri_pollu_cnrl_haza_adj", "1001", txtRiPolluCnrlHazaAdj);

@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             // the last stored ones; if validation fails nothing is saved and the dialog is not
             // shown.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strAdjustText = "";
                 string strFedAmount = "";
@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }            
 
             // Calling Method for override highlight fields.

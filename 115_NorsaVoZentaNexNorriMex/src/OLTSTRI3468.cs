@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            jalriFenScratch.Dispose();
                     }
                 }
             }
@@ -476,9 +477,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                     // linked through parent_id as text.
                     XMLFormConnect.XMLQuery("delete from ri_3468_property where ri_3468_propertyID=" + dgvRI3468.SelectedRows[0].Cells["ri_3468_propertyID"].Value.ToString());
                     XMLFormConnect.XMLQuery("delete from ri_scratchpad_info where table_name='ri_3468_property' & parent_id='" + dgvRI3468.SelectedRows[0].Cells["ri_3468_propertyID"].Value.ToString() + "'");
-                    // The grid and total are rebuilt from the store, but the refund meter is not
-                    // recalculated here.
+                    // The grid and total are rebuilt from the store, and the refund meter is
+                    // recalculated.
                     ReloadRI3468Summary();
+                    CalculateRefundMeter();
                 }
             }
             else
@@ -550,6 +552,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
                     // On failure, the error report is shown and this control disposes itself.
+                    blnErrFlag = true;
                     base.Dispose();
                 }
                 #endregion
@@ -725,9 +728,10 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 newErrReport.ShowDialog();
                 base.Dispose();
+                return;
             }
             #endregion
-            // These calls still run after the catch block has disposed the control. They restyle
+            // These calls run only when the load succeeded. They restyle
             // fields that carry an override or scratch-pad entry for parent 1001.
             BraneNo.changeApprIfOverride("ri", "ri_3468", "ri_3468_income_tax", "1001", txtRI3468IncTax);
             BraneNo.changeApprIfScracthPad("ri", "ri_3468", "ri_3468_unuse_invst_cdt1", "1001", txtRI3468PreYrCdt1);

@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             catch (Exception ex)
             {
                 mblnIsExceptionThrown = true;
+                mblnErrFlag = true;
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message).ShowDialog();
                 this.Dispose();
             }
@@ -98,6 +99,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
+            frmScratchPad.Dispose();
         }
 
         /// <summary>The investment tax credit comes from RI-3468; its button overrides it.</summary>
@@ -192,6 +194,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                  XMLConnect.gstrFileName, ex.Message.ToString());
                 objSndMail.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //to change the apprIndicator value if it is an overide
