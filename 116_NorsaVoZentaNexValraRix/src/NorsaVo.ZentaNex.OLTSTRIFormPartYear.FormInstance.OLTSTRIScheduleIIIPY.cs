@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 			NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry frmMultiEntry = new NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry("OTHERTAX", "Add", "0", "Rhode Island Other State Income");
 			frmMultiEntry.ShowDialog();
+			frmMultiEntry.Dispose();
 			ReloadStateSummary();
 			// The refund meter is recalculated only when the entry dialog set the flag. Closing
 			// the dialog without a change skips the calculation.
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry frmMultiEntry = new NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry("OTHERTAX", "Edit", dgvRIOSC.SelectedRows[0].Cells["OSCId"].Value.ToString(), "Rhode Island Other State Income");
 				frmMultiEntry.ShowDialog();
+				frmMultiEntry.Dispose();
 				// The id is read again after the dialog closes, while the same row is still
 				// selected, because ReloadStateSummary below rebuilds the grid and the selection.
 				strRecordId = dgvRIOSC.SelectedRows[0].Cells["OSCId"].Value.ToString().Trim();
@@ -350,6 +352,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 				BraneNo.gblnCanCallStateCalcInTabChange = false;
 				NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry frmMultiEntry = new NorsaVo.ZentaNex.ValraRix.frmSTRIMultipleEntry("OTHERTAX", "Edit", dgvRIOSC.SelectedRows[0].Cells["OSCId"].Value.ToString(), "Rhode Island Other State Income");
 				frmMultiEntry.ShowDialog();
+				frmMultiEntry.Dispose();
 				strRecordId = dgvRIOSC.SelectedRows[0].Cells["OSCId"].Value.ToString().Trim();
 				ReloadStateSummary();
 				if (BraneNo.gblnCanCallStateCalcInTabChange)
