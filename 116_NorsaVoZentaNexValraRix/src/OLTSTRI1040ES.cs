@@ -484,6 +484,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frm.Dispose();
                         }
                     }
                 }
@@ -558,6 +559,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             if (blnEventPreventionFlag)
             {
                 //Prevent mouse-wheel event.
+                HandledMouseEventArgs hme = e as HandledMouseEventArgs;
+                if (hme != null)
+                {
+                    hme.Handled = true;
+                }
                 lblMainHead.Focus();
                 return;
             }
