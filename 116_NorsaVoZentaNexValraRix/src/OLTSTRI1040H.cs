@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                     if (txtRiLandLordName.Text == "" || txtRiLandLordName.Text.Length == 0)
                         {
-                        ErrTable.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
+                        ErrTable.Rows.Add("Enter the landlord name", "C");
                         errproSTRI.SetError(this.txtRiLandLordName, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
                         txtRiLandLordName.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                     if (txtRiLandLordAddress.Text == "" || txtRiLandLordAddress.Text.Length == 0)
                         {
-                        ErrTable.Rows.Add(BraneNo.getErrorMessage("CityErr"), "C");
+                        ErrTable.Rows.Add("Enter the valid address", "C");
                         errproSTRI.SetError(this.txtRiLandLordAddress, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
                         txtRiLandLordAddress.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
@@ -284,7 +284,6 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                 if (strCheckName == "ALL")
                     {
-                    errproSTRI.SetError(this.txtRiLlZip, "");
                     if (this.cboRiLlState.SelectedIndex != -1 && this.cboRiLlState.SelectedIndex != 0 && (BraneNo.IsNumeric(this.txtRiLlZip.Text) == 1) &&
                         (BraneNo.IsValidZip(this.cboRiLlState.Value.ToString(), this.txtRiLlZip.Text) == 0))
                         {
@@ -402,7 +401,8 @@ namespace NorsaVo.ZentaNex.ValraRix
                         if ((strCheckName == "ALL") && this.CboRiState.SelectedIndex != -1 && this.CboRiState.SelectedIndex != 0 && (BraneNo.IsNumeric(this.txtRiZip.Text) == 1) &&
                     (BraneNo.IsValidZip(this.CboRiState.Value.ToString(), this.txtRiZip.Text) == 0))
                             {
-                            errproSTRI.SetError(this.txtRiZip, BraneNo.getErrorMessage("ZipErr"));
+                            ErrTable.Rows.Add(BraneNo.getErrorMessage("ZipErr"), "C");
+                            errproSTRI.SetError(this.txtRiZip, ErrTable.Rows[ErrTable.Rows.Count - 1]["ErrMessage"].ToString());
                             txtRiZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                             }
