@@ -495,7 +495,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         // Page scrolling happens only while the scroll-state flag checked here is
                         // set and focus is inside an UltraTextEditor.
-                        if (this.GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         { // for pg up pg downj vert
                             if (e.KeyCode == Keys.Next)
                             {
