@@ -22,6 +22,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // The region name is set before the try block so an error report can tell which load
             // step was running.
             BraneNo.gstrRegionName = "OLTSTRIRetrive";
+            string strFileNameAtStart = XMLConnect.gstrFileName;
             try
             {
                 // When the indicator is 1, the original amounts are read from the stored amendment
@@ -316,10 +317,16 @@ namespace NorsaVo.ZentaNex.ValraRix
             {
                 // On any failure, the flag is set, the error report dialog is shown with the
                 // region name set at the start, and the control is disposed. If the failure
-                // happens after the file name was switched, the restore above never runs.
+                // happens after the file name was switched, the original name is restored and
+                // its content reloaded here.
                 mblnIsExceptionThrown = true;
                 draveLia err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 err.ShowDialog();
+                if (XMLConnect.gstrFileName != strFileNameAtStart)
+                {
+                    XMLConnect.gstrFileName = strFileNameAtStart;
+                    XMLFormConnect.LoadFileContentToMemory();
+                }
                 this.Dispose();
             }
         }
