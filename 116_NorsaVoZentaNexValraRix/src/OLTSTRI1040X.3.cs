@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         fieldTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     }
@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // ShowDialog blocks until the help window closes, so this menu handler returns
                     // only after the user dismisses it.
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
