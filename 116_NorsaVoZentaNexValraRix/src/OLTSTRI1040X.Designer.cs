@@ -181,11 +181,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             string strIndexTag = "";
             if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strIndexTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strIndexTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
