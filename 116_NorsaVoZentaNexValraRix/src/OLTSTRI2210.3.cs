@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // it is June with a day after the 15th, or when the year equals TaxYear + 1.
                     // For example, 6/16 fails and 6/15 passes.
                     if ((Convert.ToInt32(cboRi204AprAprmonth.Value.ToString()) == 6 && Convert.ToInt32(cboRi204AprAprday.Value.ToString()) > 15) || (Convert.ToInt32(cboRi204AprAprmonth.Value.ToString()) > 6
-                        || Convert.ToInt32(cboRi204AprApryear.Value.ToString()) == BraneNo.TaxYear + 1))
+                        || (cboRi204AprApryear.SelectedIndex != -1 && cboRi204AprApryear.SelectedIndex != 0 && Convert.ToInt32(cboRi204AprApryear.Value.ToString()) == BraneNo.TaxYear + 1)))
                     {
                         // An out-of-range period puts three rows in the summary and marks all
                         // three fields. Each SetError here replaces any blank-field message the
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // September, when it is September with a day after the 15th, or when the year
                     // is TaxYear + 1 or later. For example, 9/16 fails and 9/15 passes.
                     if ((Convert.ToInt32(cboRi204AprJunmonth.Value.ToString()) == 9 && Convert.ToInt32(cboRi204AprJunday.Value.ToString()) > 15) || (Convert.ToInt32(cboRi204AprJunmonth.Value.ToString()) > 9
-                        || Convert.ToInt32(cboRi204AprJunyear.Value.ToString()) >= BraneNo.TaxYear + 1))
+                        || (cboRi204AprJunyear.SelectedIndex != -1 && cboRi204AprJunyear.SelectedIndex != 0 && Convert.ToInt32(cboRi204AprJunyear.Value.ToString()) >= BraneNo.TaxYear + 1)))
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJunday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 }
                 //CLV24
                 if (cboRi204AprSepday.SelectedIndex != -1 && cboRi204AprSepday.SelectedIndex != 0 && cboRi204AprSepmonth.SelectedIndex != -1 && cboRi204AprSepmonth.SelectedIndex != 0 &&
+                    cboRi204AprSepyear.SelectedIndex != -1 && cboRi204AprSepyear.SelectedIndex != 0 &&
                     Convert.ToInt32(cboRi204AprSepyear.Value.ToString()) >= BraneNo.TaxYear + 1)
                 {
                     dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
@@ -268,7 +269,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // the 15th, is also rejected. For example, 4/15 in a later year passes and
                     // 4/16 fails.
                     if ((Convert.ToInt32(cboRi204AprJanmonth.Value.ToString()) == 4 && Convert.ToInt32(cboRi204AprJanday.Value.ToString()) > 15) || (Convert.ToInt32(cboRi204AprJanmonth.Value.ToString()) > 4
-                        || Convert.ToInt32(cboRi204AprJanyear.Value.ToString()) == BraneNo.TaxYear))
+                        || (cboRi204AprJanyear.SelectedIndex != -1 && cboRi204AprJanyear.SelectedIndex != 0 && Convert.ToInt32(cboRi204AprJanyear.Value.ToString()) == BraneNo.TaxYear)))
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -480,7 +481,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // Same window as the annualized last period: after the tax year, and no later
                     // than April 15.
                     if ((Convert.ToInt32(cboRi204AprJanmonth.Value.ToString()) == 4 && Convert.ToInt32(cboRi204AprJanday.Value.ToString()) > 15) || (Convert.ToInt32(cboRi204AprJanmonth.Value.ToString()) > 4
-                        || Convert.ToInt32(cboRi204AprJanyear.Value.ToString()) == BraneNo.TaxYear))
+                        || (cboRi204AprJanyear.SelectedIndex != -1 && cboRi204AprJanyear.SelectedIndex != 0 && Convert.ToInt32(cboRi204AprJanyear.Value.ToString()) == BraneNo.TaxYear)))
                     {
                         dtError.Rows.Add(BraneNo.getErrorMessage("DayErr"), "C");
                         errproSTRI.SetError(cboRi204AprJanday, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -636,6 +637,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErrorMessage.Dispose();
             }
         }
     }
