@@ -508,6 +508,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                             CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        frmscratchpd.Dispose();
 
                     }
                 }
