@@ -574,6 +574,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmSCrap.Dispose();
 
                         }
                     }//end if condition
