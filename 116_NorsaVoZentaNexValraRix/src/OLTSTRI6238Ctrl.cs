@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 						strQry += ",ri_6238_own_lr_ind='" + rdoRIOwnLRInd.Value + "'";
 						strQry += ",ri_6238_prinevik_own_ind='" + rdoRIPrinevikOwnInd.Value + "'";
 
-						if (rdoRI6238Ind.Value.ToString() == "1")
+						if (rdoRIPrinevikOwnInd.CheckedIndex == 1)
 						{
 							strQry += ",ri_6238_own_perc='" + BraneNo.FormatAmount(txtRIOwnPerc.Text)+ "'";
 							strQry += ",ri_6238_oth_own_nam='" + BraneNo.FixText(txtRIOthOwnNam.Text) + "'";
@@ -352,6 +352,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
 			txtRIOwnPerc.Appearance.BackColor = Color.White;
 			errproSTRI.SetError(txtRIOwnPerc, "");
+
+			txtRIRntLlZip.Appearance.BackColor = Color.White;
+			errproSTRI.SetError(txtRIRntLlZip, "");
 		}
 		
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
