@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         + "ri_fed_elrevan='" + txtRiFedElrevan.Text + "'"
                         + ",ri_elrevan_wksht_ln2='" + txtRiElrevanWkshtLn2.Text + "'"
                         + ",ri_elrevan_wksht_ln4='" + txtRiElrevanWkshtLn4.Text + "'"
-                        + ",ri_elrevan_tax='" + txtRiTaxElrevan.Text + "'");
+                        + ",ri_tax_elrevan='" + txtRiTaxElrevan.Text + "'");
                 }
                 catch (Exception ex)
                 {
