@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             // Saves first, so the override dialog works with what is on screen.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string[] strTagName;
                 string strQformname = "";
