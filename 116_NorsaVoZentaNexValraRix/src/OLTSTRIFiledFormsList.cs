@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.ValraRix {
                 mstrStFormsList = mstrStFormsList + "RI 1040NR#";
             }
 
-            if (dTotalTaxCredits > 0 && sImpartinY == "0" && st_pri_filing == 1) {
+            if (dTotalTaxCredits > 0 && sImpartinY == "0" && st_pri_filing == 1 && stIncomeSource != "0") {
                 mdtFiledTvwNodes.Rows.Add("RI Schedule 2", "SCHEDULEII", "Nonresident Tax Calculation");
             }
 
@@ -390,7 +390,6 @@ namespace NorsaVo.ZentaNex.ValraRix {
             }
 
             if (stIncomeSource == "0" && sImpartinY == "1" && st_pri_filing == 1) {
-                mdtFiledTvwNodes.Rows.Add("RI Schedule 3", "SCHEDULEIII", "Part-Year Resident Tax Calculation");
                 mdtFiledForms.Rows.Add("RI Schedule 3", "RISCHD3", "RI_Schedule3.pdf", "0", "0", "", "", "");
                 mstrStFormsList = mstrStFormsList + "RI SCHD3#";
             }
