@@ -111,7 +111,6 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 objControl.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                                 objControl.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                                objControl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                             }
                             if (mskTemp.ReadOnly == true)
                             {
@@ -343,6 +342,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             TalviRel.talsaNorNew frm = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to change the resident status?", 2);
             frm.ShowDialog();
+            frm.Dispose();
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 TalviRel.BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#GI";
@@ -522,7 +522,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                         objScratch.ShowDialog();
                         // The pad reports whether its result changed stored amounts. Only then are
                         // totals recalculated and the screen reloaded.
-                        if (objScratch.gblnNeedToCallCalculation)
+                        bool blnNeedToCallCalculation = objScratch.gblnNeedToCallCalculation;
+                        objScratch.Dispose();
+                        if (blnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();
@@ -608,10 +610,12 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // On failure the exception flag is set, an error report dialog is shown, and
                     // the control is disposed, which also triggers the save to file.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia objSenDMsg =
                         new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName,
                         TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objSenDMsg.ShowDialog();
+                    objSenDMsg.Dispose();
                     base.Dispose();
                 }
             }
@@ -638,6 +642,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 {
                     ResetAllErrProMsgs();
                 }
+                frmShowError.Dispose();
             }
         }
         /// <summary>
