@@ -47,11 +47,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strShowHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -74,11 +74,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             string strShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strShowHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 NorsaVo.TalviRel.draveLia objfrmSendError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfOverride("ri", "ri_1040", "ri_percent_allowable_crd", "1001", txtRiPercentAllowableCrd);
             BraneNo.changeApprIfOverride("ri", "ri_1040", "ri_eic", "1001", txtRiEic);
