@@ -13,11 +13,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             // neither set, nothing happens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContextMenu = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContextMenu = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -38,11 +38,11 @@ namespace NorsaVo.ZentaNex.ValraRix
 			string strContextMenu = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strContextMenu = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strContextMenu = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
