@@ -215,7 +215,6 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 ctrl.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                                 ctrl.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                                ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
                             }
                             if (txtInpMskEd.ReadOnly)
                             {
@@ -530,9 +529,10 @@ namespace NorsaVo.ZentaNex.ValraRix
                     CalculateRefundMeter();
                 }
             }
-            // Stored values are reloaded even after an error, so the screen shows what is actually
-            // held.
-            LoadStoredValues();
+            // Stored values are reloaded even after a validation error, so the screen shows what
+            // is actually held.
+            if (!mblnIsExceptionThrown)
+                LoadStoredValues();
         }
 #endregion
 
@@ -595,6 +595,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     // The flag stops cmdSave_Click from running the calculation after a failed
                     // write.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objErrPro = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrPro.ShowDialog();
                     // Disposing after the error report leaves the screen, and the Disposed handler
