@@ -121,9 +121,9 @@ namespace NorsaVo.ZentaNex.ValraRix
         }
         /// <summary>
         /// Walks the control tree and attaches focus and arrow-key handlers by exact runtime type
-        /// name, so subclasses of these types are not matched. The walk descends only into GroupBox
-        /// children. Controls nested inside a Panel, such as Ri4868panel, are not reached by the
-        /// recursion.
+        /// name, so subclasses of these types are not matched. The walk descends into GroupBox and
+        /// Panel children, so controls nested inside a Panel, such as Ri4868panel, are reached by
+        /// the recursion.
         /// </summary>
         private void CntrlEvntHndlrs(Control cntrl)
         {
@@ -179,7 +179,8 @@ namespace NorsaVo.ZentaNex.ValraRix
                         ctrl.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                     }
-                    else if (ctrl.GetType().ToString().Equals("System.Windows.Forms.GroupBox"))
+                    else if (ctrl.GetType().ToString().Equals("System.Windows.Forms.GroupBox") ||
+                             ctrl.GetType().ToString().Equals("System.Windows.Forms.Panel"))
                     {
                         CntrlEvntHndlrs(ctrl);
 
@@ -429,7 +430,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     if (us.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strStateCode = "";
                             string strLabelTableName = "";
@@ -505,9 +506,8 @@ namespace NorsaVo.ZentaNex.ValraRix
                     strQueryClause1 = "";
                     strQueryClause1 = "update ind_label_state set ";
 
-                    // This update has no WHERE clause, so every ind_label_state row receives the
-                    // indicator.
-                    strQueryClause1 = strQueryClause1 + "state_ext_ind='" + rdoRiStateExtInd.Value.ToString() + "'";
+                    // Only the RI row of ind_label_state receives the indicator.
+                    strQueryClause1 = strQueryClause1 + "state_ext_ind='" + rdoRiStateExtInd.Value.ToString() + "' where state='RI'";
                     XMLFormConnect.XMLQuery(strQueryClause1);
 
                     // Makes sure an RI row exists in ind_trans_st_ext before the updates below,
