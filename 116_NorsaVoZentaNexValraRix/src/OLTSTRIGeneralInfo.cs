@@ -309,9 +309,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                         // When the user declines, the radio returns to the stored type. Setting
                         // CheckedIndex raises ValueChanged again, but the current index then
                         // equals the previous one, so no second prompt appears.
-                        if (intStateFilingInd == 0)
+                        if (intStateFilingIndPrevious == 0)
                         {
-                            rdoResidentType.CheckedIndex = intStateFilingInd;
+                            rdoResidentType.CheckedIndex = intStateFilingIndPrevious;
                         }
                         else
                         {
@@ -585,22 +585,22 @@ namespace NorsaVo.ZentaNex.ValraRix
                         if (rdoResidentType.CheckedIndex == 1)
                         {
                             strSTRIUpdate += "st_partyear_res_ind='1'";
-                            // Validation has passed at this point, so each date combo holds a
-                            // non-blank selection and Value is set.
-                            strSTRIUpdate += ",st_stay_frommonth='" + cboFromMonth.Value.ToString().Trim() + "'";
-                            strSTRIUpdate += ",st_stay_fromdate='" + cboFromDay.Value.ToString().Trim() + "'";
-                            strSTRIUpdate += ",st_stay_fromyear='" + cboFromYear.Value.ToString().Trim() + "'";
-                            strSTRIUpdate += ",st_stay_tomonth='" + cboToMonth.Value.ToString().Trim() + "'";
-                            strSTRIUpdate += ",st_stay_todate='" + cboToDay.Value.ToString().Trim() + "'";
-                            strSTRIUpdate += ",st_stay_toyear='" + cboToYear.Value.ToString().Trim() + "'";
+                            // A date combo may still have no selection when the user continues
+                            // with errors, so a null Value is saved as an empty string.
+                            strSTRIUpdate += ",st_stay_frommonth='" + Convert.ToString(cboFromMonth.Value).Trim() + "'";
+                            strSTRIUpdate += ",st_stay_fromdate='" + Convert.ToString(cboFromDay.Value).Trim() + "'";
+                            strSTRIUpdate += ",st_stay_fromyear='" + Convert.ToString(cboFromYear.Value).Trim() + "'";
+                            strSTRIUpdate += ",st_stay_tomonth='" + Convert.ToString(cboToMonth.Value).Trim() + "'";
+                            strSTRIUpdate += ",st_stay_todate='" + Convert.ToString(cboToDay.Value).Trim() + "'";
+                            strSTRIUpdate += ",st_stay_toyear='" + Convert.ToString(cboToYear.Value).Trim() + "'";
                             if (mstrFilingStatus == "joint")
                             {
-                                strSTRIUpdate += ",st_spstay_frommonth='" + cboFromMonthSP.Value.ToString().Trim() + "'";
-                                strSTRIUpdate += ",st_spstay_fromdate='" + cboFromDaySP.Value.ToString().Trim() + "'";
-                                strSTRIUpdate += ",st_spstay_fromyear='" + cboFromYearSP.Value.ToString().Trim() + "'";
-                                strSTRIUpdate += ",st_spstay_tomonth='" + cboToMonthSP.Value.ToString().Trim() + "'";
-                                strSTRIUpdate += ",st_spstay_todate='" + cboToDaySP.Value.ToString().Trim() + "'";
-                                strSTRIUpdate += ",st_spstay_toyear='" + cboToYearSP.Value.ToString().Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_frommonth='" + Convert.ToString(cboFromMonthSP.Value).Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_fromdate='" + Convert.ToString(cboFromDaySP.Value).Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_fromyear='" + Convert.ToString(cboFromYearSP.Value).Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_tomonth='" + Convert.ToString(cboToMonthSP.Value).Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_todate='" + Convert.ToString(cboToDaySP.Value).Trim() + "'";
+                                strSTRIUpdate += ",st_spstay_toyear='" + Convert.ToString(cboToYearSP.Value).Trim() + "'";
                             }
                             else
                             {
@@ -1190,10 +1190,10 @@ namespace NorsaVo.ZentaNex.ValraRix
                             {
                                 cboFromDay.Value = dtResData.Rows[0]["st_stay_fromdate"].ToString();
                                 cboFromMonth.Value = dtResData.Rows[0]["st_stay_frommonth"].ToString();
-                                cboFromYear.Value = dtResData.Rows[0]["st_stay_fromyear"].ToString();
+                                cboFromYear.Value = FormatInt(dtResData.Rows[0]["st_stay_fromyear"].ToString().Trim());
                                 cboToDay.Value = dtResData.Rows[0]["st_stay_todate"].ToString();
                                 cboToMonth.Value = dtResData.Rows[0]["st_stay_tomonth"].ToString();
-                                cboToYear.Value = dtResData.Rows[0]["st_stay_toyear"].ToString();
+                                cboToYear.Value = FormatInt(dtResData.Rows[0]["st_stay_toyear"].ToString().Trim());
 
                                 // The spouse combos are disabled first and enabled again only for
                                 // a joint return, matching the rule in the constructor.
@@ -1207,10 +1207,10 @@ namespace NorsaVo.ZentaNex.ValraRix
                                 {
                                     cboFromDaySP.Value = dtResData.Rows[0]["st_spstay_fromdate"].ToString();
                                     cboFromMonthSP.Value = dtResData.Rows[0]["st_spstay_frommonth"].ToString();
-                                    cboFromYearSP.Value = dtResData.Rows[0]["st_spstay_fromyear"].ToString();
+                                    cboFromYearSP.Value = FormatInt(dtResData.Rows[0]["st_spstay_fromyear"].ToString().Trim());
                                     cboToDaySP.Value = dtResData.Rows[0]["st_spstay_todate"].ToString();
                                     cboToMonthSP.Value = dtResData.Rows[0]["st_spstay_tomonth"].ToString();
-                                    cboToYearSP.Value = dtResData.Rows[0]["st_spstay_toyear"].ToString();
+                                    cboToYearSP.Value = FormatInt(dtResData.Rows[0]["st_spstay_toyear"].ToString().Trim());
 
                                     cboFromDaySP.Enabled = true;
                                     cboFromMonthSP.Enabled = true;
