@@ -36,8 +36,14 @@ namespace NorsaVo.ZentaNex.ValraRix
             //assign the the user control class name to this hader file static variable
             BraneNo.gstrControlName = this.Name;
 
+            // Flushes the in-memory data to file when the control goes away. This includes the
+            // Dispose calls made after a load or save error.
+            this.Disposed += new EventHandler(this.OLTSTRIScheduleEIC_Disposed);
+
             //loading the values in to input fields 
             this.LoadStoredValues();
+            if (mblnIsExceptionThrown)
+                return;
 
             // The event wiring below looks up menu items by key. Every key must exist in the
             // generated menu, or the indexer returns null and the handler attachment throws.
@@ -111,10 +117,6 @@ namespace NorsaVo.ZentaNex.ValraRix
                         item.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                     }
                 }
-            
-            // Flushes the in-memory data to file when the control goes away. This includes the
-            // Dispose calls made after a load or save error.
-            this.Disposed += new EventHandler(this.OLTSTRIScheduleEIC_Disposed);
         }
 
         /// <summary>
