@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // The screen is saved before the override dialog opens, so the override works against
             // stored values. If validation fails, the dialog is not shown.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldName = "";
