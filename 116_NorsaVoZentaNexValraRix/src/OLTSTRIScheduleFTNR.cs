@@ -442,6 +442,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 					// The error report is shown before the control disposes itself. Callers can
 					// check mblnIsExceptionThrown afterwards.
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia draveLia = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					Dispose();
