@@ -58,6 +58,10 @@ namespace NorsaVo.ZentaNex.ValraRix
             {
                 intStateFilingInd = BraneNo.FormatInt(dtResData.Rows[0]["state_filing_ind"].ToString());
             }
+            else
+            {
+                intStateFilingInd = -1;
+            }
             if (intStateFilingInd == 0)
             {
                 // Indicator 0 shows lines 19 and 20. Any other value, including when the query
@@ -74,6 +78,10 @@ namespace NorsaVo.ZentaNex.ValraRix
             // Loading has to come after the line numbers are set. If it fails, it can dispose the
             // control.
             LoadStoredValues();
+            if (mblnIsExceptionThrown)
+            {
+                return;
+            }
 
             JALVOTIXFedContextMenu objOLTFedContextMenu = new JALVOTIXFedContextMenu();
 
@@ -462,7 +470,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // The current entry is saved first, so the override dialog works from stored data. Any
             // validation error stops it.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && !mblnIsExceptionThrown)
             {
                 string strFormCode = "", strPageNoType = "", strTableName = "", strColName = "", strColCode = "";
 
@@ -545,6 +553,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Override styling must be applied after the value is loaded, so it reflects the
