@@ -49,9 +49,10 @@ namespace NorsaVo.ZentaNex.ValraRix
             }
             catch (Exception ex)
             {
-                // On failure the error is reported and the control disposes itself. Disposing also
-                // stores the in-memory content through the Disposed handler.
+                // On failure the error is reported and the control disposes itself. The in-memory
+                // content is stored first by calling the Disposed handler directly.
                 mblnIsExceptionThrown = true;
+                OLTSTRIScheduleII_Disposed(this, EventArgs.Empty);
                 draveLia f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 f.ShowDialog();
                 this.Dispose();
