@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 draveLia jalriFenError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 jalriFenError.ShowDialog();
                 Dispose();
+                return;
             }
 
             // Override appearance is checked only for the column A fields of the income lines. The
@@ -259,6 +260,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                         {
                             talsaNorNew frmWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarningNew.ShowDialog();
+                            frmWarningNew.Dispose();
 
                             // The warning dialog sets this flag. Deletion runs only after the
                             // preparer confirms.
