@@ -469,6 +469,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        oFSP.Dispose();
                     }
                 }
             }
