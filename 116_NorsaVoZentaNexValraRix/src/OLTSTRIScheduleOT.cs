@@ -84,6 +84,10 @@ namespace NorsaVo.ZentaNex.ValraRix
 			this.txtRiCapGainLine13g.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
 			this.txtRiCapGainLine13g.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 			
+			this.txtRiLntermCapColg.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+			this.txtRiLntermCapColg.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+			this.txtRiLntermCapColg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+			
 			this.txtRiCapGainLine19g.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
 			this.txtRiCapGainLine19g.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
 			this.txtRiCapGainLine19g.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
@@ -285,6 +289,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 						// The values are saved first, so the scratch pad and the recalculation
 						// work from what is on screen now.
 						this.VerifyAndSaveCustomerInfo();
+						if (mblnIsExceptionThrown) return;
 						if (!mblnErrFlag) 
 						{
 							string strFormname = "";
@@ -560,6 +565,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs  e)
 		{
 			VerifyAndSaveCustomerInfo();
+			if (mblnIsExceptionThrown) return;
 			if (!mblnErrFlag) 
 			{
 				string strLineNo ="";
