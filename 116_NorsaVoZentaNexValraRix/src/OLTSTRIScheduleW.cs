@@ -414,8 +414,8 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             gbxRISchW.Visible = false;
             cmdSchWAdd.Enabled = true;
-            cmdSchWEdit.Enabled = false;
-            cmdSchWDelete.Enabled = false;
+            cmdSchWEdit.Enabled = true;
+            cmdSchWDelete.Enabled = true;
             if (dgvRISchW.SelectedRows.Count == 1)
             {
                 NorsaVo.TalviRel.talsaNorNew WarForm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia objErrFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrFrm.ShowDialog();
                     this.Dispose();
