@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.BririDor
                     if (FocuedControl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFormName = "";
                             string strTblName = "";
