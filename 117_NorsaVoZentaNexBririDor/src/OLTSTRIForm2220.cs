@@ -105,9 +105,9 @@ namespace NorsaVo.ZentaNex.BririDor
                 );
                 toErrorReport.ShowDialog();
                 // After the error report the control disposes itself, and the Disposed handler
-                // then writes memory content to file; code after this call still runs on a
-                // disposed control.
+                // then writes memory content to file; the method returns right after this call.
                 this.Dispose();
+                return;
             }
             //Retrieving Details of Master Scratchpad	
 
