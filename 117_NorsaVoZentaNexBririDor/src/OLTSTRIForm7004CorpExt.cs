@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.BririDor
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag == false) 
+			if (mblnErrFlag == false && mblnIsExceptionThrown == false) 
 			{
 				string strTableParent ="";
 				string strTableChild ="";
