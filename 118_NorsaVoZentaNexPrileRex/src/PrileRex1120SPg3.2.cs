@@ -87,9 +87,10 @@ strSaveCustomerInfo = strSaveCustomerInfo + ",ri_alt_all_apport='" + Convert.ToI
                 catch (Exception ex)
                 {
                     // On a failed save the flag is raised, the error report is shown modally, and
-                    // then this control is disposed. Anything that runs after this call is working
-                    // with a disposed control.
+                    // then this control is disposed. The error flag is raised as well, so callers
+                    // stop before they touch the disposed control.
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia c = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     c.ShowDialog();
                     this.Dispose();
@@ -632,8 +633,11 @@ chkRiAltAllApport.Checked =(dtCustInfo.Rows[0]["ri_alt_all_apport"].ToString().T
                 VerifyAndSaveCustomerInfo();
                 // The refund meter is refreshed after the blank values are stored, so the totals
                 // on the main screen reflect the deletion.
-                CalculateRefundMeter();
-                LoadStoredValues();
+                if (!mblnIsExceptionThrown)
+                {
+                    CalculateRefundMeter();
+                    LoadStoredValues();
+                }
             }
         }
         #endregion
