@@ -161,7 +161,8 @@ namespace NorsaVo.ZentaNex.PrileRex
             ResetAllErrProMsgs();
             mblnErrFlag = false;
 
-            if (strCheckName == "ALL")
+            if ((strCheckName == "ALL") || (strCheckName == "txtRiLocPrinCity") ||
+                (strCheckName == "txtRiLocPrinZip") || (strCheckName == "cboRiLocPrinSt"))
             {
                 // The principal-address fields are checked only if at least one of city, ZIP or
                 // state was filled. A completely empty address passes, while a partly filled one
@@ -249,6 +250,10 @@ namespace NorsaVo.ZentaNex.PrileRex
                     }
                 }
 
+            }
+
+            if (strCheckName == "ALL")
+            {
                 //Email Id
                 errproRISCorp.SetError(txtRiEmailId, "");
                 txtRiEmailId.Appearance.BackColor = Color.White;
@@ -323,7 +328,8 @@ namespace NorsaVo.ZentaNex.PrileRex
             }
 
             
-            if (strCheckName == "ALL")
+            if ((strCheckName == "ALL") || (strCheckName == "txtRiScorpBookCity") ||
+                (strCheckName == "txtRiScorpBookZipcode") || (strCheckName == "cboRiScorpBookState"))
             {
 
                 // Same rule as the principal address: the records address is optional as a whole,
@@ -627,11 +633,11 @@ namespace NorsaVo.ZentaNex.PrileRex
         private void showHelpOnIndex()
         {
             string strTag = "";
-            // Uses the active control's own Tag when the control has a name. Otherwise it falls
-            // back to its container's Tag.
+            // Uses the active control's own Tag when the control has a name and a Tag. Otherwise it
+            // falls back to its container's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     // Shows the Tag if it is defined for an individual Control
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
