@@ -119,8 +119,8 @@ namespace NorsaVo.ZentaNex.PrileRex
             // ri_1120s_qsub_ein
             // 
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle5.Format = "C2";
-            dataGridViewCellStyle5.NullValue = "0.00";
+            dataGridViewCellStyle5.Format = "";
+            dataGridViewCellStyle5.NullValue = "";
             this.ri_1120s_qsub_ein.DefaultCellStyle = dataGridViewCellStyle5;
             this.ri_1120s_qsub_ein.FillWeight = 250F;
             this.ri_1120s_qsub_ein.HeaderText = "Q-Sub FEIN";
