@@ -103,11 +103,10 @@ namespace NorsaVo.ZentaNex.PrileRex
             this.txtRi1120sQsubZip.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
 
-            // The city field now has both plain and verifying Leave handlers and two Enter and
-            // KeyDown handlers, so each of those fires twice when the field is entered or left.
+            // The city field now has both plain and verifying Leave handlers and two Enter
+            // handlers, so each of those fires twice when the field is entered or left.
             this.txtRi1120sQsubCity.Leave += new System.EventHandler(AfterInfraTextBoxLeaveVerify);
             this.txtRi1120sQsubCity.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            this.txtRi1120sQsubCity.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
 
             System.Windows.Forms.Button escapeButton = objJALVOTIXConMenu.GenerateEscapeButton();
@@ -394,7 +393,7 @@ namespace NorsaVo.ZentaNex.PrileRex
                 // The empty first item added to the state list sits at index 0, so a state chosen
                 // from the list makes this condition true and pulls city and ZIP into the check as
                 // well.
-                if (txtRi1120sQsubCity.Text != "" || txtRi1120sQsubZip.Text != "" || cboRi1120sQsubState.SelectedIndex != -1)
+                if (txtRi1120sQsubCity.Text != "" || txtRi1120sQsubZip.Text != "" || cboRi1120sQsubState.SelectedIndex > 0)
                 {
                     if (strCheckName == "ALL" || strCheckName == "txtRi1120sQsubCity")
                     {
