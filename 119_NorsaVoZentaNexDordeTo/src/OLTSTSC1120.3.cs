@@ -345,19 +345,19 @@ namespace NorsaVo.ZentaNex.DordeTo
 		public void showHelpOnIndex()
 		{
 			string text = "";
-			// A control with a non-empty Name uses its own Tag; an unnamed one falls back to its
-			// parent's Tag. If the result is empty, no help is requested.
+			// A control with a non-empty Name and a Tag uses its own Tag; any other falls back to
+			// its parent's Tag. If the result is empty, no help is requested.
 			bool flag = this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null;
 			if (flag)
 			{
-				bool flag2 = this.ActiveControl.Name != "";
+				bool flag2 = this.ActiveControl.Name != "" && this.ActiveControl.Tag != null;
 				if (flag2)
 				{
-					text = this.ActiveControl.Tag.ToString().Trim();
+					text = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					bool flag3 = this.ActiveControl.Parent.Tag.ToString().Trim() != "";
+					bool flag3 = Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "";
 					if (flag3)
 					{
 						text = this.ActiveControl.Parent.Tag.ToString().Trim();
