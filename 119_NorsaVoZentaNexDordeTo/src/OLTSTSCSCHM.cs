@@ -844,9 +844,6 @@ namespace NorsaVo.ZentaNex.DordeTo
 			new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form SC 1120-Schedule M Information?", 2).ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ");
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ_dir");
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ_share");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part1");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part2");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part3");
