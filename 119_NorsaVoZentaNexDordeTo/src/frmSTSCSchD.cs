@@ -552,6 +552,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                 {
                     NorsaVo.TalviRel.draveLia frmSER = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                     frmSER.ShowDialog();
+                    mblnErrFlag = true;
                     // A failed save reports the error and disposes the form. Disposal happens
                     // before cmdSave_Click reads mblnErrFlag.
                     this.Dispose();
