@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                 {
                     lstrHelpDocName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     lstrHelpDocName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -588,6 +588,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                 }
                 catch (System.Exception exc)
                 {
+                    mblnErrFlag = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmErrSend.ShowDialog();
                     // After any database error is reported, the dialog is disposed without closing
@@ -785,7 +786,8 @@ namespace NorsaVo.ZentaNex.DordeTo
                 mblnIsExceptionThrown = true;
                 draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrSend.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
         #endregion load previous stored values
