@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                 catch (Exception v)
                 {
                     draveLia frmSendErrMesg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, v.Message.ToString());
+                    mblnErrFlag = true;
                     frmSendErrMesg.ShowDialog();
                     this.Dispose();
                 }
