@@ -489,6 +489,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 							// fields show the stored totals and the scratch-pad appearance.
 							LoadStoredValues();
 						}
+						scratchPad.Dispose();
 					}
 				}
 			}
@@ -541,6 +542,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 				catch (Exception ex)
 				{
 					draveLia errorReportfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+					mblnErrFlag = true;
 					errorReportfrm.ShowDialog();
 					// If the save fails, the form is disposed after the report dialog closes.
 					this.Dispose();
@@ -595,7 +597,10 @@ namespace NorsaVo.ZentaNex.DordeTo
 				errorReportfrm.ShowDialog();
 				// On a load failure, the parent form is disposed after the report, not just this
 				// screen.
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 			}
 		}
 
