@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 					}
 					else
 					{
-						if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+						if (this.GetScrollState(ScrollStateVScrollVisible) == true)
 						{
 							if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
 							{
@@ -399,11 +399,11 @@ namespace NorsaVo.ZentaNex.DordeTo
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					sFileLoc = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					sFileLoc = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 				}
 				catch (Exception ex)
 				{
+					mblnErrFlag = true;
 					TalviRel.draveLia ShowErrReport = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					ShowErrReport.ShowDialog();
 					this.Dispose();
@@ -560,7 +561,10 @@ namespace NorsaVo.ZentaNex.DordeTo
 				mblnIsExceptionThrown = true;
 				TalviRel.draveLia ShowErrReport = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				ShowErrReport.ShowDialog();
-				this.ParentForm.Dispose();
+				if (this.ParentForm != null)
+				{
+					this.ParentForm.Dispose();
+				}
 
 			}
 		}
