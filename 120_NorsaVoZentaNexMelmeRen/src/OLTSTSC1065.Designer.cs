@@ -221,7 +221,10 @@ namespace NorsaVo.ZentaNex.MelmeRen
                 this.mblnIsExceptionThrown = true;
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 frm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
         }
 
@@ -373,7 +376,7 @@ namespace NorsaVo.ZentaNex.MelmeRen
                     }
                 }
             }
-            if ((((this.txtSc1065Addr.Text != "") || (this.txtSc1065City.Text != "")) || ((this.cboSc1065State.SelectedIndex != 0) || (this.txtSc1065Zipcode.Text != ""))))
+            if ((((this.txtSc1065Addr.Text != "") || (this.txtSc1065City.Text != "")) || ((this.cboSc1065State.SelectedIndex > 0) || (this.txtSc1065Zipcode.Text != ""))))
             {
                 if ((this.txtSc1065Addr.Text == "") || (this.txtSc1065Addr.Text.Length > 0x23))
                 {
@@ -792,11 +795,11 @@ namespace NorsaVo.ZentaNex.MelmeRen
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
