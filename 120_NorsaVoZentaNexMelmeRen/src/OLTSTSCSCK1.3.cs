@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.MelmeRen
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
 
                     draveLia FR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 
@@ -623,7 +624,7 @@ namespace NorsaVo.ZentaNex.MelmeRen
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(0x2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(0x4) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
