@@ -116,12 +116,12 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             catch (System.Exception retriveEx)
             {
-                // Any load failure is reported and then the whole parent form is closed.
+                // Any load failure is reported and then the whole parent form, if there is one, is closed.
                 // cmdSave_Click checks this flag to skip the reload.
                 mblnIsExceptionThrown = true;
                 draveLia reterrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, retriveEx.Message.ToString());
                 reterrorreport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) { this.ParentForm.Dispose(); }
             }
         }
         private void JALVOTIXResetScreen_ContextMenu(object sender, System.EventArgs e)
@@ -536,9 +536,9 @@ namespace NorsaVo.ZentaNex.SydeTec
                     else if (keyData == Keys.Up)
                     { this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5); }
                     else if (keyData == Keys.Right)
-                    { this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y); }
+                    { this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y)); }
                     else if (keyData == Keys.Left)
-                    { this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y); }
+                    { this.AutoScrollPosition = new System.Drawing.Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y)); }
                     // The key is still passed to the base class after scrolling, so normal
                     // dialog-key handling such as focus moves also takes place.
                     return base.ProcessDialogKey(keyData);
