@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                 var oErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oError.Message.ToString());
                 oErrForm.ShowDialog();
                 ParentForm.Dispose();
+                return;
             }
             // Runs even when the form row is missing, so the depreciation grid and totals are
             // always refreshed.
@@ -192,23 +193,21 @@ namespace NorsaVo.ZentaNex.SydeTec
 
         /// <summary>
         /// Help topics come from the focused control's Tag, or from its parent's Tag when the
-        /// control has no name. A Tag may list several topics separated by '#', each becoming one
+        /// control has no name or no Tag. A Tag may list several topics separated by '#', each becoming one
         /// row of the help file table.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string TagDescription = "";
-            // Either Tag may be non-null here, so the branch below can still read a null Tag on
-            // the other control.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    TagDescription = ActiveControl.Tag.ToString().Trim();
+                    TagDescription = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         TagDescription = ActiveControl.Parent.Tag.ToString().Trim();
                     }
