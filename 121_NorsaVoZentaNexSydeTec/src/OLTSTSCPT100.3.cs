@@ -418,12 +418,12 @@ namespace NorsaVo.ZentaNex.SydeTec {
 
 			// The outer check passes if either the control or its parent has a Tag. A named
 			// control is then read through its own Tag, and the parent's Tag is used only when the
-			// control's Name is empty.
+			// control's Name is empty or its own Tag is null.
 			if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)) {
-				if (ActiveControl.Name != "") {
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
 					strFileName = ActiveControl.Tag.ToString().Trim();
 				} else {
-					if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
+					if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") {
 						strFileName = ActiveControl.Parent.Tag.ToString().Trim();
 					}
 				}
