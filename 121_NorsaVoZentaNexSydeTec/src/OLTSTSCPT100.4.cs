@@ -171,9 +171,8 @@ namespace NorsaVo.ZentaNex.SydeTec
                     }
                     else
                     {
-                        // GetScrollState(2) tests ScrollStateVScrollVisible, so paging only
-                        // happens while the vertical scroll bar is shown.
-                        if (this.GetScrollState(2))
+                        // Paging only happens while the vertical scroll bar is shown.
+                        if (this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             // Page keys are taken here only for a child inside an UltraTextEditor.
                             // Other focused controls are not scrolled by this handler.
@@ -364,7 +363,7 @@ namespace NorsaVo.ZentaNex.SydeTec
         /// </summary>
         protected override Boolean ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
