@@ -103,11 +103,12 @@ namespace NorsaVo.ZentaNex.SydeTec
             {
                 // Assign the flag to indicate that an exception error has occured while executing
                 mblnIsExceptionThrown = true;
-                // After the error report the control disposes itself. The override and summary
-                // calls below still run after the catch, against the disposed control.
+                // After the error report the control disposes itself and returns, so the override
+                // and summary calls below do not run against the disposed control.
                 draveLia frmPop = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eSTSC.Message.ToString());
                 frmPop.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Runs after the values are loaded so the override appearance is applied to the
             // amounts just shown. "1001" is the parent id passed for every amount field on this
