@@ -85,6 +85,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     TalviRel.draveLia jalriFenError = new TalviRel.draveLia(
                         BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenError.ShowDialog();
