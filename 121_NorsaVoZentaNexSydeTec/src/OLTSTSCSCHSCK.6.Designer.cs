@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             label30.Name = "label30";
             label30.Size = new System.Drawing.Size(20, 15);
             label30.TabIndex = 215541;
-            label30.Text = "F";
+            label30.Text = "D";
             label30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
             label29.BackColor = System.Drawing.Color.FromArgb(245, 244, 247);
