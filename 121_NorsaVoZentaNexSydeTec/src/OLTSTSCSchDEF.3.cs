@@ -292,9 +292,9 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
 
             // The former-corporation date is optional: its three parts are only checked once any
-            // one of them is past index 1. Index 1 is the first real value ("01", or the newest
-            // year), so picking only that value does not open the check.
-            if (cboFCorpMonth.SelectedIndex > 1 || cboFCorpDay.SelectedIndex > 1 || cboFCorpYear.SelectedIndex > 1)
+            // one of them is past index 0. Index 0 is the blank item, so leaving all three blank
+            // does not open the check.
+            if (cboFCorpMonth.SelectedIndex > 0 || cboFCorpDay.SelectedIndex > 0 || cboFCorpYear.SelectedIndex > 0)
             {
                 if (strCheckName == "ALL" || strCheckName == "cboFCorpMonth")
                 {
@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                 {
                     ResetAllErrProMsgs();
                 }
+                ObroRex.Dispose();
             }
 
         }
@@ -499,6 +500,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTSCOverride jalriFenOverride = new frmOLTSTSCOverride(strTable, strTableColumn, strTableColumnWhrKeyColumn, strTableColumnWhrKeyColumnValue, strDataType);
                 jalriFenOverride.ShowDialog();
+                jalriFenOverride.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
