@@ -244,35 +244,36 @@ namespace NorsaVo.ZentaNex.LandaTec
 
             //Calculating the Inheritance Tax
             dblState_ExemptElrevan = 0;
-            if (dblDateOfDeath >= 01011990.0 && dblDateOfDeath <= 06301998.0)
+            double dblDeathDateKey = (dblDateOfDeath % 10000) * 10000 + Math.Floor(dblDateOfDeath / 10000);
+            if (dblDeathDateKey >= 19900101.0 && dblDeathDateKey <= 19980630.0)
             {
                 dblState_ExemptElrevan = 600000;
             }
-            else if (dblDateOfDeath >= 07011998.0 && dblDateOfDeath <= 31121998.0)
+            else if (dblDeathDateKey >= 19980701.0 && dblDeathDateKey <= 19981231.0)
             {
                 dblState_ExemptElrevan = 625000;
             }
-            else if (dblDateOfDeath >= 01011999.0 && dblDateOfDeath <= 31121999.0)
+            else if (dblDeathDateKey >= 19990101.0 && dblDeathDateKey <= 19991231.0)
             {
                 dblState_ExemptElrevan = 650000;
             }
-            else if (dblDateOfDeath >= 01012000.0 && dblDateOfDeath <= 31122001.0)
+            else if (dblDeathDateKey >= 20000101.0 && dblDeathDateKey <= 20011231.0)
             {
                 dblState_ExemptElrevan = 675000;
             }
-            else if (dblDateOfDeath >= 01012002.0 && dblDateOfDeath <= 31122003.0)
+            else if (dblDeathDateKey >= 20020101.0 && dblDeathDateKey <= 20031231.0)
             {
                 dblState_ExemptElrevan = 700000;
             }
-            else if (dblDateOfDeath >= 01012004.0 && dblDateOfDeath <= 31122004.0)
+            else if (dblDeathDateKey >= 20040101.0 && dblDeathDateKey <= 20041231.0)
             {
                 dblState_ExemptElrevan = 850000;
             }
-            else if (dblDateOfDeath >= 01012005.0 && dblDateOfDeath <= 31122005.0)
+            else if (dblDeathDateKey >= 20050101.0 && dblDeathDateKey <= 20051231.0)
             {
                 dblState_ExemptElrevan = 950000;
             }
-            else if (dblDateOfDeath >= 01012006.0)
+            else if (dblDeathDateKey >= 20060101.0)
             {
                 dblState_ExemptElrevan = 1000000;
             }
