@@ -202,16 +202,16 @@ namespace NorsaVo.ZentaNex.LandaTec
 
             OLTSTTN706GeneralInfo();
             // The prefix always starts with "STTN-" at this point, so this branch always runs. The
-            // folder here is named by mstrEIN, while the form writers use mstrDeceSSN.
+            // folder here is named by mstrDeceSSN, matching the paths the form writers use.
             if (mstrOutPDFPrefix.Trim().ToUpper() != "AMD")
             { 
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
-                mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN + "\\";
+                mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrDeceSSN + "\\";
 
                 if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + "/Returns"))
                     System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "/Returns");
-                if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN))
-                    System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrEIN);
+                if (!System.IO.Directory.Exists(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrDeceSSN))
+                    System.IO.Directory.CreateDirectory(BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrDeceSSN);
             }
 
             // mstrcolOpenedFiles was just reset, so only FormsToGenerate decides whether the loop
@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
 
@@ -1148,10 +1149,9 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 strIterateFormDesc = dvProformaRecord[iIndex]["form_name"].ToString() + " - " + dvProformaRecord[iIndex]["form_line_desc"].ToString();
                 int intLen = 0;
-                // A new heading starts when the line description changes. The comparison ignores
-                // form_name, so two forms sharing a line description after sorting would be
-                // treated as one group.
-                if (strFormDesc != dvProformaRecord[iIndex]["form_line_desc"].ToString())
+                // A new heading starts when the form name or line description changes, so two
+                // forms sharing a line description after sorting are kept as separate groups.
+                if (strFormDesc != strIterateFormDesc)
                 {
                     intLen = strIterateFormDesc.Length;
                     int intStartPos = 0;
@@ -1196,14 +1196,14 @@ namespace NorsaVo.ZentaNex.LandaTec
 
                 mintStmtYPos = mintStmtYPos - 14;
 
-                strFormDesc = dvProformaRecord[iIndex]["form_line_desc"].ToString();
+                strFormDesc = strIterateFormDesc;
 
                 // Looking ahead one row decides whether this is the group's last row. The empty
                 // string after the final row makes the last group always print its total.
                 if (iIndex == dvProformaRecord.Count - 1)
                     strTempFormDesc = "";
                 else
-                    strTempFormDesc = dvProformaRecord[iIndex + 1]["form_line_desc"].ToString();
+                    strTempFormDesc = dvProformaRecord[iIndex + 1]["form_name"].ToString() + " - " + dvProformaRecord[iIndex + 1]["form_line_desc"].ToString();
 
                 if (strFormDesc != strTempFormDesc)
                 {
@@ -1265,10 +1265,10 @@ namespace NorsaVo.ZentaNex.LandaTec
                 mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
                 mobjPDF.setfont(mintPDFfont, 10);
                 mobjPDF.show_xy(mstrPrimaryNAME, 56, mintYPos - 73);
-                // The SSN is split after two digits here, for example "123456789" becomes
-                // "12-3456789", unlike the one-digit boxes on the form.
+                // The SSN is grouped three, two and four digits here, for example "123456789"
+                // becomes "123-45-6789", unlike the one-digit boxes on the form.
                 if (mstrDeceSSN.Length == 9)
-                    mobjPDF.show_xy(mstrDeceSSN.Substring(0, 2) + "-" + mstrDeceSSN.Substring(2, 7), 455, mintYPos - 73);
+                    mobjPDF.show_xy(mstrDeceSSN.Substring(0, 3) + "-" + mstrDeceSSN.Substring(3, 2) + "-" + mstrDeceSSN.Substring(5, 4), 455, mintYPos - 73);
             }
 
         }
@@ -1528,9 +1528,9 @@ namespace NorsaVo.ZentaNex.LandaTec
 
                         dblDocCount = objPDFLib.load_font(mstrPDFfontFace, "host", "");
                         objPDFLib.setfont(dblDocCount, 14);
-                        // This header text differs from the "Texas Statements" header drawn on the
+                        // This header text matches the "Texas Statements" header drawn on the
                         // first page and on mid-statement breaks.
-                        objPDFLib.show_xy("Florida Statements", 227, dblPageNo - 45);
+                        objPDFLib.show_xy("Texas Statements", 227, dblPageNo - 45);
 
                         dblDocCount = objPDFLib.load_font("Courier", "host", "");
                         objPDFLib.setfont(dblDocCount, 10);
