@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             double dbCarbonChange = 0;
             double dbBrownTax = 0;
             double dbHQTax = 0;
+            double dbDayCareCdt = 0;
             double dbTotOthCdts = 0;
             strQueryClause.Remove(0, strQueryClause.Length);
             strQueryClause.Append("select");
@@ -93,6 +94,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 dbGSPremium = BraneNo.FormatAmount(dtResData.Rows[0]["tn_schd_grspremum_taxcdt"].ToString().Trim());
                 dbTennIncomeTax = BraneNo.FormatDouble(dtResData.Rows[0]["tn_schd_tennessee_inctax"].ToString().Trim());
+                dbDayCareCdt = BraneNo.FormatAmount(dtResData.Rows[0]["tn_schd_daycarecdt_frmschW"].ToString().Trim());
                 dbJobTaxCdtAcrdTCA = BraneNo.FormatAmount(dtResData.Rows[0]["tn_schd_jobtaxcdt_acrdTCA"].ToString().Trim());
                 dbGreeneEne = BraneNo.FormatAmount(dtResData.Rows[0]["tn_schd_greenene_taxcrd"].ToString().Trim());
                 dbCarbonChange = BraneNo.FormatAmount(dtResData.Rows[0]["tn_schd_carboncha_taxcrd"].ToString().Trim());
@@ -103,7 +105,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             dbJobTaxCdtAcrdTCA = BraneNo.JALVOTIXRound(dbJobTaxCdtAcrdTCA, 2);
             // The job tax credit alone gets an override and rounding before it is summed; the
             // other credits are summed as read.
-            dbTotOthCdts = dbGSPremium + dbTennIncomeTax + dbGreeneEne + dbCarbonChange + dbBrownTax + dbHQTax + dbJobTaxCdtAcrdTCA;
+            dbTotOthCdts = dbGSPremium + dbTennIncomeTax + dbDayCareCdt + dbGreeneEne + dbCarbonChange + dbBrownTax + dbHQTax + dbJobTaxCdtAcrdTCA;
             dbTotOthCdts = BraneNo.JALVOTIXRound(dbTotOthCdts, 2);
             // A net negative total of credits is stored as 0 and is never carried as a negative
             // amount.
@@ -523,7 +525,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                 {
                     dbCdtElrevanNxtYr = dbTotElrevanOverPaid;
                 }
-                if (dbCdtElrevanNxtYr > 0)
+                if (dbCdtElrevanNxtYr >= 0)
                 {
                     dbRefund = dbTotElrevanOverPaid - dbCdtElrevanNxtYr;
                 }
