@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                                                      ",tn_schx_tot_disa_tax_cde = '"+ stJobTaxCdt.ToString()+"'" +
                                                      ",tn_schx_tot_fran_exc_tax = '"+ stSchAB.ToString()+"'" +
                                                      ",tn_schx_lim_per = '"+ stSchACalc.ToString()+"'" +
-                                                     ",tn_schx_tot_overall_limt = '"+ stSchACalc.ToString()+"'" +
+                                                     ",tn_schx_tot_overall_limt = '"+ stJobTaxCrdLimitation.ToString()+"'" +
                                                      ",tn_schx_job_tax_create = '"+ stJobTaxCreate.ToString()+"'" +
                                                      ",tn_schx_tot_comm_resur = '"+ stJobTaxCreated.ToString()+"'" +
                                                      ",tn_schx_tot_franch_excis = '"+ stSchALimitation.ToString()+"'" +
