@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     string strTargetOn = dTableMain.Rows[intmain]["part"].ToString();
 
                     dblordinaryint =  NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dblint_inc + dblin_on_USSav - dblint_on_USSav_pryr - dblabp_adj);
-                    dblordinaryinttot = dblordinaryinttot + dblint_inc;
+                    dblordinaryinttot = dblordinaryinttot + dblordinaryint;
                     if (strTargetCode == "TN")
                     {
                         strSchInf = "SCHADIV";
