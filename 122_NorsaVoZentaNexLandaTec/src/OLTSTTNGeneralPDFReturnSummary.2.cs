@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             // Filer and preparer details must be loaded before any form routine runs, because the
             // form routines fill the PDFs from these fields.
             GeneralInfo();
-            if (!string.Equals(mstrOutPDFPrefix.Trim().ToUpper(), "AMD"))
+            if (!string.Equals(strCalledFrom.Trim().ToUpper(), "AMD"))
             {
                 // Paths are built with a trailing separator so a file name can be appended
                 // directly.
@@ -85,6 +85,7 @@ namespace NorsaVo.ZentaNex.LandaTec
 
         private void showStatePDF(string strStateKey)
         {
+            int intStmtCountBefore = mstrcolStmts.Count;
             switch (strStateKey.Trim().ToUpper())
             {
 
@@ -128,9 +129,9 @@ namespace NorsaVo.ZentaNex.LandaTec
 
             System.Collections.Specialized.StringCollection mstrcolToAdd = new System.Collections.Specialized.StringCollection();
             // Entries in mstrcolForms and mstrcolStmts have the form "key#path". A "#" in the last
-            // form entry means it has a file to merge. The merge runs only when at least one
-            // statement exists and the key is not STATEWKSH.
-            if (mstrcolForms[mstrcolForms.Count - 1].Contains("#") && mstrcolStmts.Count > 0 && (string.Equals(strStateKey.Trim().ToUpper(), "STATEWKSH") == false))
+            // form entry means it has a file to merge. The merge runs only when the form just
+            // generated added a statement and the key is not STATEWKSH.
+            if (mstrcolForms[mstrcolForms.Count - 1].Contains("#") && mstrcolStmts.Count > intStmtCountBefore && (string.Equals(strStateKey.Trim().ToUpper(), "STATEWKSH") == false))
             {
                 // After the split, index 0 is the key and index 1 is the PDF path.
                 string[] cArray = mstrcolForms[mstrcolForms.Count - 1].Split('#');
@@ -207,6 +208,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                         // released one page at a time.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
 
                 }
                 // Closing the document writes the merged file to disk. This must happen before its
@@ -391,9 +393,9 @@ namespace NorsaVo.ZentaNex.LandaTec
                     strfirmAreaCode = dtPREPTable.Rows[0]["firmAreaCode"].ToString();
                     strfirmPhoneNum = dtPREPTable.Rows[0]["firmPhoneNum"].ToString();
                     strprepSelfEmpInd = dtPREPTable.Rows[0]["prepSelfEmpInd"].ToString();
-                    // This assignment runs after the trimmed one above, so the untrimmed
-                    // oltproPrefIdInd value is the one kept.
-                    stroltproPrefIdInd = dtPREPTable.Rows[0]["oltproPrefIdInd"].ToString();
+                    // This assignment runs after the trimmed one above and is trimmed as well, so
+                    // the kept oltproPrefIdInd value has no padding.
+                    stroltproPrefIdInd = dtPREPTable.Rows[0]["oltproPrefIdInd"].ToString().Trim();
 
                 }
 
