@@ -37,12 +37,12 @@ namespace NorsaVo.ZentaNex.LandaTec
 
                 try
                 {
-                    // If the page cannot be opened the message is shown and drawing continues with
-                    // whatever handle mintPDFPage already holds.
+                    // If the page cannot be opened the message is shown and the form is not drawn
+                    // or registered.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
-                { MessageBox.Show("TNFAE170ShowPG1" + ex.Message); }
+                { MessageBox.Show("TNFAE170ShowPG1" + ex.Message); return; }
 
                 // FormatPDFPage sets mdblYPos, which every page-relative position below subtracts
                 // from.
