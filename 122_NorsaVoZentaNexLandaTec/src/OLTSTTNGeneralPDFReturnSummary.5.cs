@@ -36,15 +36,14 @@ namespace NorsaVo.ZentaNex.LandaTec
                 CreatePDF();
                 try
                 {
-                    // If opening the page fails, the error is only shown in a message box and
-                    // execution continues. The drawing, end_page and close_pdi_page calls below
-                    // then run against whatever mintPDFPage held before, so the exception is not
-                    // contained here.
+                    // If opening the page fails, the error is shown in a message box and the
+                    // method returns without drawing, ending the page or recording the form.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception exc)
                 {
                     MessageBox.Show("TNFAE170SCHNCSFShowPG1" + exc.Message);
+                    return;
                 }
                 
                 // FormatPDFPage runs before the font is set, so the setfont call below is the one
@@ -204,6 +203,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                 catch (Exception exc)
                 {
                     MessageBox.Show("TNFAE170SCHNCSFShowPG1" + exc.Message);
+                    return;
                 }
 
                 FormatPDFPage();
