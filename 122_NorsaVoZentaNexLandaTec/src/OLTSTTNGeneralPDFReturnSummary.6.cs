@@ -28,12 +28,12 @@ namespace NorsaVo.ZentaNex.LandaTec {
 				mstrOutPDFName += mstrOutPDFPrefix + mintTN170FormCtr + "TN_FAE_170_IEN_1.pdf";
 				CreatePDF();
 
-				// If the page fails to open, the error is only shown and drawing still goes ahead
-				// on the same PDF object.
+				// If the page fails to open, the error is shown and the form is not drawn or listed.
 				try {
 					mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");					
 				} catch(Exception ex) {
 					MessageBox.Show("TNFAE170IEN" + ex.Message);
+					return;
 				}
 
 				FormatPDFPage();
@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.LandaTec {
 					mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 				} catch(Exception ex) {
 					MessageBox.Show("TNFAE170IEN" + ex.Message);
+					return;
 				}
 
 				FormatPDFPage();
