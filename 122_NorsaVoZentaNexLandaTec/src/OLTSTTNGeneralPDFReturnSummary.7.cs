@@ -170,10 +170,14 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 strbarcode = strbarcode + rettyBgndate.Substring(4, 4) + rettyBgndate.Substring(0, 2) + rettyBgndate.Substring(2, 2) + mstrTN2DDeLimit;
             }
+            else
+                strbarcode = strbarcode + mstrTN2DDeLimit;
             if (rettyEndDate.Length == 8)
             {
                 strbarcode = strbarcode + rettyEndDate.Substring(4, 4) + rettyEndDate.Substring(0, 2) + rettyEndDate.Substring(2, 2) + mstrTN2DDeLimit;
             }
+            else
+                strbarcode = strbarcode + mstrTN2DDeLimit;
 
             strbarcode = strbarcode + mstrTN2DDeLimit;
             strbarcode = strbarcode + mstrTN2DDeLimit;
