@@ -108,11 +108,11 @@ namespace NorsaVo.ZentaNex.LandaTec
             for (int w = 0; w < dvw.Count; w++)
             {
                 // The heading text is "form_name - form_line_desc". It is printed once, when
-                // form_line_desc changes from the previous row.
+                // form_name or form_line_desc changes from the previous row.
                 strFormName = dvw[w]["form_name"].ToString() + " - " + dvw[w]["form_line_desc"].ToString();
 
                 int intDescLength = 0;
-                if (strTmpFormLineDesc != dvw[w]["form_line_desc"].ToString())
+                if (strTmpFormLineDesc != strFormName)
                 {
                     intDescLength = strFormName.Length;
                     int intPosIndex = 0;
@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                 dblTotFormElrevan = dblTotFormElrevan + BraneNo.FormatAmount(dvw[w]["line_elrevan"].ToString());
                 mdblStmtYPos = mdblStmtYPos - 14;
 
-                strTmpFormLineDesc = dvw[w]["form_line_desc"].ToString();
+                strTmpFormLineDesc = strFormName;
                 // On the last row the next description is set to an empty string, so the final
                 // group always gets its total.
                 if (w == dvw.Count - 1)
@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                 }
                 else
                 {
-                    strTmpNextFormLineDesc = dvw[w + 1]["form_line_desc"].ToString();
+                    strTmpNextFormLineDesc = dvw[w + 1]["form_name"].ToString() + " - " + dvw[w + 1]["form_line_desc"].ToString();
                 }
 
 
@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             // places it is done.
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close_pdi(mintPDFpdi);
             mobjPDF.close();
             mstrcolForms.Add("TN-Work Pad" + "#" + mstrOutPDFName);
 
@@ -424,7 +425,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     objStringBuilder.Append("select tn_corp_apprt_schind");
                     objStringBuilder.Append(" from tn_corp_apprt_schedules");
                     dtblNotesInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
-                    if ((dtblNotesInfo.Rows[0]["tn_corp_apprt_schind"].ToString().Trim()) == "")
+                    if (dtblNotesInfo.Rows.Count == 0 || (dtblNotesInfo.Rows[0]["tn_corp_apprt_schind"].ToString().Trim()) == "")
                     {
                         strTmpEndLine = " If Schedule F1 Line 4 is not null and not 100%, then either Schedule N, O, P, or R is required.";
                         dtblTNNotes.Rows.Add("FAE-170 Schedule F1", strTmpEndLine);
@@ -440,7 +441,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     objStringBuilder.Append("select tn_corp_apprt_schind");
                     objStringBuilder.Append(" from tn_corp_apprt_schedules");
                     dtblNotesInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
-                    if ((dtblNotesInfo.Rows[0]["tn_corp_apprt_schind"].ToString().Trim()) == "")
+                    if (dtblNotesInfo.Rows.Count == 0 || (dtblNotesInfo.Rows[0]["tn_corp_apprt_schind"].ToString().Trim()) == "")
                     {
                         strTmpEndLine = " If Schedule J Line 28 is not null and not 100%, then either Schedule N, O, P, or R is required.";
                         dtblTNNotes.Rows.Add("FAE-170 Schedule J", strTmpEndLine);
@@ -456,7 +457,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     objStringBuilder.Append("select tn_corp_schnc_sf_schind");
                     objStringBuilder.Append(" from tn_corp_schnc_sf");
                     dtblNotesInfo = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
-                    if ((dtblNotesInfo.Rows[0]["tn_corp_schnc_sf_schind"].ToString().Trim()) == "")
+                    if (dtblNotesInfo.Rows.Count == 0 || (dtblNotesInfo.Rows[0]["tn_corp_schnc_sf_schind"].ToString().Trim()) == "")
                     {
                         strTmpEndLine = " If Schedule F2 Line 2 is not null and not 100%, then either Schedule NC or SF is required.";
                         dtblTNNotes.Rows.Add("FAE-170 Schedule F2", strTmpEndLine);
@@ -583,6 +584,7 @@ namespace NorsaVo.ZentaNex.LandaTec
 
             mobjPDF.end_page();
             mobjPDF.close_pdi_page(mintPDFPage);
+            mobjPDF.close_pdi(mintPDFpdi);
             mobjPDF.close();
             mstrcolForms.Add("TN-Notes" + "#" + mstrOutPDFName);
 
