@@ -66,11 +66,11 @@ namespace NorsaVo.ZentaNex.LandaTec
                 }
             }
 
-            // Decides which layout to read. Each part of the end date is tested on its own, not as
-            // one date. For example, an end of 6/30/2017 on a non-calendar year gives 1. An end of
-            // 5/31/2018 gives 0, because the month test fails even though the year is later. A
+            // Decides which layout to read. The end month and year are compared as one date. For
+            // example, an end of 6/30/2017 on a non-calendar year gives 1. An end of 5/31/2018
+            // also gives 1, because the year is later. A
             // calendar-year indicator of 1 always gives 0.
-            if (Tntax_end_month >= 6 && Tntax_end_date >= 1 && Tntax_end_year >= 2017 && Tncalender_yr_ind != 1)
+            if ((Tntax_end_year > 2017 || (Tntax_end_year == 2017 && Tntax_end_month >= 6)) && Tntax_end_date >= 1 && Tncalender_yr_ind != 1)
             {
                 stTNMidYrChgs = 1;
             }
