@@ -642,8 +642,8 @@ namespace NorsaVo.ZentaNex.FenriLia
                     }
                 }
                 // For a valid date, checks that it is not before today. Example: today 10 April
-                // with a pick of 04/09 gives a negative day count and fails. This overwrites
-                // mintPmtdays, which LoadStoredValues later compares against 0.
+                // with a pick of 04/09 gives a negative day count and fails. The count is kept
+                // apart from mintPmtdays, which LoadStoredValues later compares against 0.
                 if (BraneNo.IsValidDate(mintYear, mintMonth, mintDay) != 0)
                 {
                     mintMonth = 0;
@@ -662,8 +662,8 @@ namespace NorsaVo.ZentaNex.FenriLia
                     {
                         mintYear = BraneNo.FormatInt(cboTnIndivBankYear.Value.ToString());
                     }
-                    mintPmtdays = BraneNo.NumofDays(objdat.Month, objdat.Day, objdat.Year, mintMonth, mintDay, mintYear);
-                    if (mintPmtdays < 0)
+                    int intWithdrawDays = BraneNo.NumofDays(objdat.Month, objdat.Day, objdat.Year, mintMonth, mintDay, mintYear);
+                    if (intWithdrawDays < 0)
                     {
                         cboTnIndivBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         errproState.SetError(cboTnIndivBankYear, "Electronic withdrawal date can't be less than current date.");
