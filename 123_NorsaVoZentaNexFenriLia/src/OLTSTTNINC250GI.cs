@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.FenriLia
                     // The screen is saved before the scratch pad opens. A validation error stops
                     // it from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strTableSuffix = "";
                         string strTableName = "";
