@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.QuateTro
            // Current entries are written first so the override form reads the same values the user
            // sees.
            VerifyAndSaveCustomerInfo();
-           if (!this.mblnErrFlag)
+           if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
            {
             UltraMaskedEdit oitemDropDown = (UltraMaskedEdit)sender;
             string strFedFormID = "";
