@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex
 								System.Windows.Forms.SendKeys.Send("+{Tab}");
 							}
 						}
-						else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex
 							// The screen is saved first so the scratch pad works on stored values.
 							// On an error flag the pad does not open.
 							VerifyAndSaveCustomerInfo();
-							if (mblnErrFlag == false)
+							if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 							{
 								string strTableName = "";
 								string strFieldName = "";
@@ -423,6 +423,7 @@ namespace NorsaVo.ZentaNex
 									CalculateRefundMeter();
 									LoadStoredValues();
 								}
+								objfrmCovrtyScratchPad.Dispose();
 							}
 						}
 					}
@@ -582,7 +583,7 @@ namespace NorsaVo.ZentaNex
 				// The screen is saved before the override dialog opens, so the dialog sees the
 				// current values.
 				VerifyAndSaveCustomerInfo();
-				if (mblnErrFlag == false)
+				if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 				{
 					string strTableName = "";
 					string strFieldName = "";
@@ -602,6 +603,7 @@ namespace NorsaVo.ZentaNex
 					BraneNo.gblnCanBypassWarn = false;
 					frmOLTSTTNOverride objfrmOLTSTTNOverride = new frmOLTSTTNOverride(strTableName, strFieldName, strCntrId, strNewValue, strOldValue, false);
 					objfrmOLTSTTNOverride.ShowDialog();
+					objfrmOLTSTTNOverride.Dispose();
 					if (BraneNo.gblnCanBypassWarn == false)
 					{
 						CalculateRefundMeter();
@@ -831,6 +833,7 @@ namespace NorsaVo.ZentaNex
 						}
 						frmHelpShow objfrmHelpShow = new frmHelpShow("TN", objdtblbtnFileNames);
 						objfrmHelpShow.ShowDialog();
+						objfrmHelpShow.Dispose();
 					}
 				}
 			}
@@ -850,6 +853,7 @@ namespace NorsaVo.ZentaNex
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_schT", "tn_scht_cdtavail_prevyrs", "1001");
@@ -865,6 +869,10 @@ namespace NorsaVo.ZentaNex
 					// Saving right after the clear writes NullText and the blank percentage into
 					// every field.
 					VerifyAndSaveCustomerInfo();
+					if (mblnIsExceptionThrown)
+					{
+						return ;
+					}
 					string strTableName = "tn_corp_schT";
 					string[] strChildElements = new string[]{"tn_scht_per_allowed"};
 					XMLFormConnect.deleteMultiRowXMLNode(strTableName, strChildElements);
@@ -923,6 +931,7 @@ namespace NorsaVo.ZentaNex
 							{
 								talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 								objtalsaNorNew.ShowDialog();
+								objtalsaNorNew.Dispose();
 								if (BraneNo.gblnWarningConfirmInd)
 								{
 									for (int intcntr = 0; intcntr <= (objDTblRecToDel.Rows.Count - 1); intcntr++)
