@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         // Page scrolling only happens when a vertical scrollbar is shown. Even
                         // then it only applies when focus sits inside an UltraTextEditor; other
                         // text controls leave the key unhandled.
-                        if (this.GetScrollState(Convert.ToInt32(ScrollBars.Vertical)))
+                        if (this.GetScrollState(ScrollStateVScrollVisible))
                         {
                             if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                             {
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         // Current inputs are saved first so that the scratch pad works on the
                         // stored figures. On a save error, the scratch pad is not opened.
                         VerifyAndSaveCustomerInfo();
-                        if (!(mblnErrFlag))
+                        if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
                         {
 
                             string strFileName = "";
@@ -396,6 +396,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            objFrm.Dispose();
                             objFrm = null;
 
                         }
@@ -440,6 +441,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // later full validation can run.
                     ResetAllErrProMsgs();
                 }
+                objfrm.Dispose();
             }
         }
         #endregion
@@ -542,6 +544,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia objfrm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrm.ShowDialog();
+                    objfrm.Dispose();
                     this.Dispose();
                 }
             }
@@ -634,7 +637,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Inputs are saved before the override dialog opens so that the dialog sees the
             // current figures. On a save error, the dialog is not opened.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !(mblnIsExceptionThrown))
             {
                 string strFileName = "";
                 string strSectionName = "";
@@ -655,6 +658,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride objFrmOverRideData = new NorsaVo.ZentaNex.FenriLia.frmOLTSTTNOverride(strFileName, strSectionName, strColumnName, strfootNoteName, strRegionType, false);
                 objFrmOverRideData.ShowDialog();
+                objFrmOverRideData.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
