@@ -821,6 +821,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnIENForenationded.Text = txtTnIENForenationded.NullText;
             txtTnfrmIENTotAppramt.Text = txtTnfrmIENTotAppramt.NullText;
             txtTnfrmIENregpayDed.Text = txtTnfrmIENregpayDed.NullText;
+            txtareaTnformIENothRes.Text = "";
           
             // Unchecking fires the CheckedChanged handlers, which disable the dependent fields
             // again.
@@ -1058,6 +1059,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 objStringBuilder.Append("delete");
                 objStringBuilder.Append(" from tn_corp_formIEN_C");
                 dtResData = XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
+                ReloadSummary();
             }
             // Recalculation and reload run whether or not the user confirmed the delete.
             CalculateRefundMeter();
