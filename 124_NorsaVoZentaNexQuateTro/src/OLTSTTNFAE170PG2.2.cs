@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnSchf1Tortalor.Text = txtTnSchf1Tortalor.NullText;
             txtTnSchf1Indebtedness.Text = txtTnSchf1Indebtedness.NullText;
             txtTnSchf2ConsoliTortalor.Text = txtTnSchf2ConsoliTortalor.NullText;
+            txtTnSchf2AppliRatio.Text = txtTnSchf2AppliRatio.NullText;
             txtTnSchgLand.Text = txtTnSchgLand.NullText;
             txtTnSchgBuild.Text = txtTnSchgBuild.NullText;
             txtTnSchgMachiequip.Text = txtTnSchgMachiequip.NullText;
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnSchgMachiequipmanu.Text = txtTnSchgMachiequipmanu.NullText;
             txtTnSchgFurnioff.Text = txtTnSchgFurnioff.NullText;
             txtTnSchgDelivmobequip.Text = txtTnSchgDelivmobequip.NullText;
+            txtTnschhgrosrecpfedtax.Text = txtTnschhgrosrecpfedtax.NullText;
             // This runs after the fields are emptied, so the error and validation flags are left
             // in their reset state when loading starts.
             ResetAllErrProMsgs();
@@ -267,7 +269,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // without a Tag opens no help even when its parent has one.
                     strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
