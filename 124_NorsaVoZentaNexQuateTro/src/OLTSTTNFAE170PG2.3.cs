@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // Override actions apply only when the focused control is a masked editor. Other
             // controls, or a focused control that is not this type, are ignored.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit lstUMaskedEdit = (UltraMaskedEdit)this.ActiveControl;
                 // Exactly one right button marks an overridable field. Fields with no button or
