@@ -216,8 +216,8 @@ namespace NorsaVo.ZentaNex.QuateTro
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ttInfoTnSchgDedtexemptInv = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Deduct value of certified pollution control equipment (Include copy of certificat" +
                     "e (§67-5-604)) ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             this.ttmState.SetUltraToolTip(this.txtTnSchgDedtvalCertipce, ttInfoTnSchgDedtexemptInv);
-            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ttInfoTnSchgDedtvalCertipce = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Deduct value of certified pollution control equipment (Include copy of certificat" +
-                    "e (§67-5-604)) ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ttInfoTnSchgDedtvalCertipce = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Equipment used to produce electricity at a Certified Green Energy Production" +
+                    " Facility ", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             this.ttmState.SetUltraToolTip(this.txtTnSchgEqiproCertigepf, ttInfoTnSchgDedtvalCertipce);
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo ttInfoTnSchgEqiproCertigepf = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter Deduct exempt required capital investments (T.C.A. Section 67-4-2108(a)(6)(G))", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             this.ttmState.SetUltraToolTip(this.txtTnSchgDedtexemptCapinv, ttInfoTnSchgEqiproCertigepf);
