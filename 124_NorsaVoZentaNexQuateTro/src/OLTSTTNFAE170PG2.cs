@@ -163,15 +163,15 @@ namespace NorsaVo.ZentaNex.QuateTro
 						} else if (e.KeyCode == Keys.Up) {
 							SendKeys.Send("+{Tab}");
 						}
-					} else if (GetScrollState(ScrollStateHScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
+					} else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
 						if (e.KeyCode == Keys.Next) {
                             // AutoScrollPosition reads back negative, but must be set with
                             // positive values, hence the sign flip before adding the 50 pixel
                             // step.
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         } else if (e.KeyCode == Keys.Prior) {
-                            AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                            AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
 					}
@@ -201,7 +201,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         // The page is saved first so the scratch pad works against current values;
                         // an error in the save stops the dialog from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag) {
+                        if (!mblnErrFlag && !mblnIsExceptionThrown) {
                             string[] arr;
                             // The button tag must hold at least five '#'-separated parts in this
                             // order: question type, database, column, parameters, question number.
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 			// The page is saved before the override dialog opens; the button tag must hold
 			// database, column, tax year, message source and form number, separated by '#'.
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag) {
+			if (!mblnErrFlag && !mblnIsExceptionThrown) {
 				arr = ((UltraMaskedEdit) sender).ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
 				strDatabase = arr[0];
 				strColumn = arr[1];
