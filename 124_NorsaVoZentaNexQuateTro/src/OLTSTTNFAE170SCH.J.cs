@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
                         else if (e.KeyCode == Keys.Up) {
                             SendKeys.Send("+{Tab}");
                         }
-                    } else if (this.GetScrollState((int)ScrollBars.Vertical)) {
+                    } else if (this.GetScrollState(ScrollStateVScrollVisible)) {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                             if (e.KeyCode == Keys.Next) {
                                 this.AutoScrollPosition = new System.Drawing.Point(
@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
                 UltraMaskedEdit mskedTextBoxTmp = (UltraMaskedEdit)cntrlTmp;
                 if ((mskedTextBoxTmp.ButtonsRight.Count == 1) && (mskedTextBoxTmp.ButtonsRight[0].Key == "SCRATCH")) {
                     this.VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag) {
+                    if (!mblnErrFlag && !mblnIsExceptionThrown) {
                         string strFormNm = "";
                         string strCalcCol = "";
                         string strErrCalcCol = "";
@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        FZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -323,7 +324,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
             UltraMaskedEdit theMaskedControl = (UltraMaskedEdit)sender;
 
             this.VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag) {
+            if (!mblnErrFlag && !mblnIsExceptionThrown) {
                 string strFormNm = "";
                 string strCalcCol = "";
                 string strErrCalcCol = "";
@@ -340,6 +341,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
                                             strErrCalcCol, strErrFldCap, strSchedKey, false);
 
                 frmSTOverride.ShowDialog();
+                frmSTOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn) {
                     this.CalculateRefundMeter();
                     this.LoadStoredValues();
