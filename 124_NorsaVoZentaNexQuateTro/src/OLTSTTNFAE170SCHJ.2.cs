@@ -75,6 +75,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // closes, so the check must come after ShowDialog returns.
                             talsaNorNew frmW = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmW.ShowDialog();
+                            frmW.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dt1.Rows.Count; i++)
