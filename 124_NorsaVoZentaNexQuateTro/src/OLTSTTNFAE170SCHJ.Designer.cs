@@ -203,11 +203,11 @@ namespace NorsaVo.ZentaNex.QuateTro
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_intangexp_busienty", "1001");
 
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_anydepreIRC_addn", "1001");
+                NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_intgexp_paid", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_saleofasst_gain", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_excisetax_exp", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_grspremiumtax_dedt", "1001");
@@ -269,7 +270,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_domprdnacti_dedn", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_intrstinc_oblist", "1001");
 
-                NorsaVo.TalviRel.BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_contcryover_priyrs", "1001");
+                NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_contcryover_priyrs", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_caplossgain_offset", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_conbexs_alwfedgov", "1001");
                 NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_anyexp_othinctax", "1001");
