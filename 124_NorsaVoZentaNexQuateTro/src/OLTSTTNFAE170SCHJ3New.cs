@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender,EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if(!mblnErrFlag)
+            if(!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvr_Form_ID="";
                 string strOvr_Elrevan_Field="";
