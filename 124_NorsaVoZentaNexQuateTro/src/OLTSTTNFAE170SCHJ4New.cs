@@ -231,10 +231,10 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Runs after the values are loaded so the override and scratch-pad highlighting is
             // applied over the fresh text.
             BraneNo.changeApprIfOverride("tn", "tn_corp_schJ4", "tn_schj4_taxincloss_befNOLD", "1001", txtTnSchj4TaxinclossBefnold);
-            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_netloss_exprecv", "1001", txtTnSchj4DemosticDeduct);
+            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_demostic_deduct", "1001", txtTnSchj4DemosticDeduct);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_contribut_pryr", "1001", txtTnSchj4ContributPryr);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_capgain_offset", "1001", txtTnSchj4CapgainOffset);
-            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_netgain_exprecv", "1001", txtTnSchj4ContriExcess);
+            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_contri_excess", "1001", txtTnSchj4ContriExcess);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_port_curyr_loss", "1001", txtTnSchj4PortCuryrLoss);
             
         }
@@ -873,9 +873,11 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Override and pad records are removed before the screen is cleared and saved,
                     // so the save writes zeros without stale overrides.
                     BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_taxincloss_befNOLD", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_intangexp", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_netloss_exprecv", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_netgain_exprecv", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_demostic_deduct", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_contribut_pryr", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_capgain_offset", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_contri_excess", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_port_curyr_loss", "1001");
 
                     ClearInputScreen();
                     // Saves the cleared screen. The names are not cleared, so the required-name
