@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_intangexp_busienty", "1001");
 
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_anydepreIRC_addn", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_intgexp_paid", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_saleofasst_gain", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_excisetax_exp", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_info", "tn_schj_grspremiumtax_dedt", "1001");
