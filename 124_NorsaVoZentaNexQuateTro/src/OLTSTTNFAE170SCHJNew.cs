@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				if (maskEdit.ButtonsRight.Count == 1 && maskEdit.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (mblnErrFlag == false)
+					if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 					{
 						string strRegionName = "";
 						string strCtrlName = "";
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 		private void OverrideButtonClickTypeOne(object sender,Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strRegionName = "";
 				string strCtrlName = "";
