@@ -197,16 +197,16 @@ namespace NorsaVo.ZentaNex.QuateTro
 			SendKeys.Send("+{Tab}");
 			}
 			}
-			else if(GetScrollState(ScrollStateHScrollVisible)==true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+			else if(GetScrollState(ScrollStateVScrollVisible)==true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 			{
 				if(e.KeyCode==Keys.Next)
 				{
-                AutoScrollPosition  =new Point(AutoScrollPosition.X,-AutoScrollPosition.Y+50);
+                AutoScrollPosition  =new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y+50);
 				e.Handled=true;
 				}
 				else if (e.KeyCode==Keys.Prior)
 				{
-				AutoScrollPosition  =new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-50);
+				AutoScrollPosition  =new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-50);
                 e.Handled = true; 				
 				}
 			}
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 		private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) 
 		{
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 			string strCorpInc="";
 			string strSfInc="";
