@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             ttmState.SetUltraToolTip(this.txtTnSchsfCdtcardEvy, ttipCBprinci21five);
             UltraToolTipInfo ttipCBprinci22five = new UltraToolTipInfo("Enter Sales of an intangible or tangible asset", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(this.txtTnSchsfSaleofassetEvy, ttipCBprinci22five);
-            UltraToolTipInfo ttipCBprinci23five = new UltraToolTipInfo("Enter Sales of an intangible or tangible asset", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            UltraToolTipInfo ttipCBprinci23five = new UltraToolTipInfo("Enter Receipts from the sale of a security by a dealer in such property", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(this.txtTnSchsfSalofsecEvy, ttipCBprinci23five);
             UltraToolTipInfo ttipCBprinci24five = new UltraToolTipInfo("Enter Receipts from fiduciary and other services", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(this.txtTnSchsfFiduothserEvy, ttipCBprinci24five);
@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             ttmState.SetUltraToolTip(this.txtTnSchsfCheckbondsEvy, ttipCBprinci25five);
             UltraToolTipInfo ttipCBprinci26five = new UltraToolTipInfo("Enter Interest income and other receipts from participation loans", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(this.txtTnSchsfPartloansEvy, ttipCBprinci26five);
-            UltraToolTipInfo ttipCBprinci27five = new UltraToolTipInfo("Enter Interest income and other receipts from participation loans", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
+            UltraToolTipInfo ttipCBprinci27five = new UltraToolTipInfo("Enter Other financial institution receipts", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(this.txtTnSchsfTotrecptstcaEvy, ttipCBprinci27five);
             // The in-state and everywhere editors for this line each get their own
             // UltraToolTipInfo instance, even though the text is the same.
