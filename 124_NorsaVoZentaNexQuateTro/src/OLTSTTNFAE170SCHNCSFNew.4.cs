@@ -96,14 +96,14 @@ namespace NorsaVo.ZentaNex.QuateTro
             string strFileName = "";
             // Help file names come from the active control's Tag, or from its parent's Tag when
             // the control has no name. The outer test passes if either Tag is set, so the parent
-            // branch can still call ToString on a null parent Tag.
+            // branch reads its Tag through Convert.ToString, which treats a null Tag as empty.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
