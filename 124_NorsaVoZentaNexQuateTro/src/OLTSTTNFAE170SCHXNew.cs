@@ -613,12 +613,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                     "r by qualified persons with disabilities under the provisions of T.C.A. 67-4-210" +
                     "9(g)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             // This tooltip replaces the designer tooltip on this field.
-            this.ttmState.SetUltraToolTip(this.txtTnSchxJobTaxcdtDisa, TT3);
+            this.ttmState.SetUltraToolTip(this.txtTnSchxNewFullTimeJobs, TT3);
 
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo TT6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter New part time Tennessee jobs created and filled during the current fiscal yea" +
                     "r by qualified persons with disabilities under the provisions of T.C.A. 67-4-210" +
                     "9(g)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-            this.ttmState.SetUltraToolTip(this.txtTnSchxCommResurCdt, TT6);
+            this.ttmState.SetUltraToolTip(this.txtTnSchxNewPartTimeJobs, TT6);
 
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo TT4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter New Tennessee jobs created and filled during the current fiscal year under " +
                     "the provisions of T.C.A. 67-4-2109(b)(2)(B), requiring a higher level of investm" +
