@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.ContextMenuStrip = cmsContextMenuStrip;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 
@@ -216,7 +217,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     }
                     else
                     {
-                        if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -403,7 +404,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             }
 
             cboTn172DueDay.Items.Add("");
-            for (int intCount = 1; intCount < 31; intCount++)
+            for (int intCount = 1; intCount < 32; intCount++)
             {
                 cboTn172DueDay.Items.Add(intCount.ToString("0#"));
             }
@@ -575,6 +576,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
                     NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("TN", dtbl);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -662,6 +664,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -676,7 +679,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             pnl172.Visible = false;
             gbxStateMain.Height = gbxStateMain.Controls["cmdAdd"].Location.Y + gbxStateMain.Controls["cmdAdd"].Size.Height + 17;
             this.gbxStateMain.Controls["cmdAdd"].Enabled = true;
-            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
             ClearInputScreen();
 
