@@ -70,8 +70,11 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 txtTnInc250Zipcode.Appearance.BackColor = Color.White;
                 errproState.SetError(txtTnInc250Zipcode, "");
-                cboTnInc250State.Appearance.BackColor = Color.White;
-                errproState.SetError(cboTnInc250State, "");
+                if (strCheckName != "ALL")
+                {
+                    cboTnInc250State.Appearance.BackColor = Color.White;
+                    errproState.SetError(cboTnInc250State, "");
+                }
                 if (txtTnInc250Zipcode.Text.Trim().Length != 5 || TalviRel.BraneNo.IsNumeric(txtTnInc250Zipcode.Text) == 0)
                 {
                     dtErrorList.Rows.Add(TalviRel.BraneNo.getErrorMessage("ZipErr"), "C");
@@ -89,7 +92,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         {
                             txtTnInc250City.Text = dtZipCode.Rows[0]["city"].ToString();
                             txtTnInc250City.Appearance.BackColor = Color.White;
-                            errproState.SetError(txtTnInc250Zipcode, "");
+                            errproState.SetError(txtTnInc250City, "");
                             cboTnInc250State.Value = dtZipCode.Rows[0]["state"].ToString();
                             cboTnInc250State.Appearance.BackColor = Color.White;
                             errproState.SetError(cboTnInc250State, "");
@@ -170,8 +173,11 @@ namespace NorsaVo.ZentaNex.QuateTro
                     mblnErrFlag = true;
                 }
 
-                txtTnInc250Zipcode.Appearance.BackColor = Color.White;
-                errproState.SetError(txtTnInc250Zipcode, "");
+                if (txtTnInc250Zipcode.Text.Trim().Length == 5 && TalviRel.BraneNo.IsNumeric(txtTnInc250Zipcode.Text) != 0)
+                {
+                    txtTnInc250Zipcode.Appearance.BackColor = Color.White;
+                    errproState.SetError(txtTnInc250Zipcode, "");
+                }
                 if (cboTnInc250State.SelectedIndex != -1 && cboTnInc250State.SelectedIndex != 0 && TalviRel.BraneNo.IsValidZip(Convert.ToString(cboTnInc250State.Value), txtTnInc250Zipcode.Text) == 0)
                 {
                     dtErrorList.Rows.Add(TalviRel.BraneNo.getErrorMessage("ZipErr"), "C");
@@ -239,7 +245,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             }
             if (strCheckName == "ALL" || strCheckName == "txtTnInc250County")
             {
-                if (((System.Windows.Forms.Control)this.txtTnInc250County).Text == "")
+                if (((System.Windows.Forms.Control)this.txtTnInc250County).Text.Trim() == "")
                 {
                     dtErrorList.Rows.Add("Please Enetr the county", "C");
                     errproState.SetError(txtTnInc250County, dtErrorList.Rows[dtErrorList.Rows.Count - 1]["ErrMessage"].ToString());
@@ -410,7 +416,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strPrimaryField;
                 string strPrimaryLabel;
