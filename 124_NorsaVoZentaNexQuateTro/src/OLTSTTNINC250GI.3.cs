@@ -434,6 +434,8 @@ namespace NorsaVo.ZentaNex.QuateTro
                 // The scratchpad entry is removed before the refund meter is recalculated and the
                 // screen reloaded, so both see the deleted state.
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_inc250_return", "tn_inc250_amtpaid_prereqext", "1001");
+                XMLFormConnect.XMLQuery("delete from tn_inc250_general");
+                XMLFormConnect.XMLQuery("update tn_inc250_return set tn_inc250_amtpaid_prereqext='',tn_inc250_penalty='',tn_inc250_interest=''");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
