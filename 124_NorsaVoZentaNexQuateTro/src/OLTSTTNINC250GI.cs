@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         // Page keys scroll the screen only when focus is inside an
                         // UltraTextEditor's child. Masked edits ignore them here.
