@@ -46,6 +46,11 @@ namespace NorsaVo.ZentaNex.QuateTro
             IntializeControls();
             LoadStoredValues();
 
+            if (mblnIsExceptionThrown)
+            {
+                return;
+            }
+
             //context menu
             JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip m = objContextMenu.GenerateContextMenu();
@@ -87,7 +92,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnFormIENAMT.DoubleClick += new EventHandler(fnScratchPadValue);
 
             FormClosing += new FormClosingEventHandler(frmOLTSTTN170FormIEN_FormClosing);
-            cboTnStateIncorpFormIEN.Enter += new EventHandler(AfterInfraComboLeave);
+            cboTnStateIncorpFormIEN.Enter += new EventHandler(AfterInfraComboEnter);
             cboTnStateIncorpFormIEN.Leave += new EventHandler(AfterInfraComboLeave);
 
             cboTnStateIncorpFormIEN.MouseWheel += new MouseEventHandler(ComboMouseWheel);
@@ -115,11 +120,14 @@ namespace NorsaVo.ZentaNex.QuateTro
             if (!blnIsSaveClicked)
             {
                 BraneNo.gblnIsReturnClosing = true;
-                Dispose();
 
                 if (mblnErrFlag)
                 {
                     e.Cancel = true;
+                }
+                else
+                {
+                    Dispose();
                 }
 
                 BraneNo.gblnIsReturnClosing = false;
@@ -349,18 +357,18 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(ScrollStateHScrollVisible))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -507,6 +515,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         if (dtResData.Rows.Count > 0)
                         {
                             mstrChildRecordID = dtResData.Rows[0]["tn_corp_formIEN_CID"].ToString().Trim();
+                            mstrChildAction = "EDIT";
                         }
                     }
 
@@ -660,6 +669,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     draveLia objErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, recErr.Message.ToString());
                     objErrRpt.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.changeApprIfScracthPad("tn", "tn_corp_formIEN_C", "tn_corp_formIENc_elrevan", mstrRecordID.Trim(), txtTnFormIENAMT);
