@@ -430,7 +430,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Validating and saving first means the scratch pad opens against a stored
                     // record. In ADD mode, that save is also what gives the record an ID.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         String strFormCode = "";
                         String strTabCode = "";
@@ -600,7 +600,8 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Stored dates are MMYYYY, so characters 2-5 are the year: "062019" gives
                     // "2019". Only the year is compared and the month is ignored, so two records
                     // in one year clash even when their months differ.
-                    string StrYear = dtResData.Rows[iLoop]["tn_schxjobscdtcry_priend_date"].ToString().Substring(2, 4);
+                    string StrDate = dtResData.Rows[iLoop]["tn_schxjobscdtcry_priend_date"].ToString();
+                    string StrYear = StrDate.Length >= 6 ? StrDate.Substring(2, 4) : "";
                     // Any match sets the flag and later rows cannot clear it, so a single clash is
                     // enough to reject the save.
                     if (StrYear.Trim() == cboTnSchxjobscdtcryPriendYear.Value.ToString().Trim())
@@ -746,8 +747,8 @@ namespace NorsaVo.ZentaNex.QuateTro
                         {
                             cboTnSchxjobscdtcryPriendMon.Value =
                                 dtResData.Rows[0]["tn_schxjobscdtcry_priend_date"].ToString().Trim().Substring(0, 2);
-                            cboTnSchxjobscdtcryPriendYear.Value =
-                                dtResData.Rows[0]["tn_schxjobscdtcry_priend_date"].ToString().Trim().Substring(2, 4);
+                            cboTnSchxjobscdtcryPriendYear.Value = BraneNo.FormatInt(
+                                dtResData.Rows[0]["tn_schxjobscdtcry_priend_date"].ToString().Trim().Substring(2, 4));
                         }
 
                         txtTnSchxjobscdtcryOrgretamd.Text =
