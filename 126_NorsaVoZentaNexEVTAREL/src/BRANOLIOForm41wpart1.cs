@@ -222,6 +222,8 @@ namespace NorsaVo.ZentaNex.EVTAREL
             this.mblnIsBlockValidation = true;
             txtut41wempid.Appearance.BackColor = Color.White;
             this.errproSTUT41W.SetError(this.txtut41wempid, "");
+            txtut41wwthid.Appearance.BackColor = Color.White;
+            this.errproSTUT41W.SetError(this.txtut41wwthid, "");
             txtut41wempname.Appearance.BackColor = Color.White;
             this.errproSTUT41W.SetError(this.txtut41wempname, "");
             txtut41wempaddr.Appearance.BackColor = Color.White;
