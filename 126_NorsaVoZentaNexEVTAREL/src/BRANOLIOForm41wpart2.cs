@@ -579,8 +579,6 @@ public class BRANOLIOForm41wpart2 : UserControl
 				strQueryClause = strQueryClause + ",ut_min_paymnot_withold='" + txtUtMinPaymnotWithold.Text + "'";
 				strQueryClause = strQueryClause + " where ut_tc_675rID='" + mintRecordID + "'";
 				XMLFormConnect.XMLQuery(strQueryClause);
-				ReloadUT40Wpart2();
-				XMLFormConnect.XMLQuery(strQueryClause);
 			}
 			catch (Exception ex)
 			{
