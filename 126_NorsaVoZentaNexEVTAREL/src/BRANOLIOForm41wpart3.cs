@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 dtResData = XMLFormConnect.XMLQuery("select ut_sch_k1ID,ut_share_ein,ut_share_name,ut_share_withhold from ut_sch_k1");
                 for (int j = 0; j < dtResData.Rows.Count; j++)
                 {
-                    double UTShareholderWithhold = BraneNo.FormatAmount(dtResData.Rows[j]["ut_share_ein"].ToString());
+                    string UTShareholderWithhold = dtResData.Rows[j]["ut_share_ein"].ToString().Trim();
                     string Share_name = dtResData.Rows[j]["ut_share_name"].ToString().Trim();
                     double Ut_share_withhold = BraneNo.FormatAmount(dtResData.Rows[j]["ut_share_withhold"].ToString());
                     UTShareholderWithholding += Ut_share_withhold;
