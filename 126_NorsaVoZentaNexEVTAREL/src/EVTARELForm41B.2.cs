@@ -142,6 +142,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, (ex.Message.ToString()));
                 obj.ShowDialog();
                 Dispose();
+                return;
             }
 
             // These appearance checks run after the values are written, so each mark sits on top
@@ -227,6 +228,9 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_fed_41Btax_deduc", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_fed_41Bexemption", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_41Btax_frm", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_add_inc", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_sub_inc", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ut", "ut_fid_41B", "ut_41B_tax_refund", "1001");
                 // The refund meter is recalculated after the rows are gone and before the reload,
                 // so it reflects the emptied schedule.
                 CalculateRefundMeter();
