@@ -68,9 +68,11 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     draveLia frmSndErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSndErrorRpt.ShowDialog();
-                    // After a failed save the control disposes itself, yet the code below still
-                    // runs the refund meter step on the disposed control.
+                    // After a failed save the control disposes itself and skips the refund meter
+                    // step.
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -305,11 +307,11 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes on to the base class after the scroll, so focus moves as
                 // usual too.
