@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                 loSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             try
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                 loSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
@@ -422,9 +424,11 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 catch (Exception PExp)
                 {
                     // Exception thrown so dispose the form
+                    mblnIsExceptionThrown = true;
                     draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                     loSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                
 
@@ -563,6 +567,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 Text = "Additions to Income"
             };
             frmMul.ShowDialog();
+            frmMul.Dispose();
             ReloadAdditionSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -580,6 +585,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Additions to Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadAdditionSummary();
             }
             // This check sits outside the selection test, so a flag left set by another screen
@@ -600,6 +606,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Additions to Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadAdditionSummary();
             }
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -642,6 +649,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 Text = "Deductions from Income"
             };
             frmMul.ShowDialog();
+            frmMul.Dispose();
             ReloadDeductionSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -659,6 +667,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Deductions from Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadDeductionSummary();
             }
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -678,6 +687,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Deductions from Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadDeductionSummary();
                 // Unlike the other Edit handlers, this check sits inside the selection test.
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
