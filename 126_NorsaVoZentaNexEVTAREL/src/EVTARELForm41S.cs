@@ -496,6 +496,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia RepErrDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     RepErrDlg.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //update refund meter
@@ -570,7 +571,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // Saving first gives a new entry its record ID before the scratch pad is
                     // opened for it. On a validation error the scratch pad is not shown.
                     this.VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strSTForm = "";
                         string strSTFormDesc = "";
