@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                             {
                                 labelEquAdj.Enabled = true;
                                 txtUtEquitAdjustDescrip.Enabled = true;
-                                strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub";
+                                strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub where ut_supp_sche_type='1' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
                                 dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                                 if (dtResData.Rows.Count > 0)
                                 {
@@ -557,6 +557,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
 								strQueryClause = "update ut_fid_41C_add_sub set ";
                                 txtUtEquitAdjustDescrip.Text = BraneNo.Formatdescription(txtUtEquitAdjustDescrip.Text);
                                 strQueryClause += "ut_equt_adj_add_descrip='" + txtUtEquitAdjustDescrip.Text + "'";
+                                strQueryClause += " where ut_supp_sche_type='1' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
 								XMLFormConnect.XMLQuery(strQueryClause);
                                 }
                             break;
@@ -605,6 +606,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     draveLia SendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrRpt.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
