@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                         {
                             labelEquAdj.Enabled = true;
                             txtUtEquitAdjustDescrip.Enabled = true;
-                            strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub";
+                            strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub where ut_supp_sche_type='2' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
                             dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                             if (dtResData.Rows.Count > 0)
                             {
@@ -688,7 +688,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     txtUtEquitAdjustDescrip.Appearance.BackColor = System.Drawing.Color.White;
                     errproSTUT.SetError(txtUtEquitAdjustDescrip, "");
 
-                    if (cboUtSuppScheCode.Value.ToString() == "69" || cboUtSuppScheCode.Value.ToString() == "62" || cboUtSuppScheCode.Value.ToString() == "79")
+                    if (cboUtSuppScheCode.Value.ToString() == "69" || cboUtSuppScheCode.Value.ToString() == "62" || cboUtSuppScheCode.Value.ToString() == "79" || (cboUtSuppScheCode.Value.ToString() == "87" && mstrFormIdentifier == "Part 2 - Deductions from Income"))
                     {
                         if (txtUtEquitAdjustDescrip.Text.Trim() == "")
                         {
@@ -1181,6 +1181,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
 							// MD1403 - Add truncation check to description fileds
                             txtUtEquitAdjustDescrip.Text = BraneNo.Formatdescription(txtUtEquitAdjustDescrip.Text);
                             strQueryClause = strQueryClause + "ut_equt_adj_add_descrip='"+ txtUtEquitAdjustDescrip.Text + "'";
+                            strQueryClause = strQueryClause + " where ut_supp_sche_type='2' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
                             // MD1403 - End
 							XMLFormConnect.XMLQuery(strQueryClause);
                         }
@@ -1190,6 +1191,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     draveLia newErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrorRpt.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
 
