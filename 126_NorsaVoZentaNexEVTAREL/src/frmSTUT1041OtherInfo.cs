@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // The combo gets a single item, the stored code as its value and the
                     // description as its text, so selecting index 0 below shows this line's
                     // description.
+                    cboUtSuppScheCode.Items.Clear();
                     cboUtSuppScheCode.Items.Add(dtResData.Rows[0]["ut_1041_otherinfo_code"].ToString(), dtResData.Rows[0]["ut_1041_otherinfo_descrip"].ToString());
                     txtUTFedOtherInc.Text = dtResData.Rows[0]["ut_1041_otherinfo_elrevan_fed"].ToString();
                     txtUTStOtherInc.Text = dtResData.Rows[0]["ut_1041_otherinfo_elrevan_st"].ToString();
@@ -475,7 +476,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 BraneNo.gstrRegionName = "BRANOLIOUpdate";
                 try
                 {
-                    strQueryClause = "udpate ut_1041_schk1_othinc set ";
+                    strQueryClause = "update ut_1041_schk1_othinc set ";
                     // The raw text of the state box goes into the statement. Leave handlers turn
                     // an empty or zero box into "0.00", so the value is not blank.
                     strQueryClause += "ut_1041_otherinfo_elrevan_st = " + txtUTStOtherInc.Text;
@@ -519,8 +520,8 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 mstrElrevanTyp = arrmstrElrevanTypeArray[3]; // passing column name.
                 mstrtable = arrmstrElrevanTypeArray[2]; // passing table name.
 
-                // The override dialog receives the schedule K-1 ID, not this line's record ID.
-                mstrRecordIDCorp = ut_1041_schdK1_ID.ToString();
+                // The override dialog receives this line's record ID.
+                mstrRecordIDCorp = mstrRecordID;
 
                 // Cleared before the dialog so that a value left over from an earlier dialog
                 // cannot suppress the reload below.
