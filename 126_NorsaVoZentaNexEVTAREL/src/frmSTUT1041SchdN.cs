@@ -1071,6 +1071,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 					XMLFormConnect.XMLQuery(strQueryClause);
 				}
 				catch (Exception erExp) {
+					this.mblnErrFlag = true;
 					draveLia frmSndError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, erExp.Message.ToString());
 					frmSndError.ShowDialog();
 					this.Dispose();
