@@ -68,9 +68,11 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     TalviRel.draveLia objSendReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
