@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
             // attached to the fields.
             IntializeControls();
             LoadStoredValues();
+            if (mblnIsExceptionThrown) { return; }
 
             // Every amount field shares the same enter, leave and up/down-key navigation handlers.
             // Only txtUt20BFedContri uses the override variants.
@@ -343,8 +344,9 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 mblnIsExceptionThrown = true;                              
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                // Execution then continues to the appearance calls below on the disposed control.
+                // The appearance calls below are then skipped, since the control is disposed.
                 this.Dispose();
+                return;
             }
             
             // Appearance is applied after the values are loaded, so that fields taking their value
