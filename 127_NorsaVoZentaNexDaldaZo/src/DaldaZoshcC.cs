@@ -169,9 +169,12 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is switched before the refund meter call, so a failure there is
                 // reported under its own phase.
@@ -399,11 +402,11 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal keys use the same negation on X, stepping 50 pixels per press.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
