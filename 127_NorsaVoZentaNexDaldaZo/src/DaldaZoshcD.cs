@@ -203,9 +203,11 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
                 //Recall Refund Calculation
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -413,7 +415,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
