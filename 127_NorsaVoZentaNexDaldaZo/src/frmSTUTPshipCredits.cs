@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 {
                     Functions.draveLia ErrorReport = new Functions.draveLia(Functions.BraneNo.gstrControlName, Functions.BraneNo.gstrRegionName, Functions.XMLConnect.gstrFileName, ex.Message.ToString());
                     ErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
