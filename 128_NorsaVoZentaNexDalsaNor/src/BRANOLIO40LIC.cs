@@ -281,10 +281,13 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception errExp)
                 {
+                    mblnErrFlag = true;
+                    mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia frmSer = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.XMLConnect.gstrFileName, errExp.Message.ToString());
                     frmSer.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
