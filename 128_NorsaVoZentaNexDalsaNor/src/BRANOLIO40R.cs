@@ -322,9 +322,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				catch (Exception ex)
 				{
+					this.mblnIsExceptionThrown = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
