@@ -248,9 +248,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				catch (Exception ex)
 				{
+					this.mblnIsExceptionThrown = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -481,11 +483,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				else if (keyData == Keys.Right)
 				{
-					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
