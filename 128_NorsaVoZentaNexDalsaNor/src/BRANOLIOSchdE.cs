@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			// TaxYear 2023 lists 2024 to 2000, which is 25 entries after the blank.
 			for (int count = BraneNo.TaxYear + 1; count >= 2000; count--)
 			{
-				this.cboUtSchdeExtpayYear.Items.Add(count);
+				this.cboUtSchdeExtpayYear.Items.Add(count.ToString());
 			}
 		}
 
