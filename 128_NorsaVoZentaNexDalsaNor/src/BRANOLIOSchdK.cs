@@ -376,6 +376,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
                 
             }
+
+            if (BraneNo.gblnCanCallStateCalcInTabChange)
+            {
+                CalculateRefundMeter();
+            }
         }
 
         private void dgvUTNonRefundable_DoubleClick(object sender, EventArgs e)
