@@ -333,11 +333,12 @@ namespace NorsaVo.ZentaNex.DalsaNor
             {
                 rdoWeaverRequest.Appearance.BackColor = Color.White;
                 errproSTUT.SetError(rdoWeaverRequest, "");
-                if (rdoWeaverRequest.CheckedIndex == -1)
+                if (rdoWeaverRequest.Enabled && rdoWeaverRequest.CheckedIndex == -1)
                 {
                     errproSTUT.SetError(rdoWeaverRequest, "Please select an Option");
                     rdoWeaverRequest.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
+                    dtErr.Rows.Add("Please select an Option", "Error");
                 }
             }
 
@@ -539,11 +540,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
