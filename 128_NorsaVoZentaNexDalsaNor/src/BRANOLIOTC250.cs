@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
             // This needs an active control. Its own tag is used when the control has a name;
             // otherwise its parent's tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
