@@ -575,6 +575,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                                 " where ut_tc_250ID='" + dtResData.Rows[0]["ut_tc_250ID"] + "'";
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
+                        mstrAction = "EDIT";
                     }
 
                     // The update runs for ADD and for EDIT. After an ADD the row holds only its
@@ -823,12 +824,12 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The extra key handling runs only when the horizontal scrollbar is shown.
+            // The extra key handling runs only when a scrollbar is shown.
             // AutoScrollPosition reads back negative values but takes positive ones, so the
             // current value is negated first. For example, when scrolled 100 px down, Y reads
             // -100, and PageDown sets it to 150. Steps are 50 px for page keys and for left and
             // right, and 5 px for the up and down arrows.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                     AutoScrollPosition = new Point(AutoScrollPosition.X,
