@@ -583,6 +583,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     frmSendError.ShowDialog();
                     // A save failure disposes the form after the report, so cmdSave_Click's Close
                     // is never reached for it.
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
