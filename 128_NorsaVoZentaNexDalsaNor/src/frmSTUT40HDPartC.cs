@@ -550,6 +550,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception expErr)
                 {
+                    blnErrFlag = true;
                     draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                     jalriFenSendErrorRpt.ShowDialog();
                     this.Dispose();
