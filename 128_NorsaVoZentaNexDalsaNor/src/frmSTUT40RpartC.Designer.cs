@@ -675,6 +675,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
