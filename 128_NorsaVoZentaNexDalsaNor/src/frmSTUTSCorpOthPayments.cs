@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			// year of 2015 gives 2016, 2015, ..., 2000, after the blank entry at index 0.
 			for(int i=Convert.ToInt32(BraneNo.TaxYear)+1;i>=2000;i--)
 			{
-				cboUtSchdeOtpayYear.Items.Add(i);
+				cboUtSchdeOtpayYear.Items.Add(i.ToString());
 			}
 
 			//Load the selected record
@@ -350,6 +350,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				{
 					draveLia jalvotixReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,expErr.Message.ToString());
 					jalvotixReport.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
