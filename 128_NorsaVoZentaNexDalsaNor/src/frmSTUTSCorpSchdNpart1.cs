@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia ferr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ferr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.changeApprIfScracthPad("UT", "ut_scorp_scheduleN", "ut_schdn_inc_loss", mstrRecordID.ToString(), txtUtIncomeLoss);
@@ -545,6 +546,14 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
                     strQueryClause = "update ut_scorp_scheduleN set ";
                     strQueryClause += "ut_schdn_ssn_or_ein='" + txtUtSchdnSsnOrEin.Text + "'";
+                    strQueryClause += ",ut_schdn_shareholder='" + txtUtSchdnShareholder.Text + "'";
+                    strQueryClause += ",ut_schdn_shr_addr='" + BraneNo.FixText(txtScorpStaddr.Text) + "'";
+                    strQueryClause += ",ut_schdn_shr_addr1='" + BraneNo.FixText(txtScorpStaddr1.Text) + "'";
+                    strQueryClause += ",ut_schdn_shr_city='" + BraneNo.FixText(txtScorpCity.Text) + "'";
+                    strQueryClause += ",ut_schdn_shr_state='" + Convert.ToString(cboScorpState.Value) + "'";
+                    strQueryClause += ",ut_schdn_shr_zip='" + txtScorpZip.Text + "'";
+                    strQueryClause += ",ut_schdn_shr_zipext='" + txtScorpZipext.Text + "'";
+                    strQueryClause += ",ut_schdn_ssn_or_ein_ind='" + rdoSSNEINind.Value + "'";
                     strQueryClause += ",ut_schdn_ownership='" + txtUtSchdnOwnership.Text + "'";
                     strQueryClause += ",ut_schdn_inc_loss='" + BraneNo.FormatAmount(txtUtIncomeLoss.Text) + "'";
 
@@ -558,6 +567,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia ferr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ferr.ShowDialog();
                     this.Dispose();
@@ -649,7 +659,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
