@@ -683,6 +683,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception Ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrRpt.ShowDialog();
                     base.Dispose();
