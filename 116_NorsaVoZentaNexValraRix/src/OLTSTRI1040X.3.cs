@@ -20,12 +20,10 @@ namespace NorsaVo.ZentaNex.ValraRix
             // control's own Tag is null.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name supplies its own Tag. A control with an empty
-                // Name uses its container's Tag instead.
-                if (ActiveControl.Name != "")
+                // A named control with a Tag supplies its own Tag. Any other control uses its
+                // container's Tag instead.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    // Convert.ToString turns a null Tag into an empty string. A named control
-                    // without a Tag therefore leaves fieldTag empty, and no help opens.
                     fieldTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else
