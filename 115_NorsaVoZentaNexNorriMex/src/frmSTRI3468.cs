@@ -53,6 +53,10 @@ namespace NorsaVo.ZentaNex.NorriMex
             }
 
             LoadStoredValues();
+            if (this.IsDisposed)
+            {
+                return;
+            }
             JALVOTIXFedContextMenu myMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip myStrip = myMenu.GenerateContextMenu();
             this.ContextMenuStrip = myStrip;
@@ -367,6 +371,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 {
                     draveLia myErrorFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     myErrorFrm.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -518,6 +523,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                 draveLia myErrorFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 myErrorFrm.ShowDialog();
                 this.Dispose();
+                return;
             }
             //if field is has scratch pad value, change the appearance.
             BraneNo.changeApprIfScracthPad("ri", "ri_3468_property", "ri_3468_cost", mstrPart1RecordID, txtRi3468Cost);
