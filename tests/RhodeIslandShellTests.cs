@@ -352,5 +352,40 @@ namespace NorsaVo.Tests
             Assert.Contains("Net modification to federal AGI 700", strTakenBack);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HubsForm2210WithAPeriodsYearLeftBlankMarksTheYearInsteadOfFailing()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ValraRix.OLTSTRI", SampleReturn());
+            frmMain.Show();
+            Settle();
+            Control ucHub = Find<Control>(frmMain, "OLTSTRI");
+            TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
+            ucHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ucHub,
+                new object[] { tvwForms, new TreeNodeMouseClickEventArgs(tvwForms.Nodes.Cast<TreeNode>().First(tnForm => tnForm.Tag.ToString() == "RI2210"), MouseButtons.Left, 1, 0, 0) });
+            Settle();
+            Control ctlPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
+            // Annualized income; the first period ends 06/15, its year not chosen yet.
+            Find<UltraOptionSet>(ctlPage, "rdoRiAnnualizedIncInd").CheckedIndex = 0;
+            Find<UltraComboEditor>(ctlPage, "cboRi204AprAprmonth").SelectedIndex = 6;
+            Find<UltraComboEditor>(ctlPage, "cboRi204AprAprday").SelectedIndex = 15;
+            bool blnSummaryShown = false;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmSummary = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal);
+                if (frmSummary == null) return;
+                tmrDialog.Stop();
+                blnSummaryShown = true;
+                frmSummary.Dispose();
+            };
+            tmrDialog.Start();
+            Find<Button>(ctlPage, "cmdSave").PerformClick();
+            Settle();
+            tmrDialog.Dispose();
+            Assert.True(blnSummaryShown);
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, "cboRi204AprApryear").Appearance.BackColor);
+            frmMain.Dispose();
+        }
     }
 }
