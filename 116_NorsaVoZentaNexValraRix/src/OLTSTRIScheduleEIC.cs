@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             // dialog is only opened when that save raised no validation error.
             this.VerifyAndSaveCustomerInfo();
            
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOffset = "", strExplication = "", strTablename = "", strFieldname = "", strParentid = "";
                 // The button Tag must hold five '#'-separated parts: offset, explication, table,
