@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 catch (Exception EdEx)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmERROR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, EdEx.Message.ToString());
                     frmERROR.ShowDialog();
                     this.Dispose();
