@@ -198,12 +198,12 @@ namespace NorsaVo.ZentaNex.ValraRix
 			}
 			catch (System.Exception e)
 			{
-				// On a failed load the error report is shown and the form disposes itself. The
-				// override marking below still runs after the catch.
+				// On a failed load the error report is shown and the form disposes itself.
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia objRiSendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
 				objRiSendError.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			// Marks each line whose stored value is an override so it is drawn differently; this
 			// runs after the values are loaded because it changes the appearance of controls that
