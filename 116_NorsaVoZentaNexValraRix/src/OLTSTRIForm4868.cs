@@ -913,10 +913,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 
                 objfrmErrRep.ShowDialog();
                 this.Dispose();
-
+                return;
             }
-            // These calls run even after a load exception. They mark each amount box according to
-            // whether scratch pad entries exist for it.
+            // These calls mark each amount box according to whether scratch pad entries exist for it.
             BraneNo.changeApprIfScracthPad("ri", "ri_extension", "ri_ext_enclosed_elrevan", "1001", txtRIExtEncloseElrevan);
             BraneNo.changeApprIfScracthPad("ri", "ri_extension", "ri_ext_inc_tax", "1001", txtRIExtIncTax);
             BraneNo.changeApprIfScracthPad("ri", "ri_extension", "ri_ext_taxwheld", "1001", txtRIExttaxWithHeld);
