@@ -462,6 +462,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString());
                 report.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Override styling is applied after the text loads and uses the same table, field and
             // parent id as the override button Tag.
