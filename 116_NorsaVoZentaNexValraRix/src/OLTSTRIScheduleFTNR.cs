@@ -705,9 +705,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 				draveLia draveLia = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				Dispose();
+				return;
 			}
-            // Sits outside the try, so it runs after a failed load as well. Its table, field and
-            // parent id must match the override button's Tag for the override look to apply.
+            // Its table, field and parent id must match the override button's Tag for the override look to apply.
             BraneNo.changeApprIfOverride("ri", "ri_flat_tax", "ri_modified_fagi", "1001", txtRiModifiedFagi);
 		}
 
