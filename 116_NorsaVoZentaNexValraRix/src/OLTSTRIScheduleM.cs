@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 // After the report the control disposes itself, so the screen is not used with
                 // partial data.
                 this.Dispose();
+                return;
             }
             // Scratch-pad marking covers every field except the three that are checked for
             // overrides below.
