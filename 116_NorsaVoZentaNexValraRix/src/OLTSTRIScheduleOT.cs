@@ -632,10 +632,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 				TalviRel.draveLia  frmError = new TalviRel.draveLia (TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLConnect.gstrFileName,exp.Message.ToString());
 				frmError.ShowDialog();
 				this.Dispose();
-				
+				return;
 			}
-			// Override and scratch-pad appearance is applied after the values load. It still runs
-			// if the load failed.
+			// Override and scratch-pad appearance is applied after the values load.
 			TalviRel.BraneNo.changeApprIfOverride("ri" ,"ri_fed_recap_crd","tax_lump_sum_dis","1001",this.txtTaxLumpSumDis);
 			TalviRel.BraneNo.changeApprIfOverride("ri" ,"ri_fed_recap_crd","parents_ele_chld_int","1001",this.txtParentsEleChldInt);
 			TalviRel.BraneNo.changeApprIfScracthPad("ri" ,"ri_fed_recap_crd","ri_recapture_fed_tax_crd","1001",this.txtElrevanRecaptureFedTaxCrd);
