@@ -671,6 +671,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 NorsaVo.TalviRel.draveLia objErrFrm = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrFrm.ShowDialog();
                 this.Dispose();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ri", "ri_schw", "ri_st_inc_tax", mstrRecordId, txtRiStIncTax);
         }
