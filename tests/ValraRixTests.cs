@@ -343,5 +343,35 @@ namespace NorsaVo.Tests
             Assert.Equal("$ 1893", Find<Label>(Find<Control>(frmMain, "OLTSTRI"), "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the full-year sample, part year confirmed and then nonresident declined puts the residency back to the stored full year.</summary>
+        [Fact]
+        public void GeneralInfoDeclinedResidencyChangeGoesBackToTheStoredFullYear()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "RISAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = OpenHub(strReturn);
+            UltraOptionSet rdoResidentType = Find<UltraOptionSet>(Node(frmMain, "GI"), "rdoResidentType");
+            string[] strAnswers = { "cmdWarningYes", "cmdWarningNo" };
+            int intAnswer = 0;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null && intAnswer < strAnswers.Length)
+                {
+                    Find<Button>(frmConfirm, strAnswers[intAnswer++]).PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            rdoResidentType.CheckedIndex = 1;
+            rdoResidentType.CheckedIndex = 2;
+            Settle();
+            tmrDialog.Dispose();
+            Assert.Equal(2, intAnswer);
+            Assert.Equal(0, rdoResidentType.CheckedIndex);
+            frmMain.Dispose();
+        }
     }
 }
