@@ -483,7 +483,7 @@ namespace NorsaVo.ZentaNex.BririDor
             //If Any changes has made to the active screen and if it has been not been saved, first save and then 
             //run the warning screen. Otherwise save and refund meter will not get recalculated!
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormName = "";
                 string strCaption = "";
