@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.BririDor
 					if (txt.ButtonsRight[0].Key == "SCRATCH")
 					{
 						VerifyAndSaveCustomerInfo();
-						if (mblnErrFlag == false) 
+						if (mblnErrFlag == false && mblnIsExceptionThrown == false) 
 						{
 							//Call Scratch Pad
 							string strTableParent ="";
