@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.PrileRex
                 // state was filled. A completely empty address passes, while a partly filled one
                 // needs all three.
                 if ((txtRiLocPrinCity.Text != "") ||
-                    (txtRiLocPrinZip.Text != "") || (cboRiLocPrinSt.SelectedIndex != -1))
+                    (txtRiLocPrinZip.Text != "") || (cboRiLocPrinSt.SelectedIndex > 0))
                 {
                     //principal place of business
                     if ((strCheckName == "ALL") || (strCheckName == "txtRiLocPrinCity"))
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.PrileRex
                 // but once any part is entered, city, ZIP and state are all required.
                 if ((txtRiScorpBookCity.Text != "") ||
                     (txtRiScorpBookZipcode.Text != "") ||
-                    (cboRiScorpBookState.SelectedIndex != -1))
+                    (cboRiScorpBookState.SelectedIndex > 0))
                 {
 
                     if ((strCheckName == "ALL") || (strCheckName == "txtRiScorpBookCity"))
