@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.FenriLia
         private void ChangeTabNavOnKeyUpDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Up and Down move focus like Shift+Tab and Tab when a text-type editor has focus.
-            // PageUp and PageDown scroll the control by 50 px only when GetScrollState(2) is true.
+            // PageUp and PageDown scroll the control by 50 px only when GetScrollState(4) is true.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp)
             {
                 bool objTest = false;
@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.FenriLia
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((GetScrollState(2)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((GetScrollState(4)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
@@ -189,12 +189,12 @@ namespace NorsaVo.ZentaNex.FenriLia
                             // setter takes positive ones, so the sign is flipped first. For
                             // example, a position of -100 becomes 150, which scrolls 50 px further
                             // down.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
