@@ -487,7 +487,10 @@ chkRiAltAllApport.Checked =(dtCustInfo.Rows[0]["ri_alt_all_apport"].ToString().T
                 mblnIsExceptionThrown = true;
                 draveLia c = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 c.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
             }
 
             //this methods refreshes information if any overrides where set in the dispaly for back forth navigation
