@@ -119,7 +119,10 @@ namespace NorsaVo.ZentaNex.PrileRex
                mblnIsExceptionThrown = true;
                 draveLia jalvotixSendErrReportForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 jalvotixSendErrReportForm.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                {
+                    this.ParentForm.Dispose();
+                }
 
             }
             // Override styling is applied after the amounts are filled, so it runs even when no
