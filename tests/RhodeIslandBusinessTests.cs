@@ -319,5 +319,39 @@ namespace NorsaVo.Tests
             Assert.Equal("|", Stored("ri_loc_prin_busi", "ri_1120") + "|" + Stored("ri_prin_busi_state", "ri_1120"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SCorporationGeneralInformationSavesWithoutThePrincipalBusinessLocation()
+        {
+            string strReturn = NewReturn("RI1120SSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.PrileRex.PrileRexGeneralInfo", strReturn);
+            Enter(frmMain, "txtRiLocPrinCity", "");
+            Enter(frmMain, "txtRiLocPrinZip", "");
+            // The state list's first entry is its blank one.
+            Find<UltraComboEditor>(frmMain, "cboRiLocPrinSt").SelectedIndex = 0;
+            WhenShown("valvaNix", frmErrors => frmErrors.Dispose());
+            Save(frmMain);
+            Assert.Equal("||", Stored("ri_prin_buss_city", "ri_1120s") + "|" + Stored("ri_prin_buss_state", "ri_1120s") + "|" + Stored("ri_prin_buss_zip", "ri_1120s"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void QSubScheduleAddsAnEntityWithNoAddressAndTheBlankState()
+        {
+            string strReturn = NewReturn("RI1120SSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.PrileRex.PrileRexQSubSchedule", strReturn);
+            WhenShown("frmPrileRexQSubSchedule", frmEntity =>
+            {
+                Enter(frmEntity, "txtRi1120sQsubName", "OCEAN DRIVE LLC");
+                Find<UltraComboEditor>(frmEntity, "cboRi1120sQsubState").SelectedIndex = 0;
+                Enter(frmEntity, "txtRi1120sQsubEin", "053334444");
+                Save(frmEntity);
+                frmEntity.Dispose();
+            });
+            Find<Control>(frmMain, "cmdAdd").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmMain, "cmdAdd"), null);
+            Application.DoEvents();
+            Assert.Equal(new[] { "BAY SAILS LLC", "OCEAN DRIVE LLC" }, XMLFormConnect.XMLQuery("select ri_1120s_qsub_name from ri_1120s_qsub_sch").Rows.Cast<DataRow>().Select(dr => dr[0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }
