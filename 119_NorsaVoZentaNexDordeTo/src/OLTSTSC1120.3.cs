@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 						}
 						else
 						{
-							bool canScroll = this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor");
+							bool canScroll = this.GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor");
 							if (canScroll)
 							{
 								bool flag9 = e.KeyCode == Keys.Next;
@@ -728,7 +728,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 		{
 			checked
 			{
-				bool canScroll = this.GetScrollState(2);
+				bool canScroll = this.GetScrollState(ScrollStateVScrollVisible);
 				if (canScroll)
 				{
 					bool flag = keyData == Keys.Next;
@@ -762,14 +762,14 @@ namespace NorsaVo.ZentaNex.DordeTo
 									bool flag5 = keyData == Keys.Right;
 									if (flag5)
 									{
-										this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+										this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 									}
 									else
 									{
 										bool flag6 = keyData == Keys.Left;
 										if (flag6)
 										{
-											this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+											this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 										}
 									}
 								}
