@@ -383,11 +383,11 @@ namespace NorsaVo.ZentaNex.SydeTec
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1 + 50, this.AutoScrollPosition.Y * -1);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X * -1 - 50, this.AutoScrollPosition.Y * -1);
                 }
                 return base.ProcessDialogKey(keyData);
             }
