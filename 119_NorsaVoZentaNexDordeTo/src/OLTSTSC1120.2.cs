@@ -111,7 +111,8 @@ namespace NorsaVo.ZentaNex.DordeTo
                 draveLia frmSndErrRpt = new draveLia(BraneNo.gstrControlName,
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                 frmSndErrRpt.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
