@@ -601,7 +601,8 @@ namespace NorsaVo.ZentaNex.DordeTo
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrMesg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, v.Message.ToString());
                 frmSendErrMesg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 
