@@ -151,9 +151,10 @@ namespace NorsaVo.ZentaNex.SydeTec
 				// and the exception message.
 				draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oException.Message.ToString());
 				objJALVOTIXSendErrorReport.ShowDialog();
-				// The control cannot continue after a failed load, so the hosting form is disposed
-				// once the error report dialog closes; nothing after this catch runs.
-				this.ParentForm.Dispose();
+				// The control cannot continue after a failed load, so the hosting form, if there is
+				// one, is disposed once the error report dialog closes; nothing after this catch runs.
+				if (this.ParentForm != null)
+					this.ParentForm.Dispose();
 			}
 		}
 
