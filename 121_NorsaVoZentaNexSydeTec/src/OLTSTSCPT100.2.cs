@@ -148,7 +148,8 @@ namespace NorsaVo.ZentaNex.SydeTec
                 mblnIsExceptionThrown = true;
                 var oErrForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oError.Message.ToString());
                 oErrForm.ShowDialog();
-                ParentForm.Dispose();
+                if (ParentForm != null)
+                    ParentForm.Dispose();
                 return;
             }
             // Runs even when the form row is missing, so the depreciation grid and totals are
