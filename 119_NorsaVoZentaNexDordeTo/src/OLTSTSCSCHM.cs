@@ -833,6 +833,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 				mblnIsExceptionThrown = true;
 				new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 				Dispose();
+				return;
 			}
 			ReloadSchMpart1Summary();
 			ReloadSchMpart2Summary();
