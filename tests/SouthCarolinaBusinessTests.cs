@@ -295,5 +295,38 @@ namespace NorsaVo.Tests
             Assert.Equal(30, BraneNo.FormatAmount(Find<Control>(frmMain, "txtScSc1120SwhPerIncNr").Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleMDeleteKeepsTheScheduleJDirectors()
+        {
+            string strReturn = NewReturn();
+            var frmDirector = new NorsaVo.ZentaNex.DordeTo.frmSTSCSchJ("Add", "0");
+            frmDirector.Show();
+            Enter(frmDirector, "txtScSchdDirName", "Carol Director");
+            Enter(frmDirector, "txtScSchdDirTitle", "President");
+            Enter(frmDirector, "txtScSchdDirAdd", "1 King St");
+            Enter(frmDirector, "txtScSchdDirCity", "Charleston");
+            Enter(frmDirector, "txtScSchdDirZipcode", "29401");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmDirector, "cboScSchdDirState").Value = "SC";
+            Click(frmDirector, "cmdSave");
+            Assert.Equal("Carol Director", Stored("sc_schJ_dir_name", "sc_ccorp_schJ_dir"));
+
+            Form frmMain = Open("DordeTo.OLTSTSCSCHM", strReturn);
+            var tmrConfirm = new Timer { Interval = 200 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            Find<Control>(frmMain, "OLTSTSCSCHM").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal("Carol Director", Stored("sc_schJ_dir_name", "sc_ccorp_schJ_dir"));
+            frmMain.Dispose();
+        }
     }
 }
