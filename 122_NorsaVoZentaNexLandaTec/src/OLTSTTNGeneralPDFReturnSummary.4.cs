@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.LandaTec
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
-                { MessageBox.Show("TNFAE170ShowPG1" + ex.Message); }
+                { MessageBox.Show("TNFAE170ShowPG1" + ex.Message); return; }
 
                 this.FormatPDFPage();
 
