@@ -55,8 +55,9 @@ namespace NorsaVo.ZentaNex.LandaTec
             catch (Exception ex)
             {
                 // The message prefix names the method and page so a failed import can be traced to
-                // one page. Drawing continues after the message.
+                // one page. The form is not drawn or listed after the message.
                 MessageBox.Show("TNFAE170ShowPG1" + ex.Message);
+                return;
             }
             // FormatPDFPage runs before any text is placed on every page. That makes each page's
             // show_xy and show_boxed calls come after it.
