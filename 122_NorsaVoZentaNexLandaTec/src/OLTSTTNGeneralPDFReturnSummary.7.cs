@@ -127,13 +127,14 @@ namespace NorsaVo.ZentaNex.LandaTec
             // Begin the first page.
             try
             {
-                // If the template page cannot be opened, the error is shown and drawing still
-                // continues with whatever mintPDFPage holds.
+                // If the template page cannot be opened, the error is shown and the form is not
+                // drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("TNINC250ShowPG1" + e.Message);
+                return;
             }
 
             FormatPDFPage();
