@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
+                return;
             }
             try
             {
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
+                return;
             }
             try
             {
