@@ -686,8 +686,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             // CreatePDF opens the output and the template, using the names set just above. It must
             // run before any page is opened.
             CreatePDF();
-            // If opening the page fails, a message is shown and drawing continues on the previous
-            // page handle.
+            // If opening the page fails, a message is shown and the form is not drawn or listed.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -695,6 +694,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             catch (Exception ex)
             {
                 MessageBox.Show("Show_TNINH301 - " + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -1120,6 +1120,7 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 TalviRel.draveLia objSendErrorReport = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objSendErrorReport.ShowDialog();
+                return;
             }
             try
             {
