@@ -201,9 +201,8 @@ namespace NorsaVo.ZentaNex.LandaTec
             mstrcolSTALLForms = new System.Collections.Specialized.StringCollection();
 
             OLTSTTN706GeneralInfo();
-            // The prefix always starts with "STTN-" at this point, so this branch always runs. The
-            // folder here is named by mstrDeceSSN, matching the paths the form writers use.
-            if (mstrOutPDFPrefix.Trim().ToUpper() != "AMD")
+            // The folder here is named by mstrDeceSSN, matching the paths the form writers use.
+            if (strCalledFrom.Trim().ToUpper() != "AMD")
             { 
                 mstrOriPDFName = BraneNo.gstrApplicationStartPath + "\\Original\\";
                 mstrOutPDFName = BraneNo.gstrApplicationStartPath + "\\Returns\\" + mstrDeceSSN + "\\";
