@@ -70,10 +70,9 @@ namespace NorsaVo.ZentaNex.LandaTec
                 }
             }
             // The mid-year flag is set only for fiscal-year returns (calender_yr_ind not 1) ending
-            // in month 6 or later of 2017 or later. Each part is tested on its own, so a year-end
-            // of 2018-03 does not set the flag because its month is below 6. Tntax_end_date >= 1
-            // only rules out a missing day.
-            if (Tntax_end_month >= 6 && Tntax_end_date >= 1 && Tntax_end_year >= 2017 && Tncalender_yr_ind != 1)
+            // in June 2017 or later. The end month and year are compared as one date, so a
+            // year-end of 2018-03 sets the flag. Tntax_end_date >= 1 only rules out a missing day.
+            if ((Tntax_end_year > 2017 || (Tntax_end_year == 2017 && Tntax_end_month >= 6)) && Tntax_end_date >= 1 && Tncalender_yr_ind != 1)
             {
                 stTNMidYrChgs = 1;
             }
