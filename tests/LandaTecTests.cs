@@ -170,5 +170,35 @@ namespace NorsaVo.Tests
             Assert.Contains("Patents", Words(strForms[3][1], 1).Select(w => w.Text));
             Assert.Equal("FAE170#FAE170SCHX#FAE170IEN#FAE170IEN#", Value("ind_label_state", "StateFormsList"));
         }
+
+        [Fact]
+        public void InheritanceTaxExemptionFollowsAMonthFirstDateOfDeath()
+        {
+            string strReturn = "TNBusiness" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "TN706.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLConnect.XMLQuery("update f706_label set date_of_death='05012004'");
+
+            new OLTSTTN706Calculation().CalculateSTTN706Return();
+
+            // A death in May 2004 takes that year's exemption, not the one of 1990 to mid-1998.
+            Assert.Equal("850000", Value("tn_706_inh301", "tn_inh301_statut_exempt"));
+        }
+
+        [Fact]
+        public void CorporationsOverpaymentIsRefundedWhenNoneIsCreditedToNextYear()
+        {
+            string strReturn = "TNBusiness" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "TNCCORP.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLConnect.XMLQuery("update tn_corp_info set tn_sche_exten_payment='50000'");
+
+            new OLTSTTNCCorpCalculation().CalculateSTTNCCorpReturn();
+
+            Assert.NotEqual("0", Value("tn_corp_info", "tn_schc_totamt_overpay"));
+            Assert.Equal(Value("tn_corp_info", "tn_schc_totamt_overpay"), Value("tn_corp_info", "tn_schc_refund"));
+        }
     }
 }
