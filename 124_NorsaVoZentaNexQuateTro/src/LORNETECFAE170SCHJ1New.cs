@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Saving before the pad opens keeps the pad's stored amounts and this screen's
                     // unsaved text from diverging.
                     VerifyAndSaveCustomerInfo();
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         String strformId = "";
                         String strtableName = "";
