@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // The record is saved first so the scratch pad works against a stored row. If
                     // validation fails, mblnErrFlag stays set and the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTableName = "";
                         string strFieldName = "";
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldName = "";
