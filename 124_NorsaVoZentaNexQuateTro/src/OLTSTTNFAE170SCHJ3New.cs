@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // The screen is saved first so the scratch pad works on current values.
                     // Nothing opens if that save flagged an error.
                     VerifyAndSaveCustomerInfo();
-                    if(!mblnErrFlag)
+                    if(!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         //scratch pad call
                         string StrformID="";
