@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         // Saves the screen first so the scratch pad works on current values. A
                         // validation error stops here without opening the pad.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFieldID = "";
                             string strTablename = "";
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 // Saves before opening the override dialog so it sees current values. Validation
                 // errors stop it.
                 VerifyAndSaveCustomerInfo();
-                if (!mblnErrFlag)
+                if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     string strFieldID = "";
                     string strTablename = "";
