@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 			if(objMaskedEdit.ButtonsRight.Count == 1 && objMaskedEdit.ButtonsRight[0].Key =="SCRATCH")
 			{
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 			string strCorpInc="";
 			string strSfInc="";
