@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     if (objControl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             String strTableName = "", strKeyColumn = "", strParentIDs = "", strColumns = "", strFormCode = "";
                             // The tag is split on '#', and at least five parts are read. A shorter
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String strTableName = "", strKeyColumn = "", strParentIDs = "", strColumns = "", strFormCode = "";
                 // The override tag parts are, in order: the form title, the line label, the table,
