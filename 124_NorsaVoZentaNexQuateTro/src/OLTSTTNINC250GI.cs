@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Pending edits are verified and saved before the scratch pad opens. The pad
                     // is skipped when that sets mblnErrFlag.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
 						string strScrathPadQry="", strColumnNames="",strRowKeyColumns="", strRowKeyColumnValues="",strConnString="";
                         // The button Tag must hold at least five '#'-separated parts in this
