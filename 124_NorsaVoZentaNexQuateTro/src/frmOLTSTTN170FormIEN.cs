@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strFormName = "";
                         String strFormField = "";
