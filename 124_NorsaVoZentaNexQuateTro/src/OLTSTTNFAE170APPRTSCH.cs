@@ -332,12 +332,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                                     // positive, hence the sign flip. For example, when scrolled
                                     // 120 px down, the getter gives -120, and Page Down sets 170
                                     // (120 + 50).
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 + 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 + 50);
                                     e.Handled = true;
                                 }
                                 else if (e.KeyCode == Keys.Prior)
                                 {
-                                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 - 50);
+                                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, AutoScrollPosition.Y * -1 - 50);
                                     e.Handled = true;
                                 }
                             }

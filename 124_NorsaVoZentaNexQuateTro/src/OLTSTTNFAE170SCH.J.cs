@@ -147,13 +147,13 @@ namespace NorsaVo.ZentaNex.QuateTro {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                             if (e.KeyCode == Keys.Next) {
                                 this.AutoScrollPosition = new System.Drawing.Point(
-                                                        this.AutoScrollPosition.X,
+                                                        -this.AutoScrollPosition.X,
                                                         -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior) {
                                 this.AutoScrollPosition = new System.Drawing.Point(
-                                                        this.AutoScrollPosition.X,
+                                                        -this.AutoScrollPosition.X,
                                                         -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }

@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if(GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if(GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     //Scroll container if exists
                     {
                         if(e.KeyCode==Keys.Next)
@@ -308,12 +308,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // AutoScrollPosition reads back as negative and is set as positive, so
                             // it is negated before adding. For example, scrolled 100 down, it
                             // reads -100 and the new value becomes 150.
-                            this.AutoScrollPosition=new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)+50);
+                            this.AutoScrollPosition=new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)+50);
                             e.Handled=true;
                         }
                         else if(e.KeyCode==Keys.Prior)
                         {
-                            this.AutoScrollPosition=new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)-50);
+                            this.AutoScrollPosition=new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)-50);
                             e.Handled=true;
                         }
                     }

@@ -479,12 +479,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // adding. Example: a read of (0,-100) becomes a new position of
                                 // 150, scrolling 50 px further down.
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }

@@ -132,16 +132,16 @@ namespace NorsaVo.ZentaNex.QuateTro
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							e.Handled = true;
 						}
 						else if (e.KeyCode == Keys.Prior)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}

@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(2)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         //Page Down/Up
                         if (e.KeyCode == Keys.Next)
@@ -347,12 +347,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // setter takes positive ones, hence the negation. For example,
                             // scrolled 120 px down, the getter gives -120 and the new position is
                             // 170.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }

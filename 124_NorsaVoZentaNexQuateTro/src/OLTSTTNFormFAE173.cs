@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.Next)
                         {
@@ -161,12 +161,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // values, so the sign is flipped before adding. For example, a read of
                             // Y = -100 sets 150, which scrolls down 50 pixels. Page Up subtracts
                             // 50 the same way.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
                             e.Handled = true;
                         }
                     }

@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                                 // setter takes positive ones, so the Y value is negated before
                                 // adding. For example, at 200 px scrolled the getter gives -200
                                 // and this sets 250, which moves down 50 px.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             {
                                 // Same sign flip as Page Down. At 200 px scrolled this sets 150,
                                 // which moves up 50 px.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, - AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, - AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }

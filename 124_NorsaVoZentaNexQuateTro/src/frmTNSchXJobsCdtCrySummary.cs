@@ -351,21 +351,21 @@ namespace NorsaVo.ZentaNex.QuateTro
                         }
 
                     }
-                    else if (GetScrollState(2) == true &&
+                    else if (GetScrollState(ScrollStateVScrollVisible) == true &&
                       ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor") == true)
                     {
                         if (e.KeyCode == Keys.Next)
                         {
                             // The AutoScrollPosition getter returns negative offsets while the
                             // setter takes positive ones, so Y is negated before the 50 px step.
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                 -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                             return;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,
+                            this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X,
                                 -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }

@@ -365,12 +365,12 @@ namespace NorsaVo.ZentaNex
 								// The AutoScrollPosition getter returns negative offsets and the
 								// setter takes positive ones. A current Y of -120 therefore
 								// becomes 120 + 50 = 170.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) - 50);
 								e.Handled = true;
 							}
 						}
