@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             string str = "";
             // Help topics come from the Tag of the focused control, or from its parent's Tag when
             // the control is a child part of a composite editor.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // The override and undo actions apply only to masked editors. Other focused controls
             // ignore the menu item.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit activeControl = (UltraMaskedEdit)this.ActiveControl;
                 // Only editors with exactly one right-side button are treated as overridable. That
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit activeControl = (UltraMaskedEdit)this.ActiveControl;
                 if (activeControl.ButtonsRight.Count == 1)

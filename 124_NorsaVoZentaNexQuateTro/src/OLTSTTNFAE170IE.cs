@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelp = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (!ActiveControl.Name.Equals(""))
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
@@ -901,7 +901,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtOverride = (UltraMaskedEdit)ActiveControl;
                 // The override is triggered through the accessibility tree. The child path (0 then
@@ -913,7 +913,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtOverride = (UltraMaskedEdit)ActiveControl;
                 if (txtOverride.ButtonsRight.Count == 1)

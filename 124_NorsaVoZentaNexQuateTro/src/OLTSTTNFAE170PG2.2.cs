@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             string strFilename = "";
             // Help is offered only when the control or its parent has a Tag. If neither has one,
             // nothing happens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit lstUMaskedEdit = (UltraMaskedEdit)this.ActiveControl;
                 if (lstUMaskedEdit.ButtonsRight.Count == 1)

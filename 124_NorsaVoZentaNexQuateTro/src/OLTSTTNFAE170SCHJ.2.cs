@@ -18,7 +18,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // The type is matched by the ending of its name, not by an is-check. Any control whose
             // type name ends this way passes, and the cast below relies on this test.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtSource = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 // Zero or several right-hand buttons mean the line has no single override button

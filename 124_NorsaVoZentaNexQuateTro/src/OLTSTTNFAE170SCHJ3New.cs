@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
         {
             string strHelpFileName="";
-            if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
             {
                 if(this.ActiveControl.Name!="")
                 {
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender,EventArgs e)
         {
-            if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objCurCtrl=(UltraMaskedEdit)this.ActiveControl;
                 if(objCurCtrl.ButtonsRight.Count==1)
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender,EventArgs e)
         {
-            if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objCurCtrl=(UltraMaskedEdit)this.ActiveControl;
                 if(objCurCtrl.ButtonsRight.Count==1)

@@ -824,7 +824,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             {
                 string strCtrlHelpIndex = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {
@@ -899,7 +899,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
             private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
             {
-                if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+                if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 {
                     UltraMaskedEdit txtSender = (UltraMaskedEdit)this.ActiveControl;
                     if (txtSender.ButtonsRight.Count == 1)
@@ -914,7 +914,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
             private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
             {
-                if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+                if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 {
                     UltraMaskedEdit txtSender = (UltraMaskedEdit)this.ActiveControl;
                     if (txtSender.ButtonsRight.Count == 1 && txtSender.ButtonsRight[0].Tag != null)

@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             // The help text comes from the active control's Tag. When the control has no name, it
             // comes from the parent's Tag instead. A Tag holding several help keys separates them
             // with '#', and each key becomes one row in the help list.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tooltiptxt = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // Only masked-edit amount fields with exactly one right-side button can be overridden.
             // For any other active control the menu item does nothing.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit UltraMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (UltraMaskedEdit.ButtonsRight.Count == 1)
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // Same control checks as overriding. Without a tagged button there is no table, field
             // or parent id to look up, so nothing happens.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit UltraMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (UltraMaskedEdit.ButtonsRight.Count == 1)

@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Either tag may be set. If the control has no tag but its parent does, the first
             // branch below still runs when the control has a name. In that case
             // Convert.ToString(null) gives an empty string, and no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
             {
                 // A control with an empty name falls back to the parent's tag. Here
                 // Parent.Tag.ToString() throws if the parent's tag is null.
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // Matches on the type name's suffix, so subclasses whose names end the same way also
             // pass the check before the cast.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
             {
                 UltraMaskedEdit txtJALVOTIXMaskEdit = (UltraMaskedEdit)this.ActiveControl;
                 // Only editors with exactly one right-hand button take part in overrides. This
@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") == true)
             {
                 UltraMaskedEdit txtJALVOTIXMaskEdit = (UltraMaskedEdit)this.ActiveControl;
                 if (txtJALVOTIXMaskEdit.ButtonsRight.Count == 1)

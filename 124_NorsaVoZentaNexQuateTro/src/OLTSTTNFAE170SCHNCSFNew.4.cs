@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Help file names come from the active control's Tag, or from its parent's Tag when
             // the control has no name. The outer test passes if either Tag is set, so the parent
             // branch reads its Tag through Convert.ToString, which treats a null Tag as empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             // The check is by type name, so any control class whose name ends in "UltraMaskedEdit"
             // is cast to the Infragistics editor.
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // The accessibility path is tied to the control's internal layout: child 0, then
                 // its fourth child, is the element whose default action performs the override, so
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit UltraMaskedEdit1 = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (UltraMaskedEdit1.ButtonsRight.Count == 1)

@@ -780,7 +780,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpIndex = "";
-                        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                         {
                             if (this.ActiveControl.Name != "")
                             {
@@ -846,7 +846,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         /// </summary>
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (objControl.ButtonsRight.Count == 1)
@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (objControl.ButtonsRight.Count == 1)

@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         {
             string strFnIndex = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -714,7 +714,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strFilePath = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -823,7 +823,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
             // The help tag comes from the control, or from its parent when the focused control has
             // no name. A tag holding '#' lists several help files, one per part.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {

@@ -805,7 +805,7 @@ namespace NorsaVo.ZentaNex
 			private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 			{
 				string strTagValue = "";
-				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+				if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 				{
 					if (this.ActiveControl.Name != "")
 					{
@@ -885,7 +885,7 @@ namespace NorsaVo.ZentaNex
 			/// </summary>
 			private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
 			{
-				if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+				if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 				{
 					UltraMaskedEdit oMaskedEdit = (UltraMaskedEdit) this.ActiveControl;
 					if (oMaskedEdit.ButtonsRight.Count == 1)
@@ -900,7 +900,7 @@ namespace NorsaVo.ZentaNex
 			/// </summary>
 			private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
 			{
-				if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+				if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 				{
 					UltraMaskedEdit oMaskedEdit = (UltraMaskedEdit) this.ActiveControl;
 					if (oMaskedEdit.ButtonsRight.Count == 1)
