@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (this.ActiveControl.Name != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                     strIndexValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndexValue != "")
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (this.ActiveControl.Name != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndexValue != "")

@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -597,7 +597,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

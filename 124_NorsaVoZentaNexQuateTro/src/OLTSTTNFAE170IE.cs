@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (!this.ActiveControl.Name.Equals(""))
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (!this.ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
+                else if (!Convert.ToString(this.ActiveControl.Parent.Tag).Trim().Equals(""))
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (!strHelp.Equals(""))
                 {
@@ -862,7 +862,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (!ActiveControl.Name.Equals(""))
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (!ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
+                else if (!Convert.ToString(ActiveControl.Parent.Tag).Trim().Equals(""))
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (!strHelp.Equals(""))
                 {

@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
 				if (ActiveControl.Name != "") {
 					strTagName = Convert.ToString(ActiveControl.Tag).Trim();
-				} else if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
+				} else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") {
 					strTagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
 				if (strTagName != "") {

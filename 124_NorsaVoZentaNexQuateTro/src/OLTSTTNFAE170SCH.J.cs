@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.QuateTro {
                 if (this.ActiveControl.Name != "") {
                     strHelpIndexCntrlIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != "")) {
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")) {
                     strHelpIndexCntrlIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strHelpIndexCntrlIndex != "") {

@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Every field carries the same Tag, so all of them open the same help file.
                     strHelpFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     ctrlHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     ctrlHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -830,7 +830,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     {
                         strCtrlHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strCtrlHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }

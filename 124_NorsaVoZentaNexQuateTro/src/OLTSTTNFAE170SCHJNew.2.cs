@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (this.ActiveControl.Name != "")
                     tooltiptxt = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tooltiptxt = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 // Nothing is shown when no help text is found.
                 if (tooltiptxt != "")

@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				{
 					strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}

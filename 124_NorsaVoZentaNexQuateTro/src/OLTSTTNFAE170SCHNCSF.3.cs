@@ -131,13 +131,12 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Convert.ToString(null) gives an empty string, and no help is shown.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
             {
-                // A control with an empty name falls back to the parent's tag. Here
-                // Parent.Tag.ToString() throws if the parent's tag is null.
+                // A control with an empty name falls back to the parent's tag.
                 if (this.ActiveControl.Name != "")
                 {
                     strContMenu = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContMenu = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

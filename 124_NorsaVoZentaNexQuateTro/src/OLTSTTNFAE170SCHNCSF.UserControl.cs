@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				{
 				strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();	
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "") 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") 
 				{
 				strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

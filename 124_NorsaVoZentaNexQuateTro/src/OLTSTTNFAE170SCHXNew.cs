@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -786,7 +786,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             {
                                 strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                             }
-                            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                             {
                                 strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                             }

@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strFnIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFnIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strFnIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFnIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     helpKeyIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpKeyIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     helpKeyIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpKeyIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         lblVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 

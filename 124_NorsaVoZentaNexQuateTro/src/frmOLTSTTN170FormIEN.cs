@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strFilePath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilePath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

@@ -831,7 +831,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strFileNameWithPath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     }

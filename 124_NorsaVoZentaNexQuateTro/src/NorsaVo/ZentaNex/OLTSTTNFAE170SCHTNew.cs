@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 					}
-					else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
@@ -811,7 +811,7 @@ namespace NorsaVo.ZentaNex
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 					}
-					else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
