@@ -267,5 +267,32 @@ namespace NorsaVo.Tests
             Assert.Equal(1250.0, BraneNo.FormatAmount(Stored("tn_schj_anydepreIRC_addn", "tn_corp_info")));
             frmMain.Dispose();
         }
+
+        /// <summary>Deleting Form IE-N's information empties its list of deductions on the screen as in the return.</summary>
+        [Fact]
+        public void IntangibleExpenseNoticeDeletedLeavesItsListEmpty()
+        {
+            Form frmMain = Open("OLTSTTNFAE170IE", NewReturn());
+            Click(frmMain, "cmdAddSecA");
+            Enter(frmMain, "txtTnIENFedFormNo", "1120");
+            Enter(frmMain, "txtTNIENfeins", "621234567");
+            Click(frmMain, "cmdSave");
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen is talsaNorNew);
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            Find<Control>(frmMain, "OLTSTTNFAE170IE").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal("", Stored("tn_corp_formIEN_fed_formno", "tn_corp_formIEN"));
+            Assert.Empty(Find<DataGridView>(frmMain, "dgvState1").Rows);
+            frmMain.Dispose();
+        }
     }
 }
