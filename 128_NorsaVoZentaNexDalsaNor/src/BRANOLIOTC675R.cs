@@ -832,23 +832,23 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                     AutoScrollPosition =
-                        new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                     AutoScrollPosition =
-                        new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                     AutoScrollPosition =
-                        new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                     AutoScrollPosition =
-                        new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
 
