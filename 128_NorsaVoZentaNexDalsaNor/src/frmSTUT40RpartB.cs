@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
             for (int i = (BraneNo.TaxYear + 1); i >= 2000; i--)
             {
-                cboUt40RPurchasYyyy.Items.Add(i);
+                cboUt40RPurchasYyyy.Items.Add(i.ToString());
             }
 
 

@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
             for (int intYear = BraneNo.TaxYear + 1; intYear >= 2000; intYear--)
             {
-                cboUt40RDatepaidYyyy.Items.Add(intYear);
+                cboUt40RDatepaidYyyy.Items.Add(intYear.ToString());
             }
 
 
