@@ -479,9 +479,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			catch (Exception ex)
 			{
 				mblnIsExceptionThrown = true;
+				mblnErrFlag = true;
 				draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				errorReport.ShowDialog();
 				Dispose();
+				return;
 			}
 			// The region name is set first so that an error report from the calculation names this
 			// step.

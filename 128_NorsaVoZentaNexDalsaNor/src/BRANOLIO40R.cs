@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				catch (Exception ex)
 				{
 					this.mblnIsExceptionThrown = true;
+					this.mblnErrFlag = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();

@@ -585,13 +585,14 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				catch (Exception ex)
 				{
+					this.mblnErrFlag = true;
 					draveLia jalriFenSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					jalriFenSendErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
-				// The refund meter is recalculated after each successful validation, even if the
-				// update above reported an error.
+				// The refund meter is recalculated after each successful save.
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
 				{

@@ -630,12 +630,14 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var frmSendErrorReport =
                         new draveLia(BraneNo.gstrControlName,
                             BraneNo.gstrRegionName,
                             XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";

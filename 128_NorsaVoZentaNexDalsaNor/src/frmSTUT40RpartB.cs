@@ -678,6 +678,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception err)
                 {
+                    mblnErrFlag = true;
                     draveLia ObjfrmJALVOTIXSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     ObjfrmJALVOTIXSendErrorRpt.ShowDialog();
                     Dispose();
