@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// After reporting the error the control disposes itself. mblnIsExceptionThrown
 				// lets cmdSave_Click skip the reload that follows.
 				Dispose();
+				return;
 			}
 			// Re-applies the override look for ut_tc40_tax to the tax box after every load.
 			BraneNo.changeApprIfOverride("ut", "ut_40HD", "ut_tc40_tax", "1001", txtUt40taxreturn);

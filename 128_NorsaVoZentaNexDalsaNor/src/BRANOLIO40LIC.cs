@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     NorsaVo.TalviRel.XMLConnect.gstrFileName, errExp.Message.ToString());
                 frmSer.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Scratch pad and override markers are applied after the values are set, field by
             // field. The ten editable fields are checked for scratch pads, and the two read-only

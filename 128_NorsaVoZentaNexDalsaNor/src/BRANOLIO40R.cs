@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				base.Dispose();
+				return;
 			}
 			// Marks each amount field when it has scratch pad detail in the store. This is rerun
 			// on every reload so the mark follows the data.

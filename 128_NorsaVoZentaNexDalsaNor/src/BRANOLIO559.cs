@@ -165,8 +165,9 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// After a load failure, the control disposes itself once the error report has been
 				// shown.
 				base.Dispose();
+				return;
 			}
-			// Scratch-pad styling is applied on every load, including after a failure or a reset.
+			// Scratch-pad styling is applied on every load that succeeds, including a reset.
 			// Rate type "1001" matches the value held in the button Tags.
 			BraneNo.changeApprIfScracthPad("UT", "ut_corp_tc559", "ut_tc559_extpay", "1001", this.txtUT559ExtPay);
 			BraneNo.changeApprIfScracthPad("UT", "ut_corp_tc559", "ut_tc559_estpay1", "1001", this.txtUT559EstPay1);

@@ -269,9 +269,10 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// The control disposes itself after reporting. The Disposed handler then still
 				// writes memory content to file.
 				this.Dispose();
+				return;
 			}
 
-			// This runs after both success and an exception. It changes the look of the two amount
+			// This runs after a successful load. It changes the look of the two amount
 			// boxes when a scratch pad exists for their columns.
 			BraneNo.changeApprIfScracthPad("UT", "ut_scorp_scheduleE", "ut_schde_ovpay_pri_year", "1001", this.txtUtSchdeOvpayPriYear);
 			BraneNo.changeApprIfScracthPad("UT", "ut_scorp_scheduleE", "ut_schde_extpay_elrevan", "1001", this.txtUtSchdeExtpayElrevan);

@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             this.ReloadschdNpart1Summary();

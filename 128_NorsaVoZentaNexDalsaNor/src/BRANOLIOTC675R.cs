@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     // After the error report the control disposes of itself. Its Disposed handler
                     // still writes the in-memory data to file.
                     Dispose();
+                    return;
                 }
 
                 // These calls run after the values are loaded and restyle each amount field

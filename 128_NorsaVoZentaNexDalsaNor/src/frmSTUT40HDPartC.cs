@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                     jalriFenSendErrorRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_40HD", "ut_40HD_first_6month", mstrRecordID.ToString(), txtUt40HdFirst6Month);
                 BraneNo.changeApprIfScracthPad("UT", "ut_40HD", "ut_40HD_last_6month", mstrRecordID.ToString(), txtUt40HdLast6Month);

@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia ObjfrmJALVOTIXSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     ObjfrmJALVOTIXSendErrorRpt.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.changeApprIfScracthPad("UT", "ut_40RpartB", "ut_40R_purchas_price", mstrRecordID.ToString(), txtUt40RPurchasPrice);

@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_40RpartC", "ut_40R_tax_paid", mstrRecordID.ToString(), this.txtUt40RTaxPaid);
             }

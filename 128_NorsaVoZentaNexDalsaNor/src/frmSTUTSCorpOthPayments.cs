@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 					draveLia jalvotixReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,expErr.Message.ToString());
 					jalvotixReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				// After loading, the amount field's appearance is updated from the scratch pad
 				// state for this record and column.

@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrRpt.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 // Runs after the amount is loaded so the field's look can reflect whether the
