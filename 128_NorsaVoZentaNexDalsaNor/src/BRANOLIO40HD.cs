@@ -626,7 +626,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string helpKey = "";
-			if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+			if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}

@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
         private void OLTHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

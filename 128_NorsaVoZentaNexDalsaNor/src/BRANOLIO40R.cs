@@ -505,7 +505,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		private void OLTHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string empty = string.Empty;
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{

@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			string strCtrlHelpLoc = "";
 			DataTable dataTable = new DataTable();
 			dataTable.Columns.Add("FileName");
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{

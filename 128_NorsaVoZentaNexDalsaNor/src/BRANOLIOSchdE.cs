@@ -914,7 +914,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		{
 			string activeCtrlHlp = string.Empty;
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != string.Empty)
 				{

@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpIndex = "";
             // A help key is taken from the active control's Tag, or from its parent's Tag when the
             // control has no name. Both are trimmed, and an empty result shows nothing.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

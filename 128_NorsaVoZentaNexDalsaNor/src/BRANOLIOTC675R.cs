@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strHelpFilename = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFilename = Convert.ToString(ActiveControl.Tag).Trim();
