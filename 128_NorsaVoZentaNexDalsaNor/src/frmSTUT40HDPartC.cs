@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string tagHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -564,7 +564,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string tagHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 

@@ -293,7 +293,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             //if controls is normal which has Tag propery
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpvalue = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             //if controls is normal which has Tag propery
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpvalue = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpLine = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpLine = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpLine = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpLine = this.ActiveControl.Tag.ToString().Trim();
                 }

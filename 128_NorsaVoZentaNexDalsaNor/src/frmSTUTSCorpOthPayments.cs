@@ -747,7 +747,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			string strHelpCtrlName="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 				{
 					strHelpCtrlName = this.ActiveControl.Tag.ToString().Trim();
 

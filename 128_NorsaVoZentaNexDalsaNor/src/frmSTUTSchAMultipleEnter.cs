@@ -702,7 +702,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHolder = this.ActiveControl.Tag.ToString().Trim();
                 }
