@@ -65,5 +65,21 @@ namespace NorsaVo.Tests
             Assert.Equal("1200", BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select ut_20B_intfrm_st from ut_ccorp_schB").Rows[0][0].ToString()).ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleNKeepsTheShareholdersNameAndCity()
+        {
+            NewReturn();
+            Form frmRow = (Form)Activator.CreateInstance(System.Reflection.Assembly.LoadFrom(BraneNo.gstrApplicationStartPath + "/JALVOTIXClassLibraries/NorsaVo.ZentaNex.DalsaNor.dll").GetType("NorsaVo.ZentaNex.DalsaNor.frmSTUTSCorpSchdNpart1"), "Add", "0");
+            frmRow.Show();
+            Application.DoEvents();
+            frmRow.Controls.Find("txtUtSchdnShareholder", true)[0].Text = "ANNA BECK";
+            frmRow.Controls.Find("txtScorpCity", true)[0].Text = "OGDEN";
+            ((Infragistics.Win.Misc.UltraButton)frmRow.Controls.Find("cmdSave", true)[0]).PerformClick();
+            Application.DoEvents();
+            System.Data.DataRow drSaved = XMLFormConnect.XMLQuery("select ut_schdn_shareholder,ut_schdn_shr_city from ut_scorp_scheduleN").Rows[0];
+            Assert.Equal("ANNA BECK|OGDEN", drSaved[0] + "|" + drSaved[1]);
+            frmRow.Dispose();
+        }
     }
 }
