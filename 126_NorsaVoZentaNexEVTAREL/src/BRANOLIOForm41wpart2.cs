@@ -465,7 +465,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			for (int i = 0; i < dtResData.Rows.Count; i++)
 			{
 				_ = (BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_who"].ToString().ToString()) == 0.0) ? strPTNameandSSN : strSpouseNameandSSN;
-				double num = BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_payerein"].ToString());
+				string num = dtResData.Rows[i]["ut_min_payerein"].ToString().Trim();
 				string text = dtResData.Rows[i]["ut_min_payername"].ToString().Trim();
 				string text2 = dtResData.Rows[i]["ut_min_wdid"].ToString();
 				double num2 = BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_withhold"].ToString());
