@@ -967,7 +967,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
             // Only when the control is scrolling; otherwise the keys are handled as usual.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
@@ -976,37 +976,37 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // is negated. Example: at 120 down, reading gives -120, and Page Down sets 120
                     // + 50 = 170.
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll 5 pixels and page keys 50. The key is still passed to the
                     // base class after scrolling.
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
 
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
 
                     AutoScrollPosition = new Point
-                        (-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        (-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
 
                     AutoScrollPosition = new Point
-                        (-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        (-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

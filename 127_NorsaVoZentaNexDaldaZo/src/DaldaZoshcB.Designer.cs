@@ -235,31 +235,31 @@ namespace NorsaVo.ZentaNex.DaldaZo
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState((int)ScrollBars.Vertical))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, (this.AutoScrollPosition.Y * -1));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, (this.AutoScrollPosition.Y * -1));
                 }
                 return base.ProcessDialogKey(keyData);
             }
