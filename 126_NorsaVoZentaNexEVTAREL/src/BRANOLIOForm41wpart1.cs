@@ -553,6 +553,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia errFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errFrm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -733,7 +734,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // The record is saved first so that it has a row ID, which is passed to the
                     // scratch pad as its filter. If validation fails the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strDbRecID = "";
                         string strOrgDbRecID = "";

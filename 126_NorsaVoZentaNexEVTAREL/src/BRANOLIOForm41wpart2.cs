@@ -586,6 +586,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 				draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia2.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 			try
@@ -661,7 +662,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			if (ultraMaskedEdit.ButtonsRight.Count == 1 && ultraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
 			{
 				VerifyAndSaveCustomerInfo();
-				if (!mblnErrFlag)
+				if (!mblnErrFlag && !mblnIsExceptionThrown)
 				{
 					string text = "";
 					string text2 = "";

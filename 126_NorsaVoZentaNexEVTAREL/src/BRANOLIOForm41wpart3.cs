@@ -396,6 +396,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia lclfrmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lclfrmShowErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -463,7 +464,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     //generate the information fro selected control
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lclScrachPadHead = "", lclpdfScreenPos = "", reg_type = "", lclKey = "", plugin_id = "";
 

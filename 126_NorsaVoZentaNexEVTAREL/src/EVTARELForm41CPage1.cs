@@ -504,7 +504,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // from stored values. A validation error stops it here.
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         string strOverrideCtrlName = "";
@@ -819,7 +819,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             // cancels the override.
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
 
                 string strOverrideCtrlName = "";

@@ -229,9 +229,11 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 #endregion
 
@@ -303,7 +305,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // Saves the current screen first so the scratch pad opens against the stored
                     // values. The pad is skipped when validation flags an error.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string formName = "";
                         string textBoxName = "";
@@ -370,7 +372,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strFormName = "";
                 string strTextBoxName = "";

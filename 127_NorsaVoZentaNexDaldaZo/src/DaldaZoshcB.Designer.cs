@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 if (objUltraTextBox.ButtonsRight.Count == 1 && objUltraTextBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strPrimeKeyVal = "";
                         string strScreenName = "";
@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strPrimeKeyVal = "";
                 string strScreenName = "";

@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                         // The screen is saved first so the scratch pad dialog works against the
                         // values now on screen. If validation fails, the dialog is not opened.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             ////Scratch Pad Data
                             string strBtnTablename = "";
@@ -319,7 +319,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
             // The screen is saved before the override dialog opens, so the override compares
             // against stored values. If validation fails, the dialog is not opened.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 var maskTxt = (UltraMaskedEdit)sender;
                 string strBtnTablename = "";
