@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia errFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 errFrm.ShowDialog();
                 this.Dispose();
+                return;
             }
             // After loading, both amount fields are marked if their values come from the scratch
             // pad.

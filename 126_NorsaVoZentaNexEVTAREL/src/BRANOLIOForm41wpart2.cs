@@ -356,6 +356,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 			draveLia2.ShowDialog();
 			Dispose();
+			return;
 		}
 		BraneNo.changeApprIfScracthPad("UT", "ut_tc_675r", "ut_min_paymrecip", mintRecordID.ToString(), txtUtMinPaymrecip);
 		BraneNo.changeApprIfScracthPad("UT", "ut_tc_675r", "ut_min_withhold", mintRecordID.ToString(), txtUtMinWithhold);
@@ -514,6 +515,10 @@ public class BRANOLIOForm41wpart2 : UserControl
 			mintRecordID = BraneNo.FormatInt(dgvUTMineralProduction.SelectedRows[0].Cells["ut_tc_675rID"].Value.ToString().Trim());
 			ClearInputScreen();
 			LoadStoredValues();
+			if (mblnIsExceptionThrown)
+			{
+				return;
+			}
 			gbxInputs.Controls["txtUtMinPayername"].Focus();
 		}
 	}

@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia lclfrmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lclfrmShowErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_sch_k1", "ut_share_withhold", mintRecordID.ToString(), txtUtShareWithhold);
             }

@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // After reporting an error, the screen disposes itself. The Disposed handler
                     // then flushes stored data to file.
                     this.Dispose();
+                    return;
                 }
                 // After loading, the two amount boxes change their look when a scratch pad exists
                 // for this record's column.
@@ -410,6 +411,10 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 mintRecordID = BraneNo.FormatInt(dgvUTotherstatetaxcredit.SelectedRows[0].Cells["AddID"].Value.ToString().Trim());
                 this.ClearInputScreen();
                 this.LoadStoredValues();
+                if (mblnIsExceptionThrown)
+                {
+                    return;
+                }
                 gbxInputs.Controls["cboUtOthStAbbr"].Focus();
             }
         }

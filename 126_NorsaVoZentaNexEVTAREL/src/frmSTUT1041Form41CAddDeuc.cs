@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia SendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_fid_41C_add_sub", "ut_supp_sche_elrevan", mstrRecordID.ToString(), txtUtSuppScheElrevan);
 

@@ -431,6 +431,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia newErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrorRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 ////Scratch Pad Values
                 // For Supplemental Schedule

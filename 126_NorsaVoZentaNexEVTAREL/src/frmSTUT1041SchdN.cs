@@ -713,6 +713,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 					// A read failure disposes the form after the report dialog closes, so the user
 					// never edits a half-loaded screen.
 					this.Dispose();
+					return;
 				}
 				// Runs after the values are loaded, so a field backed by scratch pad entries gets
 				// its marked appearance on top of the loaded text.

@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             //Start: Block to Change BackColor of input field for those fields that are involved with generated schedules

@@ -139,6 +139,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 // After an error report, the screen disposes itself, and the Disposed handler
                 // flushes memory to file.
                 Dispose();
+                return;
             }
             // Apply only entry fields ScratchPad color.
             BraneNo.changeApprIfScracthPad("UT", "ut_ccorp_schD", "ut_20D_contri_ded", "1001", txtUt20DContriDed);
