@@ -174,5 +174,22 @@ namespace NorsaVo.Tests
                 Assert.Contains("825", strWords);
             }
         }
+
+        /// <summary>TC-41W Part 3's grid lists a shareholder's EIN as entered, leading zero and all.</summary>
+        [Fact]
+        public void TC41WPart3ListsAnEINWithItsLeadingZero()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.EVTAREL.EVTAREL", NewReturn("876543214"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "EVTAREL"), "UTTC41WPART3");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdNonresidentShareholderAdd")).PerformClick();
+            Find<Control>(ucPage, "txtUtShareEin").Text = "012345678";
+            Find<Control>(ucPage, "txtUtShareName").Text = "WASATCH LLC";
+            Find<Control>(ucPage, "txtUtShareWithhold").Text = "640";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal("012345678", Find<DataGridView>(ucPage, "dgvNonresidentShareholder").Rows[0].Cells[0].Value);
+            frmMain.Dispose();
+        }
     }
 }
