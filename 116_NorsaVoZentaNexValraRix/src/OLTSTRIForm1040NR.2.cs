@@ -13,11 +13,11 @@ namespace NorsaVo.ZentaNex.ValraRix
             // neither set, nothing happens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContextMenu = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContextMenu = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -38,11 +38,11 @@ namespace NorsaVo.ZentaNex.ValraRix
 			string strContextMenu = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strContextMenu = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strContextMenu = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -198,12 +198,12 @@ namespace NorsaVo.ZentaNex.ValraRix
 			}
 			catch (System.Exception e)
 			{
-				// On a failed load the error report is shown and the form disposes itself. The
-				// override marking below still runs after the catch.
+				// On a failed load the error report is shown and the form disposes itself.
 				mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia objRiSendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
 				objRiSendError.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			// Marks each line whose stored value is an override so it is drawn differently; this
 			// runs after the values are loaded because it changes the appearance of controls that

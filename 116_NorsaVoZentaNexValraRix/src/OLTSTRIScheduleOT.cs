@@ -84,6 +84,10 @@ namespace NorsaVo.ZentaNex.ValraRix
 			this.txtRiCapGainLine13g.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
 			this.txtRiCapGainLine13g.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 			
+			this.txtRiLntermCapColg.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+			this.txtRiLntermCapColg.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+			this.txtRiLntermCapColg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+			
 			this.txtRiCapGainLine19g.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
 			this.txtRiCapGainLine19g.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
 			this.txtRiCapGainLine19g.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
@@ -285,6 +289,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 						// The values are saved first, so the scratch pad and the recalculation
 						// work from what is on screen now.
 						this.VerifyAndSaveCustomerInfo();
+						if (mblnIsExceptionThrown) return;
 						if (!mblnErrFlag) 
 						{
 							string strFormname = "";
@@ -560,6 +565,7 @@ namespace NorsaVo.ZentaNex.ValraRix
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs  e)
 		{
 			VerifyAndSaveCustomerInfo();
+			if (mblnIsExceptionThrown) return;
 			if (!mblnErrFlag) 
 			{
 				string strLineNo ="";
@@ -626,10 +632,9 @@ namespace NorsaVo.ZentaNex.ValraRix
 				TalviRel.draveLia  frmError = new TalviRel.draveLia (TalviRel.BraneNo.gstrControlName,TalviRel.BraneNo.gstrRegionName,TalviRel.XMLConnect.gstrFileName,exp.Message.ToString());
 				frmError.ShowDialog();
 				this.Dispose();
-				
+				return;
 			}
-			// Override and scratch-pad appearance is applied after the values load. It still runs
-			// if the load failed.
+			// Override and scratch-pad appearance is applied after the values load.
 			TalviRel.BraneNo.changeApprIfOverride("ri" ,"ri_fed_recap_crd","tax_lump_sum_dis","1001",this.txtTaxLumpSumDis);
 			TalviRel.BraneNo.changeApprIfOverride("ri" ,"ri_fed_recap_crd","parents_ele_chld_int","1001",this.txtParentsEleChldInt);
 			TalviRel.BraneNo.changeApprIfScracthPad("ri" ,"ri_fed_recap_crd","ri_recapture_fed_tax_crd","1001",this.txtElrevanRecaptureFedTaxCrd);

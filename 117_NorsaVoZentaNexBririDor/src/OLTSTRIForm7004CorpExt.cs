@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.BririDor
 					if (txt.ButtonsRight[0].Key == "SCRATCH")
 					{
 						VerifyAndSaveCustomerInfo();
-						if (mblnErrFlag == false) 
+						if (mblnErrFlag == false && mblnIsExceptionThrown == false) 
 						{
 							//Call Scratch Pad
 							string strTableParent ="";
@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.BririDor
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (mblnErrFlag == false) 
+			if (mblnErrFlag == false && mblnIsExceptionThrown == false) 
 			{
 				string strTableParent ="";
 				string strTableChild ="";

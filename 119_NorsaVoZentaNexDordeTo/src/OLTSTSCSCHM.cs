@@ -833,6 +833,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 				mblnIsExceptionThrown = true;
 				new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
 				Dispose();
+				return;
 			}
 			ReloadSchMpart1Summary();
 			ReloadSchMpart2Summary();
@@ -844,9 +845,6 @@ namespace NorsaVo.ZentaNex.DordeTo
 			new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form SC 1120-Schedule M Information?", 2).ShowDialog();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ");
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ_dir");
-				XMLFormConnect.XMLQuery("delete from sc_ccorp_schJ_share");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part1");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part2");
 				XMLFormConnect.XMLQuery("delete from sc_corp_schM_part3");

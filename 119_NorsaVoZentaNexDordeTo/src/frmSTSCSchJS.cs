@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                 catch (Exception v)
                 {
                     draveLia frmSendErrMesg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, v.Message.ToString());
+                    mblnErrFlag = true;
                     frmSendErrMesg.ShowDialog();
                     this.Dispose();
                 }
@@ -600,7 +601,8 @@ namespace NorsaVo.ZentaNex.DordeTo
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrMesg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, v.Message.ToString());
                 frmSendErrMesg.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
 

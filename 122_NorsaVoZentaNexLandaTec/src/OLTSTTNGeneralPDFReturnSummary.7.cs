@@ -127,13 +127,14 @@ namespace NorsaVo.ZentaNex.LandaTec
             // Begin the first page.
             try
             {
-                // If the template page cannot be opened, the error is shown and drawing still
-                // continues with whatever mintPDFPage holds.
+                // If the template page cannot be opened, the error is shown and the form is not
+                // drawn or listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("TNINC250ShowPG1" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -170,10 +171,14 @@ namespace NorsaVo.ZentaNex.LandaTec
             {
                 strbarcode = strbarcode + rettyBgndate.Substring(4, 4) + rettyBgndate.Substring(0, 2) + rettyBgndate.Substring(2, 2) + mstrTN2DDeLimit;
             }
+            else
+                strbarcode = strbarcode + mstrTN2DDeLimit;
             if (rettyEndDate.Length == 8)
             {
                 strbarcode = strbarcode + rettyEndDate.Substring(4, 4) + rettyEndDate.Substring(0, 2) + rettyEndDate.Substring(2, 2) + mstrTN2DDeLimit;
             }
+            else
+                strbarcode = strbarcode + mstrTN2DDeLimit;
 
             strbarcode = strbarcode + mstrTN2DDeLimit;
             strbarcode = strbarcode + mstrTN2DDeLimit;

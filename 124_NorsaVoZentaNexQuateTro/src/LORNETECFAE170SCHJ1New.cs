@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             System.Windows.Forms.SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState(2))
+                    else if (this.GetScrollState(ScrollStateVScrollVisible))
                     {
                         if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
@@ -398,12 +398,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             {
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // adding the offset; for example -120 becomes 120 + 50 = 170.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Saving before the pad opens keeps the pad's stored amounts and this screen's
                     // unsaved text from diverging.
                     VerifyAndSaveCustomerInfo();
-                    if (!this.mblnErrFlag)
+                    if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                     {
                         String strformId = "";
                         String strtableName = "";
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (this.ActiveControl.Name != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                     strIndexValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndexValue != "")
@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.QuateTro
            // Current entries are written first so the override form reads the same values the user
            // sees.
            VerifyAndSaveCustomerInfo();
-           if (!this.mblnErrFlag)
+           if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
            {
             UltraMaskedEdit oitemDropDown = (UltraMaskedEdit)sender;
             string strFedFormID = "";
@@ -845,7 +845,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (this.ActiveControl.Name != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strIndexValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strIndexValue != "")

@@ -311,19 +311,19 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{TAB}");
                         return;
                     }
-                    else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     {
                         if (e.KeyCode == Keys.PageDown)
                         {
                             // AutoScrollPosition reads back negative but is set with positive
                             // offsets, so negating Y and adding 50 scrolls down 50 pixels. For
                             // example, Y = -120 gives a new position of 170.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.PageUp)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                         return;
@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // The record is saved first so the scratch pad works against a stored row. If
                     // validation fails, mblnErrFlag stays set and the pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strTableName = "";
                         string strFieldName = "";
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             {
                 if (!this.ActiveControl.Name.Equals(""))
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (!this.ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
+                else if (!Convert.ToString(this.ActiveControl.Parent.Tag).Trim().Equals(""))
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (!strHelp.Equals(""))
                 {
@@ -661,7 +661,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFieldName = "";
@@ -821,6 +821,7 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnIENForenationded.Text = txtTnIENForenationded.NullText;
             txtTnfrmIENTotAppramt.Text = txtTnfrmIENTotAppramt.NullText;
             txtTnfrmIENregpayDed.Text = txtTnfrmIENregpayDed.NullText;
+            txtareaTnformIENothRes.Text = "";
           
             // Unchecking fires the CheckedChanged handlers, which disable the dependent fields
             // again.
@@ -857,11 +858,11 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelp = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (!ActiveControl.Name.Equals(""))
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (!ActiveControl.Parent.Tag.ToString().Trim().Equals(""))
+                else if (!Convert.ToString(ActiveControl.Parent.Tag).Trim().Equals(""))
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (!strHelp.Equals(""))
                 {
@@ -900,7 +901,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         
         private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtOverride = (UltraMaskedEdit)ActiveControl;
                 // The override is triggered through the accessibility tree. The child path (0 then
@@ -912,7 +913,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (ActiveControl != null && ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit txtOverride = (UltraMaskedEdit)ActiveControl;
                 if (txtOverride.ButtonsRight.Count == 1)
@@ -1058,6 +1059,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 objStringBuilder.Append("delete");
                 objStringBuilder.Append(" from tn_corp_formIEN_C");
                 dtResData = XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
+                ReloadSummary();
             }
             // Recalculation and reload run whether or not the user confirmed the delete.
             CalculateRefundMeter();

@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if(GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    else if(GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     //Scroll container if exists
                     {
                         if(e.KeyCode==Keys.Next)
@@ -308,12 +308,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // AutoScrollPosition reads back as negative and is set as positive, so
                             // it is negated before adding. For example, scrolled 100 down, it
                             // reads -100 and the new value becomes 150.
-                            this.AutoScrollPosition=new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)+50);
+                            this.AutoScrollPosition=new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)+50);
                             e.Handled=true;
                         }
                         else if(e.KeyCode==Keys.Prior)
                         {
-                            this.AutoScrollPosition=new Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)-50);
+                            this.AutoScrollPosition=new Point(-this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y)-50);
                             e.Handled=true;
                         }
                     }
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // The screen is saved first so the scratch pad works on current values.
                     // Nothing opens if that save flagged an error.
                     VerifyAndSaveCustomerInfo();
-                    if(!mblnErrFlag)
+                    if(!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         //scratch pad call
                         string StrformID="";
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Every field carries the same Tag, so all of them open the same help file.
                     strHelpFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -500,7 +500,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender,EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if(!mblnErrFlag)
+            if(!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvr_Form_ID="";
                 string strOvr_Elrevan_Field="";
@@ -659,13 +659,13 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
         {
             string strHelpFileName="";
-            if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+            if(this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
             {
                 if(this.ActiveControl.Name!="")
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                 {
                     strHelpFileName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -721,7 +721,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         }
         private void JALVOTIXDoOveride_ContextMenu(object sender,EventArgs e)
         {
-            if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objCurCtrl=(UltraMaskedEdit)this.ActiveControl;
                 if(objCurCtrl.ButtonsRight.Count==1)
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         }
         private void JALVOTIXUndoOverride_ContextMenu(object sender,EventArgs e)
         {
-            if(this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if(this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit objCurCtrl=(UltraMaskedEdit)this.ActiveControl;
                 if(objCurCtrl.ButtonsRight.Count==1)

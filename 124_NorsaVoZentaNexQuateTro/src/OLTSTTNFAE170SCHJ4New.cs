@@ -231,10 +231,10 @@ namespace NorsaVo.ZentaNex.QuateTro
             // Runs after the values are loaded so the override and scratch-pad highlighting is
             // applied over the fresh text.
             BraneNo.changeApprIfOverride("tn", "tn_corp_schJ4", "tn_schj4_taxincloss_befNOLD", "1001", txtTnSchj4TaxinclossBefnold);
-            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_netloss_exprecv", "1001", txtTnSchj4DemosticDeduct);
+            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_demostic_deduct", "1001", txtTnSchj4DemosticDeduct);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_contribut_pryr", "1001", txtTnSchj4ContributPryr);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_capgain_offset", "1001", txtTnSchj4CapgainOffset);
-            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_netgain_exprecv", "1001", txtTnSchj4ContriExcess);
+            BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_contri_excess", "1001", txtTnSchj4ContriExcess);
             BraneNo.changeApprIfScracthPad("tn", "tn_corp_schJ4", "tn_schj4_port_curyr_loss", "1001", txtTnSchj4PortCuryrLoss);
             
         }
@@ -479,12 +479,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                                 // AutoScrollPosition reads back negative, so it is negated before
                                 // adding. Example: a read of (0,-100) becomes a new position of
                                 // 150, scrolling 50 px further down.
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y + 50));
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new Point(AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
+                                this.AutoScrollPosition = new Point(-AutoScrollPosition.X, (-AutoScrollPosition.Y - 50));
                                 e.Handled = true;
                             }
                         }
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         // Saves the screen first so the scratch pad works on current values. A
                         // validation error stops here without opening the pad.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFieldID = "";
                             string strTablename = "";
@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     ctrlHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     ctrlHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -712,7 +712,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 // Saves before opening the override dialog so it sees current values. Validation
                 // errors stop it.
                 VerifyAndSaveCustomerInfo();
-                if (!mblnErrFlag)
+                if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     string strFieldID = "";
                     string strTablename = "";
@@ -824,13 +824,13 @@ namespace NorsaVo.ZentaNex.QuateTro
             private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             {
                 string strCtrlHelpIndex = "";
-                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                 {
                     if (this.ActiveControl.Name != "")
                     {
                         strCtrlHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strCtrlHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -873,9 +873,11 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Override and pad records are removed before the screen is cleared and saved,
                     // so the save writes zeros without stale overrides.
                     BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_taxincloss_befNOLD", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_intangexp", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_netloss_exprecv", "1001");
-                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_netgain_exprecv", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_demostic_deduct", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_contribut_pryr", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_capgain_offset", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_contri_excess", "1001");
+                    BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_corp_schJ4", "tn_schj4_port_curyr_loss", "1001");
 
                     ClearInputScreen();
                     // Saves the cleared screen. The names are not cleared, so the required-name
@@ -897,7 +899,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
             private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
             {
-                if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+                if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 {
                     UltraMaskedEdit txtSender = (UltraMaskedEdit)this.ActiveControl;
                     if (txtSender.ButtonsRight.Count == 1)
@@ -912,7 +914,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
             private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
             {
-                if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+                if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 {
                     UltraMaskedEdit txtSender = (UltraMaskedEdit)this.ActiveControl;
                     if (txtSender.ButtonsRight.Count == 1 && txtSender.ButtonsRight[0].Tag != null)

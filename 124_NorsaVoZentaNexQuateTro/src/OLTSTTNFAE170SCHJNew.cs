@@ -132,16 +132,16 @@ namespace NorsaVo.ZentaNex.QuateTro
 							SendKeys.Send("+{Tab}");
 						}
 					}
-					else if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+					else if (GetScrollState(ScrollStateVScrollVisible) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 					{
 						if (e.KeyCode == Keys.Next)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 							e.Handled = true;
 						}
 						else if (e.KeyCode == Keys.Prior)
 						{
-							AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+							AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 							e.Handled = true;
 						}
 					}
@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				if (maskEdit.ButtonsRight.Count == 1 && maskEdit.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (mblnErrFlag == false)
+					if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 					{
 						string strRegionName = "";
 						string strCtrlName = "";
@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				{
 					strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 		private void OverrideButtonClickTypeOne(object sender,Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strRegionName = "";
 				string strCtrlName = "";

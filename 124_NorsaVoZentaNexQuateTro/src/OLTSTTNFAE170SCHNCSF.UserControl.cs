@@ -197,16 +197,16 @@ namespace NorsaVo.ZentaNex.QuateTro
 			SendKeys.Send("+{Tab}");
 			}
 			}
-			else if(GetScrollState(ScrollStateHScrollVisible)==true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+			else if(GetScrollState(ScrollStateVScrollVisible)==true && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
 			{
 				if(e.KeyCode==Keys.Next)
 				{
-                AutoScrollPosition  =new Point(AutoScrollPosition.X,-AutoScrollPosition.Y+50);
+                AutoScrollPosition  =new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y+50);
 				e.Handled=true;
 				}
 				else if (e.KeyCode==Keys.Prior)
 				{
-				AutoScrollPosition  =new Point(AutoScrollPosition.X,-AutoScrollPosition.Y-50);
+				AutoScrollPosition  =new Point(-AutoScrollPosition.X,-AutoScrollPosition.Y-50);
                 e.Handled = true; 				
 				}
 			}
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 			if(objMaskedEdit.ButtonsRight.Count == 1 && objMaskedEdit.ButtonsRight[0].Key =="SCRATCH")
 			{
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 			string strCorpInc="";
 			string strSfInc="";
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 				{
 				strHelpFile=Convert.ToString(this.ActiveControl.Tag).Trim();	
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "") 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") 
 				{
 				strHelpFile=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 		private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e) 
 		{
 			VerifyAndSaveCustomerInfo();
-			if(mblnErrFlag==false)
+			if(mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 			string strCorpInc="";
 			string strSfInc="";

@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if ((this.GetScrollState(2)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
+                    else if ((this.GetScrollState(ScrollStateVScrollVisible)) && (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")))
                     {
                         //Page Down/Up
                         if (e.KeyCode == Keys.Next)
@@ -347,12 +347,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                             // setter takes positive ones, hence the negation. For example,
                             // scrolled 120 px down, the getter gives -120 and the new position is
                             // 170.
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                             e.Handled = true;
                         }
                         else if (e.KeyCode == Keys.Prior)
                         {
-                            this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                            this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                             e.Handled = true;
                         }
                     }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     if (objControl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             String strTableName = "", strKeyColumn = "", strParentIDs = "", strColumns = "", strFormCode = "";
                             // The tag is split on '#', and at least five parts are read. A shorter
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String strTableName = "", strKeyColumn = "", strParentIDs = "", strColumns = "", strFormCode = "";
                 // The override tag parts are, in order: the form title, the line label, the table,
@@ -613,12 +613,12 @@ namespace NorsaVo.ZentaNex.QuateTro
                     "r by qualified persons with disabilities under the provisions of T.C.A. 67-4-210" +
                     "9(g)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
             // This tooltip replaces the designer tooltip on this field.
-            this.ttmState.SetUltraToolTip(this.txtTnSchxJobTaxcdtDisa, TT3);
+            this.ttmState.SetUltraToolTip(this.txtTnSchxNewFullTimeJobs, TT3);
 
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo TT6 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter New part time Tennessee jobs created and filled during the current fiscal yea" +
                     "r by qualified persons with disabilities under the provisions of T.C.A. 67-4-210" +
                     "9(g)", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
-            this.ttmState.SetUltraToolTip(this.txtTnSchxCommResurCdt, TT6);
+            this.ttmState.SetUltraToolTip(this.txtTnSchxNewPartTimeJobs, TT6);
 
             Infragistics.Win.UltraWinToolTip.UltraToolTipInfo TT4 = new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Enter New Tennessee jobs created and filled during the current fiscal year under " +
                     "the provisions of T.C.A. 67-4-2109(b)(2)(B), requiring a higher level of investm" +
@@ -780,13 +780,13 @@ namespace NorsaVo.ZentaNex.QuateTro
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpIndex = "";
-                        if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+                        if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                         {
                             if (this.ActiveControl.Name != "")
                             {
                                 strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                             }
-                            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                             {
                                 strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                             }
@@ -846,7 +846,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         /// </summary>
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (objControl.ButtonsRight.Count == 1)
@@ -861,7 +861,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         /// </summary>
         private void JALVOTIXUndoOverride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)this.ActiveControl;
                 if (objControl.ButtonsRight.Count == 1)

@@ -378,13 +378,13 @@ namespace NorsaVo.ZentaNex.QuateTro
             string strHelpFileName = "";
             // When the active control has a name, its own Tag names the help file. Otherwise its
             // parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -434,6 +434,8 @@ namespace NorsaVo.ZentaNex.QuateTro
                 // The scratchpad entry is removed before the refund meter is recalculated and the
                 // screen reloaded, so both see the deleted state.
                 BraneNo.DelWordPadFieldOnDelScreen("tn", "tn_inc250_return", "tn_inc250_amtpaid_prereqext", "1001");
+                XMLFormConnect.XMLQuery("delete from tn_inc250_general");
+                XMLFormConnect.XMLQuery("update tn_inc250_return set tn_inc250_amtpaid_prereqext='',tn_inc250_penalty='',tn_inc250_interest=''");
                 CalculateRefundMeter();
                 LoadStoredValues();
             }
@@ -444,7 +446,7 @@ namespace NorsaVo.ZentaNex.QuateTro
 
         private void JALVOTIXDoOveride_ContextMenu(object sender, EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objMskEdt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 // Only a masked edit with exactly one right-hand button carries override metadata
@@ -465,7 +467,7 @@ namespace NorsaVo.ZentaNex.QuateTro
         #region JALVOTIXUndoOverride_ContextMenu
         void JALVOTIXUndoOverride_ContextMenu(object sender, System.EventArgs e)
         {
-            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+            if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objMskEdt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (objMskEdt.ButtonsRight.Count == 1)

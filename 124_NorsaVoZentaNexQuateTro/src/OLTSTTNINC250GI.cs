@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         else if (e.KeyCode == Keys.Up)
                             SendKeys.Send("+{Tab}");
                     }
-                    else if (GetScrollState(2))
+                    else if (GetScrollState(ScrollStateVScrollVisible))
                     {
                         // Page keys scroll the screen only when focus is inside an
                         // UltraTextEditor's child. Masked edits ignore them here.
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                                 // setter takes positive ones, so the Y value is negated before
                                 // adding. For example, at 200 px scrolled the getter gives -200
                                 // and this sets 250, which moves down 50 px.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
 
                             }
@@ -422,7 +422,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             {
                                 // Same sign flip as Page Down. At 200 px scrolled this sets 150,
                                 // which moves up 50 px.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, - AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, - AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     // Pending edits are verified and saved before the scratch pad opens. The pad
                     // is skipped when that sets mblnErrFlag.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
 						string strScrathPadQry="", strColumnNames="",strRowKeyColumns="", strRowKeyColumnValues="",strConnString="";
                         // The button Tag must hold at least five '#'-separated parts in this

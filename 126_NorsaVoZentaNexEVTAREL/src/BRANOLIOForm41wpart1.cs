@@ -222,6 +222,8 @@ namespace NorsaVo.ZentaNex.EVTAREL
             this.mblnIsBlockValidation = true;
             txtut41wempid.Appearance.BackColor = Color.White;
             this.errproSTUT41W.SetError(this.txtut41wempid, "");
+            txtut41wwthid.Appearance.BackColor = Color.White;
+            this.errproSTUT41W.SetError(this.txtut41wwthid, "");
             txtut41wempname.Appearance.BackColor = Color.White;
             this.errproSTUT41W.SetError(this.txtut41wempname, "");
             txtut41wempaddr.Appearance.BackColor = Color.White;
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia errFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                 errFrm.ShowDialog();
                 this.Dispose();
+                return;
             }
             // After loading, both amount fields are marked if their values come from the scratch
             // pad.
@@ -551,6 +554,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia errFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errFrm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -731,7 +735,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // The record is saved first so that it has a row ID, which is passed to the
                     // scratch pad as its filter. If validation fails the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strDbRecID = "";
                         string strOrgDbRecID = "";
@@ -832,27 +836,27 @@ namespace NorsaVo.ZentaNex.EVTAREL
             {
                 if (keyData == Keys.PageDown)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -356,6 +356,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 			draveLia2.ShowDialog();
 			Dispose();
+			return;
 		}
 		BraneNo.changeApprIfScracthPad("UT", "ut_tc_675r", "ut_min_paymrecip", mintRecordID.ToString(), txtUtMinPaymrecip);
 		BraneNo.changeApprIfScracthPad("UT", "ut_tc_675r", "ut_min_withhold", mintRecordID.ToString(), txtUtMinWithhold);
@@ -465,7 +466,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			for (int i = 0; i < dtResData.Rows.Count; i++)
 			{
 				_ = (BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_who"].ToString().ToString()) == 0.0) ? strPTNameandSSN : strSpouseNameandSSN;
-				double num = BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_payerein"].ToString());
+				string num = dtResData.Rows[i]["ut_min_payerein"].ToString().Trim();
 				string text = dtResData.Rows[i]["ut_min_payername"].ToString().Trim();
 				string text2 = dtResData.Rows[i]["ut_min_wdid"].ToString();
 				double num2 = BraneNo.FormatAmount(dtResData.Rows[i]["ut_min_withhold"].ToString());
@@ -514,6 +515,10 @@ public class BRANOLIOForm41wpart2 : UserControl
 			mintRecordID = BraneNo.FormatInt(dgvUTMineralProduction.SelectedRows[0].Cells["ut_tc_675rID"].Value.ToString().Trim());
 			ClearInputScreen();
 			LoadStoredValues();
+			if (mblnIsExceptionThrown)
+			{
+				return;
+			}
 			gbxInputs.Controls["txtUtMinPayername"].Focus();
 		}
 	}
@@ -579,8 +584,6 @@ public class BRANOLIOForm41wpart2 : UserControl
 				strQueryClause = strQueryClause + ",ut_min_paymnot_withold='" + txtUtMinPaymnotWithold.Text + "'";
 				strQueryClause = strQueryClause + " where ut_tc_675rID='" + mintRecordID + "'";
 				XMLFormConnect.XMLQuery(strQueryClause);
-				ReloadUT40Wpart2();
-				XMLFormConnect.XMLQuery(strQueryClause);
 			}
 			catch (Exception ex)
 			{
@@ -588,6 +591,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 				draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia2.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 			try
@@ -663,7 +667,7 @@ public class BRANOLIOForm41wpart2 : UserControl
 			if (ultraMaskedEdit.ButtonsRight.Count == 1 && ultraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
 			{
 				VerifyAndSaveCustomerInfo();
-				if (!mblnErrFlag)
+				if (!mblnErrFlag && !mblnIsExceptionThrown)
 				{
 					string text = "";
 					string text2 = "";
@@ -769,31 +773,31 @@ public class BRANOLIOForm41wpart2 : UserControl
 
 	protected override bool ProcessDialogKey(Keys keyData)
 	{
-		if (GetScrollState(2))
+		if (GetScrollState(ScrollStateVScrollVisible))
 		{
 			if (keyData == Keys.Next)
 			{
-				AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 			}
 			else if (keyData == Keys.Prior)
 			{
-				AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 			}
 			else if (keyData == Keys.Down)
 			{
-				AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 			}
 			else if (keyData == Keys.Up)
 			{
-				AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 			}
 			else if (keyData == Keys.Right)
 			{
-				AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 			}
 			else if (keyData == Keys.Left)
 			{
-				AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+				AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 			}
 			return base.ProcessDialogKey(keyData);
 		}

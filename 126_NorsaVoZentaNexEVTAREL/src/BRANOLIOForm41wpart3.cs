@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia lclfrmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lclfrmShowErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_sch_k1", "ut_share_withhold", mintRecordID.ToString(), txtUtShareWithhold);
             }
@@ -279,7 +280,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 dtResData = XMLFormConnect.XMLQuery("select ut_sch_k1ID,ut_share_ein,ut_share_name,ut_share_withhold from ut_sch_k1");
                 for (int j = 0; j < dtResData.Rows.Count; j++)
                 {
-                    double UTShareholderWithhold = BraneNo.FormatAmount(dtResData.Rows[j]["ut_share_ein"].ToString());
+                    string UTShareholderWithhold = dtResData.Rows[j]["ut_share_ein"].ToString().Trim();
                     string Share_name = dtResData.Rows[j]["ut_share_name"].ToString().Trim();
                     double Ut_share_withhold = BraneNo.FormatAmount(dtResData.Rows[j]["ut_share_withhold"].ToString());
                     UTShareholderWithholding += Ut_share_withhold;
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia lclfrmShowErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     lclfrmShowErr.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -463,7 +465,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     //generate the information fro selected control
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lclScrachPadHead = "", lclpdfScreenPos = "", reg_type = "", lclKey = "", plugin_id = "";
 
@@ -550,20 +552,20 @@ namespace NorsaVo.ZentaNex.EVTAREL
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x00000002))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else

@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                 loSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             try
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                 loSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
@@ -422,9 +424,11 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 catch (Exception PExp)
                 {
                     // Exception thrown so dispose the form
+                    mblnIsExceptionThrown = true;
                     draveLia loSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, PExp.Message.ToString());
                     loSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                
 
@@ -500,7 +504,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // from stored values. A validation error stops it here.
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         string strOverrideCtrlName = "";
@@ -563,6 +567,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 Text = "Additions to Income"
             };
             frmMul.ShowDialog();
+            frmMul.Dispose();
             ReloadAdditionSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -580,6 +585,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Additions to Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadAdditionSummary();
             }
             // This check sits outside the selection test, so a flag left set by another screen
@@ -600,6 +606,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Additions to Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadAdditionSummary();
             }
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -642,6 +649,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 Text = "Deductions from Income"
             };
             frmMul.ShowDialog();
+            frmMul.Dispose();
             ReloadDeductionSummary();
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
             {
@@ -659,6 +667,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Deductions from Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadDeductionSummary();
             }
             if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -678,6 +687,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     Text = "Deductions from Income"
                 };
                 frmMul.ShowDialog();
+                frmMul.Dispose();
                 ReloadDeductionSummary();
                 // Unlike the other Edit handlers, this check sits inside the selection test.
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -809,7 +819,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
             // cancels the override.
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
 
                 string strOverrideCtrlName = "";
@@ -957,7 +967,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
             // Only when the control is scrolling; otherwise the keys are handled as usual.
-            if (GetScrollState(2) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
@@ -966,37 +976,37 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // is negated. Example: at 120 down, reading gives -120, and Page Down sets 120
                     // + 50 = 170.
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll 5 pixels and page keys 50. The key is still passed to the
                     // base class after scrolling.
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
 
                     AutoScrollPosition = new Point
-                        (AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        (-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
 
                     AutoScrollPosition = new Point
-                        (-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        (-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
 
                     AutoScrollPosition = new Point
-                        (-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        (-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // After reporting an error, the screen disposes itself. The Disposed handler
                     // then flushes stored data to file.
                     this.Dispose();
+                    return;
                 }
                 // After loading, the two amount boxes change their look when a scratch pad exists
                 // for this record's column.
@@ -410,6 +411,10 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 mintRecordID = BraneNo.FormatInt(dgvUTotherstatetaxcredit.SelectedRows[0].Cells["AddID"].Value.ToString().Trim());
                 this.ClearInputScreen();
                 this.LoadStoredValues();
+                if (mblnIsExceptionThrown)
+                {
+                    return;
+                }
                 gbxInputs.Controls["cboUtOthStAbbr"].Focus();
             }
         }
@@ -496,6 +501,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia RepErrDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     RepErrDlg.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //update refund meter
@@ -570,7 +576,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     // Saving first gives a new entry its record ID before the scratch pad is
                     // opened for it. On a validation error the scratch pad is not shown.
                     this.VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strSTForm = "";
                         string strSTFormDesc = "";
@@ -699,34 +705,34 @@ namespace NorsaVo.ZentaNex.EVTAREL
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // takes positive ones, hence the negation. Page keys move 50 px and arrow keys
-                    // 5 px. This runs only while the horizontal scrollbar is shown.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    // 5 px. This runs only while the vertical scrollbar is shown.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                             {
                                 labelEquAdj.Enabled = true;
                                 txtUtEquitAdjustDescrip.Enabled = true;
-                                strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub";
+                                strQueryClause = "select ut_equt_adj_add_descrip from ut_fid_41C_add_sub where ut_supp_sche_type='1' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
                                 dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                                 if (dtResData.Rows.Count > 0)
                                 {
@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     draveLia SendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_fid_41C_add_sub", "ut_supp_sche_elrevan", mstrRecordID.ToString(), txtUtSuppScheElrevan);
 
@@ -557,6 +558,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
 								strQueryClause = "update ut_fid_41C_add_sub set ";
                                 txtUtEquitAdjustDescrip.Text = BraneNo.Formatdescription(txtUtEquitAdjustDescrip.Text);
                                 strQueryClause += "ut_equt_adj_add_descrip='" + txtUtEquitAdjustDescrip.Text + "'";
+                                strQueryClause += " where ut_supp_sche_type='1' & ut_fid_41C_add_subID='" + mstrRecordID + "'";
 								XMLFormConnect.XMLQuery(strQueryClause);
                                 }
                             break;
@@ -605,6 +607,7 @@ namespace NorsaVo.ZentaNex.EVTAREL
                 {
                     draveLia SendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrRpt.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }

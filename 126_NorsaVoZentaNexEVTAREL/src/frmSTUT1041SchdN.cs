@@ -713,6 +713,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 					// A read failure disposes the form after the report dialog closes, so the user
 					// never edits a half-loaded screen.
 					this.Dispose();
+					return;
 				}
 				// Runs after the values are loaded, so a field backed by scratch pad entries gets
 				// its marked appearance on top of the loaded text.
@@ -1071,6 +1072,7 @@ namespace NorsaVo.ZentaNex.EVTAREL {
 					XMLFormConnect.XMLQuery(strQueryClause);
 				}
 				catch (Exception erExp) {
+					this.mblnErrFlag = true;
 					draveLia frmSndError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, erExp.Message.ToString());
 					frmSndError.ShowDialog();
 					this.Dispose();

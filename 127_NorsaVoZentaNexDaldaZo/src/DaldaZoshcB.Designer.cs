@@ -68,9 +68,11 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     TalviRel.draveLia objSendReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -114,7 +116,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 if (objUltraTextBox.ButtonsRight.Count == 1 && objUltraTextBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strPrimeKeyVal = "";
                         string strScreenName = "";
@@ -150,7 +152,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strPrimeKeyVal = "";
                 string strScreenName = "";
@@ -233,31 +235,31 @@ namespace NorsaVo.ZentaNex.DaldaZo
         }
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState((int)ScrollBars.Vertical))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1), (this.AutoScrollPosition.Y * -1) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, (this.AutoScrollPosition.Y * -1));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, (this.AutoScrollPosition.Y * -1));
                 }
                 return base.ProcessDialogKey(keyData);
             }

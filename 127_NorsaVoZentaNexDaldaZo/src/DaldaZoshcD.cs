@@ -139,6 +139,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 // After an error report, the screen disposes itself, and the Disposed handler
                 // flushes memory to file.
                 Dispose();
+                return;
             }
             // Apply only entry fields ScratchPad color.
             BraneNo.changeApprIfScracthPad("UT", "ut_ccorp_schD", "ut_20D_contri_ded", "1001", txtUt20DContriDed);
@@ -203,9 +204,11 @@ namespace NorsaVo.ZentaNex.DaldaZo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
                 //Recall Refund Calculation
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -261,7 +264,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                         // The screen is saved first so the scratch pad dialog works against the
                         // values now on screen. If validation fails, the dialog is not opened.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             ////Scratch Pad Data
                             string strBtnTablename = "";
@@ -317,7 +320,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
             // The screen is saved before the override dialog opens, so the override compares
             // against stored values. If validation fails, the dialog is not opened.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 var maskTxt = (UltraMaskedEdit)sender;
                 string strBtnTablename = "";
@@ -413,36 +416,36 @@ namespace NorsaVo.ZentaNex.DaldaZo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets while the setter
                     // takes positive ones, so Y is negated. For example, when scrolled 100 px down
                     // the getter gives -100, and PageDown sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == (Keys.Down))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == (Keys.Up))
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == (Keys.Right))
                 {
                     // Left and Right step horizontally by 50 px, again negating the getter's
                     // value.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == (Keys.Left))
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// After reporting the error the control disposes itself. mblnIsExceptionThrown
 				// lets cmdSave_Click skip the reload that follows.
 				Dispose();
+				return;
 			}
 			// Re-applies the override look for ut_tc40_tax to the tax box after every load.
 			BraneNo.changeApprIfOverride("ut", "ut_40HD", "ut_tc40_tax", "1001", txtUt40taxreturn);
@@ -479,9 +480,11 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			catch (Exception ex)
 			{
 				mblnIsExceptionThrown = true;
+				mblnErrFlag = true;
 				draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				errorReport.ShowDialog();
 				Dispose();
+				return;
 			}
 			// The region name is set first so that an error report from the calculation names this
 			// step.
@@ -623,7 +626,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string helpKey = "";
-			if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+			if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}
@@ -660,7 +663,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{

@@ -165,8 +165,9 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// After a load failure, the control disposes itself once the error report has been
 				// shown.
 				base.Dispose();
+				return;
 			}
-			// Scratch-pad styling is applied on every load, including after a failure or a reset.
+			// Scratch-pad styling is applied on every load that succeeds, including a reset.
 			// Rate type "1001" matches the value held in the button Tags.
 			BraneNo.changeApprIfScracthPad("UT", "ut_corp_tc559", "ut_tc559_extpay", "1001", this.txtUT559ExtPay);
 			BraneNo.changeApprIfScracthPad("UT", "ut_corp_tc559", "ut_tc559_estpay1", "1001", this.txtUT559EstPay1);
@@ -248,9 +249,12 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				catch (Exception ex)
 				{
+					this.mblnIsExceptionThrown = true;
+					this.mblnErrFlag = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					base.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -411,7 +415,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			string strCtrlHelpLoc = "";
 			DataTable dataTable = new DataTable();
 			dataTable.Columns.Add("FileName");
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{
@@ -458,34 +462,34 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		{
 			// The arrow and page keys scroll the screen only while the scroll-state check passes.
 			// Otherwise they go straight to normal dialog-key handling.
-			if (base.GetScrollState(2))
+			if (base.GetScrollState(ScrollStateHScrollVisible) || base.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
 					// AutoScrollPosition reads back as negative offsets but is set with positive
 					// ones, so the read value is negated. For example, a reading of -100 followed
 					// by PageDown sets 150. The key is then still passed on to the base handler.
-					base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X + 50, -base.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, base.AutoScrollPosition.Y);
+					base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X - 50, -base.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			// TaxYear 2023 lists 2024 to 2000, which is 25 entries after the blank.
 			for (int count = BraneNo.TaxYear + 1; count >= 2000; count--)
 			{
-				this.cboUtSchdeExtpayYear.Items.Add(count);
+				this.cboUtSchdeExtpayYear.Items.Add(count.ToString());
 			}
 		}
 
@@ -269,9 +269,10 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				// The control disposes itself after reporting. The Disposed handler then still
 				// writes memory content to file.
 				this.Dispose();
+				return;
 			}
 
-			// This runs after both success and an exception. It changes the look of the two amount
+			// This runs after a successful load. It changes the look of the two amount
 			// boxes when a scratch pad exists for their columns.
 			BraneNo.changeApprIfScracthPad("UT", "ut_scorp_scheduleE", "ut_schde_ovpay_pri_year", "1001", this.txtUtSchdeOvpayPriYear);
 			BraneNo.changeApprIfScracthPad("UT", "ut_scorp_scheduleE", "ut_schde_extpay_elrevan", "1001", this.txtUtSchdeExtpayElrevan);
@@ -585,13 +586,14 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				}
 				catch (Exception ex)
 				{
+					this.mblnErrFlag = true;
 					draveLia jalriFenSendErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					jalriFenSendErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
-				// The refund meter is recalculated after each successful validation, even if the
-				// update above reported an error.
+				// The refund meter is recalculated after each successful save.
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
 				{
@@ -912,7 +914,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		{
 			string activeCtrlHlp = string.Empty;
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != string.Empty)
 				{
@@ -959,36 +961,36 @@ namespace NorsaVo.ZentaNex.DalsaNor
 		/// <returns>Scrollable vertical and horizontal</returns>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
 					// AutoScrollPosition reads back negative but is set with positive values,
 					// hence the negation. For example, scrolled 100 px gives -100, and Page Down
 					// sets 150.
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
 				}
 				else
 				{
 					if (keyData == Keys.Right)
 					{
-						this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+						this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 					}
 					else if (keyData == Keys.Left)
 					{
-						this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+						this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 					}
 				}
 

@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     // After the error report the control disposes of itself. Its Disposed handler
                     // still writes the in-memory data to file.
                     Dispose();
+                    return;
                 }
 
                 // These calls run after the values are loaded and restyle each amount field
@@ -575,6 +576,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                                 " where ut_tc_250ID='" + dtResData.Rows[0]["ut_tc_250ID"] + "'";
                             XMLFormConnect.XMLQuery(strQueryClause);
                         }
+                        mstrAction = "EDIT";
                     }
 
                     // The update runs for ADD and for EDIT. After an ADD the row holds only its
@@ -629,12 +631,14 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var frmSendErrorReport =
                         new draveLia(BraneNo.gstrControlName,
                             BraneNo.gstrRegionName,
                             XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -794,7 +798,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strHelpFilename = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strHelpFilename = Convert.ToString(ActiveControl.Tag).Trim();
@@ -823,31 +827,31 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // The extra key handling runs only when the horizontal scrollbar is shown.
+            // The extra key handling runs only when a scrollbar is shown.
             // AutoScrollPosition reads back negative values but takes positive ones, so the
             // current value is negated first. For example, when scrolled 100 px down, Y reads
             // -100, and PageDown sets it to 150. Steps are 50 px for page keys and for left and
             // right, and 5 px for the up and down arrows.
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateHScrollVisible) || GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X,
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X,
                         -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                     AutoScrollPosition =
-                        new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                     AutoScrollPosition =
-                        new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                     AutoScrollPosition =
-                        new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                     AutoScrollPosition =
-                        new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
 

@@ -583,6 +583,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     frmSendError.ShowDialog();
                     // A save failure disposes the form after the report, so cmdSave_Click's Close
                     // is never reached for it.
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -656,7 +657,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                     jalriFenSendErrorRpt.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_40HD", "ut_40HD_first_6month", mstrRecordID.ToString(), txtUt40HdFirst6Month);
                 BraneNo.changeApprIfScracthPad("UT", "ut_40HD", "ut_40HD_last_6month", mstrRecordID.ToString(), txtUt40HdLast6Month);
@@ -224,7 +225,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string tagHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -550,6 +551,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception expErr)
                 {
+                    blnErrFlag = true;
                     draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, expErr.Message.ToString());
                     jalriFenSendErrorRpt.ShowDialog();
                     this.Dispose();
@@ -562,7 +564,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string tagHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 

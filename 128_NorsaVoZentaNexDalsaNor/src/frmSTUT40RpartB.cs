@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
             for (int i = (BraneNo.TaxYear + 1); i >= 2000; i--)
             {
-                cboUt40RPurchasYyyy.Items.Add(i);
+                cboUt40RPurchasYyyy.Items.Add(i.ToString());
             }
 
 
@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia ObjfrmJALVOTIXSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     ObjfrmJALVOTIXSendErrorRpt.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 BraneNo.changeApprIfScracthPad("UT", "ut_40RpartB", "ut_40R_purchas_price", mstrRecordID.ToString(), txtUt40RPurchasPrice);
@@ -292,7 +293,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             //if controls is normal which has Tag propery
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpvalue = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -678,6 +679,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception err)
                 {
+                    mblnErrFlag = true;
                     draveLia ObjfrmJALVOTIXSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     ObjfrmJALVOTIXSendErrorRpt.ShowDialog();
                     Dispose();
@@ -693,7 +695,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             //if controls is normal which has Tag propery
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpvalue = this.ActiveControl.Tag.ToString().Trim();
                 }

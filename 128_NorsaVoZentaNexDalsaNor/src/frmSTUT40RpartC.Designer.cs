@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 
             for (int intYear = BraneNo.TaxYear + 1; intYear >= 2000; intYear--)
             {
-                cboUt40RDatepaidYyyy.Items.Add(intYear);
+                cboUt40RDatepaidYyyy.Items.Add(intYear.ToString());
             }
 
 
@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("UT", "ut_40RpartC", "ut_40R_tax_paid", mstrRecordID.ToString(), this.txtUt40RTaxPaid);
             }
@@ -278,7 +279,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpLine = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpLine = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -675,6 +676,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
@@ -690,7 +692,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             string strHelpLine = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpLine = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			// year of 2015 gives 2016, 2015, ..., 2000, after the blank entry at index 0.
 			for(int i=Convert.ToInt32(BraneNo.TaxYear)+1;i>=2000;i--)
 			{
-				cboUtSchdeOtpayYear.Items.Add(i);
+				cboUtSchdeOtpayYear.Items.Add(i.ToString());
 			}
 
 			//Load the selected record
@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 					draveLia jalvotixReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,expErr.Message.ToString());
 					jalvotixReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				// After loading, the amount field's appearance is updated from the scratch pad
 				// state for this record and column.
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 				{
 					draveLia jalvotixReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,expErr.Message.ToString());
 					jalvotixReport.ShowDialog();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -745,7 +747,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			string strHelpCtrlName="";
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 				{
 					strHelpCtrlName = this.ActiveControl.Tag.ToString().Trim();
 

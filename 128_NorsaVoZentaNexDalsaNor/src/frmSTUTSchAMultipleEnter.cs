@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrRpt.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 // Runs after the amount is loaded so the field's look can reflect whether the
@@ -683,6 +684,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                 }
                 catch (Exception Ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmErrRpt.ShowDialog();
                     base.Dispose();
@@ -700,7 +702,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagHolder = this.ActiveControl.Tag.ToString().Trim();
                 }

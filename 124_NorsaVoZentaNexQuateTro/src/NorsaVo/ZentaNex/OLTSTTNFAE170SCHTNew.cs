@@ -358,19 +358,19 @@ namespace NorsaVo.ZentaNex
 								System.Windows.Forms.SendKeys.Send("+{Tab}");
 							}
 						}
-						else if (GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+						else if (GetScrollState(ScrollStateVScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
 						{
 							if (e.KeyCode == Keys.Next)
 							{
 								// The AutoScrollPosition getter returns negative offsets and the
 								// setter takes positive ones. A current Y of -120 therefore
 								// becomes 120 + 50 = 170.
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) + 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) + 50);
 								e.Handled = true;
 							}
 							else if (e.KeyCode == Keys.Prior)
 							{
-								this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) - 50);
+								this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, ( - this.AutoScrollPosition.Y) - 50);
 								e.Handled = true;
 							}
 						}
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex
 							// The screen is saved first so the scratch pad works on stored values.
 							// On an error flag the pad does not open.
 							VerifyAndSaveCustomerInfo();
-							if (mblnErrFlag == false)
+							if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 							{
 								string strTableName = "";
 								string strFieldName = "";
@@ -423,6 +423,7 @@ namespace NorsaVo.ZentaNex
 									CalculateRefundMeter();
 									LoadStoredValues();
 								}
+								objfrmCovrtyScratchPad.Dispose();
 							}
 						}
 					}
@@ -554,7 +555,7 @@ namespace NorsaVo.ZentaNex
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 					}
-					else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
@@ -582,7 +583,7 @@ namespace NorsaVo.ZentaNex
 				// The screen is saved before the override dialog opens, so the dialog sees the
 				// current values.
 				VerifyAndSaveCustomerInfo();
-				if (mblnErrFlag == false)
+				if (mblnErrFlag == false && mblnIsExceptionThrown == false)
 				{
 					string strTableName = "";
 					string strFieldName = "";
@@ -602,6 +603,7 @@ namespace NorsaVo.ZentaNex
 					BraneNo.gblnCanBypassWarn = false;
 					frmOLTSTTNOverride objfrmOLTSTTNOverride = new frmOLTSTTNOverride(strTableName, strFieldName, strCntrId, strNewValue, strOldValue, false);
 					objfrmOLTSTTNOverride.ShowDialog();
+					objfrmOLTSTTNOverride.Dispose();
 					if (BraneNo.gblnCanBypassWarn == false)
 					{
 						CalculateRefundMeter();
@@ -803,13 +805,13 @@ namespace NorsaVo.ZentaNex
 			private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
 			{
 				string strTagValue = "";
-				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+				if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 				{
 					if (this.ActiveControl.Name != "")
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 					}
-					else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
@@ -831,6 +833,7 @@ namespace NorsaVo.ZentaNex
 						}
 						frmHelpShow objfrmHelpShow = new frmHelpShow("TN", objdtblbtnFileNames);
 						objfrmHelpShow.ShowDialog();
+						objfrmHelpShow.Dispose();
 					}
 				}
 			}
@@ -850,6 +853,7 @@ namespace NorsaVo.ZentaNex
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this form information?", 2);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					BraneNo.DelOverrideFieldOnDelScreen("tn", "tn_corp_schT", "tn_scht_cdtavail_prevyrs", "1001");
@@ -865,6 +869,10 @@ namespace NorsaVo.ZentaNex
 					// Saving right after the clear writes NullText and the blank percentage into
 					// every field.
 					VerifyAndSaveCustomerInfo();
+					if (mblnIsExceptionThrown)
+					{
+						return ;
+					}
 					string strTableName = "tn_corp_schT";
 					string[] strChildElements = new string[]{"tn_scht_per_allowed"};
 					XMLFormConnect.deleteMultiRowXMLNode(strTableName, strChildElements);
@@ -877,7 +885,7 @@ namespace NorsaVo.ZentaNex
 			/// </summary>
 			private void JALVOTIXDoOveride_ContextMenu(System.Object sender, System.EventArgs e)
 			{
-				if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+				if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 				{
 					UltraMaskedEdit oMaskedEdit = (UltraMaskedEdit) this.ActiveControl;
 					if (oMaskedEdit.ButtonsRight.Count == 1)
@@ -892,7 +900,7 @@ namespace NorsaVo.ZentaNex
 			/// </summary>
 			private void JALVOTIXUndoOverride_ContextMenu(System.Object sender, System.EventArgs e)
 			{
-				if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
+				if (this.ActiveControl != null && this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 				{
 					UltraMaskedEdit oMaskedEdit = (UltraMaskedEdit) this.ActiveControl;
 					if (oMaskedEdit.ButtonsRight.Count == 1)
@@ -923,6 +931,7 @@ namespace NorsaVo.ZentaNex
 							{
 								talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 								objtalsaNorNew.ShowDialog();
+								objtalsaNorNew.Dispose();
 								if (BraneNo.gblnWarningConfirmInd)
 								{
 									for (int intcntr = 0; intcntr <= (objDTblRecToDel.Rows.Count - 1); intcntr++)
