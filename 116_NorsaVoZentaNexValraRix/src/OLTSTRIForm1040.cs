@@ -522,13 +522,12 @@ namespace NorsaVo.ZentaNex.ValraRix
                         objScratch.ShowDialog();
                         // The pad reports whether its result changed stored amounts. Only then are
                         // totals recalculated and the screen reloaded.
-                        bool blnNeedToCallCalculation = objScratch.gblnNeedToCallCalculation;
-                        objScratch.Dispose();
-                        if (blnNeedToCallCalculation)
+                        if (objScratch.gblnNeedToCallCalculation)
                         {
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratch.Dispose();
                     }
                 }
             }

@@ -120,14 +120,11 @@ namespace NorsaVo.ZentaNex.QuateTro
             if (!blnIsSaveClicked)
             {
                 BraneNo.gblnIsReturnClosing = true;
+                Dispose();
 
                 if (mblnErrFlag)
                 {
                     e.Cancel = true;
-                }
-                else
-                {
-                    Dispose();
                 }
 
                 BraneNo.gblnIsReturnClosing = false;
