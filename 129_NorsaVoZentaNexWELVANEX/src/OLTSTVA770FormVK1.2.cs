@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
         private void AutoPullStateAndCity()
         {
             /**-- fetch and populate start--**/
-            if (txtVA770vk1BenZip.Text.Length == 5)
+            if (txtVA770vk1BenZip.Text.Trim().Length == 5)
             {
                 DataTable dt = NorsaVo.TalviRel.BraneNo.AutoPopulateByZipCode(txtVA770vk1BenZip.Text.Trim().Substring(0, 5));
                 if (dt.Rows.Count > 0)
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTag = this.ActiveControl.Tag.ToString().Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTag = this.ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTag != "")
                 {
                     DataTable dtHelpFiles = new DataTable();
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTag = this.ActiveControl.Tag.ToString().Trim(); else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTag = this.ActiveControl.Tag.ToString().Trim(); else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strTag;
