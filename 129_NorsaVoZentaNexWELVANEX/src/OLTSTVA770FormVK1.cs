@@ -257,17 +257,21 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
-                // Every remaining va770vk1ID is read here. The result is not used by anything
-                // later in this handler.
+                // Every remaining va770vk1ID is read here and collected for deletion below.
                 DataTable tblTTEN = TalviRel.XMLFormConnect.XMLQuery("select va770vk1ID from va770vk1");
+                System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
                 // Scratchpad entries are removed for the whole va770vk1 table, not just for the
                 // current record.
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va770vk1'");
 
                 // Each call clears the override for one amount field of the record in
-                // mintRecordID. That is the ID set by the last Edit, so the overrides cleared
-                // belong to that record. The field names match the amount textboxes reset in
+                // mintRecordID. The loop sets it to each stored ID in turn, so the overrides of
+                // every record are cleared. The field names match the amount textboxes reset in
                 // ClearInputScreen.
+                for (int intCount = 0; intCount < tblTTEN.Rows.Count; intCount++)
+                {
+                mintRecordID = TalviRel.BraneNo.FormatInt(tblTTEN.Rows[intCount]["va770vk1ID"].ToString().Trim());
+                strcolRecIDtoDel.Add(mintRecordID.ToString());
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_fed_net_inc", mintRecordID.ToString());
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_int_obli", mintRecordID.ToString());
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_net_inc_tax", mintRecordID.ToString());
@@ -301,11 +305,11 @@ namespace NorsaVo.ZentaNex.WELVANEX
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_rent_royal", mintRecordID.ToString());
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_farm_incl", mintRecordID.ToString());
                 TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_other_inc", mintRecordID.ToString());
+                }
 
-                // The refund estimate is recalculated after the overrides are removed, so the new
-                // figure reflects the amounts without their overrides.
-                CalculateRefundMeter();
-                LoadStoredValues();
+                // The records are deleted after the overrides are removed; the refund estimate is
+                // then recalculated and the summary reloaded.
+                ActionOnDeleteRecord(strcolRecIDtoDel);
             }
         }
 
