@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
             if ((Ultra.ButtonsRight.Count == 1) && (Ultra.ButtonsRight[0].Key == "SCRATCH"))
             {
                 VerifyAndSaveCustomerInfo();
-                if (!mblnErrFlag)
+                if (!mblnErrFlag && !mblnIsExceptionThrown)
                 {
                     string strStateCode = "";
                     string strFormId = "";
