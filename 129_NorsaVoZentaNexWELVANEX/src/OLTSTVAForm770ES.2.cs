@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
                     if (cboVa770esYear4Qtr.SelectedIndex != -1)
                         intYear = BraneNo.FormatInt(cboVa770esYear4Qtr.Value.ToString());
 
-                    if (BraneNo.IsValidDate(intYear - 1, intMonth, intDay) == 0)
+                    if (BraneNo.CheckBankRegisterDate(intYear, intMonth, intDay) == 0)
                     {
                         if (cboVa770esYear4Qtr.SelectedIndex == -1)
                         {
