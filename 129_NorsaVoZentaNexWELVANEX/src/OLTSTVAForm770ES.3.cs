@@ -43,12 +43,10 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name always uses its own Tag, even when only the
-                // parent has one. A null Tag becomes an empty string through Convert.ToString, so
-                // no help is requested.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();  
                 
                 if (strHelpIndex != "")
@@ -327,11 +325,10 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A non-empty Name always selects the control's own Tag. A null Tag converts to an
-                // empty string and shows no help.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpIndex != "")
