@@ -321,10 +321,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     if (!(cboVa500esYear4Qtr.SelectedIndex == -1))
                         intYear = BraneNo.FormatInt(cboVa500esYear4Qtr.Value.ToString());
 
-                    // The fourth-quarter date is tested against the year before the selected year,
-                    // so a day that exists only in the selected year fails here. For example, 29
-                    // February with 2028 selected is checked as 2027 and is rejected.
-                    if (BraneNo.IsValidDate((intYear - 1), intMonth, intDay) == 0)
+                    // The fourth-quarter date is tested against the selected year, which may be
+                    // the second year after the tax year, as an estimated payment may.
+                    if (BraneNo.CheckBankRegisterDate(intYear, intMonth, intDay) == 0)
                     {
                         if (cboVa500esYear4Qtr.SelectedIndex == -1)
                         {
