@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVaSchdhsEmpEnhCrd.Text = "0.00";
             txtVaSchdhsEmpEnhFulCrd.Text = "0.00";
             txtVaSchdhsEmpEnh85Crd.Text = "0.00";
-            txtSchdHsCorpAdjInc.Text = "0.00";
+            txtVaSchdhsConsSollavikCrd.Text = "0.00";
 
             // The Appearance objects are shared with the override highlight, so the back colour is
             // set back to white before the stored values are reapplied.
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 newErrReport.ShowDialog();
                 // A load failure closes the whole host form after the report dialog, not just this
                 // control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 //to handle the page up and page down long scrolling movement.
                 if (keyData == Keys.PageDown)
