@@ -205,21 +205,24 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
             txtF500WithholdVk1.Appearance.BackColor = System.Drawing.Color.White;
 
-            cboF500LocCropBookSt.Items.Add("");
-            DataTable JalroLiafo = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
-            int i;
-            for (i = 0; i < JalroLiafo.Rows.Count; i++)
+            if (cboF500LocCropBookSt.Items.Count == 0)
             {
-                cboF500LocCropBookSt.Items.Add(JalroLiafo.Rows[i]["state_abbr"].ToString());
-            }
-            cbo500LiabYr1.Items.Add("");
-            cbo500LiabYr2.Items.Add("");
-            cbo500LiabYr3.Items.Add("");
-            for (i = BraneNo.TaxYear; i >= 2000; i--)
-            {
-                cbo500LiabYr1.Items.Add(i);
-                cbo500LiabYr2.Items.Add(i);
-                cbo500LiabYr3.Items.Add(i);
+                cboF500LocCropBookSt.Items.Add("");
+                DataTable JalroLiafo = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
+                int i;
+                for (i = 0; i < JalroLiafo.Rows.Count; i++)
+                {
+                    cboF500LocCropBookSt.Items.Add(JalroLiafo.Rows[i]["state_abbr"].ToString());
+                }
+                cbo500LiabYr1.Items.Add("");
+                cbo500LiabYr2.Items.Add("");
+                cbo500LiabYr3.Items.Add("");
+                for (i = BraneNo.TaxYear; i >= 2000; i--)
+                {
+                    cbo500LiabYr1.Items.Add(i);
+                    cbo500LiabYr2.Items.Add(i);
+                    cbo500LiabYr3.Items.Add(i);
+                }
             }
             ResetAllErrProMsgs();
         }
@@ -369,7 +372,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
+                return;
             }
     
             ReloadVANOLSummary();
