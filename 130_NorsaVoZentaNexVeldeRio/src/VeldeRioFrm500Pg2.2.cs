@@ -103,9 +103,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_inc_sub_va", "1001");
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_inc", "1001");
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_loss", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_inc_sub_va", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_inc", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_loss", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_apport_fact", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonrefund_crd", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_refund_crd", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_pass_withhold", "1001");
 
                 }
                 CalculateRefundMeter();
@@ -329,27 +330,27 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
