@@ -176,8 +176,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtF500IncSubVa.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
             txtF500ApportFact.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
             txtF500ApportFact.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-            txtF500ApportFact.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-            txtF500ApportFact.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+            txtF500NonapportInc.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+            txtF500NonapportInc.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
             txtF500NonrefundCrd.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
             txtF500NonrefundCrd.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
             // txtF500SavLoanAsso is a plain entry line, even though it sits among the calculated
