@@ -675,7 +675,7 @@ namespace NorsaVo.ZentaNex.VeldeRio {
             CcorpinksAppearance4.Appearance = appearance14;
             CcorpinksAppearance4.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             CcorpinksAppearance4.Key = "SCRATCH";
-            CcorpinksAppearance4.Tag = "VA 500T#Worker Training Tax Credit#va_500t#va_500t_wrkr_trng_cdt#1001";
+            CcorpinksAppearance4.Tag = "VA 500T#Virginia Housing Opportunity Tax Credit#va_500t#va_500t_hou_opp_tax_crd#1001";
             this.txtVa500THouOppTaxCrd.ButtonsRight.Add(CcorpinksAppearance4);
             this.txtVa500THouOppTaxCrd.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtVa500THouOppTaxCrd.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
