@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVa500tGrosCertComm.Appearance.BackColor = Color.White;
             txtVa500tGrosCertComm.ReadOnly = false;
 
-            txtVa500TConsSollavikCrd.Text = txtVa500tGrosCertComm.NullText;
+            txtVa500TConsSollavikCrd.Text = txtVa500TConsSollavikCrd.NullText;
             txtVa500TConsSollavikCrd.Appearance.BackColor = Color.White;
             txtVa500TConsSollavikCrd.ReadOnly = false;
 
