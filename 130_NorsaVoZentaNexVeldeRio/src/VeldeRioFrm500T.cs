@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             BraneNo.gblnCanCallStateCalcInTabChange = false;
             frmSTVACCorpF500T frm500TAdd = new frmSTVACCorpF500T("Add", "0");
             frm500TAdd.ShowDialog();
+            frm500TAdd.Dispose();
             // The grid is reloaded whether or not the dialog saved anything, so a cancelled dialog
             // still refreshes the summary from stored values.
             ReloadSummary();
@@ -369,6 +370,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // passes "0" in the same place.
                 frmSTVACCorpF500T frm500TAdd = new frmSTVACCorpF500T("Edit", dgvVA500Tsumm.SelectedRows[0].Cells["VaSch500TID"].Value.ToString());
                 frm500TAdd.ShowDialog();
+                frm500TAdd.Dispose();
                 ReloadSummary();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
