@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                         // The checkbox decides the rule. When it is unchecked, a state is
                         // required. When it is checked, a country is required. Only one of the two
                         // is ever reported.
-                        if (this.cboF500StIncorporteState.SelectedIndex == 0 && chkIncorpStateCountryInd.Checked == false)
+                        if ((this.cboF500StIncorporteState.SelectedIndex == -1 || this.cboF500StIncorporteState.SelectedIndex == 0) && chkIncorpStateCountryInd.Checked == false)
                         {
                             // These rows are typed "NC", unlike the "C" type used for every other
                             // error on this page.
@@ -255,10 +255,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                             cboF500StIncorporteState.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (this.cboF500StIncorporteCountry.SelectedIndex == 0 && chkIncorpStateCountryInd.Checked == true)
+                        else if ((this.cboF500StIncorporteCountry.SelectedIndex == -1 || this.cboF500StIncorporteCountry.SelectedIndex == 0) && chkIncorpStateCountryInd.Checked == true)
                         {
                             mdtbErrorMessages.Rows.Add("Please select the Country.", "NC");
-                            errproSTVASCorp.SetError(cboF500StIncorporteCountry, BraneNo.getErrorMessage("StateErr"));
+                            errproSTVASCorp.SetError(cboF500StIncorporteCountry, mdtbErrorMessages.Rows[mdtbErrorMessages.Rows.Count - 1]["ErrMessage"].ToString());
                             cboF500StIncorporteCountry.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
