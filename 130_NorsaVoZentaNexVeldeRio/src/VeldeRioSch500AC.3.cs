@@ -76,10 +76,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
               string strsch500acCity = "";
 
               strsch500acAdd = BraneNo.FormatCorpdescription(txtSch500AcAddress.Text.Trim());
-              strsch500acAdd = BraneNo.FormatCorpdescription(strsch500acAdd);
 
               strsch500acCity = BraneNo.FormatCorpdescription(txtSch500AcCity.Text.Trim());
-              strsch500acCity = BraneNo.FormatCorpdescription(strsch500acCity);
 
               if (mstrAction == "ADD")
               {
@@ -91,7 +89,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
               }
               string strQry = "update va_corp_sch500ac set ";
               strQry = strQry + "sch500ac_name='" + BraneNo.FormatCorpdescription(txtSch500AcName.Text) + "'";
-              strQry = strQry + ",sch500ac_fein='" + txtSch500AcFein.Text + "'";
+              strQry = strQry + ",sch500ac_fein='" + BraneNo.FixText(txtSch500AcFein.Text) + "'";
               strQry = strQry + ",sch500ac_address='" + strsch500acAdd + "'";
               strQry = strQry + ",sch500ac_city='" + strsch500acCity + "'";
               strQry = strQry + ",sch500ac_state='" + cboSch500AcState.Value + "'";
