@@ -101,6 +101,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                         txtVa500acTotPropFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_tot_prop_fact"].ToString().Trim());
                         txtVa500acVaPropFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_va_prop_fact"].ToString().Trim());
                         txtVa500acTotPayFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_tot_pay_fact"].ToString().Trim());
+                        txtVa500acVaPayFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_va_pay_fact"].ToString().Trim());
                         txtVa500acTotSaleFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_tot_sale_fact"].ToString().Trim());
                         txtVa500acTotOthSales.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_tot_oth_sales"].ToString().Trim());
                         txtVa500acVaSaleFact.Text = BraneNo.InputFieldFmtAmount(dtData.Rows[0]["va_500ac_va_sale_fact"].ToString().Trim());
