@@ -322,8 +322,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
             }
             if (strCheckName == "ALL")
             {
-                txtSch500AcZipcode.Appearance.BackColor = Color.White;
-                errproSTVA.SetError(txtSch500AcZipcode, "");
+                if (txtSch500AcZipcode.Text.Length == 5)
+                {
+                    txtSch500AcZipcode.Appearance.BackColor = Color.White;
+                    errproSTVA.SetError(txtSch500AcZipcode, "");
+                }
 
                 // IsValidZip needs the chosen state's value, so this check is skipped until a
                 // state is selected.
@@ -568,7 +571,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // Convert.ToString then yields empty, and no help opens.
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty tag means no help is assigned, so no window opens.
@@ -609,7 +612,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
