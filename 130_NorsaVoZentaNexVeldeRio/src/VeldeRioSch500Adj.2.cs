@@ -87,8 +87,9 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // After an error is reported the whole host form is closed, not just this control.
                 // Callers check mblnIsExceptionThrown before going on.
                 ParentForm.Dispose();
+                return;
             }
-            // This runs after the try block, so it still runs after an error has disposed the
+            // This runs after the try block, and is skipped once an error has disposed the
             // parent form.
             ReloadVAVK1Summary();
         }
@@ -218,7 +219,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTempTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTempTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTempTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTempTag != "")
                 {
                     DataTable dt = new DataTable();
@@ -319,7 +320,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void MultipleEntryInputLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel lbl = (LinkLabel)sender;
                 String strTag = lbl.Tag.ToString();
@@ -369,7 +370,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strFName = "";
@@ -439,7 +440,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTempTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTempTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTempTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTempTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strTempTag;
@@ -458,15 +459,15 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             // Scrolling is only applied while the vertical scroll bar is visible. Otherwise the
             // key falls straight through to base handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
 
-                if (keyData == Keys.Next) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
-                else if (keyData == Keys.Prior) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
-                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
-                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
-                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); }
-                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); }
+                if (keyData == Keys.Next) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); }
+                else if (keyData == Keys.Prior) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); }
+                else if (keyData == Keys.Down) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); }
+                else if (keyData == Keys.Up) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); }
+                else if (keyData == Keys.Right) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); }
+                else if (keyData == Keys.Left) { this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); }
                 // Scroll position is read back negated: AutoScrollPosition returns negative
                 // offsets but takes positive ones when set. Page keys move 50 pixels and arrow
                 // keys 5 (50 for left and right). The key still goes on to base handling after the
