@@ -681,7 +681,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             this.txtVaBiogrnCarryOvrCrd.Size = new System.Drawing.Size(105, 15);
             this.txtVaBiogrnCarryOvrCrd.TabIndex = 6;
             this.txtVaBiogrnCarryOvrCrd.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
-            this.txtVaBiogrnCarryOvrCrd.Tag = "303001091";
+            this.txtVaBiogrnCarryOvrCrd.Tag = "303001094";
             ultraToolTipInfo6.ToolTipText = "Part 5 - Enter carryover credit from prior year(s)";
             this.ttmSTVA.SetUltraToolTip(this.txtVaBiogrnCarryOvrCrd, ultraToolTipInfo6);
             this.txtVaBiogrnCarryOvrCrd.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
