@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     // The screen is saved before the scratch pad opens, so the pad works against
                     // the current values. A validation error cancels opening it.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag==false)
+                    if (mblnErrFlag==false && mblnIsExceptionThrown==false)
                     {
                         StringBuilder sbQueryInfo = new StringBuilder();
                         bool blnAddCond = false;
@@ -418,6 +418,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                            CalculateRefundMeter();   
                            LoadStoredValues();
                         }   
+                        tmpStateScratchPad.Dispose();
                     }                    
                 }
             }
@@ -677,7 +678,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if(ActiveControl.Name!="")
                     strIndex = Convert.ToString(ActiveControl.Tag).Trim();
-                else if(ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(ActiveControl.Parent.Tag).Trim()!="")
                     strIndex = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strIndex != "")
                 {
@@ -879,7 +880,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if(ActiveControl.Name!="")
                     strHelpFormInfo= Convert.ToString(ActiveControl.Tag).Trim();
-                else if(ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if(Convert.ToString(ActiveControl.Parent.Tag).Trim()!="")
                     strHelpFormInfo= Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFormInfo != "")
                 {
