@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 					// Saves the page first so the scratchpad works on the values currently on
 					// screen. If validation fails, the dialog is not opened.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						strApprFormAcrynmn = "";
 						strApprFormDesCrip = "";
@@ -427,6 +427,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 							CalculateRefundMeter();
 							LoadStoredValues();							                          
 						}
+						objAppr.Dispose();
 					}
 				}									   
 			}	
@@ -515,12 +516,13 @@ namespace NorsaVo.ZentaNex.VeldeRio
 					
 					dblQualifiedExp = BraneNo.FormatAmount(txtVaMajbusiAuthorizeElrevan.Text);						   
 
-					if (dblQualifiedExp > 0)
+					dblIncreaseExp = BraneNo.FormatAmount(txtVaCarryPriorCredit.Text);
+					if (dblQualifiedExp > 0 || dblIncreaseExp > 0)
 					{
 						strQuery = "update va_CR_major_business_crd set " ;
 						strQuery = strQuery + "va_majbusi_authorize_elrevan='" + txtVaMajbusiAuthorizeElrevan.Text + "'";
-						// The prior-year carryover is stored only together with the authorized
-						// amount. It is saved only when the authorized amount is above zero.
+						// The prior-year carryover is stored in the same row as the authorized
+						// amount.
 						strQuery = strQuery + ",va_carry_prior_credit='" + txtVaCarryPriorCredit.Text + "'" ;
 						XMLFormConnect.XMLQuery(strQuery);					
 					}
@@ -560,10 +562,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
 						XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_historic_rehab_crd'");
 					}
 
-					// Reuses dblQualifiedExp as last set by the historic rehab part above.
+					// The day-care part is kept or deleted on its carryover amount alone.
 					dblIncreaseExp =  BraneNo.FormatAmount(txtDaycarePreviousyesr.Text);		
 	
-					if (dblQualifiedExp > 0 || dblIncreaseExp > 0)
+					if (dblIncreaseExp > 0)
 					{
 						strQuery = "update va_CR_daycare_taxcrd set " ;
 						strQuery = strQuery + "va_day_carry_ovr_crd='" + txtDaycarePreviousyesr.Text + "'";
@@ -686,7 +688,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{																		 
 				if (this.ActiveControl.Name != "") strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();					
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpString != "") 
 				{
 					// The "SHOWHELP#" prefix and the topic id go through a global for the host to
@@ -875,7 +877,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				if (this.ActiveControl.Name != "") strHelpString = Convert.ToString(this.ActiveControl.Tag).Trim();					
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpString != "") 
 				{
 					DataTable dt = new DataTable();
@@ -1575,7 +1577,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             editorButton8.Appearance = appearance121;
             editorButton8.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             editorButton8.Key = "SCRATCH";
-            editorButton8.Tag = "VA 500CR#Carryover credit from prior year(s).#va_CR_agriculture_mgmt_crd#va_agrima" +
+            editorButton8.Tag = "VA 500CR#Carryover credit from prior year(s).#va_CR_agriculture_mgmt_crd#va_agrim" +
                 "g_carry_ovr_crd#1001";
             this.txtVaAgrimgCarryOvrCrd.ButtonsRight.Add(editorButton8);
             this.txtVaAgrimgCarryOvrCrd.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
