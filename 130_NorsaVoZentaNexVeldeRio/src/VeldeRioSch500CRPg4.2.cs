@@ -109,7 +109,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 				{
 
 					this.VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strVATableName = "";
 						string strTableFields = "";
@@ -130,6 +130,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						oFRM.Dispose();
 					}
 				}
 			}
@@ -462,7 +463,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 				if (ActiveControl.Name != "")
 					strHelpKeyWord = Convert.ToString(ActiveControl.Tag).Trim();
 				else
-					if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 						strHelpKeyWord = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				if (strHelpKeyWord != "")
 				{
