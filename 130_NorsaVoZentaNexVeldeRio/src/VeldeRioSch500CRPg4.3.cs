@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     strFileName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -427,8 +427,14 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 XMLFormConnect.XMLQuery("delete from va_CR_home_tax_crd");
                 //va_CR_res_dev_crd
                 XMLFormConnect.XMLQuery("delete from va_CR_res_dev_crd");
+                //va_CR_major_rdet_crd
+                XMLFormConnect.XMLQuery("delete from va_CR_major_rdet_crd");
                 //va_CR_tele_expense_crd
                 XMLFormConnect.XMLQuery("delete from va_CR_tele_expense_crd");
+                //va_CR_edu_imp_crd
+                XMLFormConnect.XMLQuery("delete from va_CR_edu_imp_crd");
+                //va_CR_food_cropd_crd
+                XMLFormConnect.XMLQuery("delete from va_CR_food_cropd_crd");
                 //va_CR_coal_employment_crd
                 XMLFormConnect.XMLQuery("delete from va_CR_coal_employment_crd");
                 //va_CR_motion_pro_crd
@@ -448,7 +454,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_barge_rail_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_home_tax_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_res_dev_crd'");
+                XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_major_rdet_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_tele_expense_crd'");
+                XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_edu_imp_crd'");
+                XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_food_cropd_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_coal_employment_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_motion_pro_crd'");
                 XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_exp_tax_crd'");
