@@ -220,7 +220,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 objdraveLia.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
 
         }
@@ -246,10 +247,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strvalue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strvalue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strvalue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else
+                    strvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strvalue != "")
                 {
@@ -359,7 +360,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void OverrideButtonClickTypeOne(Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormDisplayName = "";
                 string strFieldDisplayName = "";
@@ -427,10 +428,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strvalue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strvalue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strvalue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else
+                    strvalue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strvalue != "")
                 {
@@ -624,7 +625,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 if (txt.ButtonsRight.Count == 1 && txt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormDisplayName = "";
                         string strFieldDisplayName = "";
@@ -644,6 +645,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objJALVOTIXScratchPad.Dispose();
                     }
                 }
             
@@ -712,31 +714,31 @@ namespace NorsaVo.ZentaNex.VeldeRio
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2) == true)  // Check if Scroll bar is visible.
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true)  // Check if Scroll bar is visible.
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
