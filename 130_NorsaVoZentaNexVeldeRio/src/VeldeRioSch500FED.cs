@@ -177,14 +177,13 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             string strHelpFile = "";
             // Help text comes from the Tag of the focused control, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFile != "")
                 {
                     System.Data.DataTable dtTemp = new System.Data.DataTable();
@@ -217,7 +216,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             VerifyAndSaveCustomerInfo();
             // Reloads only after a save without errors, so an entry that failed validation stays
             // on screen for the user to correct.
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LoadStoredValues();
             }
@@ -288,7 +287,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 	        // The screen is saved and validated before the override dialog opens. If validation
 	        // sets the error flag, no dialog is shown.
 	        VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strFormCode = "";
                 string strFieldLocation = "";
@@ -354,11 +353,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFile != "")
                 {
                     // Format is "SHOWHELP#" plus the raw Tag text, so a Tag that itself holds '#'
@@ -374,39 +372,39 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            // Scrolling by key is applied only while the horizontal scroll bar is shown. In both
+            // Scrolling by key is applied only while the vertical scroll bar is shown. In both
             // branches the key still goes to the base class, so normal dialog-key handling runs
             // after the scroll.
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, but the setter
-                    // expects positive ones, so Y is negated first. For example, scrolled 120
+                    // expects positive ones, so X and Y are negated first. For example, scrolled 120
                     // pixels down, the getter gives -120, and Page Down sets 170.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps negate X the same way, 50 pixels per arrow press, and keep
                     // the current Y.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
