@@ -769,6 +769,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
             errproSTVACCorp.SetError(txtVaFedNolFein, "");
             cboVaYrOfLoss.Appearance.BackColor = Color.White;
             errproSTVACCorp.SetError(cboVaYrOfLoss, "");
+            txtVaPercFedNol.Appearance.BackColor = Color.White;
+            errproSTVACCorp.SetError(txtVaPercFedNol, "");
         }
 
 
