@@ -553,6 +553,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     NorsaVo.TalviRel.draveLia MyReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     MyReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -586,7 +587,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia MyReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 MyReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         #endregion
