@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
                     // If validation failed and the user did not choose to continue, the scratch
                     // pad is not opened.
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         //Get the XML Values to be stored in the Database
                         string strFormName = "", strTabHeader = "", strScreenSource = "", strFieldDesc = "", strRecordID = "";
@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                             //Since values has been changed inside, we are now calling load stored values
                             LoadStoredValues();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -454,6 +455,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 gblnNeedToCallCalculation = true;
+                blnIsSaveClicked = true;
                 this.Close();
             }
         }
@@ -671,10 +673,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
             //For Checkboxes and Radio Buttons, we have tag in its parent controls, that is shown here
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strTagName = ActiveControl.Tag.ToString().Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    strTagName = ActiveControl.Parent.Tag.ToString().Trim();
+                else
+                    strTagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strTagName != "")
                 {
