@@ -331,6 +331,7 @@ namespace NorsaVo
                                     this.CalculateRefundMeter();
                                     LoadStoredValues();
                                 }
+                                frmScratch.Dispose();
                             }
                         }
                     }
