@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             // results.
                             CalculateRefundMeter(); LoadStoredValues();
                         }
+                        objScratch.Dispose();
                     }
                 }
             }
