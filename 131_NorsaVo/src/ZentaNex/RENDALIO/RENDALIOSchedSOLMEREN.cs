@@ -583,7 +583,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
             // Saves the screen before the override dialog opens, so the dialog works on the values
             // now shown. If validation sets the error flag, no dialog opens.
             VerifyAndSaveCustomerInfo();
-            if (!(mblnErrFlag))
+            if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
             {
                 string strTable = "";
                 string strDescription = "";
@@ -952,7 +952,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                     // Saves current entries before the scratch pad opens. If validation fails, the
                     // pad does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!(mblnErrFlag))
+                    if (!(mblnErrFlag) && !(mblnIsExceptionThrown))
                     {
                         string strTable = "";
                         string strDescription = "";
