@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		#region Methods
 		private void clearViewLayout(string strAction)
 		{
-			for (int i = 0; i < SplitNaviInput.Panel2.Controls.Count; i++)
+			for (int i = SplitNaviInput.Panel2.Controls.Count - 1; i >= 0; i--)
 			{
 				// Only controls whose type lies in this screen's namespace or in the shared Wisconsin
 				// screens' namespace (ObneDex) are disposed.
