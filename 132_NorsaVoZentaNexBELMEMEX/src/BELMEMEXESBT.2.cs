@@ -179,9 +179,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     draveLia fb = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fb.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
 
-                // The refund update runs even if the save above failed and disposed the control.
+                // The refund update runs only when the save above succeeded.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -189,8 +191,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception ex)
                 {
-                    // Only this failure sets mblnIsExceptionThrown; a save failure leaves it
-                    // unchanged, so cmdSave_Click can still reload.
+                    // Only this failure sets mblnIsExceptionThrown; a save failure sets
+                    // mblnErrFlag instead, so cmdSave_Click skips the reload.
                     mblnIsExceptionThrown = true;
                     draveLia fb = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fb.ShowDialog();
@@ -344,9 +346,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) checks the vertical scroll bar; the keys scroll the page only when
+            // GetScrollState(ScrollStateVScrollVisible) checks the vertical scroll bar; the keys scroll the page only when
             // it is showing. The key is always passed on to the base as well.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
