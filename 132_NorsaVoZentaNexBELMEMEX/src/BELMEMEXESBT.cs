@@ -166,9 +166,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX {
             cmdCancel.Location = new System.Drawing.Point(gbxInputs.Width - cmdCancel.Width - 15, gbxInputs.Height - cmdCancel.Height - 15);
             cmdCancel.Text = "Cancel";
             // Save and Cancel follow the source-corporation grid and its Add, Edit and Delete
-            // buttons in tab order. Those grid buttons also use TabIndex + 1, + 2 and + 3, so the
-            // same TabIndex values appear twice.
-            cmdCancel.TabIndex = dgvWISTCorpSrc.TabIndex + 2;
+            // buttons in tab order. Those grid buttons use TabIndex + 1, + 2 and + 3, so Save and
+            // Cancel take the next values.
+            cmdCancel.TabIndex = dgvWISTCorpSrc.TabIndex + 5;
             gbxInputs.Controls.Add(cmdCancel);
             //Save Button
             Infragistics.Win.Misc.UltraButton cmdSave = ctmFedCntxt.GenerateSaveButton();
@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX {
             cmdSave.Location = new System.Drawing.Point(cmdCancel.Location.X - cmdSave.Width - 20, cmdCancel.Location.Y);
             cmdSave.Name = "cmdSave";
             cmdSave.Click += new EventHandler(cmdSave_Click);
-            cmdSave.TabIndex = dgvWISTCorpSrc.TabIndex + 1;
+            cmdSave.TabIndex = dgvWISTCorpSrc.TabIndex + 4;
             gbxInputs.Controls.Add(cmdSave);
 
             //dgvWIoth Add Button
@@ -347,9 +347,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX {
             GenerateWorkPad(txtWIEsbtWiCapGn, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_cap_gn", lblWIEsbtCapGn.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
             GenerateWorkPad(txtWIEsbtWiLgCapGn, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_lgcap_gn", lblWIEsbtLgCapGn.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
             GenerateWorkPad(txtWIEsbtWiRents, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_rents", lblWIEsbtRents.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
-            // The farm income pad title uses the lblHeadDescFed heading; every other pad uses
-            // lblHeadDesc4.
-            GenerateWorkPad(txtWIEsbtWiFarmInc, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_farm_inc", lblWIEsbtFarmInc.Text.Replace(".", "") + "-" + lblHeadDescFed.Text, "1001");
+            // The farm income pad title uses the lblHeadDesc4 heading, like every other pad.
+            GenerateWorkPad(txtWIEsbtWiFarmInc, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_farm_inc", lblWIEsbtFarmInc.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
             GenerateWorkPad(txtWIEsbtWiOrdGain, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_ord_gain", lblWIEsbtOrdGain.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
             GenerateWorkPad(txtWIEsbtWiIntExp, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_int_exp", lblWIEsbtIntExp.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
             GenerateWorkPad(txtWIEsbtWiFidFees, "WI Schedule ESBT", "wi_sch_esbt", "wi_esbt_wi_fid_fees", lblWIEsbtFidFees.Text.Replace(".", "") + "-" + lblHeadDesc4.Text, "1001");
