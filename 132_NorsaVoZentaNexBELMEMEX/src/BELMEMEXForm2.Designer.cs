@@ -167,18 +167,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             this.txtWISchU.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
             this.txtWISchU.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             this.txtWISchU.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWiEsbtElrevan.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWiEsbtElrevan.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWiEsbtElrevan.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWIWithheld.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIWithheld.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIWithheld.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWIestipay.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIestipay.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIestipay.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             this.txtWIElrevanApplyNxtYr.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIElrevanApplyNxtYr.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIElrevanApplyNxtYr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             this.cboWISchUCode.Enter += new System.EventHandler(AfterInfraComboEnter);
             this.cboWISchUCode.Leave += new System.EventHandler(AfterInfraComboLeaveVerify);
             this.cboWISchUCode.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
@@ -367,8 +360,10 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception ex)
                 {
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -521,11 +516,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
