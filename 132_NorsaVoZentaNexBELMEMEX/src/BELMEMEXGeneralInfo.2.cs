@@ -274,8 +274,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		{
 			VerifyAndSaveCustomerInfo();
 			// Reloads only when validation passed and the refund calculation did not throw.
-			// mblnIsExceptionThrown is set only by the refund catch, so a failed update alone does
-			// not stop the reload.
+			// A failed update sets mblnErrFlag and the refund catch mblnIsExceptionThrown, so
+			// either stops the reload.
 			if (mblnErrFlag==false && mblnIsExceptionThrown==false)
 			{
 				LoadStoredValues();
@@ -413,12 +413,13 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				}
 				catch (Exception Ex)
 				{
+					mblnErrFlag = true;
 					NorsaVo.TalviRel.draveLia frmSendErrReport=new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,Ex.Message.ToString());
 					frmSendErrReport.ShowDialog();
 					this.Dispose();
+					return;
 				}
-				// The refund estimate runs after the update attempt whether or not the update
-				// threw.
+				// The refund estimate runs only after the update succeeded.
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
 				{
