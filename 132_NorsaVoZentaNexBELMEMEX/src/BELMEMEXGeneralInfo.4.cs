@@ -554,7 +554,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             int index;
             for (index = 0; index < content.Length; index++)
             {
-                iAscValue = Convert.ToInt16(content[index]);
+                iAscValue = Convert.ToInt32(content[index]);
                 // The ranges are ASCII 'A'-'Z' (65-90), '0'-'9' (48-57) and space (32). Accented
                 // letters and all punctuation are discarded.
                 if ((iAscValue >= 65 && iAscValue <= 90) || (iAscValue >= 48 && iAscValue <= 57) || (iAscValue == 32))
