@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			AddButton.Name = "cmdSchK1Add";
 			// Add, Edit and Delete follow the beneficiary grid in tab order at offsets 2, 3 and 4.
 			AddButton.TabIndex = dgvWIK1.TabIndex + 2;
+			this.Controls.Add(AddButton);
 
 			UltraButton EditButton = new UltraButton();
 			EditButton = mnu.GenerateEditButton();
@@ -138,6 +139,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			DeleteButton.Click += cmdSchK1Delete_Click;
 			DeleteButton.Name = "cmdSchK1Delete";
 			DeleteButton.TabIndex = dgvWIK1.TabIndex + 4;
+			this.Controls.Add(DeleteButton);
 
 			//Gets the start horizontal coordinate for the buttons
 			var tempSpot = dgvWIK1.Location.X + dgvWIK1.Width + 10;
