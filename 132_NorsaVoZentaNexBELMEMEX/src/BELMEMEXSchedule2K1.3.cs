@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				base.Dispose();
+				return;
 			}
 			ReloadWIamtSummary();
 			ReloadWIOthInfoSummary();
