@@ -122,9 +122,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
             catch (Exception ex)
             {
+                mblnIsExceptionThrown = true;
                 draveLia modFrmLogin1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 modFrmLogin1.ShowDialog();
                 this.Dispose();
+                return;
 
             }
             BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
