@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                             CalculateRefundMeter();              
                             LoadStoredValues();                       
                         }
+                        myChildScratchPad.Dispose();
                     }
                 }
             }
@@ -457,6 +458,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
                     NorsaVo.TalviRel.frmHelpShow myforHelp = new TalviRel.frmHelpShow("WI", dtbHelpFiles);
                     myforHelp.ShowDialog();
+                    myforHelp.Dispose();
 
                 }//end of if (strHelpID != "") 
             }
