@@ -19,9 +19,6 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             // The label text carries the year "2016", which is swapped for the current tax year so
             // the caption follows the return being prepared.
             label28.Text = label28.Text.Replace("2016", Convert.ToString(BraneNo.TaxYear));
-            label28.Text = label28.Text.Replace("0", Convert.ToString(BraneNo.TaxYear));
-            label28.Text = label28.Text.Replace("0", Convert.ToString(BraneNo.TaxYear));
-            label28.Text = label28.Text.Replace("0", Convert.ToString(BraneNo.TaxYear));
         
             //Month Dynamic Allocations for Deceased,Filed 706,Filed 1041
             cboWIdecedmon.Items.Add("");
@@ -153,6 +150,8 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             rdoWIDecendcont.Value = "0";
             rdoWIGrossinc.Value = "0";
             rdoWILaterdate.Value = "0";
+            rdoWiCcDecResInd.Value = "0";
+            rdoWiCcDecOwnInd.Value = "0";
         
             // disale textboxes
             txtWIotherdesc.Enabled = false;
