@@ -239,7 +239,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 {
                     draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenSendError.ShowDialog();
+                    mblnIsExceptionThrown = true;
                     this.Dispose();
+                    return;
                 }
                 // The refund step has its own region name and handler, so a failure here is
                 // reported separately from the save.
