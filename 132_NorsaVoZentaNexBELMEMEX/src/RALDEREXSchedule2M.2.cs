@@ -215,11 +215,13 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception e)
                 {
+                    mblnErrFlag = true;
                     draveLia ofrmerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     ofrmerr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // Runs after the update even if the update failed, and switches the region so a
+                // Runs after a successful update, and switches the region so a
                 // report names the recalculation step.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
