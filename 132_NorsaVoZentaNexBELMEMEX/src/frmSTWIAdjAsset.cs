@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // When saving throws, the error report is shown and the form is disposed.
                     draveLia ofrmReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     ofrmReport.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
