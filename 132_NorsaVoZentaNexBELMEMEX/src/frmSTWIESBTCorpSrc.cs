@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		private void ResetAllErrProMsgs()
 		{
 			this.mblnErrFlag = false;
+			this.errproSTWI.Clear();
 			this.mblnIsBlockValidation = true;
 		}
 		private void LoadStoredValues()
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				{	
 					NorsaVo.TalviRel.draveLia frmSendErr=new  draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 					frmSendErr.ShowDialog();
+					mblnErrFlag=true;
 					base.Dispose();
 				}
 			}
