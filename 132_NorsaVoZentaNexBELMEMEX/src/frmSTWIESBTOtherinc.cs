@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         private void ResetAllErrProMsgs()
         {
             this.mblnErrFlag = false;
+            this.errproSTWI.SetError(this.txtWIdescriptive, "");
             this.mblnIsBlockValidation = true;
         }
         private void LoadStoredValues()
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 {
                     draveLia errform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                     errform.ShowDialog();
+                    this.mblnErrFlag = true;
                     this.Dispose();
                 }
 
