@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception Ex)
                 {
+                    this.mblnErrFlag = true;
                     draveLia jalriFenErrMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     jalriFenErrMail.ShowDialog();
                     this.Dispose();
