@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     NorsaVo.TalviRel.draveLia frmErr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, serverEx.Message.ToString());
                     frmErr.ShowDialog();
                     base.Dispose();
+                    return;
                 }
             }
             ReloadNetLossCryFrwd();
@@ -401,6 +402,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 catch (Exception serverEx)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, serverEx.Message.ToString());
                     frmErr.ShowDialog();
                     this.ParentForm.Dispose();
@@ -529,7 +531,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         }
         private void JALVOTIXEditButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (this.Controls["cmdEdit"].Enabled)
+            if (this.Controls["cmdEdit"] != null && this.Controls["cmdEdit"].Enabled)
             {
                 cmdEdit_Click(sender, e);
             }
