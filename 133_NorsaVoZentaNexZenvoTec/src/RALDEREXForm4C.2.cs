@@ -84,6 +84,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             this.txtWiTotIncSt1.Text = this.txtWiTotIncSt1.NullText;
             this.txtWiTotIncOut1.Text = this.txtWiTotIncOut1.NullText;
             this.txtWiTotalInc1.Text = this.txtWiTotalInc1.NullText;
+            this.txtWiTotIncSt2.Text = this.txtWiTotIncSt2.NullText;
+            this.txtWiTotIncOut2.Text = this.txtWiTotIncOut2.NullText;
+            this.txtWiTotalInc2.Text = this.txtWiTotalInc2.NullText;
 
             // The explanation box is cleared to an empty string, not NullText, because it is plain
             // text, not an amount box.
@@ -159,8 +162,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 this.strSqlQuery = "select wi_tot_inc_st,wi_tot_inc_out,wi_total_inc";
                 this.strSqlQuery += " from wi_ccorp_4c where wi_netinc_type='EXP'";
                 this.dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(this.strSqlQuery);
-                // The expense totals fill the "2" boxes, which ClearInputScreen does not reset.
-                // After an empty result they keep their earlier text.
+                // The expense totals fill the "2" boxes, which ClearInputScreen also resets.
+                // After an empty result they keep their cleared value.
                 if (this.dtResData.Rows.Count > 0)
                 {
                     this.txtWiTotIncSt2.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(Convert.ToString(this.dtResData.Rows[0]["wi_tot_inc_st"]));
@@ -248,10 +251,10 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_totadditions_out", "1001", this.txtWiTotadditionsOut);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_st", "1001", this.txtWiAssetsSt);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_out", "1001", this.txtWiAssetsOut);
-            // The mark for the research out-of-state box is looked up by the key
-            // "wi_tot_oth_inc_out", not by the box's own field name, so renaming either key
-            // changes which stored entry decides its look.
-            NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_tot_oth_inc_out", "1001", this.txtWiFedresearchOut);
+            // The mark for the research out-of-state box is looked up by its own field name
+            // "wi_fedresearch_out", the key its worksheet pad is created under, so renaming the
+            // key changes which stored entry decides its look.
+            NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_fedresearch_out", "1001", this.txtWiFedresearchOut);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales1", "1001", this.txtWiAmntofSales1);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales2", "1001", this.txtWiAmntofSales2);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_purch1", "1001", this.txtWiAmntofPurch1);
