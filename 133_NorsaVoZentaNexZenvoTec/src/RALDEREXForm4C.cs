@@ -344,14 +344,6 @@ namespace NorsaVo.ZentaNex.ZenvoTec
       txtWiFedresearchOut.Leave += AfterMaskedTextBoxLeave;
       txtWiFedresearchOut.KeyDown += ChangeTabNavOnKeyUpDown;
 
-      txtWiAssetsSt.Enter += AfterMaskedTextBoxEnter;
-      txtWiAssetsSt.Leave += AfterMaskedTextBoxLeave;
-      txtWiAssetsSt.KeyDown += ChangeTabNavOnKeyUpDown;
-
-      txtWiAssetsOut.Enter += AfterMaskedTextBoxEnter;
-      txtWiAssetsOut.Leave += AfterMaskedTextBoxLeave;
-      txtWiAssetsOut.KeyDown += ChangeTabNavOnKeyUpDown;
-
       txtWiAmntofSales1.Enter += AfterMaskedTextBoxEnter;
       txtWiAmntofSales1.Leave += AfterMaskedTextBoxLeave;
       txtWiAmntofSales1.KeyDown += ChangeTabNavOnKeyUpDown;
@@ -420,8 +412,6 @@ namespace NorsaVo.ZentaNex.ZenvoTec
       txtWiAssetsOut.DoubleClick += fnScratchPadValue;
       txtWiFedresearchSt.EditorButtonClick += OverrideButtonClickTypeOne;
       txtWiFedresearchOut.DoubleClick += fnScratchPadValue;
-      txtWiAssetsSt.DoubleClick += fnScratchPadValue;
-      txtWiAssetsOut.DoubleClick += fnScratchPadValue;
       txtWiAmntofSales1.DoubleClick += fnScratchPadValue;
       txtWiAmntofSales2.DoubleClick += fnScratchPadValue;
       txtWiAmntofPurch1.DoubleClick += fnScratchPadValue;
