@@ -174,8 +174,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 draveLia objfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmSendErrorReport.ShowDialog();
                 // A load failure disposes the screen after the report. The scratch pad appearance
-                // calls below still run on the disposed controls.
+                // calls below are skipped.
                 this.Dispose();
+                return;
             }
 
             // Marks each field whose value comes from a scratch pad. This runs even when no row
@@ -254,12 +255,14 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmSendErrorReport.ShowDialog();
                     // Disposing here removes the screen, and the Disposed handler then flushes
-                    // memory to file. mblnIsExceptionThrown is not set on this path, so
-                    // cmdSave_Click may still try to reload.
+                    // memory to file. mblnIsExceptionThrown is set on this path, so
+                    // cmdSave_Click does not reload.
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is set before each guarded step so that an error report names
