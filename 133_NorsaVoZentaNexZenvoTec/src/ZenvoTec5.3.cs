@@ -384,7 +384,6 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 catch (Exception exception)
                 {
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
-                    base.Dispose();
                 }
                 // Column 3 is 255 pixels wide when the grid holds more than three rows and 275
                 // otherwise. The delete handler repeats this rule.
