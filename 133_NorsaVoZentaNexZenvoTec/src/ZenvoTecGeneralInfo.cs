@@ -182,6 +182,10 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             cboWiCcorpExtenDay.Text = cboWiCcorpExtenDay.NullText;
             cboWiCcorpExtenYear.Text = cboWiCcorpExtenYear.NullText;
             txtWiCcorpIrsAdjYrs.Text = txtWiCcorpIrsAdjYrs.NullText;
+            chkWiCcorpFirstret.Checked = false;
+            chkWiCcorpFinret.Checked = false;
+            chkWiCcorpShtret.Checked = false;
+            chkWiCcorpStkret.Checked = false;
             chkWiCcorpAmend.Checked = false;
             cboWiCcorpIncorpSt.Text = cboWiCcorpIncorpSt.NullText;
             cboWiCcorpIncorpYr.Text = cboWiCcorpIncorpYr.NullText;
@@ -376,6 +380,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     draveLia ErrorMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ErrorMsg.ShowDialog();
                     this.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -692,33 +698,33 @@ namespace NorsaVo.ZentaNex.ZenvoTec
         {
             // Scrolling keys are translated only when the scroll state checked here is set.
             // Otherwise they go straight to the base handler.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)//Page Down
                 {
                     // AutoScrollPosition reads back negative, so it is negated before offsetting.
                     // For example, a read of -100 followed by Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)//Page Up
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)//Arrow Down
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)//Arrow Up
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)//Arrow Right
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)//Arrow Left
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling also happens.
