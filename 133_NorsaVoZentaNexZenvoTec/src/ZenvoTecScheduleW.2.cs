@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                         {
                             talsaNorNew objtalsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
+                            objtalsaNorNew.Dispose();
                             // The warning dialog returns its answer through this shared static
                             // rather than a DialogResult, so it must be read right after
                             // ShowDialog.
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 frmSTWIOverride objfrmSTWIOverride = new frmSTWIOverride(strFormID, strNumberinID, strTableName,
                                                                           strFieldName, strParentID,txtControl.InputMask);
                 objfrmSTWIOverride.ShowDialog();
+                objfrmSTWIOverride.Dispose();
                 // Recalculation and reload run only when the dialog left the flag false. The flag
                 // is cleared again afterwards so later readers of the shared value do not see this
                 // dialog's result.
