@@ -166,6 +166,11 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     cboWiLossTaxyear.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
+                else
+                {
+                    errproSTWI.SetError(cboWiLossTaxyear, "");
+                    cboWiLossTaxyear.BackColor = System.Drawing.Color.White;
+                }
             }
             
             if ((mblnErrFlag) && (dtErrData.Rows.Count > 0) && (strCheckName == "ALL"))
@@ -407,7 +412,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     cboWiLossTaxyear.Items.Add(wi_4bl_loss_year);
                 }
 
-                if ((wi_4bl_loss_year.ToString() != ""))
+                if ((dtResData.Rows.Count == 1))
                 {
                     for (int icLossEnqYear = BraneNo.FormatInt(wi_4bl_loss_year.ToString()); icLossEnqYear >= BraneNo.FormatInt(wi_4bl_loss_year.ToString()) - 20; icLossEnqYear += -1)
                     {
