@@ -126,7 +126,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmObj.ShowDialog();
 
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4c","wi_netinc_st", mstrRecordID, txtWiNetincSt);
@@ -225,10 +226,13 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmObj.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
                 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
