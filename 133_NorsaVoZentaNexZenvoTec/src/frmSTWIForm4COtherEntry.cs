@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 				}
 				catch (Exception ex)
 				{
+					mblnErrFlag = true;
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					Dispose();
