@@ -334,8 +334,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 					draveLia jalriFenBugSend = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					jalriFenBugSend.ShowDialog();
 					// After a save failure the error report is shown and the form is disposed.
-					// blnErrFlag is still false, so cmdSave_Click goes on to write the file and
-					// close.
+					// blnErrFlag is set, so cmdSave_Click does not write the file or close.
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
