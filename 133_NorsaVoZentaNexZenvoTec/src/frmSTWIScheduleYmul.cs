@@ -203,8 +203,6 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 {
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, localException.Message.ToString());
                     frmSendErrorReport.ShowDialog();
-
-                    Dispose();
                 }
 			}
 
@@ -293,6 +291,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 				}
                 catch (Exception localException)
                 {
+                    mblnErrFlag = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, localException.Message.ToString());
                     frmSendErrorReport.ShowDialog();
 
@@ -307,6 +306,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 catch (Exception localException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, localException.Message.ToString());
                     frmSendErrorReport.ShowDialog();
 
