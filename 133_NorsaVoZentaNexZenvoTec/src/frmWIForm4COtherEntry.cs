@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     {
                     draveLia jalvotixErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                     }
                 }
