@@ -124,7 +124,7 @@ namespace NorsaVo
                 private void cmdSave_Click(object sender, System.EventArgs e)
                 {
                     // This call sets the two flags tested below: mblnErrFlag from validation, and
-                    // mblnIsExceptionThrown when the meter calculation throws.
+                    // mblnIsExceptionThrown when the update or the meter calculation throws.
                     VerifyAndSaveCustomerInfo();
 
                     // The screen is reloaded only after a clean save, so entries that failed
@@ -203,6 +203,8 @@ namespace NorsaVo
 
                             //Dispose from this form
                             Dispose();
+                            mblnIsExceptionThrown = true;
+                            return;
                         }
 
                         // The region is switched before the meter calculation so that a failure
