@@ -153,15 +153,15 @@ namespace NorsaVo.ZentaNex.ObneDex
 
             //SCRATCHPAD'S CONTENT
             this.txtWI4ulstyrsurcharge.ButtonsRight[0].Tag = "WI Form U" +
-                                                             "#Enter " + BraneNo.TaxYear + " tax before the surcharge plus the economic development surcharge." +
+                                                             "#Enter " + (BraneNo.TaxYear - 1) + " tax before the surcharge plus the economic development surcharge." +
                                                              "#wi_scorp_4u" +
                                                              "#wi_4u_lstyrsurcharge" +
                                                              "#1001";
-            // This help text puts in the current TaxYear, while the caption set above for the same
-            // line shows TaxYear - 1. The two are built separately, so changing one does not
+            // This help text puts in TaxYear - 1, as does the caption set above for the same
+            // line. The two are built separately, so changing one does not
             // change the other.
             this.txtWI4ulstyrrefcdts.ButtonsRight[0].Tag = "WI Form U" +
-                                                             "#Enter " + BraneNo.TaxYear + " refundable credits (excluding estimated tax and surcharge paid)." +
+                                                             "#Enter " + (BraneNo.TaxYear - 1) + " refundable credits (excluding estimated tax and surcharge paid)." +
                                                              "#wi_scorp_4u" +
                                                              "#wi_4u_lstyrrefcdts" +
                                                              "#1001";
