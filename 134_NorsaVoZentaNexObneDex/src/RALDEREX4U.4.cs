@@ -70,6 +70,10 @@ namespace NorsaVo.ZentaNex.ObneDex
             rdoWI4ulstreturn.Value = "0";
             chkWI4uunextended.Checked = false;
             chkWI4uannualized.Checked = false;
+            rdoWI4uextdueind.CheckedIndex = 0;
+            cboWIpart2mon.Text = "";
+            cboWIpart2day.Text = "";
+            cboWIpart2year.Text = "";
         }
 
         /// <summary>
@@ -161,8 +165,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // leaves it unchecked.
                     chkWI4uunextended.Checked = (dtResData.Rows[0]["wi_4u_unextended"].ToString().Trim() == "1" ? true : false);
                     chkWI4uannualized.Checked = (dtResData.Rows[0]["wi_4u_annualized"].ToString().Trim() == "1" ? true : false);
-                    // ClearInputScreen does not reset this radio button, so a blank stored value
-                    // keeps whatever value it already showed.
+                    // ClearInputScreen resets this radio button, so a blank stored value
+                    // leaves it at its first choice.
                     if (dtResData.Rows[0]["wi_4u_extdueind"].ToString() != "")
                     {
                         rdoWI4uextdueind.Value = dtResData.Rows[0]["wi_4u_extdueind"].ToString();
@@ -209,6 +213,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             //Checks if Scratch Pad Has Differences and Changes Colors
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_scorp_4u", "wi_4u_lstyrsurcharge", "1001", txtWI4ulstyrsurcharge);
