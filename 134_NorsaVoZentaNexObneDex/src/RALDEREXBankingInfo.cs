@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     mblnIsExceptionThrown = true;
                     var jalvotixFrmSendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message);
                     jalvotixFrmSendErrRpt.ShowDialog();
+                    jalvotixFrmSendErrRpt.Dispose();
                     // After an error report, this control is disposed. The caller then sees
                     // mblnIsExceptionThrown set and skips the reload.
                     Dispose();
@@ -652,6 +653,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             ResetAllErrProMsgs();
                         }
+                        ocfrmFormError.Dispose();
                     }
                 }
             }
@@ -737,6 +739,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         gbxWIBankInfo.SendToBack();
                         gbxFormOverrideMsg.Location = new Point(5, 1);
                         gbxFormOverrideMsg.BringToFront();
+                        gbxFormOverrideMsg.Visible = true;
                         invisbleButtons(this);
                     }
                     // The debit combos get their items only here, and only when tax is owed. A
@@ -773,10 +776,14 @@ namespace NorsaVo.ZentaNex.ObneDex
             }
             catch (Exception Excp)
             {
-                // A failure here closes the whole parent form, not just this control.
+                // A failure here closes the whole parent form, not just this control, once one is attached.
                 var jalvotixFrmSendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excp.Message);
                 jalvotixFrmSendErrRpt.ShowDialog();
-                ParentForm.Dispose();
+                jalvotixFrmSendErrRpt.Dispose();
+                if (ParentForm != null)
+                {
+                    ParentForm.Dispose();
+                }
             }
 
         }
@@ -833,6 +840,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     var tmpfrmJALVOTIXHelp = new frmHelpShow("CO", dtHelp);
                     tmpfrmJALVOTIXHelp.ShowDialog();
+                    tmpfrmJALVOTIXHelp.Dispose();
 
                 }
             }
@@ -860,12 +868,15 @@ namespace NorsaVo.ZentaNex.ObneDex
                                                      ",wi_Caccount_type,wi_Cdebit_year,wi_Cfed_bankdetail_use_ind from wi_corp_bankinginfo");
                 if (dretData.Rows.Count > 0)
                 {
+                    // Only the exact string "1" checks the box. This also fires CheckedChanged,
+                    // so it is set before the stored values, which then take precedence.
+                    chkWIFedBankdetailUseInd.Checked = (dretData.Rows[0]["wi_Cfed_bankdetail_use_ind"].ToString().Trim() == "1" ? true : false);
                     txtRoutingNumber.Text = dretData.Rows[0]["wi_Crouting_number"].ToString().Trim();
                     txtRoutingNumberRetype.Text = txtRoutingNumber.Text;
                     txtAccountNumber.Text = dretData.Rows[0]["wi_Caccount_number"].ToString().Trim();
                     txtAccountNumberRetype.Text = txtAccountNumber.Text;
-                    // Here an unknown or blank stored type selects Checking, unlike the federal
-                    // copy, which clears the selection.
+                    // An unknown or blank stored type clears the selection, as the federal
+                    // copy does.
                     if (dretData.Rows[0]["wi_Caccount_type"].ToString().Trim() == "C")
                     {
                         rdoAccountType.CheckedIndex = 0;
@@ -876,11 +887,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     else
                     {
-                        rdoAccountType.CheckedIndex = 0;
+                        rdoAccountType.CheckedIndex = -1;
                     }
-                    // Only the exact string "1" checks the box. This also fires CheckedChanged,
-                    // which re-copies the federal details when checked.
-                    chkWIFedBankdetailUseInd.Checked = (dretData.Rows[0]["wi_Cfed_bankdetail_use_ind"].ToString().Trim() == "1" ? true : false);
                     
                     if (amtowe > 0)
                     {
@@ -924,6 +932,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 mblnIsExceptionThrown = true;
                 var jalvotixFrmSendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excp.Message);
                 jalvotixFrmSendErrRpt.ShowDialog();
+                jalvotixFrmSendErrRpt.Dispose();
                 Dispose();
             }
 
@@ -983,6 +992,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     var tmpfrmJALVOTIXHelp = new frmHelpShow("CO", dtHelp);
                     tmpfrmJALVOTIXHelp.ShowDialog();
+                    tmpfrmJALVOTIXHelp.Dispose();
 
                 }
             }
@@ -1030,6 +1040,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     mblnIsExceptionThrown = true;
                     var jalvotixFrmSendErrRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message);
                     jalvotixFrmSendErrRpt.ShowDialog();
+                    jalvotixFrmSendErrRpt.Dispose();
                     Dispose();
                 }
             }
