@@ -374,9 +374,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                         // The error report uses the static control and region names set earlier.
                         draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                         objdraveLia.ShowDialog();
-                        // The control disposes itself here, yet the scratch-pad appearance calls
-                        // below still run on the disposed text boxes.
+                        // The control disposes itself here and returns, so the scratch-pad
+                        // appearance calls below do not run on the disposed text boxes.
                         Dispose();
+                        return;
 
                     }
 
