@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             GenerateWorkPad(txtWi4A2Pt1DMachEndAll, "WI Form A2", lblWi4A2Pt1DMach.Text.Replace(".", "") + ".[" + lblEndAll.Text + "].[" + lblTotalCompany2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_mach_end_all", "1001");
 
             GenerateWorkPad(txtWi4A2Pt1DDepltBegSt, "WI Form A2", lblWi4A2Pt1DDeplt.Text.Replace(".", "") + ".[" + lblBeginSt.Text + "].[" + lblWisconsin2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_deplt_beg_st", "1001");
-            GenerateWorkPad(txtWi4A2Pt1DDepltEndSt, "WI Form A2", lblWi4A2Pt1DDeplt.Text.Replace(".", "") + ".[" + lblEndSt.Text + "].[" + lblBeginSt.Text + "].[" + lblWisconsin2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_deplt_end_st", "1001");
+            GenerateWorkPad(txtWi4A2Pt1DDepltEndSt, "WI Form A2", lblWi4A2Pt1DDeplt.Text.Replace(".", "") + ".[" + lblEndSt.Text + "].[" + lblWisconsin2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_deplt_end_st", "1001");
             GenerateWorkPad(txtWi4A2Pt1DDepltBegAll, "WI Form A2", lblWi4A2Pt1DDeplt.Text.Replace(".", "") + ".[" + lblBeginAll.Text + "].[" + lblTotalCompany2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_deplt_beg_all", "1001");
             GenerateWorkPad(txtWi4A2Pt1DDepltEndAll, "WI Form A2", lblWi4A2Pt1DDeplt.Text.Replace(".", "") + ".[" + lblEndAll.Text + "].[" + lblTotalCompany2.Text + "]", "wi_form4a2", "wi_4a2_pt1d_deplt_end_all", "1001");
 
