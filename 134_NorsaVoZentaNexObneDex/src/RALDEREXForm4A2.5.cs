@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // ToUpper makes the test case-insensitive, so "Edit" also loads. When dblcombineInd is
             // not 0, mstrAction must already be set, because ToUpper on null throws here, outside
             // any try block.
+            var intMainRecordID = mintRecordID;
             if (mstrAction.ToUpper() == "EDIT")
             {
                 // The region name is set before each read so an error report names the block that
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     frmSendError.ShowDialog();
                     base.Dispose();
                 }
+                intMainRecordID = mintRecordID;
                 BraneNo.gstrRegionName = "RALDEREXRet4A2oth";
                 try
                 {
@@ -202,8 +204,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // earlier value, and these boxes stay cleared.
                     if (dtResData.Rows.Count > 0)
                     {
-                        // This replaces the wi_form4a2 ID read in the block above, so from here on
-                        // mintRecordID holds the wi_form4a2_other record's ID.
+                        // This replaces the wi_form4a2 ID read in the block above, so after this
+                        // block mintRecordID holds the wi_form4a2_other record's ID.
                         mintRecordID = BraneNo.FormatInt(dtResData.Rows[0]["wi_form4a2_otherID"].ToString());
                         strSqlQuery = "select wi_4a2_pt1e_land_beg_st,wi_4a2_pt1e_land_end_st,wi_4a2_pt1e_land_beg_all,wi_4a2_pt1e_land_end_all,wi_4a2_pt1e_build_beg_st";
                         strSqlQuery += ",wi_4a2_pt1e_build_end_st,wi_4a2_pt1e_build_beg_all,wi_4a2_pt1e_build_end_all,wi_4a2_pt1e_furfix_beg_st,wi_4a2_pt1e_furfix_end_st";
@@ -282,6 +284,8 @@ namespace NorsaVo.ZentaNex.ObneDex
             // code, the table, the column and the box that shows that column, and the table named
             // must be the one the column was read from. The two rent labels filled at the top of
             // the method are not marked.
+            var intOtherRecordID = mintRecordID;
+            mintRecordID = intMainRecordID;
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_aircraft_st", mintRecordID.ToString(), txtWi4A2AircraftSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_aircraft_all", mintRecordID.ToString(), txtWi4A2AircraftAll);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_revenue_st", mintRecordID.ToString(), txtWi4A2RevenueSt);
@@ -346,6 +350,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_trafficunit_all", mintRecordID.ToString(), txtWi4A2TrafficunitAll);
             // From here the table is wi_form4a2_other, and each column is paired with the box
             // loaded from it in the second read.
+            mintRecordID = intOtherRecordID;
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2_other", "wi_4a2_pt1e_land_beg_st", mintRecordID.ToString(), txtWi4A2Pt1ELandBegSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2_other", "wi_4a2_pt1e_land_end_st", mintRecordID.ToString(), txtWi4A2Pt1ELandEndSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2_other", "wi_4a2_pt1e_land_beg_all", mintRecordID.ToString(), txtWi4A2Pt1ELandBegAll);
