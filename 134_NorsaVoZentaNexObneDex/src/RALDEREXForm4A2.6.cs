@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     if (gbxInputs.Visible == true)
                     {                        
-                        strRecID.Add(mintRecordID.ToString());
+                        strRecID.Add(mintParentRecordID.ToString());
                         ActionOnDeleteRecord(strRecID);                        
                     }
                     else
@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     objdraveLia.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
 
                 if (dblcombineInd == 1.0)
