@@ -198,14 +198,6 @@ namespace NorsaVo.ZentaNex.ObneDex
             txtWiFedresearchOut.Enter += new EventHandler(AfterMaskedTextBoxEnter);
             txtWiFedresearchOut.Leave += new EventHandler(AfterMaskedTextBoxLeave);
             txtWiFedresearchOut.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            //txtWiAssetsSt
-            txtWiAssetsSt.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            txtWiAssetsSt.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            txtWiAssetsSt.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            //txtWiAssetsOut
-            txtWiAssetsOut.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            txtWiAssetsOut.Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            txtWiAssetsOut.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             //Income Table events
             //txtWiAmntofSales1
@@ -271,8 +263,6 @@ namespace NorsaVo.ZentaNex.ObneDex
             txtWiAssetsOut.DoubleClick += fnScratchPadValue;
             txtWiFedresearchSt.EditorButtonClick += OverrideButtonClickTypeOne;
             txtWiFedresearchOut.DoubleClick += fnScratchPadValue;
-            txtWiAssetsSt.DoubleClick += fnScratchPadValue;
-            txtWiAssetsOut.DoubleClick += fnScratchPadValue;
             txtWiAmntofSales1.DoubleClick += fnScratchPadValue;
             txtWiAmntofSales2.DoubleClick += fnScratchPadValue;
             txtWiAmntofPurch1.DoubleClick += fnScratchPadValue;
