@@ -159,7 +159,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_totadditions_out", "1001", this.txtWiTotadditionsOut);
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_st", "1001", this.txtWiAssetsSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_out", "1001", this.txtWiAssetsOut);
-            BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_tot_oth_inc_out", "1001", this.txtWiFedresearchOut);
+            BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_fedresearch_out", "1001", this.txtWiFedresearchOut);
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales1", "1001", this.txtWiAmntofSales1);
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales2", "1001", this.txtWiAmntofSales2);
             BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_purch1", "1001", this.txtWiAmntofPurch1);
