@@ -52,8 +52,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 mdblBookinc_tot = (BraneNo.FormatAmount(txtWiTotalInc1.Text)) - (BraneNo.FormatAmount(txtWiTotalInc2.Text));
                 mdblAddadj_st = BraneNo.FormatAmount(txtWiBookincSt.Text) + BraneNo.FormatAmount(txtWiFednetincSt.Text);
                 mdblAddadj_out = BraneNo.FormatAmount(txtWiBookincOut.Text) + BraneNo.FormatAmount(txtWiFednetincOut.Text);
-                mdblAddadj_tot = mdblBookinc_tot + mdblFednetinc_tot;
+                mdblAddadj_tot = mdblAddadj_st + mdblAddadj_out;
                 mdblSubfednetinc_tot = (BraneNo.FormatAmount(txtWiSubfednetincSt.Text)) + (BraneNo.FormatAmount(txtWiSubfednetincOut.Text));
+                mdblAssets_tot = BraneNo.FormatAmount(txtWiAssetsSt.Text) + BraneNo.FormatAmount(txtWiAssetsOut.Text);
                 #endregion
 
                 BraneNo.gstrRegionName = "RALDEREX4CUpdate";
@@ -103,10 +104,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     TalviRel.draveLia myErrorForm = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     myErrorForm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 #endregion
 
@@ -273,33 +276,33 @@ namespace NorsaVo.ZentaNex.ObneDex
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
 
                 if (keyData == Keys.PageDown)
                 {
 
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
