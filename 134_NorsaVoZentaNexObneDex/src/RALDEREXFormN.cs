@@ -111,9 +111,6 @@ namespace NorsaVo.ZentaNex.ObneDex {
             this.txtWiForm4NIncSaleAll.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
             this.txtWiForm4NIncSaleAll.Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             this.txtWiForm4NIncSaleAll.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            this.txtWiForm4NIncSaleAll.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-            this.txtWiForm4NIncSaleAll.Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-            this.txtWiForm4NIncSaleAll.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
             this.txtWiForm4NRentSt.DoubleClick += new EventHandler(this.fnScratchPadValue);
             this.txtWiForm4NRentAll.DoubleClick += new EventHandler(this.fnScratchPadValue);
             this.txtWiForm4NExpSt.DoubleClick += new EventHandler(this.fnScratchPadValue);
@@ -602,22 +599,22 @@ namespace NorsaVo.ZentaNex.ObneDex {
         }
 
         protected override bool ProcessDialogKey(Keys keyData) {
-            // GetScrollState(2) checks vertical scrolling. Setting AutoScrollPosition takes
+            // GetScrollState(ScrollStateVScrollVisible) checks vertical scrolling. Setting AutoScrollPosition takes
             // positive offsets, but reading it returns negative ones, hence the negation. Page
             // keys move 50 pixels, Up and Down move 5, and Left and Right move 50.
-            if (base.GetScrollState(2)) {
+            if (base.GetScrollState(ScrollableControl.ScrollStateVScrollVisible)) {
                 if (keyData == Keys.Next) {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y + 50);
                 } else if (keyData == Keys.Prior) {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, -base.AutoScrollPosition.Y - 50);
                 } else if (keyData == Keys.Down) {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y + 5));
                 } else if (keyData == Keys.Up) {
-                    base.AutoScrollPosition = new Point(base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
+                    base.AutoScrollPosition = new Point(-base.AutoScrollPosition.X, (-base.AutoScrollPosition.Y - 5));
                 } else if (keyData == Keys.Right) {
-                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X + 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X + 50), -base.AutoScrollPosition.Y);
                 } else if (keyData == Keys.Left) {
-                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X - 50), base.AutoScrollPosition.Y);
+                    base.AutoScrollPosition = new Point((-base.AutoScrollPosition.X - 50), -base.AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so focus navigation happens as well.
                 return base.ProcessDialogKey(keyData);
@@ -674,6 +671,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                 } catch (Exception exception) {
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception.Message.ToString()).ShowDialog();
                     base.Dispose();
+                    return;
                 }
                 // The refund meter is recalculated only after an update that passed validation.
                 // Only a failure in this step sets mblnIsExceptionThrown, which stops the reload
