@@ -462,7 +462,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWiPwiNxtyrEstPay.NullText = "0.00";
             this.txtWiPwiNxtyrEstPay.Padding = 0;
             this.txtWiPwiNxtyrEstPay.PromptChar = ' ';
-            this.txtWiPwiNxtyrEstPay.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txtWiPwiNxtyrEstPay.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtWiPwiNxtyrEstPay.ShowInkButton = Infragistics.Win.ShowInkButton.Always;
             this.txtWiPwiNxtyrEstPay.Size = new System.Drawing.Size(106, 15);
             this.txtWiPwiNxtyrEstPay.TabIndex = 20;
