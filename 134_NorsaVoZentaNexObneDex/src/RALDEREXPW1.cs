@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             cmdWIPW1Add = jalvotixFedContextMenu.GenerateAddButton();
             cmdWIPW1Add.Click += new System.EventHandler(cmdWIPW1Add_Click);
             cmdWIPW1Add.TabIndex = dgvWIPW1.TabIndex + 2;
+            gbxInputs.Controls.Add(cmdWIPW1Add);
 
             cmdWIPW1Edit = jalvotixFedContextMenu.GenerateEditButton();
             cmdWIPW1Edit.Click += new System.EventHandler(cmdWIPW1Edit_Click);
@@ -92,6 +93,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             cmdWIPW1Delete = jalvotixFedContextMenu.GenerateDeleteButton();
             cmdWIPW1Delete.Click += new System.EventHandler(cmdWIPW1Delete_Click);
             cmdWIPW1Delete.TabIndex = dgvWIPW1.TabIndex + 4;
+            gbxInputs.Controls.Add(cmdWIPW1Delete);
 
             // The three grid buttons sit in a column just right of the grid, 10 pixels away, with
             // equal gaps. Integer division drops any remainder. Example: grid height 76 with three
@@ -158,9 +160,6 @@ namespace NorsaVo.ZentaNex.ObneDex
             ReloadWIPW1NameSummary();
 
             //Navigation settings.
-            txtWItotpassthrolaw.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
-            txtWItotpassthrolaw.Leave += new System.EventHandler(AfterMaskedTextBoxLeave);
-            txtWItotpassthrolaw.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
             txtWItotpassthrolaw.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             txtWItotpassthrolaw.Leave += new System.EventHandler(AfterMaskedTextBoxLeave);
             txtWItotpassthrolaw.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
@@ -674,9 +673,9 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <returns>Scrolls the screen as per the key data.</returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keyboard scrolling applies only while the horizontal scroll bar is visible.
+            // Keyboard scrolling applies only while the vertical scroll bar is visible.
             // Otherwise keys pass straight to the base handler.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -684,27 +683,27 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // expects positive ones, so the current value is negated. Example: scrolled
                     // 100 down, the getter gives -100, and setting 150 moves 50 further down. Page
                     // keys move 50 pixels and arrow keys move 5.
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new System.Drawing.Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The key is still passed on after scrolling, so normal focus handling also runs.
                 return base.ProcessDialogKey(keyData);
@@ -817,6 +816,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia.ShowDialog();
                 this.Dispose();
             }
+            cmdWIPW1Add.Enabled = true;
             // The header is 20 pixels and rows are 18, so a 76-pixel grid shows 3 rows (20 + 3×18
             // = 74). With more rows the last column narrows to 260 to leave room for the vertical
             // scroll bar.
@@ -871,9 +871,9 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <param name="e">EventArgs</param>
         private void cmdWIPW1NameEdit_Click(object sender, EventArgs e)
         {
-            cmdWIPW1NameAdd.Enabled = false;
             if (dgvWIPW1Name.SelectedRows.Count == 1)
             {
+                cmdWIPW1NameAdd.Enabled = false;
                 var frmSTWIPW1Name = new frmSTWIPW1Name("Edit", dgvWIPW1Name.SelectedRows[0].Cells["wi_scorp_PW1AddinfoID"].Value.ToString(), "WI Form PW1 Name");
                 frmSTWIPW1Name.ShowDialog();
                 CalculateRefundMeter();
