@@ -391,41 +391,41 @@ namespace NorsaVo.ZentaNex.ObneDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
-                    // takes positive ones, so the axis being moved is negated. Example: scrolled
+                    // takes positive ones, so both axes are negated. Example: scrolled
                     // 100 down, the getter gives Y = -100 and PageDown sets 150.
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
 
                 else if (keyData == Keys.Down)
                 {
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     this.AutoScrollPosition = new Point(
-                        this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                        -this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     this.AutoScrollPosition = new Point(
-                        -this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                        -this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The key still goes to the base handler after scrolling, so normal dialog-key
                 // handling also runs.
