@@ -65,6 +65,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia1.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("wi", "wi_scorp_PW2", "wi_inc_passthroent", mintRecordID.ToString(), txtWIincpassthroent);
             BraneNo.changeApprIfScracthPad("wi", "wi_scorp_PW2", "wi_cdts_passthroent", mintRecordID.ToString(), txtWIcdtspassthroent);
