@@ -124,6 +124,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 fSR.ShowDialog();
                 // Dispose Control
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu", "wi_pwu_est_hold_taxa", "1001", txtWiPwuEstHoldTaxa);
             BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu", "wi_pwu_est_hold_taxb", "1001", txtWiPwuEstHoldTaxb);
@@ -144,22 +145,22 @@ namespace NorsaVo.ZentaNex.ObneDex
             BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu", "wi_pwu_int_amountb", "1001", txtWiPwuIntAmountb);
             BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu", "wi_pwu_pen_five_per", "1001", txtWiPwuPenFivePer);
 
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_net_inca", "1001", txtWiPwuNetInca);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_net_incb", "1001", txtWiPwuNetIncb);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_net_incc", "1001", txtWiPwuNetIncc);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_net_incd", "1001", txtWiPwuNetIncd);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_adj_nbla", "1001", txtWiPwuAdjNbla);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_adj_nblb", "1001", txtWiPwuAdjNblb);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_adj_nblc", "1001", txtWiPwuAdjNblc);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_adj_nbld", "1001", txtWiPwuAdjNbld);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_nonref_crdta", "1001", txtWiPwuNonrefCrdta);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_nonref_crdtb", "1001", txtWiPwuNonrefCrdtb);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_nonref_crdtc", "1001", txtWiPwuNonrefCrdtc);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_nonref_crdtd", "1001", txtWiPwuNonrefCrdtd);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_refun_crdta", "1001", txtWiPwuRefunCrdta);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_refun_crdtb", "1001", txtWiPwuRefunCrdtb);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_refun_crdtc", "1001", txtWiPwuRefunCrdtc);
-            BraneNo.changeApprIfScracthPad("wi", "wi_pwu_annualized", "wi_pwu_refun_crdtd", "1001", txtWiPwuRefunCrdtd);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_net_inca", "1001", txtWiPwuNetInca);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_net_incb", "1001", txtWiPwuNetIncb);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_net_incc", "1001", txtWiPwuNetIncc);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_net_incd", "1001", txtWiPwuNetIncd);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_adj_nbla", "1001", txtWiPwuAdjNbla);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_adj_nblb", "1001", txtWiPwuAdjNblb);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_adj_nblc", "1001", txtWiPwuAdjNblc);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_adj_nbld", "1001", txtWiPwuAdjNbld);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_nonref_crdta", "1001", txtWiPwuNonrefCrdta);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_nonref_crdtb", "1001", txtWiPwuNonrefCrdtb);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_nonref_crdtc", "1001", txtWiPwuNonrefCrdtc);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_nonref_crdtd", "1001", txtWiPwuNonrefCrdtd);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_refun_crdta", "1001", txtWiPwuRefunCrdta);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_refun_crdtb", "1001", txtWiPwuRefunCrdtb);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_refun_crdtc", "1001", txtWiPwuRefunCrdtc);
+            BraneNo.changeApprIfScracthPad("wi", "wi_form_pwu_annul", "wi_pwu_refun_crdtd", "1001", txtWiPwuRefunCrdtd);
 
         }
 
@@ -275,10 +276,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception err)
                 {
+                    this.mblnIsExceptionThrown = true;
                     draveLia fSR = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     fSR.ShowDialog();
                     // Dispose Control
                     this.Dispose();
+                    return;
                 }
 
                 // to call refund meter function to calculate refund meter
