@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     VerifyAndSaveCustomerInfo();
 
                     // Check whether Err flag is true and reset the timer and store context to temporary file
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
 
                         //Form Name Text Date Parent Primary Key from control's Tag
@@ -544,31 +544,31 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2)) //Check whether scroll bars are enabled or not.
+            if (this.GetScrollState(ScrollStateVScrollVisible)) //Check whether scroll bars are enabled or not.
             {
                 if (keyData == Keys.Next) // Checks Next Key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); // Scrolls page down by 50px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50); // Scrolls page down by 50px.
                 }
                 else if (keyData == Keys.Prior) // Checks Prior Key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); // Scrolls page Up by 50px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50); // Scrolls page Up by 50px.
                 }
                 else if (keyData == Keys.Down) // Checks Down Key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); // Scrolls page down by 5px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5); // Scrolls page down by 5px.
                 }
                 else if (keyData == Keys.Up) // Checks Up Key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); // Scrolls page Up by 5px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5); // Scrolls page Up by 5px.
                 }
                 else if (keyData == Keys.Right) // Checks Right Key
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y); // Scrolls page right by 50px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y); // Scrolls page right by 50px.
                 }
                 else if (keyData == Keys.Left) // Checks Left Key
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y); // Scrolls page left by 50px.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y); // Scrolls page left by 50px.
                 }
                 return base.ProcessDialogKey(keyData); // return keys to parent
             }
