@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             GenerateWorkPad(txtWiA01FedGovNtTax, "WI SCHA01", this.lblWiA01FedGovNtTax.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_fed_gov_nt_tax", "1001");
             GenerateWorkPad(txtWiA01PurcNtTax, "WI SCHA01", this.lblWiA01PurcNtTax.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_purc_nt_tax", "1001");
             GenerateWorkPad(txtWiA01DubThrbckSal, "WI SCHA01", this.lblWiA01DubThrbckSal.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_dub_thrbck_sal", "1001");
-            GenerateWorkPad(txtWiA01TotSalProTc, "WI SCHA01", this.lblWiA01TotSalProTc.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_tot_sal_pro_tc", "1001");
+            GenerateWorkPad(txtWiA01TotSalProTc, "WI SCHA01", this.lblWiA01TotSalProTc.Text.Replace(".", "") + ".[" + this.lblTotalCompany1.Text + "]", "wi_sch_a01", "wi_a01_tot_sal_pro_tc", "1001");
             GenerateWorkPad(txtWiA01GrRecCom, "WI SCHA01", this.lblWiA01GrRecCom.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_gr_rec_com", "1001");
             GenerateWorkPad(txtWiA01TotGrComTc, "WI SCHA01", this.lblWiA01TotGrComTc.Text.Replace(".", "") + ".[" + this.lblTotalCompany1.Text + "]", "wi_sch_a01", "wi_a01_tot_gr_com_tc", "1001");
             GenerateWorkPad(txtWiA01GrRecServ, "WI SCHA01", this.lblWiA01GrRecServ.Text.Replace(".", "") + ".[" + this.lblWisconsin1.Text + "]", "wi_sch_a01", "wi_a01_gr_rec_serv", "1001");
