@@ -131,15 +131,15 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // alone.
                 draveLia objError = new draveLia(gstrControlName, gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objError.ShowDialog();
-                // The control disposes itself after the user closes the report. Execution still
-                // falls through to the scratch-pad calls below on a disposed control, because
-                // nothing returns from inside this catch.
+                // The control disposes itself after the user closes the report, then returns so
+                // the scratch-pad calls below never run on a disposed control.
                 Dispose();
+                return;
             }
 
 
-            // These calls run after the try/catch, so they run whether or not the load succeeded
-            // or any row was found. The arguments are the return type "wi", the table, the column,
+            // These calls run after the try/catch, so they run once the load has succeeded, whether
+            // or not any row was found. The arguments are the return type "wi", the table, the column,
             // the code "1001" and the field whose look is changed. Each column name must match the
             // one loaded into that same field above, or the scratch-pad mark lands on the wrong
             // field.
