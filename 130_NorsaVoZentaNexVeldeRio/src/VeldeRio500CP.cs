@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets while the setter takes
                 // positive ones, hence the sign flip. For example, scrolled 100 px down, the
