@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelp = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelp != "")
                 {
@@ -673,7 +673,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelp = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelp != "")
                 {
