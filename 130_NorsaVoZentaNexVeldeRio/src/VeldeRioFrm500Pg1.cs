@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         #endregion
