@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
