@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Added the Extra Condition here. Value Tag is not coming when focus is in panel
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyCode = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strKeyCode = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Added the Extra Condition here. Value Tag is not coming when focus is in panel
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyCode = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strKeyCode = this.ActiveControl.Parent.Tag.ToString().Trim();
