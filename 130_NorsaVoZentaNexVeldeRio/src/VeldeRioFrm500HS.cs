@@ -344,12 +344,12 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String ltmlPath = "";
-            // Takes the control's own Tag when the control has a name, and falls back to the
-            // parent's Tag only when the name is empty.
+            // Takes the control's own Tag when the control has a name and a Tag, and falls back to the
+            // parent's Tag otherwise.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "") ltmlPath = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ltmlPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ltmlPath = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (ltmlPath != "")
                 {
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             String ltmlPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") ltmlPath = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ltmlPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ltmlPath = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (ltmlPath != "")
                 {
