@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
 			string strToolTip = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strToolTip = this.ActiveControl.Tag.ToString().Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strToolTip = this.ActiveControl.Parent.Tag.ToString().Trim();
