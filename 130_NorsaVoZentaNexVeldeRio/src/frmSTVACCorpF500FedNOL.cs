@@ -786,11 +786,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFile = "";
-            // When the focused control has no name, the parent's Tag is used. A Tag with '#' lists
+            // When the focused control has no name or no Tag, the parent's Tag is used. A Tag with '#' lists
             // several help files, one row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFile = this.ActiveControl.Tag.ToString().Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
