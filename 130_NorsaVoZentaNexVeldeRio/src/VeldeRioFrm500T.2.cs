@@ -363,10 +363,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // The report dialog is modal, so the parent form is disposed only after the user
                 // closes it.
                 jalvotixSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
+                return;
             }
-            // This call sits outside the try block, so it runs after both a successful load and a
-            // caught exception.
+            // This call sits outside the try block; a failed load returns before it.
             ReloadSummary();
         }
         //-------------------------------------------------------------------
