@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     CalculateRefundMeter();
                 }
+                frmF500FedNOLs.Dispose();
                 ReloadVANOLSummary();
             }
         }
@@ -278,6 +279,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     CalculateRefundMeter();
                 }
+                frmF500FedNOLs.Dispose();
                 ReloadVANOLSummary();
             }
         }
