@@ -341,5 +341,69 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { 0, 1 }, new[] { "txtVaS500AVaAlloInc", "txtVaS500ATotAlloInc" }.Select(strLine => Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, strLine).ButtonsRight.Count));
             frmMain.Dispose();
         }
+    
+
+        /// <summary>Does what the user does in the next dialog of type T that opens, until the watch is disposed.</summary>
+        private static Timer WhenOpen<T>(Action<T> actAnswer) where T : Form
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
+        [Fact]
+        public void Form500ESTakesAFourthQuarterPaymentOnALeapDay()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.OLTSTVAForm500ES", NewReturn("VA500SAMPLE"));
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoVa500EsMethodInd").CheckedIndex = 1;
+            Find<Control>(frmMain, "txtVa500ESAccNum").Text = "1234567";
+            Find<Control>(frmMain, "txtVa500EsOverpayV4Elrevan").Text = "500";
+            // 29 February of the second year offered, 2024.
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboVa500esDay4Qtr").SelectedIndex = 29;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboVa500esMon4Qtr").SelectedIndex = 2;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboVa500esYear4Qtr").SelectedIndex = 2;
+            using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
+                Click(frmMain, "cmdSave");
+            Assert.Equal("2024-02-29", Stored("va_500es_year_4qtr", "va_500_es") + "-" + Stored("va_500es_mon_4qtr", "va_500_es") + "-" + Stored("va_500es_day_4qtr", "va_500_es"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form500HSDeleteClearsTheConservationTillageCredit()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500HS", NewReturn("VA500SAMPLE"));
+            Find<Control>(frmMain, "txtVaSchdhsConsSollavikCrd").Text = "800";
+            Click(frmMain, "cmdSave");
+            using (WhenOpen<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+                Find<Control>(frmMain, "VeldeRioFrm500HS").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal("0.00", Text(frmMain, "txtVaSchdhsConsSollavikCrd"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form500TsHousingOpportunityCreditPadStoresItsTotalInThatCredit()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500T", NewReturn("VA500SAMPLE"));
+            Control txtHousing = Find<Control>(frmMain, "txtVa500THouOppTaxCrd");
+            Find<ContainerControl>(frmMain, "VeldeRioFrm500T").ActiveControl = txtHousing;
+            using (WhenOpen<frmZentaNexScratchPad>(frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("HOUSING", "450");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+                if (frmPad.Visible) frmPad.Close();
+            }))
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtHousing, new object[] { EventArgs.Empty });
+            Assert.Equal("450", Stored("va_500t_hou_opp_tax_crd", "va_500t"));
+            frmMain.Dispose();
+        }
     }
 }
