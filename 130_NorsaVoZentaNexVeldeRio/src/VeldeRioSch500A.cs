@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strSourceTablename = "";
                 string strColumnName = "";
