@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             // The current screen is validated and saved first. If validation fails, mblnErrFlag
             // stays set and the dialog is never opened.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LinkLabel clickedLinkLbl = (LinkLabel)sender;
                 string strMultiEntryBasedOn = clickedLinkLbl.Tag.ToString();
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strStateResultTbl = "";
                         string strFederalResultTbl = "";
@@ -531,6 +531,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         } 
+                        frmZentaNexScPad.Dispose();
                     }
                 }
             }
@@ -674,7 +675,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strStateResultTbl = "";
                 string strFederalResultTbl = "";
