@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                         // The screen is saved before the scratch pad opens, so the pad works on
                         // stored data. If saving set the error flag, the pad is not shown.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strTableName = "", strFieldName = "", strParentID = "", strRecID = "", strOptionalRecID = "";
                             // The tag must hold at least five '#'-separated parts (table, field,
@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }     
+                            frmscratch.Dispose();
                         }      
                     }
                 }
