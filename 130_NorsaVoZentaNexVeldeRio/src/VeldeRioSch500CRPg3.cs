@@ -465,7 +465,7 @@
                      VerifyAndSaveCustomerInfo();
                      // The scratch pad opens only after a save that raised no validation error, so
                      // the pad starts from what was just saved.
-                     if (!this.mblnErrFlag)
+                     if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
                      {
                          string strFormname = "";
                          string strGroupname = "";
@@ -495,6 +495,7 @@
                              CalculateRefundMeter();
                              LoadStoredValues();
                          }
+                         objfrmSpad.Dispose();
 
                      }
                  }
