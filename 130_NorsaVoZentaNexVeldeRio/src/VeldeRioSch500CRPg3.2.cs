@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if (ActiveControl.Name != "")
                     strTab = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strTab = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strTab != "")
                 {
@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             {
                 if (ActiveControl.Name != "")
                     strFiles = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 else
                     strFiles = "";
