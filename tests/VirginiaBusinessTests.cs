@@ -405,5 +405,29 @@ namespace NorsaVo.Tests
             Assert.Equal("450", Stored("va_500t_hou_opp_tax_crd", "va_500t"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Schedule500ACEditShowsTheSavedPayrollFactorAgain()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500AC", NewReturn("VA500SAMPLE"));
+            Click(frmMain, "cmdVASch500ACAdd");
+            FillAffiliate(frmMain);
+            Find<Control>(frmMain, "txtVa500acVaPayFact").Text = "4000";
+            using (WhenShown("valvaNix", frmErrors => frmErrors.Close()))
+                Click(frmMain, "cmdSave");
+            Click(frmMain, "cmdVASch500ACEdit");
+            Assert.Equal("4000.00", Text(frmMain, "txtVa500acVaPayFact"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCRPage2KeepsAMajorBusinessCarryoverWithoutAnAuthorizedAmount()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioSch500CRPg2", NewReturn("VA500SAMPLE"));
+            Find<Control>(frmMain, "txtVaCarryPriorCredit").Text = "2500";
+            Click(frmMain, "cmdSave");
+            Assert.Equal("2500.00", Stored("va_carry_prior_credit", "va_CR_major_business_crd"));
+            frmMain.Dispose();
+        }
     }
 }
