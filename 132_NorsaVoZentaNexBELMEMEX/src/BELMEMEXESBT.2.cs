@@ -73,9 +73,9 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 draveLia fb = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fb.ShowDialog();
                 // After an error is reported the control disposes itself, which also runs the
-                // Disposed handler that writes memory content to file. The reloads below still run
-                // after this.
+                // Disposed handler that writes memory content to file.
                 this.Dispose();
+                return;
             }
 
             ReloadWISchEntitySummary();
@@ -352,31 +352,31 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             {
                 if (keyData == Keys.Next)
                 {
-                    // AutoScrollPosition reads back as negative and is set as positive, so Y is
-                    // negated before adding the step: 50 for page keys and 5 for arrow keys.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    // AutoScrollPosition reads back as negative and is set as positive, so X and Y
+                    // are negated before adding the step: 50 for page keys and 5 for arrow keys.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Left and right scroll horizontally by 50 with the same negation, but only
                     // when the vertical bar is shown.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
