@@ -410,34 +410,34 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true)
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
-                    // expects positive ones, hence the * -1. Example: Y = -100 with PageDown sets
-                    // the position to 100 + 50 = 150.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 50);
+                    // expects positive ones, hence the * -1 on X and Y. Example: Y = -100 with
+                    // PageDown sets the position to 100 + 50 = 150.
+                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X * -1, (this.AutoScrollPosition.Y * -1) + 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X * -1, (this.AutoScrollPosition.Y * -1) - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X * -1, (this.AutoScrollPosition.Y * -1) + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (this.AutoScrollPosition.Y * -1) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X * -1, (this.AutoScrollPosition.Y * -1) - 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) + 50, this.AutoScrollPosition.Y * -1);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((this.AutoScrollPosition.X * -1) - 50, this.AutoScrollPosition.Y * -1);
                 }
 
 
