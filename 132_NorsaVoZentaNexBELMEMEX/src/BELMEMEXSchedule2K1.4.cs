@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState(2) == true)
+			if (this.GetScrollState(ScrollStateVScrollVisible) == true)
 			{
 				if (keyData == Keys.Next)
 				{
