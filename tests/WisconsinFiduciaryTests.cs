@@ -349,5 +349,24 @@ namespace NorsaVo.Tests
             Assert.Equal("1300.00 ($ 268)", strCurrent + " " + Find<Label>(frmMain, "lblRefundOweVal").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, Schedule 2K-1's Delete takes beneficiary 2's schedule off and its Add enters it again.</summary>
+        [Fact]
+        public void Schedule2K1sDeleteAndAddTakeABeneficiaryOffAndBack()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCH2K1", out frmMain);
+            DataGridView dgvK1 = Find<DataGridView>(ucPage, "dgvWIK1");
+            dgvK1.ClearSelection();
+            dgvK1.Rows.Cast<DataGridViewRow>().Single(dgvRow => dgvRow.Cells["wi_benefid_num"].Value.ToString() == "2").Selected = true;
+            using (WhenShown<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Delete")).PerformClick();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select wi_fid_2k1ID from wi_fid_2k1 where wi_benefid_num='2'").Rows.Count);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Add")).PerformClick();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucPage, "cboWIK1FiduciaryId")).Value = "2";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Assert.Equal(new[] { "1", "2" }, dgvK1.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["wi_benefid_num"].Value.ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
