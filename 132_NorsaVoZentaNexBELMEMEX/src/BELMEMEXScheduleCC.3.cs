@@ -468,30 +468,30 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the view only when scroll state flag 2 is set. Otherwise they go
+            // Keys scroll the view only when the vertical scroll bar is shown. Otherwise they go
             // straight to the base class.
-            if (this.GetScrollState(2) == true)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 // The AutoScrollPosition getter returns negative offsets but the setter takes
                 // positive ones, hence the * -1. For example, a view scrolled down 120 reads Y =
                 // -120, and Page Down sets 170.
                 if (keyData == Keys.Next)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 50));
+                    this.AutoScrollPosition = new Point((this.AutoScrollPosition.X * -1), ((this.AutoScrollPosition.Y * -1) + 50));
 
                 else if (keyData == Keys.Prior)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 50));
+                    this.AutoScrollPosition = new Point((this.AutoScrollPosition.X * -1), ((this.AutoScrollPosition.Y * -1) - 50));
 
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) + 5));
+                    this.AutoScrollPosition = new Point((this.AutoScrollPosition.X * -1), ((this.AutoScrollPosition.Y * -1) + 5));
 
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, ((this.AutoScrollPosition.Y * -1) - 5));
+                    this.AutoScrollPosition = new Point((this.AutoScrollPosition.X * -1), ((this.AutoScrollPosition.Y * -1) - 5));
 
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) + 50), (this.AutoScrollPosition.Y * -1));
 
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(((this.AutoScrollPosition.X * -1) - 50), (this.AutoScrollPosition.Y * -1));
 
                 // The key still goes to the base class after scrolling, so it can also move focus.
                 return base.ProcessDialogKey(keyData);
