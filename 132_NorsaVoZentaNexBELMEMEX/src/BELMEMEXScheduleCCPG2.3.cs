@@ -125,33 +125,33 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
 					// The getter returns negative offsets and the setter takes positive ones, so
 					// negate first: scrolled 120 px, the getter gives -120 and Page Down sets 170.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, checked(-AutoScrollPosition.Y + 50));
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X), checked(-AutoScrollPosition.Y + 50));
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, checked(-AutoScrollPosition.Y - 50));
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X), checked(-AutoScrollPosition.Y - 50));
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, checked(-AutoScrollPosition.Y + 5));
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X), checked(-AutoScrollPosition.Y + 5));
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, checked(-AutoScrollPosition.Y - 5));
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X), checked(-AutoScrollPosition.Y - 5));
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X + 50), AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X + 50), checked(-AutoScrollPosition.Y));
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X - 50), AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(checked(-AutoScrollPosition.X - 50), checked(-AutoScrollPosition.Y));
 				}
 				// The key still goes to the base handler, so it scrolls and is also processed
 				// normally.
