@@ -51,6 +51,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						zentaNexScratchPad.Dispose();
 					}
 				}
 			}
@@ -118,6 +119,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						}
 						frmHelpShow frmHelpShow = new frmHelpShow("WI", dataTable);
 						frmHelpShow.ShowDialog();
+						frmHelpShow.Dispose();
 					}
 				}
 			}
