@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ObjScratchPad.Dispose();
                     }
                 }
             }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     }
                     frmHelpShow ObjfrmHelpShow = new frmHelpShow("WI", dtHelp);
                     ObjfrmHelpShow.ShowDialog();
+                    ObjfrmHelpShow.Dispose();
                 }
             }
         }
