@@ -299,6 +299,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ofrmnotepad.Dispose();
                     }
                 }
             }
@@ -356,6 +357,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // Uses the same name-derived state code as the scratch pad.
                     frmHelpShow ofrmHelp = new frmHelpShow("WI", odtHelpInfo);
                     ofrmHelp.ShowDialog();
+                    ofrmHelp.Dispose();
 
 
                 }
