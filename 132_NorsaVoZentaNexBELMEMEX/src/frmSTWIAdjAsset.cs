@@ -340,6 +340,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         {
                             LoadStoredValues();
                         }
+                        oltscratchpad.Dispose();
                     }
                 }                    
             }
@@ -414,6 +415,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // pad call.
                     frmHelpShow oLCHelp = new frmHelpShow("WI", dtHelpFiles);
                     oLCHelp.ShowDialog();
+                    oLCHelp.Dispose();
                 }
             }
         }
