@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                frmScratch.Dispose();
             }
         }
     }
