@@ -368,5 +368,18 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1", "2" }, dgvK1.Rows.Cast<DataGridViewRow>().Select(dgvRow => dgvRow.Cells["wi_benefid_num"].Value.ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample (no Schedule CC saved), Schedule CC's reset takes back an unsaved Yes in the decedent's residence and ownership.</summary>
+        [Fact]
+        public void ScheduleCcsResetClearsTheResidenceAndOwnershipAnswers()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCHCC", out frmMain);
+            foreach (string strOption in new[] { "rdoWiCcDecResInd", "rdoWiCcDecOwnInd" })
+                ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ucPage, strOption)).Value = "1";
+            ucPage.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal("0 0", string.Join(" ", new[] { "rdoWiCcDecResInd", "rdoWiCcDecOwnInd" }.Select(strOption => ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ucPage, strOption)).Value)));
+            frmMain.Dispose();
+        }
     }
 }
