@@ -512,9 +512,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // 0x02 asks whether the vertical scroll bar is shown. Arrow and page keys scroll the
+            // This asks whether the vertical scroll bar is shown. Arrow and page keys scroll the
             // panel only then. They are still passed on, so focus movement happens too.
-            if (this.GetScrollState(0x02))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
                 {
