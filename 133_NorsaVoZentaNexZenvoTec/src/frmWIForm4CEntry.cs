@@ -142,7 +142,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     draveLia osendReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,
                                                                                   XMLConnect.gstrFileName,ex.Message.ToString());
                     osendReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
         }
@@ -241,7 +242,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     draveLia osendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                                                                  XMLConnect.gstrFileName, ex.Message.ToString());
                         osendReport.ShowDialog();
-                        this.ParentForm.Dispose();                    
+                        if (this.ParentForm != null)
+                            this.ParentForm.Dispose();
                 }
             }
             //JALVOTIX inserted code end
@@ -259,20 +261,20 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(0x0002) == true)
+            if (GetScrollState(ScrollStateVScrollVisible) == true)
             {
                 if (keyData == Keys.PageDown)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
 
