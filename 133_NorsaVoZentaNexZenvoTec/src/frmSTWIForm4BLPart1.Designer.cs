@@ -515,7 +515,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                     draveLia objJALVOTIXSendErrorReportEx;
                     objJALVOTIXSendErrorReportEx = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objExp.Message.ToString());
                     objJALVOTIXSendErrorReportEx.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
