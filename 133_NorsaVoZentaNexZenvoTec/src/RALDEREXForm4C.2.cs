@@ -122,13 +122,14 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             }
             catch (System.Exception exp)
             {
-                // Loading continues after a failure. The control is disposed, yet the following
-                // blocks and the marking calls still run. mblnIsExceptionThrown stays set, which
+                // Loading stops after a failure: the control is disposed, and the following
+                // blocks and the marking calls do not run. mblnIsExceptionThrown stays set, which
                 // keeps cmdSave_Click from reloading.
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The region name is set before each query so that a failure report names the block
             // that was being read. The catch blocks read it, so it must be assigned before the try
@@ -155,6 +156,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTRetExp";
             try
@@ -177,6 +179,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTRet4CPartII";
             try
@@ -238,8 +241,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // These calls run after all three loads, even when a load has failed, so the worksheet
+            // These calls run after all three loads, so the worksheet
             // marks reflect whatever the boxes now hold. They must follow the text assignments
             // above, or the filled values could replace the changed appearance.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_bookinc_st", "1001", this.txtWiBookincSt);
