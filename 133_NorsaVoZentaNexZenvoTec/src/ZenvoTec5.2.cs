@@ -92,6 +92,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 draveLia osf = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 osf.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadWIOwnSummary();
             DynamicAllow();
