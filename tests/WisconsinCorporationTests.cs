@@ -339,5 +339,28 @@ namespace NorsaVo.Tests
             Assert.Equal(820, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_inc_loss_reconcil from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Form 4C of the sample: a double-click on the Wisconsin assets line opens its scratch pad once.</summary>
+        [Fact]
+        public void Form4CsAssetsPadOpensOnceOnADoubleClick()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ZenvoTec"), "FRM4C");
+            Control txtAssets = Find<Control>(ucPage, "txtWiAssetsSt");
+            ((ContainerControl)ucPage).ActiveControl = txtAssets;
+            int intPads = 0;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) => Application.OpenForms.OfType<frmZentaNexScratchPad>().Where(frmPad => frmPad.Visible).ToList().ForEach(frmPad => { intPads++; frmPad.Close(); });
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtAssets, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal(1, intPads);
+            frmMain.Dispose();
+        }
     }
 }
