@@ -24,11 +24,8 @@ namespace NorsaVo.ZentaNex.ObneDex
             GenerateWorkPad(txtWi4A1SaleFedNtTaxble, "WI Form A1", lblWi4A1SaleFedNtTaxble.Text.Replace(".", "") + ".[" + lblWisconsin1.Text + "]", "wi_form4a1", "wi_4a1_sale_fed_nt_taxble", "1001");
             GenerateWorkPad(txtWi4A1SaleFedPurchase, "WI Form A1", lblWi4A1SaleFedPurchase.Text.Replace(".", "") + ".[" + lblWisconsin1.Text + "]", "wi_form4a1", "wi_4a1_sale_fed_purchase", "1001");
             GenerateWorkPad(txtWi4A1DoubleThrowback, "WI Form A1", lblWi4A1DoubleThrowback.Text.Replace(".", "") + ".[" + lblWisconsin1.Text + "]", "wi_form4a1", "wi_4a1_double_throwback", "1001");
-            // This box is named for the company-wide column, but it takes its row label from the
-            // in-state label and its heading from lblWisconsin1. Its title therefore differs in
-            // shape from the paired rows below. Anyone matching pads by title should check this
-            // row on its own terms.
-            GenerateWorkPad(txtWi4A1TotSaleTangAll, "WI Form A1", lblWi4A1TotSaleTangSt.Text.Replace(".", "") + ".[" + lblWisconsin1.Text + "]", "wi_form4a1", "wi_4a1_tot_sale_tang_all", "1001");
+            // This box stands in the company-wide column; its row has only the in-state label.
+            GenerateWorkPad(txtWi4A1TotSaleTangAll, "WI Form A1", lblWi4A1TotSaleTangSt.Text.Replace(".", "") + ".[" + lblTotalCompany1.Text + "]", "wi_form4a1", "wi_4a1_tot_sale_tang_all", "1001");
             GenerateWorkPad(txtWi4A1SoftwareSt, "WI Form A1", lblWi4A1SoftwareSt.Text.Replace(".", "") + ".[" + lblWisconsin1.Text + "]", "wi_form4a1", "wi_4a1_software_st", "1001");
             // From here the rows come in pairs. A pair shares one row label, and only the column
             // heading differs: lblWisconsin1 for the in-state box, lblTotalCompany1 for the
