@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception exc)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objdraveLia.ShowDialog();
 
