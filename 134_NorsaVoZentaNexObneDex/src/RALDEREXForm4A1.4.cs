@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia frmSendMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendMail.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 //Process wi_form4a1_other table
@@ -369,6 +370,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPadDtls.Dispose();
                     }
                 }
             }
