@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalriFenScratchPad.Dispose();
                     }
                 }
             }
