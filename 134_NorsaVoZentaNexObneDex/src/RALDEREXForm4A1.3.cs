@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // The action is compared in upper case, so "edit" and "Edit" also load. For any other
             // action both load blocks are skipped, but the scratch pad marking below still runs
             // with whatever mintRecordID already holds.
+            int intMainRecordID = this.mintRecordID;
             if (this.mstrAction.ToUpper() == "EDIT")
             {
                 // The region name is set before the try so that an error report raised in this
@@ -106,6 +107,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 // The region name is switched so that errors from this block are reported under
                 // the other-table region.
+                intMainRecordID = this.mintRecordID;
                 BraneNo.gstrRegionName = "RALDEREXRet4A1Oth";
                 try
                 {
@@ -270,9 +272,10 @@ namespace NorsaVo.ZentaNex.ObneDex
             }
             // Scratch pad marking runs after both load attempts and whatever the action was. Each
             // call receives the state code, the table, the column and the current mintRecordID as
-            // a string, plus the field whose appearance may change. mintRecordID here is the value
-            // left by the last block that found a row, so these header-table calls get the
-            // other-table ID whenever the other-table lookup succeeded.
+            // a string, plus the field whose appearance may change. The header-table calls get the
+            // header table's ID, and the other-table calls that table's ID.
+            int intOtherRecordID = this.mintRecordID;
+            this.mintRecordID = intMainRecordID;
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_shipped_outside", this.mintRecordID.ToString(), this.txtWi4A1ShippedOutside);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_shipped_within", this.mintRecordID.ToString(), this.txtWi4A1ShippedWithin);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_sale_fed_within", this.mintRecordID.ToString(), this.txtWi4A1SaleFedWithin);
@@ -286,8 +289,9 @@ namespace NorsaVo.ZentaNex.ObneDex
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_services_all", this.mintRecordID.ToString(), this.txtWi4A1ServicesAll);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_oth_app_recep_st", this.mintRecordID.ToString(), this.txtWi4A1OthAppRecepSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1", "wi_4a1_oth_app_recep_all", this.mintRecordID.ToString(), this.txtWi4A1OthAppRecepAll);
-            // From here on the calls name wi_form4a1_other. They use the same mintRecordID, which
-            // holds this table's ID when its lookup found a row.
+            // From here on the calls name wi_form4a1_other, with this table's ID when its lookup
+            // found a row.
+            this.mintRecordID = intOtherRecordID;
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1_other", "wi_4a1_gross_int_st", this.mintRecordID.ToString(), this.txtWi4A1GrossIntSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1_other", "wi_4a1_gross_int_all", this.mintRecordID.ToString(), this.txtWi4A1GrossIntAll);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a1_other", "wi_4a1_oth_fees_loan_st", this.mintRecordID.ToString(), this.txtWi4A1OthFeesLoanSt);
