@@ -413,5 +413,22 @@ namespace NorsaVo.Tests
             }
             ucPage.FindForm().Dispose();
         }
+
+        [Fact]
+        public void BankingInformationSavedWithNoAccountSavesAgainWithNoAccount()
+        {
+            string strReturn = NewReturn("A-01", "update wi_ccorp_5 set wi_refund='500'");
+            Form frmMain = Open("RALDEREXBankingInfo", strReturn);
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            frmMain = Open("RALDEREXBankingInfo", strReturn);
+            bool blnRefused = false;
+            Timer tmrDialog = WhenDialogOpens("valvaNix", frmErrors => { blnRefused = true; frmErrors.Close(); });
+            Click(Find<Control>(frmMain, "cmdSave"));
+            tmrDialog.Stop();
+            Assert.False(blnRefused);
+            Assert.Equal(-1, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex);
+            frmMain.Dispose();
+        }
     }
 }
