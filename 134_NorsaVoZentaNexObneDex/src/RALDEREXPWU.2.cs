@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // Each Tag packs five '#'-separated fields: form title, help text shown for the field,
             // a table name, a column name, and a trailing code. Whatever handles the button click
             // has to split on '#', so a '#' inside the help text would shift every later field.
-            // The third field changes from wi_form_pwu to wi_pwu_annualized for the
+            // The third field changes from wi_form_pwu to wi_form_pwu_annul for the
             // annualized-income fields.
             this.txtWiPwuEstHoldTaxa.ButtonsRight[0].Tag = "WI Form PWU#Estimated withholding tax paid (Column A).#wi_form_pwu#wi_pwu_est_hold_taxa#1001";
             this.txtWiPwuEstHoldTaxb.ButtonsRight[0].Tag = "WI Form PWU#Estimated withholding tax paid (Column B).#wi_form_pwu#wi_pwu_est_hold_taxb#1001";
@@ -142,22 +142,22 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWiPwuIntAmountb.ButtonsRight[0].Tag = "WI Form PWU#Interest on amounts on line 23 (Column B).#wi_form_pwu#wi_pwu_int_amountb#1001";
             // This field has a single column, so its Tag names no column letter in the help text.
             this.txtWiPwuPenFivePer.ButtonsRight[0].Tag = "WI Form PWU#Enter penalty of 5% of net tax due on your return for each month or fraction thereof that your return is late, but not more than 25%.#wi_form_pwu#wi_pwu_pen_five_per#1001";
-            this.txtWiPwuNetInca.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column A).#wi_pwu_annualized#wi_pwu_net_inca#1001";
-            this.txtWiPwuNetIncb.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column B).#wi_pwu_annualized#wi_pwu_net_incb#1001";
-            this.txtWiPwuNetIncc.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column C).#wi_pwu_annualized#wi_pwu_net_incc#1001";
-            this.txtWiPwuNetIncd.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column D).#wi_pwu_annualized#wi_pwu_net_incd#1001";
-            this.txtWiPwuAdjNbla.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column A).#wi_pwu_annualized#wi_pwu_adj_nbla#1001";
-            this.txtWiPwuAdjNblb.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column B).#wi_pwu_annualized#wi_pwu_adj_nblb#1001";
-            this.txtWiPwuAdjNblc.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column C).#wi_pwu_annualized#wi_pwu_adj_nblc#1001";
-            this.txtWiPwuAdjNbld.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column D).#wi_pwu_annualized#wi_pwu_adj_nbld#1001";
-            this.txtWiPwuNonrefCrdta.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column A).#wi_pwu_annualized#wi_pwu_nonref_crdta#1001";
-            this.txtWiPwuNonrefCrdtb.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column B).#wi_pwu_annualized#wi_pwu_nonref_crdtb#1001";
-            this.txtWiPwuNonrefCrdtc.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column C).#wi_pwu_annualized#wi_pwu_nonref_crdtc#1001";
-            this.txtWiPwuNonrefCrdtd.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column D).#wi_pwu_annualized#wi_pwu_nonref_crdtd#1001";
-            this.txtWiPwuRefunCrdta.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column A).#wi_pwu_annualized#wi_pwu_refun_crdta#1001";
-            this.txtWiPwuRefunCrdtb.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column B).#wi_pwu_annualized#wi_pwu_refun_crdtb#1001";
-            this.txtWiPwuRefunCrdtc.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column C).#wi_pwu_annualized#wi_pwu_refun_crdtc#1001";
-            this.txtWiPwuRefunCrdtd.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column D).#wi_pwu_annualized#wi_pwu_refun_crdtd#1001";
+            this.txtWiPwuNetInca.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column A).#wi_form_pwu_annul#wi_pwu_net_inca#1001";
+            this.txtWiPwuNetIncb.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column B).#wi_form_pwu_annul#wi_pwu_net_incb#1001";
+            this.txtWiPwuNetIncc.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column C).#wi_form_pwu_annul#wi_pwu_net_incc#1001";
+            this.txtWiPwuNetIncd.ButtonsRight[0].Tag = "WI Form PWU#Enter Wisconsin net income for each period (Column D).#wi_form_pwu_annul#wi_pwu_net_incd#1001";
+            this.txtWiPwuAdjNbla.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column A).#wi_form_pwu_annul#wi_pwu_adj_nbla#1001";
+            this.txtWiPwuAdjNblb.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column B).#wi_form_pwu_annul#wi_pwu_adj_nblb#1001";
+            this.txtWiPwuAdjNblc.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column C).#wi_form_pwu_annul#wi_pwu_adj_nblc#1001";
+            this.txtWiPwuAdjNbld.ButtonsRight[0].Tag = "WI Form PWU#Adjustments (Column D).#wi_form_pwu_annul#wi_pwu_adj_nbld#1001";
+            this.txtWiPwuNonrefCrdta.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column A).#wi_form_pwu_annul#wi_pwu_nonref_crdta#1001";
+            this.txtWiPwuNonrefCrdtb.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column B).#wi_form_pwu_annul#wi_pwu_nonref_crdtb#1001";
+            this.txtWiPwuNonrefCrdtc.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column C).#wi_form_pwu_annul#wi_pwu_nonref_crdtc#1001";
+            this.txtWiPwuNonrefCrdtd.ButtonsRight[0].Tag = "WI Form PWU#Enter your nonrefundable credits (Column D).#wi_form_pwu_annul#wi_pwu_nonref_crdtd#1001";
+            this.txtWiPwuRefunCrdta.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column A).#wi_form_pwu_annul#wi_pwu_refun_crdta#1001";
+            this.txtWiPwuRefunCrdtb.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column B).#wi_form_pwu_annul#wi_pwu_refun_crdtb#1001";
+            this.txtWiPwuRefunCrdtc.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column C).#wi_form_pwu_annul#wi_pwu_refun_crdtc#1001";
+            this.txtWiPwuRefunCrdtd.ButtonsRight[0].Tag = "WI Form PWU#Enter your refundable credits (excluding estimated tax and surcharge paid) (Column D).#wi_form_pwu_annul#wi_pwu_refun_crdtd#1001";
 
         }
         /// <summary>
