@@ -239,20 +239,20 @@ namespace NorsaVo.ZentaNex.ObneDex
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.PageDown)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.PageUp)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 // The key still goes to the base class after scrolling, so normal dialog-key
                 // handling also runs.
                 return base.ProcessDialogKey(keyData);
