@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 		}
 		protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
 		{
-			if (this.GetScrollState(2))
+			if (this.GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
@@ -483,27 +483,27 @@ namespace NorsaVo.ZentaNex.ObneDex
 					// positive ones, hence the negation. For example, scrolled 100 down gives a
 					// getter Y of -100, and Page Down sets 150. The key still goes to base
 					// afterwards.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
