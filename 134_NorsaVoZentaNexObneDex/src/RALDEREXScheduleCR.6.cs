@@ -205,18 +205,18 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(ScrollStateHScrollVisible))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 // The AutoScrollPosition getter returns negative offsets, but the setter takes
                 // positive ones, hence the negation. Example: at 120 px down, Y reads -120, and
                 // Page Down sets 170. Vertical steps are 50 px per page and 5 px per arrow.
                 // Horizontal steps are 50 px.
-                if (keyData == Keys.Next) { AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
-                else if (keyData == Keys.Prior) AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
-                else if (keyData == Keys.Down) AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
-                else if (keyData == Keys.Up) AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
-                else if (keyData == Keys.Right) AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
-                else if (keyData == Keys.Left) AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                if (keyData == Keys.Next) { AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50); }
+                else if (keyData == Keys.Prior) AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                else if (keyData == Keys.Down) AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                else if (keyData == Keys.Up) AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                else if (keyData == Keys.Right) AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
+                else if (keyData == Keys.Left) AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 return base.ProcessDialogKey(keyData);
             }
             else
