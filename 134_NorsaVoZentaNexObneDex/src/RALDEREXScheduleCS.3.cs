@@ -16,34 +16,34 @@ namespace NorsaVo.ZentaNex.ObneDex  {
              // Keys scroll the panel only while the horizontal scroll bar is shown. Either way the
              // key then goes on to the base handler, so default dialog handling still runs after
              // the scroll.
-             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible))
+             if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
              {
                  if (keyData == System.Windows.Forms.Keys.PageDown)
                  {
                      // AutoScrollPosition reads back as negative offsets but is set with positive
                      // ones, so Y is negated before stepping. Scrolled 120 px down, the getter
                      // gives Y = -120 and PageDown sets Y to 170.
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                  }
                  else if (keyData == System.Windows.Forms.Keys.PageUp)
                  {
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Down)
                  {
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Up)
                  {
-                     this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Right)
                  {
-                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                  }
                  else if (keyData == System.Windows.Forms.Keys.Left)
                  {
-                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                     this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                  }
                  return base.ProcessDialogKey(keyData);
              }
