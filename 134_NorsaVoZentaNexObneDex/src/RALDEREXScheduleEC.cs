@@ -554,34 +554,34 @@ namespace NorsaVo.ZentaNex.ObneDex
     //Scrolling the entire screen when tab moves out of the scrollbar region
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state flag 2 is the vertical scroll bar being visible. Without one, keys go
+            // The vertical scroll bar being visible is checked. Without one, keys go
             // straight to the base class.
-            bool mblnIsVScrollTrue = this.GetScrollState(2);      //Here 2 indicates vertical scroll bar
+            bool mblnIsVScrollTrue = this.GetScrollState(ScrollStateVScrollVisible);      //vertical scroll bar
             if (mblnIsVScrollTrue == true)
             {
                 if (keyData == Keys.Next)      // For Page Down key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)   // For Page Up key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)   // For Arrow Down key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)    // For Arrow Up key
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)      // For Arrow Right key
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)   // For Arrow Left key
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
