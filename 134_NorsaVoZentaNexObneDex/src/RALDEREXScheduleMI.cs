@@ -468,34 +468,34 @@ namespace NorsaVo.ZentaNex.ObneDex
 		{
 			// Custom scrolling applies only when the vertical scroll bar is showing. The key is
 			// still handed on to the base class in both paths.
-			if (GetScrollState(2))
+			if (GetScrollState(ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.Next)
 				{
 					// The AutoScrollPosition getter returns negative offsets, but the setter takes
 					// positive ones, hence the negation. For example, if the view is scrolled 100
 					// down, the getter gives Y = -100 and Page Down sets 0 - (-100) + 50 = 150.
-					AutoScrollPosition = new Point(AutoScrollPosition.X, 0 - AutoScrollPosition.Y + 50);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X, 0 - AutoScrollPosition.Y + 50);
 				}
 				else if (keyData == Keys.Prior)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, 0 - AutoScrollPosition.Y - 50);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X, 0 - AutoScrollPosition.Y - 50);
 				}
 				else if (keyData == Keys.Down)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, 0 - AutoScrollPosition.Y + 5);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X, 0 - AutoScrollPosition.Y + 5);
 				}
 				else if (keyData == Keys.Up)
 				{
-					AutoScrollPosition = new Point(AutoScrollPosition.X, 0 - AutoScrollPosition.Y - 5);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X, 0 - AutoScrollPosition.Y - 5);
 				}
 				else if (keyData == Keys.Right)
 				{
-					AutoScrollPosition = new Point(0 - AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X + 50, 0 - AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					AutoScrollPosition = new Point(0 - AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+					AutoScrollPosition = new Point(0 - AutoScrollPosition.X - 50, 0 - AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}
