@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             bool tmpVal;
             // Arrow and page keys scroll the control only while scrolling is active. Otherwise
             // they keep their normal dialog meaning.
-            if (this.GetScrollState(2) == false)
+            if (this.GetScrollState(ScrollStateVScrollVisible) == false)
             {
                 tmpVal = base.ProcessDialogKey(keyData);
             }
@@ -554,28 +554,28 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // expects positive ones, hence the negation. If the screen is scrolled down
                     // 100, the getter gives -100 and this line sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys move 5 px and page keys move 50 px.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 tmpVal = base.ProcessDialogKey(keyData);
