@@ -448,31 +448,31 @@ namespace NorsaVo.ZentaNex.ObneDex
         //ScrollAble Form
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys scroll the panel only while the horizontal scroll bar is visible. This applies
-            // to vertical keys too.
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            // Keys scroll the panel only while the vertical scroll bar is visible. This applies
+            // to horizontal keys too.
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 // AutoScrollPosition reads back as negative offsets but is set with positive ones,
-                // so the moving axis is negated before the step is added. Scrolled 100 px down, Y
+                // so each axis is negated before the step is added. Scrolled 100 px down, Y
                 // reads -100 and Page Down sets 150.
                 if (keyData == Keys.Next)
                     this.AutoScrollPosition = new
-                      Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                      Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 else if (keyData == Keys.Prior)
                     this.AutoScrollPosition = new
-                      Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                      Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 else if (keyData == Keys.Down)
                     this.AutoScrollPosition = new
-                      Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                      Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 else if (keyData == Keys.Up)
                     this.AutoScrollPosition = new
-                      Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                      Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 else if (keyData == Keys.Right)
                     this.AutoScrollPosition = new
-                      Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                      Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 else if (keyData == Keys.Left)
                     this.AutoScrollPosition = new
-                      Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                      Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 // The key is always handed on after scrolling, so normal focus and value handling
                 // for that key still happens.
                 return base.ProcessDialogKey(keyData);
