@@ -430,5 +430,26 @@ namespace NorsaVo.Tests
             Assert.Equal(-1, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Pw1ListsTheShareholderItsAddEntersAndKeepsItsAddAtHand()
+        {
+            Form frmMain = Open("RALDEREXPW1", NewReturn("A-01"));
+            Control gbxInputs = Find<Control>(frmMain, "gbxInputs");
+            DataGridView dgvShareholders = Find<DataGridView>(frmMain, "dgvWIPW1");
+            Control cmdAdd = gbxInputs.Controls.Cast<Control>().FirstOrDefault(ctl => ctl.Name == "cmdAdd" && ctl.Left > dgvShareholders.Right && ctl.Top >= dgvShareholders.Top);
+            Assert.NotNull(cmdAdd);
+            Timer tmrDialog = WhenDialogOpens("frmSTWIPW1", frmShareholder =>
+            {
+                Find<Control>(frmShareholder, "cboWInonshareid").Text = "111223333";
+                Find<Control>(frmShareholder, "txtWInonresidperc").Text = "40";
+                ((Button)Find<Control>(frmShareholder, "cmdSave")).PerformClick();
+            });
+            Click(cmdAdd);
+            tmrDialog.Stop();
+            Assert.Equal("111223333", dgvShareholders.Rows[0].Cells[1].Value.ToString().Trim());
+            Assert.True(cmdAdd.Enabled);
+            frmMain.Dispose();
+        }
     }
 }
