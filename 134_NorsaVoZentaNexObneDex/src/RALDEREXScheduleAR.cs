@@ -1239,12 +1239,12 @@ namespace NorsaVo.ZentaNex.ObneDex
             content = content.Replace("  ", " ");
             content = content.ToUpper();
 
-            Int16 asciinum;
+            Int32 asciinum;
             int contentlength = content.Length;
 
             for (int n = 0; n < contentlength; n++)
             {
-                asciinum = Convert.ToInt16(content[n]);
+                asciinum = Convert.ToInt32(content[n]);
                 // Only A–Z (65–90), 0–9 (48–57) and space (32) are kept. Upper-casing comes first,
                 // so lower-case letters survive while punctuation is dropped, for example "o'neil
                 // 12" becomes "ONEIL 12".
