@@ -751,7 +751,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             int strSize = content.Length;
             for (int i = 0; i < strSize; i++)
             {
-                CH = Convert.ToInt16(content[i]);
+                CH = Convert.ToInt32(content[i]);
                 // Only A–Z, 0–9 and the space are kept, so "o'brien-co. 2" gives "OBRIENCO 2".
                 // Accented letters are dropped even after uppercasing.
                 if ((CH >= 65 && CH <= 90) || (CH >= 48 && CH <= 57) || CH == 32)
