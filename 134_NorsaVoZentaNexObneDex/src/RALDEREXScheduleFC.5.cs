@@ -772,7 +772,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             int iChar;
             for (int iCnt = 0; iCnt < iLen; iCnt++)
             {
-                iChar = Convert.ToInt16(content[iCnt]);
+                iChar = Convert.ToInt32(content[iCnt]);
                 {
                     if (((iChar >= 65 && iChar <= 90) || (iChar >= 48 && iChar <= 57)) || (iChar == 32))
                         szmod += content[iCnt];
