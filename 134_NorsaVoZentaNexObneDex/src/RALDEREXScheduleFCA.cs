@@ -1290,7 +1290,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             content = content.ToUpper();            
             for (int i = 0; i < content.Length; i++)
             {
-                int strChar = Convert.ToInt16(content[i]);
+                int strChar = Convert.ToInt32(content[i]);
                 //only alphabets and spaces and number.
 
                 if (((strChar >= 65 && strChar <= 90) || (strChar >= 48 && strChar <= 57) || (strChar == 32)))
