@@ -604,7 +604,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             content = content.ToUpper();
             for (int j = 0, loopTo = (content.Length - 1); j <= loopTo; j++)
             {
-                int status = Convert.ToInt16(content[j]);
+                int status = Convert.ToInt32(content[j]);
                 // After upper-casing, only A-Z, 0-9 and space survive, so "O'Neil-Smith Jr."
                 // becomes "ONEILSMITH JR". Accented letters are dropped as well.
                 if (((status >= 65 && status <= 90) || (status >= 48 && status <= 57)) || status == 32)
