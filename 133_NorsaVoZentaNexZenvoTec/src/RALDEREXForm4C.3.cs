@@ -171,8 +171,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 dbltotINC = BraneNo.FormatAmount(txtWiTotalInc1.Text) - BraneNo.FormatAmount(txtWiTotalInc2.Text);
                 dblTotaddst = BraneNo.FormatAmount(txtWiBookincSt.Text) + BraneNo.FormatAmount(txtWiFednetincSt.Text);
                 dblTotaddout = BraneNo.FormatAmount(txtWiBookincOut.Text) + BraneNo.FormatAmount(txtWiFednetincOut.Text);
-                dblTotfedincout = dbltotINC + dbltotFedINC;
+                dblTotfedincout = dblTotaddst + dblTotaddout;
                 dbltotSubFedINC = BraneNo.FormatAmount(txtWiSubfednetincSt.Text) + BraneNo.FormatAmount(txtWiSubfednetincOut.Text);
+                dbltotADJ = BraneNo.FormatAmount(txtWiAssetsSt.Text) + BraneNo.FormatAmount(txtWiAssetsOut.Text);
                 BraneNo.gstrRegionName = "RALDEREX4CUpdate";
                 try
                 {
