@@ -60,10 +60,10 @@ namespace NorsaVo.ZentaNex.WELVANEX
                 if (l_oMaskedEdit.ButtonsRight.Count == 1 && l_oMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Pending entries are saved before the worksheet opens. If saving sets
-                    // mblnErrFlag, the worksheet is not shown.
+                    // mblnErrFlag or fails, the worksheet is not shown.
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string txttableName = "";
                         string txtFieldName = "";
@@ -93,6 +93,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchpad.Dispose();
                     }
                     
                 }
@@ -178,43 +179,43 @@ namespace NorsaVo.ZentaNex.WELVANEX
         #region "Keydown Events"
 
         /// <summary>
-        /// Arrow and page keys scroll the page only while scroll state flag 2 is set; otherwise
+        /// Arrow and page keys scroll the page only while the vertical scroll bar shows; otherwise
         /// every key goes straight to the base handler. After scrolling, the key is still passed to
         /// the base handler, so it can also move focus as usual.
         /// </summary>
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if ((this.GetScrollState(2)))
+            if ((this.GetScrollState(ScrollStateVScrollVisible)))
             {
                 if (keyData == Keys.PageDown)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // expects positive ones, hence the negation. For example, scrolled 120 px
                     // down, the getter gives Y = -120 and PageDown sets 170.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Down and Up move 5 px per press, while PageDown and PageUp move 50 px.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps are 50 px, with X negated for the same reason as the
                     // vertical steps.
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
