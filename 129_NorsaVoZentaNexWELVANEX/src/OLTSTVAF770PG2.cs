@@ -236,11 +236,11 @@ namespace NorsaVo.ZentaNex.WELVANEX
             string strArgsHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag. An unnamed control, such as the inner part
-                // of an editor, falls back to its parent's Tag.
-                if (ActiveControl.Name != "")
+                // A named control supplies its own Tag. An unnamed or untagged control, such as the
+                // inner part of an editor, falls back to its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strArgsHelp = (ActiveControl.Tag.ToString()).Trim();
-                else if ((ActiveControl.Parent.Tag.ToString()).Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strArgsHelp = (ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strArgsHelp != "")
                 {
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
         {
             VerifyAndSaveCustomerInfo();
             bool boolPercent = false;
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strColumnName = "";
@@ -453,9 +453,9 @@ namespace NorsaVo.ZentaNex.WELVANEX
             string strArgsHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strArgsHelp = (ActiveControl.Tag.ToString()).Trim();
-                else if ((ActiveControl.Parent.Tag.ToString()).Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strArgsHelp = (ActiveControl.Parent.Tag.ToString()).Trim();
                 if (strArgsHelp != "")
                 {
