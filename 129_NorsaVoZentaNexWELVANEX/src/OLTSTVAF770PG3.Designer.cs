@@ -193,9 +193,9 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{	
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strTag != "")
@@ -276,9 +276,9 @@ namespace NorsaVo.ZentaNex.WELVANEX
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -523,6 +523,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }
+                    jalriFenScratch.Dispose();
 
                 }
             }
