@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
                     //TO ensure the data is validated (for ex: State correspondence screen's State TextField, City Numeric Field etc.) though user is not saving
                     VerifyAndSaveCustomerInfo();
 
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
 
                         string lstrMasterName = "";
@@ -499,6 +499,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ofrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
