@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.WELVANEX
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strOvrTaxForm = "";
                 string strOVRFieldNum = "";
