@@ -772,7 +772,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                 if (ourCusTextBoxObj.ButtonsRight.Count == 1 && ourCusTextBoxObj.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strProductSerial = "", strParentFormName = "", strTableName = "", strFieldName = "", strParentKey = "";
                         string[] strOverrideButtonTag = ourCusTextBoxObj.ButtonsRight[0].Tag.ToString().Split('#');
@@ -789,6 +789,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -829,12 +830,12 @@ namespace NorsaVo.ZentaNex.RENDALIO
         private void showHelpOnIndex()
         {
             string ctrlTag = "";
-            // The control's own tag is preferred whenever it has a name. The parent's tag is used
-            // for unnamed inner parts of an editor.
+            // The control's own tag is preferred whenever it has a name and a tag. The parent's tag
+            // is used otherwise, as for unnamed inner parts of an editor.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ctrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (ctrlTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + ctrlTag;
@@ -1016,14 +1017,14 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         {
                             if (e.KeyCode == Keys.Next)
                             {
-                                // AutoScrollPosition reads back as negative, so its Y is negated
+                                // AutoScrollPosition reads back as negative, so X and Y are negated
                                 // before the step is added.
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                                this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             }
                         }
@@ -1040,8 +1041,8 @@ namespace NorsaVo.ZentaNex.RENDALIO
             string ctrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ctrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") ctrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (ctrlTag != "")
                 {
                     DataTable dt = new DataTable();
