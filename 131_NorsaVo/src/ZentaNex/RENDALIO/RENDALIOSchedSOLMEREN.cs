@@ -554,14 +554,14 @@ namespace NorsaVo.ZentaNex.RENDALIO
         void showHelpOnIndex()
         {
             String s = "";
-            // Uses the focused control's own Tag when the control has a name. Otherwise it falls
+            // Uses the focused control's own Tag when it has a name and a Tag. Otherwise it falls
             // back to the parent's Tag, which covers the inner child editor of an Infragistics
             // control. An empty result sends nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     s = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     s = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (s != "")
                 {
@@ -774,9 +774,9 @@ namespace NorsaVo.ZentaNex.RENDALIO
             String s = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     s = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     s = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();                
                 if (s != "")
                 {
@@ -977,6 +977,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPadObj.Dispose();
                     }
                 }
             }
