@@ -304,7 +304,7 @@ namespace NorsaVo
                             // The current entries are saved first so the pad opens on stored
                             // values. A failed save leaves the pad closed.
                             VerifyAndSaveCustomerInfo();
-                            if (!mblnErrFlag)
+                            if (!mblnErrFlag && !mblnIsExceptionThrown)
                             {
                                 string strCategory = "";
                                 string strVariableID = "";
