@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                     // The screen is saved first, and the scratch pad opens only if that save
                     // raised no error flag.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strSysFormId = ""; string strFieldName = ""; string strTaxYear = ""; string strOldValue = "";
                         string strModifierReason = "";
