@@ -429,5 +429,17 @@ namespace NorsaVo.Tests
             Assert.Equal("2500.00", Stored("va_carry_prior_credit", "va_CR_major_business_crd"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form770VK1DeleteScreenDeletesItsBeneficiaries()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVA770FormVK1", NewReturn("VA770SAMPLE"));
+            var dgvSummary = Find<DataGridView>(frmMain, "dgvVA770Schvk1Summary");
+            using (WhenOpen<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+                dgvSummary.Parent.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, dgvSummary.Rows.Count);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select va770vk1ID from va770vk1").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
