@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVaSchdhsEmpEnhCrd.Text = "0.00";
             txtVaSchdhsEmpEnhFulCrd.Text = "0.00";
             txtVaSchdhsEmpEnh85Crd.Text = "0.00";
-            txtSchdHsCorpAdjInc.Text = "0.00";
+            txtVaSchdhsConsSollavikCrd.Text = "0.00";
 
             // The Appearance objects are shared with the override highlight, so the back colour is
             // set back to white before the stored values are reapplied.
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 newErrReport.ShowDialog();
                 // A load failure closes the whole host form after the report dialog, not just this
                 // control.
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -344,12 +344,12 @@ namespace NorsaVo.ZentaNex.VeldeRio
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String ltmlPath = "";
-            // Takes the control's own Tag when the control has a name, and falls back to the
-            // parent's Tag only when the name is empty.
+            // Takes the control's own Tag when the control has a name and a Tag, and falls back to the
+            // parent's Tag otherwise.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "") ltmlPath = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ltmlPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ltmlPath = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (ltmlPath != "")
                 {
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             String ltmlPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") ltmlPath = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ltmlPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ltmlPath = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (ltmlPath != "")
                 {
@@ -569,7 +569,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 //to handle the page up and page down long scrolling movement.
                 if (keyData == Keys.PageDown)
@@ -577,28 +577,28 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     // AutoScrollPosition reads back negative but is set with positive values,
                     // hence the sign flip. For example, a reading of Y = -100 becomes 150 after
                     // PageDown.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Arrow keys scroll by 5 px, and PageUp and PageDown by 50 px.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y));
                 }
                 // The base call still runs, so focus movement and dialog keys keep working.
                 return base.ProcessDialogKey(keyData);

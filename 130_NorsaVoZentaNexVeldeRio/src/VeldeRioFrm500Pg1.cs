@@ -205,21 +205,24 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
             txtF500WithholdVk1.Appearance.BackColor = System.Drawing.Color.White;
 
-            cboF500LocCropBookSt.Items.Add("");
-            DataTable JalroLiafo = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
-            int i;
-            for (i = 0; i < JalroLiafo.Rows.Count; i++)
+            if (cboF500LocCropBookSt.Items.Count == 0)
             {
-                cboF500LocCropBookSt.Items.Add(JalroLiafo.Rows[i]["state_abbr"].ToString());
-            }
-            cbo500LiabYr1.Items.Add("");
-            cbo500LiabYr2.Items.Add("");
-            cbo500LiabYr3.Items.Add("");
-            for (i = BraneNo.TaxYear; i >= 2000; i--)
-            {
-                cbo500LiabYr1.Items.Add(i);
-                cbo500LiabYr2.Items.Add(i);
-                cbo500LiabYr3.Items.Add(i);
+                cboF500LocCropBookSt.Items.Add("");
+                DataTable JalroLiafo = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
+                int i;
+                for (i = 0; i < JalroLiafo.Rows.Count; i++)
+                {
+                    cboF500LocCropBookSt.Items.Add(JalroLiafo.Rows[i]["state_abbr"].ToString());
+                }
+                cbo500LiabYr1.Items.Add("");
+                cbo500LiabYr2.Items.Add("");
+                cbo500LiabYr3.Items.Add("");
+                for (i = BraneNo.TaxYear; i >= 2000; i--)
+                {
+                    cbo500LiabYr1.Items.Add(i);
+                    cbo500LiabYr2.Items.Add(i);
+                    cbo500LiabYr3.Items.Add(i);
+                }
             }
             ResetAllErrProMsgs();
         }
@@ -246,6 +249,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     CalculateRefundMeter();
                 }
+                frmF500FedNOLs.Dispose();
                 ReloadVANOLSummary();
             }
         }
@@ -275,6 +279,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 {
                     CalculateRefundMeter();
                 }
+                frmF500FedNOLs.Dispose();
                 ReloadVANOLSummary();
             }
         }
@@ -310,7 +315,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
         #endregion
@@ -369,7 +374,8 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
+                return;
             }
     
             ReloadVANOLSummary();
@@ -401,7 +407,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelp = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelp != "")
                 {
@@ -669,7 +675,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelp = this.ActiveControl.Tag.ToString().Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelp = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelp = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strHelp != "")
                 {
@@ -688,36 +694,36 @@ namespace NorsaVo.ZentaNex.VeldeRio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
                 }
 
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
                 }
 
                 else if (keyData == Keys.Down)
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
 
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
                 }
 
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 mblnIsExceptionThrown = true;
                 draveLia frmWarn = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmWarn.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
             }
         }
 
@@ -103,9 +103,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_inc_sub_va", "1001");
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_inc", "1001");
                     BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_loss", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_inc_sub_va", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_inc", "1001");
-                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonapport_loss", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_apport_fact", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_nonrefund_crd", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_refund_crd", "1001");
+                    BraneNo.DelOverrideFieldOnDelScreen("va", "va_corp_frm500", "f500_pass_withhold", "1001");
 
                 }
                 CalculateRefundMeter();
@@ -124,7 +125,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Added the Extra Condition here. Value Tag is not coming when focus is in panel
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyCode = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strKeyCode = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -305,7 +306,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Added the Extra Condition here. Value Tag is not coming when focus is in panel
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyCode = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strKeyCode = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -325,31 +326,31 @@ namespace NorsaVo.ZentaNex.VeldeRio
         }
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

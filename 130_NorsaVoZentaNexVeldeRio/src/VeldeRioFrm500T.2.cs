@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
             txtVa500tGrosCertComm.Appearance.BackColor = Color.White;
             txtVa500tGrosCertComm.ReadOnly = false;
 
-            txtVa500TConsSollavikCrd.Text = txtVa500tGrosCertComm.NullText;
+            txtVa500TConsSollavikCrd.Text = txtVa500TConsSollavikCrd.NullText;
             txtVa500TConsSollavikCrd.Appearance.BackColor = Color.White;
             txtVa500TConsSollavikCrd.ReadOnly = false;
 
@@ -363,10 +363,10 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // The report dialog is modal, so the parent form is disposed only after the user
                 // closes it.
                 jalvotixSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null) this.ParentForm.Dispose();
+                return;
             }
-            // This call sits outside the try block, so it runs after both a successful load and a
-            // caught exception.
+            // This call sits outside the try block; a failed load returns before it.
             ReloadSummary();
         }
         //-------------------------------------------------------------------

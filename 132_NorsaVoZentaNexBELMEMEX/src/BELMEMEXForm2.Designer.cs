@@ -167,18 +167,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             this.txtWISchU.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
             this.txtWISchU.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             this.txtWISchU.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWiEsbtElrevan.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWiEsbtElrevan.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWiEsbtElrevan.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWIWithheld.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIWithheld.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIWithheld.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            this.txtWIestipay.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIestipay.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIestipay.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             this.txtWIElrevanApplyNxtYr.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
             this.txtWIElrevanApplyNxtYr.Leave += new System.EventHandler(AfterMaskedTextBoxLeaveVerify);
-            this.txtWIElrevanApplyNxtYr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             this.cboWISchUCode.Enter += new System.EventHandler(AfterInfraComboEnter);
             this.cboWISchUCode.Leave += new System.EventHandler(AfterInfraComboLeaveVerify);
             this.cboWISchUCode.MouseWheel += new System.Windows.Forms.MouseEventHandler(ComboMouseWheel);
@@ -296,6 +289,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             {
                 new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
                 this.Dispose();
+                return;
             }
             if (wi_check_elec == "1")
             {
@@ -367,8 +361,10 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception ex)
                 {
+                    this.mblnErrFlag = true;
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString()).ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -501,31 +497,31 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -215,11 +215,13 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                 }
                 catch (Exception e)
                 {
+                    mblnErrFlag = true;
                     draveLia ofrmerr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     ofrmerr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // Runs after the update even if the update failed, and switches the region so a
+                // Runs after a successful update, and switches the region so a
                 // report names the recalculation step.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -297,6 +299,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        ofrmnotepad.Dispose();
                     }
                 }
             }
@@ -354,6 +357,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // Uses the same name-derived state code as the scratch pad.
                     frmHelpShow ofrmHelp = new frmHelpShow("WI", odtHelpInfo);
                     ofrmHelp.ShowDialog();
+                    ofrmHelp.Dispose();
 
 
                 }
@@ -361,41 +365,41 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
         }
         /// <summary>
-        /// Scrolls only while the state checked by GetScrollState(2) holds. Page keys move 50
+        /// Scrolls only while the vertical scroll bar is shown. Page keys move 50
         /// pixels, vertical arrows 5, horizontal arrows 50.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
             //Handles scroll with keys up,down,left and right (nextprior for partial scrolling)
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative but is set with positive values,
                     // hence the negation. Scrolled 100 down, Y reads -100 and Page Down sets 150.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + 5);
 
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) + 50, (-this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X) - 50, (-this.AutoScrollPosition.Y));
                 }
                 // The key still goes to the base handler, so its default handling happens as well
                 // as the scroll.

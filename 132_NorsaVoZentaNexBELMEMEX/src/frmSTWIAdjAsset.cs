@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // When saving throws, the error report is shown and the form is disposed.
                     draveLia ofrmReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     ofrmReport.ShowDialog();
+                    mblnErrFlag = true;
                     Dispose();
                 }
             }
@@ -339,6 +340,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                         {
                             LoadStoredValues();
                         }
+                        oltscratchpad.Dispose();
                     }
                 }                    
             }
@@ -413,6 +415,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
                     // pad call.
                     frmHelpShow oLCHelp = new frmHelpShow("WI", dtHelpFiles);
                     oLCHelp.ShowDialog();
+                    oLCHelp.Dispose();
                 }
             }
         }

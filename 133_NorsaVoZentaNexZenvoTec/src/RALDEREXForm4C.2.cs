@@ -84,6 +84,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             this.txtWiTotIncSt1.Text = this.txtWiTotIncSt1.NullText;
             this.txtWiTotIncOut1.Text = this.txtWiTotIncOut1.NullText;
             this.txtWiTotalInc1.Text = this.txtWiTotalInc1.NullText;
+            this.txtWiTotIncSt2.Text = this.txtWiTotIncSt2.NullText;
+            this.txtWiTotIncOut2.Text = this.txtWiTotIncOut2.NullText;
+            this.txtWiTotalInc2.Text = this.txtWiTotalInc2.NullText;
 
             // The explanation box is cleared to an empty string, not NullText, because it is plain
             // text, not an amount box.
@@ -119,13 +122,14 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             }
             catch (System.Exception exp)
             {
-                // Loading continues after a failure. The control is disposed, yet the following
-                // blocks and the marking calls still run. mblnIsExceptionThrown stays set, which
+                // Loading stops after a failure: the control is disposed, and the following
+                // blocks and the marking calls do not run. mblnIsExceptionThrown stays set, which
                 // keeps cmdSave_Click from reloading.
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The region name is set before each query so that a failure report names the block
             // that was being read. The catch blocks read it, so it must be assigned before the try
@@ -152,6 +156,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTRetExp";
             try
@@ -159,8 +164,8 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 this.strSqlQuery = "select wi_tot_inc_st,wi_tot_inc_out,wi_total_inc";
                 this.strSqlQuery += " from wi_ccorp_4c where wi_netinc_type='EXP'";
                 this.dtResData = NorsaVo.TalviRel.XMLFormConnect.XMLQuery(this.strSqlQuery);
-                // The expense totals fill the "2" boxes, which ClearInputScreen does not reset.
-                // After an empty result they keep their earlier text.
+                // The expense totals fill the "2" boxes, which ClearInputScreen also resets.
+                // After an empty result they keep their cleared value.
                 if (this.dtResData.Rows.Count > 0)
                 {
                     this.txtWiTotIncSt2.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(Convert.ToString(this.dtResData.Rows[0]["wi_tot_inc_st"]));
@@ -174,6 +179,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTRet4CPartII";
             try
@@ -235,8 +241,9 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 NorsaVo.TalviRel.draveLia frm = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, Convert.ToString(exp.Message));
                 frm.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // These calls run after all three loads, even when a load has failed, so the worksheet
+            // These calls run after all three loads, so the worksheet
             // marks reflect whatever the boxes now hold. They must follow the text assignments
             // above, or the filled values could replace the changed appearance.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_bookinc_st", "1001", this.txtWiBookincSt);
@@ -248,10 +255,10 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_totadditions_out", "1001", this.txtWiTotadditionsOut);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_st", "1001", this.txtWiAssetsSt);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_assets_out", "1001", this.txtWiAssetsOut);
-            // The mark for the research out-of-state box is looked up by the key
-            // "wi_tot_oth_inc_out", not by the box's own field name, so renaming either key
-            // changes which stored entry decides its look.
-            NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_tot_oth_inc_out", "1001", this.txtWiFedresearchOut);
+            // The mark for the research out-of-state box is looked up by its own field name
+            // "wi_fedresearch_out", the key its worksheet pad is created under, so renaming the
+            // key changes which stored entry decides its look.
+            NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_fedresearch_out", "1001", this.txtWiFedresearchOut);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales1", "1001", this.txtWiAmntofSales1);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_sales2", "1001", this.txtWiAmntofSales2);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("wi", "wi_ccorp_4part2", "wi_amntof_purch1", "1001", this.txtWiAmntofPurch1);

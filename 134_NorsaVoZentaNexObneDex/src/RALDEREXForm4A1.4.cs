@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia frmSendMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendMail.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 //Process wi_form4a1_other table
@@ -298,6 +299,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmSendMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendMail.ShowDialog();
                     base.Dispose();
@@ -368,6 +370,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPadDtls.Dispose();
                     }
                 }
             }

@@ -794,35 +794,35 @@ namespace NorsaVo.ZentaNex.ObneDex
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (GetScrollState(2))
+            if (GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative but is set as positive. For
                     // example, when scrolled down by 100 the getter gives Y = -100, and this sets
                     // Y to 150.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
 
                 }
 
@@ -1239,12 +1239,12 @@ namespace NorsaVo.ZentaNex.ObneDex
             content = content.Replace("  ", " ");
             content = content.ToUpper();
 
-            Int16 asciinum;
+            Int32 asciinum;
             int contentlength = content.Length;
 
             for (int n = 0; n < contentlength; n++)
             {
-                asciinum = Convert.ToInt16(content[n]);
+                asciinum = Convert.ToInt32(content[n]);
                 // Only A–Z (65–90), 0–9 (48–57) and space (32) are kept. Upper-casing comes first,
                 // so lower-case letters survive while punctuation is dropped, for example "o'neil
                 // 12" becomes "ONEIL 12".
