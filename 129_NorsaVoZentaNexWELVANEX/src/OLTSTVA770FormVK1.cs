@@ -270,41 +270,41 @@ namespace NorsaVo.ZentaNex.WELVANEX
                 // ClearInputScreen.
                 for (int intCount = 0; intCount < tblTTEN.Rows.Count; intCount++)
                 {
-                mintRecordID = TalviRel.BraneNo.FormatInt(tblTTEN.Rows[intCount]["va770vk1ID"].ToString().Trim());
-                strcolRecIDtoDel.Add(mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_fed_net_inc", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_int_obli", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_net_inc_tax", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_fdc_add", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_oth_add", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_inc_obli", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_inc_tax_ref", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_fdc_sub", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_oth_sub", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_neighbour", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_qualify_inc", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_unemp_tax", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_investment", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_majorbus_fjob", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_historic", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_barge_rail", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_worker_ret", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_qual_equity", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_enh_p", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_fullCred", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_excess85", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_land_preserv", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_enh_e", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_wagesaltip", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_interest_inc", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_dividends", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_alimony_rec", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_bus_inc_loss", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_capital_gl", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_other_gainl", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_rent_royal", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_farm_incl", mintRecordID.ToString());
-                TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_other_inc", mintRecordID.ToString());
+                    mintRecordID = TalviRel.BraneNo.FormatInt(tblTTEN.Rows[intCount]["va770vk1ID"].ToString().Trim());
+                    strcolRecIDtoDel.Add(mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_fed_net_inc", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_int_obli", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_net_inc_tax", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_fdc_add", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_a_oth_add", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_inc_obli", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_inc_tax_ref", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_fdc_sub", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_s_oth_sub", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_neighbour", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_qualify_inc", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_unemp_tax", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_e_investment", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_majorbus_fjob", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_historic", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_barge_rail", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_worker_ret", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_qual_equity", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_enh_p", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_fullCred", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_excess85", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_land_preserv", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_c_coal_enh_e", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_wagesaltip", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_interest_inc", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_dividends", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_alimony_rec", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_bus_inc_loss", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_capital_gl", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_other_gainl", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_rent_royal", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_farm_incl", mintRecordID.ToString());
+                    TalviRel.BraneNo.DelOverrideFieldOnDelScreen("va", "va770vk1", "va770vk1_nr_other_inc", mintRecordID.ToString());
                 }
 
                 // The records are deleted after the overrides are removed; the refund estimate is
