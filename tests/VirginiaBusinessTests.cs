@@ -55,13 +55,13 @@ namespace NorsaVo.Tests
             return dtRows.Rows.Count == 0 ? null : dtRows.Rows[0][strColumn].ToString();
         }
 
-        /// <summary>Does what the user does in the next dialog named strName that opens, until the watch is disposed.</summary>
+        /// <summary>Does what the user does in the next dialog named strName (by its Name or its type) that opens, until the watch is disposed.</summary>
         private static Timer WhenShown(string strName, Action<Form> actAnswer)
         {
             var tmrDialog = new Timer { Interval = 100 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName || frmOpen.GetType().Name == strName);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -341,24 +341,6 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { 0, 1 }, new[] { "txtVaS500AVaAlloInc", "txtVaS500ATotAlloInc" }.Select(strLine => Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(frmMain, strLine).ButtonsRight.Count));
             frmMain.Dispose();
         }
-    
-
-        /// <summary>Does what the user does in the next dialog of type T that opens, until the watch is disposed.</summary>
-        private static Timer WhenOpen<T>(Action<T> actAnswer) where T : Form
-        {
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
-            {
-                T frmDialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (frmDialog != null)
-                {
-                    tmrDialog.Stop();
-                    actAnswer(frmDialog);
-                }
-            };
-            tmrDialog.Start();
-            return tmrDialog;
-        }
 
         [Fact]
         public void Form500ESTakesAFourthQuarterPaymentOnALeapDay()
@@ -383,7 +365,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500HS", NewReturn("VA500SAMPLE"));
             Find<Control>(frmMain, "txtVaSchdhsConsSollavikCrd").Text = "800";
             Click(frmMain, "cmdSave");
-            using (WhenOpen<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
                 Find<Control>(frmMain, "VeldeRioFrm500HS").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal("0.00", Text(frmMain, "txtVaSchdhsConsSollavikCrd"));
             frmMain.Dispose();
@@ -395,7 +377,7 @@ namespace NorsaVo.Tests
             Form frmMain = Open("NorsaVo.ZentaNex.VeldeRio.VeldeRioFrm500T", NewReturn("VA500SAMPLE"));
             Control txtHousing = Find<Control>(frmMain, "txtVa500THouOppTaxCrd");
             Find<ContainerControl>(frmMain, "VeldeRioFrm500T").ActiveControl = txtHousing;
-            using (WhenOpen<frmZentaNexScratchPad>(frmPad =>
+            using (WhenShown("frmZentaNexScratchPad", frmPad =>
             {
                 frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("HOUSING", "450");
                 Find<Button>(frmPad, "cmdSave").PerformClick();
@@ -435,7 +417,7 @@ namespace NorsaVo.Tests
         {
             Form frmMain = Open("NorsaVo.ZentaNex.WELVANEX.OLTSTVA770FormVK1", NewReturn("VA770SAMPLE"));
             var dgvSummary = Find<DataGridView>(frmMain, "dgvVA770Schvk1Summary");
-            using (WhenOpen<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+            using (WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
                 dgvSummary.Parent.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             Assert.Equal(0, dgvSummary.Rows.Count);
             Assert.Equal(0, XMLFormConnect.XMLQuery("select va770vk1ID from va770vk1").Rows.Count);

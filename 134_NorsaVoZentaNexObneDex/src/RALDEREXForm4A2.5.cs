@@ -61,7 +61,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // ToUpper makes the test case-insensitive, so "Edit" also loads. When dblcombineInd is
             // not 0, mstrAction must already be set, because ToUpper on null throws here, outside
             // any try block.
-            var intMainRecordID = mintRecordID;
+            int intMainRecordID = mintRecordID;
             if (mstrAction.ToUpper() == "EDIT")
             {
                 // The region name is set before each read so an error report names the block that
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // code, the table, the column and the box that shows that column, and the table named
             // must be the one the column was read from. The two rent labels filled at the top of
             // the method are not marked.
-            var intOtherRecordID = mintRecordID;
+            int intOtherRecordID = mintRecordID;
             mintRecordID = intMainRecordID;
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_aircraft_st", mintRecordID.ToString(), txtWi4A2AircraftSt);
             BraneNo.changeApprIfScracthPad("wi", "wi_form4a2", "wi_4a2_aircraft_all", mintRecordID.ToString(), txtWi4A2AircraftAll);
