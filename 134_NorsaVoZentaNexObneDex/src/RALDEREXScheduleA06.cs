@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     XMLFormConnect.XMLQuery("delete from wi_sch_a06_oth_gr where wi_sch_a06_oth_grID=" + dgvWISchA06.SelectedRows[0].Cells["wi_sch_a06_oth_grID"].Value.ToString());
                     // The scratch-pad rows for an other-receipt record are keyed by that record's
                     // ID in parent_id, and they are removed together with the record.
-                    XMLFormConnect.XMLQuery("delete from wi_scratchpad_info where table_name='wi_sch_a06_oth_gr' & parent_id='" + dgvWISchA06.SelectedRows[0].Cells["wi_sch_a06_oth_grID"].Value.ToString() + "'");
+                    XMLFormConnect.XMLQuery("delete from wi_scratchpad_info where table_name='wi_sch_a06_oth_gr' and parent_id='" + dgvWISchA06.SelectedRows[0].Cells["wi_sch_a06_oth_grID"].Value.ToString() + "'");
                     CalculateRefundMeter();
                     ReloaddgvWISchA06();
                 }
@@ -530,8 +530,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     //CALL UNHANDLED EXCEPTION SCREEN
                     draveLia oSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     oSendErrorReport.ShowDialog();
-                    // A failed update disposes the whole parent form, not just this control.
-                    this.ParentForm.Dispose();
+                    // A failed update disposes this control and skips the recalculation below.
+                    this.Dispose();
+                    return;
                 }
 
                 // The region is switched before the second recalculation, so an error here is
