@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia exfrmSErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exgenObj.Message.ToString());
                 exfrmSErr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_cm", "wi_sch_cm_rehab_elrevan", "1001", this.txtWiSchCMRehabElrevan);
@@ -228,6 +229,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia exfrmSErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exgenObj.Message.ToString());
                     exfrmSErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
                 LoadStoredValues();
@@ -306,6 +308,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia exfrmSErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exgenObj.Message.ToString());
                     exfrmSErr.ShowDialog();
                     this.Dispose();
+                    mblnIsExceptionThrown = true;
+                    return;
                 }
 
                 //Code to update organizer Sche CM Indicator
