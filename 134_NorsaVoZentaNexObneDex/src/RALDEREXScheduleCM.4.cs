@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
 							strTableName = FireED[2];
 							strFieldName = FireED[3];
 							strParentID = FireED[4];
-							DataTable DedTable = XMLFormConnect.XMLQuery("select wi_overrideID from wi_override where table_name='" + strTableName + "' & field_name='" + strFieldName + "' & parent_id='" + strParentID + "'");
+							DataTable DedTable = XMLFormConnect.XMLQuery("select wi_overrideID from wi_override where table_name='" + strTableName + "' and field_name='" + strFieldName + "' and parent_id='" + strParentID + "'");
 							if (DedTable.Rows.Count > 0) {
 								// Only the first matching override row is queued for deletion.
 								dtRecForDel.Rows.Add(DedTable.Rows[0]["wi_overrideID"].ToString());
@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
 			arr_month[2] = 28;
 
 			//Incremet Day by one if it is leap year
-			if (year % 4 == 0) {
+			if (year % 4 == 0 && (year % 100 != 0 || year % 400 == 0)) {
 				arr_month[2] = 29;
 			}
 
