@@ -336,13 +336,6 @@ namespace NorsaVo.ZentaNex.ObneDex
             cboWiSchCMWrkYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboWiSchCMWrkYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboWiSchCMWrkYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            // These handlers are attached to the state combo a second time, so each of its events
-            // runs every handler twice.
-            cboWiSchCMRehapSt.Enter += new EventHandler(AfterInfraComboEnter);
-            cboWiSchCMRehapSt.Leave += new EventHandler(AfterInfraComboLeaveVerify);
-            cboWiSchCMRehapSt.MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            cboWiSchCMRehapSt.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
-            cboWiSchCMRehapSt.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
            
 
