@@ -558,7 +558,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             editorButton17.Appearance = appearance23731;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
             ((Infragistics.Shared.KeyedSubObjectBase)(editorButton17)).Key = "SCRATCH";
-            ((Infragistics.Shared.SubObjectBase)(editorButton17)).Tag = "WI Schedule CM#Manufacturing Credit.#wi_sch_cr#wi_schma_used_cdt#1001";
+            ((Infragistics.Shared.SubObjectBase)(editorButton17)).Tag = "WI Schedule CR#Manufacturing Credit.#wi_sch_cr#wi_schma_used_cdt#1001";
             this.txtWiSchcrSchmaUsed.ButtonsRight.Add(editorButton17);
             this.txtWiSchcrSchmaUsed.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtWiSchcrSchmaUsed.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
