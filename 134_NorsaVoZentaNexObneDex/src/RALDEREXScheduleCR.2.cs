@@ -145,14 +145,6 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWINonrefscheb.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             this.txtWINonrefscheb.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            this.txtWiSchjtJobsTax.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
-            this.txtWiSchjtJobsTax.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
-            this.txtWiSchjtJobsTax.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
-            this.txtWiSchpePostSecEdu.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
-            this.txtWiSchpePostSecEdu.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
-            this.txtWiSchpePostSecEdu.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
             this.txtWINonrefschdc.Enter += new System.EventHandler(AfterMaskedOverRideTextBoxEnter);
             this.txtWINonrefschdc.Leave += new System.EventHandler(AfterMaskedOverRideTextBoxLeave);
             this.txtWINonrefschdc.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
