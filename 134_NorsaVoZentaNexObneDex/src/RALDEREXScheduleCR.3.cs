@@ -110,6 +110,9 @@ namespace NorsaVo.ZentaNex.ObneDex
             txtWiSchcrSchcmCdt.Text = txtWiSchcrSchcmCdt.NullText;
             txtWiSchcrSchfpSerCdt.Text = txtWiSchcrSchfpSerCdt.NullText;
             txtWiSchcrSchHrcred.Text = txtWiSchcrSchHrcred.NullText;
+            txtWiSchRSuperRsrchcdt.Text = txtWiSchRSuperRsrchcdt.NullText;
+            txtWiCdfCdt.Text = txtWiCdfCdt.NullText;
+            txtWiFarmlandpreservCdt.Text = txtWiFarmlandpreservCdt.NullText;
             // WITA002321
             txtWiSchpeused.Text = txtWiSchpeused.NullText;
             txtWiSchwcUsed.Text = txtWiSchwcUsed.NullText;
