@@ -251,6 +251,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // These two credits are checked only when the product form type is exactly "1120".
                 // For any other type, their used amounts are never compared here.
                 if (BraneNo.gstrProductFormType == "1120") {
+                    //Reset Error Flags and Messages
+                    this.txtWiSchRSuperRsrchUsed.Appearance.BackColor = Color.White;
+                    this.errproSTWI.SetError(this.txtWiSchRSuperRsrchUsed, "");
+                    this.txtWiCdfCdtUsed.Appearance.BackColor = Color.White;
+                    this.errproSTWI.SetError(this.txtWiCdfCdtUsed, "");
                     double dtWiSchRSuperRsrchUsed = BraneNo.FormatAmount(this.txtWiSchRSuperRsrchUsed.Text);
                     double dtWiSchRSuperRsrchcdt = BraneNo.FormatAmount(this.txtWiSchRSuperRsrchcdt.Text);
 
@@ -493,6 +498,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     ResetAllErrProMsgs();
                 }
+                frmObj.Dispose();
             }
         }
         #endregion
