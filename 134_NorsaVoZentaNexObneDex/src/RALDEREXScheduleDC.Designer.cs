@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWiPart2DCfid.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtWiPart2DCfid.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtWiPart2DCfid.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
-            this.txtWiPart2DCfid.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.Time;
+            this.txtWiPart2DCfid.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.String;
             this.txtWiPart2DCfid.InputMask = "{double:11.2}";
             this.txtWiPart2DCfid.Location = new System.Drawing.Point(499, 578);
             this.txtWiPart2DCfid.Margin = new System.Windows.Forms.Padding(0);
