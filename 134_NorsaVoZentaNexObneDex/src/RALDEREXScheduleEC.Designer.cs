@@ -257,8 +257,8 @@ namespace NorsaVo.ZentaNex.ObneDex
             editorButton7.Appearance = appearance118;
             editorButton7.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ButtonSoft;
             editorButton7.Key = "SCRATCH";
-            editorButton7.Tag = "WI Schedule DM#Enter credit computed for 2007 (from 2007 Schedule DM, line 6).#wi_sch_dm" +
-                "#wi_cdtcomp#1001";
+            editorButton7.Tag = "WI Schedule EC#Fiduciaries - enter the amount of credit allocated to beneficiaries.#wi_sch_ec" +
+                "#wi_schec_fid#1001";
             this.txtWiSchecfid.ButtonsRight.Add(editorButton7);
             this.txtWiSchecfid.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             this.txtWiSchecfid.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
