@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 				draveLia draveLia = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 				draveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			// This runs for the six amount fields only, after they have been filled.
@@ -111,6 +112,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					draveLia draveLia = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					draveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				// The refund is recalculated after the deletes so it no longer counts this
 				// schedule.
