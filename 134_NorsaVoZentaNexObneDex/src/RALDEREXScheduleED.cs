@@ -406,8 +406,6 @@ namespace NorsaVo.ZentaNex.ObneDex
                 += new EventHandler(fnScratchPadValue);
                             this.txtWiSchEDUnusedEcoDev.DoubleClick
                 += new EventHandler(fnScratchPadValue);
-                            this.txtWiSchEDUnusedEcoDev.DoubleClick
-                += new EventHandler(fnScratchPadValue);
                             this.txtwischEDtransfrmamt.DoubleClick
                 += new EventHandler(fnScratchPadValue);
                             this.txtwischEDtranstoamt.DoubleClick
