@@ -292,11 +292,12 @@ namespace NorsaVo.ZentaNex.ObneDex
 			catch (Exception exc)
 			{
 				// On a load failure the error is reported and the control disposes itself, so the
-				// locking and marking steps below then run against a disposed control.
+				// locking and marking steps below are skipped.
 				draveLia frmSED = new draveLia(BraneNo.gstrControlName,
 					BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 				frmSED.ShowDialog();
 				this.Dispose();
+				return;
 
 			}
 
@@ -390,6 +391,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 					frmSED.ShowDialog();
 					this.Dispose();
+					return;
 
 				}
 				
