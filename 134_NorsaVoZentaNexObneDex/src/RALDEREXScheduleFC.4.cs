@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.ObneDex
         private void cmdSave_Click(System.Object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Stored values are reloaded only when validation passed and the refund step did not
-            // throw. This keeps the user's unsaved entries on screen after a failure.
+            // Stored values are reloaded only when validation passed and neither the schedule update
+            // nor the refund step threw. This keeps the user's unsaved entries on screen after a failure.
             if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 LoadStoredValues();
@@ -320,14 +320,16 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception Ex)
                 {
+                    mblnIsExceptionThrown = true;
                     var f = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     f.ShowDialog();
                     base.Dispose();
+                    return;
                 }
 
                 // Marking the organizer flag runs in its own try block. A failure in the schedule
-                // update therefore still lets this step and the refund step run, unless Dispose
-                // has already torn the control down.
+                // update disposes the control and returns, so this step and the refund step are
+                // skipped.
                 BraneNo.gstrRegionName = "RALDEREXFCOrgIndUpd";
 
                 try
@@ -354,8 +356,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception Ex)
                 {
-                    // Only this block sets mblnIsExceptionThrown. cmdSave_Click checks that flag
-                    // before reloading values.
+                    // This block and the schedule update's set mblnIsExceptionThrown. cmdSave_Click
+                    // checks that flag before reloading values.
                     mblnIsExceptionThrown = true;
 
                     var frmou = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
