@@ -106,8 +106,9 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.label3 = new System.Windows.Forms.Label();
             this.lblMainHead = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.errproSTWI = new System.Windows.Forms.ErrorProvider();
-            this.ttmSTWI = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager();
+            this.components = new System.ComponentModel.Container();
+            this.errproSTWI = new System.Windows.Forms.ErrorProvider(this.components);
+            this.ttmSTWI = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.gbxInputs.SuspendLayout();
             this.gbxWIFCAline6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtWiUserLname)).BeginInit();
