@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             GenerateWorkPad(txtwimagrossReceipts, "WI Schedule MA", "wi_schd_ma", "wi_ma_grossReceipts", lblWiSchmaAllgrs.Text.Replace(".", ""), "1001");
             GenerateWorkPad(txtwimawiavgvalueprop, "WI Schedule MA", "wi_schd_ma", "wi_ma_wiavgvalueprop", lblWiSchmaAvgWipro.Text.Replace(".", ""), "1001");
             GenerateWorkPad(txtwimaavgvalueprop, "WI Schedule MA", "wi_schd_ma", "wi_ma_avgvalueprop", lblWiSchmaAvgpro.Text.Replace(".", ""), "1001");
-            GenerateWorkPad(txtwimaFidamount, "WI Schedule MA", "wi_schd_ma", "wi_ma_fid_amount", txtwimaFidamount.Text.Replace(".", ""), "1001");
+            GenerateWorkPad(txtwimaFidamount, "WI Schedule MA", "wi_schd_ma", "wi_ma_fid_amount", lblWiSchmaFidamount.Text.Replace(".", ""), "1001");
             GenerateWorkPad(txtwimacarryoveramnt, "WI Schedule MA", "wi_schd_ma", "wi_ma_carryover_amnt", lblWiSchmancrdt.Text.Replace(".", ""), "1001");
 
             // The business-income grid with its buttons and heading, and the fiduciary amount
@@ -1064,7 +1064,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             strFldName = strTagSplits[3];
                             strParId = strTagSplits[4];
                             DataTable dtResData = XMLFormConnect.XMLQuery("select wi_overrideID from wi_override " +
-                            "where table_name='" + strTableName + "' & field_name='" + strFldName + "' & parent_id='" + strParId + "'");
+                            "where table_name='" + strTableName + "' and field_name='" + strFldName + "' and parent_id='" + strParId + "'");
                             if (dtResData.Rows.Count > 0)
                             {
                                 dtRecCodesForDel.Rows.Add(dtResData.Rows[0]["wi_overrideID"].ToString());
