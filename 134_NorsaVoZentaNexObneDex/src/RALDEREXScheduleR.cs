@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             txtWiResrchWageExp.Text = txtWiResrchWageExp.NullText;
             txtWiResrchSupExp.Text = txtWiResrchSupExp.NullText;
             txtWiResrchComprentExp.Text = txtWiResrchComprentExp.NullText;
-            txtWiContResrchExp.Text = txtWiResrchComprentExp.NullText;
+            txtWiContResrchExp.Text = txtWiContResrchExp.NullText;
             txtWiOrphanDrug.Text = txtWiOrphanDrug.NullText;
             txtWiWagesIncluded.Text = txtWiWagesIncluded.NullText;
             txtWiResearchExpA.Text = txtWiResearchExpA.NullText;
