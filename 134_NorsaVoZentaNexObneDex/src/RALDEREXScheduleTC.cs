@@ -353,12 +353,14 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
-                // The organizer indicator is written even if the table update above failed.
+                // The organizer indicator is written only when the table update above succeeded.
                 BraneNo.gstrRegionName = "RALDEREXTCOrgIndUpd";
                 try
                 {
@@ -382,7 +384,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
-                    // Only a refund meter failure sets the exception flag that stops the reload in
+                    // A refund meter failure also sets the exception flag that stops the reload in
                     // cmdSave_Click. This flag is never reset here.
                     mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
