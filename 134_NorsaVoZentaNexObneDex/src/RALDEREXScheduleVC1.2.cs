@@ -93,6 +93,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 DataTable dtDeleteRec = new DataTable("PickRecForDel");
                 dtDeleteRec.Columns.Add("RecDesc");
                 dtDeleteRec.Columns.Add("AddiInfo");
+                dtDeleteRec.Columns.Add("AddiInfo2");
                 dtDeleteRec.Columns.Add("UniqueID");
                 dtDeleteRec.Rows.Add(dgvWIVCpart3Summary.Columns["intWiSchdvc1pername"].HeaderText, dgvWIVCpart3Summary.Columns["intappdate"].HeaderText,
                   dgvWIVCpart3Summary.Columns["dblschvctransamt"].HeaderText, "");
@@ -155,8 +156,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                         dtResData.Rows[intRecRowCtr]["wi_sch_vc_trans_crdtID"].ToString());
                 }
                 if (dtResData.Rows.Count > 5)
-                { dgvWIVCpart3Summary.Columns[2].Width = dgvWIVCpart3Summary.Columns[2].Width - 20; }
-                else { dgvWIVCpart3Summary.Columns[2].Width = dgvWIVCpart3Summary.Columns[2].Width; }
+                { dgvWIVCpart3Summary.Columns[2].Width = 155; }
+                else { dgvWIVCpart3Summary.Columns[2].Width = 175; }
             }
             catch (Exception ex)
             {
@@ -291,10 +292,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia jalvoTixSendErrorReport = 
 						new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvoTixSendErrorReport.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
