@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     ResetAllErrProMsgs();
                 }
+                TestDialog.Dispose();
             }
         }
 
