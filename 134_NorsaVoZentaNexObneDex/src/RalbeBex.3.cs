@@ -37,6 +37,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                                 draveLia myform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                                 myform.ShowDialog();
                                 this.Dispose();
+                                return;
                         }
                         // Date indicator and payment date come from their own table, wi_sch_U_sm,
                         // with its own region name for error reports.
@@ -64,6 +65,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                                 draveLia myform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                                 myform.ShowDialog();
                                 this.Dispose();
+                                return;
                         }
                         // Payments, withholding, carrybacks, carryforwards and their dates for the
                         // four columns come from wi_sch_U_rm.
@@ -136,6 +138,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                                 draveLia myform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                                 myform.ShowDialog();
                                 this.Dispose();
+                                return;
                         }
                         // The annualized flag is read from wi_sch_U_rm, not from wi_sch_U_annual.
                         // Both queries run under the same region name, so an error report does not
@@ -196,6 +199,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                                 draveLia myform = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                                 myform.ShowDialog();
                                 this.Dispose();
+                                return;
                         }
                         // Withholding fields get the override look when their stored value was
                         // overridden. These calls must come after the text is loaded so they act
