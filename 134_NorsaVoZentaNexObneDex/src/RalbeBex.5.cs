@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         ResetAllErrProMsgs();
                     }
+                    obroRexErrMsg.Dispose();
                 }
             }
         }
@@ -374,6 +375,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jsf.Dispose();
                     }
                 }
             }
@@ -441,6 +443,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     }
                     frmHelpShow objShow = new frmHelpShow("WI", dtFileName);
                     objShow.ShowDialog();
+                    objShow.Dispose();
                 }
             }
         }
