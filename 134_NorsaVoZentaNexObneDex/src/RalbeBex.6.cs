@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // ShowDialog blocks, so the recalculation below only runs after the dialog has
                 // closed.
                 frmInstance.ShowDialog();
+                frmInstance.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
