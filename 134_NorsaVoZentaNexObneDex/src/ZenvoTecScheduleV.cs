@@ -89,6 +89,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             this.txtWIManufactcdts.Text = txtWIManufactcdts.NullText;
             this.txtWIAgricdts.Text = txtWIAgricdts.NullText;
             this.txtWITechzonecdts.Text = txtWITechzonecdts.NullText;
+            this.chkWiRelaExpensesInd.Checked = false;
             ResetAllErrProMsgs();
         }
 
@@ -214,10 +215,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // text says.
                 XMLFormConnect.XMLQuery("delete from wi_schedule_v");
                 XMLFormConnect.XMLQuery("delete from wi_sch_vother");
+                // The recalculation and reload run only when the delete was confirmed.
+                CalculateRefundMeter();
+                LoadStoredValues();
             }
-            // The recalculation and reload run whether or not the delete was confirmed.
-            CalculateRefundMeter();
-            LoadStoredValues();
         }
 
         private void VerifyAndSaveCustomerInfo()
@@ -265,9 +266,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     error.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is changed before the recalculation so an error report names
                 // this step rather than the update.
@@ -278,8 +281,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
-                    // Only a failure in the recalculation sets this flag. cmdSave_Click then skips
-                    // the reload for this control.
+                    // A failure in the update or the recalculation sets this flag. cmdSave_Click
+                    // then skips the reload for this control.
                     mblnIsExceptionThrown = true;
                     draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     error.ShowDialog();
