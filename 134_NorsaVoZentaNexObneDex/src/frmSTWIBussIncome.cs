@@ -192,9 +192,9 @@ namespace NorsaVo.ZentaNex.ObneDex {
         }
         private void cmdSave_Click(object sender, EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // The form closes and the file is written only when validation left no error.
-            // Otherwise the dialog stays open.
-            if (!mblnErrFlag) {
+            // The form closes and the file is written only after a clean save. On a validation
+            // error the dialog stays open.
+            if (!mblnErrFlag && !mblnIsExceptionThrown) {
                 blnIsSaveClicked = true;
                 // The save only changes the in-memory data, and this call writes it to the
                 // return's file.
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                     // when the scratch pad opens. If the save set the error flag, the scratch pad
                     // does not open.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag) {
+                    if (!mblnErrFlag && !mblnIsExceptionThrown) {
                         string XMLTag = "";
                         string formnum = "";
                         string SectionName = "";
