@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     //JALVOTIX Error Reporting Screen
                     draveLia jalvotixSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixSendError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
