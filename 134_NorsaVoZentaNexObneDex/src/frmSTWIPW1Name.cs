@@ -94,6 +94,10 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
  private void ResetAllErrProMsgs()
  {
      mblnErrFlag = false;
+     errproSTWI.SetError(this.txtWIpw1name, "");
+     errproSTWI.SetError(this.txtWIpw1fein, "");
+     this.txtWIpw1name.Appearance.BackColor = System.Drawing.Color.White;
+     this.txtWIpw1fein.Appearance.BackColor = System.Drawing.Color.White;
      mblnIsBlockValidation = true;
      }
  
