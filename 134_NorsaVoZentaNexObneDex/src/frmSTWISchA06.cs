@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia errmsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, execpt.Message.ToString());
                     errmsg.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
