@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
 
@@ -450,6 +451,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -568,6 +570,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 // To handle scratchpad data loading.
                                 this.LoadStoredValues();
                             }
+                            frmSP.Dispose();
                         }
                     }
                 }
