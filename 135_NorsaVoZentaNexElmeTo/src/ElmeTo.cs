@@ -711,7 +711,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
 		private void clearViewLayout(string strAction)
 		{
-			for (int iCtrlIndex = 0; iCtrlIndex < SplitNaviInput.Panel2.Controls.Count; iCtrlIndex++)
+			for (int iCtrlIndex = SplitNaviInput.Panel2.Controls.Count - 1; iCtrlIndex >= 0; iCtrlIndex--)
 			{
 				// Only controls whose type lives in this return's namespace, or in the
 				// shared Wisconsin screens' namespace (ObneDex), are disposed. gblnIsReturnClosing is true while each one is disposed.
