@@ -444,6 +444,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                 jalriFenSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             if (dtResData.Rows.Count > 5)
             {
@@ -550,9 +551,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 catch (Exception oltex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                     jalriFenSendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 
@@ -750,11 +753,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
