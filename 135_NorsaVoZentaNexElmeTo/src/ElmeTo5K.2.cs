@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     this.lblWIpasscatfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["passiv_categ_sharehold"].ToString());
                     this.lblWIgencatfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["gen_categ_sharehold"].ToString());
                     this.lblWIintexpsharelevfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["schK_int_expen"].ToString());
-                    this.lblWIothsharelevfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["othr_corplevel"].ToString());
+                    this.lblWIothsharelevfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["othr_sharehold"].ToString());
                     this.lblWIpasscatforsrcfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["passiv_categ_othr"].ToString());
                     this.lblWIgencatforsrcfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["gen_categ_othr"].ToString());
                     this.lblWItotfortaxfed.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["schK_tot_forgn_tax"].ToString());
