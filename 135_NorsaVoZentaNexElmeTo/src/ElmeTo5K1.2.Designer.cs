@@ -102,7 +102,10 @@ namespace NorsaVo.ZentaNex.ElmeTo
 		{
 			Infragistics.Win.UltraWinEditors.UltraTextEditor InfraTextBox = (Infragistics.Win.UltraWinEditors.UltraTextEditor) sender;
 			InfraTextBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-			InfraTextBox.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+			if (InfraTextBox.ReadOnly == false)
+			{
+				InfraTextBox.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+			}
 			this.showHelpOnIndex();
 		}
 		
@@ -288,7 +291,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			if (strAmountVal.Trim() != "" && strAmountVal.Length > 0)
 			{
 				nAmountVal = Convert.ToDouble(strAmountVal);
-				nAmountVal = Math.Round(nAmountVal);
+				nAmountVal = Math.Round(nAmountVal, MidpointRounding.AwayFromZero);
 			}
 			
 			FormatAmountRet = nAmountVal;
