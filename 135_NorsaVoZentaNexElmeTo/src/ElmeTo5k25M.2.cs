@@ -149,9 +149,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 catch (Exception myErr)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia fErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myErr.Message.ToString());
                     fErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -310,23 +312,23 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
