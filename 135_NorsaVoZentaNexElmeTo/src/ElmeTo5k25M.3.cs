@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 					draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, message);
 					draveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				this.ReloadWIAMTSummary();
 			}
