@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             txtWIbalbegacc.ButtonsRight[0].Tag = "WI Form 5M" + "#" + "Column A - Balance at beginning of taxable year" + "#" + "wi_scorp_5m" + "#" + "wi_balbegyr_acadj" + "#" + "1001";
             txtWIbalbegadj.ButtonsRight[0].Tag = "WI Form 5M" + "#" + "Column B - Balance at beginning of taxable year" + "#" + "wi_scorp_5m" + "#" + "wi_balbegyr_othadj" + "#" + "1001";
             txtWIdistribacc.ButtonsRight[0].Tag = "WI Form 5M" + "#" + "Column A - Distributions other than dividend distributions" + "#" + "wi_scorp_5m" + "#" + "wi_distr_acadj" + "#" + "1001";
-            txtWIdistribadj.ButtonsRight[0].Tag = "WI Form 5M" + "#" + "Column A - Distributions other than dividend distributions" + "#" + "wi_scorp_5m" + "#" + "wi_distr_othadj" + "#" + "1001";
+            txtWIdistribadj.ButtonsRight[0].Tag = "WI Form 5M" + "#" + "Column B - Distributions other than dividend distributions" + "#" + "wi_scorp_5m" + "#" + "wi_distr_othadj" + "#" + "1001";
         }
 
         /// <summary>
@@ -86,6 +86,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             //text box
             txtWI1986dep.Text = txtWI1986dep.NullText;
             txtWIadjgainloss.Text = txtWIadjgainloss.NullText;
+            txtWIdeplet.Text = txtWIdeplet.NullText;
             txtWIoilgrossinc.Text = txtWIoilgrossinc.NullText;
             txtWIoilded.Text = txtWIoilded.NullText;
             txtWItaxemptinc.Text = txtWItaxemptinc.NullText;
@@ -253,6 +254,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                                                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, errException.Message.ToString());
                 frmSendError.ShowDialog();
                 base.Dispose();
+                return;
             }
                         
             //Load Summary Values for WI 5M            
