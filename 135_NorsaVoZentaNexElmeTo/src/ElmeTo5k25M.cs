@@ -250,10 +250,6 @@ namespace NorsaVo.ZentaNex.ElmeTo
             this.txtWIgrossinc.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
             this.txtWIgrossinc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            this.txtWIintexpallow.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            this.txtWIintexpallow.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-            this.txtWIintexpallow.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-
             this.txtWIbalbegacc.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
             this.txtWIbalbegacc.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
             this.txtWIbalbegacc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
