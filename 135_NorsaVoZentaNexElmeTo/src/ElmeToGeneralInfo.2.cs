@@ -365,9 +365,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
 					}
 					XMLFormConnect.XMLQuery(strWIQuery);
 				} catch(Exception ex1) {
+					mblnIsExceptionThrown = true;
 					draveLia fm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
 					fm.ShowDialog();
 					Dispose();
+					return;
 				}
 				
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
