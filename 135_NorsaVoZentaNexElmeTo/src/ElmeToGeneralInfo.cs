@@ -332,6 +332,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
             txtWInoofsharehod.Text = txtWInoofsharehod.NullText;
             txtWiScorpIrsAdjYrs.Text = txtWiScorpIrsAdjYrs.NullText;
             txtWInoofnonsharehod.Text = txtWInoofnonsharehod.NullText;
+            txtWIscorpconperpay.Text = txtWIscorpconperpay.NullText;
+            txtWIscorpconpertele.Text = txtWIscorpconpertele.NullText;
             cboWIextenmon.Text = cboWIextenmon.NullText;
             cboWIextenday.Text = cboWIextenday.NullText;
             cboWIextenyear.Text = cboWIextenyear.NullText;
