@@ -192,7 +192,10 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     mblnIsExceptionThrown = true;
                     draveLia obJalvotixSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     obJalvotixSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                    {
+                        this.ParentForm.Dispose();
+                    }
                 }
                 BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5k_othentry", "wi_scorp_5k_otheramount", mstrRecordID, this.txtWi5kOthamount);
                 BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5k_othentry", "wi_scorp_5k_otheradjamount", mstrRecordID, this.txtWi5kOthadjamt);
@@ -285,6 +288,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 catch (Exception exp)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia obJalvotixSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     obJalvotixSendErrorReport.ShowDialog();
                     this.Dispose();
@@ -312,7 +316,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 if (objTxt.ButtonsRight.Count == 1 && objTxt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strColName = "";
                         string strTableName = "";
