@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
         private void ResetAllErrProMsgs()
         {
             this.mblnErrFlag = false;
+            this.errproSTWI.Clear();
             this.mblnIsBlockValidation = true;
         }
 
@@ -356,7 +357,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             if ((strAmountVal.Trim() != "") && (strAmountVal.Length > 0))
             {
                 num = Convert.ToDouble(strAmountVal);
-                num = Math.Round(num);
+                num = Math.Round(num, MidpointRounding.AwayFromZero);
             }
             return num;
         }
