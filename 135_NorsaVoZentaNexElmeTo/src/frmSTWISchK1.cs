@@ -171,6 +171,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
 		{ 
 			mblnErrFlag=false; 
 			mblnIsBlockValidation = true;
+			this.errproSTWI.SetError(txtWIdescriptive, "");
+			this.txtWIdescriptive.Appearance.BackColor=Color.White;
 	
 		}
 		/// <summary>
