@@ -222,8 +222,8 @@ namespace NorsaVo.ZentaNex.RI
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // Navigation happens only when validation passed. A stored save exception does not
-            // stop it.
+            // Navigation happens only when validation passed and the save did not throw. A
+            // stored save exception stops it.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -353,9 +353,10 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 catch (Exception ex)
                 {
-                    // A failure here is only stored. blnErrFlag stays false, so the caller still
-                    // moves on to the next screen.
+                    // A failure here is stored and blnErrFlag is set, so the caller stays on this
+                    // screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -409,7 +410,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsMon1qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsMon1qtr, "");
-                    if (cboRiEsMon1qtr.SelectedIndex == -1 || cboRiEsMon1qtr.SelectedIndex == 0)
+                    if (cboRiEsMon1qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsMon1qtr, BraneNo.getErrorMessage("MonthErr"));
                         cboRiEsMon1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -417,17 +418,17 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsDay1qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsDay1qtr, "");
-                    if (cboRiEsDay1qtr.SelectedIndex == -1 || cboRiEsDay1qtr.SelectedIndex == 0)
+                    if (cboRiEsDay1qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsDay1qtr, BraneNo.getErrorMessage("DayErr"));
                         cboRiEsDay1qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         blnErrFlag = true;
                     }
-                    if (cboRiEsDay1qtr.SelectedIndex != -1 && cboRiEsDay1qtr.SelectedIndex != 0)
+                    if (cboRiEsDay1qtr.SelectedIndex != -1)
                     {
                         tempDay = BraneNo.FormatInt(cboRiEsDay1qtr.Value.ToString());
                     }
-                    if (cboRiEsMon1qtr.SelectedIndex != -1 && cboRiEsMon1qtr.SelectedIndex != 0)
+                    if (cboRiEsMon1qtr.SelectedIndex != -1)
                     {
                         tempMonth = BraneNo.FormatInt(cboRiEsMon1qtr.Value.ToString());
                     }
@@ -478,7 +479,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsMon2qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsMon2qtr, "");
-                    if (cboRiEsMon2qtr.SelectedIndex == -1 || cboRiEsMon2qtr.SelectedIndex == 0)
+                    if (cboRiEsMon2qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsMon2qtr, BraneNo.getErrorMessage("MonthErr"));
                         cboRiEsMon2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -486,7 +487,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsDay2qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsDay2qtr, "");
-                    if (cboRiEsDay2qtr.SelectedIndex == -1 || cboRiEsDay2qtr.SelectedIndex == 0)
+                    if (cboRiEsDay2qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsDay2qtr, BraneNo.getErrorMessage("DayErr"));
                         cboRiEsDay2qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -497,11 +498,11 @@ namespace NorsaVo.ZentaNex.RI
                     tempDay = 0;
                     tempMonth = 0;
                     tempYear = 0;
-                    if (cboRiEsDay2qtr.SelectedIndex != -1 && cboRiEsDay2qtr.SelectedIndex != 0)
+                    if (cboRiEsDay2qtr.SelectedIndex != -1)
                     {
                         tempDay = BraneNo.FormatInt(cboRiEsDay2qtr.Value.ToString());
                     }
-                    if (cboRiEsMon2qtr.SelectedIndex != -1 && cboRiEsMon2qtr.SelectedIndex != 0)
+                    if (cboRiEsMon2qtr.SelectedIndex != -1)
                     {
                         tempMonth = BraneNo.FormatInt(cboRiEsMon2qtr.Value.ToString());
                     }
@@ -549,7 +550,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsMon3qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsMon3qtr, "");
-                    if (cboRiEsMon3qtr.SelectedIndex == -1 || cboRiEsMon3qtr.SelectedIndex == 0)
+                    if (cboRiEsMon3qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsMon3qtr, BraneNo.getErrorMessage("MonthErr"));
                         cboRiEsMon3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -557,7 +558,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsDay3qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsDay3qtr, "");
-                    if (cboRiEsDay3qtr.SelectedIndex == -1 || cboRiEsDay3qtr.SelectedIndex == 0)
+                    if (cboRiEsDay3qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsDay3qtr, BraneNo.getErrorMessage("DayErr"));
                         cboRiEsDay3qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -566,11 +567,11 @@ namespace NorsaVo.ZentaNex.RI
                     tempDay = 0;
                     tempMonth = 0;
                     tempYear = 0;
-                    if (cboRiEsDay3qtr.SelectedIndex != -1 && cboRiEsDay3qtr.SelectedIndex != 0)
+                    if (cboRiEsDay3qtr.SelectedIndex != -1)
                     {
                         tempDay = BraneNo.FormatInt(cboRiEsDay3qtr.Value.ToString());
                     }
-                    if (cboRiEsMon3qtr.SelectedIndex != -1 && cboRiEsMon3qtr.SelectedIndex != 0)
+                    if (cboRiEsMon3qtr.SelectedIndex != -1)
                     {
                         tempMonth = BraneNo.FormatInt(cboRiEsMon3qtr.Value.ToString());
                     }
@@ -618,7 +619,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsMon4qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsMon4qtr, "");
-                    if (cboRiEsMon4qtr.SelectedIndex == -1 || cboRiEsMon4qtr.SelectedIndex == 0)
+                    if (cboRiEsMon4qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsMon4qtr, BraneNo.getErrorMessage("MonthErr"));
                         cboRiEsMon4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -626,7 +627,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     cboRiEsDay4qtr.Appearance.BackColor = Color.White;
                     errproSTRI.SetError(cboRiEsDay4qtr, "");
-                    if (cboRiEsDay4qtr.SelectedIndex == -1 || cboRiEsDay4qtr.SelectedIndex == 0)
+                    if (cboRiEsDay4qtr.SelectedIndex == -1)
                     {
                         errproSTRI.SetError(cboRiEsDay4qtr, BraneNo.getErrorMessage("DayErr"));
                         cboRiEsDay4qtr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -635,11 +636,11 @@ namespace NorsaVo.ZentaNex.RI
                     tempDay = 0;
                     tempMonth = 0;
                     tempYear = 0;
-                    if (cboRiEsDay4qtr.SelectedIndex != -1 && cboRiEsDay4qtr.SelectedIndex != 0)
+                    if (cboRiEsDay4qtr.SelectedIndex != -1)
                     {
                         tempDay = BraneNo.FormatInt(cboRiEsDay4qtr.Value.ToString());
                     }
-                    if (cboRiEsMon4qtr.SelectedIndex != -1 && cboRiEsMon4qtr.SelectedIndex != 0)
+                    if (cboRiEsMon4qtr.SelectedIndex != -1)
                     {
                         tempMonth = BraneNo.FormatInt(cboRiEsMon4qtr.Value.ToString());
                     }
@@ -665,7 +666,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                 }
                 //Filling Status
-                if (cboRiEsFilingStatus.SelectedIndex == 0)
+                if (cboRiEsFilingStatus.SelectedIndex <= 0)
                 {
                     errproSTRI.SetError(cboRiEsFilingStatus, "Please select any one of the value");
                     cboRiEsFilingStatus.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
