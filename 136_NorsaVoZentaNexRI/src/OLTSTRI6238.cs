@@ -140,8 +140,8 @@ namespace NorsaVo.ZentaNex.RI
 
 		private void cmdJALVOTIXSaveandContinue_Click(Object sender, EventArgs e)
 		{
-			// Only a validation failure sets blnErrFlag. An exception during the save is logged
-			// and caught, and the move to the next screen still goes ahead.
+			// A validation failure or an exception during the save sets blnErrFlag, and the move
+			// to the next screen does not go ahead.
 			VerifyAndSaveCustomerInfo();
 			if(blnErrFlag != true)
 			{
@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.RI
 				catch (Exception a)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,a.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
