@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -575,8 +576,10 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow objfrmHelpShow;
                     objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(),"1001290");
+                    objfrmHelpShow.Dispose();
                     objfrmHelpShow = new frmHelpShow("RI", dtblFAQFileName);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
