@@ -193,15 +193,15 @@ namespace NorsaVo.ZentaNex.RI
         {
             string strKeywordNames = "";
 
-            // The active control's Tag is read whenever its Name is non-empty, even if only the
-            // parent's Tag was set.
+            // The active control's Tag is read when its Name is non-empty and its Tag is set;
+            // otherwise the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strKeywordNames = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strKeywordNames = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
