@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.RI
             this.txtRiBonusDepreFedPur.JALVOTIXUpperCase = true;
             this.txtRiBonusDepreFedPur.Size = new System.Drawing.Size(120, 19);
             this.txtRiBonusDepreFedPur.TabIndex = 2;
-            this.txtRiBonusDepreFedPur.Tag = "FAQRIFRMSCHDMLN2B";
+            this.txtRiBonusDepreFedPur.Tag = "FAQRIFRMSCHDMLN2D";
             // 
             // lblRiBonusDepreFedPur
             // 
