@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.RI
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -164,7 +165,7 @@ namespace NorsaVo.ZentaNex.RI
             string JALVOTIXHelpTag = "";
             // The help tag comes from the focused control, or else from its parent. A tag with '#'
             // in it lists several help entries, one per part.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -192,9 +193,10 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         JALVOTIXHelpTable.Rows.Add(JALVOTIXHelpTag);
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "1001051");
+                    new frmHelpShow("RI", getAllFAQInfo(), "1001051").Dispose();
                     frmHelpShow frmlist = new frmHelpShow("RI", JALVOTIXHelpTable);
                     frmlist.ShowDialog();
+                    frmlist.Dispose();
                 }
             }
         }
@@ -248,13 +250,14 @@ namespace NorsaVo.ZentaNex.RI
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving by tab change, navigation link or closing the return saves the amounts
-            // first. gblnIsNaviLinkClicked is cleared during the save and then set again, so the
-            // check below still sees that a link was clicked.
+            // first. gblnIsNaviLinkClicked is cleared during the save and then restored, so the
+            // check below still sees whether a link was clicked.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
