@@ -110,8 +110,8 @@ namespace NorsaVo.ZentaNex.RI
         {
             VerifyAndSaveCustomerInfo();
 
-            // blnErrFlag is set only by validation. An update that throws is logged and does not
-            // set it, so navigation still goes ahead.
+            // blnErrFlag is set by validation. An update that throws is logged and also sets
+            // it, so navigation does not go ahead.
             if (!blnErrFlag)
             {
                 OLTSTRIAmendedReason screenAmendReason = new OLTSTRIAmendedReason();
@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.RI
 
                     BraneNo.JALVOTIXStoreException
                         (BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
 
                 }
             }
