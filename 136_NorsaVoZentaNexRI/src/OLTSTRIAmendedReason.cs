@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow helpForm = new frmHelpShow("RI", dtHelpFiles);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
