@@ -211,8 +211,8 @@ namespace NorsaVo.ZentaNex.RI
                     strQuery += ",ri_last_yr_tax_lia=" + txtRiTaxLiability.JALVOTIXText;
                     XMLConnect.XMLQuery(strQuery);
                     // This runs only after the update succeeds. An exception anywhere in the try
-                    // block is recorded under the update region name and is not rethrown, so
-                    // blnErrFlag stays false and navigation goes on.
+                    // block is recorded under the update region name and is not rethrown, and it
+                    // sets blnErrFlag so navigation does not go on.
                     CalculateRefundMeter();
                     // The screen is recorded in the session history after saving, so the Back
                     // handling of later screens can return here.
@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception v_objException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, v_objException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
