@@ -392,6 +392,12 @@ namespace NorsaVo.ZentaNex.RI
 			// left.
 			blnErrFlag = false;
 			txtRiDrugPgmAccountVal.BackColor = Color.White;
+			errproSTRI.Clear();
+			foreach (JALVOTIXTextControl.JALVOTIXTxtBox txtBox in new JALVOTIXTextControl.JALVOTIXTxtBox[] { txtRiDrugPgmAccountVal, txtRiTransplantFundVal, txtRiCouncilArtsVal, txtRiWildlifeContVal, txtRiChldHdDisVictimVal, txtRiMiliFamilyRefFundVal })
+			{
+				txtBox.txtData.BackColor = Color.White;
+				txtBox.JALVOTIXErrorFlag = 0;
+			}
 			if (strCheckName == "ALL")
 			{
 				// Only an exact "0" in the box counts as an error. Each failing box takes focus in
@@ -543,6 +549,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "1001037");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 
 		}
 
@@ -598,11 +605,12 @@ namespace NorsaVo.ZentaNex.RI
 			//these two variable used to invoke save,continue & return  methods
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				// The link flag is lowered for the length of the save and raised again afterwards,
-				// so the checks further down still see that a navigation link caused this Dispose.
+				// The link flag is lowered for the length of the save and restored afterwards,
+				// so the checks further down still see whether a navigation link caused this Dispose.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{
