@@ -284,11 +284,11 @@ namespace NorsaVo.ZentaNex.RI
             // Help ids come from the Tag of the focused control, or else from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != String.Empty)
+                if (this.ActiveControl.Name != String.Empty && this.ActiveControl.Tag != null)
                 {
                     strFAQFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != string.Empty)
                 {
                     strFAQFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
