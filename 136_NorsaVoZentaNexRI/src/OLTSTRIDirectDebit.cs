@@ -294,7 +294,10 @@ namespace NorsaVo.ZentaNex.RI {
                     this.txtAccNumRetype.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
-                if (this.errproSTRI.GetError(this.txtRiBankName).Trim() == "" && txtRiBankName.JALVOTIXText.Trim() != txtRiBankName.JALVOTIXText.Trim()) {
+                this.txtRiBankName.txtData.BackColor = System.Drawing.Color.White;
+                this.errproSTRI.SetError(this.txtRiBankName, "");
+                this.txtRiBankName.JALVOTIXErrorFlag = 0;
+                if (txtRiBankName.JALVOTIXText.Trim() == "") {
                     this.errproSTRI.SetError(this.txtRiBankName, "Enter the Bank Name");
                     this.txtRiBankName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     this.txtRiBankName.JALVOTIXErrorFlag = 1;
@@ -387,9 +390,9 @@ namespace NorsaVo.ZentaNex.RI {
             // A help Tag may list several topic files separated by '#'. Each piece becomes one row
             // in the table passed to the help form.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
-                } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     fileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
