@@ -255,15 +255,14 @@ namespace NorsaVo.ZentaNex.RI
         {
             String strContextTag = "";
             
-            // If only the parent has a Tag, a non-empty control Name still takes the first branch
-            // and calls ToString on a null Tag.
+            // If only the parent has a Tag, the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     strContextTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContextTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -289,6 +288,7 @@ namespace NorsaVo.ZentaNex.RI
 
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtHelpTable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
