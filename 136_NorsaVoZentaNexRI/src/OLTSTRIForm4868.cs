@@ -100,7 +100,7 @@ public class OLTSTRIForm4868 : UserControl
 		}
 		else
 		{
-			pnl4868.Visible = true;
+			pnl4868.Visible = rdoRiStateExtInd.Value.ToString() == "1";
 			lblRi4868ind.Visible = true;
 			rdoRiStateExtInd.Visible = true;
 			lblExpNote.Visible = false;
@@ -191,15 +191,15 @@ public class OLTSTRIForm4868 : UserControl
 		BraneNo.gstrRegionName = "OLTRI4868Update";
 		try
 		{
-			// A row is inserted only if the table is empty, so the update that follows always has
+			// A row is inserted only if the table has no RI row, so the update that follows always has
 			// a row to change.
-			dtResData = XMLConnect.XMLQuery("select state_ext_ind from ind_label_state");
+			dtResData = XMLConnect.XMLQuery("select state_ext_ind from ind_label_state where state='RI'");
 			if (dtResData.Rows.Count == 0)
 			{
-				XMLConnect.XMLQuery("insert into ind_label_state");
+				XMLConnect.XMLQuery("insert into ind_label_state where state='RI'");
 			}
 			string text = "update ind_label_state set ";
-			text = text + "state_ext_ind='" + rdoRiStateExtInd.Value.ToString() + "'";
+			text = text + "state_ext_ind='" + rdoRiStateExtInd.Value.ToString() + "' where state='RI'";
 			XMLConnect.XMLQuery(text);
 			if (XMLConnect.XMLQuery("select state from ind_trans_st_ext where state='RI'").Rows.Count == 0)
 			{
@@ -250,6 +250,7 @@ public class OLTSTRIForm4868 : UserControl
 		}
 		catch (Exception ex)
 		{
+			blnErrFlag = true;
 			BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 		}
 	}
