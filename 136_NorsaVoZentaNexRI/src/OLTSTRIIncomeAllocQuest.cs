@@ -160,15 +160,15 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpFile = "";
-            // When the active control has a name, its own Tag is used, even if only the parent's
-            // Tag is set. Several help files can be listed in a Tag separated by '#'.
+            // When the active control has a name and its own Tag, that Tag is used; otherwise the
+            // parent's Tag is used. Several help files can be listed in a Tag separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow helpScreen = new frmHelpShow("RI", getAllFAQInfo(), "1201293");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
 
         DataTable getAllFAQInfo()
@@ -258,11 +259,12 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and then set back on, so the save
+                // The navigation flag is cleared around the save and then restored, so the save
                 // runs with the flag off and the later warning check still sees a navigation exit.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
