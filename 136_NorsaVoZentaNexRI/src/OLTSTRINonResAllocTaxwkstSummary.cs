@@ -213,11 +213,14 @@ namespace NorsaVo.ZentaNex.RI
         }
 
         /// <summary>
-        /// The double-click path calls the edit helper with no selection-count check.
+        /// The double-click path calls the edit helper only when exactly one row is selected.
         /// </summary>
         private void lvwRIIncomeAllocSummary_DoubleClick(object sender, EventArgs e)
         {
-            CallRIIncomAllcoation("Edit");
+            if (lvwRIIncomeAllocSummary.SelectedItems.Count == 1)
+            {
+                CallRIIncomAllcoation("Edit");
+            }
         }
 
         #endregion
