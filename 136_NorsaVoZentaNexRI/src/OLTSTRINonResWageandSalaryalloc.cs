@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             TalviRel.frmHelpShow frmFAQ = new TalviRel.frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHD2P2LN3");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         /// <summary>
@@ -380,13 +381,15 @@ namespace NorsaVo.ZentaNex.RI
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
+            bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared while saving and set again afterwards, so
-                // the validate-and-save runs with it off while the later checks still see it set.
+                // The navigation-link flag is cleared while saving and restored afterwards, so
+                // the validate-and-save runs with it off while the later checks still see whether
+                // a link was clicked.
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
