@@ -153,10 +153,9 @@ namespace NorsaVo.ZentaNex.RI
             }
             else
                 dtrFaqIds.Rows.Add((object)str);
-            // This help form is created but never shown; only the dialog on the next line is
-            // shown.
-            new frmHelpShow("RI", this.getAllFAQInfo(), "1201294");
-            new frmHelpShow("RI", dtrFaqIds).ShowDialog();
+            frmHelpShow frmHelp = new frmHelpShow("RI", dtrFaqIds);
+            frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
@@ -213,11 +212,12 @@ namespace NorsaVo.ZentaNex.RI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared for the save and set again afterwards, so the later
-                // check at the warning step still sees that a navigation link caused the disposal.
+                // The link flag is cleared for the save and restored afterwards, so the later
+                // check at the warning step still sees whether a navigation link caused the disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
