@@ -276,11 +276,11 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string TagCtlID = "";
-            // Tag is read from the active control when its Name is non-empty, otherwise from its
-            // parent; a '#' in the tag separates several help file names.
+            // Tag is read from the active control when its Name is non-empty and it has a tag,
+            // otherwise from its parent; a '#' in the tag separates several help file names.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     TagCtlID = this.ActiveControl.Tag.ToString().Trim();
                 }
