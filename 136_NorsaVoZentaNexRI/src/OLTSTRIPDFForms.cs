@@ -125,11 +125,6 @@ namespace NorsaVo.ZentaNex.RI
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
-            if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
-            {
-                BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
-            }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
                 OLTSTRIVerifyDet.STRIVerifyDet();
