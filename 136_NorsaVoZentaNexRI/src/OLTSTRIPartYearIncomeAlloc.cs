@@ -367,11 +367,12 @@ namespace NorsaVo.ZentaNex.RI
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 try
                 {
-                    // Running total of the column D income boxes. The pension box is not part of
-                    // this sum. For example, wages 1000 + interest 200 + business 0 + sale 300 +
+                    // Running total of the column D income boxes, including the pension box.
+                    // For example, wages 1000 + interest 200 + business 0 + sale 300 + pension 0 +
                     // farm 0 + misc 100 gives 1600.
                     ri_schd5_tot_colD = BraneNo.FormatAmount(txtRiSchd5WagesColD.JALVOTIXText) + BraneNo.FormatAmount(txtRiSchd5IntColD.JALVOTIXText) +
                        BraneNo.FormatAmount(txtRiSchd5BusincColD.JALVOTIXText) + BraneNo.FormatAmount(txtRiSchd5SaleColD.JALVOTIXText) +
+                       BraneNo.FormatAmount(txtRiSchd5PenColD.JALVOTIXText) +
                        BraneNo.FormatAmount(txtRiSchd5FarmColD.JALVOTIXText) + BraneNo.FormatAmount(txtRiSchd5MiscColD.JALVOTIXText);
 
                     // Column D AGI is the total minus the column D adjustments, then rounded.
@@ -746,10 +747,11 @@ namespace NorsaVo.ZentaNex.RI
             // check below still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
