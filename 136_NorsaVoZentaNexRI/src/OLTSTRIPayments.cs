@@ -200,8 +200,7 @@ namespace NorsaVo.ZentaNex.RI
                     strsql = "update " + "ri_1040" + " set ";
                     strsql = strsql + "ri_estimated_payments" + "=" + ToSqlAmount(txtRiEstimatedPayments.JALVOTIXText);
                     strsql = strsql + ",ri_other_payments" + "=" + ToSqlAmount(txtRiOtherPayments.JALVOTIXText);
-                    // When the filing indicator is not 1, ri_inc_taxed_other_st is left untouched
-                    // rather than set to 0.
+                    // When the filing indicator is not 1, ri_inc_taxed_other_st is set to 0.
                     if (intStateFilingInd == 1)
                     {
                         if (intStPartyearResInd == 1)
@@ -212,6 +211,10 @@ namespace NorsaVo.ZentaNex.RI
                         {
                             strsql = strsql + ",ri_inc_taxed_other_st" + "=" + "0";
                         }
+                    }
+                    else
+                    {
+                        strsql = strsql + ",ri_inc_taxed_other_st" + "=" + "0";
                     }
 
                     TalviRel.XMLConnect.XMLQuery(strsql);
@@ -330,6 +333,7 @@ namespace NorsaVo.ZentaNex.RI
 
                     TalviRel.frmHelpShow helppage = new TalviRel.frmHelpShow("RI", dtControlFiles);
                     helppage.ShowDialog();
+                    helppage.Dispose();
                 }
             }
         }
@@ -362,6 +366,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             TalviRel.frmHelpShow helppage = new TalviRel.frmHelpShow("RI", getAllFAQInfo(), "1001291");
             helppage.ShowDialog();
+            helppage.Dispose();
         }
 
         /// <summary>
@@ -404,11 +409,12 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true
                     || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared only while saving and then set again, so the warning
+                // The link flag is cleared only while saving and then restored, so the warning
                 // check below still sees that a navigation link caused this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -430,6 +436,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     talsaNorNew jalvotixDialog = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixDialog.ShowDialog();
+                    jalvotixDialog.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
