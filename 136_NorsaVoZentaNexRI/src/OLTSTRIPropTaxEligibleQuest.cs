@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.RI
             // tag separates several file names, and each name becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -283,13 +283,14 @@ namespace NorsaVo.ZentaNex.RI
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Switching tabs, following a navigation link or closing the return all save the
-            // answers first. The navigation-link flag is cleared during the save and set again
+            // answers first. The navigation-link flag is cleared during the save and restored
             // afterwards, because the check at 263 still reads it.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs after the save, so it sees the answers just stored.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true))
