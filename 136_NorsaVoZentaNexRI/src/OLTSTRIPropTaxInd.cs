@@ -200,11 +200,11 @@ namespace NorsaVo.ZentaNex.RI
         {
             string f_strTag = "";
 
-            // A control with a non-empty name uses its own Tag. The parent's Tag is used only for
-            // an unnamed control.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // A control with a non-empty name and a Tag uses its own Tag. Otherwise the parent's
+            // Tag is used.
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     f_strTag = this.ActiveControl.Tag.ToString().Trim();
 
@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.RI
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("RI",oData);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
 
 
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow objfrmfaq = new frmHelpShow("RI", GetAllFAQInfo(), "1001008");
             objfrmfaq.ShowDialog();
+            objfrmfaq.Dispose();
 
         }
         #endregion
