@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -157,7 +158,7 @@ namespace NorsaVo.ZentaNex.RI
             // inner branches then read only the tag that applies.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = ActiveControl.Tag.ToString().Trim();
                 }
