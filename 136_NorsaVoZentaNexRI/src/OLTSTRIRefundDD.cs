@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.RI
                 XMLConnect.XMLQuery("update ri_1040 set " +
                     "ri_account_type=''" +
                     ",ri_routing_nbr=''" +
+                    ",ri_account_nbr=''" +
                     ",ri_bank_name=''" +
                     ",ri_iat_ind='0'" +
                     ",ri_fed_bankdetail_use_ind='0'");
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     if (errproSTRI.GetError(txtRiBankName).Trim() == "")
                     {
-                        if (txtRiBankName.JALVOTIXText.Trim() != txtRiBankName.JALVOTIXText.Trim())
+                        if (txtRiBankName.JALVOTIXText.Trim() == "")
                         {
                             errproSTRI.SetError(txtRiBankName, "Enter the Bank Name");
                             txtRiBankName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -604,7 +605,7 @@ namespace NorsaVo.ZentaNex.RI
             // '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strRegionName = this.ActiveControl.Tag.ToString().Trim();
                 }
