@@ -11,8 +11,9 @@ namespace NorsaVo.ZentaNex.RI
     public class OLTSTRISchDTax : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// The error flag is set by ValidateInputs. It is read after validation in two places: to
-        /// decide whether to save, and to decide whether to move to the next page.
+        /// The error flag is set by ValidateInputs and by a failed save. It is read after
+        /// validation in two places: to decide whether to save, and to decide whether to move to
+        /// the next page.
         /// </summary>
         bool blnErrFlag = false; //initially there is no error during validations
         //Arrays of Labels
@@ -269,8 +270,8 @@ namespace NorsaVo.ZentaNex.RI
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The save method logs its own exceptions and does not set the error flag. The next
-            // page therefore opens even when the database write failed.
+            // The save method logs its own exceptions and sets the error flag when the save
+            // fails, so the next page opens only when the database write succeeded.
             if (!blnErrFlag)
             {
                 OLTSTRIUseSalesTax OLTSTRIUseSalesTaxForm = new OLTSTRIUseSalesTax();
@@ -360,14 +361,14 @@ namespace NorsaVo.ZentaNex.RI
                                     + " capital_gain_ID='" + capital_gainID.ToString() + "'"
                                     + ",ri_qual_5yr_gain_loss=" + BraneNo.FormatAmount(txtQual5yrGainLoss[intTextBoxCount].JALVOTIXText)
                                     + " where ri_capital_gainID='" + ri_capital_gainID.ToString() + "'";
-                                //Increment the textbox count by 1 so that the next row is taken for calculations
-                                intTextBoxCount++;
                                 XMLConnect.XMLQuery(sqlstr);
                             }
                             catch (Exception ex)
                             {
                                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                             }
+                            //Increment the textbox count by 1 so that the next row is taken for calculations
+                            intTextBoxCount++;
                         }
                     }
 
@@ -388,6 +389,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -420,9 +422,9 @@ namespace NorsaVo.ZentaNex.RI
             // separated by '#', and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name uses its own Tag. Only an unnamed control falls
-                // back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a non-empty Name and a Tag uses its own Tag. Otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     showSSNHlp = this.ActiveControl.Tag.ToString().Trim();
                 }
