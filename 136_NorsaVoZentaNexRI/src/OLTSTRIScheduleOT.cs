@@ -265,12 +265,12 @@ namespace NorsaVo.ZentaNex.RI
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
-				// The navigation-link flag is cleared during the save and then set back to true
-				// unconditionally, so the check below sees it as set whenever this branch ran,
-				// even if it was false on entry.
+				// The navigation-link flag is cleared during the save and then restored to its
+				// value on entry, so the check below sees whether a link was actually clicked.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 					
 			}
 			
