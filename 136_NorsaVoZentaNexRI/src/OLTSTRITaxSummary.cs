@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.RI
             }
             else
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FAQPath = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -533,13 +533,14 @@ namespace NorsaVo.ZentaNex.RI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared only while VerifyAndSaveCustomerInfo runs and is set
-                // again right after, so the checks below still see it.
+                // The link flag is cleared only while VerifyAndSaveCustomerInfo runs and is restored
+                // right after, so the checks below still see it.
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
                 OLTSTRIVerifyDet.STRIVerifyDet();
