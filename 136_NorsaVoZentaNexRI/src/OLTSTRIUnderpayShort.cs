@@ -151,8 +151,8 @@ namespace NorsaVo.ZentaNex.RI
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs. The recalculation
-            // and the move to the forms view run only when validation passed.
+            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs or a failed save.
+            // The recalculation and the move to the forms view run only when the answer was saved.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             // This runs whether or not validation failed.
