@@ -175,26 +175,27 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     XMLConnect.XMLQuery("update ri_use_tax set " +
 
-                        "ri_proptax_desc1=" + txtRiProptaxDesc1.JALVOTIXText +
+                        "ri_proptax_desc1='" + txtRiProptaxDesc1.JALVOTIXText.Replace("'", "''") + "'" +
                         ",ri_proptax_elrevan1=" + BraneNo.FormatAmount(txtRiProptaxElrevan1.JALVOTIXText) +
-                        ",ri_sales_tax_paid1=" + txtRiSalesTaxPaid1.JALVOTIXText +
+                        ",ri_sales_tax_paid1=" + BraneNo.FormatAmount(txtRiSalesTaxPaid1.JALVOTIXText) +
 
-                        ",ri_proptax_desc2=" + txtRiProptaxDesc2.JALVOTIXText +
+                        ",ri_proptax_desc2='" + txtRiProptaxDesc2.JALVOTIXText.Replace("'", "''") + "'" +
                         ",ri_proptax_elrevan2=" + BraneNo.FormatAmount(txtRiProptaxElrevan2.JALVOTIXText) +
-                        ",ri_sales_tax_paid2=" + txtRiSalesTaxPaid2.JALVOTIXText +
+                        ",ri_sales_tax_paid2=" + BraneNo.FormatAmount(txtRiSalesTaxPaid2.JALVOTIXText) +
 
-                        ",ri_proptax_desc3=" + txtRiProptaxDesc3.JALVOTIXText +
+                        ",ri_proptax_desc3='" + txtRiProptaxDesc3.JALVOTIXText.Replace("'", "''") + "'" +
                         ",ri_proptax_elrevan3=" + BraneNo.FormatAmount(txtRiProptaxElrevan3.JALVOTIXText) +
-                        ",ri_sales_tax_paid3=" + txtRiSalesTaxPaid3.JALVOTIXText +
+                        ",ri_sales_tax_paid3=" + BraneNo.FormatAmount(txtRiSalesTaxPaid3.JALVOTIXText) +
 
-                        ",ri_proptax_desc4=" + txtRiProptaxDesc4.JALVOTIXText +
+                        ",ri_proptax_desc4='" + txtRiProptaxDesc4.JALVOTIXText.Replace("'", "''") + "'" +
                         ",ri_proptax_elrevan4=" + BraneNo.FormatAmount(txtRiProptaxElrevan4.JALVOTIXText) +
-                        ",ri_sales_tax_paid4=" + txtRiSalesTaxPaid4.JALVOTIXText);
+                        ",ri_sales_tax_paid4=" + BraneNo.FormatAmount(txtRiSalesTaxPaid4.JALVOTIXText));
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "RI");
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -454,6 +455,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHDULN7");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
