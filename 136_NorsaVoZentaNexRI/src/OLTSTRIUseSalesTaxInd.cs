@@ -150,9 +150,9 @@ namespace NorsaVo.ZentaNex.RI
             // help page names joined by '#', and each name becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This branch is taken whenever the focused control has a name. In that case Tag
-                // is read even when only the parent had a non-null Tag.
-                if (this.ActiveControl.Name != "")
+                // This branch is taken when the focused control has a name and a non-null Tag.
+                // Otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFaq = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFaq = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow oOLTSTGeneralHelp = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHDUOP1");
             oOLTSTGeneralHelp.ShowDialog();
+            oOLTSTGeneralHelp.Dispose();
         }
         #endregion
         #region Help frm Method
