@@ -268,11 +268,11 @@ namespace NorsaVo.ZentaNex.SC
             }
             else
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpStr = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpStr = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
