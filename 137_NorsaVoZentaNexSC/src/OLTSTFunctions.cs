@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.SC
                 //scenario  overpaaid 0 and amtded >0 
                 //scenario  amed 0 and  overpaid >0 
                 //scenario  amed 0 and  overpaid 0 
-                if ((OverpayElrevanBefore == 0 && ElrevanOwedBefore > 0 && OverpayElrevanAfter > 0 && ElrevanOwedAfter > 0)
+                if ((OverpayElrevanBefore == 0 && ElrevanOwedBefore > 0 && OverpayElrevanAfter > 0 && ElrevanOwedAfter == 0)
                     || (OverpayElrevanBefore > 0 && ElrevanOwedBefore == 0 && OverpayElrevanAfter == 0 && ElrevanOwedAfter > 0)
                     || (OverpayElrevanBefore == 0 && ElrevanOwedBefore == 0 && OverpayElrevanAfter == 0 && ElrevanOwedAfter > 0)
                     || (OverpayElrevanBefore == 0 && ElrevanOwedBefore == 0 && OverpayElrevanAfter > 0 && ElrevanOwedAfter == 0)
