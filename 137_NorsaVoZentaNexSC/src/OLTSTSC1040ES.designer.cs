@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow helpForm = new frmHelpShow("SC", getAllFAQInfo(),"7751171");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         /// <summary>
@@ -348,7 +349,10 @@ namespace NorsaVo.ZentaNex.SC
             if (!blnErrFlag)
             {
                 fnSaveGivenValues();
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                if (!blnErrFlag)
+                {
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                }
             }
         }
 
@@ -408,6 +412,7 @@ namespace NorsaVo.ZentaNex.SC
             catch (System.Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
