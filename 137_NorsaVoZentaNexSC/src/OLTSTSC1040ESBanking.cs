@@ -94,10 +94,10 @@ namespace NorsaVo.ZentaNex.SC
             // 2024. The fourth quarter falls in TaxYear + 2, so that year must stay in the list.
             for (int intCount = (BraneNo.TaxYear + 2); intCount >= (BraneNo.TaxYear + 1); intCount--)
             {
-                cboScFrmesYear1Qtr.Items.Add(intCount);
-                cboScFrmesYear2Qtr.Items.Add(intCount);
-                cboScFrmesYear3Qtr.Items.Add(intCount);
-                cboScFrmesYear4Qtr.Items.Add(intCount);
+                cboScFrmesYear1Qtr.Items.Add(intCount.ToString());
+                cboScFrmesYear2Qtr.Items.Add(intCount.ToString());
+                cboScFrmesYear3Qtr.Items.Add(intCount.ToString());
+                cboScFrmesYear4Qtr.Items.Add(intCount.ToString());
             }
 
             try
