@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmFAQHelpDlg = new frmHelpShow("SC", getAllFAQInfo(), "641001046");
                     frmFAQHelpDlg = new frmHelpShow("SC", FAQ_List);
                     frmFAQHelpDlg.ShowDialog();
+                    frmFAQHelpDlg.Dispose();
                 }
             }
         }
@@ -252,6 +253,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmFAQHelpDlg = new frmHelpShow("SC", getAllFAQInfo(), "641001046");
             frmFAQHelpDlg.ShowDialog();
+            frmFAQHelpDlg.Dispose();
         }
 
         /// <summary>
