@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.SC
                     // With the income box set to Yes the prior-year tax is raised by 10% and
                     // rounded to whole dollars; e.g. 4,000 becomes 4,400, and 1,005 becomes
                     // 1105.5, which rounds to 1106.
-                    sc_2002_per_tax = Math.Round(sc_2002_tax * 1.10);
+                    sc_2002_per_tax = Math.Round(sc_2002_tax * 1.10, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
