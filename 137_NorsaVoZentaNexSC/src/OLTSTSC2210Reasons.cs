@@ -83,7 +83,8 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     this.cboPaymentDay.Value = (OLTSTSC2210ReasonsDT.Rows[0]["sc_payment_day"].ToString());
                     this.cboPaymentMonth.Value= (OLTSTSC2210ReasonsDT.Rows[0]["sc_payment_month"].ToString());
-                    this.cboPaymentYear.Value= (OLTSTSC2210ReasonsDT.Rows[0]["sc_payment_year"].ToString());
+                    string strPaymentYear = OLTSTSC2210ReasonsDT.Rows[0]["sc_payment_year"].ToString();
+                    this.cboPaymentYear.Value = (strPaymentYear.Trim() == "") ? (object)"" : (object)FormatInt(strPaymentYear);
                 }
             }
             catch (Exception ex)
@@ -479,6 +480,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow helpView = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
             helpView.ShowDialog();
+            helpView.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -497,11 +499,11 @@ namespace NorsaVo.ZentaNex.SC
             // the help table.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strScreenName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strScreenName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -588,11 +590,12 @@ namespace NorsaVo.ZentaNex.SC
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked 
                 || BraneNo.gblnIsReturnClosing)
             {                
-                // The navigation flag is false while the answers are checked and saved, then set
-                // true again so the checks below still see a navigation.
+                // The navigation flag is false while the answers are checked and saved, then
+                // restored to its earlier value for the checks below.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
 
             // The state verification runs only after a clean save during a tab change.
