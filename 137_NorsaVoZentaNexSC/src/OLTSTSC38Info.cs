@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.SC
 			catch (Exception exc)
 			{
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 
@@ -209,13 +210,25 @@ namespace NorsaVo.ZentaNex.SC
 			{
 				SetTextBoxError(txtsctc38solarenergy, "Please Enter the Valid Amount");
 			}
+			else if (strCheckName == "ALL" || strCheckName == "txtsctc38solarenergy")
+			{
+				SetTextBoxError(txtsctc38solarenergy, "");
+			}
 			if ((strCheckName == "ALL" || strCheckName == "sc_TC38_carry_prev_year") && txtsctc38prevyear.JALVOTIXText == "")
 			{
 				SetTextBoxError(txtsctc38prevyear, "Please Enter the Valid Amount");
 			}
+			else if (strCheckName == "ALL" || strCheckName == "sc_TC38_carry_prev_year")
+			{
+				SetTextBoxError(txtsctc38prevyear, "");
+			}
 			if ((strCheckName == "ALL" || strCheckName == "sc_TC38_max_single_year") && txtsctc38maxcred.JALVOTIXText == "")
 			{
 				SetTextBoxError(txtsctc38maxcred, "Please Enter the Valid year");
+			}
+			else if (strCheckName == "ALL" || strCheckName == "sc_TC38_max_single_year")
+			{
+				SetTextBoxError(txtsctc38maxcred, "");
 			}
 		}
 
@@ -258,6 +271,7 @@ namespace NorsaVo.ZentaNex.SC
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC38");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
@@ -300,9 +314,9 @@ namespace NorsaVo.ZentaNex.SC
 					{
 						dataTable.Rows.Add(text);
 					}
-					new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC38");
 					frmHelpShow frmHelpShow = new frmHelpShow("SC", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
