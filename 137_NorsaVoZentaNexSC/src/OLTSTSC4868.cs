@@ -229,13 +229,15 @@ namespace NorsaVo.ZentaNex.SC
             {
                 /*****  Error Log Initialization  *****/
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, f.Message.ToString());
+                blnErrFlag = true;
             }
 
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is checked again because VerifyAndSaveCustomerInfo may skip the save;
+            // blnErrFlag is checked again because the save in VerifyAndSaveCustomerInfo may fail;
             // navigation happens only when no error is flagged.
             if (!blnErrFlag)
             {
@@ -317,7 +319,7 @@ namespace NorsaVo.ZentaNex.SC
                 // The back button is found by the name "cmdJALVOTIXBack"; canShowBackButton is
                 // checked first because the button exists only when it was added in the
                 // constructor.
-                UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
+                UltraButton cmdJALVOTIXBack = (UltraButton)this.panelext.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
                 this.cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
             }
