@@ -20,6 +20,7 @@ namespace NorsaVo.ZentaNex.SC
         public OLTSTSC8453PVView()
         {
             InitializeComponent();
+            this.Disposed += (s, ev) => objPdfProcess.Dispose();
             ApplyTheme();
             gbxSCPV.Visible = false;
             
@@ -114,7 +115,9 @@ namespace NorsaVo.ZentaNex.SC
                 else
                 {
                     // The shell opens the path with whatever program is registered for PDF files;
-                    // the process object is a field reused on every click.
+                    // the process field gets a new object on every click.
+                    objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                     objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                     objPdfProcess.StartInfo.Arguments = "Acrobat";
                     objPdfProcess.StartInfo.CreateNoWindow = false;
@@ -153,6 +156,10 @@ namespace NorsaVo.ZentaNex.SC
             catch(System.ComponentModel.Win32Exception  Print)
             {
                 MessageBox.Show("Print" + Print.Message); 
+            }
+            finally
+            {
+                objPrint.Dispose();
             }
 
         }
