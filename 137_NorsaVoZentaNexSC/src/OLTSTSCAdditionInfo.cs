@@ -162,10 +162,10 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            // The loss type is required only on a full check, and only when the loss amount is
-            // positive. For example, a loss of 500 with an empty type is an error, while a loss of
-            // 0 needs no type.
-            if (strCheckName == "ALL")
+            // The loss type is required only on a full check, only when the loss box is shown
+            // (resident type other than "1"), and only when the loss amount is positive. For
+            // example, a loss of 500 with an empty type is an error, while a loss of 0 needs no type.
+            if (strCheckName == "ALL" && gstrResidentType != "1")
             {
 
                 if (BraneNo.FormatDouble(txtSCOutofLoss.JALVOTIXText) > 0)
@@ -557,11 +557,12 @@ namespace NorsaVo.ZentaNex.SC
             // paths, since Save and Continue is not pressed.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The link flag is cleared around the save and then set again, so the later
-                // warning branch still sees that a link was clicked.
+                // The link flag is cleared around the save and then restored, so the later
+                // warning branch still sees whether a link was clicked.
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
             // The state verification runs only after a save with no input errors on a tab change.
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
