@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The link flag is dropped during the save and restored after it, so the save does
                 // not read this leave as a link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                
@@ -407,7 +408,7 @@ namespace NorsaVo.ZentaNex.SC
                 // return, and only when no error is pending.
                 if (!blnErrFlag)
                     Savedata();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
         }
 
             if (!blnErrFlag)
