@@ -213,13 +213,14 @@ namespace NorsaVo.ZentaNex.SC
             // for the next screen.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving by tab change, navigation link or closing the return saves the answers
-            // first. The link flag is cleared around the save and set again afterwards, so the
-            // check below still sees the link click.
+            // first. The link flag is cleared around the save and restored afterwards, so the
+            // check below still sees a link click.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
 
             // The warning is shown only when the return is closing, or when a navigation link is
