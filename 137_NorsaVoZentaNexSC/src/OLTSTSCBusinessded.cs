@@ -242,9 +242,10 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception OLTfnSaveGivenValuesEx)
             {
-                // The exception is stored but not rethrown, and blnErrFlag is not set here. The
-                // caller cannot tell that the save failed, so navigation continues.
+                // The exception is stored but not rethrown. blnErrFlag is set so the caller can
+                // tell that the save failed and navigation stops.
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, OLTfnSaveGivenValuesEx.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.SC
          * ********************************************************/
         private void cmdJALVOTIXSaveandContinue_Click(Object eventSender, EventArgs eventArgs)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // Any K-1 from a partnership or S corporation sends the user to the I335B summary.
             // Otherwise resident type "1" goes to the use-tax summary, and every other type goes
@@ -359,9 +361,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         FAQ_Files.Rows.Add(new object[] { gstrHelpFiles });
-                    frmHelpShow HelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "3251123");
-                    HelpShow = new frmHelpShow("SC", FAQ_Files);
+                    frmHelpShow HelpShow = new frmHelpShow("SC", FAQ_Files);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
 
                 }
             }
