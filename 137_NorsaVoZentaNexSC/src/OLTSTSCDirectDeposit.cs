@@ -436,6 +436,14 @@ namespace NorsaVo.ZentaNex.SC
                         llblOverrideBankDet.Visible = false;
                     }
                 }
+                // The warning layout set by SwitchToCorForm keeps the option sets and the bank
+                // panel hidden.
+                if (panelAmdWarng.Visible)
+                {
+                    rdoSCRefundInd.Visible = false;
+                    rdoSCRefundddInd.Visible = false;
+                    pnlSCDD.Visible = false;
+                }
                 
             }
             catch (Exception except)
@@ -973,13 +981,14 @@ namespace NorsaVo.ZentaNex.SC
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
+            bool blnWasNaviLink = BraneNo.gblnIsNaviLinkClicked;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is cleared during the save and then set again, so the warning branch
-                // below still sees that the close came from navigation.
+                // The flag is cleared during the save and then restored, so the warning branch
+                // below still sees whether the close came from navigation.
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLink;
             }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
             {
