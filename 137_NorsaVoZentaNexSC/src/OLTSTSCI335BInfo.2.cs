@@ -261,8 +261,8 @@ namespace NorsaVo.ZentaNex.SC
         /// <summary>
         /// Writes every state amount and computed column for the row identified by tempid, together
         /// with the federal id and income type. An exception is stored through
-        /// JALVOTIXStoreException and is not rethrown, so callers cannot tell whether the update
-        /// succeeded.
+        /// JALVOTIXStoreException and is not rethrown; blnErrFlag is set so callers can tell that
+        /// the update failed.
         /// </summary>
         private void fnSaveValues()
         {
@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.SC
             catch (Exception v_Error)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, v_Error.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
@@ -350,9 +351,12 @@ namespace NorsaVo.ZentaNex.SC
             if (blnErrFlag == false)
             {
                 fnSaveValues();
-                // Session history is recorded only after a save attempt. A failed update is caught
-                // inside fnSaveValues and is still recorded here.
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                // Session history is recorded only after a successful save. A failed update is
+                // caught inside fnSaveValues, which sets blnErrFlag.
+                if (blnErrFlag == false)
+                {
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                }
 
             }
         }
@@ -393,9 +397,8 @@ namespace NorsaVo.ZentaNex.SC
             if (strCheckName == "ALL")
             {
                 txtSCownershipInt.txtData.BackColor = Color.White; errproSCI335B.SetError(txtSCownershipInt, ""); txtSCownershipInt.JALVOTIXErrorFlag = 0;
-                // Only the upper bound is checked: a negative percentage passes, and 100 itself is
-                // allowed.
-                if (BraneNo.FormatDouble(txtSCownershipInt.JALVOTIXText) > 100)
+                // Values below 0 or above 100 are rejected; 0 and 100 themselves are allowed.
+                if (BraneNo.FormatDouble(txtSCownershipInt.JALVOTIXText) > 100 || BraneNo.FormatDouble(txtSCownershipInt.JALVOTIXText) < 0)
                 {
                     errproSCI335B.SetError(txtSCownershipInt, "Enter the valid percentage between 0 to 100");
                     txtSCownershipInt.txtData.BackColor = BraneNo.JALVOTIXErrColor; txtSCownershipInt.JALVOTIXErrorFlag = 1;
@@ -458,6 +461,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", getAllFAQInfo(), "5901071");
                     frmHelpShow HelpFrom = new frmHelpShow("SC", _dtHelp);
 			        HelpFrom.ShowDialog();
+			        HelpFrom.Dispose();
                 }
             }
             
@@ -486,6 +490,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow HelpFrom = new frmHelpShow("SC", getAllFAQInfo(), "5901071");
             HelpFrom.ShowDialog();
+            HelpFrom.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -535,9 +540,10 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             
 
