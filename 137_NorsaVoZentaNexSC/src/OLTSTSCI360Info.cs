@@ -216,6 +216,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
