@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow hlpDialod = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "641001041");
             hlpDialod.ShowDialog();
+            hlpDialod.Dispose();
         }
 
         /// <summary>
