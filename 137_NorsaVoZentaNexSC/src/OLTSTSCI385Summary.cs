@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
             this.ReloadSCi385();
             // Characters 5 and 6 of "OLTSTSCI385Summary" are "SC".
-            if (BraneNo.canShowBackButton(base.Name.Substring(5, 2)))
+            if (BraneNo.canShowBackButton(base.Name.Substring(5, 2)) && (base.Controls["cmdJALVOTIXBack"] == null))
             {
                 UltraButton button2 = BraneNo.buildJALVOTIXBackButton();
                 button2.Click += new EventHandler(this.cmdJALVOTIXBack_Click);
@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow show = new frmHelpShow("SC", this.getAllFAQInfo(), "7751179");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -237,9 +238,9 @@ namespace NorsaVo.ZentaNex.SC
                 for (int j = 0; j < this.lvwSCTi385Summary.Items.Count; j++)
                 {
                     // The picker table has one header row taken from the list heading, then one
-                    // row per entry holding its visible label. The IDs of the entries the user
-                    // picks come back in gstrcolSelectedRecID.
-                    dtbRecDetails.Rows.Add(new object[] { this.lvwSCTi385Summary.Items[j].SubItems[1].Text.Trim() });
+                    // row per entry holding its visible label and its record ID in UniqueID. The IDs
+                    // of the entries the user picks come back in gstrcolSelectedRecID.
+                    dtbRecDetails.Rows.Add(new object[] { this.lvwSCTi385Summary.Items[j].SubItems[1].Text.Trim(), null, this.lvwSCTi385Summary.Items[j].SubItems[0].Text.Trim() });
                 }
                 frmMultiEntryDelete delete = new frmMultiEntryDelete("SC", "SCi385", false, dtbRecDetails);
                 delete.ShowDialog();
