@@ -438,6 +438,8 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow curFrom = new frmHelpShow("SC", getAllFAQInfo(), "1751068");
                     frmHelpShow curFrom1 = new frmHelpShow("SC", dt);
                     curFrom1.ShowDialog();
+                    curFrom1.Dispose();
+                    curFrom.Dispose();
                 }
             }
         }
@@ -486,11 +488,12 @@ namespace NorsaVo.ZentaNex.SC
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
-                // check below still sees that a link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // check below still sees whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
             {
