@@ -385,6 +385,8 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow jalvotixFaqf = new NorsaVo.TalviRel.frmHelpShow("SC", glbMainFaqDet, "1751068");
                     NorsaVo.TalviRel.frmHelpShow jalvotixFaqi = new NorsaVo.TalviRel.frmHelpShow("SC", dtHelpNew);
                     jalvotixFaqi.ShowDialog();
+                    jalvotixFaqi.Dispose();
+                    jalvotixFaqf.Dispose();
                 }
             }
         }
@@ -461,16 +463,17 @@ namespace NorsaVo.ZentaNex.SC
             // without it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared while SaveData runs and set back to true
-                // afterwards. The checks further down still see that this dispose came from a nav
-                // link.
+                // The nav-link flag is cleared while SaveData runs and restored to its earlier
+                // value afterwards. The checks further down still see whether this dispose came
+                // from a nav link.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     //save only if no error found
                     SaveData();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
 
 
