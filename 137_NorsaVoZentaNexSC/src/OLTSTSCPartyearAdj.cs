@@ -57,6 +57,7 @@ namespace NorsaVo.ZentaNex.SC
         #region Events
         public OLTSTSCPartyearAdj()
         { 
+            JalneViartyearAdj();
         }
         #endregion
         #region Next_Continue
@@ -81,6 +82,7 @@ namespace NorsaVo.ZentaNex.SC
         {
                  frmHelpShow Helpobj = new frmHelpShow("SC",getAllFAQInfo(), "1251038");
                  Helpobj.ShowDialog();
+                 Helpobj.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -112,11 +114,11 @@ namespace NorsaVo.ZentaNex.SC
             // its parent's Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     btnFAQText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                         btnFAQText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -144,8 +146,10 @@ namespace NorsaVo.ZentaNex.SC
                     }
 
                     frmHelpShow Helpobj = new frmHelpShow("SC", getAllFAQInfo(),"1251038");
+                    Helpobj.Dispose();
                     Helpobj = new frmHelpShow("SC", names);
                     Helpobj.ShowDialog();
+                    Helpobj.Dispose();
                 }
             }
         }
