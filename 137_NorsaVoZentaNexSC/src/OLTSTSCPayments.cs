@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmHs = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg3Ln17");
             frmHs.ShowDialog();
+            frmHs.Dispose();
         }
 
         /// <summary>
@@ -215,7 +216,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     { strfaqFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 }
                 if (strfaqFileName != "")
@@ -235,6 +236,8 @@ namespace NorsaVo.ZentaNex.SC
                     // Only FAQ1 is shown; it receives the list built from the Tag.
                     frmHelpShow FAQ1 = new frmHelpShow("SC", dtblAllFAQInfo);
                     FAQ1.ShowDialog();
+                    FAQ1.Dispose();
+                    frmHs.Dispose();
                 }
             }
         }
@@ -299,9 +302,10 @@ namespace NorsaVo.ZentaNex.SC
             #region<<"Verification done on TabChange>>
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             #endregion
             #region<<"Error Verification ">>
