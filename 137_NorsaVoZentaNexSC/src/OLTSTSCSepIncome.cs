@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.SC
                 EnableFrmControls(lbSpSelfEmpSIMSEPDed, lblDollar4, lblDollar5, lblSelfEmpSIMSEPDed, txtPriSelfEmpSIMSEPDed,
                                         lblDollar6, txtSpSelfEmpSIMSEPDed, mintYpos);
                 txtPriSelfEmpSIMSEPDed.TabIndex = iTabIndex;
+                iTabIndex++;
                 if (iTabIndex == 1)
                 {
                     txtSetFocus = txtPriSelfEmpSIMSEPDed;
@@ -410,9 +411,11 @@ namespace NorsaVo.ZentaNex.SC
                         dtFileNames.Rows.Add(sFileName);
                     }
                     frmHelpShow newFrmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1251042");
+                    newFrmHelp.Dispose();
                     // Only the help form built from the Tag file names is shown.
                     newFrmHelp = new frmHelpShow("SC", dtFileNames);
                     newFrmHelp.ShowDialog();
+                    newFrmHelp.Dispose();
                 }
             }
         }
