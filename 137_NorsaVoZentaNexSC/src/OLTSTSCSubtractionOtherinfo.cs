@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.SC
                             // The new ID is kept, so a later save from this same screen updates
                             // that row instead of inserting another one.
                             gdecSCCdtRecID = Convert.ToDecimal(getData.Rows[0]["sc_other_subtractionID"]);
+                            gstrAction = "EDIT";
                         }
                     }
 
@@ -374,12 +375,13 @@ namespace NorsaVo.ZentaNex.SC
             //------------------ Write the validations to be done on leaving this form here -----------------
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared around the save and then set to true afterwards, so the
-                // check below sees it set whenever this branch ran.
+                // The link flag is cleared around the save and then restored afterwards, so the
+                // check below sees its original value.
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked == true)
                     BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
             //-----------------------------------------------------------------------------------------------
             if (blnErrFlag == false)
