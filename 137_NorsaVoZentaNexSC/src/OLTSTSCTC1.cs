@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.SC
                 for (int i = 0; i < lvwSCTC1Summary.Items.Count; i++)
                 {
                     //here we go for each entry/row of list and add rows to DT which are not empty and not in 'EDit 'mode and store it DT in "Add" mode.
-                      dtRecordDetails.Rows.Add(new Object[] { lvwSCTC1Summary.Items[i].SubItems[0].Text.Trim(), lvwSCTC1Summary.Items[i].SubItems[1].Text.Trim(),lvwSCTC1Summary.Items[i].SubItems[0].Text.Trim() });
+                      dtRecordDetails.Rows.Add(new Object[] { lvwSCTC1Summary.Items[i].SubItems[1].Text.Trim(), "",lvwSCTC1Summary.Items[i].SubItems[0].Text.Trim() });
 
                 }
                 #endregion DataTablePassingForMultiEntryDelete
