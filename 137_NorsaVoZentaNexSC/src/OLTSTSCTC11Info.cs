@@ -228,13 +228,13 @@ namespace NorsaVo.ZentaNex.SC
                     txtTC1115yrProp.JALVOTIXText = dsGetVal.Rows[0]["sc_15year_prop"].ToString();
                     txtTC11UnusedCdt.JALVOTIXText = dsGetVal.Rows[0]["sc_unusedcdt_1997"].ToString();
                 }
-                gstrSQLQuery = "select sc_tot_cap_inv_crd";
-                gstrSQLQuery = gstrSQLQuery + " from sc_tc11_worksheet where sc_tc11_worksheetID='" + gdecSCCdtRecID.ToString() + "'";
+                gstrSQLQuery = "select sc_tot_cap_inv_crd,sc_tc11_worksheetID";
+                gstrSQLQuery = gstrSQLQuery + " from sc_tc11_worksheet where sc_TC11_id='" + gdecSCCdtRecID.ToString() + "'";
                 dsGetVal = XMLConnect.XMLQuery(gstrSQLQuery);
                 if (dsGetVal.Rows.Count > 0)
                 {
                     txtTC11totcapinvcrd.JALVOTIXText = dsGetVal.Rows[0]["sc_tot_cap_inv_crd"].ToString();
-                    gdecSCCdtRecID1 = gdecSCCdtRecID;
+                    gdecSCCdtRecID1 = System.Convert.ToDecimal(dsGetVal.Rows[0]["sc_tc11_worksheetID"]);
                 }
             }
             catch (Exception ex)
@@ -279,13 +279,13 @@ namespace NorsaVo.ZentaNex.SC
                 totalYearCdt = threeCdt + fiveCdt + sevenCdt + tenCdt + fifteenCdt;
                 TC11Cdt = BraneNo.JALVOTIXMaxMin("min", totalYearCdt, 5000000) + BraneNo.FormatDouble(this.txtTC11UnusedCdt.JALVOTIXText);
                 gstrSQLQuery = "update sc_schTC11 set ";
-                gstrSQLQuery = gstrSQLQuery + "sc_eiz_couty='" + this.cboTC11EIZCounty.Value + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_3year_prop='" + this.txtTC113yrProp.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_5year_prop='" + this.txtTC115yrProp.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_7year_prop='" + this.txtTC117yrProp.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_10year_prop='" + this.txtTC1110yrProp.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_15year_prop='" + this.txtTC1115yrProp.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_unusedcdt_1997='" + this.txtTC11UnusedCdt.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + "sc_eiz_couty='" + BraneNo.FixText(Convert.ToString(this.cboTC11EIZCounty.Value)) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_3year_prop='" + BraneNo.FixText(this.txtTC113yrProp.JALVOTIXText) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_5year_prop='" + BraneNo.FixText(this.txtTC115yrProp.JALVOTIXText) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_7year_prop='" + BraneNo.FixText(this.txtTC117yrProp.JALVOTIXText) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_10year_prop='" + BraneNo.FixText(this.txtTC1110yrProp.JALVOTIXText) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_15year_prop='" + BraneNo.FixText(this.txtTC1115yrProp.JALVOTIXText) + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_unusedcdt_1997='" + BraneNo.FixText(this.txtTC11UnusedCdt.JALVOTIXText) + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_3year_cdt='" + threeCdt.ToString() + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_5year_cdt='" + fiveCdt.ToString() + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_7year_cdt='" + sevenCdt.ToString() + "'";
@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.SC
 
 
                 gstrSQLQuery = "update sc_tc11_worksheet set ";
-                gstrSQLQuery = gstrSQLQuery + "sc_tot_cap_inv_crd='" + txtTC11totcapinvcrd.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + "sc_tot_cap_inv_crd='" + BraneNo.FixText(txtTC11totcapinvcrd.JALVOTIXText) + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_TC11_id='" + gdecSCCdtRecID + "'";
                 gstrSQLQuery = gstrSQLQuery + " where sc_tc11_worksheetID='" + gdecSCCdtRecID1.ToString() + "'";
                 XMLConnect.XMLQuery(gstrSQLQuery);
@@ -345,11 +345,11 @@ namespace NorsaVo.ZentaNex.SC
             string tagName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -421,9 +421,10 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (!blnErrFlag)
             {
