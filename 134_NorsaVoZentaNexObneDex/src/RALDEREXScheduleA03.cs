@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia SendErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorForm.ShowDialog();
+                SendErrorForm.Dispose();
                 // After an error report the control disposes itself; mblnIsExceptionThrown stays
                 // true, so cmdSave_Click skips the reload.
                 this.Dispose();
@@ -249,11 +250,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia SendErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                             XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorForm.ShowDialog();
+                    SendErrorForm.Dispose();
                     this.Dispose();
+                    return;
                 }
 
-                // The refund meter is signalled even when the update above failed, because the
-                // second try block runs regardless.
+                // The refund meter is signalled only after the update above succeeded.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -265,6 +267,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia SendErrorForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                             XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorForm.ShowDialog();
+                    SendErrorForm.Dispose();
                     this.Dispose();
                 }
                 
@@ -309,6 +312,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     ResetAllErrProMsgs();
                 }
+                FormError.Dispose();
             }
         }
         #endregion
@@ -353,6 +357,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             talsaNorNew FormWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + Environment.NewLine +
                 "Note: This will delete all the related entries to Schedule A03", 2);
             FormWarn.ShowDialog();
+            FormWarn.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd == true)
             {
@@ -392,7 +397,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         //Calls VerifyAndSaveCustomerInfo() to Verify, a Error Message if Verification fails.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string FormName = "";
                             string DisplayText = "";
@@ -418,6 +423,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchpad.Dispose();
                         }
                     }
                 }
@@ -504,6 +510,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     frmHelpShow HelpForm = new frmHelpShow("WI", TmpHelpTable);
                     HelpForm.ShowDialog();
+                    HelpForm.Dispose();
                 }
             }
         }
