@@ -76,7 +76,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia spReportException = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     spReportException.ShowDialog();
+                    spReportException.Dispose();
                     this.Dispose();
+                    return;
                 }
                 //Save Collection Ends Here
 
@@ -91,6 +93,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia spReportException = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     spReportException.ShowDialog();
+                    spReportException.Dispose();
                     this.Dispose();
                 }
             }
@@ -139,6 +142,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     ResetAllErrProMsgs();
                 }
+                dispErr.Dispose();
             }
         }
         // void ClearInputScreen()
@@ -230,6 +234,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             NorsaVo.TalviRel.talsaNorNew deleteConfirm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Record?" + System.Environment.NewLine + "Note: This will delete all the related entries to Schedule A04", 2);
             deleteConfirm.ShowDialog();
+            deleteConfirm.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from wi_sch_a04");
@@ -253,7 +258,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (txtBoxSp.ButtonsRight.Count == 1 && txtBoxSp.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strPrntFrmNm = "";
                         string strtblnm = "";
@@ -275,6 +280,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        scratchPad.Dispose();
                     }
                 }
             }
@@ -348,6 +354,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     NorsaVo.TalviRel.frmHelpShow showHelp = new NorsaVo.TalviRel.frmHelpShow("WI", dtShowHelpFiles);
                     showHelp.ShowDialog();
+                    showHelp.Dispose();
                 }
             }
         }
