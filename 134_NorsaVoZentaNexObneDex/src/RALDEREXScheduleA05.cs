@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia errorfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorfrm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is set before each step so an error report names the step that
                 // failed.
