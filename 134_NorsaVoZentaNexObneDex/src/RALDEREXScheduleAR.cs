@@ -184,6 +184,13 @@ namespace NorsaVo.ZentaNex.ObneDex
         {
             txtExplanation.Text = "";
 
+            foreach (Control ctl in gbxWIamdreason.Controls)
+            {
+                CheckBox chk = ctl as CheckBox;
+                if (chk != null)
+                    chk.Checked = false;
+            }
+
             ResetAllErrProMsgs();
         }
         private void ResetAllErrProMsgs()
