@@ -126,7 +126,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             btnCorrCreditSavesum.Location = new Point(btnCorrCreditCancelsum.Location.X - btnCorrCreditSavesum.Width - 20, btnCorrCreditCancelsum.Location.Y);
             btnCorrCreditSavesum.Name = "cmdSave";
             btnCorrCreditSavesum.Text = "Save";
-            btnCorrCreditSavesum.Click += new EventHandler(cmdCancel_Click);
+            btnCorrCreditSavesum.Click += new EventHandler(cmdSave_Click);
             btnCorrCreditSavesum.TabIndex = btnCorrCreditDeletesum.TabIndex + 1;
             gbxInputs.Controls.Add(btnCorrCreditSavesum);
             #endregion
@@ -195,9 +195,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     while (dropdownvalue != -1)
                     {
                         cbowi_schCF_info_desc.Items.RemoveAt(dropdownvalue);
-                        // The search restarts at the index just removed, because removing an item
-                        // shifts the later items down into that index.
-                        dropdownvalue = cbowi_schCF_info_desc.FindStringExact(wi, dropdownvalue);
+                        // The search restarts from the top of the list after each removal.
+                        dropdownvalue = cbowi_schCF_info_desc.FindStringExact(wi);
                     }
                 }
             }
@@ -341,7 +340,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     // The IDs are read before the delete by description. After that delete the
                     // rows are gone and their IDs could not be found for the scratchpad cleanup.
-                    dtResData = XMLFormConnect.XMLQuery("select wi_schCF_infoID from wi_schCF_info where wi_schCF_infoID=" + dgvWICFcode.SelectedRows[0].Cells["wi_schCF_infoID"].Value.ToString());
+                    dtResData = XMLFormConnect.XMLQuery("select wi_schCF_infoID from wi_schCF_info where wi_schCF_info_desc= '" + dgvWICFcode.SelectedRows[0].Cells["wi_code_desc"].Value.ToString() + "'");
                     XMLFormConnect.XMLQuery("delete from wi_schCF_info where wi_schCF_info_desc= '" + dgvWICFcode.SelectedRows[0].Cells["wi_code_desc"].Value.ToString() + "'");
                     for (int m = 0; m < dtResData.Rows.Count; m++)
                     {
@@ -498,9 +497,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // The meter is refreshed and the year Add button re-enabled even after an error has
-            // been reported and the control disposed.
+            // The meter is refreshed and the year Add button re-enabled after the grid is
+            // reloaded.
             CalculateRefundMeter();
             gbxInputs.Controls["cmdWISCHCFYearAdd"].Enabled = true;
             
