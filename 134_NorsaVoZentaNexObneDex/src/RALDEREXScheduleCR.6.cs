@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             // If an error is already pending, the flag is cleared and overind is set to 1, so the
-            // save and the dialog still run. The block at the end then restores the error state.
+            // save and the dialog still run. The block at the end then validates all inputs again.
             if (mblnErrFlag == true) { mblnErrFlag = false; overind = 1; }
             VerifyAndSaveCustomerInfo();
             if (!mblnErrFlag)
@@ -123,7 +123,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 BraneNo.gblnCanBypassWarn = false;
             }
             // After an entry made with errors pending, all inputs are revalidated and messages are
-            // cleared only when none remain. mblnErrFlag always ends true on this path.
+            // cleared only when none remain. mblnErrFlag ends as the revalidation leaves it.
             if (overind == 1)
             {
                 ValidateInputs("ALL");
@@ -131,7 +131,6 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     ResetAllErrProMsgs();
                 }
-                mblnErrFlag = true;
                 overind = 0;
             }
         }
