@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (temControl.ButtonsRight.Count == 1 && temControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormID = "";
                         string strLineID = "";
