@@ -1013,9 +1013,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                         if (utmWiEsCurPName.ButtonsRight.Count == 1 && utmWiEsCurPName.ButtonsRight[0].Key == "SCRATCH")
                         {
                             // The whole screen is saved first, so the pad sees current values. The
-                            // pad opens only if validation passed.
+                            // pad opens only if the save passed.
                             VerifyAndSaveCustomerInfo();
-                            if (!mblnErrFlag)
+                            if (!mblnErrFlag && !mblnIsExceptionThrown)
                             {
                                 string strControlName = "";
                                 string strRowId = "";
