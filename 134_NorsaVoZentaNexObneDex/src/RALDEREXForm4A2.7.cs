@@ -28,9 +28,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     if (MyTextBox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // Unsaved input is verified and saved before the worksheet opens. The
-                        // dialog opens only when that leaves mblnErrFlag false.
+                        // dialog opens only when that raised no error.
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string strFormName = "";
                             string strText = "";
