@@ -193,7 +193,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (utxtScrctrl.ButtonsRight.Count == 1 && utxtScrctrl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strTableNameToQuery = "";
