@@ -766,7 +766,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // The screen is saved and validated before the scratch pad opens, so the pad
                     // works from stored data. If validation fails, the pad is not shown.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string lstrState, lstrFormName, lstrFormDesc, lstrTableName, lstrColName, lstrDataField;
                         lstrState = ""; lstrFormName = ""; lstrFormDesc = ""; lstrTableName = ""; lstrColName = ""; lstrDataField = "";
