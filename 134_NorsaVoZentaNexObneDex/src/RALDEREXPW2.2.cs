@@ -290,10 +290,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 UltraMaskedEdit ultActiveCtrl = (UltraMaskedEdit)this.ActiveControl;
                 if (ultActiveCtrl.ButtonsRight.Count == 1 && ultActiveCtrl.ButtonsRight[0].Key == "SCRATCH")
                 {
-                    // The panel's data is saved and checked first. The pad opens only if that left
-                    // mblnErrFlag false.
+                    // The panel's data is saved and checked first. The pad opens only if that raised
+                    // no error.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strLabel1 = "";
                         string strLabel2 = "";
