@@ -145,10 +145,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 UltraMaskedEdit txtWINCareer = (UltraMaskedEdit)this.ActiveControl;
                 if (txtWINCareer.ButtonsRight.Count == 1 && txtWINCareer.ButtonsRight[0].Key == "SCRATCH")
                 {
-                    // Saving runs first, and the scratch pad opens only if that leaves mblnErrFlag
-                    // false.
+                    // Saving runs first, and the scratch pad opens only if that raises no
+                    // error.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strfLvlIDTxt = "";
                         string strtblLvlIDTxt = "";
