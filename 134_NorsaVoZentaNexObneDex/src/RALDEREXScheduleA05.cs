@@ -469,9 +469,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     if (MyChk.ButtonsRight.Count == 1 && MyChk.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The screen is saved first so that the scratch pad opens on the values
-                        // now shown. It is opened only when the save raised no validation error.
+                        // now shown. It is opened only when the save raised no error.
                         VerifyAndSaveCustomerInfo();
-                        if(!mblnErrFlag)
+                        if(!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                         string fFName = "";
                         string fFText = "";
