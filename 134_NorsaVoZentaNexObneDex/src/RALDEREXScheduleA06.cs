@@ -680,7 +680,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     //Validate Inputs and Save Values
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strText = "";
