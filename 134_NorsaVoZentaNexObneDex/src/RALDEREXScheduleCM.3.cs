@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					// Saves and validates first; the scratch pad opens only if that raised no
 					// error.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strsPage = null;
 						string strsFld = null;
