@@ -359,6 +359,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     objdraveLia.ShowDialog();
 
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
