@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia err = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     err.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "RALDEREXECOrgIndUpd";
