@@ -471,9 +471,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (System.Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     var draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is changed before the second try, so an error report names the
@@ -485,8 +487,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (System.Exception ex)
                 {
-                    // Only a failure in the refund-meter step sets this flag. cmdSave_Click reads
-                    // it to skip reloading.
+                    // A failure in either step sets this flag. cmdSave_Click reads it to skip
+                    // reloading.
                     mblnIsExceptionThrown = true;
                     var draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
@@ -555,7 +557,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     {
                         //To call below function to calculate again equations changed by Scratch pad data
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             // The button Tag is '#'-separated as
                             // form#description#table#field#parent, so it needs at least four parts
