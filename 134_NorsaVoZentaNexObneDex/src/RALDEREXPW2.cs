@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 catch (Exception ex)
                 {
                     //Showing Error Message
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     this.Dispose();
