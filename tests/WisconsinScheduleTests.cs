@@ -451,5 +451,15 @@ namespace NorsaVo.Tests
             Assert.True(cmdAdd.Enabled);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleArResetClearsTheCodesTickedSinceTheSave()
+        {
+            Form frmMain = Open("RALDEREXScheduleAR", NewReturn("A-01", "update wi_ccorp_5 set wi_ccorp_amend='1'"));
+            Find<CheckBox>(frmMain, "ChkWIAmdCod05").Checked = true;
+            Find<Control>(frmMain, "RALDEREXScheduleAR").ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Assert.False(Find<CheckBox>(frmMain, "ChkWIAmdCod05").Checked);
+            frmMain.Dispose();
+        }
     }
 }
