@@ -461,5 +461,27 @@ namespace NorsaVo.Tests
             Assert.False(Find<CheckBox>(frmMain, "ChkWIAmdCod05").Checked);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCfAddsAgainAfterTheLastCreditOfTheListHasAYear()
+        {
+            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            var cboCredit = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc");
+            cboCredit.Value = "Research credit";
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
+            {
+                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
+                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
+                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
+            tmrDialog.Stop();
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Assert.Equal(4, cboCredit.Items.Count);
+            Assert.Equal(-1, cboCredit.FindStringExact("Research credit"));
+            frmMain.Dispose();
+        }
     }
 }
