@@ -30,6 +30,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 dtResData = XMLFormConnect.XMLQuery("select wi_schedule_rID,wi_resact_ind,wi_quaresact_ind,wi_rescomb_ind,wi_quarescomb_ind,wi_resenerg_ind,wi_quaresenerg_ind,wi_available_rescdt from wi_schedule_r order by wi_schedule_rID");
                 for (int liRowcnt = 0; liRowcnt < dtResData.Rows.Count; liRowcnt++)
                 {
+                    rese = "";
                     // The indicators are tested in a fixed priority: general research, then
                     // combustion engines, then energy products. The first group with a "1" in
                     // either its plain or its qualified indicator sets the description.
@@ -161,6 +162,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 dtResData = XMLFormConnect.XMLQuery("select wi_schedule_rID,wi_resact_ind,wi_quaresact_ind,wi_rescomb_ind,wi_quarescomb_ind,wi_resenerg_ind,wi_quaresenerg_ind,wi_available_rescdt from wi_schedule_r order by wi_schedule_rID");
                 for (int liRowcnt = 0; liRowcnt < dtResData.Rows.Count; liRowcnt++)
                 {
+                    rese = "";
                     if (dtResData.Rows[liRowcnt]["wi_resact_ind"].ToString() == "1" || dtResData.Rows[liRowcnt]["wi_quaresact_ind"].ToString() == "1")
                     {
                         rese = "Qualified research activities";
