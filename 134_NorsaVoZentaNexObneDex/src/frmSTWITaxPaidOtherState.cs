@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -761,7 +762,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
                     // An unexpected load failure closes the hosting form, not only this screen.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 #endregion
 
