@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchPad.Dispose();
                     }
                 }
             }
@@ -398,6 +399,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // passed to the help form.
                     frmHelpShow objfrmHelpShow = new frmHelpShow("WI", dtFileNames);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
