@@ -102,6 +102,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 frmErrors.ShowDialog();
                 if (frmErrors.mblnContinueWithErrors)
                     ResetAllErrProMsgs();
+                frmErrors.Dispose();
             }
         }
 
