@@ -238,9 +238,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrSend.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Scratchpad appearance is applied even when no row was found or the query failed, so
-            // each field reflects whether a scratchpad exists.
+            // Scratchpad appearance is applied even when no row was found, so each field reflects
+            // whether a scratchpad exists.
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_real_prop", "1001", txtWiRealProptax);
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_capit_inv", "1001", txtWiCapInv);
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_wages_pjob", "1001", txtWiPaidJobs);
@@ -369,9 +370,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //
@@ -466,6 +469,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScrtachPad.Dispose();
                     }
                 }
             }
@@ -537,6 +541,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // uses; it depends on the "OLTST" prefix length.
                     frmHelpShow frmHelp = new frmHelpShow("WI", dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
