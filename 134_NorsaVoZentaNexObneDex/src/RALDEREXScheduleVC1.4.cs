@@ -104,6 +104,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        Form.Dispose();
                     }
                 }
             }
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     frmHelpShow FormHelp = new frmHelpShow("WI", dtbHelpFiles);
 
                     FormHelp.ShowDialog();
+                    FormHelp.Dispose();
                 }
             }
         }
