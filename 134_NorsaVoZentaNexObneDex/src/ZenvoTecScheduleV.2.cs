@@ -67,6 +67,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTWIOverride CS = new frmSTWIOverride(strTableName, strFieldName, strMask, strLockField1, strLockField2);
                 CS.ShowDialog();
+                CS.Dispose();
 
                 // The dialog leaves this false unless it sets it. While it is false, the refund
                 // meter and the stored values are refreshed so the screen shows the override
@@ -155,6 +156,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // Name must be at least 7 characters long.
                     frmHelpShow CS = new frmHelpShow("WI", dtblHelpInfo);
                     CS.ShowDialog();
+                    CS.Dispose();
                 }
             }
 
