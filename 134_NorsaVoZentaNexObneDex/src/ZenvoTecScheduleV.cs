@@ -153,9 +153,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 error.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The summary reload and the appearance changes below run after the values are in
-            // place, and they run even when the query failed.
+            // place.
             ReloadSummary();
             // Override appearance applies to the computed credit and interest fields. The
             // scratch-pad appearance checks further down apply to the fields whose stored value
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            SCPad.Dispose();
                         }
                     }
                 }
