@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                         // reloaded from the data file.
                         if (objNotebook.gblnNeedToCallCalculation)
                             LoadStoredValues();
+                        objNotebook.Dispose();
                     }
                 }
                 else {
@@ -376,6 +377,7 @@ namespace NorsaVo.ZentaNex.ObneDex {
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     //Displaying Help Screen Window
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
