@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             LoadStoredValues();
                         }
+                        objFrmScratchpad.Dispose();
                     }
                 }
             }
@@ -419,6 +420,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     //SHOWING HELP
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
