@@ -195,6 +195,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
          {
              draveLia resErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
              resErrorReport.ShowDialog();
+             mblnErrFlag = true;
              this.Dispose();
          }
      }
@@ -260,6 +261,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
                     {
                         LoadStoredValues();
                     }
+                    objScratchPad.Dispose();
                 }
             }
 
@@ -319,6 +321,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
 
              frmHelpShow resHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
              resHelpShow.ShowDialog();
+             resHelpShow.Dispose();
          }
      }
 }
