@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             LoadStoredValues();
                         }
+                        scratchPad.Dispose();
                     }
                 }
             }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     frmHelpShow xfrmhelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtFilelst);
                     xfrmhelpshow.ShowDialog();
+                    xfrmhelpshow.Dispose();
                 }
             }
         }
