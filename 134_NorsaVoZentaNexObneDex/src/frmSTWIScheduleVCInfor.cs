@@ -530,6 +530,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             this.ResetAllErrProMsgs();
                         }
+                        JALVOTIXErrFrm.Dispose();
                     }
                 }
             }
@@ -639,6 +640,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     frmHelpShow frmHS = new frmHelpShow(this.Name.Substring(5, 2), dtHelpList);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
 
