@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // Renaming the form changes the state code passed to help.
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtOpenFiles);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -672,6 +673,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             // Call to update the value back
                             LoadStoredValues();
                         }
+                        objZentaNexScratchPad.Dispose();
                     }
 
                 }
