@@ -452,6 +452,34 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Deletes the screen ctlScreen through its context menu, answering the confirmation with strButton.</summary>
+        private static void DeleteScreen(Control ctlScreen, string strButton)
+        {
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
+                if (frmConfirm != null)
+                {
+                    tmrConfirm.Stop();
+                    Find<Button>(frmConfirm, strButton).PerformClick();
+                }
+            };
+            tmrConfirm.Start();
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
+        }
+
+        [Fact]
+        public void ScheduleVKeepsWhatIsTypedWhenItsDeleteIsDeclined()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01"));
+            Find<Control>(frmMain, "txtWIintinc").Text = "1234";
+            DeleteScreen(Find<Control>(frmMain, "ZenvoTecScheduleV"), "cmdWarningNo");
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWIintinc").Text));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void ScheduleArResetClearsTheCodesTickedSinceTheSave()
         {
