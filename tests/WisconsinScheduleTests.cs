@@ -481,6 +481,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleVDeletedLeavesItsRelatedExpensesBoxUnchecked()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01"));
+            CheckBox chkRelated = Find<CheckBox>(frmMain, "chkWiRelaExpensesInd");
+            chkRelated.Checked = true;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            DeleteScreen(Find<Control>(frmMain, "ZenvoTecScheduleV"), "cmdWarningYes");
+            Assert.False(chkRelated.Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void ScheduleArResetClearsTheCodesTickedSinceTheSave()
         {
             Form frmMain = Open("RALDEREXScheduleAR", NewReturn("A-01", "update wi_ccorp_5 set wi_ccorp_amend='1'"));
