@@ -486,11 +486,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * (this.AutoScrollPosition.X - 50)), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * (this.AutoScrollPosition.X - 50)), (-1 * this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-1 * (this.AutoScrollPosition.X + 50)), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-1 * (this.AutoScrollPosition.X + 50)), (-1 * this.AutoScrollPosition.Y));
                 }
                 //Call the base class
                 return base.ProcessDialogKey(keyData);
