@@ -819,7 +819,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 			if(strAmountVal.Trim()!="" && strAmountVal.Length > 0)
 			{
 				lngFormatValue = Convert.ToDouble(strAmountVal);
-				lngFormatValue = Math.Round(lngFormatValue);
+				lngFormatValue = Math.Round(lngFormatValue, MidpointRounding.AwayFromZero);
 			}
 			return lngFormatValue;
 		}
