@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia reportError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     reportError.ShowDialog();
                     this.Dispose();
