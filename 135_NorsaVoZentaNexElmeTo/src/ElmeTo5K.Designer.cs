@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.ElmeTo {
             txtWIInvintexp.Text = txtWIInvintexp.NullText;
             txtWI59exptype.Text = txtWI59exptype.NullText;
             txtWI59expamt.Text = txtWI59expamt.NullText;
+            txtWISchMIentlev.Text = txtWISchMIentlev.NullText;
             txtWISchDI.Text = txtWISchDI.NullText;
             txtWISchEB.Text = txtWISchEB.NullText;
             txtWISchDCzonecdt.Text = txtWISchDCzonecdt.NullText;
