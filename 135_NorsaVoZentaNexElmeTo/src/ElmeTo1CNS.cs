@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                 jalriFenSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             //setting appearance
             BraneNo.changeApprIfScracthPad("wi", "wi_scorp_sch2", "wi_sch2_netincD1", mintRecordID.ToString(), txtWIsch2netincD1);
