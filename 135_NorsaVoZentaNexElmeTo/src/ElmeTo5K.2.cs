@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 var frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
                 Dispose();
+                return;
             }
 
             // Exclusivity is applied only after the checkboxes are loaded, and the summaries are
