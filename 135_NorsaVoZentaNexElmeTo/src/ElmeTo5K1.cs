@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 draveLia eforms = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, caughtEx.Message.ToString());
                 eforms.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // The individual and trust boxes are mutually exclusive. When the individual box is
