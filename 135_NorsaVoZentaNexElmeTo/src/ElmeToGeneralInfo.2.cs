@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 				draveLia fm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
 				fm.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5s", "wi_frm5s_st_property", "1001", txtWiFrm5SStProperty);
 			BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5s", "wi_frm5s_fed_property", "1001", txtWiFrm5SFedProperty);
