@@ -362,5 +362,38 @@ namespace NorsaVo.Tests
             Assert.Equal(1, intPads);
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule 5K-2/5M of the sample: the pad of column B's distributions other than dividends is stored under column B's line.</summary>
+        [Fact]
+        public void Schedule5MsColumnBDistributionsPadIsStoredUnderColumnB()
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K2M");
+            Control txtDistrib = Find<Control>(ucPage, "txtWIdistribadj");
+            ((ContainerControl)ucPage).ActiveControl = txtDistrib;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CASH TO OWNERS", "300");
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtDistrib, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+            Assert.Equal("Column B - Distributions other than dividend distributions",
+                XMLFormConnect.XMLQuery("select form_line_desc from wi_scratchpad_info where field_name='wi_distr_othadj'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
     }
 }
