@@ -87,10 +87,10 @@ namespace NorsaVo.ZentaNex.SC
 
             for (int strYear = BraneNo.TaxYear + 2; strYear >= BraneNo.TaxYear+1; strYear--)
             {
-                cboScFrmesYear1Qtr.Items.Add(strYear);
-                cboScFrmesYear2Qtr.Items.Add(strYear);
-                cboScFrmesYear3Qtr.Items.Add(strYear);
-                cboScFrmesYear4Qtr.Items.Add(strYear);
+                cboScFrmesYear1Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear2Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear3Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear4Qtr.Items.Add(strYear.ToString());
             }
             #endregion
 
