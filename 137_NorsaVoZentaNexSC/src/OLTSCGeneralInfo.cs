@@ -297,10 +297,9 @@ namespace NorsaVo.ZentaNex.SC
                         dt1.Rows.Add(helpStr);
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7251101");
-
                     TalviRel.frmHelpShow showHelp = new TalviRel.frmHelpShow("SC", dt1);
                     showHelp.ShowDialog();
+                    showHelp.Dispose();
                 }
             }
         }
@@ -621,6 +620,7 @@ namespace NorsaVo.ZentaNex.SC
             //call the help popup
             frmHelpShow showHelp = new frmHelpShow("SC", getAllFAQInfo(), "7251101");
             showHelp.ShowDialog();
+            showHelp.Dispose();
         }
 
         /// <summary>
