@@ -257,11 +257,11 @@ namespace NorsaVo.ZentaNex.SC
             string contextHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     contextHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -283,9 +283,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtFaqInfo.Rows.Add(contextHelpFile);
                     }
 
-                    frmHelpShow helpForm1 = new frmHelpShow("SC", getAllFAQInfo(),"7751171");
                     frmHelpShow helpForm = new frmHelpShow("SC", dtFaqInfo);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
