@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7751171");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
@@ -352,16 +353,16 @@ namespace NorsaVo.ZentaNex.SC
 
         /// <summary>
         /// Shows help based on the Tag of the focused control, or of its parent when the control
-        /// has no name. Every amount box is tagged with the same FAQ key.
+        /// has no name or no Tag. Every amount box is tagged with the same FAQ key.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String searchArg = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     searchArg = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     searchArg = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (searchArg != "")
@@ -382,11 +383,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQInfo.Rows.Add(new object[] { searchArg });
 
                     frmHelpShow objHelp;
-                    objHelp = new frmHelpShow("SC", getAllFAQInfo(), "7751171");
-                    // Only this second dialog is shown. The one built on the line above is
-                    // replaced before it is displayed.
                     objHelp = new frmHelpShow("SC", dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
