@@ -192,9 +192,9 @@ namespace NorsaVo.ZentaNex.SC
             // "A#B" becomes one FileName row per part.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag !=null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQVal = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FAQVal = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (FAQVal != "")
@@ -214,9 +214,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         FAQ_List.Rows.Add(FAQVal);
                     }
-                    // This dialog is replaced on the next line and never shown; only the Tag-based
-                    // list is displayed.
-                    frmFAQHelpDlg = new frmHelpShow("SC", getAllFAQInfo(), "641001046");
                     frmFAQHelpDlg = new frmHelpShow("SC", FAQ_List);
                     frmFAQHelpDlg.ShowDialog();
                     frmFAQHelpDlg.Dispose();
