@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalvotixFAQForm = new frmHelpShow("SC", getAllFAQInfo(), "7001098");
             jalvotixFAQForm.ShowDialog();
+            jalvotixFAQForm.Dispose();
         }
 
         /// <summary>
@@ -378,15 +379,15 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tagValue = "";
-            // When the active control has a non-empty name its own Tag is used even if that Tag is
-            // null; the parent's Tag is used only for an unnamed control.
+            // When the active control has a non-empty name and a Tag, that Tag is used; otherwise
+            // the parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -408,9 +409,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         multipleFAQ.Rows.Add(tagValue);
                     }
-                    frmHelpShow jalvotixFAQForm = new frmHelpShow("SC", getAllFAQInfo(), "7001098");
                     frmHelpShow tagFAQForm = new frmHelpShow("SC", multipleFAQ);
                     tagFAQForm.ShowDialog();
+                    tagFAQForm.Dispose();
                 }
             }
         }
