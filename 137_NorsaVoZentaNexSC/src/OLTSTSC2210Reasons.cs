@@ -525,9 +525,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         wCompInfo.Rows.Add(new object[] { strScreenName });
                     }
-                    TalviRel.frmHelpShow helpView1 = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
                     TalviRel.frmHelpShow helpView = new TalviRel.frmHelpShow("SC", wCompInfo);
                     helpView.ShowDialog();
+                    helpView.Dispose();
                 }
             }
         }
