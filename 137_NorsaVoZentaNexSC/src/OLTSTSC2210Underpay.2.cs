@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow curFrom = new frmHelpShow("SC", getAllFAQInfo(), "7001098");
             curFrom.ShowDialog();
+            curFrom.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
