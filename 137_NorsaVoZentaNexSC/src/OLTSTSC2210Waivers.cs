@@ -241,9 +241,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dt.Rows.Add(filename);
-                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
-                    frm = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
+                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
