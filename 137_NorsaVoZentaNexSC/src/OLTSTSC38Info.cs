@@ -287,13 +287,13 @@ namespace NorsaVo.ZentaNex.SC
 			string text = "";
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
-					// A named control supplies its own Tag as the help key; otherwise the parent's
-					// Tag is used.
+					// A named control with a Tag supplies that Tag as the help key; otherwise the
+					// parent's Tag is used.
 					text = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
