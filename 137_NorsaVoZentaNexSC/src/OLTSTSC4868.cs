@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow oFAQ = new frmHelpShow("SC", getAllFAQInfo(), "641001042");
             oFAQ.ShowDialog();
+            oFAQ.Dispose();
         }
 
 
@@ -274,12 +275,12 @@ namespace NorsaVo.ZentaNex.SC
         {
             string strHelpPage = "";
             // Help uses the focused control's Tag, or its parent's Tag when the control has no
-            // name; a Tag holding several help ids separated by '#' gives one row per id.
+            // name or no Tag; a Tag holding several help ids separated by '#' gives one row per id.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpPage != "")
@@ -299,9 +300,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtbhelpfilename.Rows.Add(strHelpPage);
                     }
 
-                    TalviRel.frmHelpShow oFAQ = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "641001042");
                     TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("SC", dtbhelpfilename);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
