@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objJalvotixFaq = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
             objJalvotixFaq.ShowDialog();
+            objJalvotixFaq.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -470,11 +471,11 @@ namespace NorsaVo.ZentaNex.SC
             // with '#' separators lists several topics.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFile = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFile = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -495,9 +496,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         faqFields.Rows.Add(strFile);
                     }
-                    frmHelpShow objJalvotixFaq = new frmHelpShow("SC", this.getAllFAQInfo(), "1001019");
-                    objJalvotixFaq = new frmHelpShow("SC", faqFields);
+                    frmHelpShow objJalvotixFaq = new frmHelpShow("SC", faqFields);
                     objJalvotixFaq.ShowDialog();
+                    objJalvotixFaq.Dispose();
                 }
             }
         }
