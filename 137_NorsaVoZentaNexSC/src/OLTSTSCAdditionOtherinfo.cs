@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.SC
         {           
             frmHelpShow frm2 = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
             frm2.ShowDialog();
+            frm2.Dispose();
         }
 
         /// <summary>
@@ -297,11 +298,11 @@ namespace NorsaVo.ZentaNex.SC
         {
             String strHelpID = "";
             // The help ID comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strHelpID = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpID = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelpID = System.Convert.ToString(ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelpID = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpID != "")
                 {
                     System.Data.DataTable dtHelp = new System.Data.DataTable();
@@ -318,9 +319,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dtHelp.Rows.Add(strHelpID);
-                    frmHelpShow frm2 = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
-                    frm2 = new frmHelpShow("SC", dtHelp);
+                    frmHelpShow frm2 = new frmHelpShow("SC", dtHelp);
                     frm2.ShowDialog();
+                    frm2.Dispose();
                 }
             }
         }
