@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmshowhelp = new frmHelpShow("SC", this.getAllFAQInfo(), "1001019");
             frmshowhelp.ShowDialog();
+            frmshowhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -321,11 +322,11 @@ namespace NorsaVo.ZentaNex.SC
             string mstrhelpervalue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             { 
-                // A control with a name uses its own tag; otherwise the help value comes from the
-                // parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag uses its own tag; otherwise the help value comes
+                // from the parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrhelpervalue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     mstrhelpervalue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (mstrhelpervalue != "")
                 {
@@ -343,9 +344,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         tablenames.Rows.Add(new object[] { mstrhelpervalue });
-                    frmshowhelp = new frmHelpShow("SC",this.getAllFAQInfo(), "1001019");
                     frmshowhelp = new frmHelpShow("SC",tablenames);
                     frmshowhelp.ShowDialog();
+                    frmshowhelp.Dispose();
                 }
             }
 
