@@ -146,11 +146,11 @@ namespace NorsaVo.ZentaNex.SC
             string strParamValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strParamValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strParamValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     frmHelpShow objFrmHelpShow = new frmHelpShow("SC", tTable);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
