@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.SC
             // The help file id here must match the row that getAllFAQInfo returns.
             frmHelpShow HelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "3251123");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }
         /// <summary>
         /// Gets all the FAQ info
@@ -340,9 +341,9 @@ namespace NorsaVo.ZentaNex.SC
             // control that has a Name but an empty Tag yields no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gstrHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     gstrHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (gstrHelpFiles != "")
