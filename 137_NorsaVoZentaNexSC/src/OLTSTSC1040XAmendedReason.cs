@@ -160,14 +160,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving through a tab change, a navigation link or closing the return saves the
             // explanation first, so edits are not lost. The link flag is cleared during the save
-            // and set again afterwards, so the check below still sees that a link was clicked.
+            // and restored afterwards, so the check below still sees whether a link was clicked.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
                 // There might be an issue if cancel is clicked on save.. just cater to it
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
 
             // When closing the return, or when a link was clicked but validation failed, the user
