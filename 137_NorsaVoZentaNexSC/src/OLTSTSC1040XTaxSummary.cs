@@ -263,13 +263,14 @@ namespace NorsaVo.ZentaNex.SC
 
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is dropped around the history insert and set again afterwards.
-                // This means it is still true for the check below.
+                // The link flag is dropped around the history insert and restored afterwards, so
+                // the check below still sees whether a link was clicked.
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
             // A closing return, or an error raised through a navigation link, shows the warning.
             // Without an error, a closing return sets the bypass flag instead.
