@@ -484,15 +484,16 @@ namespace NorsaVo.ZentaNex.SC
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (!blnErrFlag)
                 {
                     fnSaveGivenValues();
                 }
-                // The navigation flag is cleared during the save and then set back so the warning
+                // The navigation flag is cleared during the save and then restored so the warning
                 // check below still sees it.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
 
             // Verify State Calculations and Call State Specific Calc methods
