@@ -708,5 +708,20 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             System.IO.File.Delete(System.IO.Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        [Fact]
+        public void SC2210PriorYearTaxRaisedByTenPercentRoundsHalfDollarsUp()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi, "insert into sc_2210 where sc_90per_tax='3300'"));
+            Menu(frmMain, "infrStateTaxSummary");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC2210Eligible", ctlPage.Name);
+            Enter(ctlPage, "txtSC2002Tax", "1015");
+            Find<UltraOptionSet>(ctlPage, "rdoSC2002AGIInd").CheckedIndex = 0;
+            Assert.Equal("OLTSTSC2210Reasons", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "1117", "1117" }, new[] { Stored("sc_2002_per_tax", "sc_2210"), Stored("sc_annual_payment", "sc_2210") });
+            frmMain.Dispose();
+        }
     }
 }
