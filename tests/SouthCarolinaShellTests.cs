@@ -723,5 +723,19 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1117", "1117" }, new[] { Stored("sc_2002_per_tax", "sc_2210"), Stored("sc_annual_payment", "sc_2210") });
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ExtensionPagesBackFromTheContextMenuReturnsToTheGeneralPage()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Find<UltraComboEditor>(Page(frmMain), "cboSCCounty").Value = "Richland";
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSC4868", ctlPage.Name);
+            ctlPage.ContextMenuStrip.Items["backButtonToolStripMenuItem"].PerformClick();
+            Settle();
+            Assert.Equal("OLTSCGeneralInfo", Page(frmMain).Name);
+            frmMain.Dispose();
+        }
     }
 }
