@@ -373,11 +373,12 @@ namespace NorsaVo.ZentaNex.SC
               || BraneNo.gblnIsNaviLinkClicked == true
               || BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is false only while this history insert runs and is set
-                // back to true right after, so the flag is unchanged for the checks below.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (!blnErrFlag)
             {
