@@ -385,11 +385,12 @@ namespace NorsaVo.ZentaNex.SC {
             // dispose this control a second time through line 93.
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) {
-                // The navigation flag is cleared only while the save runs and then set again, so
-                // the checks at 339 still see it set.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag) Savedata();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (!blnErrFlag) {
                 if (BraneNo.gblnVerifySTCalOnTabChange) {
