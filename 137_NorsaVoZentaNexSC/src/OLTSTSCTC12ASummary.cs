@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.SC
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
                 //set false to save data
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (blnErrFlag == false)
@@ -460,7 +461,7 @@ namespace NorsaVo.ZentaNex.SC
                     Savedata();
                 }
                 //Reset Navig Link 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
 
             }
 
