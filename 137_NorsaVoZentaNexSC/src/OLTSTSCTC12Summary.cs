@@ -467,15 +467,16 @@ namespace NorsaVo.ZentaNex.SC
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // The link-clicked flag is cleared while Savedata runs and set back to true
-                // afterwards. The check further down still sees it set.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
 
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // Verification runs only on a tab change and only when no input error is pending.
