@@ -437,14 +437,15 @@ namespace NorsaVo.ZentaNex.SC
             //'--Saves Return automatically for any tab change or nav link change
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared while saving and then set again, so the warning check
-                // below still sees the navigation.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             //'Check for Error and give warning message before auto save
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange)
