@@ -18,9 +18,10 @@ namespace NorsaVo.ZentaNex.SC
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked
                 || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag && NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
