@@ -420,8 +420,9 @@ namespace NorsaVo.ZentaNex.SC
             // If the user change the tab-Verify the calculations & data's(same as like save data functionality)
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The flag is lowered around Savedata and raised again afterwards, so the checks
-                // further down still see that a navigation link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (!blnErrFlag)
@@ -429,7 +430,7 @@ namespace NorsaVo.ZentaNex.SC
                     Savedata();
                 }
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // If the user change the tab-Verify the calculations & data's(same as like save data functionality)
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
