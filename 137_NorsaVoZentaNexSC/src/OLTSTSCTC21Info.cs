@@ -366,12 +366,12 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared while saving and then forced to true afterwards,
-                // whatever its value was before. The warning branch below depends on it being
-                // true.
+                // The navigation flag is cleared while saving and restored afterwards, so the
+                // warning branch below still sees whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
             {
