@@ -393,14 +393,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || ((BraneNo.gblnIsNaviLinkClicked) || ((BraneNo.gblnIsReturnClosing))))
             {
-                // Navigation is switched off around the save and switched back on after it. The
-                // later warning step still needs to see that a link click started this dispose.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))
