@@ -384,11 +384,12 @@ namespace NorsaVo.ZentaNex.SC
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set back afterwards, so the
-                // checks below still see that a link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // State verification runs only when the inputs passed validation and the tab is
