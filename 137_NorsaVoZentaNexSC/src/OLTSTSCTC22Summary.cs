@@ -364,15 +364,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared around Savedata and set back to true
-                // afterwards, so the save runs with the flag off and the checks below still see it
-                // as set.
+                // gblnIsNaviLinkClicked is cleared around Savedata and restored afterwards, so the
+                // save runs with the flag off and the checks below still see whether it was set.
                 if (!blnErrFlag)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // Verification only runs when leaving through a state tab change and no input error is
             // flagged.
