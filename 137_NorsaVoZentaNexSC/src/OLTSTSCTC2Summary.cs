@@ -377,16 +377,17 @@ namespace NorsaVo.ZentaNex.SC
             // Dispose occurs on tab change
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saving happens only when leaving by a tab change, a navigation link or closing the
-            // return. The navigation-link flag is cleared while Savedata runs and set again
+            // return. The navigation-link flag is cleared while Savedata runs and restored
             // afterwards, so the warning check below still sees how the page was left.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // State verification runs only on a tab change, and only when this page holds no input
             // error.
