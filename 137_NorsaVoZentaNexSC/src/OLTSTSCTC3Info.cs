@@ -483,11 +483,12 @@ namespace NorsaVo.ZentaNex.SC
             Boolean blnVertyScr = BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing;
             if (blnVertyScr == true)
             {
-                // The link flag is cleared around the save and set back afterwards, so the error
-                // pop-up below still sees that navigation came from a link.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange)
