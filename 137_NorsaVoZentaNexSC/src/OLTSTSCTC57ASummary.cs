@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.SC
         /// <summary>
         /// Dispose also acts as the save point when the user leaves through a tab change, a
         /// navigation link or by closing the return. The link flag is cleared while Savedata runs
-        /// and set again afterwards, so the block below still sees it.
+        /// and restored afterwards, so the block below still sees whether it was set.
         /// </summary>
         protected override void Dispose(bool disposing) 
         {
@@ -492,9 +492,10 @@ namespace NorsaVo.ZentaNex.SC
 
             if ( BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag) { Savedata(); }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag && (BraneNo.gblnVerifySTCalOnTabChange))
