@@ -334,12 +334,13 @@ protected override void Dispose(bool disposing)
 	BraneNo.gblnVerifySTCalBlockEvent = false;
 	if (BraneNo.gblnVerifySTCalOnTabChange | BraneNo.gblnIsNaviLinkClicked | BraneNo.gblnIsReturnClosing)
 	{
+		bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 		BraneNo.gblnIsNaviLinkClicked = false;
 		if (! blnErrFlag)
 		{
 			Savedata();
 		}
-		BraneNo.gblnIsNaviLinkClicked = true;
+		BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
 	}
 	if (! blnErrFlag & BraneNo.gblnVerifySTCalOnTabChange)
 	{
