@@ -480,9 +480,10 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
 
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))
