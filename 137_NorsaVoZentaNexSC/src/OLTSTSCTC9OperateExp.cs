@@ -465,15 +465,16 @@ namespace NorsaVo.ZentaNex.SC
 
             if(BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is dropped while saving and set back afterwards, so the save
-                // runs without it and the code after this block still sees that a navigation link
-                // was clicked.
+                // The navigation flag is dropped while saving and restored afterwards, so the save
+                // runs without it and the code after this block still sees whether a navigation
+                // link was clicked.
                 if (!blnErrFlag)
                 {
                     fnSaveGivenValues();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
          }
 
             if (!blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)
