@@ -374,8 +374,9 @@ namespace NorsaVo.ZentaNex.SC
                     BraneNo.gblnIsReturnClosing)
             {
 
-                // The navigation flag is cleared while saving and set again afterward, so the save
-                // runs without it and later checks in Dispose still see it set.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // Values are saved only when the form has no error.
                 if (!blnErrFlag)
@@ -383,7 +384,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     fnSaveGivenValues(); //save
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag)
