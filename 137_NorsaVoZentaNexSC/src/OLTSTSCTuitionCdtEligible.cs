@@ -466,11 +466,12 @@ namespace NorsaVo.ZentaNex.SC
                 || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked
                 || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)            
             {
-                // The navigation flag is cleared only for the duration of the save and set again
-                // afterwards. The checks below still see that navigation triggered this dispose.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();  //Navigation
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // The state-level verification runs only when this screen saved without an error and
