@@ -627,12 +627,13 @@ namespace NorsaVo.ZentaNex.SC {
 		protected override void Dispose(bool disposing) {
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) {
+				bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
-				// The navigation flag is cleared around the save and then set again. This lets the
-				// save run as a plain save, while the later error check still sees that a
+				// The navigation flag is cleared around the save and then restored. This lets the
+				// save run as a plain save, while the later error check still sees whether a
 				// navigation link caused the disposal.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
 			}
 			if (!blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange) {
 				OLTSTFunctions.STSCVerfiyDet();
