@@ -495,9 +495,10 @@ namespace NorsaVo.ZentaNex.SC
 
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked  || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
 
 			}
 			if (!blnErrFlag)
