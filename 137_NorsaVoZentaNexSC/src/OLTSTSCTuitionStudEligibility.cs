@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.SC
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 // While blnErrFlag is set, neither the save nor the verify step runs, and the base
                 // dispose is skipped further down.
@@ -267,9 +268,8 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     fnSaveGivenValues();
                 }
-                // gblnIsNaviLinkClicked is set false during the save and then set true again,
-                // whatever its value was before.
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                // gblnIsNaviLinkClicked is set false during the save and then restored.
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag)
