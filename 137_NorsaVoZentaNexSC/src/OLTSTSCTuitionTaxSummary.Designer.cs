@@ -355,12 +355,13 @@ namespace NorsaVo.ZentaNex.SC
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				if (!this.blnErrFlag)
 				{
 					this.Savedata();
 				}
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
 			}
 			if (!this.blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)
 			{
