@@ -400,15 +400,16 @@ namespace NorsaVo.ZentaNex.SC
             // link or the return closing. Disposal after Save and Continue has already saved.
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || TalviRel.BraneNo.gblnIsNaviLinkClicked == true || TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // The link flag is cleared around SaveData and then set to true afterwards,
-                // whatever its value was before, so the later checks still see it.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag != true)
                 {
                     this.SaveData();
                 }
 
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // State verification runs only on a tab change, and only when no input error is
             // pending.
