@@ -290,11 +290,11 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The control's own Tag is used when the control has a name. The parent's Tag is
                 // used only for an unnamed control.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strfaqID = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strfaqID = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.SC
             DataTable placeholderuser = getAllFAQInfo();
             frmHelpShow frmdeskUserManualHelp = new frmHelpShow("SC", placeholderuser, "5901071");
             frmdeskUserManualHelp.ShowDialog();
+            frmdeskUserManualHelp.Dispose();
         }
 
         #endregion Context Menu
