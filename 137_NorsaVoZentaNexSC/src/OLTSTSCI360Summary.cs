@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow gobjTC5SummaryHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1001009");
             gobjTC5SummaryHelp.ShowDialog();
+            gobjTC5SummaryHelp.Dispose();
         }
         /// <summary>
         /// Returns a one-row table naming the screen's FAQ file, matching the key passed to the
@@ -323,11 +324,11 @@ namespace NorsaVo.ZentaNex.SC
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     olthelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     olthelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -351,6 +352,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow frmStateHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1001009");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", thisDataTable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
