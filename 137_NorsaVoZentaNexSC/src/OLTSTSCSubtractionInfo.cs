@@ -850,6 +850,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow helpJALVOTIXNmForm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg2Lnf");
             helpJALVOTIXNmForm.ShowDialog();
+            helpJALVOTIXNmForm.Dispose();
 
         }
 
@@ -869,11 +870,11 @@ namespace NorsaVo.ZentaNex.SC
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -899,6 +900,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     NorsaVo.TalviRel.frmHelpShow helpJALVOTIXNmForm = new NorsaVo.TalviRel.frmHelpShow("SC", dtFileName);
                     helpJALVOTIXNmForm.ShowDialog();
+                    helpJALVOTIXNmForm.Dispose();
                 }
             }
 
