@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.SC {
             // single row.
             frmHelpShow f = new frmHelpShow("SC", getAllFAQInfo(), "1001019"); 
             f.ShowDialog();
+            f.Dispose();
         }
         /// <summary>
         /// JALVOTIX Help button is developed dynamically in all the AC screens as a central functionality. Need to select the function to retrieve the data for all the pages.
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.SC {
             if (lvwSCOthersubSummary.Items.Count == 1) {
                 talsaNorNew f = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 f.ShowDialog();
+                f.Dispose();
                 if (BraneNo.gblnWarningConfirmInd) {
                     StringCollection colredIDToDel = new StringCollection();
                     for (int lvwCnt = 0; lvwCnt < lvwSCOthersubSummary.Items.Count; lvwCnt++) {
@@ -323,7 +325,7 @@ namespace NorsaVo.ZentaNex.SC {
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 if ((this.ActiveControl.Name) != "")
                     fileNameText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileNameText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // A tag that is blank after trimming shows no help.
@@ -340,6 +342,7 @@ namespace NorsaVo.ZentaNex.SC {
                         tblFAQAcInfo.Rows.Add(fileNameText);
                     frmHelpShow frmObj = new NorsaVo.TalviRel.frmHelpShow("SC", tblFAQAcInfo);
                     frmObj.ShowDialog();
+                    frmObj.Dispose();
 
                 }
             }
@@ -407,6 +410,7 @@ namespace NorsaVo.ZentaNex.SC {
                 if (blnErrFlag) {
                     talsaNorNew f = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     f.ShowDialog();
+                    f.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
