@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.SC
             frmHelpShow frmHelp = new frmHelpShow("SC", getAllFAQInfo(),
                                      "5201121");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
@@ -357,11 +358,11 @@ namespace NorsaVo.ZentaNex.SC
             // control has no name. Several file names may be given in one Tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     HelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     HelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.SC
                                      "5201121");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dttable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
