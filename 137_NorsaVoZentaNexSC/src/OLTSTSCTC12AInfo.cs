@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.SC
            {
                frmHelpShow frmHlpShow = new frmHelpShow("SC", getAllFAQInfo(), "5401111");
               frmHlpShow.ShowDialog();    
+              frmHlpShow.Dispose();
            }
 
       
@@ -307,11 +308,11 @@ namespace NorsaVo.ZentaNex.SC
                string objTag = "";
                if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                {
-                   if (this.ActiveControl.Name != "")
+                   if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                    {
                        objTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                    }
-                   else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                   else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                    {
                        objTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                    }
@@ -336,6 +337,7 @@ namespace NorsaVo.ZentaNex.SC
 
                        frmHlpdisp = new frmHelpShow("SC", dtble);
                        frmHlpdisp.ShowDialog();
+                       frmHlpdisp.Dispose();
                    }
                }
            }
