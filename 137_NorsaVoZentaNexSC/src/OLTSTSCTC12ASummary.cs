@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow fHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5401111");
             fHelp.ShowDialog();
+            fHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -378,11 +379,11 @@ namespace NorsaVo.ZentaNex.SC
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
                 //Added to Show Active tab Id's 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strStateCode1 = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strStateCode1 = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -411,6 +412,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow fHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5401111");
                     fHelp = new TalviRel.frmHelpShow("SC", dtRetFileInfo);
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
 
                 }
 
