@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objFAQInfo = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
             objFAQInfo.ShowDialog();
+            objFAQInfo.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -313,11 +314,11 @@ namespace NorsaVo.ZentaNex.SC
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.SC
                     System.Windows.Forms.Form objHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
                     frmHelpShow objFAQInfo = new frmHelpShow("SC", dtFileName);
                     objFAQInfo.ShowDialog();
+                    objFAQInfo.Dispose();
                 }
             }
 
