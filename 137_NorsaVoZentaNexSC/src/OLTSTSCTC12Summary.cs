@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow objtest = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
             objtest.ShowDialog();
+            objtest.Dispose();
         }
 
         /// <summary>
@@ -389,11 +390,11 @@ namespace NorsaVo.ZentaNex.SC
             string actControlTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     actControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     actControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -419,6 +420,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
                     Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", pdftable);
                     Objformshow.ShowDialog();
+                    Objformshow.Dispose();
                 }
             }
         }
