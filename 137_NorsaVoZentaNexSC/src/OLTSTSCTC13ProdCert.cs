@@ -307,11 +307,11 @@ namespace NorsaVo.ZentaNex.SC
             // control has no name. A '#' separates several help files, and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     frmHelpShow HelpScreen = new frmHelpShow("SC", helpTbl );
                     HelpScreen.ShowDialog();
+                    HelpScreen.Dispose();
                 }
             }
         }
