@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow ofrm = new frmHelpShow("SC", getAllFAQInfo(), "5501122");
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
 
         /// <summary>
@@ -324,11 +325,11 @@ namespace NorsaVo.ZentaNex.SC
             string strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -351,6 +352,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     frmHelpShow ofrm = new frmHelpShow("SC", strHelpFileName);
                     ofrm.ShowDialog();
+                    ofrm.Dispose();
                 }
             }
         }
