@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -350,12 +351,12 @@ namespace NorsaVo.ZentaNex.SC
             // used. Tags holding '#' list several help files, one row each.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         tagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -378,6 +379,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow jalvotixHelpFAQ = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
                     frmHelpShow jalvotixHelp = new frmHelpShow("SC", dtbl);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
         }
