@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objfrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
         /// <summary>
         /// Supplies the FAQ list for the Help button as a one-column table. Each row holds one FAQ
@@ -367,11 +368,11 @@ namespace NorsaVo.ZentaNex.SC
             // row per name for the help form.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow dummyfrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
                     frmHelpShow objfrmHelp = new frmHelpShow("SC", oFAQTable);
                     objfrmHelp.ShowDialog();
+                    objfrmHelp.Dispose();
                 }
             }
         }
