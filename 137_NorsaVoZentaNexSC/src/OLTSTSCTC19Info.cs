@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow hw = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
             hw.ShowDialog();
+            hw.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -286,12 +287,12 @@ namespace NorsaVo.ZentaNex.SC
             // May arise not providing FAQ's name for active control if it doesn't have any tag value, so I chosen it's parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQs = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQs = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow hw = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     hw = new frmHelpShow("SC", dataFaq);
                     hw.ShowDialog();
+                    hw.Dispose();
                 }
 
             }
