@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmHelp = new frmHelpShow("SC", this.getAllFAQInfo(), "5701113");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -359,9 +360,9 @@ namespace NorsaVo.ZentaNex.SC
             // Several names in one tag are separated by '#', for example "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQpath = Convert.ToString(this.ActiveControl.Tag).Trim(); //file name of FAQ  
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQpath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQpath != "")
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", this.getAllFAQInfo(), "5701113");
                     frmHelpShow objfrmhelpshow = new frmHelpShow("SC", dTblFilenames);
                     objfrmhelpshow.ShowDialog();
+                    objfrmhelpshow.Dispose();
                 }
             }
         }
