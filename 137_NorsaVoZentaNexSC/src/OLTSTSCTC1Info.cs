@@ -502,6 +502,7 @@ namespace NorsaVo.ZentaNex.SC
             // getAllFAQInfo returns.
             frmHelpShow jalvotixHelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "2501119");
             jalvotixHelpShow.ShowDialog();
+            jalvotixHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -520,11 +521,11 @@ namespace NorsaVo.ZentaNex.SC
             // parent's Tag. Amount boxes carry a tag such as "FAQSCFRMTC1LN1".
             if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
@@ -551,6 +552,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", getAllFAQInfo(), "2501119");
                     frmHelpShow jalvotixHelpShow = new frmHelpShow("SC", dtHelpFiles);
                     jalvotixHelpShow.ShowDialog();
+                    jalvotixHelpShow.Dispose();
                 }
             }
         }
