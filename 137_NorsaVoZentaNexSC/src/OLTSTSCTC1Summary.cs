@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.SC
             // The help dialog is opened with the same file name that getAllFAQInfo lists.
             frmHelpShow Help = new frmHelpShow("SC", getAllFAQInfo(), "2501119");
             Help.ShowDialog();
+            Help.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -398,9 +399,9 @@ namespace NorsaVo.ZentaNex.SC
             // its parent is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -423,6 +424,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow TmpshowHelp = new frmHelpShow("SC", getAllFAQInfo(), "2501119");
                     frmHelpShow Help = new frmHelpShow("SC", dtAllFileName);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
 
