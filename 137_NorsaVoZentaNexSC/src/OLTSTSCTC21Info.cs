@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpObj = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC21Ln1");
             frmHelpObj.ShowDialog();
+            frmHelpObj.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -299,9 +300,9 @@ namespace NorsaVo.ZentaNex.SC
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagInfo != "")
                 {
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow frmHelpObj = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC21Ln1");
                     NorsaVo.TalviRel.frmHelpShow fhelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     fhelp.ShowDialog();
+                    fhelp.Dispose();
                 }
             }
         }
