@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow f = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -325,7 +326,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow hlpScreen = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
                     frmHelpShow frmDispHelp = new frmHelpShow("SC", dt);
                     frmDispHelp.ShowDialog();
+                    frmDispHelp.Dispose();
                 }
             }
         }
