@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow FrmHelpShowObj = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC22");
             FrmHelpShowObj.ShowDialog();
+            FrmHelpShowObj.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -303,11 +304,11 @@ namespace NorsaVo.ZentaNex.SC
             string _menuText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     _menuText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     _menuText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     TalviRel.frmHelpShow FrmHelpShowObj = new TalviRel.frmHelpShow("SC", dt);
                     FrmHelpShowObj.ShowDialog();
+                    FrmHelpShowObj.Dispose();
                 }
             }
 
