@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow nofHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC22");
             nofHelp.ShowDialog();
+            nofHelp.Dispose();
         }
         /// <summary>
         /// The help dialog is given a one-row table whose FileName column holds the help topic ID
@@ -303,11 +304,11 @@ namespace NorsaVo.ZentaNex.SC
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -332,6 +333,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow nofHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC22");
                     frmHelpShow nofHelpContext = new frmHelpShow("SC", strdt);
                     nofHelpContext.ShowDialog();
+                    nofHelpContext.Dispose();
                 }
             }
         }
