@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow tmpJALVOTIXFedHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
             tmpJALVOTIXFedHelp.ShowDialog();
+            tmpJALVOTIXFedHelp.Dispose();
         }
         #region "getAllFAQInfo"
 
@@ -321,11 +322,11 @@ namespace NorsaVo.ZentaNex.SC
             // the active control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -352,6 +353,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow tmpJALVOTIXFedHelp;
                     tmpJALVOTIXFedHelp = new frmHelpShow("SC", dtblFAQ);
                     tmpJALVOTIXFedHelp.ShowDialog();
+                    tmpJALVOTIXFedHelp.Dispose();
                 }
             }
         }
