@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 
         }
 
@@ -287,11 +288,11 @@ namespace NorsaVo.ZentaNex.SC
             // is used, which covers the inner box of a custom text control.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     controlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -321,6 +322,7 @@ namespace NorsaVo.ZentaNex.SC
                     
                     NorsaVo.TalviRel.frmHelpShow objFAQ = new NorsaVo.TalviRel.frmHelpShow("SC", dtblFAQ);
                     objFAQ.ShowDialog();
+                    objFAQ.Dispose();
 
                   
                 }
