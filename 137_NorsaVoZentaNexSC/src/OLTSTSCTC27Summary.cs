@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC27");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
             public System.Data.DataTable getAllFAQInfo()
             {
