@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.SC
             // returns.
             frmHelpShow helpScrn = new frmHelpShow("SC", dtFAQInfo, "5701113");
             helpScrn.ShowDialog();
+            helpScrn.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -267,9 +268,9 @@ namespace NorsaVo.ZentaNex.SC
             string strFormHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFormHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFormHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFormHelp != "")
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     TalviRel.frmHelpShow helpScrn = new TalviRel.frmHelpShow("SC", faqInfo);
                     helpScrn.ShowDialog();
+                    helpScrn.Dispose();
                 }
             }
         }
