@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow ObjHelpfrm = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
             ObjHelpfrm.ShowDialog();
+            ObjHelpfrm.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo() //get all help file of this screen
@@ -401,11 +402,11 @@ namespace NorsaVo.ZentaNex.SC
             }
             else
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -429,6 +430,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
                     frmHelpShow ObjUnCtrlhelpfrm = new frmHelpShow("SC", dtHelp);
                     ObjUnCtrlhelpfrm.ShowDialog();
+                    ObjUnCtrlhelpfrm.Dispose();
                     return;
 
                 }
