@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #region Context Menu Functions
 
@@ -306,11 +307,11 @@ namespace NorsaVo.ZentaNex.SC
             // the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -336,6 +337,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow frmHelpNew = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
