@@ -301,6 +301,7 @@ namespace NorsaVo.ZentaNex.SC
             // Opens the help window on topic FAQSCTC31Ln1, using the file list from getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC31Ln1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         // this method is called by the main page to set the module wise FAQ data
         public DataTable getAllFAQInfo()
@@ -323,13 +324,13 @@ namespace NorsaVo.ZentaNex.SC
             // the control has no Name.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     // Convert.ToString turns a null Tag into "", which leaves TagVal empty so no
                     // help window opens.
                     TagVal = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     TagVal = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -356,6 +357,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow objOLTFRMHelp = new frmHelpShow("SC", getAllFAQInfo(),"FAQSCTC31Ln1");
                     frmHelpShow frmHelp = new frmHelpShow("SC", allFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
