@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow HelpForm = new frmHelpShow("SC", getAllFAQInfo(),"FAQSCTC36");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
         #endregion
         #region "Build FAQ information"
@@ -350,15 +351,15 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFAQName = "";
-            // The active control's own Tag is used whenever its Name is non-empty, even if that
-            // Tag is null. In that case the result is an empty string, so no help opens.
+            // The active control's own Tag is used when it has a Name and a Tag; otherwise the
+            // parent's Tag is used.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFAQName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -385,6 +386,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow HelpForm = new frmHelpShow("SC", dtTaxPayerHelp);
 
                     HelpForm.ShowDialog();
+                    HelpForm.Dispose();
                 }
             }
         }
