@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC3"); ;
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -367,7 +368,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.SC
                     // Only this second form, built from the focused control's files, is shown.
                     objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
