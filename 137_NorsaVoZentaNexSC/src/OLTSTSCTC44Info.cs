@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.SC
             //else leave as it is 
             frmHelpShow objHelpShow = new frmHelpShow("SC", getAllFAQInfo(), "4751124");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -249,10 +250,10 @@ namespace NorsaVo.ZentaNex.SC
             // each part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFaqID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFaqID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strFaqID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFaqID != "")
                 {
@@ -273,6 +274,7 @@ namespace NorsaVo.ZentaNex.SC
                     // screen-wide FAQ.
                     objHelpShow = new frmHelpShow("SC", strFaqs);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
