@@ -349,6 +349,7 @@ namespace NorsaVo.ZentaNex.SC
 		{
 			TalviRel.frmHelpShow frmHelpForm = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "4751125");
 			frmHelpForm.ShowDialog();
+			frmHelpForm.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
@@ -364,12 +365,11 @@ namespace NorsaVo.ZentaNex.SC
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			String strtag = "";
-			// The inner test uses Name, not Tag, so a named control with a null Tag gives an empty
-			// string and no help opens.
+			// A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strtag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+				} else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
 					strtag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 				if (strtag != "") {
