@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow FRMHLP = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC57A");
             FRMHLP.ShowDialog();
+            FRMHLP.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -386,8 +387,8 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // A named active control uses its own tag. An unnamed one falls back to its
                 // parent's tag.
-                if (this.ActiveControl.Name != "") { strTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { strTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (strTag != "")
                 {
                     DataTable dtblFAQDet = new DataTable();
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC57A");
                     frmHelpShow frmForHelp = new frmHelpShow("SC", dtblFAQDet);
                     frmForHelp.ShowDialog();
+                    frmForHelp.Dispose();
                 }
             }
         }
