@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7751180");
             o_frmHelpShow.ShowDialog();
+            o_frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -263,9 +264,9 @@ namespace NorsaVo.ZentaNex.SC
             // own Name is empty.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "4751126");
                     o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
                     o_frmHelpShow.ShowDialog();
+                    o_frmHelpShow.Dispose();
                 }
             }
         }
