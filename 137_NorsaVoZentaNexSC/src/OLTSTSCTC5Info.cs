@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmhelpshow = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -486,10 +487,10 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             String strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strTag != "") {
@@ -507,6 +508,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow frmhelpshow = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
                     frmhelpshow = new frmHelpShow("SC", objHelpResult);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
