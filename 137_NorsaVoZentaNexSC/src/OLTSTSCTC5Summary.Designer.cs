@@ -170,6 +170,7 @@ private void cmdHelp_Click(object sender, System.EventArgs e)
 	{
 		frmHelpShow objHelpShow = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
 		objHelpShow.ShowDialog();
+		objHelpShow.Dispose();
 	}
 
 public DataTable getAllFAQInfo()
@@ -272,11 +273,11 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		string strTag = "";
 		if (this.ActiveControl.Tag != null  | this.ActiveControl.Parent.Tag != null)
 		{
-			if (this.ActiveControl.Name != "")
+			if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 			{
 				strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 			}
-			else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 			{
 				strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 			}
@@ -301,6 +302,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 				frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
 				frmHelpShow objHelpWindow = new frmHelpShow("SC", dt);
 				objHelpWindow.ShowDialog();
+				objHelpWindow.Dispose();
 
 			}
 		}
