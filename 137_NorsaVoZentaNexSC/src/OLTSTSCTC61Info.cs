@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmHelp = new frmHelpShow("SC", getAllFAQInfo(), "7751178");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -266,9 +267,9 @@ namespace NorsaVo.ZentaNex.SC
             // focused control is an inner box with no name.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sPathName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     sPathName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (sPathName != "")
@@ -295,6 +296,7 @@ namespace NorsaVo.ZentaNex.SC
                     // before ShowDialog.
                     frmHelp = new frmHelpShow("SC", dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
