@@ -301,6 +301,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow ihelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7751178");
             ihelp.ShowDialog();
+            ihelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -316,11 +317,11 @@ namespace NorsaVo.ZentaNex.SC
             string strHelpFAQ = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
