@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objFAQ = new frmHelpShow("SC", getAllFAQInfo(),"7751178");
             objFAQ.ShowDialog();
+            objFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -266,9 +267,9 @@ namespace NorsaVo.ZentaNex.SC
             // Name decides that the control's own Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     controlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (controlName != "")
@@ -295,6 +296,7 @@ namespace NorsaVo.ZentaNex.SC
                         objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
+                        objFAQ.Dispose();
                     }
                     else
                     {
@@ -304,6 +306,7 @@ namespace NorsaVo.ZentaNex.SC
                         objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
+                        objFAQ.Dispose();
                     }
                 }
             }
