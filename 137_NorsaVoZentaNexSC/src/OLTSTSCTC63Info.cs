@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "7751178");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 
         }
         public DataTable getAllFAQInfo()
@@ -300,10 +301,10 @@ namespace NorsaVo.ZentaNex.SC
             // its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpCode = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         HelpCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpCode != "")
@@ -328,6 +329,7 @@ namespace NorsaVo.ZentaNex.SC
                     objHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     objHelp = new TalviRel.frmHelpShow("SC", dtFileNames);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
             
