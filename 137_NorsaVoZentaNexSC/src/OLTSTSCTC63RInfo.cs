@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.SC
 
 			frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQInfo, "7751178");
 			frmPopup.ShowDialog();
+			frmPopup.Dispose();
 		}
 
 		//Method to return all the FAQ information
@@ -236,9 +237,9 @@ namespace NorsaVo.ZentaNex.SC
 		{
 			string strhelpId = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strhelpId = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+				else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
 					strhelpId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strhelpId != "") {
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.SC
 					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
 					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQInfo);
 					frmPopup.ShowDialog();
+					frmPopup.Dispose();
 				}
 			}
 		}
