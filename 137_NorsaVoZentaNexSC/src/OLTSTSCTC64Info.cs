@@ -287,6 +287,7 @@ namespace NorsaVo.ZentaNex.SC
 
             frmHelpShow helpForm = new frmHelpShow("SC", getAllFAQInfo(), filename);
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
 
@@ -309,9 +310,9 @@ namespace NorsaVo.ZentaNex.SC
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control supplies its own tag; otherwise the parent's tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagValue != "")
                 {
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow help = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     help = new frmHelpShow("SC", FilenameTable);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
