@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.SC
 
              frmHelpShow frHelp1 = new frmHelpShow("SC", getAllFAQInfo(), "7751178");
              frHelp1.ShowDialog();
+             frHelp1.Dispose();
          }
 
 
@@ -263,9 +264,9 @@ namespace NorsaVo.ZentaNex.SC
              string sValue = "";
              if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
              {
-                 if (this.ActiveControl.Name != "")
+                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                      sValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                      sValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                  if (sValue != "")
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.SC
                      frmHelpShow objFrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                      objFrmHelp = new frmHelpShow("SC", dtype);
                      objFrmHelp.ShowDialog();
+                     objFrmHelp.Dispose();
                  }
              }
          }//JALVOTIXHelp_ContextMenu
