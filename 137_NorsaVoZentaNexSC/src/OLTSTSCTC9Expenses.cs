@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             ObjHelpForm.ShowDialog();
+            ObjHelpForm.Dispose();
      
         }
         public DataTable getAllFAQInfo()
@@ -388,11 +389,11 @@ namespace NorsaVo.ZentaNex.SC
     string strTags = "";
     if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
     {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         {
             strTags = Convert.ToString(this.ActiveControl.Tag).Trim();
         }
-        else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+        else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
         {
             strTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         }
@@ -415,6 +416,7 @@ namespace NorsaVo.ZentaNex.SC
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", tmpDtb);
             ObjHelpForm.ShowDialog();
+            ObjHelpForm.Dispose();
 
         }
     }
