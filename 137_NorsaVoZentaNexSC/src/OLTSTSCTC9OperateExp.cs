@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow helpshow = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC9P2LnA");
             helpshow.ShowDialog();
+            helpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -376,11 +377,11 @@ namespace NorsaVo.ZentaNex.SC
             // parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.SC
                     
                     frmHelpShow helpshow = new frmHelpShow("SC", dtHelp);
                     helpshow.ShowDialog();
+                    helpshow.Dispose();
                 }
                 
             }
