@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalriFenHelpTemp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9");
             jalriFenHelpTemp.ShowDialog();
+            jalriFenHelpTemp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -363,11 +364,11 @@ namespace NorsaVo.ZentaNex.SC
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     labelTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     labelTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow frmShowJALVOTIXHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9");
                     frmHelpShow jalriFenHelpTemp = new frmHelpShow("SC", dtFAQInfo);
                     jalriFenHelpTemp.ShowDialog();
+                    jalriFenHelpTemp.Dispose();
                 }
             }
         }
