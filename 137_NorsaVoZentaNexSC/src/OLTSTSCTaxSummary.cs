@@ -291,11 +291,11 @@ namespace NorsaVo.ZentaNex.SC
             string rootPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     rootPath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     rootPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     frmHelpShow frmhelpshow = new frmHelpShow("SC", dtMyHelp);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
