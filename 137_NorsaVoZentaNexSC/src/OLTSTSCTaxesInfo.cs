@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg2Ln9");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
 
@@ -801,15 +802,15 @@ namespace NorsaVo.ZentaNex.SC
         {
             string helpFAQ_no = "";
 
-            // The active control's own tag is used whenever it has a name, even if the parent
-            // holds the tag; tags may list several FAQ files separated by '#'.
+            // The active control's own tag is used when it has a name and a tag, else the
+            // parent's tag; tags may list several FAQ files separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFAQ_no = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFAQ_no = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -836,6 +837,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow helpform = new frmHelpShow("SC", dtFAQ_no);
               
                     helpform.ShowDialog();
+                    helpform.Dispose();
 
                 }
             }
