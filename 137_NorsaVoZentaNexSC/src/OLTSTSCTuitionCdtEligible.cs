@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.SC
             //Invoking help form and passing the state name along with datatable.
             NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(),"2001096");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -390,11 +391,11 @@ namespace NorsaVo.ZentaNex.SC
             // when the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveControlFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strActiveControlFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", getAllFAQInfo(), "2001096");
                     frmHelpShow objfrmHelpShow = new frmHelpShow("SC", dtbl);
                     objfrmHelpShow.ShowDialog(); 
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
