@@ -554,6 +554,7 @@ namespace NorsaVo.ZentaNex.SC {
 		private void cmdHelp_Click(object sender, EventArgs e) {
 			frmHelpShow frmHelp = new frmHelpShow("SC", getAllFAQInfo(), "2001096");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
 		public DataTable getAllFAQInfo() {
@@ -568,9 +569,9 @@ namespace NorsaVo.ZentaNex.SC {
 			// A named active control uses its own Tag. Otherwise the parent's Tag is used. A Tag
 			// holding '#' lists several help files.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+				} else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
 					strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 				if (strHelpTag != "") {
@@ -586,6 +587,7 @@ namespace NorsaVo.ZentaNex.SC {
 					new frmHelpShow("SC", getAllFAQInfo(), "2001096");
 					frmHelpShow frmHelp = new frmHelpShow("SC", dtHelpFiles);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
