@@ -415,6 +415,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow myHelp = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSC319");
             myHelp.ShowDialog();
+            myHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -433,10 +434,10 @@ namespace NorsaVo.ZentaNex.SC
             string strHelpKeyWord = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKeyWord = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strHelpKeyWord = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpKeyWord != "")
@@ -454,6 +455,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     frmHelpShow frmHelp = new frmHelpShow("SC", dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
