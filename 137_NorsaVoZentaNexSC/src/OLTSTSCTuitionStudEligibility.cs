@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.SC
             // single file "2001096".
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("SC",getAllFAQInfo(),"2001096");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -178,11 +179,11 @@ namespace NorsaVo.ZentaNex.SC
             {
                 #region "fetching Tag"
                 // An unnamed active control takes its help tag from its parent instead.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("SC",dtHelpFilesToOpen);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
