@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.SC
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "2001096");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
@@ -295,11 +296,11 @@ namespace NorsaVo.ZentaNex.SC
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.SC
 					new frmHelpShow("SC", this.getAllFAQInfo(), "2001096");
 					frmHelpShow frmHelpShow = new frmHelpShow("SC", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
