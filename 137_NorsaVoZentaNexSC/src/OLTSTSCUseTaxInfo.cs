@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalvotixHelpPopup = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
             jalvotixHelpPopup.ShowDialog();
+            jalvotixHelpPopup.Dispose();
         }
         #endregion
 
@@ -356,11 +357,11 @@ namespace NorsaVo.ZentaNex.SC
             // is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow jalvotixHelpPopup = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
                     NorsaVo.TalviRel.frmHelpShow jalvotixHelpPopup1 = new frmHelpShow("SC", dtFAQ);
                     jalvotixHelpPopup1.ShowDialog();
+                    jalvotixHelpPopup1.Dispose();
 
                 }
             }
