@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow f1 = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
             f1.ShowDialog();
+            f1.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -356,11 +357,11 @@ namespace NorsaVo.ZentaNex.SC
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     ptag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     ptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -384,6 +385,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow f1 = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
                     frmHelpShow f = new frmHelpShow("SC", dtpathnames);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
