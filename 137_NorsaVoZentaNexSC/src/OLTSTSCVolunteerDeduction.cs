@@ -287,6 +287,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow fhelp = new TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSC1040pg2Lnj");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -302,11 +303,11 @@ namespace NorsaVo.ZentaNex.SC
             string fileList = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     fileList = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileList = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -330,6 +331,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow objHelpSC = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSC1040pg2Lnj");
                     frmHelpShow objHelp = new frmHelpShow("SC", objDtfind);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
