@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg3Ln20");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -367,11 +368,11 @@ namespace NorsaVo.ZentaNex.SC
             string arryHelpIndex = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     arryHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     arryHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow varhelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg3Ln20");
                     frmHelpShow objHelp = new frmHelpShow("SC", dtFAQ);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
 
                 }
             }
