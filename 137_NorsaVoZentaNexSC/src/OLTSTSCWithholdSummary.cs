@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.SC
             dtFAQList = getAllFAQInfo();
             TalviRel.frmHelpShow faqShow = new TalviRel.frmHelpShow("SC", dtFAQList, "FAQSC1040pg3Ln20");
             faqShow.ShowDialog();
+            faqShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -336,11 +337,11 @@ namespace NorsaVo.ZentaNex.SC
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag, otherwise the parent's Tag is used.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTemp = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTemp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.SC
                     TalviRel.frmHelpShow faqShow = new TalviRel.frmHelpShow("SC", dtFAQList, "FAQSC1040pg3Ln20");
                     TalviRel.frmHelpShow f = new TalviRel.frmHelpShow("SC", dtFAQ);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
