@@ -314,9 +314,9 @@ namespace NorsaVo.ZentaNex.SC
             string helpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpFileName != "")
@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     fJALVOTIXDisplayPdf = new frmHelpShow("SC", dtTemp);
                     fJALVOTIXDisplayPdf.ShowDialog();
+                    fJALVOTIXDisplayPdf.Dispose();
                 }
             }
         }
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow fJALVOTIXDisplayPdf = new frmHelpShow("SC", getAllFAQInfo(), "7751179");
             fJALVOTIXDisplayPdf.ShowDialog();
+            fJALVOTIXDisplayPdf.Dispose();
         }
 
         public DataTable getAllFAQInfo()
