@@ -226,6 +226,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(),"7751179");
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
         #endregion
         #region JALVOTIX added code For Help Button
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "2001098");
                     jalvotixHelp = new frmHelpShow("SC", dtHelpFAQList);//-- JALVOTIX added to show FAQ based on tag
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
         }
