@@ -275,18 +275,18 @@ namespace NorsaVo.ZentaNex.RI
 		private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
 		{
 			string stringFAQNames  = "";
-			// Help topics come from the Tag of the focused control. When that control has no name,
-			// they come from its parent's Tag.
+			// Help topics come from the Tag of the focused control. When that control has no name
+			// or no Tag, they come from its parent's Tag.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{			
 				
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					stringFAQNames  = this.ActiveControl.Tag.ToString().Trim();
 				}
 				else
 				{
-					if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						stringFAQNames  = this.ActiveControl.Parent.Tag.ToString().Trim();
 					}
