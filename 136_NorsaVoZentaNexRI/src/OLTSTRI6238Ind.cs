@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.RI
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                 }
 
@@ -165,17 +166,16 @@ namespace NorsaVo.ZentaNex.RI
         {
             string strHelpScreen = "";
 
-            // Only one of the two tags need be non-null here, so the branch below can still read a
-            // null Tag.
+            // Only one of the two tags need be non-null here.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own tag; an unnamed one falls back to its
+                // A named active control with a tag uses it; otherwise it falls back to its
                 // parent's tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpScreen = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpScreen = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
