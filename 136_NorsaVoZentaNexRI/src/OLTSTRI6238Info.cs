@@ -552,9 +552,9 @@ namespace NorsaVo.ZentaNex.RI
             string ParentCtrlTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     ParentCtrlTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     ParentCtrlTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (ParentCtrlTag != "")
