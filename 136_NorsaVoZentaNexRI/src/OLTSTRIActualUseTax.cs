@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.RI
             if (!blnErrFlag)
             {
                 // Set before the update so a caught exception is stored under the update region
-                // name. The exception is swallowed and blnErrFlag is not set, so navigation still
-                // happens after a failed save.
+                // name. The exception is stored and sets blnErrFlag, so a failed save stays on
+                // this screen.
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 try
                 {
@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
