@@ -243,16 +243,16 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string vStrFileName = "";
-            // The Tag of the active control is used when the control has a Name. Otherwise the
-            // parent's Tag is used. A Tag may list several help files separated by '#', and each
-            // one becomes a row.
+            // The Tag of the active control is used when the control has a Name and a Tag.
+            // Otherwise the parent's Tag is used. A Tag may list several help files separated by
+            // '#', and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     vStrFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     vStrFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
