@@ -463,13 +463,13 @@ namespace NorsaVo.ZentaNex.RI
 			string strFileName = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
-					// Uses the active control's own Tag when the control has a name; otherwise it
-					// falls back to the parent's Tag.
+					// Uses the active control's own Tag when the control has a name and a Tag;
+					// otherwise it falls back to the parent's Tag.
 					strFileName = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
