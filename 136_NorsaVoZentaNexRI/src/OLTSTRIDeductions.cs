@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                             BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -426,11 +427,12 @@ namespace NorsaVo.ZentaNex.RI
             // because those paths never go through Save & Continue.
             if (BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
-                // check below still sees that a link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // check below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
