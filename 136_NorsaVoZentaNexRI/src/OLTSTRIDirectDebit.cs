@@ -152,8 +152,8 @@ namespace NorsaVo.ZentaNex.RI {
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by ValidateInputs. An exception caught during the save leaves
-            // it false, so the screen still moves on.
+            // blnErrFlag is set by ValidateInputs, and by an exception caught during the save, so
+            // the screen moves on only after a good save.
             if (!blnErrFlag) {
                 UserControl ucNext = new OLTSTRIAnnualIncome();
                 ucNext.Location = new Point(1, 2);
@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.RI {
                     ZentaNexCommonCode.fnStateInformationTrack("RI", routingno, accountno, strAcctType, outdue, indue, typeofinfo);
                 } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
             }
         }
