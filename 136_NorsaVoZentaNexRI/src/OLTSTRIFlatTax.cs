@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception Err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -325,14 +326,14 @@ namespace NorsaVo.ZentaNex.RI
             string strHelpSrc = "";
 
             // The help source is the active control's Tag, or its parent's Tag when the control
-            // has no name.
+            // has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpSrc = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpSrc = ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -748,12 +749,13 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                
-                // Cleared while the screen saves and then set again, so the checks below still see
-                // that a navigation link started this dispose.
+                // Cleared while the screen saves and then restored, so the checks below still see
+                // whether a navigation link started this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
