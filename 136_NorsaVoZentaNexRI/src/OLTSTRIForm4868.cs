@@ -270,11 +270,11 @@ public class OLTSTRIForm4868 : UserControl
 		{
 			return;
 		}
-		if (ActiveControl.Name != "")
+		if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 		{
 			text = ActiveControl.Tag.ToString().Trim();
 		}
-		else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+		else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 		{
 			text = ActiveControl.Parent.Tag.ToString().Trim();
 		}
