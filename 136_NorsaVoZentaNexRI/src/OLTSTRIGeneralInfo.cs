@@ -222,9 +222,9 @@ namespace NorsaVo.ZentaNex.RI
 				catch(System.Exception e)
 				{
 					// A failure is stored under the region and control names set earlier, and it
-					// is not reported to the caller. Navigation still proceeds because blnErrFlag
-					// stays false.
+					// sets blnErrFlag, so navigation does not proceed.
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.BraneNo.gstrControlName,e.Message.ToString());
+					blnErrFlag=true;
 				}
 			}
 		}
@@ -372,12 +372,12 @@ namespace NorsaVo.ZentaNex.RI
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
 				NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
 			{
-				// The navigation flag is cleared during the save and then set back to true. This
-				// lets the later block below see that navigation is still in progress and show the
-				// warning.
+				// The navigation flag is cleared during the save and then restored. This lets the
+				// later block below see whether navigation is in progress and show the warning.
+				bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if(NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
