@@ -140,13 +140,14 @@ namespace NorsaVo.ZentaNex.RI
                     XMLConnect.XMLQuery("update ri_income_part set " + strColumns);
                     CalculateRefundMeter();
                     // The screen is recorded in session history only after a successful save, and
-                    // that history is what back navigation reads. A failed save is only logged.
+                    // that history is what back navigation reads. A failed save is logged and sets blnErrFlag.
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "RI");
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                 BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
