@@ -134,6 +134,7 @@ using Infragistics.Win.UltraWinEditors;
                     // Errors are logged under the region and control names set earlier, not shown
                     // to the user.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -172,11 +173,11 @@ using Infragistics.Win.UltraWinEditors;
             // may list several keys separated by '#'; "a#b" becomes two rows.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFAQLink = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQLink = ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -274,11 +275,12 @@ using Infragistics.Win.UltraWinEditors;
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The nav-link flag is cleared around the save and then set again. The
-                // error/warning block below relies on it still being true after the save.
+                // The nav-link flag is cleared around the save and then restored. The
+                // error/warning block below relies on it after the save.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
