@@ -377,11 +377,11 @@ namespace NorsaVo.ZentaNex.RI
             // Tag may list several help files separated by '#', and each becomes a row.
             if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -504,13 +504,13 @@ namespace NorsaVo.ZentaNex.RI
             // goes away.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The navigation-link flag is dropped for the duration of the save and then raised
-                // again. This holds whether or not it was set on entry, so the warning branch
-                // below can see it as true.
+                // The navigation-link flag is dropped for the duration of the save and then
+                // restored, so the warning branch below sees whether it was set on entry.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Save the data without throwing any error now
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
