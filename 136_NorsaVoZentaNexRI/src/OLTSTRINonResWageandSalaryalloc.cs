@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.RI
 
         /// <summary>
         /// Saves only when validation passes. A failed query is logged to the session store and not
-        /// rethrown, so blnErrFlag stays false and the caller still moves on.
+        /// rethrown; it sets blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     //Storing Exception into Session DB
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -278,14 +279,14 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String itemName = "";
-            // Help topic comes from the focused control's Tag or, when the control has no name,
-            // from its parent's Tag. Several topics may be joined with '#', and each one becomes a
+            // Help topic comes from the focused control's Tag or, when the control has no name or
+            // no Tag, from its parent's Tag. Several topics may be joined with '#', and each one becomes a
             // row of the help table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     itemName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     itemName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (itemName != "")
                 {
