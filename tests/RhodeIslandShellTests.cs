@@ -387,5 +387,24 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, "cboRi204AprApryear").Appearance.BackColor);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void EstimatedPaymentDueInJanuaryIsSavedAndTheInterviewGoesOn()
+        {
+            Form frmMain = OpenShell(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='0' & st_page_id='470'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRIPayments"]).DropDownItems["llbl1040ES"].PerformClick();
+            Settle();
+            Control ctlPage = Page(frmMain);
+            Find<UltraOptionSet>(ctlPage, "rdoRiEsInd").Value = "1";
+            // The fourth quarter's 500, paid January 15 of the year its list offers first.
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiEsElrevan4qtr").JALVOTIXText = "500";
+            Find<UltraComboEditor>(ctlPage, "cboRiEsYear4qtr").SelectedIndex = 0;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsMon4qtr").SelectedIndex = 0;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsDay4qtr").SelectedIndex = 14;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsFilingStatus").Value = "joint";
+            Assert.Equal("OLTSTRIContributions", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("01 15", Stored("ri_es_mon_4qtr", "ri_1040_es") + " " + Stored("ri_es_day_4qtr", "ri_1040_es"));
+            frmMain.Dispose();
+        }
     }
 }
