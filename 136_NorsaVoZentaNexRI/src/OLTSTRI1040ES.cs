@@ -724,8 +724,10 @@ namespace NorsaVo.ZentaNex.RI
                         dtblHelp.Rows.Add(strFileName);
                     }
                     frmHelpShow helpData = new frmHelpShow("RI", getAllFAQInfo(),"1001292");
+                    helpData.Dispose();
                     frmHelpShow helpbyControl = new frmHelpShow("RI", dtblHelp);
                     helpbyControl.ShowDialog();
+                    helpbyControl.Dispose();
                 }
             }
         }
@@ -752,6 +754,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow helpData = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRM1040ES");
             helpData.ShowDialog();
+            helpData.Dispose();
         }
         /// <summary>
         /// Returns a one-row table naming the FAQ entry for this form.
