@@ -311,8 +311,10 @@ namespace NorsaVo.ZentaNex.RI
 						BSTFAQTable.Rows.Add(new object[] {stringFAQNames});
 					}
 					frmHelpShow JALVOTIXHelpFiles = new frmHelpShow("RI",getAllFAQInfo(), "1001290");
+					JALVOTIXHelpFiles.Dispose();
 					JALVOTIXHelpFiles = new frmHelpShow("RI",BSTFAQTable);
 					JALVOTIXHelpFiles.ShowDialog();
+					JALVOTIXHelpFiles.Dispose();
 				}
 			}
 		}
@@ -340,6 +342,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			frmHelpShow JALVOTIXHelpFiles = new frmHelpShow("RI",getAllFAQInfo(), "FAQRIFRM6238QUA");
 			JALVOTIXHelpFiles.ShowDialog();
+			JALVOTIXHelpFiles.Dispose();
 		}
 		
 		private DataTable getAllFAQInfo()
