@@ -200,9 +200,10 @@ namespace NorsaVo.ZentaNex.RI
                     }
 
                     new frmHelpShow("RI",
-                        getAllFAQInfo(), "1001290");
+                        getAllFAQInfo(), "1001290").Dispose();
                     frmHelpShow frmShoHelp = new frmHelpShow("RI", dtbl); // show the faqs as called by specific control.
                     frmShoHelp.ShowDialog();
+                    frmShoHelp.Dispose();
 
                 }
             }
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmShowAllHelp = new frmHelpShow("RI", getAllFAQInfo(), "1001290");
             frmShowAllHelp.ShowDialog();
+            frmShowAllHelp.Dispose();
         }
 
         /// <summary>
