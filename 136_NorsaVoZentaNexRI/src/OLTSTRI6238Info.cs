@@ -606,6 +606,7 @@ namespace NorsaVo.ZentaNex.RI
             frmHelpShow objfrmHelpShow;
             objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRM6238CDT");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         ///------------------------------------------------
         ///<summary>
