@@ -226,9 +226,10 @@ namespace NorsaVo.ZentaNex.RI
                         dtKeywordNames.Rows.Add(new object[] { strKeywordNames });
                     }
 
-                    new frmHelpShow("RI", this.getAllFAQInfo(), "1001038");
+                    new frmHelpShow("RI", this.getAllFAQInfo(), "1001038").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtKeywordNames);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelp = new frmHelpShow("RI", this.getAllFAQInfo(), "FAQRIFRMSCHDULN1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
