@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.RI
             //Help text loaded using filenames
             frmHelpShow frmlist = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHDMADD");
             frmlist.ShowDialog();
+            frmlist.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
