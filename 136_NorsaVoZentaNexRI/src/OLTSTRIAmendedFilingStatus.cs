@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow frmobj = new frmHelpShow("RI", dtblFileNames);
                     frmobj.ShowDialog();
+                    frmobj.Dispose();
                 }
             }
         }
