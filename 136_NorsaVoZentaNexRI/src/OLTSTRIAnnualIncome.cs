@@ -272,9 +272,10 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtHelpRequest.Rows.Add(vStrFileName);
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "2601299");
+                    new frmHelpShow("RI", getAllFAQInfo(), "2601299").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtHelpRequest);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "2601299");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
