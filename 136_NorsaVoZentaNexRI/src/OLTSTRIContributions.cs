@@ -498,12 +498,13 @@ namespace NorsaVo.ZentaNex.RI
 					#region faq
 					// This FAQ form is created but never shown; only the dialog below is
 					// displayed.
-					new frmHelpShow("RI", getAllFAQInfo(), "1001037");
+					new frmHelpShow("RI", getAllFAQInfo(), "1001037").Dispose();
 					#endregion
 					#region help file for state faq if file is not there
 					//to open faq window with current page help file
 					frmHelpShow frmHelp = new frmHelpShow("RI", dtView);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 					#endregion
 				}
 			}
