@@ -317,8 +317,10 @@ namespace NorsaVo.ZentaNex.RI
 
                     frmHelpShow objOLTFAQ = new frmHelpShow("RI", getAllFAQInfo(), "1001051");
                     
+                    objOLTFAQ.Dispose();
                     objOLTFAQ = new frmHelpShow("RI", dtFAQIds);
                     objOLTFAQ.ShowDialog();
+                    objOLTFAQ.Dispose();
                 }
             }
         }
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.RI
             // page.
             frmHelpShow objOLTFAQ = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHDMDEC");
             objOLTFAQ.ShowDialog();
+            objOLTFAQ.Dispose();
         }
 
         /// <summary>
