@@ -410,6 +410,7 @@ namespace NorsaVo.ZentaNex.RI {
                     }
                     frmHelpShow frmHelp = new frmHelpShow("RI", listHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -436,6 +437,7 @@ namespace NorsaVo.ZentaNex.RI {
         private void cmdHelp_Click(object sender, EventArgs e) {
             frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "2251079");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo() {
