@@ -313,6 +313,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelpScreen = new frmHelpShow("RI", getAllFAQInfo(),"");
             frmHelpScreen.ShowDialog();
+            frmHelpScreen.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
