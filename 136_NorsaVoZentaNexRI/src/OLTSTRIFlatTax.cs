@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow objHelp = new frmHelpShow("RI", dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
