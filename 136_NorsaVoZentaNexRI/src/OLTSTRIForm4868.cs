@@ -294,8 +294,10 @@ public class OLTSTRIForm4868 : UserControl
 			{
 				dataTable.Rows.Add(text);
 			}
-			new frmHelpShow("RI", getAllFAQInfo(), "1001053");
-			new frmHelpShow("RI", dataTable).ShowDialog();
+			new frmHelpShow("RI", getAllFAQInfo(), "1001053").Dispose();
+			frmHelpShow helpForm = new frmHelpShow("RI", dataTable);
+			helpForm.ShowDialog();
+			helpForm.Dispose();
 		}
 	}
 
@@ -320,7 +322,9 @@ public class OLTSTRIForm4868 : UserControl
 
 	private void cmdHelp_Click(object sender, EventArgs e)
 	{
-		new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRM4868").ShowDialog();
+		frmHelpShow helpForm = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRM4868");
+		helpForm.ShowDialog();
+		helpForm.Dispose();
 	}
 
 	private DataTable getAllFAQInfo()
