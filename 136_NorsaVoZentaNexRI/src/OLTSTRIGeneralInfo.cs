@@ -306,9 +306,10 @@ namespace NorsaVo.ZentaNex.RI
 					{
 						FAQFiles.Rows.Add(new object[]{STRFAQFIELD});
 					}
-					new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"1001016");
+					new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"1001016").Dispose();
 					NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("RI",FAQFiles);
 					objHelpForm.ShowDialog();
+					objHelpForm.Dispose();
 				}
 			}
 		}
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"FAQRIFRMGENLN3");
 			objHelpForm.ShowDialog();
+			objHelpForm.Dispose();
 		}
 
 		private System.Data.DataTable getAllFAQInfo()
