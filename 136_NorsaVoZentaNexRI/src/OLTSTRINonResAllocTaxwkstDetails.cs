@@ -202,6 +202,7 @@ using Infragistics.Win.UltraWinEditors;
 
                     NorsaVo.TalviRel.frmHelpShow HelpShow = new NorsaVo.TalviRel.frmHelpShow("RI", dtLink);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
                 }
             }
         }
@@ -228,6 +229,7 @@ using Infragistics.Win.UltraWinEditors;
         {
             NorsaVo.TalviRel.frmHelpShow HelpShow = new NorsaVo.TalviRel.frmHelpShow("RI", getAllFAQInfo(), "2251079");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
