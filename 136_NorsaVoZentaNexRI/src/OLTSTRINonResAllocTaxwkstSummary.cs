@@ -404,6 +404,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow objfrmHelpShow = new frmHelpShow("RI", dttblFiles);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -417,6 +418,7 @@ namespace NorsaVo.ZentaNex.RI
 
             frmHelpShow objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(), "1001089");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
 
         }
         /// <summary>
