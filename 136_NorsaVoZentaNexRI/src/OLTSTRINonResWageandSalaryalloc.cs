@@ -307,12 +307,13 @@ namespace NorsaVo.ZentaNex.RI
                         dtHelpFile.Rows.Add(itemName);
                     }
 
-                    new frmHelpShow("RI", getAllFAQInfo(), "1201294");
+                    new frmHelpShow("RI", getAllFAQInfo(), "1201294").Dispose();
 
 
                     frmHelpShow frmFAQ = new frmHelpShow("RI", dtHelpFile);
 
                     frmFAQ.ShowDialog();
+                    frmFAQ.Dispose();
 
                 }
 
