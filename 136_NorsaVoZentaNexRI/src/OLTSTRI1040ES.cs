@@ -696,7 +696,7 @@ namespace NorsaVo.ZentaNex.RI
             string strFileName = "";
             // The help file name comes from the active control's Tag, or from its parent's Tag. A
             // '#' in that name separates several help entries, which are added as one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
