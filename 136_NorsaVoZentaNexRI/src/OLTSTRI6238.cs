@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.RI
 			string stringFAQNames  = "";
 			// Help topics come from the Tag of the focused control. When that control has no name
 			// or no Tag, they come from its parent's Tag.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{			
 				
 				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
