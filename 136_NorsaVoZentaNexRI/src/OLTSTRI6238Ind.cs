@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.RI
             string strHelpScreen = "";
 
             // Only one of the two tags need be non-null here.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control with a tag uses it; otherwise it falls back to its
                 // parent's tag.
