@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.RI
 
             // The active control's Tag is read when its Name is non-empty and its Tag is set;
             // otherwise the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
