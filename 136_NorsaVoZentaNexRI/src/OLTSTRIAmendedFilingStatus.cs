@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.RI
             string strFileName = "";
             // The active control's own Tag takes priority over its parent's. A Tag that is blank
             // after trimming falls through to the parent, and if both are blank no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
