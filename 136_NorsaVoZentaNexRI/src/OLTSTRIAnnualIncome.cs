@@ -246,7 +246,7 @@ namespace NorsaVo.ZentaNex.RI
             // The Tag of the active control is used when the control has a Name and a Tag.
             // Otherwise the parent's Tag is used. A Tag may list several help files separated by
             // '#', and each one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
