@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.RI
 		private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
