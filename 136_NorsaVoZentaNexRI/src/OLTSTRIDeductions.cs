@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.RI
             string strFAQFileName = "";
 
             // Help ids come from the Tag of the focused control, or else from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != String.Empty && this.ActiveControl.Tag != null)
                 {
