@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.RI {
             string fileName = "";
             // A help Tag may list several topic files separated by '#'. Each piece becomes one row
             // in the table passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
