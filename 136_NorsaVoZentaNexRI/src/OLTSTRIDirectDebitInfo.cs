@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.RI
             String strContextTag = "";
             
             // If only the parent has a Tag, the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
