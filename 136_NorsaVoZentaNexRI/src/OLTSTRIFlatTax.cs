@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.RI
 
             // The help source is the active control's Tag, or its parent's Tag when the control
             // has no name or no Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
