@@ -266,7 +266,7 @@ public class OLTSTRIForm4868 : UserControl
 		string text = "";
 		// Help text comes from the focused control's Tag, falling back to its parent's Tag. A Tag
 		// listing several files separated by '#' gives one row for each file.
-		if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+		if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
 		{
 			return;
 		}
