@@ -276,13 +276,13 @@ namespace NorsaVo.ZentaNex.RI
 			string STRFAQFIELD = "";
 
 			//Show Help File in a Floating Window
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 				{
 					STRFAQFIELD = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "" )
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "" )
 				{
 					STRFAQFIELD = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
