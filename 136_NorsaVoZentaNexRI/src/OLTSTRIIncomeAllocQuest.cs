@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.RI
             string strhelpFile = "";
             // When the active control has a name and its own Tag, that Tag is used; otherwise the
             // parent's Tag is used. Several help files can be listed in a Tag separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
