@@ -171,7 +171,7 @@ using Infragistics.Win.UltraWinEditors;
             string strFAQLink = "";
             // The FAQ key comes from the focused control's Tag, or from its parent's Tag. A Tag
             // may list several keys separated by '#'; "a#b" becomes two rows.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
