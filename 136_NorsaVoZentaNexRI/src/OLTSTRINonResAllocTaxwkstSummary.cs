@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.RI
             string strValue = "";
             // Context help uses the Tag of the active control, or failing that its parent's Tag. A
             // Tag may list several help files separated by '#', and each becomes a row.
-            if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl != null && !(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
