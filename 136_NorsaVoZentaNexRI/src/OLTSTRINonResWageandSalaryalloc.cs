@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.RI
             // Help topic comes from the focused control's Tag or, when the control has no name or
             // no Tag, from its parent's Tag. Several topics may be joined with '#', and each one becomes a
             // row of the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     itemName = this.ActiveControl.Tag.ToString().Trim();
