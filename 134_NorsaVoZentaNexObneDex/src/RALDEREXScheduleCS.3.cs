@@ -478,6 +478,7 @@ namespace NorsaVo.ZentaNex.ObneDex  {
                         {
                             talsaNorNew frmwarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmwarning.ShowDialog();
+                            frmwarning.Dispose();
 
                             // The warning dialog reports the user's choice through this shared
                             // flag rather than a DialogResult.
