@@ -15,7 +15,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <summary>
         /// Screen state flags. mblnErrFlag is set by validation and stops save, reload and scratch
         /// pad. mblnIsBlockValidation, while true, stops per-field validation on Leave.
-        /// mblnIsExceptionThrown is set only when the refund meter update fails during save.
+        /// mblnIsExceptionThrown is set when the update or the refund meter update fails during save.
         /// mblnisDropDownShowed and mblnisScratchPad record whether a combo list is open or a
         /// scratch pad call is running.
         /// </summary>
@@ -366,6 +366,9 @@ namespace NorsaVo.ZentaNex.ObneDex
             //to Delete Word Pad fields---Begin
             NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_envir_remed", "1001");
             NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_job_creat", "1001");
+            NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_wage_subsidies", "1001");
+            NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_part1_fid", "1001");
+            NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_part2_fid", "1001");
             NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_other_ent", "1001");
             NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_carry_develop_zone", "1001");
             NorsaVo.TalviRel.BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_dc", "wi_exp_irc", "1001");
@@ -393,7 +396,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
         /// <summary>
         /// Saves and then reloads from storage, so the screen shows the stored, formatted values. A
-        /// validation error, or a refund meter failure flagged during this or an earlier save,
+        /// validation error, or an update or refund meter failure flagged during this or an earlier save,
         /// skips the reload. mblnIsExceptionThrown is never reset, so after one failure later saves
         /// also skip it.
         /// </summary>
@@ -448,9 +451,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     NorsaVo.TalviRel.draveLia frmSendError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendError.ShowDialog();
-                    // Disposes after a write failure but then still goes on to the refund meter
-                    // step.
+                    // Disposes after a write failure and stops before the refund meter step.
+                    mblnIsExceptionThrown = true;
                     this.Dispose();
+                    return;
                 }
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -529,7 +533,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     //Check and save the record
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag)
+                    if (mblnErrFlag || mblnIsExceptionThrown)
                     {
                         mblnisScratchPad = false;
                         return;
@@ -554,6 +558,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // Recalculates and reloads only when the pad reports a change. Otherwise edits
                     // made before opening it are kept as already saved.
                     if (frmStScratchPad.gblnNeedToCallCalculation == true) { CalculateRefundMeter(); LoadStoredValues(); }
+                    frmStScratchPad.Dispose();
                 }
             }
             mblnisScratchPad = false;
