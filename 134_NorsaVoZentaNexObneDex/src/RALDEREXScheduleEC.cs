@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // Recalculates only after the data is gone, so the refund figure no longer
