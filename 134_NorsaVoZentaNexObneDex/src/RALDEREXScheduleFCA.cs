@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     txtWIFcaNoOfFarms.Text = dtblResult.Rows[0]["wi_fca_noOf_Farms"].ToString();
                     string ownerinfo = (dtblResult.Rows[0]["wi_fca_farm_other_desc"]).ToString();
-                    if (ownerinfo.IndexOf('#') > 0)
+                    if (ownerinfo.IndexOf('#') >= 0)
                     {
                         string[] split = ownerinfo.Split(new Char[] { '#' });
                         if (split[0].Length > 0)
