@@ -180,8 +180,8 @@ namespace NorsaVo.ZentaNex.ObneDex
 					
 					string strWiUserName = lobjSelDt.Rows[0]["wi_oth_user_name"].ToString();
 					// The stored name holds first and last name joined by '#'; a value with no
-					// '#', or one starting with '#', leaves both name boxes at their cleared text.
-					if(strWiUserName.IndexOf('#') > 0 )
+					// '#' leaves both name boxes at their cleared text.
+					if(strWiUserName.IndexOf('#') >= 0 )
 					{
 						string[] strArrayWi;
 						char[] splitter = {'#'};
