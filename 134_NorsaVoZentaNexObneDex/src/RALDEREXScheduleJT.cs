@@ -237,13 +237,15 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 try
                 {
-                    // Zeroes the wage, training and other-entity columns in place; the row itself
-                    // is kept.
+                    // Zeroes the wage, training, other-entity and fiduciary columns in place; the
+                    // row itself is kept.
                     strSqlQuery = "update wi_sch_JT set";
                     strSqlQuery = strSqlQuery + " wi_wage_tax_benf=0";
                     strSqlQuery = strSqlQuery + ",wi_training_act=0";
                     strSqlQuery = strSqlQuery + ",wi_other_ent_jobs_tax=0";
+                    strSqlQuery = strSqlQuery + ",wi_jt_fid_amount=0";
                     XMLFormConnect.XMLQuery(strSqlQuery);
+                    XMLFormConnect.XMLQuery("delete from wi_sch_entity_det where wi_entity_table_name = 'wi_sch_JT'");
                 }
                 catch (Exception ex)
                 {
@@ -251,10 +253,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose(); 
+                    return;
                 }
-                // Scratch-pad notes are removed for four fields, including the unused-credit
+                // Scratch-pad notes are removed for five fields, including the unused-credit
                 // field, which this screen does not edit.
                 BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_JT", "wi_wage_tax_benf", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_JT", "wi_jt_fid_amount", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_JT", "wi_training_act", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_JT", "wi_other_ent_jobs_tax", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("wi", "wi_sch_JT", "wi_unuse_job_tax_crd", "1001");
@@ -301,9 +305,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose(); 
+                    return;
                 }
 
                 // The region name is switched before the meter update, so a failure there is
@@ -349,7 +355,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // The screen is saved before the scratch pad opens, so the pad works from
                     // current values. A validation error cancels the pad.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strform = "";
                         string strpdfname = "";
