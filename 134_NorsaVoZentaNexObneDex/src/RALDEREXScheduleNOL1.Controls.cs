@@ -340,14 +340,16 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia ferr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ferr.ShowDialog();
                     base.Dispose();
+                    return;
 
                 }
 
-                // The refund recalculation runs even when the update failed. It is tracked
-                // separately by mblnIsExceptionThrown.
+                // The refund recalculation runs only after a successful update. Either failure
+                // is tracked by mblnIsExceptionThrown.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
