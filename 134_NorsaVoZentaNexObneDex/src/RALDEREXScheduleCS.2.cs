@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia frmErReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_cs", "wi_schcsp1_contamt", "1001", txtwi_schcsp1_contamt);
@@ -330,7 +331,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (txtInput.ButtonsRight.Count == 1 && txtInput.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strRegion = "", strTab = "", strSection = "", strApprVariable = "", strRecordId = "";
                         string[] arrTagValues = txtInput.ButtonsRight[0].Tag.ToString().Split('#');
