@@ -308,9 +308,9 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 NorsaVo.TalviRel.draveLia frmSendError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendError.ShowDialog();
-                // The control disposes itself after reporting. Execution still continues into the
-                // appearance calls below on the disposed controls.
+                // The control disposes itself after reporting and skips the appearance calls below.
                 this.Dispose();
+                return;
             }
             // Restyles each field that has scratch pad detail stored under ("wi", "wi_sch_dc",
             // column, "1001"). The column names must match those in the save query and the button
