@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // After a load failure the error is reported and this screen is disposed.
                 // Disposing triggers the in-memory data write in RALDEREXScheduleEC_Disposed.
                 this.Dispose();
+                return;
             }
 
             // Restyles each amount field whose value came from the scratch pad. "1001" matches the
@@ -352,6 +353,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia odraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 ////Udate Org table with flag about Data in the table
@@ -446,7 +448,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         // Saves first so the scratch pad works from the values currently on
                         // screen. A validation error stops the scratch pad from opening.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strDisplayText = "";
                             string strtableNamepassstate = "";
