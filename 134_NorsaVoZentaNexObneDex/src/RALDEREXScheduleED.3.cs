@@ -82,9 +82,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     if (txtSenderCtrl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The current entries are verified and saved first. The pad opens only
-                        // when that call leaves mblnErrFlag false.
+                        // when that call leaves mblnErrFlag and mblnIsExceptionThrown false.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strFieldValue = "", strchildTable = "", strchildColumn = "", strchildAlias = "";
                             string strparentModuleID = "";
