@@ -81,10 +81,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     if (uTxt.ButtonsRight[0].Key == "SCRATCH")
                     {
-                        // Customer info is saved first. If that sets mblnErrFlag, no dialog opens.
+                        // Customer info is saved first. If that sets mblnErrFlag or mblnIsExceptionThrown,
+                        // no dialog opens.
                         VerifyAndSaveCustomerInfo();
 
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string line = "";
                             string calOfGap = "";
