@@ -313,6 +313,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 //Refund Meter
                 CalculateRefundMeter();
@@ -405,9 +406,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception Error)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "RALDEREXFCOrgIndUpd";  //To get Error Location
                 try
