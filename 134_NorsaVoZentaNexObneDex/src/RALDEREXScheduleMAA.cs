@@ -345,8 +345,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                 NorsaVo.TalviRel.draveLia lvarJALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, eventArgs.Message.ToString());
                 lvarJALVOTIXSendErrorReport.ShowDialog();
                 // On a read failure the error is reported and the control disposes itself; the
-                // scratch restyling below still runs on the disposed control.
+                // scratch restyling below is skipped.
                 this.Dispose();
+                return;
             }
 
             // Restyles each field that has a scratch-pad entry in the store, keyed by state,
@@ -463,9 +464,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     NorsaVo.TalviRel.draveLia lvarJALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, eventArgs.Message.ToString());
                     lvarJALVOTIXSendErrorReport.ShowDialog();
-                    // A save failure disposes the control, but the refund-meter step below still
-                    // runs.
+                    // A save failure disposes the control and skips the refund-meter step below.
+                    this.mblnIsExceptionThrown = true;
                     this.Dispose();
+                    return;
                 }
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -475,7 +477,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception eventArgs)
                 {
-                    // Only a refund-meter failure sets this flag, and nothing in this file clears
+                    // A save or refund-meter failure sets this flag, and nothing in this file clears
                     // it, so after one failure later saves never reload the screen.
                     this.mblnIsExceptionThrown = true;
                     NorsaVo.TalviRel.draveLia lvarJALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, eventArgs.Message.ToString());
@@ -588,7 +590,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         // Fields are saved before the pad opens so it works from stored values. A
                         // failed save leaves mblnErrFlag set and the pad is skipped.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
                             string strSchNum = "";
                             string strWIformname = "";
