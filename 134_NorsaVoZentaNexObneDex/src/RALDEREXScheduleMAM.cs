@@ -418,9 +418,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 // After a read failure is reported, the control disposes of itself rather than
                 // showing partial data.
                 Dispose();
+                return;
             }
-            // These calls run after the load, including after a failure, so a field whose value
-            // comes from a scratch pad can be shown differently.
+            // These calls run after a successful load, so a field whose value comes from a
+            // scratch pad can be shown differently.
             BraneNo.changeApprIfScracthPad("wi", "wi_schd_ma", "wi_ma_prodgrossreceip", "1001", txtwimaprodgrossreceip);
             BraneNo.changeApprIfScracthPad("wi", "wi_schd_ma", "wi_ma_costofgoods", "1001", txtwimacostofgoods);
             BraneNo.changeApprIfScracthPad("wi", "wi_schd_ma", "wi_ma_directCosts", "1001", txtwimadirectCosts);
@@ -543,8 +544,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 catch (Exception ex)
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+                    mblnIsExceptionThrown = true;
                     objdraveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
                 // The region name is changed first, so an error report names the refund-meter step
                 // rather than the update.
@@ -555,7 +558,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
-                    // Only a refund-meter failure sets this flag; cmdSave_Click reads it to skip
+                    // A save or refund-meter failure sets this flag; cmdSave_Click reads it to skip
                     // the reload on a disposed control.
                     mblnIsExceptionThrown = true;
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
@@ -675,10 +678,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 if (currTxt.ButtonsRight.Count == 1 && currTxt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved before the pad opens, so the pad works against the
-                    // values now on screen. A save that sets the error flag stops the pad from
-                    // opening.
+                    // values now on screen. A save that sets the error or exception flag stops the
+                    // pad from opening.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strFormname = "";
                         String strTableName = "";
