@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 				// After a failed load the error is reported and the whole screen is disposed.
 				// Callers that go on using the control afterwards act on a disposed control.
 				Dispose();
+				return;
 			}
 			// Runs after the values are loaded, so that fields fed from a scratch pad can show
 			// that state on top of the loaded text.
@@ -325,8 +326,10 @@ namespace NorsaVo.ZentaNex.ObneDex
 				catch (Exception ex)
 				{
 					draveLia value = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
+					mblnIsExceptionThrown = true;
 					value.ShowDialog();
 					Dispose();
+					return;
 				}
 				// The region name is changed before the recalculation, so that an error report
 				// names the step that failed.
@@ -372,7 +375,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					// The current screen is saved first, so that the scratch pad and any
 					// recalculation work from the values just typed.
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string gstrScrDisplayName = "";
 						string gstrScrDispTableName = "";
