@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // Saves first, so that the scratch pad and any recalculation work from the
                     // values currently on screen.
                     VerifyAndSaveCustomerInfo();
-                    if (!(mblnErrFlag))
+                    if (!(mblnErrFlag || mblnIsExceptionThrown))
                     {
                         string strRegionName = "";
                         string strColName = "";
