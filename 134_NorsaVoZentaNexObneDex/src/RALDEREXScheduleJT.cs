@@ -205,9 +205,10 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
-                // After a load failure is reported, this control disposes itself. The code after
-                // the try still runs against the disposed control.
+                // After a load failure is reported, this control disposes itself and skips the
+                // code after the try.
                 this.Dispose(); 
+                return;
             }
 
             // Restyles each field that has scratch-pad content. The "1001" code and table/field
