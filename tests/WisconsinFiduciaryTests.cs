@@ -381,5 +381,20 @@ namespace NorsaVo.Tests
             Assert.Equal("0 0", string.Join(" ", new[] { "rdoWiCcDecResInd", "rdoWiCcDecOwnInd" }.Select(strOption => ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find<Control>(ucPage, strOption)).Value)));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule JT: Delete Screen zeroes the fiduciary amount of line 5a with the other amounts.</summary>
+        [Fact]
+        public void ScheduleJtDeleteScreenZeroesItsFiduciaryAmount()
+        {
+            Form frmMain;
+            Control ucPage = SamplePage("SCHJT", out frmMain);
+            Find<Control>(ucPage, "txtWiJCFidamount").Text = "500";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            using (WhenShown<talsaNorNew>(frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick()))
+                ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal(0, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_jt_fid_amount from wi_sch_JT").Rows[0]["wi_jt_fid_amount"].ToString()));
+            Assert.Equal(0, BraneNo.FormatAmount(Find<Control>(ucPage, "txtWiJCFidamount").Text));
+            frmMain.Dispose();
+        }
     }
 }
