@@ -47,13 +47,13 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Runs act on the dialog named strName once it is shown (modal), from a timer the caller stops.</summary>
+        /// <summary>Runs act on the dialog named strName (by name or by type) once it is shown (modal), from a timer the caller stops.</summary>
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             var tmrDialog = new Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => (frmOpen.Name == strName || frmOpen.GetType().Name == strName) && frmOpen.Visible);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -452,30 +452,14 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>Deletes the screen ctlScreen through its context menu, answering the confirmation with strButton.</summary>
-        private static void DeleteScreen(Control ctlScreen, string strButton)
-        {
-            var tmrConfirm = new Timer { Interval = 100 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                Form frmConfirm = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "talsaNorNew");
-                if (frmConfirm != null)
-                {
-                    tmrConfirm.Stop();
-                    Find<Button>(frmConfirm, strButton).PerformClick();
-                }
-            };
-            tmrConfirm.Start();
-            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
-            tmrConfirm.Stop();
-        }
-
         [Fact]
         public void ScheduleVKeepsWhatIsTypedWhenItsDeleteIsDeclined()
         {
             Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01"));
             Find<Control>(frmMain, "txtWIintinc").Text = "1234";
-            DeleteScreen(Find<Control>(frmMain, "ZenvoTecScheduleV"), "cmdWarningNo");
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningNo").PerformClick());
+            Find<Control>(frmMain, "ZenvoTecScheduleV").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
             Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWIintinc").Text));
             frmMain.Dispose();
         }
@@ -487,7 +471,9 @@ namespace NorsaVo.Tests
             CheckBox chkRelated = Find<CheckBox>(frmMain, "chkWiRelaExpensesInd");
             chkRelated.Checked = true;
             Click(Find<Control>(frmMain, "cmdSave"));
-            DeleteScreen(Find<Control>(frmMain, "ZenvoTecScheduleV"), "cmdWarningYes");
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            Find<Control>(frmMain, "ZenvoTecScheduleV").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
             Assert.False(chkRelated.Checked);
             frmMain.Dispose();
         }
