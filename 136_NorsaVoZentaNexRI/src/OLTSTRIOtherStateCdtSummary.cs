@@ -305,12 +305,9 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         FiletdtFAQ.Rows.Add(new object[] { TagCtlID });
                     }
-                    // This form is built and never shown; the dialog shown is the one built from
-                    // the tag list.
-                    new frmHelpShow("RI", getAllFAQInfo(),"1001070");
-
                     frmHelpShow hlpshow = new frmHelpShow("RI", FiletdtFAQ);
                     hlpshow.ShowDialog();
+                    hlpshow.Dispose();
                 }
             }
         }        
@@ -388,17 +385,18 @@ namespace NorsaVo.ZentaNex.RI
         #region "Dispose"
 
         /// <summary>
-        /// The navigation flag is cleared around VerifyAndSaveCustomerInfo and set again after it,
-        /// so the rest of Dispose still sees the navigation.
+        /// The navigation flag is cleared around VerifyAndSaveCustomerInfo and restored after it,
+        /// so the rest of Dispose still sees whether a navigation link caused the disposal.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();                
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
