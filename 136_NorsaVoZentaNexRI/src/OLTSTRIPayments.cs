@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.RI
             // '#'-separated tag opens several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
 
                     strActControlName = this.ActiveControl.Tag.ToString().Trim();
@@ -328,8 +328,6 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtControlFiles.Rows.Add(strActControlName);
                     }
-
-                    new TalviRel.frmHelpShow("RI", getAllFAQInfo(), "1001291");
 
                     TalviRel.frmHelpShow helppage = new TalviRel.frmHelpShow("RI", dtControlFiles);
                     helppage.ShowDialog();
