@@ -234,8 +234,6 @@ namespace NorsaVo.ZentaNex.RI
                     else
                         oData.Rows.Add(new object[] { f_strTag });
 
-                    new frmHelpShow("RI", GetAllFAQInfo(), "1001008");
-
                     frmHelpShow objfrmHelpShow = new frmHelpShow("RI",oData);
                     objfrmHelpShow.ShowDialog();
                     objfrmHelpShow.Dispose();
