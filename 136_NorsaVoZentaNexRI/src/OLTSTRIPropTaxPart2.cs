@@ -316,10 +316,10 @@ namespace NorsaVo.ZentaNex.RI
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // A control with a name supplies its own Tag. Otherwise the parent's Tag is
-                    // used, as with the inner text box of a custom control.
+                    // A control with a name and a Tag supplies its own Tag. Otherwise the parent's
+                    // Tag is used, as with the inner text box of a custom control.
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -344,9 +344,9 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtFiles.Rows.Add(new object[] { strTag });
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "1001008");
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -402,11 +402,12 @@ namespace NorsaVo.ZentaNex.RI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared around the save and then set back to true. The
-                // check below relies on it being true to show the warning for a failed save.
+                // The navigation flag is cleared around the save and then restored. The check
+                // below relies on it to show the warning when a navigation link left a failed save.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
