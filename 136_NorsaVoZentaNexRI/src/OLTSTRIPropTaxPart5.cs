@@ -186,9 +186,9 @@ namespace NorsaVo.ZentaNex.RI
                         FAQShow.Rows.Add(strTag);
 
                     }
-                    new TalviRel.frmHelpShow("RI", getAllFAQInfo(), "1001008");
                     var frmHelp = new TalviRel.frmHelpShow("RI", FAQShow);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
