@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.RI
             string strTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = ActiveControl.Tag.ToString().Trim();
                 }
@@ -398,9 +398,9 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         tmpTable.Rows.Add(strTag);
                     }
-                    new frmHelpShow("RI",getAllFAQInfo(),"1001008");
                     frmHelpShow frm = new frmHelpShow("RI",tmpTable);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -457,9 +457,10 @@ namespace NorsaVo.ZentaNex.RI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
                 OLTSTRIVerifyDet.STRIVerifyDet();
