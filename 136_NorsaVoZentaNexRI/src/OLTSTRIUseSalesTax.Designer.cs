@@ -411,10 +411,9 @@ namespace NorsaVo.ZentaNex.RI
                         dtImgName.Rows.Add(strImgName);
                     }
 
-                    new frmHelpShow("RI", getAllFAQInfo(), "1001038");
-
                     frmHelpShow frmHelpShow = new frmHelpShow("RI", dtImgName);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -492,9 +491,10 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange) { OLTSTRIVerifyDet.STRIVerifyDet(); }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
