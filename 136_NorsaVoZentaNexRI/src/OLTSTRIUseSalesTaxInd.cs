@@ -171,11 +171,9 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     else
                         dtHelpPages.Rows.Add(strFaq);
-                    frmHelpShow oOLTSTGeneralHelp = new frmHelpShow("RI", getAllFAQInfo(), "1001038");
                     frmHelpShow oOLTOHHelpShow = new frmHelpShow("RI", dtHelpPages);
-                    // Only the dialog built from the Tag pages is shown. The general help form
-                    // built just above it is not displayed.
                     oOLTOHHelpShow.ShowDialog();
+                    oOLTOHHelpShow.Dispose();
                 }
             }
         }
