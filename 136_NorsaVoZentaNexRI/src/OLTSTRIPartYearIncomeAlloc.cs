@@ -650,7 +650,7 @@ namespace NorsaVo.ZentaNex.RI
 			// A Tag holding '#' lists several help files, and each part becomes one row.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{ temp = this.ActiveControl.Tag.ToString().Trim(); }
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 				{ temp = this.ActiveControl.Parent.Tag.ToString().Trim(); }
