@@ -156,11 +156,11 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			string strHelpfile = "";
 
-			// The Tag of the active control is read whenever its Name is non-empty, even if only
-			// the parent has a Tag. A tag such as "A#B" becomes two help rows, "A" and "B".
+			// The Tag of the active control is read when its Name is non-empty and it has a Tag,
+			// otherwise the parent's. A tag such as "A#B" becomes two help rows, "A" and "B".
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpfile = this.ActiveControl.Tag.ToString().Trim();
 				}
