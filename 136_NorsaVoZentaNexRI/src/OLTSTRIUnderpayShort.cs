@@ -346,12 +346,12 @@ namespace NorsaVo.ZentaNex.RI
             //To access the help files using the Right click Menu Help option
 
             string strTag = "";
-            // When ActiveControl has a non-empty Name, its own Tag is read even if only the
-            // parent's Tag is set.
+            // When ActiveControl has a non-empty Name and a Tag, its own Tag is read; otherwise
+            // the parent's Tag is.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Checks all the controls' tag values and pass it to the common function method for opening the help file
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
