@@ -135,9 +135,10 @@ namespace NorsaVo.ZentaNex.RI
             string str = "";
             if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
                 return;
-            // A control with a name is expected to carry its own Tag; a Tag of several help ids
-            // separated by '#' becomes one row per id, for example "a#b" gives rows "a" and "b".
-            if (this.ActiveControl.Name != "")
+            // A control with a name and a Tag uses its own Tag, otherwise the parent's; a Tag of
+            // several help ids separated by '#' becomes one row per id, for example "a#b" gives
+            // rows "a" and "b".
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 str = this.ActiveControl.Tag.ToString().Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 str = this.ActiveControl.Parent.Tag.ToString().Trim();
