@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.RI
                 // details, so no withdrawal data stays behind.
                 if (rdoPayCreditInd.CheckedIndex == 0 && dblRiOwe > 0) //pay for credit option
                 {
-                    XMLConnect.XMLQuery("update ri_1040 set" + " ri_routing_nbr=''" + ",ri_account_type=''" + ",ri_ewday=''" + ",ri_ewmonth=''" + ",ri_ewyear=''" + ",ri_bank_name=''" + ",ri_fed_bankdetail_use_ind='0'");
+                    XMLConnect.XMLQuery("update ri_1040 set" + " ri_routing_nbr=''" + ",ri_account_nbr=''" + ",ri_account_type=''" + ",ri_ewday=''" + ",ri_ewmonth=''" + ",ri_ewyear=''" + ",ri_bank_name=''" + ",ri_fed_bankdetail_use_ind='0'");
                     CalculateRefundMeter();
                 }
 
