@@ -389,6 +389,23 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void UseTaxPageSavesADescriptionHoldingAComma()
+        {
+            string strReturn = SampleReturn();
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RI.OLTSTRIUseSalesTax", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OLTSTRIUseSalesTax");
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiProptaxDesc1").JALVOTIXText = "Table, four chairs";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiProptaxElrevan1").JALVOTIXText = "1000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "Table, four chairs", "1000" }, new[] { "ri_proptax_desc1", "ri_proptax_elrevan1" }.Select(strColumn => Stored(strColumn, "ri_use_tax")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void EstimatedPaymentDueInJanuaryIsSavedAndTheInterviewGoesOn()
         {
             Form frmMain = OpenShell(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='0' & st_page_id='470'"));
