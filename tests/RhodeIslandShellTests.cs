@@ -387,5 +387,41 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, "cboRi204AprApryear").Appearance.BackColor);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void UseTaxPageSavesADescriptionHoldingAComma()
+        {
+            string strReturn = SampleReturn();
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.RI.OLTSTRIUseSalesTax", strReturn);
+            frmMain.Show();
+            Settle();
+            Control ctlPage = Find<Control>(frmMain, "OLTSTRIUseSalesTax");
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiProptaxDesc1").JALVOTIXText = "Table, four chairs";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiProptaxElrevan1").JALVOTIXText = "1000";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "Table, four chairs", "1000" }, new[] { "ri_proptax_desc1", "ri_proptax_elrevan1" }.Select(strColumn => Stored(strColumn, "ri_use_tax")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EstimatedPaymentDueInJanuaryIsSavedAndTheInterviewGoesOn()
+        {
+            Form frmMain = OpenShell(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='0' & st_page_id='470'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRIPayments"]).DropDownItems["llbl1040ES"].PerformClick();
+            Settle();
+            Control ctlPage = Page(frmMain);
+            Find<UltraOptionSet>(ctlPage, "rdoRiEsInd").Value = "1";
+            // The fourth quarter's 500, paid January 15 of the year its list offers first.
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRiEsElrevan4qtr").JALVOTIXText = "500";
+            Find<UltraComboEditor>(ctlPage, "cboRiEsYear4qtr").SelectedIndex = 0;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsMon4qtr").SelectedIndex = 0;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsDay4qtr").SelectedIndex = 14;
+            Find<UltraComboEditor>(ctlPage, "cboRiEsFilingStatus").Value = "joint";
+            Assert.Equal("OLTSTRIContributions", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("01 15", Stored("ri_es_mon_4qtr", "ri_1040_es") + " " + Stored("ri_es_day_4qtr", "ri_1040_es"));
+            frmMain.Dispose();
+        }
     }
 }

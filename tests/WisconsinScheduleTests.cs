@@ -47,13 +47,13 @@ namespace NorsaVo.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Runs act on the dialog named strName once it is shown (modal), from a timer the caller stops.</summary>
+        /// <summary>Runs act on the dialog named strName (by name or by type) once it is shown (modal), from a timer the caller stops.</summary>
         private static Timer WhenDialogOpens(string strName, Action<Form> act)
         {
             var tmrDialog = new Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
             {
-                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == strName && frmOpen.Visible);
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => (frmOpen.Name == strName || frmOpen.GetType().Name == strName) && frmOpen.Visible);
                 if (frmDialog != null)
                 {
                     tmrDialog.Stop();
@@ -449,6 +449,64 @@ namespace NorsaVo.Tests
             tmrDialog.Stop();
             Assert.Equal("111223333", dgvShareholders.Rows[0].Cells[1].Value.ToString().Trim());
             Assert.True(cmdAdd.Enabled);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleVKeepsWhatIsTypedWhenItsDeleteIsDeclined()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01"));
+            Find<Control>(frmMain, "txtWIintinc").Text = "1234";
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningNo").PerformClick());
+            Find<Control>(frmMain, "ZenvoTecScheduleV").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
+            Assert.Equal(1234, BraneNo.FormatAmount(Find<Control>(frmMain, "txtWIintinc").Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleVDeletedLeavesItsRelatedExpensesBoxUnchecked()
+        {
+            Form frmMain = Open("ZenvoTecScheduleV", NewReturn("A-01"));
+            CheckBox chkRelated = Find<CheckBox>(frmMain, "chkWiRelaExpensesInd");
+            chkRelated.Checked = true;
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Timer tmrConfirm = WhenDialogOpens("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            Find<Control>(frmMain, "ZenvoTecScheduleV").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Stop();
+            Assert.False(chkRelated.Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleArResetClearsTheCodesTickedSinceTheSave()
+        {
+            Form frmMain = Open("RALDEREXScheduleAR", NewReturn("A-01", "update wi_ccorp_5 set wi_ccorp_amend='1'"));
+            Find<CheckBox>(frmMain, "ChkWIAmdCod05").Checked = true;
+            Find<Control>(frmMain, "RALDEREXScheduleAR").ContextMenuStrip.Items["resetScreenToolStripMenuItem"].PerformClick();
+            Assert.False(Find<CheckBox>(frmMain, "ChkWIAmdCod05").Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCfAddsAgainAfterTheLastCreditOfTheListHasAYear()
+        {
+            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            var cboCredit = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc");
+            cboCredit.Value = "Research credit";
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
+            {
+                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
+                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
+                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
+            tmrDialog.Stop();
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Assert.Equal(4, cboCredit.Items.Count);
+            Assert.Equal(-1, cboCredit.FindStringExact("Research credit"));
             frmMain.Dispose();
         }
     }

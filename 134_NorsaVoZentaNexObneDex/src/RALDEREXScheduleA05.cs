@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia errorfrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     errorfrm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is set before each step so an error report names the step that
                 // failed.
@@ -468,9 +469,9 @@ namespace NorsaVo.ZentaNex.ObneDex
                     if (MyChk.ButtonsRight.Count == 1 && MyChk.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The screen is saved first so that the scratch pad opens on the values
-                        // now shown. It is opened only when the save raised no validation error.
+                        // now shown. It is opened only when the save raised no error.
                         VerifyAndSaveCustomerInfo();
-                        if(!mblnErrFlag)
+                        if(!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                         string fFName = "";
                         string fFText = "";

@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     txtWIFcaNoOfFarms.Text = dtblResult.Rows[0]["wi_fca_noOf_Farms"].ToString();
                     string ownerinfo = (dtblResult.Rows[0]["wi_fca_farm_other_desc"]).ToString();
-                    if (ownerinfo.IndexOf('#') > 0)
+                    if (ownerinfo.IndexOf('#') >= 0)
                     {
                         string[] split = ownerinfo.Split(new Char[] { '#' });
                         if (split[0].Length > 0)
@@ -313,6 +313,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 //Refund Meter
                 CalculateRefundMeter();
@@ -405,9 +406,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception Error)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Error.Message.ToString());
                     draveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "RALDEREXFCOrgIndUpd";  //To get Error Location
                 try

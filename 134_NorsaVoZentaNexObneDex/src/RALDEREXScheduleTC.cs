@@ -238,9 +238,10 @@ namespace NorsaVo.ZentaNex.ObneDex
                 draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrSend.ShowDialog();
                 this.Dispose();
+                return;
             }
-            // Scratchpad appearance is applied even when no row was found or the query failed, so
-            // each field reflects whether a scratchpad exists.
+            // Scratchpad appearance is applied even when no row was found, so each field reflects
+            // whether a scratchpad exists.
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_real_prop", "1001", txtWiRealProptax);
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_capit_inv", "1001", txtWiCapInv);
             BraneNo.changeApprIfScracthPad("wi", "wi_sch_tc", "wi_wages_pjob", "1001", txtWiPaidJobs);
@@ -353,12 +354,14 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
-                // The organizer indicator is written even if the table update above failed.
+                // The organizer indicator is written only when the table update above succeeded.
                 BraneNo.gstrRegionName = "RALDEREXTCOrgIndUpd";
                 try
                 {
@@ -367,9 +370,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //
@@ -382,7 +387,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 }
                 catch (Exception ex)
                 {
-                    // Only a refund meter failure sets the exception flag that stops the reload in
+                    // A refund meter failure also sets the exception flag that stops the reload in
                     // cmdSave_Click. This flag is never reset here.
                     mblnIsExceptionThrown = true;
                     draveLia frmErrSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
@@ -464,6 +469,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScrtachPad.Dispose();
                     }
                 }
             }
@@ -535,6 +541,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // uses; it depends on the "OLTST" prefix length.
                     frmHelpShow frmHelp = new frmHelpShow("WI", dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }

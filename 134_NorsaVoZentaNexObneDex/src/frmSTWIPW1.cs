@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     //JALVOTIX Error Reporting Screen
                     draveLia jalvotixSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixSendError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -360,6 +361,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             LoadStoredValues();
                         }
+                        objFrmScratchpad.Dispose();
                     }
                 }
             }
@@ -418,6 +420,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     //SHOWING HELP
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }

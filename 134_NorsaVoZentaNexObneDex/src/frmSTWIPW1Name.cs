@@ -94,6 +94,10 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
  private void ResetAllErrProMsgs()
  {
      mblnErrFlag = false;
+     errproSTWI.SetError(this.txtWIpw1name, "");
+     errproSTWI.SetError(this.txtWIpw1fein, "");
+     this.txtWIpw1name.Appearance.BackColor = System.Drawing.Color.White;
+     this.txtWIpw1fein.Appearance.BackColor = System.Drawing.Color.White;
      mblnIsBlockValidation = true;
      }
  
@@ -191,6 +195,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
          {
              draveLia resErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
              resErrorReport.ShowDialog();
+             mblnErrFlag = true;
              this.Dispose();
          }
      }
@@ -256,6 +261,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
                     {
                         LoadStoredValues();
                     }
+                    objScratchPad.Dispose();
                 }
             }
 
@@ -315,6 +321,7 @@ this.txtWiPw1Netwithhold.DoubleClick+=new System.EventHandler(fnScratchPadValue)
 
              frmHelpShow resHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
              resHelpShow.ShowDialog();
+             resHelpShow.Dispose();
          }
      }
 }

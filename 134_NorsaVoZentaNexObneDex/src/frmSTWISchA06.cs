@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia errmsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, execpt.Message.ToString());
                     errmsg.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             LoadStoredValues();
                         }
+                        scratchPad.Dispose();
                     }
                 }
             }
@@ -333,6 +335,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     frmHelpShow xfrmhelpshow = new frmHelpShow(this.Name.Substring(5, 2), dtFilelst);
                     xfrmhelpshow.ShowDialog();
+                    xfrmhelpshow.Dispose();
                 }
             }
         }

@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
 
@@ -450,6 +451,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia newErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     newErrReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -528,6 +530,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                         {
                             this.ResetAllErrProMsgs();
                         }
+                        JALVOTIXErrFrm.Dispose();
                     }
                 }
             }
@@ -568,6 +571,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                                 // To handle scratchpad data loading.
                                 this.LoadStoredValues();
                             }
+                            frmSP.Dispose();
                         }
                     }
                 }
@@ -636,6 +640,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                     frmHelpShow frmHS = new frmHelpShow(this.Name.Substring(5, 2), dtHelpList);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
 

@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 {
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -299,6 +300,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     // Renaming the form changes the state code passed to help.
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtOpenFiles);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -671,6 +673,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                             // Call to update the value back
                             LoadStoredValues();
                         }
+                        objZentaNexScratchPad.Dispose();
                     }
 
                 }
@@ -761,7 +764,8 @@ namespace NorsaVo.ZentaNex.ObneDex
                     draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     objJALVOTIXSendErrorReport.ShowDialog();
                     // An unexpected load failure closes the hosting form, not only this screen.
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
                 #endregion
 

@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                 jalriFenSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             //setting appearance
             BraneNo.changeApprIfScracthPad("wi", "wi_scorp_sch2", "wi_sch2_netincD1", mintRecordID.ToString(), txtWIsch2netincD1);
@@ -444,6 +445,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                 jalriFenSendError.ShowDialog();
                 this.Dispose();
+                return;
             }
             if (dtResData.Rows.Count > 5)
             {
@@ -550,9 +552,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 catch (Exception oltex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia jalriFenSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oltex.Message.ToString());
                     jalriFenSendError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 
@@ -750,11 +754,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 				draveLia fm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
 				fm.ShowDialog();
 				Dispose();
+				return;
 			}
 			BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5s", "wi_frm5s_st_property", "1001", txtWiFrm5SStProperty);
 			BraneNo.changeApprIfScracthPad("wi", "wi_scorp_5s", "wi_frm5s_fed_property", "1001", txtWiFrm5SFedProperty);
@@ -365,9 +366,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
 					}
 					XMLFormConnect.XMLQuery(strWIQuery);
 				} catch(Exception ex1) {
+					mblnIsExceptionThrown = true;
 					draveLia fm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex1.Message.ToString());
 					fm.ShowDialog();
 					Dispose();
+					return;
 				}
 				
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -630,11 +633,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
 				}
 				else if (keyData == Keys.Right)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
 				}
 				else if (keyData == Keys.Left)
 				{
-					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
 				}
 				return base.ProcessDialogKey(keyData);
 			}

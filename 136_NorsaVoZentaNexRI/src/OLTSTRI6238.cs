@@ -140,8 +140,8 @@ namespace NorsaVo.ZentaNex.RI
 
 		private void cmdJALVOTIXSaveandContinue_Click(Object sender, EventArgs e)
 		{
-			// Only a validation failure sets blnErrFlag. An exception during the save is logged
-			// and caught, and the move to the next screen still goes ahead.
+			// A validation failure or an exception during the save sets blnErrFlag, and the move
+			// to the next screen does not go ahead.
 			VerifyAndSaveCustomerInfo();
 			if(blnErrFlag != true)
 			{
@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.RI
 				catch (Exception a)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,a.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
@@ -274,18 +275,18 @@ namespace NorsaVo.ZentaNex.RI
 		private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
 		{
 			string stringFAQNames  = "";
-			// Help topics come from the Tag of the focused control. When that control has no name,
-			// they come from its parent's Tag.
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			// Help topics come from the Tag of the focused control. When that control has no name
+			// or no Tag, they come from its parent's Tag.
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{			
 				
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					stringFAQNames  = this.ActiveControl.Tag.ToString().Trim();
 				}
 				else
 				{
-					if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						stringFAQNames  = this.ActiveControl.Parent.Tag.ToString().Trim();
 					}
@@ -310,8 +311,10 @@ namespace NorsaVo.ZentaNex.RI
 						BSTFAQTable.Rows.Add(new object[] {stringFAQNames});
 					}
 					frmHelpShow JALVOTIXHelpFiles = new frmHelpShow("RI",getAllFAQInfo(), "1001290");
+					JALVOTIXHelpFiles.Dispose();
 					JALVOTIXHelpFiles = new frmHelpShow("RI",BSTFAQTable);
 					JALVOTIXHelpFiles.ShowDialog();
+					JALVOTIXHelpFiles.Dispose();
 				}
 			}
 		}
@@ -339,6 +342,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			frmHelpShow JALVOTIXHelpFiles = new frmHelpShow("RI",getAllFAQInfo(), "FAQRIFRM6238QUA");
 			JALVOTIXHelpFiles.ShowDialog();
+			JALVOTIXHelpFiles.Dispose();
 		}
 		
 		private DataTable getAllFAQInfo()

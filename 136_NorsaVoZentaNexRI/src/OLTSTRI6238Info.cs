@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -549,11 +550,11 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string ParentCtrlTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     ParentCtrlTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     ParentCtrlTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (ParentCtrlTag != "")
@@ -575,8 +576,10 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow objfrmHelpShow;
                     objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(),"1001290");
+                    objfrmHelpShow.Dispose();
                     objfrmHelpShow = new frmHelpShow("RI", dtblFAQFileName);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -603,6 +606,7 @@ namespace NorsaVo.ZentaNex.RI
             frmHelpShow objfrmHelpShow;
             objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRM6238CDT");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         ///------------------------------------------------
         ///<summary>

@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.RI
             if (!blnErrFlag)
             {
                 // Set before the update so a caught exception is stored under the update region
-                // name. The exception is swallowed and blnErrFlag is not set, so navigation still
-                // happens after a failed save.
+                // name. The exception is stored and sets blnErrFlag, so a failed save stays on
+                // this screen.
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 try
                 {
@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -193,15 +194,15 @@ namespace NorsaVo.ZentaNex.RI
         {
             string strKeywordNames = "";
 
-            // The active control's Tag is read whenever its Name is non-empty, even if only the
-            // parent's Tag was set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // The active control's Tag is read when its Name is non-empty and its Tag is set;
+            // otherwise the parent's Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strKeywordNames = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strKeywordNames = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -225,9 +226,10 @@ namespace NorsaVo.ZentaNex.RI
                         dtKeywordNames.Rows.Add(new object[] { strKeywordNames });
                     }
 
-                    new frmHelpShow("RI", this.getAllFAQInfo(), "1001038");
+                    new frmHelpShow("RI", this.getAllFAQInfo(), "1001038").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtKeywordNames);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
@@ -254,6 +256,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelp = new frmHelpShow("RI", this.getAllFAQInfo(), "FAQRIFRMSCHDULN1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

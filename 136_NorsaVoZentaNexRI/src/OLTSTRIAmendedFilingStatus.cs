@@ -110,8 +110,8 @@ namespace NorsaVo.ZentaNex.RI
         {
             VerifyAndSaveCustomerInfo();
 
-            // blnErrFlag is set only by validation. An update that throws is logged and does not
-            // set it, so navigation still goes ahead.
+            // blnErrFlag is set by validation. An update that throws is logged and also sets
+            // it, so navigation does not go ahead.
             if (!blnErrFlag)
             {
                 OLTSTRIAmendedReason screenAmendReason = new OLTSTRIAmendedReason();
@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.RI
 
                     BraneNo.JALVOTIXStoreException
                         (BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
 
                 }
             }
@@ -222,7 +223,7 @@ namespace NorsaVo.ZentaNex.RI
             string strFileName = "";
             // The active control's own Tag takes priority over its parent's. A Tag that is blank
             // after trimming falls through to the parent, and if both are blank no help is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
@@ -254,6 +255,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow frmobj = new frmHelpShow("RI", dtblFileNames);
                     frmobj.ShowDialog();
+                    frmobj.Dispose();
                 }
             }
         }

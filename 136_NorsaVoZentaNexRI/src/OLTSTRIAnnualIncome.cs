@@ -211,8 +211,8 @@ namespace NorsaVo.ZentaNex.RI
                     strQuery += ",ri_last_yr_tax_lia=" + txtRiTaxLiability.JALVOTIXText;
                     XMLConnect.XMLQuery(strQuery);
                     // This runs only after the update succeeds. An exception anywhere in the try
-                    // block is recorded under the update region name and is not rethrown, so
-                    // blnErrFlag stays false and navigation goes on.
+                    // block is recorded under the update region name and is not rethrown, and it
+                    // sets blnErrFlag so navigation does not go on.
                     CalculateRefundMeter();
                     // The screen is recorded in the session history after saving, so the Back
                     // handling of later screens can return here.
@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception v_objException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, v_objException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -242,16 +243,16 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string vStrFileName = "";
-            // The Tag of the active control is used when the control has a Name. Otherwise the
-            // parent's Tag is used. A Tag may list several help files separated by '#', and each
-            // one becomes a row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // The Tag of the active control is used when the control has a Name and a Tag.
+            // Otherwise the parent's Tag is used. A Tag may list several help files separated by
+            // '#', and each one becomes a row.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     vStrFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     vStrFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -271,9 +272,10 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtHelpRequest.Rows.Add(vStrFileName);
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "2601299");
+                    new frmHelpShow("RI", getAllFAQInfo(), "2601299").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtHelpRequest);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -313,6 +315,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "2601299");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

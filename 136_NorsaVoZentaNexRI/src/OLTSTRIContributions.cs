@@ -392,6 +392,12 @@ namespace NorsaVo.ZentaNex.RI
 			// left.
 			blnErrFlag = false;
 			txtRiDrugPgmAccountVal.BackColor = Color.White;
+			errproSTRI.Clear();
+			foreach (JALVOTIXTextControl.JALVOTIXTxtBox txtBox in new JALVOTIXTextControl.JALVOTIXTxtBox[] { txtRiDrugPgmAccountVal, txtRiTransplantFundVal, txtRiCouncilArtsVal, txtRiWildlifeContVal, txtRiChldHdDisVictimVal, txtRiMiliFamilyRefFundVal })
+			{
+				txtBox.txtData.BackColor = Color.White;
+				txtBox.JALVOTIXErrorFlag = 0;
+			}
 			if (strCheckName == "ALL")
 			{
 				// Only an exact "0" in the box counts as an error. Each failing box takes focus in
@@ -455,15 +461,15 @@ namespace NorsaVo.ZentaNex.RI
 		private void JALVOTIXHelp_ContextMenu(Object sender, System.EventArgs e)
 		{
 			string strFileName = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
-					// Uses the active control's own Tag when the control has a name; otherwise it
-					// falls back to the parent's Tag.
+					// Uses the active control's own Tag when the control has a name and a Tag;
+					// otherwise it falls back to the parent's Tag.
 					strFileName = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
@@ -492,12 +498,13 @@ namespace NorsaVo.ZentaNex.RI
 					#region faq
 					// This FAQ form is created but never shown; only the dialog below is
 					// displayed.
-					new frmHelpShow("RI", getAllFAQInfo(), "1001037");
+					new frmHelpShow("RI", getAllFAQInfo(), "1001037").Dispose();
 					#endregion
 					#region help file for state faq if file is not there
 					//to open faq window with current page help file
 					frmHelpShow frmHelp = new frmHelpShow("RI", dtView);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 					#endregion
 				}
 			}
@@ -543,6 +550,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "1001037");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 
 		}
 
@@ -598,11 +606,12 @@ namespace NorsaVo.ZentaNex.RI
 			//these two variable used to invoke save,continue & return  methods
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				// The link flag is lowered for the length of the save and raised again afterwards,
-				// so the checks further down still see that a navigation link caused this Dispose.
+				// The link flag is lowered for the length of the save and restored afterwards,
+				// so the checks further down still see whether a navigation link caused this Dispose.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{

@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                             BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -282,13 +283,13 @@ namespace NorsaVo.ZentaNex.RI
             string strFAQFileName = "";
 
             // Help ids come from the Tag of the focused control, or else from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != String.Empty)
+                if (this.ActiveControl.Name != String.Empty && this.ActiveControl.Tag != null)
                 {
                     strFAQFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != string.Empty)
                 {
                     strFAQFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
 
@@ -316,8 +317,10 @@ namespace NorsaVo.ZentaNex.RI
 
                     frmHelpShow objOLTFAQ = new frmHelpShow("RI", getAllFAQInfo(), "1001051");
                     
+                    objOLTFAQ.Dispose();
                     objOLTFAQ = new frmHelpShow("RI", dtFAQIds);
                     objOLTFAQ.ShowDialog();
+                    objOLTFAQ.Dispose();
                 }
             }
         }
@@ -366,6 +369,7 @@ namespace NorsaVo.ZentaNex.RI
             // page.
             frmHelpShow objOLTFAQ = new frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHDMDEC");
             objOLTFAQ.ShowDialog();
+            objOLTFAQ.Dispose();
         }
 
         /// <summary>
@@ -426,11 +430,12 @@ namespace NorsaVo.ZentaNex.RI
             // because those paths never go through Save & Continue.
             if (BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
-                // check below still sees that a link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // check below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -152,8 +152,8 @@ namespace NorsaVo.ZentaNex.RI {
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e) {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by ValidateInputs. An exception caught during the save leaves
-            // it false, so the screen still moves on.
+            // blnErrFlag is set by ValidateInputs, and by an exception caught during the save, so
+            // the screen moves on only after a good save.
             if (!blnErrFlag) {
                 UserControl ucNext = new OLTSTRIAnnualIncome();
                 ucNext.Location = new Point(1, 2);
@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.RI {
                     ZentaNexCommonCode.fnStateInformationTrack("RI", routingno, accountno, strAcctType, outdue, indue, typeofinfo);
                 } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
             }
         }
@@ -294,7 +295,10 @@ namespace NorsaVo.ZentaNex.RI {
                     this.txtAccNumRetype.JALVOTIXErrorFlag = 1;
                     this.blnErrFlag = true;
                 }
-                if (this.errproSTRI.GetError(this.txtRiBankName).Trim() == "" && txtRiBankName.JALVOTIXText.Trim() != txtRiBankName.JALVOTIXText.Trim()) {
+                this.txtRiBankName.txtData.BackColor = System.Drawing.Color.White;
+                this.errproSTRI.SetError(this.txtRiBankName, "");
+                this.txtRiBankName.JALVOTIXErrorFlag = 0;
+                if (txtRiBankName.JALVOTIXText.Trim() == "") {
                     this.errproSTRI.SetError(this.txtRiBankName, "Enter the Bank Name");
                     this.txtRiBankName.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     this.txtRiBankName.JALVOTIXErrorFlag = 1;
@@ -386,10 +390,10 @@ namespace NorsaVo.ZentaNex.RI {
             string fileName = "";
             // A help Tag may list several topic files separated by '#'. Each piece becomes one row
             // in the table passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     fileName = this.ActiveControl.Tag.ToString().Trim();
-                } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     fileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
@@ -406,6 +410,7 @@ namespace NorsaVo.ZentaNex.RI {
                     }
                     frmHelpShow frmHelp = new frmHelpShow("RI", listHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -432,6 +437,7 @@ namespace NorsaVo.ZentaNex.RI {
         private void cmdHelp_Click(object sender, EventArgs e) {
             frmHelpShow frmHelp = new frmHelpShow("RI", getAllFAQInfo(), "2251079");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo() {

@@ -222,9 +222,9 @@ namespace NorsaVo.ZentaNex.RI
 				catch(System.Exception e)
 				{
 					// A failure is stored under the region and control names set earlier, and it
-					// is not reported to the caller. Navigation still proceeds because blnErrFlag
-					// stays false.
+					// sets blnErrFlag, so navigation does not proceed.
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.BraneNo.gstrControlName,e.Message.ToString());
+					blnErrFlag=true;
 				}
 			}
 		}
@@ -276,13 +276,13 @@ namespace NorsaVo.ZentaNex.RI
 			string STRFAQFIELD = "";
 
 			//Show Help File in a Floating Window
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name !="" && this.ActiveControl.Tag != null)
 				{
 					STRFAQFIELD = this.ActiveControl.Tag.ToString().Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "" )
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "" )
 				{
 					STRFAQFIELD = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
@@ -306,9 +306,10 @@ namespace NorsaVo.ZentaNex.RI
 					{
 						FAQFiles.Rows.Add(new object[]{STRFAQFIELD});
 					}
-					new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"1001016");
+					new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"1001016").Dispose();
 					NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("RI",FAQFiles);
 					objHelpForm.ShowDialog();
+					objHelpForm.Dispose();
 				}
 			}
 		}
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"FAQRIFRMGENLN3");
 			objHelpForm.ShowDialog();
+			objHelpForm.Dispose();
 		}
 
 		private System.Data.DataTable getAllFAQInfo()
@@ -372,12 +374,12 @@ namespace NorsaVo.ZentaNex.RI
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
 				NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
 			{
-				// The navigation flag is cleared during the save and then set back to true. This
-				// lets the later block below see that navigation is still in progress and show the
-				// warning.
+				// The navigation flag is cleared during the save and then restored. This lets the
+				// later block below see whether navigation is in progress and show the warning.
+				bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if(NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)

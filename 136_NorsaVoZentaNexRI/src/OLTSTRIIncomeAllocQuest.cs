@@ -140,13 +140,14 @@ namespace NorsaVo.ZentaNex.RI
                     XMLConnect.XMLQuery("update ri_income_part set " + strColumns);
                     CalculateRefundMeter();
                     // The screen is recorded in session history only after a successful save, and
-                    // that history is what back navigation reads. A failed save is only logged.
+                    // that history is what back navigation reads. A failed save is logged and sets blnErrFlag.
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "RI");
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                 BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -160,15 +161,15 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelpFile = "";
-            // When the active control has a name, its own Tag is used, even if only the parent's
-            // Tag is set. Several help files can be listed in a Tag separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // When the active control has a name and its own Tag, that Tag is used; otherwise the
+            // parent's Tag is used. Several help files can be listed in a Tag separated by '#'.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpFile = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -189,9 +190,10 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtHelpLink.Rows.Add(new object[] { strhelpFile });
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "1201293");
+                    new frmHelpShow("RI", getAllFAQInfo(), "1201293").Dispose();
                     frmHelpShow helpScreen = new frmHelpShow("RI", dtHelpLink);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -220,6 +222,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             frmHelpShow helpScreen = new frmHelpShow("RI", getAllFAQInfo(), "1201293");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
 
         DataTable getAllFAQInfo()
@@ -258,11 +261,12 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and then set back on, so the save
+                // The navigation flag is cleared around the save and then restored, so the save
                 // runs with the flag off and the later warning check still sees a navigation exit.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

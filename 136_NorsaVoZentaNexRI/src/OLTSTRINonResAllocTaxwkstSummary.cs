@@ -213,11 +213,14 @@ namespace NorsaVo.ZentaNex.RI
         }
 
         /// <summary>
-        /// The double-click path calls the edit helper with no selection-count check.
+        /// The double-click path calls the edit helper only when exactly one row is selected.
         /// </summary>
         private void lvwRIIncomeAllocSummary_DoubleClick(object sender, EventArgs e)
         {
-            CallRIIncomAllcoation("Edit");
+            if (lvwRIIncomeAllocSummary.SelectedItems.Count == 1)
+            {
+                CallRIIncomAllcoation("Edit");
+            }
         }
 
         #endregion
@@ -372,13 +375,13 @@ namespace NorsaVo.ZentaNex.RI
             string strValue = "";
             // Context help uses the Tag of the active control, or failing that its parent's Tag. A
             // Tag may list several help files separated by '#', and each becomes a row.
-            if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
+            if (this.ActiveControl != null && !(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strValue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -401,6 +404,7 @@ namespace NorsaVo.ZentaNex.RI
                     }
                     frmHelpShow objfrmHelpShow = new frmHelpShow("RI", dttblFiles);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -414,6 +418,7 @@ namespace NorsaVo.ZentaNex.RI
 
             frmHelpShow objfrmHelpShow = new frmHelpShow("RI", getAllFAQInfo(), "1001089");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
 
         }
         /// <summary>
@@ -501,13 +506,13 @@ namespace NorsaVo.ZentaNex.RI
             // goes away.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The navigation-link flag is dropped for the duration of the save and then raised
-                // again. This holds whether or not it was set on entry, so the warning branch
-                // below can see it as true.
+                // The navigation-link flag is dropped for the duration of the save and then
+                // restored, so the warning branch below sees whether it was set on entry.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Save the data without throwing any error now
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {

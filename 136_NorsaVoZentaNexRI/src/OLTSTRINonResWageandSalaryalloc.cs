@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.RI
 
         /// <summary>
         /// Saves only when validation passes. A failed query is logged to the session store and not
-        /// rethrown, so blnErrFlag stays false and the caller still moves on.
+        /// rethrown; it sets blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.RI
                 {
                     //Storing Exception into Session DB
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -278,14 +279,14 @@ namespace NorsaVo.ZentaNex.RI
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String itemName = "";
-            // Help topic comes from the focused control's Tag or, when the control has no name,
-            // from its parent's Tag. Several topics may be joined with '#', and each one becomes a
+            // Help topic comes from the focused control's Tag or, when the control has no name or
+            // no Tag, from its parent's Tag. Several topics may be joined with '#', and each one becomes a
             // row of the help table.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     itemName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     itemName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (itemName != "")
                 {
@@ -306,12 +307,13 @@ namespace NorsaVo.ZentaNex.RI
                         dtHelpFile.Rows.Add(itemName);
                     }
 
-                    new frmHelpShow("RI", getAllFAQInfo(), "1201294");
+                    new frmHelpShow("RI", getAllFAQInfo(), "1201294").Dispose();
 
 
                     frmHelpShow frmFAQ = new frmHelpShow("RI", dtHelpFile);
 
                     frmFAQ.ShowDialog();
+                    frmFAQ.Dispose();
 
                 }
 
@@ -346,6 +348,7 @@ namespace NorsaVo.ZentaNex.RI
         {
             TalviRel.frmHelpShow frmFAQ = new TalviRel.frmHelpShow("RI", getAllFAQInfo(), "FAQRIFRMSCHD2P2LN3");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         /// <summary>
@@ -380,13 +383,15 @@ namespace NorsaVo.ZentaNex.RI
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
+            bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared while saving and set again afterwards, so
-                // the validate-and-save runs with it off while the later checks still see it set.
+                // The navigation-link flag is cleared while saving and restored afterwards, so
+                // the validate-and-save runs with it off while the later checks still see whether
+                // a link was clicked.
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)

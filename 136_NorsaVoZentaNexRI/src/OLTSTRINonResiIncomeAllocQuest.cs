@@ -135,9 +135,10 @@ namespace NorsaVo.ZentaNex.RI
             string str = "";
             if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
                 return;
-            // A control with a name is expected to carry its own Tag; a Tag of several help ids
-            // separated by '#' becomes one row per id, for example "a#b" gives rows "a" and "b".
-            if (this.ActiveControl.Name != "")
+            // A control with a name and a Tag uses its own Tag, otherwise the parent's; a Tag of
+            // several help ids separated by '#' becomes one row per id, for example "a#b" gives
+            // rows "a" and "b".
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 str = this.ActiveControl.Tag.ToString().Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 str = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -153,10 +154,9 @@ namespace NorsaVo.ZentaNex.RI
             }
             else
                 dtrFaqIds.Rows.Add((object)str);
-            // This help form is created but never shown; only the dialog on the next line is
-            // shown.
-            new frmHelpShow("RI", this.getAllFAQInfo(), "1201294");
-            new frmHelpShow("RI", dtrFaqIds).ShowDialog();
+            frmHelpShow frmHelp = new frmHelpShow("RI", dtrFaqIds);
+            frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
@@ -213,11 +213,12 @@ namespace NorsaVo.ZentaNex.RI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared for the save and set again afterwards, so the later
-                // check at the warning step still sees that a navigation link caused the disposal.
+                // The link flag is cleared for the save and restored afterwards, so the later
+                // check at the warning step still sees whether a navigation link caused the disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

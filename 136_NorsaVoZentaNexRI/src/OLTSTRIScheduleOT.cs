@@ -156,11 +156,11 @@ namespace NorsaVo.ZentaNex.RI
 		{
 			string strHelpfile = "";
 
-			// The Tag of the active control is read whenever its Name is non-empty, even if only
-			// the parent has a Tag. A tag such as "A#B" becomes two help rows, "A" and "B".
+			// The Tag of the active control is read when its Name is non-empty and it has a Tag,
+			// otherwise the parent's. A tag such as "A#B" becomes two help rows, "A" and "B".
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpfile = this.ActiveControl.Tag.ToString().Trim();
 				}
@@ -265,12 +265,12 @@ namespace NorsaVo.ZentaNex.RI
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
-				// The navigation-link flag is cleared during the save and then set back to true
-				// unconditionally, so the check below sees it as set whenever this branch ran,
-				// even if it was false on entry.
+				// The navigation-link flag is cleared during the save and then restored to its
+				// value on entry, so the check below sees whether a link was actually clicked.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 					
 			}
 			

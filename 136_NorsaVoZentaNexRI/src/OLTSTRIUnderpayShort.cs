@@ -151,8 +151,8 @@ namespace NorsaVo.ZentaNex.RI
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs. The recalculation
-            // and the move to the forms view run only when validation passed.
+            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs or a failed save.
+            // The recalculation and the move to the forms view run only when the answer was saved.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.RI
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             // This runs whether or not validation failed.
@@ -345,12 +346,12 @@ namespace NorsaVo.ZentaNex.RI
             //To access the help files using the Right click Menu Help option
 
             string strTag = "";
-            // When ActiveControl has a non-empty Name, its own Tag is read even if only the
-            // parent's Tag is set.
+            // When ActiveControl has a non-empty Name and a Tag, its own Tag is read; otherwise
+            // the parent's Tag is.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Checks all the controls' tag values and pass it to the common function method for opening the help file
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }

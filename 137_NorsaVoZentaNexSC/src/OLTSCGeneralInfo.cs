@@ -268,11 +268,11 @@ namespace NorsaVo.ZentaNex.SC
             }
             else
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpStr = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpStr = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -297,10 +297,9 @@ namespace NorsaVo.ZentaNex.SC
                         dt1.Rows.Add(helpStr);
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7251101");
-
                     TalviRel.frmHelpShow showHelp = new TalviRel.frmHelpShow("SC", dt1);
                     showHelp.ShowDialog();
+                    showHelp.Dispose();
                 }
             }
         }
@@ -621,6 +620,7 @@ namespace NorsaVo.ZentaNex.SC
             //call the help popup
             frmHelpShow showHelp = new frmHelpShow("SC", getAllFAQInfo(), "7251101");
             showHelp.ShowDialog();
+            showHelp.Dispose();
         }
 
         /// <summary>

@@ -87,10 +87,10 @@ namespace NorsaVo.ZentaNex.SC
 
             for (int strYear = BraneNo.TaxYear + 2; strYear >= BraneNo.TaxYear+1; strYear--)
             {
-                cboScFrmesYear1Qtr.Items.Add(strYear);
-                cboScFrmesYear2Qtr.Items.Add(strYear);
-                cboScFrmesYear3Qtr.Items.Add(strYear);
-                cboScFrmesYear4Qtr.Items.Add(strYear);
+                cboScFrmesYear1Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear2Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear3Qtr.Items.Add(strYear.ToString());
+                cboScFrmesYear4Qtr.Items.Add(strYear.ToString());
             }
             #endregion
 
@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow helpForm = new frmHelpShow("SC", getAllFAQInfo(),"7751171");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         /// <summary>
@@ -256,11 +257,11 @@ namespace NorsaVo.ZentaNex.SC
             string contextHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     contextHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -282,9 +283,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtFaqInfo.Rows.Add(contextHelpFile);
                     }
 
-                    frmHelpShow helpForm1 = new frmHelpShow("SC", getAllFAQInfo(),"7751171");
                     frmHelpShow helpForm = new frmHelpShow("SC", dtFaqInfo);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
@@ -348,7 +349,10 @@ namespace NorsaVo.ZentaNex.SC
             if (!blnErrFlag)
             {
                 fnSaveGivenValues();
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                if (!blnErrFlag)
+                {
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                }
             }
         }
 
@@ -408,6 +412,7 @@ namespace NorsaVo.ZentaNex.SC
             catch (System.Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 

@@ -219,11 +219,11 @@ namespace NorsaVo.ZentaNex.SC
             string filename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     filename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     filename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -241,9 +241,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dt.Rows.Add(filename);
-                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
-                    frm = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
+                    NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "7001098");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {

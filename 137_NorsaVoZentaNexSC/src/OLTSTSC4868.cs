@@ -229,13 +229,15 @@ namespace NorsaVo.ZentaNex.SC
             {
                 /*****  Error Log Initialization  *****/
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, f.Message.ToString());
+                blnErrFlag = true;
             }
 
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is checked again because VerifyAndSaveCustomerInfo may skip the save;
+            // blnErrFlag is checked again because the save in VerifyAndSaveCustomerInfo may fail;
             // navigation happens only when no error is flagged.
             if (!blnErrFlag)
             {
@@ -256,6 +258,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow oFAQ = new frmHelpShow("SC", getAllFAQInfo(), "641001042");
             oFAQ.ShowDialog();
+            oFAQ.Dispose();
         }
 
 
@@ -272,12 +275,12 @@ namespace NorsaVo.ZentaNex.SC
         {
             string strHelpPage = "";
             // Help uses the focused control's Tag, or its parent's Tag when the control has no
-            // name; a Tag holding several help ids separated by '#' gives one row per id.
+            // name or no Tag; a Tag holding several help ids separated by '#' gives one row per id.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpPage != "")
@@ -297,9 +300,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtbhelpfilename.Rows.Add(strHelpPage);
                     }
 
-                    TalviRel.frmHelpShow oFAQ = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "641001042");
                     TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("SC", dtbhelpfilename);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -317,7 +320,7 @@ namespace NorsaVo.ZentaNex.SC
                 // The back button is found by the name "cmdJALVOTIXBack"; canShowBackButton is
                 // checked first because the button exists only when it was added in the
                 // constructor.
-                UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
+                UltraButton cmdJALVOTIXBack = (UltraButton)this.panelext.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
                 this.cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
             }

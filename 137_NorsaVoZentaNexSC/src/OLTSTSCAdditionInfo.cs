@@ -162,10 +162,10 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            // The loss type is required only on a full check, and only when the loss amount is
-            // positive. For example, a loss of 500 with an empty type is an error, while a loss of
-            // 0 needs no type.
-            if (strCheckName == "ALL")
+            // The loss type is required only on a full check, only when the loss box is shown
+            // (resident type other than "1"), and only when the loss amount is positive. For
+            // example, a loss of 500 with an empty type is an error, while a loss of 0 needs no type.
+            if (strCheckName == "ALL" && gstrResidentType != "1")
             {
 
                 if (BraneNo.FormatDouble(txtSCOutofLoss.JALVOTIXText) > 0)
@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow objJalvotixFaq = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
             objJalvotixFaq.ShowDialog();
+            objJalvotixFaq.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -470,11 +471,11 @@ namespace NorsaVo.ZentaNex.SC
             // with '#' separators lists several topics.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFile = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFile = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -495,9 +496,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         faqFields.Rows.Add(strFile);
                     }
-                    frmHelpShow objJalvotixFaq = new frmHelpShow("SC", this.getAllFAQInfo(), "1001019");
-                    objJalvotixFaq = new frmHelpShow("SC", faqFields);
+                    frmHelpShow objJalvotixFaq = new frmHelpShow("SC", faqFields);
                     objJalvotixFaq.ShowDialog();
+                    objJalvotixFaq.Dispose();
                 }
             }
         }
@@ -557,11 +558,12 @@ namespace NorsaVo.ZentaNex.SC
             // paths, since Save and Continue is not pressed.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The link flag is cleared around the save and then set again, so the later
-                // warning branch still sees that a link was clicked.
+                // The link flag is cleared around the save and then restored, so the later
+                // warning branch still sees whether a link was clicked.
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
             // The state verification runs only after a save with no input errors on a tab change.
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)

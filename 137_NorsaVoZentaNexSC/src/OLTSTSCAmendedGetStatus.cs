@@ -146,11 +146,11 @@ namespace NorsaVo.ZentaNex.SC
             string strParamValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strParamValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strParamValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     frmHelpShow objFrmHelpShow = new frmHelpShow("SC", tTable);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -213,13 +214,14 @@ namespace NorsaVo.ZentaNex.SC
             // for the next screen.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving by tab change, navigation link or closing the return saves the answers
-            // first. The link flag is cleared around the save and set again afterwards, so the
-            // check below still sees the link click.
+            // first. The link flag is cleared around the save and restored afterwards, so the
+            // check below still sees a link click.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
 
             // The warning is shown only when the return is closing, or when a navigation link is

@@ -242,9 +242,10 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception OLTfnSaveGivenValuesEx)
             {
-                // The exception is stored but not rethrown, and blnErrFlag is not set here. The
-                // caller cannot tell that the save failed, so navigation continues.
+                // The exception is stored but not rethrown. blnErrFlag is set so the caller can
+                // tell that the save failed and navigation stops.
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, OLTfnSaveGivenValuesEx.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.SC
          * ********************************************************/
         private void cmdJALVOTIXSaveandContinue_Click(Object eventSender, EventArgs eventArgs)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // Any K-1 from a partnership or S corporation sends the user to the I335B summary.
             // Otherwise resident type "1" goes to the use-tax summary, and every other type goes
@@ -313,6 +315,7 @@ namespace NorsaVo.ZentaNex.SC
             // The help file id here must match the row that getAllFAQInfo returns.
             frmHelpShow HelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "3251123");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }
         /// <summary>
         /// Gets all the FAQ info
@@ -338,9 +341,9 @@ namespace NorsaVo.ZentaNex.SC
             // control that has a Name but an empty Tag yields no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gstrHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     gstrHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (gstrHelpFiles != "")
@@ -359,9 +362,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         FAQ_Files.Rows.Add(new object[] { gstrHelpFiles });
-                    frmHelpShow HelpShow = new frmHelpShow("SC", this.getAllFAQInfo(), "3251123");
-                    HelpShow = new frmHelpShow("SC", FAQ_Files);
+                    frmHelpShow HelpShow = new frmHelpShow("SC", FAQ_Files);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
 
                 }
             }
@@ -445,9 +448,10 @@ namespace NorsaVo.ZentaNex.SC
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
             }
 
             // The state verification runs only on a tab change, and only when no error is pending.

@@ -290,11 +290,11 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The control's own Tag is used when the control has a name. The parent's Tag is
                 // used only for an unnamed control.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strfaqID = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strfaqID = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.SC
             DataTable placeholderuser = getAllFAQInfo();
             frmHelpShow frmdeskUserManualHelp = new frmHelpShow("SC", placeholderuser, "5901071");
             frmdeskUserManualHelp.ShowDialog();
+            frmdeskUserManualHelp.Dispose();
         }
 
         #endregion Context Menu
@@ -373,11 +374,12 @@ namespace NorsaVo.ZentaNex.SC
               || BraneNo.gblnIsNaviLinkClicked == true
               || BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is false only while this history insert runs and is set
-                // back to true right after, so the flag is unchanged for the checks below.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (!blnErrFlag)
             {

@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.SC
             frmHelpShow frmHelp = new frmHelpShow("SC", getAllFAQInfo(),
                                      "5201121");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
@@ -357,11 +358,11 @@ namespace NorsaVo.ZentaNex.SC
             // control has no name. Several file names may be given in one Tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     HelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     HelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.SC
                                      "5201121");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dttable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -428,15 +430,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared around Savedata and then set again, so the
-                // save does not see a navigation in progress, while the warning block below still
-                // does.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // The state checks run only on a tab change, and only when there is no input error.

@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow objtest = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
             objtest.ShowDialog();
+            objtest.Dispose();
         }
 
         /// <summary>
@@ -389,11 +390,11 @@ namespace NorsaVo.ZentaNex.SC
             string actControlTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     actControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     actControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -419,6 +420,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
                     Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", pdftable);
                     Objformshow.ShowDialog();
+                    Objformshow.Dispose();
                 }
             }
         }
@@ -467,15 +469,16 @@ namespace NorsaVo.ZentaNex.SC
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // The link-clicked flag is cleared while Savedata runs and set back to true
-                // afterwards. The check further down still sees it set.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
 
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // Verification runs only on a tab change and only when no input error is pending.

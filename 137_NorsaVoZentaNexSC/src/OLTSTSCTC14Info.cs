@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -350,12 +351,12 @@ namespace NorsaVo.ZentaNex.SC
             // used. Tags holding '#' list several help files, one row each.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         tagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -378,6 +379,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow jalvotixHelpFAQ = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
                     frmHelpShow jalvotixHelp = new frmHelpShow("SC", dtbl);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
         }
@@ -423,11 +425,12 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The link flag is cleared during the save and then set again so the warning block
-                // below still sees a link exit.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))
             {

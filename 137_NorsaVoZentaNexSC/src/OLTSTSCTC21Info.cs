@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpObj = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC21Ln1");
             frmHelpObj.ShowDialog();
+            frmHelpObj.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -299,9 +300,9 @@ namespace NorsaVo.ZentaNex.SC
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tagInfo != "")
                 {
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.SC
                     NorsaVo.TalviRel.frmHelpShow frmHelpObj = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC21Ln1");
                     NorsaVo.TalviRel.frmHelpShow fhelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     fhelp.ShowDialog();
+                    fhelp.Dispose();
                 }
             }
         }
@@ -366,12 +368,12 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared while saving and then forced to true afterwards,
-                // whatever its value was before. The warning branch below depends on it being
-                // true.
+                // The navigation flag is cleared while saving and restored afterwards, so the
+                // warning branch below still sees whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
             {

@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow f = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -325,7 +326,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow hlpScreen = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
                     frmHelpShow frmDispHelp = new frmHelpShow("SC", dt);
                     frmDispHelp.ShowDialog();
+                    frmDispHelp.Dispose();
                 }
             }
         }
@@ -393,14 +395,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || ((BraneNo.gblnIsNaviLinkClicked) || ((BraneNo.gblnIsReturnClosing))))
             {
-                // Navigation is switched off around the save and switched back on after it. The
-                // later warning step still needs to see that a link click started this dispose.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))

@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC3"); ;
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -367,7 +368,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.SC
                     // Only this second form, built from the focused control's files, is shown.
                     objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -483,11 +485,12 @@ namespace NorsaVo.ZentaNex.SC
             Boolean blnVertyScr = BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing;
             if (blnVertyScr == true)
             {
-                // The link flag is cleared around the save and set back afterwards, so the error
-                // pop-up below still sees that navigation came from a link.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange)

@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow FRMHLP = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC57A");
             FRMHLP.ShowDialog();
+            FRMHLP.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -386,8 +387,8 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // A named active control uses its own tag. An unnamed one falls back to its
                 // parent's tag.
-                if (this.ActiveControl.Name != "") { strTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { strTag = Convert.ToString(this.ActiveControl.Tag).Trim(); }
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") { strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (strTag != "")
                 {
                     DataTable dtblFAQDet = new DataTable();
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC57A");
                     frmHelpShow frmForHelp = new frmHelpShow("SC", dtblFAQDet);
                     frmForHelp.ShowDialog();
+                    frmForHelp.Dispose();
                 }
             }
         }
@@ -484,7 +486,7 @@ namespace NorsaVo.ZentaNex.SC
         /// <summary>
         /// Dispose also acts as the save point when the user leaves through a tab change, a
         /// navigation link or by closing the return. The link flag is cleared while Savedata runs
-        /// and set again afterwards, so the block below still sees it.
+        /// and restored afterwards, so the block below still sees whether it was set.
         /// </summary>
         protected override void Dispose(bool disposing) 
         {
@@ -492,9 +494,10 @@ namespace NorsaVo.ZentaNex.SC
 
             if ( BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag) { Savedata(); }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag && (BraneNo.gblnVerifySTCalOnTabChange))

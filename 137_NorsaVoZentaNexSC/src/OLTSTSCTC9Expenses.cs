@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             ObjHelpForm.ShowDialog();
+            ObjHelpForm.Dispose();
      
         }
         public DataTable getAllFAQInfo()
@@ -388,11 +389,11 @@ namespace NorsaVo.ZentaNex.SC
     string strTags = "";
     if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent.Tag != null))
     {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         {
             strTags = Convert.ToString(this.ActiveControl.Tag).Trim();
         }
-        else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+        else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
         {
             strTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         }
@@ -415,6 +416,7 @@ namespace NorsaVo.ZentaNex.SC
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", tmpDtb);
             ObjHelpForm.ShowDialog();
+            ObjHelpForm.Dispose();
 
         }
     }
@@ -480,9 +482,10 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
 
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))

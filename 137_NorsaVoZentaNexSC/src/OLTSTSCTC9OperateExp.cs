@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow helpshow = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC9P2LnA");
             helpshow.ShowDialog();
+            helpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -376,11 +377,11 @@ namespace NorsaVo.ZentaNex.SC
             // parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.SC
                     
                     frmHelpShow helpshow = new frmHelpShow("SC", dtHelp);
                     helpshow.ShowDialog();
+                    helpshow.Dispose();
                 }
                 
             }
@@ -465,15 +467,16 @@ namespace NorsaVo.ZentaNex.SC
 
             if(BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||BraneNo.gblnIsReturnClosing)
             {
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is dropped while saving and set back afterwards, so the save
-                // runs without it and the code after this block still sees that a navigation link
-                // was clicked.
+                // The navigation flag is dropped while saving and restored afterwards, so the save
+                // runs without it and the code after this block still sees whether a navigation
+                // link was clicked.
                 if (!blnErrFlag)
                 {
                     fnSaveGivenValues();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
          }
 
             if (!blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)

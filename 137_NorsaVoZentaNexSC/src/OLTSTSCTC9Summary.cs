@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow jalriFenHelpTemp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9");
             jalriFenHelpTemp.ShowDialog();
+            jalriFenHelpTemp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -363,11 +364,11 @@ namespace NorsaVo.ZentaNex.SC
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     labelTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     labelTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.SC
                     frmHelpShow frmShowJALVOTIXHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9");
                     frmHelpShow jalriFenHelpTemp = new frmHelpShow("SC", dtFAQInfo);
                     jalriFenHelpTemp.ShowDialog();
+                    jalriFenHelpTemp.Dispose();
                 }
             }
         }
@@ -430,15 +432,15 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Dropped while Savedata runs and set again afterwards, so the save does not run
-                // as if a navigation link had been clicked. The later warning check still sees the
-                // original value.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // Verification only runs on a tab change and only when this page has no pending input

@@ -291,11 +291,11 @@ namespace NorsaVo.ZentaNex.SC
             string rootPath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     rootPath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     rootPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     frmHelpShow frmhelpshow = new frmHelpShow("SC", dtMyHelp);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -374,8 +375,9 @@ namespace NorsaVo.ZentaNex.SC
                     BraneNo.gblnIsReturnClosing)
             {
 
-                // The navigation flag is cleared while saving and set again afterward, so the save
-                // runs without it and later checks in Dispose still see it set.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // Values are saved only when the form has no error.
                 if (!blnErrFlag)
@@ -383,7 +385,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     fnSaveGivenValues(); //save
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             if (!blnErrFlag)

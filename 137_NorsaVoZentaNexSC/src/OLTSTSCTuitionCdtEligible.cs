@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.SC
             //Invoking help form and passing the state name along with datatable.
             NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(),"2001096");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -390,11 +391,11 @@ namespace NorsaVo.ZentaNex.SC
             // when the control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveControlFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strActiveControlFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.SC
                     new frmHelpShow("SC", getAllFAQInfo(), "2001096");
                     frmHelpShow objfrmHelpShow = new frmHelpShow("SC", dtbl);
                     objfrmHelpShow.ShowDialog(); 
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -466,11 +468,12 @@ namespace NorsaVo.ZentaNex.SC
                 || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked
                 || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)            
             {
-                // The navigation flag is cleared only for the duration of the save and set again
-                // afterwards. The checks below still see that navigation triggered this dispose.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();  //Navigation
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
 
             // The state-level verification runs only when this screen saved without an error and

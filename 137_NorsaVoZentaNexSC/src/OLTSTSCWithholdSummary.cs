@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.SC
             dtFAQList = getAllFAQInfo();
             TalviRel.frmHelpShow faqShow = new TalviRel.frmHelpShow("SC", dtFAQList, "FAQSC1040pg3Ln20");
             faqShow.ShowDialog();
+            faqShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -336,11 +337,11 @@ namespace NorsaVo.ZentaNex.SC
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag, otherwise the parent's Tag is used.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTemp = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTemp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.SC
                     TalviRel.frmHelpShow faqShow = new TalviRel.frmHelpShow("SC", dtFAQList, "FAQSC1040pg3Ln20");
                     TalviRel.frmHelpShow f = new TalviRel.frmHelpShow("SC", dtFAQ);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
@@ -400,15 +402,16 @@ namespace NorsaVo.ZentaNex.SC
             // link or the return closing. Disposal after Save and Continue has already saved.
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || TalviRel.BraneNo.gblnIsNaviLinkClicked == true || TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // The link flag is cleared around SaveData and then set to true afterwards,
-                // whatever its value was before, so the later checks still see it.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // checks below still see whether a link was clicked.
+                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag != true)
                 {
                     this.SaveData();
                 }
 
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
             }
             // State verification runs only on a tab change, and only when no input error is
             // pending.
