@@ -263,10 +263,10 @@ namespace NorsaVo.ZentaNex.RI
             {
                 // The navigation flag is cleared around the save and then restored, so the save
                 // runs with the flag off and the later warning check still sees a navigation exit.
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -535,12 +535,12 @@ namespace NorsaVo.ZentaNex.RI
             {
                 // The link flag is cleared only while VerifyAndSaveCustomerInfo runs and is restored
                 // right after, so the checks below still see it.
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
                 OLTSTRIVerifyDet.STRIVerifyDet();

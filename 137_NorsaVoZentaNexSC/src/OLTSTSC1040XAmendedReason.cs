@@ -163,12 +163,12 @@ namespace NorsaVo.ZentaNex.SC
             // and restored afterwards, so the check below still sees whether a link was clicked.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
                 // There might be an issue if cancel is clicked on save.. just cater to it
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // When closing the return, or when a link was clicked but validation failed, the user

@@ -265,12 +265,12 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The link flag is dropped around the history insert and restored afterwards, so
                 // the check below still sees whether a link was clicked.
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
 
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // A closing return, or an error raised through a navigation link, shows the warning.
             // Without an error, a closing return sets the bypass flag instead.

@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.SC
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (!blnErrFlag)
@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 // The navigation flag is cleared during the save and then restored so the warning
                 // check below still sees it.
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // Verify State Calculations and Call State Specific Calc methods

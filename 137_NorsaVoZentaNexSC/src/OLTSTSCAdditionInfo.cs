@@ -560,10 +560,10 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The link flag is cleared around the save and then restored, so the later
                 // warning branch still sees whether a link was clicked.
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs only after a save with no input errors on a tab change.
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)

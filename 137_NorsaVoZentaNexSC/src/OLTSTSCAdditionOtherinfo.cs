@@ -381,10 +381,10 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared only while saving and is restored afterwards, so
                 // the checks below still see whether a link was clicked.
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (blnErrFlag == false)
             {

@@ -302,10 +302,10 @@ namespace NorsaVo.ZentaNex.SC
             #region<<"Verification done on TabChange>>
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             #endregion
             #region<<"Error Verification ">>

@@ -377,11 +377,11 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The link flag is cleared around the save and then restored afterwards, so the
                 // check below sees its original value.
-                bool blnLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked == true)
                     BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //-----------------------------------------------------------------------------------------------
             if (blnErrFlag == false)

@@ -432,13 +432,13 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // The state checks run only on a tab change, and only when there is no input error.

@@ -455,7 +455,7 @@ namespace NorsaVo.ZentaNex.SC
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
                 //set false to save data
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (blnErrFlag == false)
@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.SC
                     Savedata();
                 }
                 //Reset Navig Link 
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 

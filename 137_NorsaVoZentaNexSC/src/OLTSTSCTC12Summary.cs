@@ -471,14 +471,14 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     Savedata();
                 }
 
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // Verification runs only on a tab change and only when no input error is pending.

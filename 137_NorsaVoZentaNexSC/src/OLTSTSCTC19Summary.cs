@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 if (!blnErrFlag)
@@ -432,7 +432,7 @@ namespace NorsaVo.ZentaNex.SC
                     Savedata();
                 }
 
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // If the user change the tab-Verify the calculations & data's(same as like save data functionality)
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -388,10 +388,10 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // State verification runs only when the inputs passed validation and the tab is

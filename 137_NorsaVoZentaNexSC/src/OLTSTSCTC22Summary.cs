@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.SC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // gblnIsNaviLinkClicked is cleared around Savedata and restored afterwards, so the
                 // save runs with the flag off and the checks below still see whether it was set.
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // Verification only runs when leaving through a state tab change and no input error is
             // flagged.

@@ -383,13 +383,13 @@ namespace NorsaVo.ZentaNex.SC
             // afterwards, so the warning check below still sees how the page was left.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag)
                 {
                     Savedata();
                 }
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // State verification runs only on a tab change, and only when this page holds no input
             // error.

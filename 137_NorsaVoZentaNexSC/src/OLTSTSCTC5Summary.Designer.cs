@@ -336,13 +336,13 @@ protected override void Dispose(bool disposing)
 	BraneNo.gblnVerifySTCalBlockEvent = false;
 	if (BraneNo.gblnVerifySTCalOnTabChange | BraneNo.gblnIsNaviLinkClicked | BraneNo.gblnIsReturnClosing)
 	{
-		bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+		bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 		BraneNo.gblnIsNaviLinkClicked = false;
 		if (! blnErrFlag)
 		{
 			Savedata();
 		}
-		BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+		BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 	}
 	if (! blnErrFlag & BraneNo.gblnVerifySTCalOnTabChange)
 	{

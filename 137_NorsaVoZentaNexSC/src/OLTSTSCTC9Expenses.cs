@@ -482,10 +482,10 @@ private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
 
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if ((blnErrFlag == false) && (BraneNo.gblnVerifySTCalOnTabChange == true))

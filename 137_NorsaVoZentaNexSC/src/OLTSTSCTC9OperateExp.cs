@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.SC
 
             if(BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||BraneNo.gblnIsReturnClosing)
             {
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // The navigation flag is dropped while saving and restored afterwards, so the save
                 // runs without it and the code after this block still sees whether a navigation
@@ -476,7 +476,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     fnSaveGivenValues();
                 }
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
          }
 
             if (!blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)

@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // Values are saved only when the form has no error.
                 if (!blnErrFlag)
@@ -385,7 +385,7 @@ namespace NorsaVo.ZentaNex.SC
 
                     fnSaveGivenValues(); //save
                 }
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (!blnErrFlag)

@@ -470,10 +470,10 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();  //Navigation
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // The state-level verification runs only when this screen saved without an error and

@@ -629,13 +629,13 @@ namespace NorsaVo.ZentaNex.SC {
 		protected override void Dispose(bool disposing) {
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) {
-				bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				// The navigation flag is cleared around the save and then restored. This lets the
 				// save run as a plain save, while the later error check still sees whether a
 				// navigation link caused the disposal.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (!blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange) {
 				OLTSTFunctions.STSCVerfiyDet();

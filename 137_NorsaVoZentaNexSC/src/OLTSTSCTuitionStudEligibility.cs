@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.SC
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 // While blnErrFlag is set, neither the save nor the verify step runs, and the base
                 // dispose is skipped further down.
@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.SC
                     fnSaveGivenValues();
                 }
                 // gblnIsNaviLinkClicked is set false during the save and then restored.
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (!blnErrFlag)

@@ -357,13 +357,13 @@ namespace NorsaVo.ZentaNex.SC
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				if (!this.blnErrFlag)
 				{
 					this.Savedata();
 				}
-				BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (!this.blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)
 			{

@@ -435,10 +435,10 @@ namespace NorsaVo.ZentaNex.SC
                 || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
                 //in case if return is closing save the user entry
-                bool blnWasNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false; // this is reset as navi click should not be called in this case
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;// set it back as originally set
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;// set it back as originally set
 
                 
             }

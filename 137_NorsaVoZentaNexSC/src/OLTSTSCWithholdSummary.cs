@@ -404,14 +404,14 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // The navigation flag is cleared during the save and restored afterwards, so the
                 // checks below still see whether a link was clicked.
-                bool blnWasNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag != true)
                 {
                     this.SaveData();
                 }
 
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnWasNaviLinkClicked;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // State verification runs only on a tab change, and only when no input error is
             // pending.
