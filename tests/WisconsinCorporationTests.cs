@@ -72,6 +72,27 @@ namespace NorsaVo.Tests
             return Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
         }
 
+        /// <summary>Double-clicks txtLine of ucPage and saves one row (strDesc, strAmount) in the scratch pad that opens.</summary>
+        private static void SavePadRow(Control ucPage, Control txtLine, string strDesc, string strAmount)
+        {
+            ((ContainerControl)ucPage).ActiveControl = txtLine;
+            var tmrPad = new Timer { Interval = 200 };
+            tmrPad.Tick += (sender, e) =>
+            {
+                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrPad.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add(strDesc, strAmount);
+                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
+                    if (frmPad.Visible) frmPad.Close();
+                }
+            };
+            tmrPad.Start();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtLine, new object[] { EventArgs.Empty });
+            tmrPad.Dispose();
+        }
+
         private static string[] PdfWords(string strFormName)
         {
             using (PdfDocument objPdf = PdfDocument.Open(strFormName.Split('#')[1].Replace('\\', Path.DirectorySeparatorChar)))
@@ -320,22 +341,7 @@ namespace NorsaVo.Tests
             Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboWIshareresidst").Text = "WI";
             ((CheckBox)Find<Control>(ucPage, "chkWIentshareindv")).Checked = true;
             Control txtReconcile = Find<Control>(ucPage, "txtWIinclossreconcil");
-            ((ContainerControl)ucPage).ActiveControl = txtReconcile;
-            var tmrPad = new Timer { Interval = 200 };
-            tmrPad.Tick += (sender, e) =>
-            {
-                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
-                if (frmPad != null)
-                {
-                    tmrPad.Stop();
-                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("BOOK TO TAX", "820");
-                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
-                    if (frmPad.Visible) frmPad.Close();
-                }
-            };
-            tmrPad.Start();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtReconcile, new object[] { EventArgs.Empty });
-            tmrPad.Dispose();
+            SavePadRow(ucPage, txtReconcile, "BOOK TO TAX", "820");
             Assert.Equal(820, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select wi_inc_loss_reconcil from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
@@ -375,22 +381,7 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K2M");
             Control txtDistrib = Find<Control>(ucPage, "txtWIdistribadj");
-            ((ContainerControl)ucPage).ActiveControl = txtDistrib;
-            var tmrPad = new Timer { Interval = 200 };
-            tmrPad.Tick += (sender, e) =>
-            {
-                frmZentaNexScratchPad frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
-                if (frmPad != null)
-                {
-                    tmrPad.Stop();
-                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CASH TO OWNERS", "300");
-                    ((Infragistics.Win.Misc.UltraButton)frmPad.Controls.Find("cmdSave", true)[0]).PerformClick();
-                    if (frmPad.Visible) frmPad.Close();
-                }
-            };
-            tmrPad.Start();
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txtDistrib, new object[] { EventArgs.Empty });
-            tmrPad.Dispose();
+            SavePadRow(ucPage, txtDistrib, "CASH TO OWNERS", "300");
             Assert.Equal("Column B - Distributions other than dividend distributions",
                 XMLFormConnect.XMLQuery("select form_line_desc from wi_scratchpad_info where field_name='wi_distr_othadj'").Rows[0][0].ToString());
             frmMain.Dispose();
