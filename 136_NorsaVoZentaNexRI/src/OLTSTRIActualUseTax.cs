@@ -226,7 +226,6 @@ namespace NorsaVo.ZentaNex.RI
                         dtKeywordNames.Rows.Add(new object[] { strKeywordNames });
                     }
 
-                    new frmHelpShow("RI", this.getAllFAQInfo(), "1001038").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtKeywordNames);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

@@ -193,7 +193,6 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         JALVOTIXHelpTable.Rows.Add(JALVOTIXHelpTag);
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "1001051").Dispose();
                     frmHelpShow frmlist = new frmHelpShow("RI", JALVOTIXHelpTable);
                     frmlist.ShowDialog();
                     frmlist.Dispose();

@@ -272,7 +272,6 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtHelpRequest.Rows.Add(vStrFileName);
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "2601299").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("RI", dtHelpRequest);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

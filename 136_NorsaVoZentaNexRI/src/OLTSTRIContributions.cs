@@ -495,11 +495,6 @@ namespace NorsaVo.ZentaNex.RI
 						dtView.Rows.Add(strFileName);
 					}
 					#endregion
-					#region faq
-					// This FAQ form is created but never shown; only the dialog below is
-					// displayed.
-					new frmHelpShow("RI", getAllFAQInfo(), "1001037").Dispose();
-					#endregion
 					#region help file for state faq if file is not there
 					//to open faq window with current page help file
 					frmHelpShow frmHelp = new frmHelpShow("RI", dtView);

@@ -294,7 +294,6 @@ public class OLTSTRIForm4868 : UserControl
 			{
 				dataTable.Rows.Add(text);
 			}
-			new frmHelpShow("RI", getAllFAQInfo(), "1001053").Dispose();
 			frmHelpShow helpForm = new frmHelpShow("RI", dataTable);
 			helpForm.ShowDialog();
 			helpForm.Dispose();

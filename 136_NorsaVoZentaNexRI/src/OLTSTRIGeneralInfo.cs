@@ -306,7 +306,6 @@ namespace NorsaVo.ZentaNex.RI
 					{
 						FAQFiles.Rows.Add(new object[]{STRFAQFIELD});
 					}
-					new NorsaVo.TalviRel.frmHelpShow("RI",getAllFAQInfo(),"1001016").Dispose();
 					NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("RI",FAQFiles);
 					objHelpForm.ShowDialog();
 					objHelpForm.Dispose();

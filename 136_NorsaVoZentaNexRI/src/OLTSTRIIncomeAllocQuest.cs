@@ -190,7 +190,6 @@ namespace NorsaVo.ZentaNex.RI
                     {
                         dtHelpLink.Rows.Add(new object[] { strhelpFile });
                     }
-                    new frmHelpShow("RI", getAllFAQInfo(), "1201293").Dispose();
                     frmHelpShow helpScreen = new frmHelpShow("RI", dtHelpLink);
                     helpScreen.ShowDialog();
                     helpScreen.Dispose();

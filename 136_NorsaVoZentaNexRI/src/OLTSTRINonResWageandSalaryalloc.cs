@@ -307,7 +307,6 @@ namespace NorsaVo.ZentaNex.RI
                         dtHelpFile.Rows.Add(itemName);
                     }
 
-                    new frmHelpShow("RI", getAllFAQInfo(), "1201294").Dispose();
 
 
                     frmHelpShow frmFAQ = new frmHelpShow("RI", dtHelpFile);
