@@ -1000,7 +1000,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtTC1DripDesc3.JALVOTIXText = "";
             this.txtTC1DripDesc3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTC1DripDesc3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumBasic;
-            this.txtTC1DripDesc3.JALVOTIXUpperCase = false;
+            this.txtTC1DripDesc3.JALVOTIXUpperCase = true;
             this.txtTC1DripDesc3.Size = new System.Drawing.Size(406, 19);
             this.txtTC1DripDesc3.TabIndex = 8;
             // 
@@ -1048,7 +1048,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtTC1DripDesc4.JALVOTIXText = "";
             this.txtTC1DripDesc4.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTC1DripDesc4.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumBasic;
-            this.txtTC1DripDesc4.JALVOTIXUpperCase = false;
+            this.txtTC1DripDesc4.JALVOTIXUpperCase = true;
             this.txtTC1DripDesc4.Size = new System.Drawing.Size(406, 19);
             this.txtTC1DripDesc4.TabIndex = 10;
             // 
