@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception errorRecovery)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errorRecovery.Message.ToString());
             }
         }
