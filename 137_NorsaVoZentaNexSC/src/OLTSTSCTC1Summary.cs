@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 CalculateRefundMeter();
                 fnShowTC1Summary();
+                fnShowTC1PanelChange();
             }
         }
 
@@ -397,7 +398,7 @@ namespace NorsaVo.ZentaNex.SC
             string strTag = "";
             // The active control's tag is used when the control has a name. Otherwise the tag of
             // its parent is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
