@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ddouCalAnnualInst = Convert.ToDouble(txtTC21LastYrInstall.JALVOTIXText);
                 }
-                ddouSubTotal = ddouCalAnnualInst + Convert.ToDouble(txtTC21LastyrCdt.JALVOTIXText);
+                ddouSubTotal = ddouCalAnnualInst + Convert.ToDouble(BraneNo.FormatDouble(txtTC21LastyrCdt.JALVOTIXText));
 
                 gstrSQLQuery = "update sc_schTC21 set ";
                 // User text has its single quotes doubled so that it can sit inside the quoted SQL
