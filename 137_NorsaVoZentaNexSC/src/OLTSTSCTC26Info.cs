@@ -61,6 +61,8 @@ namespace NorsaVo.ZentaNex.SC
             #endregion
 
             this.txtSCTC26CrdIndCrft.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
+            this.txtSCTC26TaxLiab.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
+            this.txtSCTC26OthTaxpr.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
 
             #region " Added Code for Back, Help and Delete function"
 
@@ -231,6 +233,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC26CrdIndCrft, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC26CrdIndCrft, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtSCTC26TaxLiab")
@@ -239,6 +245,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC26TaxLiab, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC26TaxLiab, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtSCTC26OthTaxpr")
@@ -246,6 +256,10 @@ namespace NorsaVo.ZentaNex.SC
                 if (txtSCTC26OthTaxpr.JALVOTIXText == "")
                 {
                     SetTextBoxError(txtSCTC26OthTaxpr, "Please Enter the Valid Amount");
+                }
+                else
+                {
+                    SetTextBoxError(txtSCTC26OthTaxpr, "");
                 }
             }
 
