@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SC
                 // dialog. Single quotes in the ID are doubled so it stays one SQL string literal.
                 TalviRel.jalriFenDeleteConfirm DelConfirmfrm = new TalviRel.jalriFenDeleteConfirm(lvwSCTC27Summary.SelectedItems[0].SubItems[1].Text, "delete from sc_TC27 where sc_TC27ID='" + lvwSCTC27Summary.SelectedItems[0].Text.Replace("'", "''") + "'");
                 DelConfirmfrm.ShowDialog();
+                DelConfirmfrm.Dispose();
                 // Reload after the dialog closes so the serial numbers renumber without the
                 // deleted row.
                 fnShowTC27Summary();
