@@ -72,8 +72,8 @@ namespace NorsaVo.ZentaNex.SC
 
         /// <summary>
         /// Writes the three amounts back to sc_tc29 and then moves the refund meter. Any failure is
-        /// logged under the "JALVOTIXUpdate" region and not rethrown, so the caller still navigates
-        /// on.
+        /// logged under the "JALVOTIXUpdate" region and not rethrown; blnErrFlag is set so the
+        /// caller does not navigate on.
         /// </summary>
         private void fnSaveGivenValues()
         {
@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception excp)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excp.Message.ToString());
             
             }
@@ -184,6 +185,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC29retplan, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC29retplan, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "sc_tc29_tax_paid_othst")
@@ -192,6 +197,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC29othst, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC29othst, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "sc_tc29_life_retire_ded")
@@ -199,6 +208,10 @@ namespace NorsaVo.ZentaNex.SC
                 if (txtSCTC29baseage.JALVOTIXText == "")
                 {
                     SetTextBoxError(txtSCTC29baseage, "Please Enter the Valid year");
+                }
+                else
+                {
+                    SetTextBoxError(txtSCTC29baseage, "");
                 }
             }
         }
