@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.SC
             this.txtSCContractCity.JALVOTIXUpperCase = true;
             this.txtSCContractCity.Size = new System.Drawing.Size(180, 19);
             this.txtSCContractCity.TabIndex = 3;
-            this.txtSCContractCity.TabStop = false;
+            this.txtSCContractCity.TabStop = true;
             // 
             // label2
             // 
