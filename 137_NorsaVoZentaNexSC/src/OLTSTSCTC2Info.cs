@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.SC
                     txtStateZip.JALVOTIXText = dt1.Rows[0]["sc_contractor_zip"].ToString();
                     cboPaymentDay.Value = dt1.Rows[0]["sc_payment_day"].ToString();
                     cboPaymentMonth.Value = dt1.Rows[0]["sc_payment_month"].ToString();
-                    cboPaymentYear.Value = dt1.Rows[0]["sc_payment_year"].ToString();
+                    cboPaymentYear.Value = BraneNo.FormatInt(dt1.Rows[0]["sc_payment_year"].ToString());
                     txtSCAmountPaid.JALVOTIXText = dt1.Rows[0]["sc_payment_elrevan"].ToString();
                 }
             }
@@ -216,19 +216,20 @@ namespace NorsaVo.ZentaNex.SC
                     if (dtSCSchTC2.Rows.Count > 0)
                     {
                         gdecSCCdtRecID = Convert.ToDecimal(dtSCSchTC2.Rows[0]["sc_schTC2ID"]);
+                        gstrAction = "EDIT";
                     }
 
                 }
                 gstrSQLQuery = "update sc_schTC2 set ";
-                gstrSQLQuery = gstrSQLQuery + "sc_contractor_name='" + txtSCContractorName.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_contractor_add='" + txtSCContractAddr.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_contractor_city='" + txtSCContractCity.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + "sc_contractor_name='" + txtSCContractorName.JALVOTIXText.Replace("'", "''") + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_contractor_add='" + txtSCContractAddr.JALVOTIXText.Replace("'", "''") + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_contractor_city='" + txtSCContractCity.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_contractor_state='" + cboSCState.Value + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_contractor_zip='" + txtStateZip.JALVOTIXText + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_payment_day='" + cboPaymentDay.Value + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_payment_month='" + cboPaymentMonth.Value + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_payment_year='" + cboPaymentYear.Value + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_payment_elrevan='" + txtSCAmountPaid.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_payment_elrevan='" + txtSCAmountPaid.JALVOTIXText.Replace("'", "''") + "'";
 
 
                 gstrSQLQuery += ",sc_tc2_complete_ind='1'";
@@ -240,6 +241,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception xmlException)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, xmlException.Message.ToString());
             }
 
