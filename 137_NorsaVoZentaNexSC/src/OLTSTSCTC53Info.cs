@@ -299,7 +299,8 @@ namespace NorsaVo.ZentaNex.SC
 			if (blnErrFlag == false) {
 				//Save into temporary table
 				fnSaveGivenValues();
-				XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+				if (blnErrFlag == false)
+					XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
 			}
 		}
 
@@ -315,8 +316,8 @@ namespace NorsaVo.ZentaNex.SC
 				// deletes the sc_tc53 row and sets the organiser flag to 0, so saving 0 clears the
 				// credit.
 				if (BraneNo.FormatAmount(txtSCTc53TaxLiab.JALVOTIXText) > 0) {
-					// This update has no where clause and only changes rows that exist, so an
-					// amount saved when sc_tc53 holds no row changes nothing in that table.
+					// This update has no where clause: it changes the row that exists, or creates it
+					// when sc_tc53 holds no row.
 					gstrSQLQuery = "update sc_tc53 set ";
 					// Single quotes are doubled so an amount typed with a quote cannot end the SQL
 					// string literal.
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.SC
 				this.CalculateRefundMeter();
 			} catch (Exception e) {
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 
@@ -388,11 +390,9 @@ namespace NorsaVo.ZentaNex.SC
 						dt.Rows.Add(new object[] {
                             strtag
                         });
-					frm = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "4751125");
-					// Only the tag-based help form is shown; the one built just above is replaced
-					// before display.
 					frm = new TalviRel.frmHelpShow("SC", dt);
 					frm.ShowDialog();
+					frm.Dispose();
 				}
 			}
 		}
@@ -452,9 +452,10 @@ namespace NorsaVo.ZentaNex.SC
 			// VerifyAndSaveCustomerInfo already writes a session history INSERT on success, so
 			// this screen is recorded twice on each save.
 			VerifyAndSaveCustomerInfo();
+			bool blnSaveFailed = blnErrFlag;
 			ValidateInputs("ALL");
 			if (blnErrFlag == false) {
-				if (blnErrFlag == false) {
+				if (blnSaveFailed == false) {
 					XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
 					// The 210 passed here picks which credit page follows this one.
 					UserControl UCRenter = ((UserControl)(OLTSTSCCreditNav.getNextCreditPage(210)));
