@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.SC
             this.cboPaymentDay.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             this.cboPaymentMonth.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             this.cboPaymentYear.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
-            this.cboPaymentYear.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
+            this.cboStdNamSSN.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             BraneNo.gstrControlName = this.Name;
             
             for (int year = BraneNo.TaxYear; year <= 2017; year++)
@@ -468,7 +468,7 @@ namespace NorsaVo.ZentaNex.SC
             
 
             //Qualifying Student Name and SSN Validation
-            if (strCheckName == "ALL" || strCheckName == "cboStdSSN")
+            if (strCheckName == "ALL" || strCheckName == "cboStdNamSSN")
             {
                 if (this.cboStdNamSSN.Text == "")
                 {
