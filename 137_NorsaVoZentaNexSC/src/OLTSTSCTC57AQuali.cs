@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.SC
             SCTc57A_click();
             // Name.Substring(5,2) on "OLTSTSCTC57AQuali" gives "SC", so this repeats the check
             // made above.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5,2)))
+            if (BraneNo.canShowBackButton(this.Name.Substring(5,2)) && this.Controls["cmdJALVOTIXBack"] == null)
             {
                 UltraButton cmdJALVOTIXBack;
                 cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                mblnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -417,7 +418,7 @@ namespace NorsaVo.ZentaNex.SC
                 XMLConnect.XMLQuery(gstrSQLQuery);
                 // Recomputes the stored tuition total from the child rows on every save. For
                 // example, payments of 1200 and 800.50 store 2000.5. With no child rows, the
-                // stored total is left untouched.
+                // stored total is set to 0.
                 double dtotal = 0;
                 DataTable dt = XMLConnect.XMLQuery("select sc_tc57a_tutionID,sc_tc57a_tution_paymt from sc_tc57a_tution where sc_tc57a_id = '" + mdecAddRecordID.ToString() + "'");
                 {
@@ -435,6 +436,10 @@ namespace NorsaVo.ZentaNex.SC
                         strQry += " sc_tc57a_tution_paymt='" + dtotal + "'";
                         strQry += " where sc_tc57aID='" + mdecAddRecordID + "'";
                         XMLConnect.XMLQuery(strQry);
+                    }
+                    else
+                    {
+                        XMLConnect.XMLQuery("update sc_tc57a set sc_tc57a_tution_paymt=0 where sc_tc57aID='" + mdecAddRecordID + "'");
                     }
                 }
                 // Tuition rows are kept only while all five eligibility answers are "Yes". Any
@@ -550,12 +555,11 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
             // With more than 4 rows the list scrolls, so the last column is narrowed by 18 pixels
-            // to leave room for the vertical scrollbar. Each reload that finds more than 4 rows
-            // narrows it again.
+            // to leave room for the vertical scrollbar, measured from its designer width of 180.
             if (lvwSCTC57ATutionSummary.Items.Count > 4)
             {
                 int col = lvwSCTC57ATutionSummary.Columns.Count - 1;
-                lvwSCTC57ATutionSummary.Columns[col].Width = lvwSCTC57ATutionSummary.Columns[col].Width - 18;
+                lvwSCTC57ATutionSummary.Columns[col].Width = 180 - 18;
             }
         }
 
