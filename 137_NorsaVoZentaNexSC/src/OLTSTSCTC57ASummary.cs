@@ -302,10 +302,10 @@ namespace NorsaVo.ZentaNex.SC
         # region Context Menu
 
         /// <summary>
-        /// Menu actions run only when the matching button is enabled, the same as clicking it.
+        /// Menu actions run only when the matching button is enabled (Add: and shown), the same as clicking it.
         /// </summary>
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
-        { if (cmdTC52AAdd.Enabled) { cmdTC2Add_Click(sender, e); } }
+        { if (cmdTC52AAdd.Enabled && cmdTC52AAdd.Visible) { cmdTC2Add_Click(sender, e); } }
 
         private void JALVOTIXEditButton_ContextMenu(object sender, EventArgs e)
         { if (cmdTC52AEdit.Enabled) { cmdTC2Edit_Click(sender, e); } }
