@@ -504,13 +504,13 @@ namespace NorsaVo.ZentaNex.SC
             this.txtTC5CompanyName.Name = "txtTC5CompanyName";
             this.txtTC5CompanyName.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtTC5CompanyName.JALVOTIXErrorFlag = 0;
-            this.txtTC5CompanyName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
-            this.txtTC5CompanyName.JALVOTIXMaxlength = 11;
+            this.txtTC5CompanyName.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Empty;
+            this.txtTC5CompanyName.JALVOTIXMaxlength = 120;
             this.txtTC5CompanyName.JALVOTIXReadOnly = false;
             this.txtTC5CompanyName.JALVOTIXShowAsLabel = false;
-            this.txtTC5CompanyName.JALVOTIXText = "0";
+            this.txtTC5CompanyName.JALVOTIXText = "";
             this.txtTC5CompanyName.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtTC5CompanyName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
+            this.txtTC5CompanyName.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Address;
             this.txtTC5CompanyName.JALVOTIXUpperCase = true;
             this.txtTC5CompanyName.Size = new System.Drawing.Size(110, 19);
             this.txtTC5CompanyName.TabIndex = 32;
@@ -854,7 +854,7 @@ namespace NorsaVo.ZentaNex.SC
             appearance24.BorderColor3DBase = System.Drawing.Color.Silver;
             this.cboTC5Taxyear5.NullTextAppearance = appearance24;
             this.cboTC5Taxyear5.Size = new System.Drawing.Size(80, 19);
-            this.cboTC5Taxyear5.TabIndex = 26;
+            this.cboTC5Taxyear5.TabIndex = 29;
             this.cboTC5Taxyear5.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             // 
             // label24
