@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.SC
             #endregion
 
             #region tax year
-            if (strCheckName == "ALL" || cboTC5Taxyear1.Text != "")
+            if (cboTC5Taxyear1.Text != "")
             {
                 if (txtTC5TaxyearElrevan1.JALVOTIXText == "0" || txtTC5TaxyearElrevan1.JALVOTIXText == "")
                 {
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            if (strCheckName == "ALL" || cboTC5Taxyear2.Text != "")
+            if (cboTC5Taxyear2.Text != "")
             {
                 if (txtTC5TaxyearElrevan2.JALVOTIXText == "0" || txtTC5TaxyearElrevan2.JALVOTIXText == "")
                 {
@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            if (strCheckName == "ALL" || cboTC5Taxyear3.Text != "")
+            if (cboTC5Taxyear3.Text != "")
             {
                 if (txtTC5TaxyearElrevan3.JALVOTIXText == "0" || txtTC5TaxyearElrevan3.JALVOTIXText == "")
                 {
@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            if (strCheckName == "ALL" || cboTC5Taxyear4.Text != "")
+            if (cboTC5Taxyear4.Text != "")
             {
                 if (txtTC5TaxyearElrevan4.JALVOTIXText == "0" || txtTC5TaxyearElrevan4.JALVOTIXText == "")
                 {
@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
 
-            if (strCheckName == "ALL" || cboTC5Taxyear5.Text != "")
+            if (cboTC5Taxyear5.Text != "")
             {
                 if (txtTC5TaxyearElrevan5.JALVOTIXText == "0" || txtTC5TaxyearElrevan5.JALVOTIXText == "")
                 {
