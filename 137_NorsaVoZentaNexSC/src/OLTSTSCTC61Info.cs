@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -121,7 +122,7 @@ namespace NorsaVo.ZentaNex.SC
             try
             {
                 // An empty message clears both the colour and the ErrorProvider mark. blnErrFlag
-                // is only ever set here, never cleared; ValidateInputs resets it first.
+                // is set here or by a failed save, never cleared here; ValidateInputs resets it first.
                 if (errorInfo == "")
                 {
                     objTextBox.JALVOTIXBackColor = Color.White;
@@ -210,7 +211,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             VerifyAndSaveCustomerInfo();
             // This is the same flag as the one checked inside VerifyAndSaveCustomerInfo. A failed
-            // database write does not set it, so the page still moves on.
+            // database write also sets it, so the page does not move on.
             if (!blnErrFlag)
             {
                 // The current page is recorded before it is left so that Back on the next screen
@@ -359,7 +360,7 @@ namespace NorsaVo.ZentaNex.SC
         private System.Windows.Forms.ErrorProvider errTC36;
         /// <summary>
         /// Shared by ValidateInputs and SetTextBoxError. true means at least one field failed in
-        /// the latest validation run.
+        /// the latest validation run, or the latest save failed.
         /// </summary>
         bool blnErrFlag = false;
         string gstrSQLQuery = null;
