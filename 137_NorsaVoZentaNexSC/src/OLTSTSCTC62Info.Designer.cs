@@ -119,13 +119,13 @@ namespace NorsaVo.ZentaNex.SC
             this.txtsctc62totpat.Name = "txtsctc62totpat";
             this.txtsctc62totpat.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtsctc62totpat.JALVOTIXErrorFlag = 0;
-            this.txtsctc62totpat.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Blank;
+            this.txtsctc62totpat.JALVOTIXInitialValue = JALVOTIXTextControl.InitialValueType.Zero;
             this.txtsctc62totpat.JALVOTIXMaxlength = 10;
             this.txtsctc62totpat.JALVOTIXReadOnly = false;
             this.txtsctc62totpat.JALVOTIXShowAsLabel = false;
             this.txtsctc62totpat.JALVOTIXText = "0";
             this.txtsctc62totpat.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtsctc62totpat.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
+            this.txtsctc62totpat.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Integer;
             this.txtsctc62totpat.JALVOTIXUpperCase = true;
             this.txtsctc62totpat.Size = new System.Drawing.Size(110, 19);
             this.txtsctc62totpat.TabIndex = 7;
