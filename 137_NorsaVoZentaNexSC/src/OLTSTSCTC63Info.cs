@@ -201,8 +201,7 @@ namespace NorsaVo.ZentaNex.SC
             // field keeps it true until the next call.
             blnErrFlag = false;
 
-            if (strCheckName == "ALL" || strCheckName == "txtSCTC61certcdt" ||
-                strCheckName == "txtSCTC61carryfwdcdt")
+            if (strCheckName == "ALL" || strCheckName == txtsctc63totcrdtallow.Name)
             {
                 // A blank amount and "0" both format to zero, so the credit allowed must be a
                 // nonzero amount.
