@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblsctc64noofemp_3yr.Name = "lblsctc64noofemp_3yr";
             this.lblsctc64noofemp_3yr.Size = new System.Drawing.Size(428, 16);
             this.lblsctc64noofemp_3yr.TabIndex = 608;
-            this.lblsctc64noofemp_3yr.Text = "Number of employees in Year One";
+            this.lblsctc64noofemp_3yr.Text = "Number of employees in Year Three";
             // 
             // txtsctc64noofemp_3yr
             // 
@@ -614,7 +614,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblsctc64noofemp_2yr.Name = "lblsctc64noofemp_2yr";
             this.lblsctc64noofemp_2yr.Size = new System.Drawing.Size(428, 16);
             this.lblsctc64noofemp_2yr.TabIndex = 611;
-            this.lblsctc64noofemp_2yr.Text = "Number of employees in Year One";
+            this.lblsctc64noofemp_2yr.Text = "Number of employees in Year Two";
             // 
             // txtsctc64noofemp_2yr
             // 
