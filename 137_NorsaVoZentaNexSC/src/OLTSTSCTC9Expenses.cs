@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.SC
 			{
 				//Reinit
 				blnErrFlag = false;
-				if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeZip")
+				if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeZip" || strCheckName=="cboTC9DoneeState")
 				{
 					if(strCheckName=="txtTC9DoneeZip")
 					{
@@ -346,6 +346,9 @@ namespace NorsaVo.ZentaNex.SC
 				{
 					if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeFIN")
 					{
+							this.errTC9Pro.SetError(this.txtTC9DoneeFIN,"");
+							this.txtTC9DoneeFIN.txtData.BackColor = System.Drawing.Color.White;
+							this.txtTC9DoneeFIN.JALVOTIXErrorFlag=0;
 							if(txtTC9DoneeFIN.JALVOTIXText.Length!=10)
 							{
                                 this.errTC9Pro.SetError(this.txtTC9DoneeFIN,"Please enter valid SSN.");
