@@ -584,7 +584,6 @@ namespace NorsaVo.ZentaNex.SC {
 					} else {
 						dtHelpFiles.Rows.Add(new object[] { strHelpTag });
 					}
-					new frmHelpShow("SC", getAllFAQInfo(), "2001096");
 					frmHelpShow frmHelp = new frmHelpShow("SC", dtHelpFiles);
 					frmHelp.ShowDialog();
 					frmHelp.Dispose();
