@@ -254,7 +254,7 @@ namespace NorsaVo.ZentaNex.SC
 					SetTextBoxError(txtInterimTerm,"Total number of semester hours should be less than or equal to 99.");
 					return;
 				}
-				else SetTextBoxError(txtInterimTerm,"");
+				else if(txtInterimTerm.JALVOTIXText!="") SetTextBoxError(txtInterimTerm,"");
 			}
 		}
 		private void VerifyAndSaveCustomerInfo()
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.SC
 				+ Convert.ToDouble(txtInterimTerm.JALVOTIXText) + Convert.ToDouble(txtSpringTerm.JALVOTIXText);
 			string jcquery = "";
 			string strind = "";
-			if(Convert.ToDouble(txtSummerTerm.JALVOTIXText) >= 15 || Convert.ToDouble(txtFallTerm.JALVOTIXText) >= 15 || inttotsemhr >= 30)
+			if(Convert.ToDouble(txtSpringTerm.JALVOTIXText) >= 15 || Convert.ToDouble(txtFallTerm.JALVOTIXText) >= 15 || inttotsemhr >= 30)
 			{
 				jcquery = "select sc_qual_collun_name,sc_colnam_taxyear,sc_2or4Yr_ind from sc_tu_cdt where sc_tu_cdtID='"+gdecSCCdtRecID.ToString()+"'" ;
 				DataTable dtFetchRows = new DataTable();
