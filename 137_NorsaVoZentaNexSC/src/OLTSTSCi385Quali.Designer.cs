@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.SC
             // 
             this.rdoSci385apprvehind.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.rdoSci385apprvehind.CheckedIndex = 1;
-            valueListItem95.CheckState = System.Windows.Forms.CheckState.Checked;
+            valueListItem95.CheckState = System.Windows.Forms.CheckState.Unchecked;
             valueListItem95.DataValue = "1";
             valueListItem95.DisplayText = " Yes";
             valueListItem96.CheckState = System.Windows.Forms.CheckState.Checked;
