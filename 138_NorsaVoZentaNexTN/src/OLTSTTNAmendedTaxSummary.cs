@@ -183,9 +183,9 @@ namespace NorsaVo.ZentaNex.TN
             else
             {
                 // This is the mirror case: the new return owes tax, so the refund row is shown
-                // only when a new refund is positive, otherwise both refund labels read "0". The
+                // only when the original refund is positive, otherwise both refund labels read "0". The
                 // owe row is always shown here.
-                if (BraneNo.FormatAmount(tn_inc250_refund) > 0)
+                if (BraneNo.FormatAmount(tn_inc250_refund_old) > 0)
                 {
                     this.lblElrevanRefundOld.Text = BraneNo.FormatAmount(tn_inc250_refund_old).ToString();
                     this.lblElrevanRefundNew.Text = BraneNo.FormatAmount(tn_inc250_refund).ToString();
@@ -324,17 +324,17 @@ namespace NorsaVo.ZentaNex.TN
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            // Only one of the two tags has to be non-null to enter here. A control that has a name
-            // but a null Tag will throw on the ToString call below.
+            // Only one of the two tags has to be non-null to enter here. A control with a null Tag
+            // falls back to its parent's tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
                 if (strTag != "")
