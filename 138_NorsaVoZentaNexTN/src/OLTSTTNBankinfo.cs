@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.TN
                     strSQL = strSQL + ",tn_indiv_bank_routing_num=''";
                     strSQL = strSQL + ",tn_indiv_acc_type_ind=''";
                     strSQL = strSQL + ",tn_indiv_bank_month=''";
-                    strSQL = strSQL + ",tn_indiv_bank_month=''";
+                    strSQL = strSQL + ",tn_indiv_bank_acc_num=''";
                     strSQL = strSQL + ",tn_indiv_bank_day=''";
                     strSQL = strSQL + ",tn_indiv_bank_year=''";
                 }
@@ -508,10 +508,10 @@ namespace NorsaVo.ZentaNex.TN
                             blnErrFlag = true;
                         }
 
-                        // Once the picked date passes the validity check, mintPmtdays is
-                        // recomputed as the days from today to that date. This overwrites the
-                        // April 18 count from the constructor, so any later changeEvent or
-                        // ValidateInputs run uses the new value.
+                        // Once the picked date passes the validity check, the days from today to
+                        // that date are counted into a local value. The April 18 count from the
+                        // constructor stays in mintPmtdays for later changeEvent or ValidateInputs
+                        // runs.
                         if (BraneNo.IsValidDate(intYear, intMon, intDay) != 0)
                         {
                             intMon = 0;
@@ -532,8 +532,8 @@ namespace NorsaVo.ZentaNex.TN
                                 intYear = BraneNo.FormatInt(cboTnIndivBankYear.Value.ToString());
                             }
 
-                            mintPmtdays = BraneNo.NumofDays(CurrDate.Month, CurrDate.Day, CurrDate.Year, intMon, intDay, intYear);
-                            if (mintPmtdays < 0)
+                            int intPickDays = BraneNo.NumofDays(CurrDate.Month, CurrDate.Day, CurrDate.Year, intMon, intDay, intYear);
+                            if (intPickDays < 0)
                             {
                                 cboTnIndivBankYear.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                                 errproSTTNINCBankInfo.SetError(cboTnIndivBankYear, "Electronic withdrawal date can't be less than current date.");
@@ -572,13 +572,13 @@ namespace NorsaVo.ZentaNex.TN
             // separates several topic names.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileNameTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strFileNameTag = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    strFileNameTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
                 if (strFileNameTag != "")
