@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.TN
             {
                  gbxmain.Visible = true;
                  gbxwarning.Visible = true;
-                lblwarningmsg.Text = "Filing Status is Single and The Taxpayer is Blind. So Form TN-250 is Not Required To File, As Per the Instructons";
+                lblwarningmsg.Text = "Filing Status is " + (strTNFilingStatus == "single" ? "Single" : strTNFilingStatus == "hoh" ? "Head of Household" : strTNFilingStatus == "widow" ? "Qualifying Widow(er)" : "Married Filing Separately") + " and The Taxpayer is Blind. So Form TN-250 is Not Required To File, As Per the Instructons";
             }
             else if (strTNFilingStatus == "joint" && strTNPriBlind == "B" && strTNSpBlind == "B")
             {
