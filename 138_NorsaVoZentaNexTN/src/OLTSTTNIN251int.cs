@@ -323,7 +323,9 @@ namespace NorsaVo.ZentaNex.TN
                 {
                     draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     jalriFenErrReport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
                 CalculateRefundMeter();
             }
@@ -372,17 +374,17 @@ namespace NorsaVo.ZentaNex.TN
         {
             string fileNameStr = "";
             // Help file names come from the active control's Tag, or from its parent's Tag when
-            // the control has no name. The Tag may hold several names separated by '#', and each
+            // the control has no name or no Tag. The Tag may hold several names separated by '#', and each
             // becomes one row.
             if (this.ActiveControl.Tag != null|| this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileNameStr = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    fileNameStr = this.ActiveControl.Parent.Tag.ToString().Trim();
+                    fileNameStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
                 // An empty or whitespace-only Tag opens no help window.
