@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.TN
 
             // The list is filled only when the table has rows, so an empty table leaves the
             // designer's empty list in place.
-            String strSelectDependSQLQuery = "select tn_inc250_schedules_id,tn_inc250_divorint_schind,tn_inc250_divorint_desc,tn_inc250_divorint_elrevan from tn_inc250_schedules";
+            String strSelectDependSQLQuery = "select tn_inc250_schedulesID,tn_inc250_divorint_schind,tn_inc250_divorint_desc,tn_inc250_divorint_elrevan from tn_inc250_schedules";
             dtResData = XMLConnect.XMLQuery(strSelectDependSQLQuery);
             if (dtResData.Rows.Count > 0)
             {
