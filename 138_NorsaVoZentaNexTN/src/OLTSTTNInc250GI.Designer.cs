@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.TN
             // 
             System.Windows.Forms.ContextMenuStrip contextMenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = contextMenu;
+            this.components.Add(contextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
@@ -814,6 +815,7 @@ namespace NorsaVo.ZentaNex.TN
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (this.mblnIsExceptionThrown) return;
             CalculateRefundMeter();
             if (!this.mblnErrFlag)
             {
@@ -846,9 +848,11 @@ namespace NorsaVo.ZentaNex.TN
                 catch (Exception Ex)
                 {
                     this.mblnIsExceptionThrown = true;
+                    this.mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmobjsenderToCustomer = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName.ToString(), Ex.Message.ToString());
                     frmobjsenderToCustomer.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             }
             //
