@@ -464,10 +464,8 @@ namespace NorsaVo.ZentaNex.VT
                 p.StartInfo.FileName = strOutPDFName;
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
-                if (p.Start() && p.HasExited)
-                {
-                    p.Dispose();
-                }
+                p.Start();
+                p.Dispose();
 
             }
             catch (Exception err)
@@ -517,7 +515,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             jalriFenApplicationBusyDesign ApplicationBusyFrm = new jalriFenApplicationBusyDesign();
             ApplicationBusyFrm.ShowDialog();
-            ApplicationBusyThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         /// <summary>
