@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.VT
             if (mstrFedcolOpenedFiles.Count == 0)
             {
                 lblElrevanRefundOwe.Visible = true;
-                llblHowToPay.Visible = true;
+                llblHowToPay.Visible = elrevan_owe_now > 0.00 || refund_now > 0.00;
                 llblWhereToSend.Visible = true;
                 lblVTIN111InfoHead.Visible = true;
                 llblFormVTIN111.Visible = true;
@@ -559,6 +559,7 @@ namespace NorsaVo.ZentaNex.VT
                 if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
 
             }
