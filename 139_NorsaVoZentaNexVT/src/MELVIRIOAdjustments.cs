@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.VT
                     txtVtTelecomAuthority.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
+                errProvAdjustments.SetError(rdoVtTeleAuthType, "");
                 // A positive bond amount needs an issuer. The error goes on the option set, but
                 // the error flag is raised on the amount box.
                 if (BraneNo.FormatAmount(txtVtTelecomAuthority.JALVOTIXText.Trim()) > 0 && rdoVtTeleAuthType.CheckedIndex == -1)
