@@ -165,15 +165,18 @@ namespace NorsaVo.ZentaNex.VT
 
                 // This uses the same owed-or-refund rule, applied to the figures read from the AMD
                 // file.
-                if (FormatAmount(Dt.Rows[0]["vt_amount_owe"].ToString()) <= 0)
+                if (Dt.Rows.Count > 0)
                 {
-                    lblVtDolElrevanOverpayOld.Text = "$ " + Dt.Rows[0]["vt_elrevan_overpay"].ToString();
-                    lblVtDolAmountOweOld.Text = "$" + 0;
-                }
-                else
-                {
-                    lblVtDolAmountOweOld.Text = "$ " + Dt.Rows[0]["vt_amount_owe"].ToString();
-                    lblVtDolElrevanOverpayOld.Text = "$" + 0;
+                    if (FormatAmount(Dt.Rows[0]["vt_amount_owe"].ToString()) <= 0)
+                    {
+                        lblVtDolElrevanOverpayOld.Text = "$ " + Dt.Rows[0]["vt_elrevan_overpay"].ToString();
+                        lblVtDolAmountOweOld.Text = "$" + 0;
+                    }
+                    else
+                    {
+                        lblVtDolAmountOweOld.Text = "$ " + Dt.Rows[0]["vt_amount_owe"].ToString();
+                        lblVtDolElrevanOverpayOld.Text = "$" + 0;
+                    }
                 }
 
                 // The original file name must be restored here; otherwise every later query in the
