@@ -88,6 +88,7 @@ namespace NorsaVo.ZentaNex.VT
             this.Height = 452;
             rdoDirectDeposit.ValueChanged += new System.EventHandler(rdoDirectDeposit_ValueChanged);
             llblOverrideBankDet.LinkClicked += new LinkLabelLinkClickedEventHandler(llblOverrideBankDet_LinkClicked);
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);
             // Fills the lists with two-digit strings ("01".."12", "01".."31"). These join directly
             // into the saved debit date and must match the Substring reads in getVTBankInfo.
             intIncr = 1;
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.VT
             if (rdoDirectDeposit.Value.ToString() == "1")
             {
                 pnlDirectDeposit.Visible = true;
+                cmdJALVOTIXSaveandContinue.Location = new Point(414, 507);
                 if (dblVtAmountOwe > 0)
                 {
                     lblPaymentdate.Visible = true;
@@ -479,7 +481,7 @@ namespace NorsaVo.ZentaNex.VT
                             // Quotes are doubled because the values are concatenated into the SQL
                             // text.
                             strSQLUpdateVTInd += ",account_nbr='" + txtAccountNumber.JALVOTIXText.Replace("'", "''") + "'";
-                            strSQLUpdateVTInd += ",account_type='" + rdoAccountType.Value.ToString() + "'";
+                            strSQLUpdateVTInd += ",account_type='" + Convert.ToString(rdoAccountType.Value) + "'";
                             strSQLUpdateVTInd += ",routing_nbr='" + txtRoutingNumber.JALVOTIXText.Replace("'", "''") + "'";
                             // Owed with a chosen date stores the date and pay_return '0'. Owed
                             // with the box checked stores no date and '1'. A refund stores
@@ -709,6 +711,12 @@ namespace NorsaVo.ZentaNex.VT
                                     // the date is in the past.
                                     intResult1 = Convert.ToInt32(BraneNo.NumofDays(intThisMonth, intThisDay, intThisYear, intMonth, intDay, intYear));
                                     strErrMessageforDate = "April " + 18 + "," + (BraneNo.TaxYear + 1);
+                                    if (intResult < 0)
+                                    {
+                                        errproSTVT.SetError(txtYear, "Direct Debit date cannot be later than " + strErrMessageforDate);
+                                        txtYear.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                                        blnErrFlag = true;
+                                    }
                                 }
                                 if (intResult1 < 0)
                                 {
