@@ -121,10 +121,12 @@ namespace NorsaVo.ZentaNex.VT
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             if (!blnErrFlag)
             {
                 fnSaveGivenValues();
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "VT");
+                if (!blnErrFlag)
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "VT");
             }
         }
 
@@ -149,6 +151,7 @@ namespace NorsaVo.ZentaNex.VT
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
