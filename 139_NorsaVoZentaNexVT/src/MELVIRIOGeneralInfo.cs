@@ -235,10 +235,10 @@ namespace NorsaVo.ZentaNex.VT
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
-                strSchSchool = cboVtSchoolDistrict.Text.Trim();
                 if (vt_residency_ind != "NR")
                 {
-                    dtResData = XMLConnect.XMLQuery("select vt_district_code from ref_vt_district_stvt where vt_district_ne = '" + strSchSchool + "'");
+                    strSchSchool = cboVtSchoolDistrict.Text.Trim();
+                    dtResData = XMLConnect.XMLQuery("select vt_district_code from ref_vt_district_stvt where vt_district_ne = '" + strSchSchool.Replace("'", "''") + "'");
                     if (dtResData.Rows.Count > 0)
                     {
                         strdistcode = dtResData.Rows[0]["vt_district_code"].ToString();
@@ -257,23 +257,23 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     BraneNo.gstrRegionName = "JALVOTIXUpdate";
                     string Qry = "update vt_in111 set ";
-                    Qry += "vt_district='" + strSchSchool + "'";
+                    Qry += "vt_district='" + strSchSchool.Replace("'", "''") + "'";
                     if (vt_residency_ind == "NR")
                         Qry += ",vt_city_legal=''";
                     else
-                        Qry += ",vt_city_legal='" + cboVtSchoolDistrict.Text + "'";
+                        Qry += ",vt_city_legal='" + cboVtSchoolDistrict.Text.Replace("'", "''") + "'";
                     if (vt_residency_ind == "FY")
                         Qry += ",vt_non_residency=''";
                     else
-                        Qry += ",vt_non_residency='" + cboVtNonResidency.Text + "'";
+                        Qry += ",vt_non_residency='" + cboVtNonResidency.Text.Replace("'", "''") + "'";
                     Qry += ",vt_dis_code='" + strdistcode + "'";
-                    Qry += ",vt_st_addr='" + txtVtStAddr.JALVOTIXText + "'";
+                    Qry += ",vt_st_addr='" + txtVtStAddr.JALVOTIXText.Replace("'", "''") + "'";
                     if (!cboVtNonResidency.Enabled)
                         Qry += ",vt_non_residency=''";
 
                     else
                     {
-                        Qry += ",vt_non_residency='" + cboVtNonResidency.Text + "'";
+                        Qry += ",vt_non_residency='" + cboVtNonResidency.Text.Replace("'", "''") + "'";
                         Qry += ",vt_canadian_prov='" + strCanadianProv + "'";
                     }
                     XMLConnect.XMLQuery(Qry.ToString());
