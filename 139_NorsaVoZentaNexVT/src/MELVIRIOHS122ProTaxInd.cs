@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.VT
             VerifyAndSaveCustomerInfo();
             XMLConnect.manageSessionHistory("INSERT", this.Name, "VT");
             // Navigation happens only when validation left the error flag clear. An exception
-            // during the save does not set the flag.
+            // during the save sets the flag.
             if (!blnErrFlag)
             {
 
@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.VT
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(),"2251060");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
