@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.VT
 				}
 				catch (Exception ex)
 				{
+					this.blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 				}
 			}
