@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.VT
                     // The summary screen is skipped to only for the exact combination claim=1,
                     // q1=1, q2=0, q3=0; any other combination, including blanks read as zero, goes
                     // to school district selection.
-                    if (BraneNo.FormatInt(dtInfo.Rows[0]["vt_prop_taxadj_claim_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q1_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q2_ind"].ToString()) == 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q3_ind"].ToString()) == 0)
+                    if (dtInfo.Rows.Count > 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_prop_taxadj_claim_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q1_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q2_ind"].ToString()) == 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q3_ind"].ToString()) == 0)
                     {
                         MELVIRIOTaxCreditsSummary control = new MELVIRIOTaxCreditsSummary();
                         control.Location = new System.Drawing.Point(0, 1);
@@ -484,9 +484,10 @@ namespace NorsaVo.ZentaNex.VT
             // logic sees it unset, then restored.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
