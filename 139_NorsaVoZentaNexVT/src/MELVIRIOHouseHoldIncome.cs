@@ -1823,12 +1823,13 @@ namespace NorsaVo.ZentaNex.VT
            // current entries here, so they are kept even without Save and Continue.
            if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
            {
-               // The navigation flag is cleared around the save and set again afterwards, so the
-               // save runs with the flag off and the warning check below still sees that a link
+               // The navigation flag is cleared around the save and restored afterwards, so the
+               // save runs with the flag off and the warning check below still sees whether a link
                // was clicked.
+               bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                BraneNo.gblnIsNaviLinkClicked = false;
                VerifyAndSaveCustomerInfo();
-               BraneNo.gblnIsNaviLinkClicked = true;
+               BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
            }
            if (BraneNo.gblnVerifySTCalOnTabChange)
            {
