@@ -87,10 +87,9 @@ namespace NorsaVo.ZentaNex.VT
                 }
 
                 cboVTExtBankYear.Items.Add("");
-                // This adds an int, while the other year items and the post-deadline branch add
-                // strings. Code that compares cboVTExtBankYear.Value as text should allow for
-                // either type.
-                cboVTExtBankYear.Items.Add((BraneNo.TaxYear + 1));
+                // This adds the year as a string, like the other year items and the post-deadline
+                // branch, so cboVTExtBankYear.Value can be compared as text.
+                cboVTExtBankYear.Items.Add((BraneNo.TaxYear + 1).ToString());
             }
 
             // intVtNoOfDayLate is initialised to 0 and never changed in this class, so fnShowData
@@ -324,8 +323,8 @@ namespace NorsaVo.ZentaNex.VT
                         if (pnlVTExtBankInfo.Enabled)
                         {
                             // With the bank panel enabled but no account type chosen, all bank
-                            // fields are cleared and the indicator is saved as '0'. Entered
-                            // numbers are then dropped without an error.
+                            // fields are cleared and the indicator is saved as '0'. Validation
+                            // flags a missing account type when bank info is chosen.
                             if (rdoVTExtAccType.CheckedIndex != -1)
                             {
                                 if (rdoVTExtAccType.CheckedIndex == 0)
@@ -556,6 +555,13 @@ namespace NorsaVo.ZentaNex.VT
                             txtVTExtAccNumRetype.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
+                    }
+
+                    errProv151.SetError(rdoVTExtAccType, "");
+                    if (rdoVTExtAccType.CheckedIndex == -1)
+                    {
+                        errProv151.SetError(rdoVTExtAccType, "Account Type should be selected");
+                        blnErrFlag = true;
                     }
 
                     if (strCheckName == "ALL" || strCheckName == "cboVTExtBankMon")
