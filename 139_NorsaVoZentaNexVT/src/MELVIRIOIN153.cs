@@ -129,8 +129,7 @@ namespace NorsaVo.ZentaNex.VT
         private void cmdOLTSTSaveandContinue_Click(object sender, EventArgs e)
         {
             // ValidateInputs resets blnErrFlag first, so the flag reflects only this attempt. An
-            // exception while saving is logged but does not set the flag, so navigation still goes
-            // ahead.
+            // exception while saving is logged and sets the flag, so the screen stays open.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -186,6 +185,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
