@@ -27,7 +27,6 @@ namespace NorsaVo.ZentaNex.VT
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
             this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             cmdVtTenantAdd.Click += new EventHandler(cmdVtTenantAdd_Click);
             cmdVtTenantDelete.Click += new EventHandler(cmdVtTenantDelete_Click);
             cmdVtTenantEdit.Click += new EventHandler(cmdVtTenantEdit_Click);
@@ -87,8 +86,7 @@ namespace NorsaVo.ZentaNex.VT
                         }
                     }
                    
-                    // dtResDataRet is kept as a field because saving later checks whether this
-                    // load found a row.
+                    // dtResDataRet is kept as a field.
                     dtResDataRet = XMLConnect.XMLQuery("select vt_efile_certfic_no,vt_landlord_name,vt_landlord_lname,vt_owner_type_ind,vt_llord_add,vt_llord_city,vt_llord_state,vt_llord_zip,vt_llord_zip_ext,vt_land_foreign_address_ind,vt_llord_frgnstpr,vt_land_frncountry_cd,vt_rent_location,vt_rent_city_town,vt_SPAN,vt_no_of_units,vt_rental_unit_type,vt_heat_ind,vt_furnish_ind,vt_electricity_ind,vt_personal_ind,vt_oth_serve_ind,vt_cal_year,vt_rented_months,vt_monthly_rent,vt_less_item_values,vt_govt_subsidy_perc from vt_lc142");
 
                     // Only the first row is used. When the table is empty, every field keeps its
@@ -488,10 +486,9 @@ namespace NorsaVo.ZentaNex.VT
                         strCountryCode = dtResData.Rows[0]["country_cd"].ToString();
                                      
                     string query_WV_State_ICR = "update vt_in111 set ";
-                    // The indicator saved here follows whether a vt_lc142 row was loaded when the
-                    // screen was built, not the current Yes/No choice. With a loaded row it is
+                    // The indicator saved here follows the current Yes/No choice. For Yes it is
                     // written as '1', otherwise as '0'.
-                    if (dtResDataRet.Rows.Count > 0)
+                    if (Convert.ToInt32(rdoVtLc142Ind.Value) == 1)
                         query_WV_State_ICR = query_WV_State_ICR + "vt_lc142_ind='1'";
                     else
                         query_WV_State_ICR = query_WV_State_ICR + "vt_lc142_ind='0'";
