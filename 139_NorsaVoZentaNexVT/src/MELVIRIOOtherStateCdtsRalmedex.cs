@@ -254,10 +254,10 @@ namespace NorsaVo.ZentaNex.VT
                     strQuery += ",vt_bon_dep_sub_oth_st='" + txtVtBonDepSubOthSt.JALVOTIXText + "'";
                     strQuery += ",vt_obli_oth_st='" + txtVtStObliOthSt.JALVOTIXText + "'";
                     strQuery += ",vt_us_gov_int_inc='" + txtVtUSGovIntInc.JALVOTIXText + "'";
-                    // Income and tax paid are written only for new records or records marked for
-                    // manual entry; for other records these two boxes may be disabled and their
-                    // stored values are left as they are.
-                    if (this.gstrAction == "Add" || (this.gstrAction == "Edit" && intManualEntryInd == 1))
+                    // Income and tax paid are written for new records, records marked for manual
+                    // entry, or whenever these boxes are enabled; otherwise the boxes are disabled
+                    // and their stored values are left as they are.
+                    if (this.gstrAction == "Add" || (this.gstrAction == "Edit" && intManualEntryInd == 1) || txtVtAdjGrIncOthSt.Enabled)
                     {
                         strQuery += ",vt_adj_gr_inc_oth_st='" + txtVtAdjGrIncOthSt.JALVOTIXText + "'";
                         strQuery += ",vt_oth_st_taxpd_ln1='" + txtVtOthStTaxpdLn1.JALVOTIXText + "'";
@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -382,6 +383,8 @@ namespace NorsaVo.ZentaNex.VT
             // The back button is created at run time only when canShowBackButton allows it; this
             // lookup needs its name to be "cmdJALVOTIXBack".
             UltraButton backButton = (UltraButton)this.Controls["cmdJALVOTIXBack"];
+            if (backButton == null)
+                return;
             backButton.Focus();
             this.cmdJALVOTIXBack_Click(backButton, (EventArgs)e);
         }
@@ -433,9 +436,10 @@ namespace NorsaVo.ZentaNex.VT
             {
                 // The navigation flag is cleared around the save and set back afterwards, so the
                 // save runs with it off and the checks below still see that a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
