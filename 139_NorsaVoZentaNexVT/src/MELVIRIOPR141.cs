@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -294,11 +295,11 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "")
                 {
