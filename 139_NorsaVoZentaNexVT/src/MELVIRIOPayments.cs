@@ -217,8 +217,8 @@ namespace NorsaVo.ZentaNex.VT
 
         /// <summary>
         /// Nothing is written unless every field passes ValidateInputs. Exceptions are logged, not
-        /// rethrown, so callers only learn of a failure through blnErrFlag, which stays false after
-        /// a failed write.
+        /// rethrown, so callers only learn of a failure through blnErrFlag, which is set true when
+        /// the update query fails.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -248,7 +248,9 @@ namespace NorsaVo.ZentaNex.VT
                     qryString += ",vt_campaign_fund='" + EscapeSqlValue(txtVtCampaignFund.JALVOTIXText) + "'";
                     qryString += ",vt_greenup_fund='" + EscapeSqlValue(txtVtGreenupFund.JALVOTIXText) + "'";
                     
+                    blnErrFlag = true;
                     XMLConnect.XMLQuery(qryString.ToString());
+                    blnErrFlag = false;
                     // The refund meter is updated and the screen is recorded in the session
                     // history only after the update query returns without throwing.
                     CalculateRefundMeter();
@@ -537,11 +539,12 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared around the save and set again after it, so
-                // the warning check further down still sees that a link was clicked.
+                // The navigation-link flag is cleared around the save and restored after it, so
+                // the warning check further down still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
