@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.VT
             // Looks the button up by name because it is added at run time only when
             // canShowBackButton allows it.
             Infragistics.Win.Misc.UltraButton cmdBackBtn=(Infragistics.Win.Misc.UltraButton)Controls["cmdJALVOTIXBack"];
+            if (cmdBackBtn == null) return;
             cmdBackBtn.Focus();
             cmdJALVOTIXBack_Click(cmdBackBtn, e);
         }
@@ -935,11 +936,12 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true) || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and set again afterwards so the warning
-                // check below still sees that navigation was requested.
+                // The link flag is cleared during the save and restored afterwards so the warning
+                // check below still sees whether navigation was requested.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
                 ZentaNex.VT.OLTSTFunctions.STVTVerfiyDet();
