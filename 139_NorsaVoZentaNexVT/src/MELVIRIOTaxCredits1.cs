@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.VT
                         if (resData.Rows.Count > 0)
                         {
                             gdecCdtsPassId = Convert.ToDecimal(resData.Rows[0]["vt_in_119_tax_cdtID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -176,6 +177,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString()); 
                 }
             }
@@ -263,6 +265,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtData.Rows.Add(new Object[] { strHelpFiles }); 
                     frmHelpShow HelpFrm = new frmHelpShow("VT", dtData);
                     HelpFrm.ShowDialog();
+                    HelpFrm.Dispose();
                 }
             }
         }
@@ -276,6 +279,8 @@ namespace NorsaVo.ZentaNex.VT
             // The back button exists only when canShowBackButton allowed it; otherwise this lookup
             // returns null.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
+            if (cmdJALVOTIXBack == null)
+                return;
             cmdJALVOTIXBack.Focus();
             this.cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
@@ -291,6 +296,7 @@ namespace NorsaVo.ZentaNex.VT
             //The Method displays the help screen.
             frmHelpShow objFrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(), "2001075");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -356,6 +362,7 @@ namespace NorsaVo.ZentaNex.VT
                     talsaNorNew objfrmWarningPopup1 = new talsaNorNew("Warning",
                            BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarningPopup1.ShowDialog();
+                    objfrmWarningPopup1.Dispose();
                     // If the user may bypass the warning, the error is dropped and this control is
                     // disposed as usual below.
                     if (BraneNo.gblnCanBypassWarn)
