@@ -114,8 +114,8 @@ namespace NorsaVo.ZentaNex.VT
         private void cmdOLTSTSaveandContinue_Click(Object sender, System.EventArgs e)
         {
              
-            // blnErrFlag is set only by ValidateInputs. An exception during the save is logged but
-            // does not set it, so navigation still goes ahead.
+            // blnErrFlag is set by ValidateInputs, or when an exception occurs during the save, so
+            // navigation goes ahead only when both passed.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -229,7 +230,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtPayrollTaxCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtPayrollTaxCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtPayrollTaxCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtPayrollTaxCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtPayrollTaxCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtPayrollTaxCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -242,7 +243,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtResDevCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtResDevCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtResDevCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtResDevCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtResDevCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtResDevCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -255,7 +256,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtCapInvTaxCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtCapInvTaxCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtCapInvTaxCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtCapInvTaxCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtCapInvTaxCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtCapInvTaxCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -268,7 +269,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtWorkforceDevCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtWorkforceDevCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtWorkforceDevCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtWorkforceDevCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtWorkforceDevCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtWorkforceDevCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -281,7 +282,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtExportTaxCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtExportTaxCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtExportTaxCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtExportTaxCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtExportTaxCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtExportTaxCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -294,7 +295,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtHighTectBusiCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtHighTectBusiCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtHighTectBusiCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtHighTectBusiCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtHighTectBusiCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtHighTectBusiCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -307,7 +308,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtSusTechRndCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtSusTechRndCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtSusTechRndCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtSusTechRndCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtSusTechRndCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtSusTechRndCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -320,7 +321,7 @@ namespace NorsaVo.ZentaNex.VT
                 txtVtSusTechExportCdtCarry.JALVOTIXErrorFlag = 0;
                 if (txtVtSusTechExportCdtCarry.JALVOTIXText == "")
                 {
-                    errProvCredits2.SetError(txtVtSusTechExportCdtCarry, "MoneyErr");
+                    errProvCredits2.SetError(txtVtSusTechExportCdtCarry, BraneNo.getErrorMessage("MoneyErr"));
                     txtVtSusTechExportCdtCarry.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtVtSusTechExportCdtCarry.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -407,6 +408,8 @@ namespace NorsaVo.ZentaNex.VT
             // Finds the Back button by its name "cmdJALVOTIXBack". The button is added only when
             // canShowBackButton allowed it in the constructor.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
+            if (cmdJALVOTIXBack == null)
+                return;
             cmdJALVOTIXBack.Focus();
             cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
@@ -455,11 +458,12 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared while saving and then set back to true, so
-                // the warning step below still runs. That step is where it is finally cleared.
+                // The navigation-link flag is cleared while saving and then restored to its earlier
+                // value, so the warning step below still runs. That step is where it is finally cleared.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
