@@ -142,7 +142,6 @@ namespace NorsaVo.ZentaNex.VT
                     lblVtDolElrevanOverpay.Text = "$ " + FormatAmount(dtTaxData.Rows[0]["vt_amount_owe"].ToString());
 
 
-                }
                 // Zero or negative amount owed is treated as the refund case, and the next-year
                 // panel is shown.
                 if (FormatAmount(dtTaxData.Rows[0]["vt_amount_owe"].ToString()) <= 0)
@@ -182,6 +181,7 @@ namespace NorsaVo.ZentaNex.VT
                     lblRetStatusInfo.Text = "That means you OWE TAX";
                     pnlNextyearpayment.Visible = false;
                     pnlNextyearpayment.Location = new System.Drawing.Point(71, 303);
+                }
                 }
             }
             catch (Exception he)
@@ -508,13 +508,14 @@ namespace NorsaVo.ZentaNex.VT
             // flag checks below matters.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving through a tab change, a navigation link or closing the return saves the
-            // screen first. The navigation flag is cleared during the save and set back to true
+            // screen first. The navigation flag is cleared during the save and restored
             // afterwards, so the warning check below still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
