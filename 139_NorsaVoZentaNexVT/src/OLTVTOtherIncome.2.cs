@@ -461,6 +461,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception ExceptionObject)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ExceptionObject.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             OtherIncomeCalculation();
