@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.VT
 				// A control with an empty Name takes its help tag from its parent.
 				if(this.ActiveControl.Name!="")
 					strHelpNoTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strHelpNoTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(strHelpNoTag!="")
