@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.VT
                 dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select unemp_comp_pri, unemp_comp_sp from ind_unemp_comp");
                 if(dtResData.Rows.Count > 0)
                 {
-                    dblPriunempcomp = Convert.ToDouble(dtResData.Rows[0]["unemp_comp_pri"].ToString());
-                    dblSpunempcomp = Convert.ToDouble(dtResData.Rows[0]["unemp_comp_sp"].ToString());
+                    dblPriunempcomp = FormatAmount(dtResData.Rows[0]["unemp_comp_pri"].ToString());
+                    dblSpunempcomp = FormatAmount(dtResData.Rows[0]["unemp_comp_sp"].ToString());
                 }
             
             }
