@@ -635,6 +635,7 @@ namespace NorsaVo.ZentaNex.VT
             // 
             this.AutoScroll = true;
             ClientSize = new System.Drawing.Size(284, 264);
+            Controls.Add(gbxFrm153CapGainInfo);
             Name = "frmVTI53CapGainInfo";
             gbxFrm153CapGainInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(rdoVtMonthTimberInd)).EndInit();
