@@ -271,7 +271,7 @@ private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 	{
 		string strTag = "";
-		if (this.ActiveControl.Tag != null  | this.ActiveControl.Parent.Tag != null)
+		if (this.ActiveControl != null && (this.ActiveControl.Tag != null  | this.ActiveControl.Parent.Tag != null))
 		{
 			if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 			{
@@ -299,7 +299,6 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 					dt.Rows.Add(strTag);
 				}
 
-				frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
 				frmHelpShow objHelpWindow = new frmHelpShow("SC", dt);
 				objHelpWindow.ShowDialog();
 				objHelpWindow.Dispose();
