@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.SC
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the focused control has no name. A tag such as "a#b" is split on '#' into one help
             // file row per part, here two.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
@@ -382,7 +382,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtpathnames.Rows.Add(ptag);
                     }
-                    frmHelpShow f1 = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
                     frmHelpShow f = new frmHelpShow("SC", dtpathnames);
                     f.ShowDialog();
                     f.Dispose();
