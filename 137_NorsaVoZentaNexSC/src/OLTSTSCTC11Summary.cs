@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.SC
             string HelpFileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several file names may be given in one Tag, separated by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
