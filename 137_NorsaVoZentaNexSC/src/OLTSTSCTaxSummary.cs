@@ -183,7 +183,10 @@ namespace NorsaVo.ZentaNex.SC
             {
                 elrevan_apply_nxt_year = sc_net_refund;
                 sc_net_refund -= elrevan_apply_nxt_year;
-                sc_bal_due = 0;
+                if (elrevan_apply_nxt_year > 0)
+                {
+                    sc_bal_due = 0;
+                }
             }
             else
             {
