@@ -383,8 +383,6 @@ namespace NorsaVo.ZentaNex.SC
                         dttable.Rows.Add(HelpFileName);
                     }
 
-                    frmHelpShow frmHelp1 = new frmHelpShow("SC", getAllFAQInfo(),
-                                     "5201121");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dttable);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
