@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -329,8 +329,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         strdt.Rows.Add(strTag);
                     }
-                    // Only nofHelpContext is shown.
-                    frmHelpShow nofHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC22");
                     frmHelpShow nofHelpContext = new frmHelpShow("SC", strdt);
                     nofHelpContext.ShowDialog();
                     nofHelpContext.Dispose();
