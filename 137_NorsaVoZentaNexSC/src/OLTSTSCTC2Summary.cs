@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.SC
             String fileNames = "";
             // Help file names come from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -334,7 +334,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbl.Rows.Add(fileNames);
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow frmHelpNew = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
