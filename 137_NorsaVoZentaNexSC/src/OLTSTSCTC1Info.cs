@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.SC
             string strFileName = "";
             // A help file name comes from the active control's Tag, or failing that from its
             // parent's Tag. Amount boxes carry a tag such as "FAQSCFRMTC1LN1".
-            if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -550,7 +550,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtHelpFiles.Rows.Add(new object[] { strFileName });
                     }
-                    new frmHelpShow("SC", getAllFAQInfo(), "2501119");
                     frmHelpShow jalvotixHelpShow = new frmHelpShow("SC", dtHelpFiles);
                     jalvotixHelpShow.ShowDialog();
                     jalvotixHelpShow.Dispose();
