@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -208,7 +208,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbHelp.Rows.Add(new object[] { strTag });
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC57A");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dtbHelp);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
