@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.SC
             //if the activecontrol is having a name, then that should used as tag, otherwise its parent name should be used
             string tagValue = "";
             // A tag on either the active control or its parent is enough to proceed.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag; otherwise the parent's tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
@@ -333,8 +333,7 @@ namespace NorsaVo.ZentaNex.SC
                         FilenameTable.Rows.Add(tagValue);
 
 
-                    frmHelpShow help = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    help = new frmHelpShow("SC", FilenameTable);
+                    frmHelpShow help = new frmHelpShow("SC", FilenameTable);
                     help.ShowDialog();
                     help.Dispose();
                 }
