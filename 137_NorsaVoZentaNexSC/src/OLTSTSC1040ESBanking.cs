@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String searchArg = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     searchArg = Convert.ToString(ActiveControl.Tag).Trim();
