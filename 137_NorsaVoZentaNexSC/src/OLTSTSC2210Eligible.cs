@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.SC
             string tagValue = "";
             // When the active control has a non-empty name and a Tag, that Tag is used; otherwise
             // the parent's Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
