@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.SC
             string strHelpPage = "";
             // Help uses the focused control's Tag, or its parent's Tag when the control has no
             // name or no Tag; a Tag holding several help ids separated by '#' gives one row per id.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
