@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string mstrhelpervalue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             { 
                 // A control with a name and a tag uses its own tag; otherwise the help value comes
                 // from the parent's tag.
