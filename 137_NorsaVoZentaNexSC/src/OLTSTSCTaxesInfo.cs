@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.SC
 
             // The active control's own tag is used when it has a name and a tag, else the
             // parent's tag; tags may list several FAQ files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -833,7 +833,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQ_no.Rows.Add(helpFAQ_no);
                     }
 
-                    frmHelpShow objFrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg2Ln9");
                     frmHelpShow helpform = new frmHelpShow("SC", dtFAQ_no);
               
                     helpform.ShowDialog();
