@@ -287,14 +287,14 @@ namespace NorsaVo.ZentaNex.SC
         {
             string HelpFileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     HelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     HelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -317,9 +317,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         HelpFiles.Rows.Add(HelpFileName);
                     }
-                    new frmHelpShow("SC", getAllFAQInfo(), "641001041");
                     frmHelpShow helpDialog = new frmHelpShow("SC", HelpFiles);
                     helpDialog.ShowDialog();
+                    helpDialog.Dispose();
                 }
             }
         }
