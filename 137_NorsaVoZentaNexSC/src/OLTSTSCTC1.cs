@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow frmnew = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
             frmnew.ShowDialog();
+            frmnew.Dispose();
         }
 
         //List of FAQ filenames to display.
@@ -407,12 +408,12 @@ namespace NorsaVo.ZentaNex.SC
             // Get Help File Info
             string strFileName = "";
             // The help file name comes from the focused control's Tag, or from its parent's Tag
-            // when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // when the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -431,12 +432,10 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dtFAQ.Rows.Add(strFileName);
-                    NorsaVo.TalviRel.frmHelpShow frmTxRe = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
-
-                   // The help window that is shown uses the Tag-based list of files, not the page
-                   // FAQ list.
-                   frmTxRe = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQ);
+                    // The help window uses the Tag-based list of files, not the page FAQ list.
+                    NorsaVo.TalviRel.frmHelpShow frmTxRe = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQ);
                     frmTxRe.ShowDialog();
+                    frmTxRe.Dispose();
                 }
             }         
         }
