@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.SC
 
             NorsaVo.TalviRel.frmHelpShow jalvotixFaqf = new NorsaVo.TalviRel.frmHelpShow("SC", glbMainFaqDet, "1751068");
             jalvotixFaqf.ShowDialog();
+            jalvotixFaqf.Dispose();
         }
 
         /// <summary>
@@ -350,14 +351,14 @@ namespace NorsaVo.ZentaNex.SC
             string strHelpNav = "";
            
             // The help topic comes from the active control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpNav = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpNav = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -379,14 +380,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtHelpNew.Rows.Add(new object[] { strHelpNav });
                     }
-                    //global faq
-                    DataTable glbMainFaqDet = getAllFAQInfo();
-                    //global faq
-                    NorsaVo.TalviRel.frmHelpShow jalvotixFaqf = new NorsaVo.TalviRel.frmHelpShow("SC", glbMainFaqDet, "1751068");
                     NorsaVo.TalviRel.frmHelpShow jalvotixFaqi = new NorsaVo.TalviRel.frmHelpShow("SC", dtHelpNew);
                     jalvotixFaqi.ShowDialog();
                     jalvotixFaqi.Dispose();
-                    jalvotixFaqf.Dispose();
                 }
             }
         }
