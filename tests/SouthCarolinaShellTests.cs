@@ -737,5 +737,24 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSCGeneralInfo", Page(frmMain).Name);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void BalanceDueAfterAnAmountWasAppliedToNextYearStillAsksForLateFiling()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Enter(ctlPage, "txtEstTaxPayments", "5000");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Menu(frmMain, "infrStateTaxSummary");
+            Enter(ctlPage, "txtElrevanApplyNextYr", "1000");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("1000", Stored("elrevan_apply_nxt_year", "sc_1040"));
+            ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Enter(ctlPage, "txtEstTaxPayments", "0");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Menu(frmMain, "infrStateTaxSummary");
+            Assert.Equal("OLTSTSCLateFilingInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
     }
 }
