@@ -756,5 +756,17 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTSCLateFilingInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void IrrigationCostThatIsNoNumberKeepsTheCreditPageOpen()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipElrevan1", "12O00");
+            Assert.Equal("OLTSTSCTC1Info", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
     }
 }
