@@ -228,9 +228,9 @@ namespace NorsaVo.ZentaNex.SC
                 }
 
                 numNoOfMonthYear1 = Math.Round(Convert.ToDouble(txtTC12ANoOfmonth1styear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
-                numNoOfMonthYear2 = Math.Round(Convert.ToDouble(txtTC12ANoOfmonth2ndyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
-                numNoOfMonthYear3 = Math.Round(Convert.ToDouble(txtTC12ANoOfmonth3rdyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
-                numNoOfMonthYear4 = Math.Round(Convert.ToDouble(txtTC12ANoOfmonth4thyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
+                numNoOfMonthYear2 = Math.Round(BraneNo.FormatDouble(txtTC12ANoOfmonth2ndyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
+                numNoOfMonthYear3 = Math.Round(BraneNo.FormatDouble(txtTC12ANoOfmonth3rdyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
+                numNoOfMonthYear4 = Math.Round(BraneNo.FormatDouble(txtTC12ANoOfmonth4thyear.JALVOTIXText)*175, MidpointRounding.AwayFromZero);
 
                 numTC12ACDT = (numNoOfMonthYear1 + numNoOfMonthYear2 + numNoOfMonthYear3 + numNoOfMonthYear4);
 
@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -333,9 +334,7 @@ namespace NorsaVo.ZentaNex.SC
                        {
                            dtble.Rows.Add(objTag);
                        }
-                       frmHelpShow frmHlpdisp = new frmHelpShow("SC", getAllFAQInfo(), "5401111");
-
-                       frmHlpdisp = new frmHelpShow("SC", dtble);
+                       frmHelpShow frmHlpdisp = new frmHelpShow("SC", dtble);
                        frmHlpdisp.ShowDialog();
                        frmHlpdisp.Dispose();
                    }
