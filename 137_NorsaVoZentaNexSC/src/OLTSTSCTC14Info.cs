@@ -169,10 +169,8 @@ namespace NorsaVo.ZentaNex.SC
             blnErrFlag = false;
             if ((strCheckName == "ALL") || (strCheckName == "txtTC14EligibleElrevan"))
             {
-                // Only "0" and empty are rejected here; unlike the invested amount, this field has
-                // no numeric check, so other text passes and fails later when the save converts
-                // it.
-                if ((txtTC14EligibleElrevan.JALVOTIXText == "0") || (txtTC14EligibleElrevan.JALVOTIXText == ""))
+                // "0", empty and non-numeric text are rejected here, as for the invested amount.
+                if ((txtTC14EligibleElrevan.JALVOTIXText == "0") || (txtTC14EligibleElrevan.JALVOTIXText == "") || !IsNumericText(txtTC14EligibleElrevan.JALVOTIXText))
                 {
                     SetTextBoxError(txtTC14EligibleElrevan, "Please Enter the Valid Amount");
                 }
@@ -269,7 +267,7 @@ namespace NorsaVo.ZentaNex.SC
                 dblCalculateInitVal = Math.Round((Convert.ToDouble(txtTC14EligibleElrevan.JALVOTIXText) * .33), MidpointRounding.AwayFromZero);
                 // The carry-over is added after rounding, so it is never rounded itself; e.g. 330
                 // + 120.45 stores 450.45 as the total credit.
-                dblUnUsedCDT = dblCalculateInitVal + Convert.ToDouble(txtTC14CarryOver.JALVOTIXText);
+                dblUnUsedCDT = dblCalculateInitVal + BraneNo.FormatDouble(txtTC14CarryOver.JALVOTIXText);
                 gstrSQLQuery = "update sc_schTC14 set ";
                 // Each value passes NumericValue before it is concatenated into the statement, so
                 // an empty value or a number may reach the query but anything else throws a
@@ -288,6 +286,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -349,7 +348,7 @@ namespace NorsaVo.ZentaNex.SC
             string tagInfo = "";
             // The control's own tag is used when it has a name; otherwise the parent's tag is
             // used. Tags holding '#' list several help files, one row each.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if ((this.ActiveControl != null) && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
