@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.SC
              catch (Exception Ex)
              {
                  BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                 blnErrFlag = true;
              }
          } //SaveGivenValues
 
