@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.SC
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
         /// <summary>
