@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -187,7 +188,8 @@ namespace NorsaVo.ZentaNex.SC
             if (!blnErrFlag)
             {
                 fnSaveGivenValues();
-                TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                if (!blnErrFlag)
+                    TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
             }
 
         }
