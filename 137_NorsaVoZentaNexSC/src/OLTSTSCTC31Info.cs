@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -227,12 +228,16 @@ namespace NorsaVo.ZentaNex.SC
             {
                 if (txtSCTC31rehap.JALVOTIXText == "")
                     SetTextBoxError(txtSCTC31rehap, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtSCTC31rehap, "");
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtsct31annualinstall")
             {
                 if (txtsct31annualinstall.JALVOTIXText == "")
                     SetTextBoxError(txtsct31annualinstall, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtsct31annualinstall, "");
             }
 
             //For Text1            
@@ -240,6 +245,8 @@ namespace NorsaVo.ZentaNex.SC
             {
                 if (txtSCTC31amt.JALVOTIXText == "")
                     SetTextBoxError(txtSCTC31amt, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtSCTC31amt, "");
             }
         }
         //this method is used to save the customer's data
@@ -270,9 +277,9 @@ namespace NorsaVo.ZentaNex.SC
 
             VerifyAndSaveCustomerInfo();
 
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo. Session
-            // history is recorded and the screen moves to the next credit page only when every
-            // field is non-empty.
+            // blnErrFlag is set by ValidateInputs or a failed save inside VerifyAndSaveCustomerInfo.
+            // Session history is recorded and the screen moves to the next credit page only when
+            // every field is non-empty and the save succeeded.
             if (blnErrFlag == false)
             {
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
@@ -354,7 +361,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         allFAQ.Rows.Add(TagVal);
                     }
-                    frmHelpShow objOLTFRMHelp = new frmHelpShow("SC", getAllFAQInfo(),"FAQSCTC31Ln1");
                     frmHelpShow frmHelp = new frmHelpShow("SC", allFAQ);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
