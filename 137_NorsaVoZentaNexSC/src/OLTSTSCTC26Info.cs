@@ -140,13 +140,14 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSQLQuery = gstrSQLQuery + ",sc_tc26_tax_liab='" + txtSCTC26TaxLiab.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_tc26_oth_taxpr='" + txtSCTC26OthTaxpr.JALVOTIXText.Replace("'", "''") + "'";
                 // The refund meter is updated only when the query call returns without throwing. A
-                // failure is stored, not shown.
+                // failure is stored, not shown, and sets blnErrFlag so the page stays.
                 XMLConnect.XMLQuery(gstrSQLQuery);
                 // refund meter
                 CalculateRefundMeter();
             }
             catch (Exception oleErr)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oleErr.Message.ToString());
             }
         }
@@ -177,8 +178,8 @@ namespace NorsaVo.ZentaNex.SC
                 else
                 {
                     objTextBox.JALVOTIXBackColor = PribeNia.FromArgb_255_217_215;
-                    // This is the only place that sets the flag to true. ValidateInputs resets it
-                    // first, so it reflects only the latest check.
+                    // Validation sets the flag here, a failed save in fnSaveGivenValues. ValidateInputs
+                    // resets it first, so it reflects only the latest check.
                     blnErrFlag = true;
                 }
 
@@ -334,7 +335,7 @@ namespace NorsaVo.ZentaNex.SC
             string strtag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -363,7 +364,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtblFAQ.Rows.Add(new object[] { strtag });
                     }
 
-                    new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     frmHelpShow tmpJALVOTIXFedHelp;
                     tmpJALVOTIXFedHelp = new frmHelpShow("SC", dtblFAQ);
                     tmpJALVOTIXFedHelp.ShowDialog();
