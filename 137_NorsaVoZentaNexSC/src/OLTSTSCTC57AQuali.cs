@@ -638,18 +638,18 @@ namespace NorsaVo.ZentaNex.SC
         /// <summary>
         /// A control's Tag names its help topic. Several topics may be joined with '#', for example
         /// "A#B", which becomes two rows. The parent's Tag is used when the active control has no
-        /// name.
+        /// name or no Tag.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string sFilename = "";
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -667,9 +667,9 @@ namespace NorsaVo.ZentaNex.SC
                         }
                     }
                     else dtbl.Rows.Add(sFilename);
-                    frmHelpShow Filename = new frmHelpShow("SC", getAllFAQInfo(), "5701113");                   
-                    Filename = new frmHelpShow("SC", dtbl);
+                    frmHelpShow Filename = new frmHelpShow("SC", dtbl);
                     Filename.ShowDialog();
+                    Filename.Dispose();
                 }
             }
         }
@@ -709,6 +709,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow Filename = new frmHelpShow("SC", getAllFAQInfo(), "7751180");
             Filename.ShowDialog();
+            Filename.Dispose();
         }
         /// <summary>
         /// Returns the single FAQ topic used by the Help button.
