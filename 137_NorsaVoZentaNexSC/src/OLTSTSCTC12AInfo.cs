@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.SC
            private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
            {
                string objTag = "";
-               if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+               if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
                {
                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                    {
