@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.SC
             String TagVal = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no Name.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
