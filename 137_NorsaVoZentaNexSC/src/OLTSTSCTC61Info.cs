@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.SC
             frmHelpShow frmHelp;
             // Help text comes from the Tag of the focused control, or of its container when the
             // focused control is an inner box with no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sPathName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -292,9 +292,6 @@ namespace NorsaVo.ZentaNex.SC
                     else
                         dtFAQ.Rows.Add(sPathName);
 
-                    frmHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    // Only this second form is shown; the one built on the line above is replaced
-                    // before ShowDialog.
                     frmHelp = new frmHelpShow("SC", dtFAQ);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
