@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.SC
          private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
          {
              string sValue = "";
-             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                      sValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -289,8 +289,7 @@ namespace NorsaVo.ZentaNex.SC
                      else
                          dtype.Rows.Add(new object[] { sValue });
 
-                     frmHelpShow objFrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                     objFrmHelp = new frmHelpShow("SC", dtype);
+                     frmHelpShow objFrmHelp = new frmHelpShow("SC", dtype);
                      objFrmHelp.ShowDialog();
                      objFrmHelp.Dispose();
                  }
