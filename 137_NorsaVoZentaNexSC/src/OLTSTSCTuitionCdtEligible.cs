@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.SC
             string strActiveControlFileNames = "";
             // The help file names come from the active control's Tag, or from its parent's Tag
             // when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -419,7 +419,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbl.Rows.Add(strActiveControlFileNames);
                     }
 
-                    new frmHelpShow("SC", getAllFAQInfo(), "2001096");
                     frmHelpShow objfrmHelpShow = new frmHelpShow("SC", dtbl);
                     objfrmHelpShow.ShowDialog(); 
                     objfrmHelpShow.Dispose();
