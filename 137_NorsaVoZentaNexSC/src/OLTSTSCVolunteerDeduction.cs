@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string fileList = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -330,7 +330,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         objDtfind.Rows.Add(new string[] { fileList });
                     }
-                    frmHelpShow objHelpSC = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSC1040pg2Lnj");
                     frmHelpShow objHelp = new frmHelpShow("SC", objDtfind);
                     objHelp.ShowDialog();
                     objHelp.Dispose();
