@@ -375,7 +375,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtbl.Rows.Add(tagInfo);
                     }
-                    frmHelpShow jalvotixHelpFAQ = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
                     frmHelpShow jalvotixHelp = new frmHelpShow("SC", dtbl);
                     jalvotixHelp.ShowDialog();
                     jalvotixHelp.Dispose();
