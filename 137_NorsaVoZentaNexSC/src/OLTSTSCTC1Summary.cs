@@ -422,7 +422,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtAllFileName.Rows.Add(strTag);
                     }
-                    frmHelpShow TmpshowHelp = new frmHelpShow("SC", getAllFAQInfo(), "2501119");
                     frmHelpShow Help = new frmHelpShow("SC", dtAllFileName);
                     Help.ShowDialog();
                     Help.Dispose();
