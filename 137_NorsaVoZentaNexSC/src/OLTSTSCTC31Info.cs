@@ -42,6 +42,8 @@ namespace NorsaVo.ZentaNex.SC
             }
 
             txtSCTC31rehap.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
+            txtsct31annualinstall.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
+            txtSCTC31amt.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
             // Exception logging in the load and save methods reads this name.
             BraneNo.gstrControlName = this.Name;
 
