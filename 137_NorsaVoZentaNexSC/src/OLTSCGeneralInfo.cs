@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.SC
 
         /// <summary>
         /// Every call starts by clearing blnErrFlag, and only SetTextBoxError or SetComboBoxError
-        /// sets it again. A check that doesn't run, because its name doesn't match or its box is
+        /// (or a failed save afterwards) sets it again. A check that doesn't run, because its name doesn't match or its box is
         /// unchecked, can never raise the flag. Save &amp; Continue reads the flag right after the
         /// "ALL" pass.
         /// </summary>
@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.SC
             //call the help popup
             string helpStr = "";
             // Nothing is shown when neither the active control nor its parent has a Tag.
-            if (((this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl == null || ((this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)))
             {
 
             }
@@ -346,8 +346,8 @@ namespace NorsaVo.ZentaNex.SC
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // blnErrFlag holds the result of the ValidateInputs("ALL") pass inside
-            // VerifyAndSaveCustomerInfo. The next screen is shown only when that pass recorded no
+            // blnErrFlag holds the result of the ValidateInputs("ALL") pass and of the save inside
+            // VerifyAndSaveCustomerInfo. The next screen is shown only when neither recorded an
             // error.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag != true)
@@ -394,7 +394,8 @@ namespace NorsaVo.ZentaNex.SC
                 fnSaveGivenValues();
                 // This INSERT records this screen in the history that cmdJALVOTIXBack_Click later
                 // reads back with RETRIEVE.
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+                if (blnErrFlag != true)
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
             }
         }
 
@@ -462,6 +463,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
