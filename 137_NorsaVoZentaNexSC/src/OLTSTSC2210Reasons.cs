@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.SC
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
             }
             catch (Exception ex) {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -497,7 +498,7 @@ namespace NorsaVo.ZentaNex.SC
 
             // A help tag may list several file names separated by '#'. Each one becomes a row of
             // the help table.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
