@@ -106,9 +106,12 @@ namespace NorsaVo.ZentaNex.SC
 
         private void VerifyAndSaveCustomerInfo()
         {
-            // Values are saved before the page is recorded in session history.
+            // Values are saved before the page is recorded in session history; a failed save sets
+            // blnErrFlag and records nothing.
+            blnErrFlag = false;
             fnSaveGivenValues();
-            XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
+            if (blnErrFlag == false)
+                XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
         }
 
         private void fnSaveGivenValues()
@@ -137,6 +140,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception objErrMsg)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objErrMsg.Message.ToString());
             }
         }
@@ -144,7 +148,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strParamValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
