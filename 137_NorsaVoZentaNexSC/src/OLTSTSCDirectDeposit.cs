@@ -516,7 +516,8 @@ namespace NorsaVo.ZentaNex.SC
             {
                 SaveData();
                 CalculateRefundMeter();
-                XMLConnect.manageSessionHistory("INSERT",this.Name, Enumerators.clsStates.SC.ToString());
+                if (!blnErrFlag)
+                    XMLConnect.manageSessionHistory("INSERT",this.Name, Enumerators.clsStates.SC.ToString());
                 
             }
             
@@ -856,6 +857,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception except)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, except.Message.ToString());
             }
         }
@@ -890,15 +892,15 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            // The active control's Tag names the help file. If it has no Name, the parent's Tag is
-            // used. A '#' in the Tag separates several file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // The active control's Tag names the help file. If it has no Name or no Tag, the parent's
+            // Tag is used. A '#' in the Tag separates several file names.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -919,10 +921,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         tb.Rows.Add(strFileName);
                     }
-                    // This frmHelpShow is built and never shown. Only the second instance opens.
-                    new frmHelpShow(Enumerators.clsStates.SC.ToString(), getAllFAQInfo(), "5901070");
                     frmHelpShow frmSCHelpShow = new frmHelpShow(Enumerators.clsStates.SC.ToString(), tb);
                     frmSCHelpShow.ShowDialog();
+                    frmSCHelpShow.Dispose();
                 }
             }
         }
@@ -946,6 +947,7 @@ namespace NorsaVo.ZentaNex.SC
             frmHelpShow frmSCHelpShow = new frmHelpShow(Enumerators.clsStates.SC.ToString(), getAllFAQInfo(),
                 "5901070");
             frmSCHelpShow.ShowDialog();
+            frmSCHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
