@@ -286,10 +286,10 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strfaqID = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                // The control's own Tag is used when the control has a name. The parent's Tag is
-                // used only for an unnamed control.
+                // The control's own Tag is used when the control has a name and a Tag. Otherwise
+                // the parent's Tag is used.
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strfaqID = Convert.ToString(ActiveControl.Tag).Trim();
@@ -316,10 +316,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         faqData.Rows.Add(new object[] { strfaqID });
                     }
-                    DataTable placeholderuser = getAllFAQInfo();
-                    frmHelpShow frmdeskUserManualHelp = new frmHelpShow("SC", placeholderuser, "5901071");
                     var helpForm = new frmHelpShow("SC", faqData);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
