@@ -263,13 +263,13 @@ namespace NorsaVo.ZentaNex.SC
             string str = "";
             // Help pages come from the Tag of the active control or its parent. A '#'-separated
             // tag such as "A#B" yields one row per page.
-            if ((base.ActiveControl.Tag != null) || (base.ActiveControl.Parent.Tag != null))
+            if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
             {
-                if (base.ActiveControl.Name != "")
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(base.ActiveControl.Tag).Trim();
                 }
-                else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     str = Convert.ToString(base.ActiveControl.Parent.Tag).Trim();
                 }
@@ -290,8 +290,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtbPages.Rows.Add(new object[] { str });
                     }
-                    frmHelpShow show = new frmHelpShow("SC", this.getAllFAQInfo(), "2001098");
-                    new frmHelpShow("SC", dtbPages).ShowDialog();
+                    frmHelpShow show = new frmHelpShow("SC", dtbPages);
+                    show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
