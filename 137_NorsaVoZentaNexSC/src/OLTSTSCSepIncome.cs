@@ -251,12 +251,13 @@ namespace NorsaVo.ZentaNex.SC
                 mstrSqlQuery = mstrSqlQuery + ",pri_self_emp_SIM_SEP_ded='" + SqlText(txtPriSelfEmpSIMSEPDed.JALVOTIXText) + "'";
                 mstrSqlQuery = mstrSqlQuery + ",sp_self_emp_SIM_SEP_ded='" + SqlText(txtSpSelfEmpSIMSEPDed.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(mstrSqlQuery);
-                // Runs only if the update did not throw. An exception skips it and is stored
-                // rather than shown.
+                // Runs only if the update did not throw. An exception skips it, is stored rather
+                // than shown, and sets blnErrFlag so the page stays.
                 CalculateRefundMeter();
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 //On exception,store the exception for the controlcontainer class.
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.SC
             // The help screen always opens the single FAQ file listed by getAllFAQInfo.
             frmHelpShow objHelp = new frmHelpShow("SC", getAllFAQInfo(), "1251042");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
@@ -380,14 +382,14 @@ namespace NorsaVo.ZentaNex.SC
         {
             string sFileName = "";
             // The help file name comes from the active control's Tag, or from its parent's Tag
-            // when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // when the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -410,10 +412,7 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtFileNames.Rows.Add(sFileName);
                     }
-                    frmHelpShow newFrmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1251042");
-                    newFrmHelp.Dispose();
-                    // Only the help form built from the Tag file names is shown.
-                    newFrmHelp = new frmHelpShow("SC", dtFileNames);
+                    frmHelpShow newFrmHelp = new frmHelpShow("SC", dtFileNames);
                     newFrmHelp.ShowDialog();
                     newFrmHelp.Dispose();
                 }
