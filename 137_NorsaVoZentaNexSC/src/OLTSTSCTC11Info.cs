@@ -307,6 +307,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -328,6 +329,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow lobjFaq = new frmHelpShow("SC", getAllFAQInfo(), "5201121");
             lobjFaq.ShowDialog();
+            lobjFaq.Dispose();
 
         }
 
@@ -343,7 +345,7 @@ namespace NorsaVo.ZentaNex.SC
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -372,9 +374,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtbale.Rows.Add(new object[] { tagName });
                     }
-                    new frmHelpShow("SC", getAllFAQInfo(), "5201121");
                     frmHelpShow shwForm = new frmHelpShow("SC", dtbale);
                     shwForm.ShowDialog();
+                    shwForm.Dispose();
                 }
             }
         }
