@@ -768,5 +768,28 @@ namespace NorsaVo.Tests
             Assert.Equal("OLTSTSCTC1Info", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void IrrigationCreditDeletedFromTheContextMenuHidesTheCarryForwardPanel()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
+            Enter(ctlPage, "txtTC1EquipElrevan1", "12000");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.True(Find<Panel>(ctlPage, "panel1").Visible);
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.Modal).ToList().ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+                Settle();
+            }
+            Assert.Null(Stored("sc_schTC1ID", "sc_schTC1"));
+            Assert.False(Find<Panel>(ctlPage, "panel1").Visible);
+            frmMain.Dispose();
+        }
     }
 }
