@@ -159,9 +159,9 @@ namespace NorsaVo.ZentaNex.SC
                     strQueryClause = strQueryClause + "sc_tc62_comp_serv_ind='" + rdosctc62compservInd.Value + "'";
 
                     strQueryClause = strQueryClause + ",sc_tc62_prec_type='" + rdosctc62prectypeInd.Value + "'";
-                    strQueryClause = strQueryClause + ",sc_tc62_num_rot_serv='" + txtsctc62numrotserv.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",sc_tc62_tot_hrs_serv='" + txtsctc62tothrsserv.JALVOTIXText + "'";
-                    strQueryClause = strQueryClause + ",sc_tc62_tot_pat='" + txtsctc62totpat.JALVOTIXText + "'";
+                    strQueryClause = strQueryClause + ",sc_tc62_num_rot_serv='" + txtsctc62numrotserv.JALVOTIXText.Replace("'", "''") + "'";
+                    strQueryClause = strQueryClause + ",sc_tc62_tot_hrs_serv='" + txtsctc62tothrsserv.JALVOTIXText.Replace("'", "''") + "'";
+                    strQueryClause = strQueryClause + ",sc_tc62_tot_pat='" + txtsctc62totpat.JALVOTIXText.Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",sc_tc62_medi_caid_pat='" + BraneNo.FormatInt(txtsctc62medicaidpat.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",sc_tc62_medi_care_pat='" + BraneNo.FormatInt(txtsctc62medicarepat.JALVOTIXText) + "'";
                     strQueryClause = strQueryClause + ",sc_tc62_self_pay_pat='" + BraneNo.FormatInt(txtsctc62selfpaypat.JALVOTIXText) + "'";
@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dtHelpFaq.Rows.Add(new object[] { strHelpFAQ });
-                    frmHelpShowObj = new frmHelpShow("SC", getAllFAQInfo(), "5701113"); frmHelpShowObj = new frmHelpShow("SC", dtHelpFaq); frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj = new frmHelpShow("SC", dtHelpFaq); frmHelpShowObj.ShowDialog(); frmHelpShowObj.Dispose();
                 }
             }
         }
