@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception oExp)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oExp.Message.ToString());
             }
 
@@ -192,7 +193,7 @@ namespace NorsaVo.ZentaNex.SC
                     objTextBox.JALVOTIXBackColor = System.Drawing.Color.White;
                 else
                 {
-                    // Only this path sets blnErrFlag. ValidateInputs is the only place it is
+                    // This path and a failed save set blnErrFlag. ValidateInputs is the only place it is
                     // cleared, so callers must run ValidateInputs before reading the flag.
                     objTextBox.JALVOTIXBackColor = PribeNia.FromArgb_255_217_215;
                     blnErrFlag = true;
