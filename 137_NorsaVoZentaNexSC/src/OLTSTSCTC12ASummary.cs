@@ -139,6 +139,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID is trimmed here so it matches the stored key in the delete query.
@@ -302,6 +303,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolOfRecID_toDel = new StringCollection();
@@ -340,6 +342,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmDelEntries.gstrcolSelectedRecID);
                 }
+                frmDelEntries.Dispose();
             }
         }
 
@@ -409,8 +412,7 @@ namespace NorsaVo.ZentaNex.SC
                         dtRetFileInfo.Rows.Add(new object[] { strStateCode1 });
                     }       
 
-                    frmHelpShow fHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5401111");
-                    fHelp = new TalviRel.frmHelpShow("SC", dtRetFileInfo);
+                    frmHelpShow fHelp = new TalviRel.frmHelpShow("SC", dtRetFileInfo);
                     fHelp.ShowDialog();
                     fHelp.Dispose();
 
