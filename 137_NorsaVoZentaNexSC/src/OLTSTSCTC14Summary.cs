@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 // The dialog reports the user's choice through this global flag, not through a
                 // DialogResult.
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -331,6 +333,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(objfrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                objfrmMultiEntryDelete.Dispose();
             }
         }
         /// <summary>
@@ -393,8 +396,6 @@ namespace NorsaVo.ZentaNex.SC
                         oFAQTable.Rows.Add(new Object[] { strFAQNames });
                     }
 
-                    // This form is created and never shown. Only objfrmHelp is displayed.
-                    frmHelpShow dummyfrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC14Ln1");
                     frmHelpShow objfrmHelp = new frmHelpShow("SC", oFAQTable);
                     objfrmHelp.ShowDialog();
                     objfrmHelp.Dispose();
