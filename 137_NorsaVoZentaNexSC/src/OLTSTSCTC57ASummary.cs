@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew jalvotixMsgBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixMsgBox.ShowDialog();
+                jalvotixMsgBox.Dispose();
 
                 // The dialog reports the user's choice through this shared flag, not through a
                 // return value.
@@ -321,6 +322,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew jalvotixMsgBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixMsgBox.ShowDialog();
+                jalvotixMsgBox.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -353,6 +355,7 @@ namespace NorsaVo.ZentaNex.SC
                 // Only the IDs chosen in the picker are deleted; cancelling leaves an empty
                 // collection.
                 if (mltiEntDel.gstrcolSelectedRecID.Count > 0) { ActionOnDeleteRecord(mltiEntDel.gstrcolSelectedRecID); }
+                mltiEntDel.Dispose();
             }
         }
 
@@ -404,7 +407,6 @@ namespace NorsaVo.ZentaNex.SC
                     else
                     { dtblFAQDet.Rows.Add(new String[] { strTag }); }
 
-                    new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC57A");
                     frmHelpShow frmForHelp = new frmHelpShow("SC", dtblFAQDet);
                     frmForHelp.ShowDialog();
                     frmForHelp.Dispose();
