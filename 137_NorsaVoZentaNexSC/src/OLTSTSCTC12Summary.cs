@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew delconfirm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 delconfirm.ShowDialog();
+                delconfirm.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -309,6 +310,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew delconfirm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 delconfirm.ShowDialog();
+                delconfirm.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -342,6 +344,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmPickRecDel.gstrcolSelectedRecID);
                 }
+                frmPickRecDel.Dispose();
             }
         }
 
@@ -415,10 +418,7 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         pdftable.Rows.Add(actControlTag);
                     }
-                    // The first form built here is replaced straight away. Only the form built
-                    // from the tag topics is shown.
-                    NorsaVo.TalviRel.frmHelpShow Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
-                    Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", pdftable);
+                    NorsaVo.TalviRel.frmHelpShow Objformshow = new NorsaVo.TalviRel.frmHelpShow("SC", pdftable);
                     Objformshow.ShowDialog();
                     Objformshow.Dispose();
                 }
