@@ -240,12 +240,13 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSQLQuery = gstrSQLQuery + " where sc_schTC21ID='" + gdecSCCdtRecID.ToString() + "'";
                 XMLConnect.XMLQuery(gstrSQLQuery);
 
-                // This runs only after the update is issued. An exception anywhere above skips it,
-                // because the catch only logs the error.
+                // This runs only after the update is issued. An exception anywhere above skips it;
+                // the catch logs the error and marks the save as failed.
                 CalculateRefundMeter();
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -322,7 +323,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbl.Rows.Add(tagInfo);
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow frmHelpObj = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC21Ln1");
                     NorsaVo.TalviRel.frmHelpShow fhelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     fhelp.ShowDialog();
                     fhelp.Dispose();
