@@ -383,7 +383,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtTaxPayerHelp.Rows.Add(new object[] { strFAQName });
                     }
-                    frmHelpShow HelpFormContext = new frmHelpShow("SC", getAllFAQInfo(),"FAQSCTC36");
                     frmHelpShow HelpForm = new frmHelpShow("SC", dtTaxPayerHelp);
 
                     HelpForm.ShowDialog();
