@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception e)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
             }
         }
