@@ -277,9 +277,9 @@ namespace NorsaVo.ZentaNex.SC
             }
             if (this.FormatAmount(this.txtTC9Nonprofit.JALVOTIXText) > 0)
             {
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_name='" + this.txtTC9DoneeName.JALVOTIXText + "'";
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_add='" + this.txtTC9DoneeAddr.JALVOTIXText + "'";
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_city='" + this.txtTC9DoneeCity.JALVOTIXText + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_name='" + this.txtTC9DoneeName.JALVOTIXText.Replace("'", "''") + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_add='" + this.txtTC9DoneeAddr.JALVOTIXText.Replace("'", "''") + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_city='" + this.txtTC9DoneeCity.JALVOTIXText.Replace("'", "''") + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_state='" + this.cboTC9DoneeState.Value + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_zip='" + this.txtTC9DoneeZip.JALVOTIXText + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_fed_EIN='" + this.txtTC9DoneeFIN.JALVOTIXText + "'";
@@ -416,7 +416,6 @@ namespace NorsaVo.ZentaNex.SC
             {
                 tmpDtb.Rows.Add(new Object[] { strTags });
             }
-            NorsaVo.TalviRel.frmHelpShow ObjHelpForm1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", tmpDtb);
             ObjHelpForm.ShowDialog();
             ObjHelpForm.Dispose();
