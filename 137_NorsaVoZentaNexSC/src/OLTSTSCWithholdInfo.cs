@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.SC
             gstrSQLQuery = "update sc_other_withheld set ";
             gstrSQLQuery += "sc_withheld_elrevan='" + txtWithheldElrevan.JALVOTIXText + "'";
             gstrSQLQuery += ",sc_withheld_desc='" + this.cboWithheldDesc.Value + "'";
-            gstrSQLQuery += ",sc_state_id_num='" + txtStateIDNumber.JALVOTIXText + "'";
+            gstrSQLQuery += ",sc_state_id_num='" + txtStateIDNumber.JALVOTIXText.Replace("'", "''") + "'";
             gstrSQLQuery += " where sc_other_withheldID='" + gdecSCCdtRecID.ToString() + "'";
             XMLConnect.XMLQuery(gstrSQLQuery);
             CalculateRefundMeter();
@@ -394,7 +394,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQ.Rows.Add(new object[] { arryHelpIndex });
                     }
 
-                    frmHelpShow varhelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg3Ln20");
                     frmHelpShow objHelp = new frmHelpShow("SC", dtFAQ);
                     objHelp.ShowDialog();
                     objHelp.Dispose();
