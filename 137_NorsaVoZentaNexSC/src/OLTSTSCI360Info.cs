@@ -358,16 +358,16 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String weblink="";
-            // Help uses the active control's Tag when the control has a name, and otherwise its
+            // Help uses the active control's Tag when the control has a name and a Tag, and otherwise its
             // parent's Tag. A Tag holding several FAQ keys separated by '#' is split into one row
             // per key.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     weblink = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     weblink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -389,9 +389,9 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQInfo.Rows.Add(weblink);
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow objHelp1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1001009");                   
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
