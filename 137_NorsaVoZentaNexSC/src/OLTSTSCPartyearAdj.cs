@@ -145,9 +145,7 @@ namespace NorsaVo.ZentaNex.SC
                         names.Rows.Add(btnFAQText);
                     }
 
-                    frmHelpShow Helpobj = new frmHelpShow("SC", getAllFAQInfo(),"1251038");
-                    Helpobj.Dispose();
-                    Helpobj = new frmHelpShow("SC", names);
+                    frmHelpShow Helpobj = new frmHelpShow("SC", names);
                     Helpobj.ShowDialog();
                     Helpobj.Dispose();
                 }
