@@ -269,10 +269,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else strFaqs.Rows.Add(strFaqID);
 
-                    frmHelpShow objHelpShow  = new frmHelpShow("SC", getAllFAQInfo(), "4751124");
                     // The help form shown lists only the topics taken from the Tag, not the
                     // screen-wide FAQ.
-                    objHelpShow = new frmHelpShow("SC", strFaqs);
+                    frmHelpShow objHelpShow = new frmHelpShow("SC", strFaqs);
                     objHelpShow.ShowDialog();
                     objHelpShow.Dispose();
                 }
