@@ -209,8 +209,6 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     #endregion
 
-                    TalviRel.frmHelpShow fnTemp = new TalviRel.frmHelpShow("SC",getAllFAQInfo(),"2001096");
-
                     TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("SC",dtHelpFilesToOpen);
                     objHelp.ShowDialog();
                     objHelp.Dispose();
