@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSqlQuery = gstrSqlQuery + ",sc_per_disab_ret='" + txtSCDisable.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_sub_all_days='" + txtSCSubDays.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_oth_sub='" + txtSCOtherElrevan.JALVOTIXText + "'";
-                gstrSqlQuery = gstrSqlQuery + ",sc_oth_sub_desc='" + txtSCOtherDesc.JALVOTIXText + "'";
+                gstrSqlQuery = gstrSqlQuery + ",sc_oth_sub_desc='" + txtSCOtherDesc.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_ret_ded_sps='" + txtSCSurviveInc.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_ret_ded_sps1='" + txtSCSurviveInc1.JALVOTIXText + "'";
                 gstrSqlQuery = gstrSqlQuery + ",sc_add_self_emp_hlth='" + txtSCTuitionPay.JALVOTIXText + "'";
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else if (this.rdoOutOfStGainType.CheckedIndex.ToString() != null)
                     {
-                        gstrSqlQuery = gstrSqlQuery + ",sc_out_of_st_inc_gain_type='" + this.txtOutOfStGainType.JALVOTIXText + "'";
+                        gstrSqlQuery = gstrSqlQuery + ",sc_out_of_st_inc_gain_type='" + this.txtOutOfStGainType.JALVOTIXText.Replace("'", "''") + "'";
                     }
                     else
                     {
@@ -532,6 +532,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
 
             }
