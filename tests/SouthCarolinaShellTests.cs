@@ -791,5 +791,21 @@ namespace NorsaVo.Tests
             Assert.False(Find<Panel>(ctlPage, "panel1").Visible);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HistoricStructureCreditWithTheLastYearCreditLeftBlankIsSavedWithItsSubtotal()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_tc21_ind").Checked = true;
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Click(frmMain, "cmdTC21Add");
+            Enter(ctlPage, "txtTC21QualityRehabilation", "10000");
+            Enter(ctlPage, "txtTC21LastyrCdt", "");
+            Assert.Equal("OLTSTSCTC21Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // 10% of 10,000 is 1,000; a first year's instalment is 33% of it, and a blank last-year credit adds nothing.
+            Assert.Equal("330", Stored("sc_TC21_sub_total", "sc_schTC21"));
+            frmMain.Dispose();
+        }
     }
 }
