@@ -807,5 +807,23 @@ namespace NorsaVo.Tests
             Assert.Equal("330", Stored("sc_TC21_sub_total", "sc_schTC21"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ChildCareCreditKeepsADoneeNameWithAnApostrophe()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_tc9_ind").Checked = true;
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Click(frmMain, "cmdTC9Add");
+            Enter(ctlPage, "txtTC9Nonprofit", "500");
+            Enter(ctlPage, "txtTC9DoneeName", "CHILDREN'S HOME");
+            Find<UltraComboEditor>(ctlPage, "cboTC9DoneeState").Value = "SC";
+            Enter(ctlPage, "txtTC9DoneeZip", "29201");
+            Enter(ctlPage, "txtTC9DoneeFIN", "57-1234567");
+            Assert.Equal("OLTSTSCTC9OperateExp", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("CHILDREN'S HOME", Stored("sc_donee_name", "sc_schTC9"));
+            frmMain.Dispose();
+        }
     }
 }
