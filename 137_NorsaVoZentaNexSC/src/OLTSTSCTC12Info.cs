@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.SC
                 str15perWage_3rdyear = Math.Round(Convert.ToDouble(txtTC12Wages3rdyear2nd12.JALVOTIXText) * (0.15), MidpointRounding.AwayFromZero);
                 str10perWage_3rdyear = Math.Round(Convert.ToDouble(txtTC12Wages3rdyear3rd12.JALVOTIXText) * (0.10), MidpointRounding.AwayFromZero);
                 strcdt3rdyear = str15perWage_3rdyear + str10perWage_3rdyear;
-                str20perWage_4thyear = Math.Round(Convert.ToDouble(txtTC12Wages4thyear.JALVOTIXText) * (0.20), MidpointRounding.AwayFromZero);
+                str20perWage_4thyear = Math.Round(Convert.ToDouble(txtTC12Wages4thyear.JALVOTIXText) * (0.10), MidpointRounding.AwayFromZero);
 
                 strTotcdt = cdt1styear + strcdt2ndyear + strcdt3rdyear + str20perWage_4thyear;
 
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -341,7 +342,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFileName.Rows.Add(new object[] { strFileName });
                     }
 
-                    System.Windows.Forms.Form objHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC12");
                     frmHelpShow objFAQInfo = new frmHelpShow("SC", dtFileName);
                     objFAQInfo.ShowDialog();
                     objFAQInfo.Dispose();
