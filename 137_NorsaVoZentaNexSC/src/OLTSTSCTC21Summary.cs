@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.SC
             String strWhichLabel = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
