@@ -447,12 +447,12 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     txtTC3PropCity.JALVOTIXText = dtstate.Rows[0]["city"].ToString();
                     txtTC3PropCity.txtData.BackColor = Color.White;
-                    // These clear errproSTSC, not errTC3, which is the provider the validation
-                    // methods set.
+                    // The city clears errproSTSC; the state combo clears errTC3, which is the
+                    // provider the validation methods set.
                     errproSTSC.SetError(txtTC3PropCity, "");
                     this.cboTC3PropState.Value = dtstate.Rows[0]["state"].ToString();
                     this.cboTC3PropState.Appearance.BackColor = Color.White;
-                    this.errproSTSC.SetError(this.cboTC3PropState, "");
+                    this.errTC3.SetError(this.cboTC3PropState, "");
 
                 }
             }
