@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                this.mblnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
