@@ -316,8 +316,7 @@ namespace NorsaVo.ZentaNex.SC
                         dataFaq.Rows.Add(strFAQs);
                     }
 
-                    frmHelpShow hw = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    hw = new frmHelpShow("SC", dataFaq);
+                    frmHelpShow hw = new frmHelpShow("SC", dataFaq);
                     hw.ShowDialog();
                     hw.Dispose();
                 }
