@@ -348,7 +348,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dt.Rows.Add(strWhichLabel);
                     }
-                    frmHelpShow hlpScreen = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
                     frmHelpShow frmDispHelp = new frmHelpShow("SC", dt);
                     frmDispHelp.ShowDialog();
                     frmDispHelp.Dispose();
