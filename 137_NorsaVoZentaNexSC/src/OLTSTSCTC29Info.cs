@@ -303,7 +303,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         faqInfo.Rows.Add(strFormHelp);
                     }
-                    new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     TalviRel.frmHelpShow helpScrn = new TalviRel.frmHelpShow("SC", faqInfo);
                     helpScrn.ShowDialog();
                     helpScrn.Dispose();
