@@ -405,8 +405,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtHelp.Rows.Add(strTag);
                     }
-                    frmHelpShow globalCtrlHelp = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC9P2LnA");    
-                    
                     frmHelpShow helpshow = new frmHelpShow("SC", dtHelp);
                     helpshow.ShowDialog();
                     helpshow.Dispose();
