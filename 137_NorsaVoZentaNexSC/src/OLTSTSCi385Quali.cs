@@ -338,9 +338,7 @@ namespace NorsaVo.ZentaNex.SC
                     else
                         dtTemp.Rows.Add(helpFileName);
 
-                    frmHelpShow fJALVOTIXDisplayPdf = new frmHelpShow("SC", getAllFAQInfo(), "2001098");
-
-                    fJALVOTIXDisplayPdf = new frmHelpShow("SC", dtTemp);
+                    frmHelpShow fJALVOTIXDisplayPdf = new frmHelpShow("SC", dtTemp);
                     fJALVOTIXDisplayPdf.ShowDialog();
                     fJALVOTIXDisplayPdf.Dispose();
                 }
