@@ -349,7 +349,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         thisDataTable.Rows.Add(new object[] { olthelp });
                     }
-                    NorsaVo.TalviRel.frmHelpShow frmStateHelp = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "1001009");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", thisDataTable);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
