@@ -293,7 +293,6 @@ namespace NorsaVo.ZentaNex.SC
                             dr["FileName"] = splitValue[i];
                             dtFAQ.Rows.Add(dr);
                         }
-                        objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
                         objFAQ.Dispose();
@@ -303,7 +302,6 @@ namespace NorsaVo.ZentaNex.SC
                         dr = dtFAQ.NewRow();
                         dr["FileName"] = controlName;
                         dtFAQ.Rows.Add(dr);
-                        objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
                         objFAQ.Dispose();
