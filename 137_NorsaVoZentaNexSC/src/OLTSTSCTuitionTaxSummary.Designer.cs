@@ -329,7 +329,6 @@ namespace NorsaVo.ZentaNex.SC
 							text
 						});
 					}
-					new frmHelpShow("SC", this.getAllFAQInfo(), "2001096");
 					frmHelpShow frmHelpShow = new frmHelpShow("SC", dataTable);
 					frmHelpShow.ShowDialog();
 					frmHelpShow.Dispose();
