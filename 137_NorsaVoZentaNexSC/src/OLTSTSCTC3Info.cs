@@ -288,12 +288,13 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSQLQuery = gstrSQLQuery + ",sc_construct_cost='" + EscapeSqlText(txtTC3ConstructCost.JALVOTIXText) + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_restoration_cost='" + EscapeSqlText(txtTC3RestorationCost.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(gstrSQLQuery);
-                // Runs only when the update did not throw; a failure is logged and skipped without
-                // telling the user.
+                // Runs only when the update did not throw; a failure is logged and sets blnErrFlag,
+                // so the page stays.
                 CalculateRefundMeter();
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
@@ -393,9 +394,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
 
 
-                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC3");
-                    // Only this second form, built from the focused control's files, is shown.
-                    objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
+                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
                     objfrmHelpShow.ShowDialog();
                     objfrmHelpShow.Dispose();
                 }
