@@ -216,6 +216,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception exSaveTables)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exSaveTables.Message.ToString());
             }
 
@@ -288,10 +289,7 @@ namespace NorsaVo.ZentaNex.SC
                     else
                         dt.Rows.Add(new object[] { strTag });
 
-                    // This first instance is replaced on the next line before it is shown, so only
-                    // the tag-based help opens.
-                    NorsaVo.TalviRel.frmHelpShow o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "4751126");
-                    o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
+                    NorsaVo.TalviRel.frmHelpShow o_frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("SC", dt);
                     o_frmHelpShow.ShowDialog();
                     o_frmHelpShow.Dispose();
                 }
