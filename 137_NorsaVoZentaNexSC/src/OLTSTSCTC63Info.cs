@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception x)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, x.Message.ToString());
             }
         }
@@ -325,7 +326,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFileNames.Rows.Add(HelpCode);
 
                     TalviRel.frmHelpShow objHelp;
-                    objHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     objHelp = new TalviRel.frmHelpShow("SC", dtFileNames);
                     objHelp.ShowDialog();
                     objHelp.Dispose();
