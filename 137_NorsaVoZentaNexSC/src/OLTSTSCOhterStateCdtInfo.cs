@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -394,6 +395,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow curFrom = new frmHelpShow("SC", getAllFAQInfo(), "1751068");
             curFrom.ShowDialog();
+            curFrom.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -410,11 +412,11 @@ namespace NorsaVo.ZentaNex.SC
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -434,12 +436,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dt.Rows.Add(tag);
                     }
-                    // curFrom is built but not shown; only the dialog with the tag topics opens.
-                    frmHelpShow curFrom = new frmHelpShow("SC", getAllFAQInfo(), "1751068");
                     frmHelpShow curFrom1 = new frmHelpShow("SC", dt);
                     curFrom1.ShowDialog();
                     curFrom1.Dispose();
-                    curFrom.Dispose();
                 }
             }
         }
