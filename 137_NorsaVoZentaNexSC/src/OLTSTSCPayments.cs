@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -206,11 +207,11 @@ namespace NorsaVo.ZentaNex.SC
         {
             string strfaqFileName = "";
 
-            // Uses the focused control's Tag when it has a name, otherwise its parent's Tag. A Tag
+            // Uses the focused control's Tag when it has a name and a Tag, otherwise its parent's Tag. A Tag
             // holding "#" lists several FAQ files, e.g. "A#B" gives two rows, "A" and "B".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strfaqFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -232,12 +233,9 @@ namespace NorsaVo.ZentaNex.SC
                     else
                     { dtblAllFAQInfo.Rows.Add(strfaqFileName); }
 
-                    frmHelpShow frmHs = new frmHelpShow("SC", getAllFAQInfo(), "FAQSC1040pg3Ln17");
-                    // Only FAQ1 is shown; it receives the list built from the Tag.
                     frmHelpShow FAQ1 = new frmHelpShow("SC", dtblAllFAQInfo);
                     FAQ1.ShowDialog();
                     FAQ1.Dispose();
-                    frmHs.Dispose();
                 }
             }
         }
