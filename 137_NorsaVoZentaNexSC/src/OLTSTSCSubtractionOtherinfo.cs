@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception objException)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
             }
         }
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow frmshowHelp = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
             frmshowHelp.ShowDialog();
+            frmshowHelp.Dispose();
         }
 
         /// <summary>
@@ -299,11 +301,11 @@ namespace NorsaVo.ZentaNex.SC
             string lclStrEveTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a non-empty Name supplies its own Tag. Otherwise the parent's Tag
-                // is used.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag supplies its own Tag. Otherwise the parent's Tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lclStrEveTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lclStrEveTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (lclStrEveTag != "")
                 {
@@ -322,11 +324,9 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else AllFileList.Rows.Add(lclStrEveTag);
 
-                    frmshowHelp = new frmHelpShow("SC", getAllFAQInfo(), "1001019");
-                    // This second construction replaces the one above, so the dialog shows the
-                    // topics taken from the tag.
                     frmshowHelp = new frmHelpShow("SC", AllFileList);
                     frmshowHelp.ShowDialog();
+                    frmshowHelp.Dispose();
                 }
             }
         }
