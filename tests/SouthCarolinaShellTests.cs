@@ -98,6 +98,23 @@ namespace NorsaVo.Tests
             return Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text;
         }
 
+        // Opens a new tuition credit and answers its eligibility questions as for an eligible student.
+        private static Control AnswerTuitionEligibility(Form frmMain)
+        {
+            Menu(frmMain, "infrStateCreditInfo", "llblTuitionCdtNav");
+            Control ctlPage = Click(frmMain, "cmdTuitionTaxAdd");
+            foreach (string strYes in new[] { "rdoSCDeplStatus", "rdoSCHscDipAft", "rdoSdtEnrlInd", "rdoInstTutInd", "rdoSdtSeekCerInd", "rdoSCCdtTotHrs" })
+            {
+                Find<UltraOptionSet>(ctlPage, strYes).Value = "1";
+            }
+            foreach (string strNo in new[] { "rdoSCFirstEnroll", "rdoDefSdtLoanInd", "rdoRecSclrchipInd", "rdoGuiltyFelInd", "rdoGuiltyAclDrugInd" })
+            {
+                Find<UltraOptionSet>(ctlPage, strNo).Value = "0";
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoSCCrdtlmt").Value = "1";
+            return ctlPage;
+        }
+
         [Fact]
         public void InterviewGoesThroughEverySectionToTheFormsPageAndKeepsWhatWasSaved()
         {
@@ -517,17 +534,7 @@ namespace NorsaVo.Tests
         public void TuitionCreditOfAnEligibleStudentAsksForTheCollegeOfItsKind()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms));
-            Menu(frmMain, "infrStateCreditInfo", "llblTuitionCdtNav");
-            Control ctlPage = Click(frmMain, "cmdTuitionTaxAdd");
-            foreach (string strYes in new[] { "rdoSCDeplStatus", "rdoSCHscDipAft", "rdoSdtEnrlInd", "rdoInstTutInd", "rdoSdtSeekCerInd", "rdoSCCdtTotHrs" })
-            {
-                Find<UltraOptionSet>(ctlPage, strYes).Value = "1";
-            }
-            foreach (string strNo in new[] { "rdoSCFirstEnroll", "rdoDefSdtLoanInd", "rdoRecSclrchipInd", "rdoGuiltyFelInd", "rdoGuiltyAclDrugInd" })
-            {
-                Find<UltraOptionSet>(ctlPage, strNo).Value = "0";
-            }
-            Find<UltraOptionSet>(ctlPage, "rdoSCCrdtlmt").Value = "1";
+            Control ctlPage = AnswerTuitionEligibility(frmMain);
             Enter(ctlPage, "txtSCCdtHrs", "150");
             Assert.Equal("OLTSTSCTuitionCdtEligible", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             Enter(ctlPage, "txtSCCdtHrs", "30");
@@ -823,6 +830,28 @@ namespace NorsaVo.Tests
             Enter(ctlPage, "txtTC9DoneeFIN", "57-1234567");
             Assert.Equal("OLTSTSCTC9OperateExp", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             Assert.Equal("CHILDREN'S HOME", Stored("sc_donee_name", "sc_schTC9"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TuitionCreditOfFifteenSpringHoursIsAQuarterOfTheTuitionPaid()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Control ctlPage = AnswerTuitionEligibility(frmMain);
+            Enter(ctlPage, "txtSCCdtHrs", "30");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            foreach (string strCombo in new[] { "cboStdSSN", "cboQualColumnName", "cboSCDiplomaMonth", "cboSCDiplomaYear", "cboSCStuEnrollMonth", "cboSCStuEnrollYear", "cboGradMonth", "cboGradYear",
+                "cboCollNameTaxyear", "cboEnrollMonth", "cboEnrollYear", "cboBeginMonth", "cboBeginYear", "cboEndMonth", "cboEndYear" })
+            {
+                Find<UltraComboEditor>(ctlPage, strCombo).SelectedIndex = 1;
+            }
+            Enter(ctlPage, "txtStdHighSchool", "DREHER HIGH");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCTuitionFeeInfo", ctlPage.Name);
+            Enter(ctlPage, "txtSpringTerm", "15");
+            Enter(ctlPage, "txtSCSprTuitPaid", "2000");
+            Assert.Equal("OLTSTSCTuitionTaxSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "15", "500" }, new[] { Stored("sc_spr_trm", "sc_tu_cdt"), Stored("sc_tot_tax_cdt", "sc_tu_cdt") });
             frmMain.Dispose();
         }
     }
