@@ -245,9 +245,9 @@ namespace NorsaVo.ZentaNex.SC
             string sHelpText = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name) != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString()).Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sHelpText != "")
                 {
@@ -263,8 +263,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
                     else
                         dtHelpFAQList.Rows.Add(sHelpText);
-                    frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "2001098");
-                    jalvotixHelp = new frmHelpShow("SC", dtHelpFAQList);//-- JALVOTIX added to show FAQ based on tag
+                    frmHelpShow jalvotixHelp = new frmHelpShow("SC", dtHelpFAQList);//-- JALVOTIX added to show FAQ based on tag
                     jalvotixHelp.ShowDialog();
                     jalvotixHelp.Dispose();
                 }
