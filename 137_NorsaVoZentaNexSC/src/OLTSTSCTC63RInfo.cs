@@ -31,6 +31,8 @@ namespace NorsaVo.ZentaNex.SC
 			//Add any initialization after the InitializeComponent() call
 			//Validates the text control when it loses focus
 			this.txtsctc63rfedhoucrdt.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);	
+			this.txtsctc63rentityname.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
+			this.txtsctc63rentityein.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
         
 			//Added for Context Menu Generation starts here
 			BraneNo.gstrControlName = this.Name;
@@ -255,7 +257,6 @@ namespace NorsaVo.ZentaNex.SC
 						dtFAQInfo.Rows.Add(strhelpId);
 					}
 
-					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
 					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQInfo);
 					frmPopup.ShowDialog();
 					frmPopup.Dispose();
