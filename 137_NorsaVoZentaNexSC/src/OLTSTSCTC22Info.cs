@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.SC
                 // The subtotal is this year's installment plus the carried-forward amount, with
                 // the carried-forward amount taken as typed, not rounded. For example, 825 + 300 =
                 // 1,125.
-                SCSubTotal = SCCurYearInstallment + Convert.ToDouble(this.txtTC22LastyrCdt.JALVOTIXText);
+                SCSubTotal = SCCurYearInstallment + TalviRel.BraneNo.FormatDouble(this.txtTC22LastyrCdt.JALVOTIXText);
                 gstrSQLQuery = "update sc_schTC22 set ";
                 gstrSQLQuery = gstrSQLQuery + "sc_rehabilitation_exp='" + this.txtTC22RehabilationExp.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_TC22_lastyr_install='" + this.txtTC22LastYrInstall.JALVOTIXText.Replace("'", "''") + "'";
