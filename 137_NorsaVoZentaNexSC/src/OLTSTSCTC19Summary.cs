@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.SC
                 // the user's choice through the global gblnWarningConfirmInd.
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
