@@ -429,7 +429,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtHelp.Rows.Add(strHelpFile);
                     }
-                    frmHelpShow jalvotixHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
                     frmHelpShow ObjUnCtrlhelpfrm = new frmHelpShow("SC", dtHelp);
                     ObjUnCtrlhelpfrm.ShowDialog();
                     ObjUnCtrlhelpfrm.Dispose();
