@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 cboTC5DonationDay.Value = objOLTDS.Rows[0]["sc_donation_day"].ToString();
                 cboTC5DonationMonth.Value = objOLTDS.Rows[0]["sc_donation_month"].ToString();
-                cboTC5DonationYear.Value = objOLTDS.Rows[0]["sc_donation_year"].ToString();
+                cboTC5DonationYear.Value = BraneNo.FormatInt(objOLTDS.Rows[0]["sc_donation_year"].ToString());
 
                 txtTC5LocProperty.JALVOTIXText = objOLTDS.Rows[0]["sc_prop_address"].ToString();
                 txtTC5ValueBefore.JALVOTIXText = objOLTDS.Rows[0]["sc_val_before_donation"].ToString();
@@ -406,13 +406,14 @@ namespace NorsaVo.ZentaNex.SC
                 if (objDS.Rows.Count > 0)
                 {
                     gdecSCCdtRecID = Convert.ToDecimal(objDS.Rows[0]["sc_schTC5ID"]);
+                    gstrAction = "EDIT";
                 }
             }
             gstrSQLQuery = "update sc_schTC5 set ";
             gstrSQLQuery += "sc_donation_day='" + cboTC5DonationDay.Value + "'";
             gstrSQLQuery += ",sc_donation_month='" + cboTC5DonationMonth.Value + "'";
             gstrSQLQuery += ",sc_donation_year='" + cboTC5DonationYear.Value + "'";
-            gstrSQLQuery += ",sc_prop_address='" + txtTC5LocProperty.JALVOTIXText + "'";
+            gstrSQLQuery += ",sc_prop_address='" + txtTC5LocProperty.JALVOTIXText.Replace("'", "''") + "'";
             gstrSQLQuery += ",sc_val_before_donation='" + txtTC5ValueBefore.JALVOTIXText + "'";
             gstrSQLQuery += ",sc_val_after_donation='" + txtTC5ValueAfter.JALVOTIXText + "'";
             gstrSQLQuery += ",sc_fee_simple_donation='" + txtTC5FeeSimple.JALVOTIXText + "'";
@@ -428,7 +429,7 @@ namespace NorsaVo.ZentaNex.SC
             gstrSQLQuery += ",sc_cdt_taxyear_elrevan4='" + txtTC5TaxyearElrevan4.JALVOTIXText + "'";
             gstrSQLQuery += ",sc_cdt_taxyear5='" + cboTC5Taxyear5.Value + "'";
             gstrSQLQuery += ",sc_cdt_taxyear_elrevan5='" + txtTC5TaxyearElrevan5.JALVOTIXText + "'";
-             gstrSQLQuery += ",sc_company_name='" + txtTC5CompanyName.JALVOTIXText + "'";
+             gstrSQLQuery += ",sc_company_name='" + txtTC5CompanyName.JALVOTIXText.Replace("'", "''") + "'";
              gstrSQLQuery += ",sc_val_donation='" + sc_val_donation.ToString() + "'";
              gstrSQLQuery += ",sc_totcdt_taxyear='" + sc_totcdt_taxyear.ToString() + "'";
 
@@ -505,8 +506,7 @@ namespace NorsaVo.ZentaNex.SC
                     else {
                         objHelpResult.Rows.Add(@strTag);
                     }
-                    frmHelpShow frmhelpshow = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC5");
-                    frmhelpshow = new frmHelpShow("SC", objHelpResult);
+                    frmHelpShow frmhelpshow = new frmHelpShow("SC", objHelpResult);
                     frmhelpshow.ShowDialog();
                     frmhelpshow.Dispose();
                 }
