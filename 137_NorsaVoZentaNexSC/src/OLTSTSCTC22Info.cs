@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.SC
                     if (DTRecordID.Rows.Count > 0)
                     {
                         gdecSCCdtRecID = Convert.ToDecimal(DTRecordID.Rows[0]["sc_schTC22ID"]);
+                        gstrAction = "EDIT";
                     }
                 }
                 // The credit is a quarter of this year's rehabilitation expenses, rounded to a
@@ -162,6 +163,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
@@ -264,8 +266,8 @@ namespace NorsaVo.ZentaNex.SC
         }
 
         /// <summary>
-        /// The summary screen is shown only after validation passes. A failed save caught inside
-        /// fnSaveGivenValues still moves on.
+        /// The summary screen is shown only after validation and the save pass; a failed save
+        /// caught inside fnSaveGivenValues stays on this screen.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
@@ -328,7 +330,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dt.Rows.Add(_menuText);
                     }
-                    TalviRel.frmHelpShow FrmHelpShowObjAll = new TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC22");
 
                     TalviRel.frmHelpShow FrmHelpShowObj = new TalviRel.frmHelpShow("SC", dt);
                     FrmHelpShowObj.ShowDialog();
