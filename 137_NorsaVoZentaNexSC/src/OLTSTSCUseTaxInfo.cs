@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (dtResData.Rows.Count > 0)
                 {
                     gdecSCCdtRecID = Convert.ToDecimal(dtResData.Rows[0]["sc_use_tax_wkshtID"]);
+                    gstrAction = "EDIT";
                 }
             }
 
@@ -385,7 +386,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQ.Rows.Add(strTag);
                     }
 
-                    frmHelpShow jalvotixHelpPopup = new frmHelpShow("SC", getAllFAQInfo(), "2001099");
                     NorsaVo.TalviRel.frmHelpShow jalvotixHelpPopup1 = new frmHelpShow("SC", dtFAQ);
                     jalvotixHelpPopup1.ShowDialog();
                     jalvotixHelpPopup1.Dispose();
