@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.SC
 				gstrSQLQuery = gstrSQLQuery + "sc_tc63r_fed_hou_crdt='" + this.txtsctc63rfedhoucrdt.JALVOTIXText + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_fed_recp_elrevan='" + this.txtsctc63rfedrecpamt.JALVOTIXText + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_sc_recp_elrevan='" + this.txtsctc63rscrecpamt.JALVOTIXText + "'";
-				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_name='" + this.txtsctc63rentityname.JALVOTIXText + "'";
+				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_name='" + this.txtsctc63rentityname.JALVOTIXText.Replace("'", "''") + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_ein='" + this.txtsctc63rentityein.JALVOTIXText + "'";
 
 				XMLConnect.XMLQuery(gstrSQLQuery);
@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.SC
 
 			} catch (Exception ex) {
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 
