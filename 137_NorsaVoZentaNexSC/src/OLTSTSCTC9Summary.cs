@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew talsaNorTemp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorTemp.ShowDialog();
+                talsaNorTemp.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew talsaNorTemp = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorTemp.ShowDialog();
+                talsaNorTemp.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -322,6 +324,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(jalriFenEdTaxDelete.gstrcolSelectedRecID);
                 }
+                jalriFenEdTaxDelete.Dispose();
             }
         }
 
@@ -390,7 +393,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtFAQInfo.Rows.Add(labelTag);
                     }
-                    frmHelpShow frmShowJALVOTIXHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9");
                     frmHelpShow jalriFenHelpTemp = new frmHelpShow("SC", dtFAQInfo);
                     jalriFenHelpTemp.ShowDialog();
                     jalriFenHelpTemp.Dispose();
