@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -322,6 +323,7 @@ namespace NorsaVo.ZentaNex.SC
                 frmMulEntryDel.ShowDialog();
                 if(frmMulEntryDel.gstrcolSelectedRecID.Count >0)
                     this.ActionOnDeleteRecord(frmMulEntryDel.gstrcolSelectedRecID); 
+                frmMulEntryDel.Dispose();
             }
         }
         /// <summary>
@@ -379,8 +381,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dTblFilenames.Rows.Add(strFAQpath);
                     }
-                    // This form is created and never shown; only the tag-based help opens below.
-                    new frmHelpShow("SC", this.getAllFAQInfo(), "5701113");
                     frmHelpShow objfrmhelpshow = new frmHelpShow("SC", dTblFilenames);
                     objfrmhelpshow.ShowDialog();
                     objfrmhelpshow.Dispose();
