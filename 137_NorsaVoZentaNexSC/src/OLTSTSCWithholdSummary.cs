@@ -123,6 +123,7 @@ namespace NorsaVo.ZentaNex.SC
                 // value.
                 TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmFormDeleteWarning.ShowDialog();
+                frmFormDeleteWarning.Dispose();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.SC
                 StringCollection strcolRecIDtoDel = new StringCollection();
                 TalviRel.talsaNorNew frmFormDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmFormDeleteWarning.ShowDialog();
+                frmFormDeleteWarning.Dispose();
 
                 if (TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -299,6 +301,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmDelRec.gstrcolSelectedRecID);
                 }
+                frmDelRec.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -360,8 +363,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFAQ.Rows.Add(strTemp);
                     }
 
-                    DataTable dtFAQList = getAllFAQInfo();
-                    TalviRel.frmHelpShow faqShow = new TalviRel.frmHelpShow("SC", dtFAQList, "FAQSC1040pg3Ln20");
                     TalviRel.frmHelpShow f = new TalviRel.frmHelpShow("SC", dtFAQ);
                     f.ShowDialog();
                     f.Dispose();
