@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.SC {
             {
                 talsaNorNew frmWNObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWNObj.ShowDialog();
+                frmWNObj.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection tmpcolRecIDtoDel=new StringCollection();
@@ -287,6 +288,7 @@ namespace NorsaVo.ZentaNex.SC {
                 if(tmpMEdelForm.gstrcolSelectedRecID.Count>0){
                     ActionOnDeleteRecord(tmpMEdelForm.gstrcolSelectedRecID);
                 }                
+                tmpMEdelForm.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel) {
@@ -323,7 +325,7 @@ namespace NorsaVo.ZentaNex.SC {
             // parent's Tag. Several names in one tag are separated by '#', for example "a#b" gives
             // two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if ((this.ActiveControl.Name) != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     fileNameText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileNameText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
