@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.SC
                     if (recordSet.Rows.Count > 0)
                     {
                         gstrSCVechChildID = Convert.ToDecimal(recordSet.Rows[0]["sc_i385_fuel_cdtID"]);
+                        gstrAction = "EDIT";
                     }
                 }
                 gstrSQLQuery = "update sc_i385_fuel_cdt set ";
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception e)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
             }
         }
