@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.SC
            }
            catch (Exception fnSaveGivenValue)
            {
+               blnErrFlag = true;
                BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, fnSaveGivenValue.Message.ToString());
            }
        }
@@ -230,8 +231,8 @@ namespace NorsaVo.ZentaNex.SC
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is reset by ValidateInputs and set only by SetTextBoxError, so a save
-            // that fails inside fnSaveGivenValues still lets navigation continue.
+            // blnErrFlag is reset by ValidateInputs and set by SetTextBoxError or a save that
+            // fails inside fnSaveGivenValues, which keeps this screen open.
             if (!blnErrFlag)
             {  
 
@@ -317,9 +318,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtblFAQ.Rows.Add(new Object[] { controlTag });
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow objFAQ1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
-
-                    
                     NorsaVo.TalviRel.frmHelpShow objFAQ = new NorsaVo.TalviRel.frmHelpShow("SC", dtblFAQ);
                     objFAQ.ShowDialog();
                     objFAQ.Dispose();
