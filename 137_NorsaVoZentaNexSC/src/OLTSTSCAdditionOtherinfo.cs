@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.SC
                         if (dtRetrive.Rows.Count > 0)
                         {
                             gdecSCCdtRecID = Convert.ToDecimal(dtRetrive.Rows[0]["sc_other_additionID"]);
+                            gstrAction = "EDIT";
                         }
                     }
                     gstrSQLQuery = "update sc_other_addition set ";
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception expErr)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expErr.Message.ToString());
             }
         }
@@ -262,7 +264,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             VerifyAndSaveCustomerInfo();
             // The screen switches to the summary only after a save with no errors. The error flag
-            // from validation decides this.
+            // from validation or a failed save decides this.
             if (!blnErrFlag)
             {
                 OLTSTSCAdditionSummary objtc19 = new OLTSTSCAdditionSummary();
