@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -384,14 +385,15 @@ namespace NorsaVo.ZentaNex.SC
         protected override void Dispose(bool disposing)
         {
             // When leaving by a navigation link or while the return closes, the entries are
-            // validated and saved first; the link flag is cleared during the save and set again
-            // afterwards, so the save runs as an ordinary save and the later checks still see that
-            // a link was clicked.
+            // validated and saved first; the link flag is cleared during the save and restored
+            // afterwards, so the save runs as an ordinary save and the later checks still see
+            // whether a link was clicked.
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The warning dialog appears only while the return is closing, or when a link was
             // clicked and the save found an error. If the user chooses to bypass it, the error
