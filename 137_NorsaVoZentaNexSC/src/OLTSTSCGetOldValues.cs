@@ -820,10 +820,10 @@ namespace NorsaVo.ZentaNex.SC
             if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
             {
                 //Evaluates that it is individual control
-                if (base.ActiveControl.Name != "")
+                if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
                     helpFile = Convert.ToString(base.ActiveControl.Tag).Trim();
                 //Evaluates that it is wrapped by other control such as Panel,GroupBox
-                else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
                     helpFile = Convert.ToString(base.ActiveControl.Parent.Tag).Trim();
 
                 if (helpFile != "")
@@ -847,6 +847,7 @@ namespace NorsaVo.ZentaNex.SC
                     //Display the help with datatable
                     frmHelpShow helpWindow = new frmHelpShow("SC", helpContent);
                     helpWindow.ShowDialog();
+                    helpWindow.Dispose();
                 }
             }
         }
@@ -910,12 +911,13 @@ namespace NorsaVo.ZentaNex.SC
 		protected override void Dispose( bool disposing )
 		{
             // The navigation flag is cleared around the save and then restored, so the save runs
-            // as a plain save. The check further down still sees that a link was clicked.
+            // as a plain save. The check further down still sees whether a link was clicked.
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // The warning dialog is shown only when errors remain. The user may bypass it through
