@@ -480,6 +480,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (oDataTable.Rows.Count > 0)
                 {
                     gdecSCCdtRecID = Convert.ToDecimal(oDataTable.Rows[0]["sc_i361ID"]);
+                    gstrAction = "EDIT";
                 }
             }
             gstrSQLQuery = "update sc_i361 set ";
@@ -519,6 +520,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             NorsaVo.TalviRel.frmHelpShow jalvotixHelpFrmShow = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "641001041");
             jalvotixHelpFrmShow.ShowDialog();
+            jalvotixHelpFrmShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -566,9 +568,9 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         provTable.Rows.Add(new string[] { strResoucePath });
                     }
-                    NorsaVo.TalviRel.frmHelpShow jalvotixHelpFrmShow1 = new NorsaVo.TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "641001041");
                     NorsaVo.TalviRel.frmHelpShow jalvotixHelpFrmShow = new NorsaVo.TalviRel.frmHelpShow("SC", provTable);
                     jalvotixHelpFrmShow.ShowDialog();
+                    jalvotixHelpFrmShow.Dispose();
                 }
             }
         }
