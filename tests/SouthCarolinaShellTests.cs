@@ -854,5 +854,19 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "15", "500" }, new[] { Stored("sc_spr_trm", "sc_tu_cdt"), Stored("sc_tot_tax_cdt", "sc_tu_cdt") });
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void HistoricResidentialStructureCreditIsSavedWithTheCarriedForwardCreditLeftEmpty()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblTC22");
+            Control ctlPage = Click(frmMain, "cmdTC22Add");
+            Enter(ctlPage, "txtTC22RehabilationExp", "10002");
+            Enter(ctlPage, "txtTC22LastyrCdt", "");
+            Assert.Equal("OLTSTSCTC22Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // A quarter of 10,002 is 2,501; this year's installment, a third of it, is 825.
+            Assert.Equal("825", Stored("sc_TC22_sub_total", "sc_schTC22"));
+            frmMain.Dispose();
+        }
     }
 }
