@@ -868,5 +868,23 @@ namespace NorsaVo.Tests
             Assert.Equal("825", Stored("sc_TC22_sub_total", "sc_schTC22"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScenicRiverCreditIsSavedWithOnlyTheTaxYearItWasTakenIn()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC5");
+            Control ctlPage = Click(frmMain, "cmdTC5Add");
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationMonth").Value = "03";
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationDay").Value = "15";
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationYear").Value = BraneNo.TaxYear;
+            Enter(ctlPage, "txtTC5ValueBefore", "50000");
+            Enter(ctlPage, "txtTC5ValueAfter", "30000");
+            Find<UltraComboEditor>(ctlPage, "cboTC5Taxyear1").Value = BraneNo.TaxYear;
+            Enter(ctlPage, "txtTC5TaxyearElrevan1", "5000");
+            Assert.Equal("OLTSTSCTC5Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "20000", "5000" }, new[] { Stored("sc_tot_donation", "sc_schTC5"), Stored("sc_totcdt_taxyear", "sc_schTC5") });
+            frmMain.Dispose();
+        }
     }
 }
