@@ -398,10 +398,8 @@ namespace NorsaVo.ZentaNex.TN
                 proc.StartInfo.FileName = strOutPDFName;
                 proc.StartInfo.Arguments = "Acrobat";
                 proc.StartInfo.CreateNoWindow = false;
-                if (proc.Start() && proc.HasExited)
-                {
-                    proc.Dispose();
-                }
+                proc.Start();
+                proc.Dispose();
             }
             catch (Exception err)
             {
