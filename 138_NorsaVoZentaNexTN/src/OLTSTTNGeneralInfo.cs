@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.TN
 
             ContextMenuStrip ccntxtHelp = new NorsaVo.TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = ccntxtHelp;
+            this.components.Add(ccntxtHelp);
             // The shared context menu is reused, so its item names must exist in the generated
             // menu. Delete is disabled because this screen has no delete action.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -317,13 +318,13 @@ namespace NorsaVo.ZentaNex.TN
         {
             String tagValue = "";
             // The help file list comes from the active control's Tag, or from its parent's Tag
-            // when the control has no name. Several files are separated by '#'.
+            // when the control has no name or no Tag. Several files are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    tagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")
                 {
