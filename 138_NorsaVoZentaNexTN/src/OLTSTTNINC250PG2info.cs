@@ -54,6 +54,7 @@ namespace NorsaVo.ZentaNex.TN
             //context menu
             NorsaVo.TalviRel.JALVOTIXFedContextMenu cntmenu = new NorsaVo.TalviRel.JALVOTIXFedContextMenu();
             this.ContextMenuStrip = cntmenu.GenerateIndivContextMenu();
+            this.components.Add(this.ContextMenuStrip);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(OLTBackButton_ContextMenu);
@@ -563,13 +564,13 @@ namespace NorsaVo.ZentaNex.TN
             string strFormName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFormName = ActiveControl.Tag.ToString().Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strFormName = ActiveControl.Parent.Tag.ToString().Trim();
+                    strFormName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
 
                 if (strFormName != "")
