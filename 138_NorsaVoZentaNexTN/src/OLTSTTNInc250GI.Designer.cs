@@ -756,13 +756,13 @@ namespace NorsaVo.ZentaNex.TN
             string strIndexesAssigned = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndexesAssigned = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strIndexesAssigned = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -878,15 +878,15 @@ namespace NorsaVo.ZentaNex.TN
             string strIndexesAssigned = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strIndexesAssigned = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
-                        strIndexesAssigned = this.ActiveControl.Parent.Tag.ToString().Trim();
+                        strIndexesAssigned = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
                 }
                 if (strIndexesAssigned != "")
