@@ -69,6 +69,7 @@ namespace NorsaVo.ZentaNex.TN
             JALVOTIXFedContextMenu jalvotixManageContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip contHelp = jalvotixManageContext.GenerateIndivContextMenu();
             this.ContextMenuStrip = contHelp;
+            this.components.Add(contHelp);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
