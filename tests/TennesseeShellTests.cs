@@ -251,5 +251,31 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "40", "50" }, new[] { "lblTotPaymentOld", "lblTotPaymentNew" }.Select(strName => Find<Label>(ctlPage, strName).Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AnsweringNoOnTheBankPageClearsTheSavedAccountNumber()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedSummary, "insert into tn_inc250_return where tn_inc250_county='Knox'"));
+            Enter(Menu(frmMain, "infrStAdditions"), "txtTnInc250Penalty", "20");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Click(frmMain, "cmdOLTSTSaveandContinue");
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Find<UltraOptionSet>(ctlPage, "rdoTnRefundDdInd").CheckedIndex = 0;
+            Find<UltraOptionSet>(ctlPage, "rdoTnIndivAccType").CheckedIndex = 0;
+            Enter(ctlPage, "txtTnIndivBankRoutingNo", "011000015");
+            Enter(ctlPage, "txtTnIndivBankAccNo", "12345678");
+            Find<UltraComboEditor>(ctlPage, "cboTnIndivBankMon").SelectedIndex = 4;
+            Find<UltraComboEditor>(ctlPage, "cboTnIndivBankDay").SelectedIndex = 18;
+            Find<UltraComboEditor>(ctlPage, "cboTnIndivBankYear").SelectedIndex = 1;
+            Assert.Equal("OLTSTTNPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("12345678", Stored("tn_indiv_bank_acc_num", "tn_inc250_return"));
+
+            Menu(frmMain, "infrStDeductions");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Find<UltraOptionSet>(ctlPage, "rdoTnRefundDdInd").CheckedIndex = 1;
+            Assert.Equal("OLTSTTNPDFForms", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("", Stored("tn_indiv_bank_acc_num", "tn_inc250_return"));
+            frmMain.Dispose();
+        }
     }
 }
