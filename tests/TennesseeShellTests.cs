@@ -277,5 +277,18 @@ namespace NorsaVo.Tests
             Assert.Equal("", Stored("tn_indiv_bank_acc_num", "tn_inc250_return"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AmendedReturnThatNowOwesStillShowsTheOriginalRefund()
+        {
+            string strReturn = NewReturn(mstrReachedSummary, "insert into auth_access where OtherSiteAmdInd='1' & amended_ctr='0'",
+                "insert into tn_inc250_return where tn_inc250_county='Knox' & tn_inc250_penalty='20'");
+            Program.SetGlobals(strReturn + "AMD0");
+            XMLFormConnect.XMLQuery("insert into tn_inc250_return where tn_inc250_refund='30'");
+            Form frmMain = OpenShell(strReturn);
+            Control ctlPage = Menu(frmMain, "infrStDeductions");
+            Assert.Equal(new[] { "30", "20" }, new[] { "lblElrevanRefundOld", "lbllElrevanOweNew" }.Select(strName => Find<Label>(ctlPage, strName).Text));
+            frmMain.Dispose();
+        }
     }
 }
