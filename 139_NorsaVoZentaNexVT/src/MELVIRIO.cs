@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     jalriFenErrSolutionSummary frmSummary = new jalriFenErrSolutionSummary();
                     frmSummary.ShowDialog();
+                    frmSummary.Dispose();
                 }
                 else
                 {
@@ -1239,6 +1240,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             NorsaVo.EvdaRix.jalriFenFedAuditBlankForm frmPrint = new NorsaVo.EvdaRix.jalriFenFedAuditBlankForm("VIEWMYRETURN");
             frmPrint.ShowDialog();
+            frmPrint.Dispose();
         }
         /// <summary>
         /// Runs whenever a page leaves Panel2. It first refreshes which menu items are enabled,
