@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -365,11 +366,11 @@ namespace NorsaVo.ZentaNex.VT
             // A control's Tag holds help file ids, and several ids are separated by '#'. For
             // example, "1501050#1501074" gives two rows. A control with no name uses its parent's
             // Tag instead.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strViewHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strViewHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 //Constructing Table Structure
                 if (strViewHelpFileName != "")
@@ -389,6 +390,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtMultipleHelpData.Rows.Add(strViewHelpFileName);
                     frmHelpShow frmshow = new frmHelpShow("VT", dtMultipleHelpData);
                     frmshow.ShowDialog();
+                    frmshow.Dispose();
                 }
             }
         }
@@ -418,6 +420,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             frmHelpShow objFrmSearchFAQ = new frmHelpShow("VT", getAllFAQInfo(), "1501050");
             objFrmSearchFAQ.ShowDialog();
+            objFrmSearchFAQ.Dispose();
         }
 
         /// <summary>
@@ -457,12 +460,12 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared around the save and then set again to true. This
-                // happens even if it was false on entry, because the tab-change or closing case
-                // also reaches here. The check for the error warning below relies on that.
+                // The nav-link flag is cleared around the save and then restored, so the check
+                // for the error warning below sees it as it was on entry.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -478,6 +481,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     talsaNorNew frmshow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmshow.ShowDialog();
+                    frmshow.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
