@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.VT
                         TableHlp.Rows.Add(JALVOTIXHelpfileName);
                     TalviRel.frmHelpShow hlpScreen = new TalviRel.frmHelpShow("VT", TableHlp);
                     hlpScreen.ShowDialog();
+                    hlpScreen.Dispose();
                 }
             }
         }
@@ -363,8 +364,9 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -388,6 +390,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     TalviRel.talsaNorNew oUF = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oUF.ShowDialog();
+                    oUF.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
