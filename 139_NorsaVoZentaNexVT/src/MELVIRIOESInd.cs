@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.VT
             // change both together.
             frmHelpShow frmHelpShowObj = new frmHelpShow("VT", getAllFAQInfo(), "3251089");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -179,13 +180,13 @@ namespace NorsaVo.ZentaNex.VT
             string colContainTag = "";
             // The help file list comes from the active control's Tag. The parent's Tag is used
             // only when the active control has an empty Name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named control with a null Tag gives "", so no help window opens even if the
                 // parent has a Tag.
                 if (ActiveControl.Name != "")
                     colContainTag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     colContainTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (colContainTag != "")
                 {
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.VT
                         dt.Rows.Add(colContainTag);
                     frmHelpShow frmHelpShowObj = new frmHelpShow("VT", dt);
                     frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj.Dispose();
                 }
             }
         }
