@@ -240,14 +240,14 @@ namespace NorsaVo.ZentaNex.VT
             String strFileName = "";
             // The help file name comes from the active control's Tag when that control has a name,
             // otherwise from its parent's Tag.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 
                 if (this.ActiveControl.Name != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                 else if(this.ActiveControl.Parent.Tag.ToString().Trim()!= "")
+                 else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("VT", dtblFAQFileNames);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
