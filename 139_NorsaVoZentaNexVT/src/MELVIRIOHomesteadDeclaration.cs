@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 
@@ -367,11 +368,11 @@ namespace NorsaVo.ZentaNex.VT
 
             // Only reached through a handler that is not attached in the constructor; tags may
             // list several help files separated by '#', one row per file.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strhelpval = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpval = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhelpval != "")
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     frmHelpShow ofrmHelpShow = new frmHelpShow("VT", objDt);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -421,6 +423,7 @@ namespace NorsaVo.ZentaNex.VT
         {
              frmHelpShow ofrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(), "2251052");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -503,6 +506,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     talsaNorNew otalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     otalsaNorNew.ShowDialog();
+                    otalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
