@@ -444,6 +444,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception excep)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
                 }
             }
@@ -681,13 +682,13 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strVal = "";
-            // ActiveControl can be null when nothing has focus, which would throw here. A tag
+            // ActiveControl is null when nothing has focus, and then no help opens. A tag
             // holding several help file names separated by '#' becomes one row per file.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strVal != "")
@@ -709,6 +710,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     objHelpShow = new NorsaVo.TalviRel.frmHelpShow("VT", dtHelp);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -739,6 +741,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             talsaNorNew oWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form VT-151?", 2);
             oWarn.ShowDialog();
+            oWarn.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 ActionDelete();
@@ -780,6 +783,7 @@ namespace NorsaVo.ZentaNex.VT
             NorsaVo.TalviRel.frmHelpShow objHelpShow;
             objHelpShow = new NorsaVo.TalviRel.frmHelpShow("VT", getAllFAQInfo(), "3751093");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
