@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.VT
                 // blank entry. If TaxYear were below 2016, only the blank entry would be added.
                 for (int iCounter = BraneNo.TaxYear; iCounter >= 2016; iCounter--)
                 {
-                    CboVtCalYear.Items.Add(iCounter);
+                    CboVtCalYear.Items.Add(iCounter.ToString());
                 }
             try
             {
@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
                 // The warning dialog reports the user's choice through this global flag rather
                 // than a return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
             }
         }
 
@@ -383,6 +385,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -412,6 +415,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     ActionOnDeleteRecord(objgrdMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                objgrdMultiEntryDelete.Dispose();
             }
         }
 
@@ -551,6 +555,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -917,12 +922,12 @@ namespace NorsaVo.ZentaNex.VT
             // Help topics come from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several topic IDs in one Tag are separated by '#'.
             string strInfo = "";
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strInfo != "")
@@ -944,6 +949,7 @@ namespace NorsaVo.ZentaNex.VT
                     dtbl1.Rows.Add(strInfo);                    
                     NorsaVo.TalviRel.frmHelpShow frmObj_CompanyOptions = new NorsaVo.TalviRel.frmHelpShow("VT", dtbl1);
                     frmObj_CompanyOptions.ShowDialog();
+                    frmObj_CompanyOptions.Dispose();
                 }
 
             }
@@ -990,6 +996,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             NorsaVo.TalviRel.frmHelpShow frmObj_CompanyOptions = new NorsaVo.TalviRel.frmHelpShow("VT", getAllFAQInfo(), "1751061");
             frmObj_CompanyOptions.ShowDialog();
+            frmObj_CompanyOptions.Dispose();
         }
 
         /// <summary>
