@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtfilename.Rows.Add(strTagValue);
                     frmHelpShow frm = new frmHelpShow("VT", dtfilename);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             frmHelpShow frm = new frmHelpShow("VT", getAllFAQInfo(), "1751061");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
