@@ -305,11 +305,11 @@ namespace NorsaVo.ZentaNex.VT
             String strFAQFiles = "";
 
             // Control tags hold help file names, several joined by '#'.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strFAQFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQFiles != "")
@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     NorsaVo.TalviRel.frmHelpShow jalvoTixHelpScreen = new NorsaVo.TalviRel.frmHelpShow("VT", dtFAQData);
                     jalvoTixHelpScreen.ShowDialog();
+                    jalvoTixHelpScreen.Dispose();
                 }
             }
         }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.VT
             // matches the SPAN box Tag.
             NorsaVo.TalviRel.frmHelpShow jalvoTixHelpScreen = new NorsaVo.TalviRel.frmHelpShow("VT", getAllFAQInfo(), "2251052");
             jalvoTixHelpScreen.ShowDialog();
+            jalvoTixHelpScreen.Dispose();
         }
 
         public DataTable getAllFAQInfo()
