@@ -238,13 +238,12 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFiles = "";
-            if (ActiveControl.Tag != null)
+            if (ActiveControl != null && ActiveControl.Tag != null)
             {
-                // A control with no name passes help to its parent's Tag; the parent must have a
-                // Tag, or ToString throws.
+                // A control with no name passes help to its parent's Tag.
                 if(ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")
@@ -342,9 +341,10 @@ namespace NorsaVo.ZentaNex.VT
             if ((BraneNo.gblnVerifySTCalOnTabChange) || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // Insertion / Updation of screens on Close or Next button
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
