@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     return;
                 }
@@ -405,11 +406,11 @@ namespace NorsaVo.ZentaNex.VT
             int i;
 
             //if condition checks the active control
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtHelp.Rows.Add(strHelpFileName);
                     TalviRel.frmHelpShow JALVOTIXHelp = new frmHelpShow("VT", dtHelp);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -530,6 +532,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     TalviRel.talsaNorNew objOLTwarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objOLTwarning.ShowDialog();
+                    objOLTwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
