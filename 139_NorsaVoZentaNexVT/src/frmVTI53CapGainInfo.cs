@@ -226,7 +226,7 @@ namespace NorsaVo.ZentaNex.VT
         private void VerifyAndSaveCustomerInfo()
         {
             // ValidateInputs only clears blnErrFlag, so the update always runs and Save & Continue
-            // always closes the form.
+            // closes the form unless the update fails.
             ValidateInputs("ALL");
             if (!blnErrFlag)
             {
@@ -263,8 +263,8 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ee)
                 {
-                    // A failed update is only logged. The caller still sees blnErrFlag false and
-                    // closes the form.
+                    // A failed update is logged and keeps the form open.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ee.Message.ToString());
                 }
 
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.VT
             string strHelpFiles = "";
             // The help key comes from the active control's Tag first, then its parent's Tag. A key
             // containing '#' is split into several help file names, one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
@@ -311,6 +311,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     frmHelpShow frmHelp = new frmHelpShow("VT", strFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -337,6 +338,7 @@ namespace NorsaVo.ZentaNex.VT
             // getAllFAQInfo returns a table with only the FileName column and no rows.
             frmHelpShow frmHelp = new frmHelpShow("FED", getAllFAQInfo(), "6501026");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
