@@ -295,6 +295,22 @@ namespace NorsaVo.Tests
                 strSections.Select(strItem => MenuItem(frmMain, strItem).Enabled));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void AmendedSummaryOfAnEarlierReturnWithoutVermontLinesGoesBackToTheReturnItself()
+        {
+            // Amended beside the earlier return, whose file was saved before any Vermont line.
+            string strReturn = NewReturn("125", "insert into auth_access where amended_ctr='1'",
+                "insert into state_amended_org where state_abbr='VT' & full_access_ind='1' & st_amd_type_ind='0'");
+            Program.SetGlobals(strReturn + "AMD1");
+            XMLFormConnect.XMLQuery("insert into ind_agincome where tot_adj_gross_inc='50000'");
+            Form frmMain = OpenShell(strReturn);
+            Assert.Equal("MELVIRIOAmendedTaxSummary", Menu(frmMain, "infrStateTaxSummary").Name);
+            // Later queries read and write the return, not the earlier one's file.
+            Assert.Equal(strReturn, XMLConnect.gstrFileName);
+            Assert.Equal("2608", Stored("vt_tax_amount", "vt_in111"));
+            frmMain.Dispose();
+        }
     }
 }
 
