@@ -704,8 +704,9 @@ namespace NorsaVo.ZentaNex.VT
                                                         && !UG.BraneNo.gblnIsReturnClosing)
                                                         || UG.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = UG.BraneNo.gblnIsNaviLinkClicked;
                 UG.BraneNo.gblnIsNaviLinkClicked = false;
-                UG.BraneNo.gblnIsNaviLinkClicked = true;
+                UG.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (UG.BraneNo.gblnVerifySTCalOnTabChange)
             {
