@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
@@ -480,9 +480,10 @@ namespace NorsaVo.ZentaNex.VT
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
