@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.VT
 				{
 					strHelpFiles = Convert.ToString(base.ActiveControl.Tag).Trim();
 				}
-				else if (base.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(base.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpFiles = Convert.ToString(base.ActiveControl.Parent.Tag).Trim();
 				}
@@ -514,9 +514,10 @@ namespace NorsaVo.ZentaNex.VT
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{
