@@ -126,12 +126,13 @@ namespace NorsaVo.ZentaNex.VT
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 
 			// Save only on a real tab change not triggered by a navigation link, or when the
-			// return is closing; the link flag is cleared around the save and then set to true.
+			// return is closing; the link flag is cleared around the save and then restored.
 			if ((BraneNo.gblnVerifySTCalOnTabChange == true && BraneNo.gblnIsNaviLinkClicked == false) || BraneNo.gblnIsReturnClosing == true)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			//Call only when moving to next Screen
