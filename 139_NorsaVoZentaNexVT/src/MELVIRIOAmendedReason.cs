@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (ActiveControl.Name != "")
                     strFValue = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strFValue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strFValue != "")
