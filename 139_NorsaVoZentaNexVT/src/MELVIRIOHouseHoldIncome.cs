@@ -670,7 +670,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (this.ActiveControl.Name != "")
                     HelpcontentID = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpcontentID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpcontentID != "")
