@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.VT
                 // A named control uses its own tag. An unnamed one falls back to its parent's tag.
                 if (this.ActiveControl.Name != "")
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tag != "")
                 {
