@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (this.ActiveControl.Name != "")
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")
