@@ -461,7 +461,7 @@ namespace NorsaVo.ZentaNex.VT
                 // only for an unnamed control.
                 if (this.ActiveControl.Name != "")
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
