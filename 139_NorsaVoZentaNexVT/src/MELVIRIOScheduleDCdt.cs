@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.VT
            if (this.ActiveControl.Tag != null)
            {
                if (this.ActiveControl.Name != "") strHlpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-               else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+               else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                if (strHlpTag != "")
                {
                    DataTable dtShowHelp = new DataTable();
