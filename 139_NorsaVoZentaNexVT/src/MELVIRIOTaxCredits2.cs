@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
