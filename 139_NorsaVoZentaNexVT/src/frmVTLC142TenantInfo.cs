@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.VT
 			{
 				if (this.ActiveControl.Name != "")
 					strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strHelp != "")
