@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
