@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception except)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, except.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
