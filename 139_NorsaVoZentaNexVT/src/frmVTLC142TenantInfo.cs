@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.VT
 				catch (Exception Ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
