@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
