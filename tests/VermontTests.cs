@@ -311,6 +311,19 @@ namespace NorsaVo.Tests
             Assert.Equal("2608", Stored("vt_tax_amount", "vt_in111"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void NonResidentGeneralInformationStoresNoSchoolDistrict()
+        {
+            Form frmMain = OpenShell(NewReturn("125", "update ind_label_state set state_filing_ind='1' where state='VT'",
+                "insert into ind_state_info where st_partyear_state='VT' & st_partyear_res_ind='0'"));
+            Control ctlPage = Menu(frmMain, "infrStateGeneral", "llblGeneral");
+            Enter(ctlPage, "txtVtStAddr", "12 CHURCH ST");
+            Assert.Equal("MELVIRIOIN151", Click(frmMain, "cmdOLTSTSaveandContinue").Name);
+            Assert.Equal("999", Stored("vt_dis_code", "vt_in111"));
+            Assert.Equal("", Stored("vt_district", "vt_in111"));
+            frmMain.Dispose();
+        }
     }
 }
 
