@@ -712,12 +712,8 @@ namespace NorsaVo.ZentaNex.SC
                 otProcess.StartInfo.FileName = strOutPDFName;
                 otProcess.StartInfo.Arguments = @"Acrobat";
                 otProcess.StartInfo.CreateNoWindow = false;
-                // The process is disposed here only if it has already exited at this point. A
-                // viewer that is still open keeps its Process object until collection.
-                if (otProcess.Start() && otProcess.HasExited == true)
-                {
-                    otProcess.Dispose();
-                }
+                otProcess.Start();
+                otProcess.Dispose();
             }
             catch (Exception ex)
             {
