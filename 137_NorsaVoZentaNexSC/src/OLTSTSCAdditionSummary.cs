@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew talsaNorNew1 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -244,6 +245,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew talsaNorNew1 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -280,6 +282,7 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         this.ActionOnDeleteRecord(frmmindelete.gstrcolSelectedRecID);
                     }
+                    frmmindelete.Dispose();
                 }
 
             }
