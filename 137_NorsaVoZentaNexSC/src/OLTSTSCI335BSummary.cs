@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew w = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 w.ShowDialog();
+                w.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -218,6 +219,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew w = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 w.ShowDialog();
+                w.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -251,6 +253,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(w.gstrcolSelectedRecID);
                 }
+                w.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
