@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew gobjfrmSTWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 gobjfrmSTWarning.ShowDialog();
+                gobjfrmSTWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection objstrcolReq = new System.Collections.Specialized.StringCollection();
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmObjDelete.gstrcolSelectedRecID);
                 }
+                frmObjDelete.Dispose();
             }
         }
         #endregion
@@ -410,6 +412,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 NorsaVo.TalviRel.talsaNorNew gobjfrmSTWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 gobjfrmSTWarning.ShowDialog();
+                gobjfrmSTWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection objstrcolReq = new System.Collections.Specialized.StringCollection();
