@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew warningDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningDelete.ShowDialog();
+                warningDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strMemRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(delMemSelDia.gstrcolSelectedRecID);
                 }
+                delMemSelDia.Dispose();
             }
         }
 
@@ -394,6 +396,7 @@ namespace NorsaVo.ZentaNex.SC
 
                 talsaNorNew warningDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningDelete.ShowDialog();
+                warningDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strMemRecIDtoDel = new System.Collections.Specialized.StringCollection();
