@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.SC
                 this.VerifyAndSaveCustomerInfo();
                 talsaNorNew new3 = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 new3.ShowDialog();
+                new3.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The sc_i385 row and its sc_i385_fuel_cdt child rows share the selected ID.
@@ -218,6 +219,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew new3 = new talsaNorNew("Confirmation", "Are you sure you want to delete this record?", 2);
                 new3.ShowDialog();
+                new3.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -248,6 +250,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     this.ActionOnDeleteRecord(delete.gstrcolSelectedRecID);
                 }
+                delete.Dispose();
             }
         }
 
