@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frm.gstrcolSelectedRecID);
                 }
+                frm.Dispose();
                 #endregion MultiEntryDelete
 
             }
