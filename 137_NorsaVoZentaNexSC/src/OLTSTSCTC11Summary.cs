@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew msgdelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 msgdelete.ShowDialog();
+                msgdelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colrecid = new StringCollection();
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew msgdelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 msgdelete.ShowDialog();
+                msgdelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colrecid = new StringCollection();
@@ -313,8 +315,10 @@ namespace NorsaVo.ZentaNex.SC
                 if (blkDelete.gstrcolSelectedRecID.Count > 0)
                 {
                     ActionOnDeleteRecord(blkDelete.gstrcolSelectedRecID);
+                    blkDelete.Dispose();
                     return;
                 }
+                blkDelete.Dispose();
             }
         }
 
