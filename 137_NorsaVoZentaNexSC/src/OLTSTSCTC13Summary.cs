@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew oJalriFen = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oJalriFen.ShowDialog();
+                oJalriFen.Dispose();
                 // The confirmation result comes back through a shared flag that the warning dialog
                 // sets.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -259,6 +260,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew oJalriFen = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oJalriFen.ShowDialog();
+                oJalriFen.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection selectedRecIDs = new StringCollection();
@@ -286,6 +288,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(ofrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                ofrmMultiEntryDelete.Dispose();
             }
         }
 
