@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.SC
                 // flag, not through its return value.
                 talsaNorNew frmtcrmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmtcrmsg.ShowDialog();
+                frmtcrmsg.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd){
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     // Only the record ID from the hidden first column is passed on for deletion.
@@ -333,6 +334,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmtcrmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmtcrmsg.ShowDialog();
+                frmtcrmsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -359,6 +361,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (frmCallFrmMultiEntryDelete.gstrcolSelectedRecID.Count > 0){
                     ActionOnDeleteRecord(frmCallFrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                frmCallFrmMultiEntryDelete.Dispose();
             }
         }
 
