@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarningmsgd = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarningmsgd.ShowDialog();
+                frmWarningmsgd.Dispose();
                 // The dialog reports the user's choice through this shared flag, not through a
                 // return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -249,6 +250,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarningmsgd = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarningmsgd.ShowDialog();
+                frmWarningmsgd.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strRecordsToDelete = new StringCollection();
@@ -278,6 +280,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMutiDelete.gstrcolSelectedRecID);
                 }
+                frmMutiDelete.Dispose();
             }
         }
 
