@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objnofwarumsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objnofwarumsg.ShowDialog();
+                objnofwarumsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // MultiSelect is off, so the selection holds exactly one item and its hidden
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objnofwarumsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objnofwarumsg.ShowDialog();
+                objnofwarumsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection selRecIDcol = new StringCollection();
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMultiDel.gstrcolSelectedRecID);
                 }
+                frmMultiDel.Dispose();
             }
         }
         /// <summary>
