@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew f = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 f.ShowDialog();
+                f.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection slcRecIDtoDel=new System.Collections.Specialized.StringCollection();
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objJALVOTIXWarn.ShowDialog();
+                objJALVOTIXWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection slcRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -271,6 +273,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMED.gstrcolSelectedRecID);
                 }
+                frmMED.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
