@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.SC
                 VerifyAndSaveCustomerInfo();
                 talsaNorNew jalriFenMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenMsg.ShowDialog();
+                jalriFenMsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from sc_tc57a_tution where sc_tc57a_tutionID='" + lvwSCTC57ATutionSummary.SelectedItems[0].Text + "'");
