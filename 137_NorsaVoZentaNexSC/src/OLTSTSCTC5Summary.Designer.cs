@@ -85,6 +85,7 @@ private void cmdTC5Delete_Click(System.Object sender, System.EventArgs e)
 		{
 			talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 			objWarning.ShowDialog();
+			objWarning.Dispose();
 			if (BraneNo.gblnWarningConfirmInd == true)
 			{
 				StringCollection strcolLVSelect = new StringCollection();
@@ -210,6 +211,7 @@ private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
 		{
 			talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 			objWarning.ShowDialog();
+			objWarning.Dispose();
 			if (BraneNo.gblnWarningConfirmInd == true)
 			{
 				StringCollection strcolTC5 = new StringCollection();
@@ -240,6 +242,7 @@ private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
 
 				ActionOnDeleteRecord(objMulDel.gstrcolSelectedRecID);
 			}
+			objMulDel.Dispose();
 		}
 	}
 
