@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete SCTC62 Information?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Removes every preceptor row and clears the credit's indicator flag, so the
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The selected item's Text is the hidden ID column, quoted the same way as in
