@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.SC
 			{
 				talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				talsaNorNew.ShowDialog();
+				talsaNorNew.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolRecIDtoDel = new StringCollection
@@ -230,6 +231,7 @@ namespace NorsaVo.ZentaNex.SC
 			{
 				talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				talsaNorNew.ShowDialog();
+				talsaNorNew.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolRecIDtoDel = new StringCollection();
@@ -268,6 +270,7 @@ namespace NorsaVo.ZentaNex.SC
 				{
 					this.ActionOnDeleteRecord(frmMultiEntryDelete.gstrcolSelectedRecID);
 				}
+				frmMultiEntryDelete.Dispose();
 			}
 		}
 		private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
