@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew dlgSCWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 dlgSCWarn.ShowDialog();
+                dlgSCWarn.Dispose();
                 // The dialog is modal, so this shared flag holds the user's answer only after
                 // ShowDialog returns. It must be read here and not before.
                 if (BraneNo.gblnWarningConfirmInd)
