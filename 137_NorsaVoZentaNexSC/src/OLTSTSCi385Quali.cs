@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.SC
                 this.VerifyAndSaveCustomerInfo();
                 talsaNorNew jalvoTixWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvoTixWarning.ShowDialog();
+                jalvoTixWarning.Dispose();
                 // The dialog's answer is read from this shared flag after ShowDialog returns.
                 if (BraneNo.gblnWarningConfirmInd)
                 {
