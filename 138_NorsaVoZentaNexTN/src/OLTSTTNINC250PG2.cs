@@ -361,12 +361,14 @@ namespace NorsaVo.ZentaNex.TN
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "These are pulled from Federal,it can't Delete", 1);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                 }
                 else if (strfed_id == "")
                 {
 
                     talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     // The confirmation result comes back through a global flag that the warning
                     // dialog sets, not through a DialogResult.
                     if (BraneNo.gblnWarningConfirmInd)
@@ -379,6 +381,7 @@ namespace NorsaVo.ZentaNex.TN
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Income allocated to TN state,it can't Delete", 1);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                 }
             }
         }
@@ -554,6 +557,7 @@ namespace NorsaVo.ZentaNex.TN
             {
                 talsaNorNew objtalsaNor = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNor.ShowDialog();
+                objtalsaNor.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecID = new StringCollection();
@@ -583,6 +587,7 @@ namespace NorsaVo.ZentaNex.TN
                 {
                     ActionOnDeleteRecord(objfrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                objfrmMultiEntryDelete.Dispose();
 
             }
         }
