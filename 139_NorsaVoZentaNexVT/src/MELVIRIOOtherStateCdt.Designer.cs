@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 NorsaVo.TalviRel.talsaNorNew warningFrm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningFrm.ShowDialog();
+                warningFrm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from vt_in_117 where vt_in_117ID=" + NorsaVo.TalviRel.BraneNo.FormatInt(lvwVtOtherStateCdts.SelectedItems[0].SubItems[1].Text.Trim()));
@@ -588,6 +589,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 NorsaVo.TalviRel.talsaNorNew warningFrm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningFrm.ShowDialog();
+                warningFrm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection recToDelStr = new System.Collections.Specialized.StringCollection();
@@ -615,6 +617,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     ActionOnDeleteRecord(frmMuEntry.gstrcolSelectedRecID);
                 }
+                frmMuEntry.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
