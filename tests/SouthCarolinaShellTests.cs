@@ -98,6 +98,23 @@ namespace NorsaVo.Tests
             return Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text;
         }
 
+        // Opens a new tuition credit and answers its eligibility questions as for an eligible student.
+        private static Control AnswerTuitionEligibility(Form frmMain)
+        {
+            Menu(frmMain, "infrStateCreditInfo", "llblTuitionCdtNav");
+            Control ctlPage = Click(frmMain, "cmdTuitionTaxAdd");
+            foreach (string strYes in new[] { "rdoSCDeplStatus", "rdoSCHscDipAft", "rdoSdtEnrlInd", "rdoInstTutInd", "rdoSdtSeekCerInd", "rdoSCCdtTotHrs" })
+            {
+                Find<UltraOptionSet>(ctlPage, strYes).Value = "1";
+            }
+            foreach (string strNo in new[] { "rdoSCFirstEnroll", "rdoDefSdtLoanInd", "rdoRecSclrchipInd", "rdoGuiltyFelInd", "rdoGuiltyAclDrugInd" })
+            {
+                Find<UltraOptionSet>(ctlPage, strNo).Value = "0";
+            }
+            Find<UltraOptionSet>(ctlPage, "rdoSCCrdtlmt").Value = "1";
+            return ctlPage;
+        }
+
         [Fact]
         public void InterviewGoesThroughEverySectionToTheFormsPageAndKeepsWhatWasSaved()
         {
@@ -517,17 +534,7 @@ namespace NorsaVo.Tests
         public void TuitionCreditOfAnEligibleStudentAsksForTheCollegeOfItsKind()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms));
-            Menu(frmMain, "infrStateCreditInfo", "llblTuitionCdtNav");
-            Control ctlPage = Click(frmMain, "cmdTuitionTaxAdd");
-            foreach (string strYes in new[] { "rdoSCDeplStatus", "rdoSCHscDipAft", "rdoSdtEnrlInd", "rdoInstTutInd", "rdoSdtSeekCerInd", "rdoSCCdtTotHrs" })
-            {
-                Find<UltraOptionSet>(ctlPage, strYes).Value = "1";
-            }
-            foreach (string strNo in new[] { "rdoSCFirstEnroll", "rdoDefSdtLoanInd", "rdoRecSclrchipInd", "rdoGuiltyFelInd", "rdoGuiltyAclDrugInd" })
-            {
-                Find<UltraOptionSet>(ctlPage, strNo).Value = "0";
-            }
-            Find<UltraOptionSet>(ctlPage, "rdoSCCrdtlmt").Value = "1";
+            Control ctlPage = AnswerTuitionEligibility(frmMain);
             Enter(ctlPage, "txtSCCdtHrs", "150");
             Assert.Equal("OLTSTSCTuitionCdtEligible", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
             Enter(ctlPage, "txtSCCdtHrs", "30");
@@ -735,6 +742,148 @@ namespace NorsaVo.Tests
             ctlPage.ContextMenuStrip.Items["backButtonToolStripMenuItem"].PerformClick();
             Settle();
             Assert.Equal("OLTSCGeneralInfo", Page(frmMain).Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void BalanceDueAfterAnAmountWasAppliedToNextYearStillAsksForLateFiling()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Enter(ctlPage, "txtEstTaxPayments", "5000");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Menu(frmMain, "infrStateTaxSummary");
+            Enter(ctlPage, "txtElrevanApplyNextYr", "1000");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("1000", Stored("elrevan_apply_nxt_year", "sc_1040"));
+            ctlPage = Menu(frmMain, "infrStatePaymentsInfo", "llblPaymentNav");
+            Enter(ctlPage, "txtEstTaxPayments", "0");
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Menu(frmMain, "infrStateTaxSummary");
+            Assert.Equal("OLTSTSCLateFilingInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IrrigationCostThatIsNoNumberKeepsTheCreditPageOpen()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipElrevan1", "12O00");
+            Assert.Equal("OLTSTSCTC1Info", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void IrrigationCreditDeletedFromTheContextMenuHidesTheCarryForwardPanel()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
+            Enter(ctlPage, "txtTC1EquipElrevan1", "12000");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.True(Find<Panel>(ctlPage, "panel1").Visible);
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.Modal).ToList().ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctlPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+                Settle();
+            }
+            Assert.Null(Stored("sc_schTC1ID", "sc_schTC1"));
+            Assert.False(Find<Panel>(ctlPage, "panel1").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HistoricStructureCreditWithTheLastYearCreditLeftBlankIsSavedWithItsSubtotal()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_tc21_ind").Checked = true;
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Click(frmMain, "cmdTC21Add");
+            Enter(ctlPage, "txtTC21QualityRehabilation", "10000");
+            Enter(ctlPage, "txtTC21LastyrCdt", "");
+            Assert.Equal("OLTSTSCTC21Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // 10% of 10,000 is 1,000; a first year's instalment is 33% of it, and a blank last-year credit adds nothing.
+            Assert.Equal("330", Stored("sc_TC21_sub_total", "sc_schTC21"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ChildCareCreditKeepsADoneeNameWithAnApostrophe()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms, mstrWages, mstrAgi));
+            Control ctlPage = Menu(frmMain, "infrStateCreditInfo", "llblChecklistNav");
+            Find<CheckBox>(ctlPage, "chksc_tc9_ind").Checked = true;
+            Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            ctlPage = Click(frmMain, "cmdTC9Add");
+            Enter(ctlPage, "txtTC9Nonprofit", "500");
+            Enter(ctlPage, "txtTC9DoneeName", "CHILDREN'S HOME");
+            Find<UltraComboEditor>(ctlPage, "cboTC9DoneeState").Value = "SC";
+            Enter(ctlPage, "txtTC9DoneeZip", "29201");
+            Enter(ctlPage, "txtTC9DoneeFIN", "57-1234567");
+            Assert.Equal("OLTSTSCTC9OperateExp", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("CHILDREN'S HOME", Stored("sc_donee_name", "sc_schTC9"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TuitionCreditOfFifteenSpringHoursIsAQuarterOfTheTuitionPaid()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Control ctlPage = AnswerTuitionEligibility(frmMain);
+            Enter(ctlPage, "txtSCCdtHrs", "30");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            foreach (string strCombo in new[] { "cboStdSSN", "cboQualColumnName", "cboSCDiplomaMonth", "cboSCDiplomaYear", "cboSCStuEnrollMonth", "cboSCStuEnrollYear", "cboGradMonth", "cboGradYear",
+                "cboCollNameTaxyear", "cboEnrollMonth", "cboEnrollYear", "cboBeginMonth", "cboBeginYear", "cboEndMonth", "cboEndYear" })
+            {
+                Find<UltraComboEditor>(ctlPage, strCombo).SelectedIndex = 1;
+            }
+            Enter(ctlPage, "txtStdHighSchool", "DREHER HIGH");
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("OLTSTSCTuitionFeeInfo", ctlPage.Name);
+            Enter(ctlPage, "txtSpringTerm", "15");
+            Enter(ctlPage, "txtSCSprTuitPaid", "2000");
+            Assert.Equal("OLTSTSCTuitionTaxSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "15", "500" }, new[] { Stored("sc_spr_trm", "sc_tu_cdt"), Stored("sc_tot_tax_cdt", "sc_tu_cdt") });
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void HistoricResidentialStructureCreditIsSavedWithTheCarriedForwardCreditLeftEmpty()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblTC22");
+            Control ctlPage = Click(frmMain, "cmdTC22Add");
+            Enter(ctlPage, "txtTC22RehabilationExp", "10002");
+            Enter(ctlPage, "txtTC22LastyrCdt", "");
+            Assert.Equal("OLTSTSCTC22Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            // A quarter of 10,002 is 2,501; this year's installment, a third of it, is 825.
+            Assert.Equal("825", Stored("sc_TC22_sub_total", "sc_schTC22"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScenicRiverCreditIsSavedWithOnlyTheTaxYearItWasTakenIn()
+        {
+            Form frmMain = OpenShell(NewReturn(mstrReachedForms));
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC5");
+            Control ctlPage = Click(frmMain, "cmdTC5Add");
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationMonth").Value = "03";
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationDay").Value = "15";
+            Find<UltraComboEditor>(ctlPage, "cboTC5DonationYear").Value = BraneNo.TaxYear;
+            Enter(ctlPage, "txtTC5ValueBefore", "50000");
+            Enter(ctlPage, "txtTC5ValueAfter", "30000");
+            Find<UltraComboEditor>(ctlPage, "cboTC5Taxyear1").Value = BraneNo.TaxYear;
+            Enter(ctlPage, "txtTC5TaxyearElrevan1", "5000");
+            Assert.Equal("OLTSTSCTC5Summary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "20000", "5000" }, new[] { Stored("sc_tot_donation", "sc_schTC5"), Stored("sc_totcdt_taxyear", "sc_schTC5") });
             frmMain.Dispose();
         }
     }

@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew msgdelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 msgdelete.ShowDialog();
+                msgdelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colrecid = new StringCollection();
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew msgdelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 msgdelete.ShowDialog();
+                msgdelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colrecid = new StringCollection();
@@ -313,8 +315,10 @@ namespace NorsaVo.ZentaNex.SC
                 if (blkDelete.gstrcolSelectedRecID.Count > 0)
                 {
                     ActionOnDeleteRecord(blkDelete.gstrcolSelectedRecID);
+                    blkDelete.Dispose();
                     return;
                 }
+                blkDelete.Dispose();
             }
         }
 
@@ -356,7 +360,7 @@ namespace NorsaVo.ZentaNex.SC
             string HelpFileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several file names may be given in one Tag, separated by '#'.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -383,8 +387,6 @@ namespace NorsaVo.ZentaNex.SC
                         dttable.Rows.Add(HelpFileName);
                     }
 
-                    frmHelpShow frmHelp1 = new frmHelpShow("SC", getAllFAQInfo(),
-                                     "5201121");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dttable);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

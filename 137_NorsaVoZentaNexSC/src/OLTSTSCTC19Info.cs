@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -315,8 +316,7 @@ namespace NorsaVo.ZentaNex.SC
                         dataFaq.Rows.Add(strFAQs);
                     }
 
-                    frmHelpShow hw = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    hw = new frmHelpShow("SC", dataFaq);
+                    frmHelpShow hw = new frmHelpShow("SC", dataFaq);
                     hw.ShowDialog();
                     hw.Dispose();
                 }

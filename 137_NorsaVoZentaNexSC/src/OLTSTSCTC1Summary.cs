@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.SC
                 // flag, not through its return value.
                 talsaNorNew frmtcrmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmtcrmsg.ShowDialog();
+                frmtcrmsg.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd){
                     StringCollection strcolRecIDtoDel = new StringCollection();
                     // Only the record ID from the hidden first column is passed on for deletion.
@@ -333,6 +334,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmtcrmsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmtcrmsg.ShowDialog();
+                frmtcrmsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -359,6 +361,7 @@ namespace NorsaVo.ZentaNex.SC
                 if (frmCallFrmMultiEntryDelete.gstrcolSelectedRecID.Count > 0){
                     ActionOnDeleteRecord(frmCallFrmMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                frmCallFrmMultiEntryDelete.Dispose();
             }
         }
 
@@ -375,6 +378,7 @@ namespace NorsaVo.ZentaNex.SC
                 }
                 CalculateRefundMeter();
                 fnShowTC1Summary();
+                fnShowTC1PanelChange();
             }
         }
 
@@ -397,7 +401,7 @@ namespace NorsaVo.ZentaNex.SC
             string strTag = "";
             // The active control's tag is used when the control has a name. Otherwise the tag of
             // its parent is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -421,7 +425,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dtAllFileName.Rows.Add(strTag);
                     }
-                    frmHelpShow TmpshowHelp = new frmHelpShow("SC", getAllFAQInfo(), "2501119");
                     frmHelpShow Help = new frmHelpShow("SC", dtAllFileName);
                     Help.ShowDialog();
                     Help.Dispose();

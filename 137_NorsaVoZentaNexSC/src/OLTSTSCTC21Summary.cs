@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarningmsgd = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarningmsgd.ShowDialog();
+                frmWarningmsgd.Dispose();
                 // The dialog reports the user's choice through this shared flag, not through a
                 // return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -249,6 +250,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarningmsgd = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarningmsgd.ShowDialog();
+                frmWarningmsgd.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strRecordsToDelete = new StringCollection();
@@ -278,6 +280,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMutiDelete.gstrcolSelectedRecID);
                 }
+                frmMutiDelete.Dispose();
             }
         }
 
@@ -322,7 +325,7 @@ namespace NorsaVo.ZentaNex.SC
             String strWhichLabel = "";
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     strWhichLabel = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -348,7 +351,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dt.Rows.Add(strWhichLabel);
                     }
-                    frmHelpShow hlpScreen = new frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC21Ln1");
                     frmHelpShow frmDispHelp = new frmHelpShow("SC", dt);
                     frmDispHelp.ShowDialog();
                     frmDispHelp.Dispose();

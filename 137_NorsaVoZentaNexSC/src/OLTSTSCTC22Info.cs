@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.SC
                     if (DTRecordID.Rows.Count > 0)
                     {
                         gdecSCCdtRecID = Convert.ToDecimal(DTRecordID.Rows[0]["sc_schTC22ID"]);
+                        gstrAction = "EDIT";
                     }
                 }
                 // The credit is a quarter of this year's rehabilitation expenses, rounded to a
@@ -142,7 +143,7 @@ namespace NorsaVo.ZentaNex.SC
                 // The subtotal is this year's installment plus the carried-forward amount, with
                 // the carried-forward amount taken as typed, not rounded. For example, 825 + 300 =
                 // 1,125.
-                SCSubTotal = SCCurYearInstallment + Convert.ToDouble(this.txtTC22LastyrCdt.JALVOTIXText);
+                SCSubTotal = SCCurYearInstallment + TalviRel.BraneNo.FormatDouble(this.txtTC22LastyrCdt.JALVOTIXText);
                 gstrSQLQuery = "update sc_schTC22 set ";
                 gstrSQLQuery = gstrSQLQuery + "sc_rehabilitation_exp='" + this.txtTC22RehabilationExp.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_TC22_lastyr_install='" + this.txtTC22LastYrInstall.JALVOTIXText.Replace("'", "''") + "'";
@@ -162,6 +163,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
@@ -264,8 +266,8 @@ namespace NorsaVo.ZentaNex.SC
         }
 
         /// <summary>
-        /// The summary screen is shown only after validation passes. A failed save caught inside
-        /// fnSaveGivenValues still moves on.
+        /// The summary screen is shown only after validation and the save pass; a failed save
+        /// caught inside fnSaveGivenValues stays on this screen.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
@@ -328,7 +330,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         dt.Rows.Add(_menuText);
                     }
-                    TalviRel.frmHelpShow FrmHelpShowObjAll = new TalviRel.frmHelpShow("SC", this.getAllFAQInfo(), "FAQSCTC22");
 
                     TalviRel.frmHelpShow FrmHelpShowObj = new TalviRel.frmHelpShow("SC", dt);
                     FrmHelpShowObj.ShowDialog();

@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objnofwarumsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objnofwarumsg.ShowDialog();
+                objnofwarumsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // MultiSelect is off, so the selection holds exactly one item and its hidden
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew objnofwarumsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objnofwarumsg.ShowDialog();
+                objnofwarumsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection selRecIDcol = new StringCollection();
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMultiDel.gstrcolSelectedRecID);
                 }
+                frmMultiDel.Dispose();
             }
         }
         /// <summary>
@@ -302,7 +305,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -329,8 +332,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         strdt.Rows.Add(strTag);
                     }
-                    // Only nofHelpContext is shown.
-                    frmHelpShow nofHelp = new frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC22");
                     frmHelpShow nofHelpContext = new frmHelpShow("SC", strdt);
                     nofHelpContext.ShowDialog();
                     nofHelpContext.Dispose();

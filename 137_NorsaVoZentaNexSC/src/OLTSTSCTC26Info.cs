@@ -61,6 +61,8 @@ namespace NorsaVo.ZentaNex.SC
             #endregion
 
             this.txtSCTC26CrdIndCrft.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
+            this.txtSCTC26TaxLiab.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
+            this.txtSCTC26OthTaxpr.txtData.LostFocus += new System.EventHandler(this.ValidateTextOnLostFocus);
 
             #region " Added Code for Back, Help and Delete function"
 
@@ -138,13 +140,14 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSQLQuery = gstrSQLQuery + ",sc_tc26_tax_liab='" + txtSCTC26TaxLiab.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_tc26_oth_taxpr='" + txtSCTC26OthTaxpr.JALVOTIXText.Replace("'", "''") + "'";
                 // The refund meter is updated only when the query call returns without throwing. A
-                // failure is stored, not shown.
+                // failure is stored, not shown, and sets blnErrFlag so the page stays.
                 XMLConnect.XMLQuery(gstrSQLQuery);
                 // refund meter
                 CalculateRefundMeter();
             }
             catch (Exception oleErr)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oleErr.Message.ToString());
             }
         }
@@ -175,8 +178,8 @@ namespace NorsaVo.ZentaNex.SC
                 else
                 {
                     objTextBox.JALVOTIXBackColor = PribeNia.FromArgb_255_217_215;
-                    // This is the only place that sets the flag to true. ValidateInputs resets it
-                    // first, so it reflects only the latest check.
+                    // Validation sets the flag here, a failed save in fnSaveGivenValues. ValidateInputs
+                    // resets it first, so it reflects only the latest check.
                     blnErrFlag = true;
                 }
 
@@ -231,6 +234,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC26CrdIndCrft, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC26CrdIndCrft, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtSCTC26TaxLiab")
@@ -239,6 +246,10 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     SetTextBoxError(txtSCTC26TaxLiab, "Please Enter the Valid Amount");
                 }
+                else
+                {
+                    SetTextBoxError(txtSCTC26TaxLiab, "");
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtSCTC26OthTaxpr")
@@ -246,6 +257,10 @@ namespace NorsaVo.ZentaNex.SC
                 if (txtSCTC26OthTaxpr.JALVOTIXText == "")
                 {
                     SetTextBoxError(txtSCTC26OthTaxpr, "Please Enter the Valid Amount");
+                }
+                else
+                {
+                    SetTextBoxError(txtSCTC26OthTaxpr, "");
                 }
             }
 
@@ -320,7 +335,7 @@ namespace NorsaVo.ZentaNex.SC
             string strtag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -349,7 +364,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtblFAQ.Rows.Add(new object[] { strtag });
                     }
 
-                    new frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     frmHelpShow tmpJALVOTIXFedHelp;
                     tmpJALVOTIXFedHelp = new frmHelpShow("SC", dtblFAQ);
                     tmpJALVOTIXFedHelp.ShowDialog();

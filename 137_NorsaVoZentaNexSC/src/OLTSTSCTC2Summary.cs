@@ -105,6 +105,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew f = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 f.ShowDialog();
+                f.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection slcRecIDtoDel=new System.Collections.Specialized.StringCollection();
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objJALVOTIXWarn.ShowDialog();
+                objJALVOTIXWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection slcRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -271,6 +273,7 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     ActionOnDeleteRecord(frmMED.gstrcolSelectedRecID);
                 }
+                frmMED.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
@@ -305,7 +308,7 @@ namespace NorsaVo.ZentaNex.SC
             String fileNames = "";
             // Help file names come from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -334,7 +337,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbl.Rows.Add(fileNames);
                     }
 
-                    NorsaVo.TalviRel.frmHelpShow frmHelpNew = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC2");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("SC", dtbl);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

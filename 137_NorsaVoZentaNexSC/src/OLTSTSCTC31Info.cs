@@ -42,6 +42,8 @@ namespace NorsaVo.ZentaNex.SC
             }
 
             txtSCTC31rehap.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
+            txtsct31annualinstall.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
+            txtSCTC31amt.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
             // Exception logging in the load and save methods reads this name.
             BraneNo.gstrControlName = this.Name;
 
@@ -126,6 +128,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -227,12 +230,16 @@ namespace NorsaVo.ZentaNex.SC
             {
                 if (txtSCTC31rehap.JALVOTIXText == "")
                     SetTextBoxError(txtSCTC31rehap, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtSCTC31rehap, "");
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtsct31annualinstall")
             {
                 if (txtsct31annualinstall.JALVOTIXText == "")
                     SetTextBoxError(txtsct31annualinstall, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtsct31annualinstall, "");
             }
 
             //For Text1            
@@ -240,6 +247,8 @@ namespace NorsaVo.ZentaNex.SC
             {
                 if (txtSCTC31amt.JALVOTIXText == "")
                     SetTextBoxError(txtSCTC31amt, "Please Enter the Valid Amount");
+                else
+                    SetTextBoxError(txtSCTC31amt, "");
             }
         }
         //this method is used to save the customer's data
@@ -270,9 +279,9 @@ namespace NorsaVo.ZentaNex.SC
 
             VerifyAndSaveCustomerInfo();
 
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo. Session
-            // history is recorded and the screen moves to the next credit page only when every
-            // field is non-empty.
+            // blnErrFlag is set by ValidateInputs or a failed save inside VerifyAndSaveCustomerInfo.
+            // Session history is recorded and the screen moves to the next credit page only when
+            // every field is non-empty and the save succeeded.
             if (blnErrFlag == false)
             {
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "SC");
@@ -322,7 +331,7 @@ namespace NorsaVo.ZentaNex.SC
             String TagVal = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no Name.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -354,7 +363,6 @@ namespace NorsaVo.ZentaNex.SC
                     {
                         allFAQ.Rows.Add(TagVal);
                     }
-                    frmHelpShow objOLTFRMHelp = new frmHelpShow("SC", getAllFAQInfo(),"FAQSCTC31Ln1");
                     frmHelpShow frmHelp = new frmHelpShow("SC", allFAQ);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

@@ -288,12 +288,13 @@ namespace NorsaVo.ZentaNex.SC
                 gstrSQLQuery = gstrSQLQuery + ",sc_construct_cost='" + EscapeSqlText(txtTC3ConstructCost.JALVOTIXText) + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_restoration_cost='" + EscapeSqlText(txtTC3RestorationCost.JALVOTIXText) + "'";
                 XMLConnect.XMLQuery(gstrSQLQuery);
-                // Runs only when the update did not throw; a failure is logged and skipped without
-                // telling the user.
+                // Runs only when the update did not throw; a failure is logged and sets blnErrFlag,
+                // so the page stays.
                 CalculateRefundMeter();
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
@@ -393,9 +394,7 @@ namespace NorsaVo.ZentaNex.SC
                     }
 
 
-                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC3");
-                    // Only this second form, built from the focused control's files, is shown.
-                    objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
+                    TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("SC", dtrcmllFAQ);
                     objfrmHelpShow.ShowDialog();
                     objfrmHelpShow.Dispose();
                 }
@@ -447,12 +446,12 @@ namespace NorsaVo.ZentaNex.SC
                 {
                     txtTC3PropCity.JALVOTIXText = dtstate.Rows[0]["city"].ToString();
                     txtTC3PropCity.txtData.BackColor = Color.White;
-                    // These clear errproSTSC, not errTC3, which is the provider the validation
-                    // methods set.
+                    // The city clears errproSTSC; the state combo clears errTC3, which is the
+                    // provider the validation methods set.
                     errproSTSC.SetError(txtTC3PropCity, "");
                     this.cboTC3PropState.Value = dtstate.Rows[0]["state"].ToString();
                     this.cboTC3PropState.Appearance.BackColor = Color.White;
-                    this.errproSTSC.SetError(this.cboTC3PropState, "");
+                    this.errTC3.SetError(this.cboTC3PropState, "");
 
                 }
             }

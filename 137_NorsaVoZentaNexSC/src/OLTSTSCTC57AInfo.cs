@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.SC
             this.cboPaymentDay.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             this.cboPaymentMonth.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             this.cboPaymentYear.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
-            this.cboPaymentYear.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
+            this.cboStdNamSSN.LostFocus += new EventHandler(this.ValidateComboOnLostFocus);
             BraneNo.gstrControlName = this.Name;
             
             for (int year = BraneNo.TaxYear; year <= 2017; year++)
@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -208,7 +208,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtbHelp.Rows.Add(new object[] { strTag });
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC57A");
                     frmHelpShow frmHelp = new frmHelpShow("SC", dtbHelp);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
@@ -468,7 +467,7 @@ namespace NorsaVo.ZentaNex.SC
             
 
             //Qualifying Student Name and SSN Validation
-            if (strCheckName == "ALL" || strCheckName == "cboStdSSN")
+            if (strCheckName == "ALL" || strCheckName == "cboStdNamSSN")
             {
                 if (this.cboStdNamSSN.Text == "")
                 {

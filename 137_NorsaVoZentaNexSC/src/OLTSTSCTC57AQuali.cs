@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.SC
             SCTc57A_click();
             // Name.Substring(5,2) on "OLTSTSCTC57AQuali" gives "SC", so this repeats the check
             // made above.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5,2)))
+            if (BraneNo.canShowBackButton(this.Name.Substring(5,2)) && this.Controls["cmdJALVOTIXBack"] == null)
             {
                 UltraButton cmdJALVOTIXBack;
                 cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                mblnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -417,7 +418,7 @@ namespace NorsaVo.ZentaNex.SC
                 XMLConnect.XMLQuery(gstrSQLQuery);
                 // Recomputes the stored tuition total from the child rows on every save. For
                 // example, payments of 1200 and 800.50 store 2000.5. With no child rows, the
-                // stored total is left untouched.
+                // stored total is set to 0.
                 double dtotal = 0;
                 DataTable dt = XMLConnect.XMLQuery("select sc_tc57a_tutionID,sc_tc57a_tution_paymt from sc_tc57a_tution where sc_tc57a_id = '" + mdecAddRecordID.ToString() + "'");
                 {
@@ -435,6 +436,10 @@ namespace NorsaVo.ZentaNex.SC
                         strQry += " sc_tc57a_tution_paymt='" + dtotal + "'";
                         strQry += " where sc_tc57aID='" + mdecAddRecordID + "'";
                         XMLConnect.XMLQuery(strQry);
+                    }
+                    else
+                    {
+                        XMLConnect.XMLQuery("update sc_tc57a set sc_tc57a_tution_paymt=0 where sc_tc57aID='" + mdecAddRecordID + "'");
                     }
                 }
                 // Tuition rows are kept only while all five eligibility answers are "Yes". Any
@@ -517,6 +522,7 @@ namespace NorsaVo.ZentaNex.SC
                 VerifyAndSaveCustomerInfo();
                 talsaNorNew jalriFenMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenMsg.ShowDialog();
+                jalriFenMsg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from sc_tc57a_tution where sc_tc57a_tutionID='" + lvwSCTC57ATutionSummary.SelectedItems[0].Text + "'");
@@ -550,12 +556,11 @@ namespace NorsaVo.ZentaNex.SC
                 }
             }
             // With more than 4 rows the list scrolls, so the last column is narrowed by 18 pixels
-            // to leave room for the vertical scrollbar. Each reload that finds more than 4 rows
-            // narrows it again.
+            // to leave room for the vertical scrollbar, measured from its designer width of 180.
             if (lvwSCTC57ATutionSummary.Items.Count > 4)
             {
                 int col = lvwSCTC57ATutionSummary.Columns.Count - 1;
-                lvwSCTC57ATutionSummary.Columns[col].Width = lvwSCTC57ATutionSummary.Columns[col].Width - 18;
+                lvwSCTC57ATutionSummary.Columns[col].Width = 180 - 18;
             }
         }
 
@@ -634,18 +639,18 @@ namespace NorsaVo.ZentaNex.SC
         /// <summary>
         /// A control's Tag names its help topic. Several topics may be joined with '#', for example
         /// "A#B", which becomes two rows. The parent's Tag is used when the active control has no
-        /// name.
+        /// name or no Tag.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string sFilename = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     sFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -663,9 +668,9 @@ namespace NorsaVo.ZentaNex.SC
                         }
                     }
                     else dtbl.Rows.Add(sFilename);
-                    frmHelpShow Filename = new frmHelpShow("SC", getAllFAQInfo(), "5701113");                   
-                    Filename = new frmHelpShow("SC", dtbl);
+                    frmHelpShow Filename = new frmHelpShow("SC", dtbl);
                     Filename.ShowDialog();
+                    Filename.Dispose();
                 }
             }
         }
@@ -705,6 +710,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             frmHelpShow Filename = new frmHelpShow("SC", getAllFAQInfo(), "7751180");
             Filename.ShowDialog();
+            Filename.Dispose();
         }
         /// <summary>
         /// Returns the single FAQ topic used by the Help button.

@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -121,7 +122,7 @@ namespace NorsaVo.ZentaNex.SC
             try
             {
                 // An empty message clears both the colour and the ErrorProvider mark. blnErrFlag
-                // is only ever set here, never cleared; ValidateInputs resets it first.
+                // is set here or by a failed save, never cleared here; ValidateInputs resets it first.
                 if (errorInfo == "")
                 {
                     objTextBox.JALVOTIXBackColor = Color.White;
@@ -210,7 +211,7 @@ namespace NorsaVo.ZentaNex.SC
         {
             VerifyAndSaveCustomerInfo();
             // This is the same flag as the one checked inside VerifyAndSaveCustomerInfo. A failed
-            // database write does not set it, so the page still moves on.
+            // database write also sets it, so the page does not move on.
             if (!blnErrFlag)
             {
                 // The current page is recorded before it is left so that Back on the next screen
@@ -265,7 +266,7 @@ namespace NorsaVo.ZentaNex.SC
             frmHelpShow frmHelp;
             // Help text comes from the Tag of the focused control, or of its container when the
             // focused control is an inner box with no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sPathName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -291,9 +292,6 @@ namespace NorsaVo.ZentaNex.SC
                     else
                         dtFAQ.Rows.Add(sPathName);
 
-                    frmHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    // Only this second form is shown; the one built on the line above is replaced
-                    // before ShowDialog.
                     frmHelp = new frmHelpShow("SC", dtFAQ);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
@@ -359,7 +357,7 @@ namespace NorsaVo.ZentaNex.SC
         private System.Windows.Forms.ErrorProvider errTC36;
         /// <summary>
         /// Shared by ValidateInputs and SetTextBoxError. true means at least one field failed in
-        /// the latest validation run.
+        /// the latest validation run, or the latest save failed.
         /// </summary>
         bool blnErrFlag = false;
         string gstrSQLQuery = null;

@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete SCTC62 Information?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Removes every preceptor row and clears the credit's indicator flag, so the
@@ -293,7 +294,6 @@ namespace NorsaVo.ZentaNex.SC
                             dr["FileName"] = splitValue[i];
                             dtFAQ.Rows.Add(dr);
                         }
-                        objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
                         objFAQ.Dispose();
@@ -303,7 +303,6 @@ namespace NorsaVo.ZentaNex.SC
                         dr = dtFAQ.NewRow();
                         dr["FileName"] = controlName;
                         dtFAQ.Rows.Add(dr);
-                        objFAQ = new frmHelpShow("SC", getAllFAQInfo(), "1001009");
                         objFAQ = new frmHelpShow("SC", dtFAQ);
                         objFAQ.ShowDialog();
                         objFAQ.Dispose();
@@ -365,6 +364,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The selected item's Text is the hidden ID column, quoted the same way as in

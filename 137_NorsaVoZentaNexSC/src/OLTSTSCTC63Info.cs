@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception x)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, x.Message.ToString());
             }
         }
@@ -201,8 +202,7 @@ namespace NorsaVo.ZentaNex.SC
             // field keeps it true until the next call.
             blnErrFlag = false;
 
-            if (strCheckName == "ALL" || strCheckName == "txtSCTC61certcdt" ||
-                strCheckName == "txtSCTC61carryfwdcdt")
+            if (strCheckName == "ALL" || strCheckName == txtsctc63totcrdtallow.Name)
             {
                 // A blank amount and "0" both format to zero, so the credit allowed must be a
                 // nonzero amount.
@@ -326,7 +326,6 @@ namespace NorsaVo.ZentaNex.SC
                         dtFileNames.Rows.Add(HelpCode);
 
                     TalviRel.frmHelpShow objHelp;
-                    objHelp = new TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
                     objHelp = new TalviRel.frmHelpShow("SC", dtFileNames);
                     objHelp.ShowDialog();
                     objHelp.Dispose();

@@ -31,6 +31,8 @@ namespace NorsaVo.ZentaNex.SC
 			//Add any initialization after the InitializeComponent() call
 			//Validates the text control when it loses focus
 			this.txtsctc63rfedhoucrdt.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);	
+			this.txtsctc63rentityname.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
+			this.txtsctc63rentityein.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
         
 			//Added for Context Menu Generation starts here
 			BraneNo.gstrControlName = this.Name;
@@ -86,7 +88,7 @@ namespace NorsaVo.ZentaNex.SC
 				gstrSQLQuery = gstrSQLQuery + "sc_tc63r_fed_hou_crdt='" + this.txtsctc63rfedhoucrdt.JALVOTIXText + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_fed_recp_elrevan='" + this.txtsctc63rfedrecpamt.JALVOTIXText + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_sc_recp_elrevan='" + this.txtsctc63rscrecpamt.JALVOTIXText + "'";
-				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_name='" + this.txtsctc63rentityname.JALVOTIXText + "'";
+				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_name='" + this.txtsctc63rentityname.JALVOTIXText.Replace("'", "''") + "'";
 				gstrSQLQuery = gstrSQLQuery + ",sc_tc63r_entity_ein='" + this.txtsctc63rentityein.JALVOTIXText + "'";
 
 				XMLConnect.XMLQuery(gstrSQLQuery);
@@ -94,6 +96,7 @@ namespace NorsaVo.ZentaNex.SC
 
 			} catch (Exception ex) {
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				blnErrFlag = true;
 			}
 		}
 
@@ -255,7 +258,6 @@ namespace NorsaVo.ZentaNex.SC
 						dtFAQInfo.Rows.Add(strhelpId);
 					}
 
-					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "5701113");
 					frmPopup = new NorsaVo.TalviRel.frmHelpShow("SC", dtFAQInfo);
 					frmPopup.ShowDialog();
 					frmPopup.Dispose();

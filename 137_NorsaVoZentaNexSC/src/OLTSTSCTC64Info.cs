@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.SC
             //if the activecontrol is having a name, then that should used as tag, otherwise its parent name should be used
             string tagValue = "";
             // A tag on either the active control or its parent is enough to proceed.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own tag; otherwise the parent's tag is used.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
@@ -333,8 +333,7 @@ namespace NorsaVo.ZentaNex.SC
                         FilenameTable.Rows.Add(tagValue);
 
 
-                    frmHelpShow help = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                    help = new frmHelpShow("SC", FilenameTable);
+                    frmHelpShow help = new frmHelpShow("SC", FilenameTable);
                     help.ShowDialog();
                     help.Dispose();
                 }
@@ -585,7 +584,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblsctc64noofemp_3yr.Name = "lblsctc64noofemp_3yr";
             this.lblsctc64noofemp_3yr.Size = new System.Drawing.Size(428, 16);
             this.lblsctc64noofemp_3yr.TabIndex = 608;
-            this.lblsctc64noofemp_3yr.Text = "Number of employees in Year One";
+            this.lblsctc64noofemp_3yr.Text = "Number of employees in Year Three";
             // 
             // txtsctc64noofemp_3yr
             // 
@@ -614,7 +613,7 @@ namespace NorsaVo.ZentaNex.SC
             this.lblsctc64noofemp_2yr.Name = "lblsctc64noofemp_2yr";
             this.lblsctc64noofemp_2yr.Size = new System.Drawing.Size(428, 16);
             this.lblsctc64noofemp_2yr.TabIndex = 611;
-            this.lblsctc64noofemp_2yr.Text = "Number of employees in Year One";
+            this.lblsctc64noofemp_2yr.Text = "Number of employees in Year Two";
             // 
             // txtsctc64noofemp_2yr
             // 

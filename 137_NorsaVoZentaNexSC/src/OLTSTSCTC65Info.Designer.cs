@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.SC
              catch (Exception Ex)
              {
                  BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                 blnErrFlag = true;
              }
          } //SaveGivenValues
 
@@ -262,7 +263,7 @@ namespace NorsaVo.ZentaNex.SC
          private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
          {
              string sValue = "";
-             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
              {
                  if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                      sValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -288,8 +289,7 @@ namespace NorsaVo.ZentaNex.SC
                      else
                          dtype.Rows.Add(new object[] { sValue });
 
-                     frmHelpShow objFrmHelp = new frmHelpShow("SC", getAllFAQInfo(), "5701113");
-                     objFrmHelp = new frmHelpShow("SC", dtype);
+                     frmHelpShow objFrmHelp = new frmHelpShow("SC", dtype);
                      objFrmHelp.ShowDialog();
                      objFrmHelp.Dispose();
                  }

@@ -277,9 +277,9 @@ namespace NorsaVo.ZentaNex.SC
             }
             if (this.FormatAmount(this.txtTC9Nonprofit.JALVOTIXText) > 0)
             {
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_name='" + this.txtTC9DoneeName.JALVOTIXText + "'";
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_add='" + this.txtTC9DoneeAddr.JALVOTIXText + "'";
-                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_city='" + this.txtTC9DoneeCity.JALVOTIXText + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_name='" + this.txtTC9DoneeName.JALVOTIXText.Replace("'", "''") + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_add='" + this.txtTC9DoneeAddr.JALVOTIXText.Replace("'", "''") + "'";
+                this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_city='" + this.txtTC9DoneeCity.JALVOTIXText.Replace("'", "''") + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_state='" + this.cboTC9DoneeState.Value + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_donee_zip='" + this.txtTC9DoneeZip.JALVOTIXText + "'";
                 this.gstrSQLQuery = this.gstrSQLQuery + ",sc_fed_EIN='" + this.txtTC9DoneeFIN.JALVOTIXText + "'";
@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.SC
 			{
 				//Reinit
 				blnErrFlag = false;
-				if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeZip")
+				if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeZip" || strCheckName=="cboTC9DoneeState")
 				{
 					if(strCheckName=="txtTC9DoneeZip")
 					{
@@ -346,6 +346,9 @@ namespace NorsaVo.ZentaNex.SC
 				{
 					if (strCheckName =="ALL" || strCheckName=="txtTC9DoneeFIN")
 					{
+							this.errTC9Pro.SetError(this.txtTC9DoneeFIN,"");
+							this.txtTC9DoneeFIN.txtData.BackColor = System.Drawing.Color.White;
+							this.txtTC9DoneeFIN.JALVOTIXErrorFlag=0;
 							if(txtTC9DoneeFIN.JALVOTIXText.Length!=10)
 							{
                                 this.errTC9Pro.SetError(this.txtTC9DoneeFIN,"Please enter valid SSN.");
@@ -413,7 +416,6 @@ namespace NorsaVo.ZentaNex.SC
             {
                 tmpDtb.Rows.Add(new Object[] { strTags });
             }
-            NorsaVo.TalviRel.frmHelpShow ObjHelpForm1 = new NorsaVo.TalviRel.frmHelpShow("SC", getAllFAQInfo(), "FAQSCTC9LnA");
             NorsaVo.TalviRel.frmHelpShow ObjHelpForm = new NorsaVo.TalviRel.frmHelpShow("SC", tmpDtb);
             ObjHelpForm.ShowDialog();
             ObjHelpForm.Dispose();

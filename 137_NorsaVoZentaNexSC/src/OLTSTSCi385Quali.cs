@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.SC
             }
             catch (Exception ex)
             {
+                this.mblnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -253,6 +254,7 @@ namespace NorsaVo.ZentaNex.SC
                 this.VerifyAndSaveCustomerInfo();
                 talsaNorNew jalvoTixWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvoTixWarning.ShowDialog();
+                jalvoTixWarning.Dispose();
                 // The dialog's answer is read from this shared flag after ShowDialog returns.
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -337,9 +339,7 @@ namespace NorsaVo.ZentaNex.SC
                     else
                         dtTemp.Rows.Add(helpFileName);
 
-                    frmHelpShow fJALVOTIXDisplayPdf = new frmHelpShow("SC", getAllFAQInfo(), "2001098");
-
-                    fJALVOTIXDisplayPdf = new frmHelpShow("SC", dtTemp);
+                    frmHelpShow fJALVOTIXDisplayPdf = new frmHelpShow("SC", dtTemp);
                     fJALVOTIXDisplayPdf.ShowDialog();
                     fJALVOTIXDisplayPdf.Dispose();
                 }

@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     jalriFenErrSolutionSummary frmSummary = new jalriFenErrSolutionSummary();
                     frmSummary.ShowDialog();
+                    frmSummary.Dispose();
                 }
                 else
                 {
@@ -464,10 +465,8 @@ namespace NorsaVo.ZentaNex.VT
                 p.StartInfo.FileName = strOutPDFName;
                 p.StartInfo.Arguments = "Acrobat";
                 p.StartInfo.CreateNoWindow = false;
-                if (p.Start() && p.HasExited)
-                {
-                    p.Dispose();
-                }
+                p.Start();
+                p.Dispose();
 
             }
             catch (Exception err)
@@ -517,7 +516,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             jalriFenApplicationBusyDesign ApplicationBusyFrm = new jalriFenApplicationBusyDesign();
             ApplicationBusyFrm.ShowDialog();
-            ApplicationBusyThread.Abort();
+            Thread.CurrentThread.Abort();
         }
 
         /// <summary>
@@ -1241,6 +1240,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             NorsaVo.EvdaRix.jalriFenFedAuditBlankForm frmPrint = new NorsaVo.EvdaRix.jalriFenFedAuditBlankForm("VIEWMYRETURN");
             frmPrint.ShowDialog();
+            frmPrint.Dispose();
         }
         /// <summary>
         /// Runs whenever a page leaves Panel2. It first refreshes which menu items are enabled,

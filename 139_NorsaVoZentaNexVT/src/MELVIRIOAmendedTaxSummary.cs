@@ -165,15 +165,18 @@ namespace NorsaVo.ZentaNex.VT
 
                 // This uses the same owed-or-refund rule, applied to the figures read from the AMD
                 // file.
-                if (FormatAmount(Dt.Rows[0]["vt_amount_owe"].ToString()) <= 0)
+                if (Dt.Rows.Count > 0)
                 {
-                    lblVtDolElrevanOverpayOld.Text = "$ " + Dt.Rows[0]["vt_elrevan_overpay"].ToString();
-                    lblVtDolAmountOweOld.Text = "$" + 0;
-                }
-                else
-                {
-                    lblVtDolAmountOweOld.Text = "$ " + Dt.Rows[0]["vt_amount_owe"].ToString();
-                    lblVtDolElrevanOverpayOld.Text = "$" + 0;
+                    if (FormatAmount(Dt.Rows[0]["vt_amount_owe"].ToString()) <= 0)
+                    {
+                        lblVtDolElrevanOverpayOld.Text = "$ " + Dt.Rows[0]["vt_elrevan_overpay"].ToString();
+                        lblVtDolAmountOweOld.Text = "$" + 0;
+                    }
+                    else
+                    {
+                        lblVtDolAmountOweOld.Text = "$ " + Dt.Rows[0]["vt_amount_owe"].ToString();
+                        lblVtDolElrevanOverpayOld.Text = "$" + 0;
+                    }
                 }
 
                 // The original file name must be restored here; otherwise every later query in the
@@ -291,6 +294,7 @@ namespace NorsaVo.ZentaNex.VT
                         TableHlp.Rows.Add(JALVOTIXHelpfileName);
                     TalviRel.frmHelpShow hlpScreen = new TalviRel.frmHelpShow("VT", TableHlp);
                     hlpScreen.ShowDialog();
+                    hlpScreen.Dispose();
                 }
             }
         }
@@ -360,8 +364,9 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -385,6 +390,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     TalviRel.talsaNorNew oUF = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oUF.ShowDialog();
+                    oUF.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

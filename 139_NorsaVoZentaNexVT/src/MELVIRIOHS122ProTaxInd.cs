@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.VT
             VerifyAndSaveCustomerInfo();
             XMLConnect.manageSessionHistory("INSERT", this.Name, "VT");
             // Navigation happens only when validation left the error flag clear. An exception
-            // during the save does not set the flag.
+            // during the save sets the flag.
             if (!blnErrFlag)
             {
 
@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.VT
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -239,14 +240,14 @@ namespace NorsaVo.ZentaNex.VT
             String strFileName = "";
             // The help file name comes from the active control's Tag when that control has a name,
             // otherwise from its parent's Tag.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 
                 if (this.ActiveControl.Name != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                 else if(this.ActiveControl.Parent.Tag.ToString().Trim()!= "")
+                 else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("VT", dtblFAQFileNames);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -303,6 +305,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(),"2251060");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>

@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.VT
                     // The summary screen is skipped to only for the exact combination claim=1,
                     // q1=1, q2=0, q3=0; any other combination, including blanks read as zero, goes
                     // to school district selection.
-                    if (BraneNo.FormatInt(dtInfo.Rows[0]["vt_prop_taxadj_claim_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q1_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q2_ind"].ToString()) == 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q3_ind"].ToString()) == 0)
+                    if (dtInfo.Rows.Count > 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_prop_taxadj_claim_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q1_ind"].ToString()) == 1 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q2_ind"].ToString()) == 0 && BraneNo.FormatInt(dtInfo.Rows[0]["vt_property_tax_q3_ind"].ToString()) == 0)
                     {
                         MELVIRIOTaxCreditsSummary control = new MELVIRIOTaxCreditsSummary();
                         control.Location = new System.Drawing.Point(0, 1);
@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 
@@ -367,11 +368,11 @@ namespace NorsaVo.ZentaNex.VT
 
             // Only reached through a handler that is not attached in the constructor; tags may
             // list several help files separated by '#', one row per file.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strhelpval = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelpval = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhelpval != "")
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     frmHelpShow ofrmHelpShow = new frmHelpShow("VT", objDt);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -421,6 +423,7 @@ namespace NorsaVo.ZentaNex.VT
         {
              frmHelpShow ofrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(), "2251052");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -484,9 +487,10 @@ namespace NorsaVo.ZentaNex.VT
             // logic sees it unset, then restored.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -502,6 +506,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     talsaNorNew otalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     otalsaNorNew.ShowDialog();
+                    otalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

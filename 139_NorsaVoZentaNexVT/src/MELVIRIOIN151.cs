@@ -87,10 +87,9 @@ namespace NorsaVo.ZentaNex.VT
                 }
 
                 cboVTExtBankYear.Items.Add("");
-                // This adds an int, while the other year items and the post-deadline branch add
-                // strings. Code that compares cboVTExtBankYear.Value as text should allow for
-                // either type.
-                cboVTExtBankYear.Items.Add((BraneNo.TaxYear + 1));
+                // This adds the year as a string, like the other year items and the post-deadline
+                // branch, so cboVTExtBankYear.Value can be compared as text.
+                cboVTExtBankYear.Items.Add((BraneNo.TaxYear + 1).ToString());
             }
 
             // intVtNoOfDayLate is initialised to 0 and never changed in this class, so fnShowData
@@ -324,8 +323,8 @@ namespace NorsaVo.ZentaNex.VT
                         if (pnlVTExtBankInfo.Enabled)
                         {
                             // With the bank panel enabled but no account type chosen, all bank
-                            // fields are cleared and the indicator is saved as '0'. Entered
-                            // numbers are then dropped without an error.
+                            // fields are cleared and the indicator is saved as '0'. Validation
+                            // flags a missing account type when bank info is chosen.
                             if (rdoVTExtAccType.CheckedIndex != -1)
                             {
                                 if (rdoVTExtAccType.CheckedIndex == 0)
@@ -445,6 +444,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception excep)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
                 }
             }
@@ -556,6 +556,13 @@ namespace NorsaVo.ZentaNex.VT
                             txtVTExtAccNumRetype.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                             blnErrFlag = true;
                         }
+                    }
+
+                    errProv151.SetError(rdoVTExtAccType, "");
+                    if (rdoVTExtAccType.CheckedIndex == -1)
+                    {
+                        errProv151.SetError(rdoVTExtAccType, "Account Type should be selected");
+                        blnErrFlag = true;
                     }
 
                     if (strCheckName == "ALL" || strCheckName == "cboVTExtBankMon")
@@ -675,13 +682,13 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strVal = "";
-            // ActiveControl can be null when nothing has focus, which would throw here. A tag
+            // ActiveControl is null when nothing has focus, and then no help opens. A tag
             // holding several help file names separated by '#' becomes one row per file.
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strVal != "")
@@ -703,6 +710,7 @@ namespace NorsaVo.ZentaNex.VT
 
                     objHelpShow = new NorsaVo.TalviRel.frmHelpShow("VT", dtHelp);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -733,6 +741,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             talsaNorNew oWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form VT-151?", 2);
             oWarn.ShowDialog();
+            oWarn.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 ActionDelete();
@@ -774,6 +783,7 @@ namespace NorsaVo.ZentaNex.VT
             NorsaVo.TalviRel.frmHelpShow objHelpShow;
             objHelpShow = new NorsaVo.TalviRel.frmHelpShow("VT", getAllFAQInfo(), "3751093");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

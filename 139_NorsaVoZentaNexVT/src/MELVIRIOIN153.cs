@@ -129,8 +129,7 @@ namespace NorsaVo.ZentaNex.VT
         private void cmdOLTSTSaveandContinue_Click(object sender, EventArgs e)
         {
             // ValidateInputs resets blnErrFlag first, so the flag reflects only this attempt. An
-            // exception while saving is logged but does not set the flag, so navigation still goes
-            // ahead.
+            // exception while saving is logged and sets the flag, so the screen stays open.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -186,6 +185,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.VT
                 // A named control uses its own tag. An unnamed one falls back to its parent's tag.
                 if (this.ActiveControl.Name != "")
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tag != "")
                 {

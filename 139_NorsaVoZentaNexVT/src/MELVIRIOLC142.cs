@@ -27,7 +27,6 @@ namespace NorsaVo.ZentaNex.VT
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXDeleteScreen_ContextMenu);
             this.ContextMenuStrip.Items["addButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
             this.ContextMenuStrip.Items["editButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
-            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             cmdVtTenantAdd.Click += new EventHandler(cmdVtTenantAdd_Click);
             cmdVtTenantDelete.Click += new EventHandler(cmdVtTenantDelete_Click);
             cmdVtTenantEdit.Click += new EventHandler(cmdVtTenantEdit_Click);
@@ -60,7 +59,7 @@ namespace NorsaVo.ZentaNex.VT
                 // blank entry. If TaxYear were below 2016, only the blank entry would be added.
                 for (int iCounter = BraneNo.TaxYear; iCounter >= 2016; iCounter--)
                 {
-                    CboVtCalYear.Items.Add(iCounter);
+                    CboVtCalYear.Items.Add(iCounter.ToString());
                 }
             try
             {
@@ -87,8 +86,7 @@ namespace NorsaVo.ZentaNex.VT
                         }
                     }
                    
-                    // dtResDataRet is kept as a field because saving later checks whether this
-                    // load found a row.
+                    // dtResDataRet is kept as a field.
                     dtResDataRet = XMLConnect.XMLQuery("select vt_efile_certfic_no,vt_landlord_name,vt_landlord_lname,vt_owner_type_ind,vt_llord_add,vt_llord_city,vt_llord_state,vt_llord_zip,vt_llord_zip_ext,vt_land_foreign_address_ind,vt_llord_frgnstpr,vt_land_frncountry_cd,vt_rent_location,vt_rent_city_town,vt_SPAN,vt_no_of_units,vt_rental_unit_type,vt_heat_ind,vt_furnish_ind,vt_electricity_ind,vt_personal_ind,vt_oth_serve_ind,vt_cal_year,vt_rented_months,vt_monthly_rent,vt_less_item_values,vt_govt_subsidy_perc from vt_lc142");
 
                     // Only the first row is used. When the table is empty, every field keeps its
@@ -311,6 +309,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
                 // The warning dialog reports the user's choice through this global flag rather
                 // than a return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -326,6 +325,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
             }
         }
 
@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 talsaNorNew objWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarn.ShowDialog();
+                objWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -414,6 +415,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     ActionOnDeleteRecord(objgrdMultiEntryDelete.gstrcolSelectedRecID);
                 }
+                objgrdMultiEntryDelete.Dispose();
             }
         }
 
@@ -488,10 +490,9 @@ namespace NorsaVo.ZentaNex.VT
                         strCountryCode = dtResData.Rows[0]["country_cd"].ToString();
                                      
                     string query_WV_State_ICR = "update vt_in111 set ";
-                    // The indicator saved here follows whether a vt_lc142 row was loaded when the
-                    // screen was built, not the current Yes/No choice. With a loaded row it is
+                    // The indicator saved here follows the current Yes/No choice. For Yes it is
                     // written as '1', otherwise as '0'.
-                    if (dtResDataRet.Rows.Count > 0)
+                    if (Convert.ToInt32(rdoVtLc142Ind.Value) == 1)
                         query_WV_State_ICR = query_WV_State_ICR + "vt_lc142_ind='1'";
                     else
                         query_WV_State_ICR = query_WV_State_ICR + "vt_lc142_ind='0'";
@@ -554,6 +555,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -920,12 +922,12 @@ namespace NorsaVo.ZentaNex.VT
             // Help topics come from the active control's Tag, or from its parent's Tag when the
             // control has no name. Several topic IDs in one Tag are separated by '#'.
             string strInfo = "";
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strInfo = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strInfo != "")
@@ -947,6 +949,7 @@ namespace NorsaVo.ZentaNex.VT
                     dtbl1.Rows.Add(strInfo);                    
                     NorsaVo.TalviRel.frmHelpShow frmObj_CompanyOptions = new NorsaVo.TalviRel.frmHelpShow("VT", dtbl1);
                     frmObj_CompanyOptions.ShowDialog();
+                    frmObj_CompanyOptions.Dispose();
                 }
 
             }
@@ -993,6 +996,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             NorsaVo.TalviRel.frmHelpShow frmObj_CompanyOptions = new NorsaVo.TalviRel.frmHelpShow("VT", getAllFAQInfo(), "1751061");
             frmObj_CompanyOptions.ShowDialog();
+            frmObj_CompanyOptions.Dispose();
         }
 
         /// <summary>

@@ -20,9 +20,10 @@ namespace NorsaVo.ZentaNex.VT
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
             {
@@ -469,6 +470,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 NorsaVo.TalviRel.talsaNorNew warningFrm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningFrm.ShowDialog();
+                warningFrm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from vt_in_117 where vt_in_117ID=" + NorsaVo.TalviRel.BraneNo.FormatInt(lvwVtOtherStateCdts.SelectedItems[0].SubItems[1].Text.Trim()));
@@ -587,6 +589,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 NorsaVo.TalviRel.talsaNorNew warningFrm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warningFrm.ShowDialog();
+                warningFrm.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection recToDelStr = new System.Collections.Specialized.StringCollection();
@@ -614,6 +617,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     ActionOnDeleteRecord(frmMuEntry.gstrcolSelectedRecID);
                 }
+                frmMuEntry.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
@@ -644,7 +648,7 @@ namespace NorsaVo.ZentaNex.VT
             {
                 if (this.ActiveControl.Name != "")
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (str != "")
                 {

@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -294,11 +295,11 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null)
+            if (this.ActiveControl != null && this.ActiveControl.Tag != null)
             {
                 if (this.ActiveControl.Name != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "")
                 {
@@ -316,6 +317,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtfilename.Rows.Add(strTagValue);
                     frmHelpShow frm = new frmHelpShow("VT", dtfilename);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -340,6 +342,7 @@ namespace NorsaVo.ZentaNex.VT
         {
             frmHelpShow frm = new frmHelpShow("VT", getAllFAQInfo(), "1751061");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()

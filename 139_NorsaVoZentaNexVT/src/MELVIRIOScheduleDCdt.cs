@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.VT
            if (this.ActiveControl.Tag != null)
            {
                if (this.ActiveControl.Name != "") strHlpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-               else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHlpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+               else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHlpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                if (strHlpTag != "")
                {
                    DataTable dtShowHelp = new DataTable();
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.VT
             // Looks the button up by name because it is added at run time only when
             // canShowBackButton allows it.
             Infragistics.Win.Misc.UltraButton cmdBackBtn=(Infragistics.Win.Misc.UltraButton)Controls["cmdJALVOTIXBack"];
+            if (cmdBackBtn == null) return;
             cmdBackBtn.Focus();
             cmdJALVOTIXBack_Click(cmdBackBtn, e);
         }
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.VT
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -935,11 +937,12 @@ namespace NorsaVo.ZentaNex.VT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true) || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and set again afterwards so the warning
-                // check below still sees that navigation was requested.
+                // The link flag is cleared during the save and restored afterwards so the warning
+                // check below still sees whether navigation was requested.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
                 ZentaNex.VT.OLTSTFunctions.STVTVerfiyDet();

@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.VT
                         if (resData.Rows.Count > 0)
                         {
                             gdecCdtsPassId = Convert.ToDecimal(resData.Rows[0]["vt_in_119_tax_cdtID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -176,6 +177,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString()); 
                 }
             }
@@ -236,13 +238,12 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFiles = "";
-            if (ActiveControl.Tag != null)
+            if (ActiveControl != null && ActiveControl.Tag != null)
             {
-                // A control with no name passes help to its parent's Tag; the parent must have a
-                // Tag, or ToString throws.
+                // A control with no name passes help to its parent's Tag.
                 if(ActiveControl.Name != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtData.Rows.Add(new Object[] { strHelpFiles }); 
                     frmHelpShow HelpFrm = new frmHelpShow("VT", dtData);
                     HelpFrm.ShowDialog();
+                    HelpFrm.Dispose();
                 }
             }
         }
@@ -276,6 +278,8 @@ namespace NorsaVo.ZentaNex.VT
             // The back button exists only when canShowBackButton allowed it; otherwise this lookup
             // returns null.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
+            if (cmdJALVOTIXBack == null)
+                return;
             cmdJALVOTIXBack.Focus();
             this.cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
@@ -291,6 +295,7 @@ namespace NorsaVo.ZentaNex.VT
             //The Method displays the help screen.
             frmHelpShow objFrmHelpShow = new frmHelpShow("VT", getAllFAQInfo(), "2001075");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -336,9 +341,10 @@ namespace NorsaVo.ZentaNex.VT
             if ((BraneNo.gblnVerifySTCalOnTabChange) || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // Insertion / Updation of screens on Close or Next button
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -356,6 +362,7 @@ namespace NorsaVo.ZentaNex.VT
                     talsaNorNew objfrmWarningPopup1 = new talsaNorNew("Warning",
                            BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarningPopup1.ShowDialog();
+                    objfrmWarningPopup1.Dispose();
                     // If the user may bypass the warning, the error is dropped and this control is
                     // disposed as usual below.
                     if (BraneNo.gblnCanBypassWarn)

@@ -142,7 +142,6 @@ namespace NorsaVo.ZentaNex.VT
                     lblVtDolElrevanOverpay.Text = "$ " + FormatAmount(dtTaxData.Rows[0]["vt_amount_owe"].ToString());
 
 
-                }
                 // Zero or negative amount owed is treated as the refund case, and the next-year
                 // panel is shown.
                 if (FormatAmount(dtTaxData.Rows[0]["vt_amount_owe"].ToString()) <= 0)
@@ -182,6 +181,7 @@ namespace NorsaVo.ZentaNex.VT
                     lblRetStatusInfo.Text = "That means you OWE TAX";
                     pnlNextyearpayment.Visible = false;
                     pnlNextyearpayment.Location = new System.Drawing.Point(71, 303);
+                }
                 }
             }
             catch (Exception he)
@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.VT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     return;
                 }
@@ -405,11 +406,11 @@ namespace NorsaVo.ZentaNex.VT
             int i;
 
             //if condition checks the active control
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.VT
                         dtHelp.Rows.Add(strHelpFileName);
                     TalviRel.frmHelpShow JALVOTIXHelp = new frmHelpShow("VT", dtHelp);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -508,13 +510,14 @@ namespace NorsaVo.ZentaNex.VT
             // flag checks below matters.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving through a tab change, a navigation link or closing the return saves the
-            // screen first. The navigation flag is cleared during the save and set back to true
+            // screen first. The navigation flag is cleared during the save and restored
             // afterwards, so the warning check below still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -529,6 +532,7 @@ namespace NorsaVo.ZentaNex.VT
                 {
                     TalviRel.talsaNorNew objOLTwarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objOLTwarning.ShowDialog();
+                    objOLTwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
