@@ -98,6 +98,17 @@ namespace NorsaVo.Tests
             return Find<Label>(frmMain, "lblRefundOwe").Text + " " + Find<Label>(frmMain, "lblRefundOweVal").Text;
         }
 
+        // Adds a TC-1 irrigation credit (credit type 3) of a sprinkler costing strCost, saves it and returns the page it goes to.
+        private static Control AddIrrigationCredit(Form frmMain, string strCost)
+        {
+            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
+            Control ctlPage = Click(frmMain, "cmdTC1Add");
+            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
+            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
+            Enter(ctlPage, "txtTC1EquipElrevan1", strCost);
+            return Click(frmMain, "cmdJALVOTIXSaveandContinue");
+        }
+
         // Opens a new tuition credit and answers its eligibility questions as for an eligible student.
         private static Control AnswerTuitionEligibility(Form frmMain)
         {
@@ -549,12 +560,7 @@ namespace NorsaVo.Tests
         public void IrrigationCreditIsAQuarterOfTheCostUpToItsLimit()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms));
-            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
-            Control ctlPage = Click(frmMain, "cmdTC1Add");
-            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
-            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
-            Enter(ctlPage, "txtTC1EquipElrevan1", "12000");
-            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Control ctlPage = AddIrrigationCredit(frmMain, "12000");
             Assert.Equal("2500", Stored("sc_tc1_tot_cdt", "sc_schTC1"));
             Assert.False(Find<Button>(ctlPage, "cmdTC1Add").Enabled);
             Find<ListView>(ctlPage, "lvwSCTC1Summary").Items[0].Selected = true;
@@ -768,11 +774,7 @@ namespace NorsaVo.Tests
         public void IrrigationCostThatIsNoNumberKeepsTheCreditPageOpen()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms));
-            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
-            Control ctlPage = Click(frmMain, "cmdTC1Add");
-            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
-            Enter(ctlPage, "txtTC1EquipElrevan1", "12O00");
-            Assert.Equal("OLTSTSCTC1Info", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal("OLTSTSCTC1Info", AddIrrigationCredit(frmMain, "12O00").Name);
             frmMain.Dispose();
         }
 
@@ -780,12 +782,7 @@ namespace NorsaVo.Tests
         public void IrrigationCreditDeletedFromTheContextMenuHidesTheCarryForwardPanel()
         {
             Form frmMain = OpenShell(NewReturn(mstrReachedForms));
-            Menu(frmMain, "infrStateCreditInfo", "llblSCTC1");
-            Control ctlPage = Click(frmMain, "cmdTC1Add");
-            Find<UltraOptionSet>(ctlPage, "rdoTC1CreditType").Value = "3";
-            Enter(ctlPage, "txtTC1EquipDesc1", "SPRINKLER");
-            Enter(ctlPage, "txtTC1EquipElrevan1", "12000");
-            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Control ctlPage = AddIrrigationCredit(frmMain, "12000");
             Assert.True(Find<Panel>(ctlPage, "panel1").Visible);
             using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
             {

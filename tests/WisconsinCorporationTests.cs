@@ -56,6 +56,18 @@ namespace NorsaVo.Tests
             return strReturn;
         }
 
+        /// <summary>Opens strHub on a copy of the shipped sample strSample, as the start does.</summary>
+        private static Form OpenSample(string strHub, string strSample)
+        {
+            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow(strHub, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
         private static T Find<T>(Control ctlIn, string strName) where T : Control
         {
             return (T)ctlIn.Controls.Find(strName, true).First();
@@ -211,12 +223,7 @@ namespace NorsaVo.Tests
         [InlineData("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE", "SCHW")]
         public void APagesSaveStandsBelowItsLastControlAndTakesTheClick(string strHub, string strSample, string strNode)
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, strSample + ".xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow(strHub, strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample(strHub, strSample);
             Control ucPage = Node(Find<Control>(frmMain, strHub.Substring(strHub.LastIndexOf('.') + 1)), strNode);
             Control cmdSave = Find<Control>(ucPage, "cmdSave");
             Assert.All(ucPage.Controls.Cast<Control>().Where(ctlPage => ctlPage != cmdSave), ctlPage => Assert.True(ctlPage.Bottom <= cmdSave.Top, ctlPage.Name));
@@ -276,12 +283,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Schedule5K1SavesTheStateItShowsAfterAWheelTurnOverThePage()
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE");
             Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K1");
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Edit")).PerformClick();
             Application.DoEvents();
@@ -307,12 +309,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Schedule5KsSection59ExpenditureTypeTakesAClickAndIsSaved()
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE");
             Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K");
             Control txtType = Find<Control>(ucPage, "txtWI59exptype");
             txtType.Select();
@@ -329,12 +326,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Schedule5K1sReconciliationPadStoresItsTotal()
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE");
             Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K1");
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Edit")).PerformClick();
             Application.DoEvents();
@@ -350,12 +342,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Form4CsAssetsPadOpensOnceOnADoubleClick()
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "WI4SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE");
             Control ucPage = Node(Find<Control>(frmMain, "ZenvoTec"), "FRM4C");
             Control txtAssets = Find<Control>(ucPage, "txtWiAssetsSt");
             ((ContainerControl)ucPage).ActiveControl = txtAssets;
@@ -373,12 +360,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void Schedule5MsColumnBDistributionsPadIsStoredUnderColumnB()
         {
-            string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "WI5SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE");
             Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K2M");
             Control txtDistrib = Find<Control>(ucPage, "txtWIdistribadj");
             SavePadRow(ucPage, txtDistrib, "CASH TO OWNERS", "300");

@@ -65,6 +65,23 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>A copy of the sample return strSample, with the rows the queries insert.</summary>
+        /// <summary>Opens Schedule CF, adds the research credit and gives it year 2021 (700 used) through its year dialog.</summary>
+        private static Form OpenScheduleCfWithAResearchCreditYear()
+        {
+            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
+            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc").Value = "Research credit";
+            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
+            {
+                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
+                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
+                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
+            });
+            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
+            tmrDialog.Stop();
+            return frmMain;
+        }
+
         private static string SampleCopy(string strSample, params string[] strInserts)
         {
             string strReturn = "WiTest" + Guid.NewGuid().ToString("N");
@@ -176,17 +193,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void ScheduleCfListsTheYearItsDialogAddsToTheChosenCredit()
         {
-            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
-            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
-            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc").Value = "Research credit";
-            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
-            {
-                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
-                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
-                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
-            });
-            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
-            tmrDialog.Stop();
+            Form frmMain = OpenScheduleCfWithAResearchCreditYear();
             DataGridView dgvYears = Find<DataGridView>(frmMain, "dgvWICFyear");
             Assert.Equal("2021", dgvYears.Rows[0].Cells["wi_year"].Value);
             Assert.Equal("Research credit", XMLFormConnect.XMLQuery("select wi_schCF_info_desc from wi_schCF_info").Rows[0]["wi_schCF_info_desc"].ToString());
@@ -491,18 +498,8 @@ namespace NorsaVo.Tests
         [Fact]
         public void ScheduleCfAddsAgainAfterTheLastCreditOfTheListHasAYear()
         {
-            Form frmMain = Open("RALDEREXScheduleCF", NewReturn("A-01"));
-            Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
+            Form frmMain = OpenScheduleCfWithAResearchCreditYear();
             var cboCredit = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cbowi_schCF_info_desc");
-            cboCredit.Value = "Research credit";
-            Timer tmrDialog = WhenDialogOpens("frmSTWISchCFcredit", frmYear =>
-            {
-                Find<Control>(frmYear, "txtwi_schCF_info_year").Text = "2021";
-                Find<Control>(frmYear, "txtwi_schCF_info_used_curyr").Text = "700";
-                ((Button)Find<Control>(frmYear, "cmdSave")).PerformClick();
-            });
-            Click(Find<Control>(frmMain, "cmdWISCHCFYearAdd"));
-            tmrDialog.Stop();
             Click(Find<Control>(frmMain, "cmdSave"));
             Click(Find<Control>(frmMain, "cmdWISCHCFSummaryAdd"));
             Assert.Equal(4, cboCredit.Items.Count);
