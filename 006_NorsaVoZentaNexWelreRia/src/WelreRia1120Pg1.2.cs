@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 					XMLConnect.gstrFileName, ex.Message.ToString());
 				fe.ShowDialog();
 				Dispose();
+				return;
 			}
 			int intMaxVal = BraneNo.JALVOTIXMax("amended_det", "amd_FedOrSt_ctr", "amd_FedOrSt_ctr", "FedOrSt='MO' and amended_ind = '1'");
 			dtResData = XMLFormConnect.XMLQuery("select amended_detID from amended_det where FedOrSt = 'MO' and amd_FedOrSt_ctr = '" + intMaxVal + "'");
@@ -161,6 +162,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 						XMLConnect.gstrFileName, ex.Message.ToString());
 					fe.ShowDialog();
 					Dispose();
+					return;
 				}
 				
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
