@@ -1038,7 +1038,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             editorButton59.Appearance = appearance48;
             editorButton59.ButtonStyle = Infragistics.Win.UIElementButtonStyle.OfficeXPToolbarButton;
             editorButton59.Key = "SCRATCH";
-            editorButton59.Tag = "MO 1120#Agriculture Disaster Relief (Section 143.121.3(10), RSMo)#mo_1120_red_gain" +
+            editorButton59.Tag = "MO 1120#Agriculture Disaster Relief (Section 143.121.3(10), RSMo)#mo_ccorp_modification#mo_1120_red_gain" +
     "#1001";
             this.txtMo1120RedGain.ButtonsRight.Add(editorButton59);
             this.txtMo1120RedGain.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
