@@ -168,10 +168,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                 mblnIsExceptionThrown = true;
                 draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrRep.ShowDialog();
-                // On a read failure the error report is shown and the form is disposed. Execution
-                // still falls through to the scratch-pad calls below, which then touch controls on
-                // a disposed form.
+                // On a read failure the error report is shown and the form is disposed, and the
+                // scratch-pad calls below are skipped.
                 this.Dispose();
+                return;
             }
 
             // These calls run after the try block whether or not a row was found. With
@@ -387,8 +387,9 @@ namespace NorsaVo.ZentaNex.WelreRia
                 mblnIsExceptionThrown = true;
                 draveLia frmErrRep = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmErrRep.ShowDialog();
-                // After disposing on error, the focus code below still runs against the form.
+                // After disposing on error, the focus code below is skipped.
                 this.Dispose();
+                return;
             }
 
             //Set focus on the summary add or edit button if there is zero/more than zero records
