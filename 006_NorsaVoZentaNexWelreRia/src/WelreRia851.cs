@@ -531,9 +531,10 @@ namespace NorsaVo.ZentaNex.WelreRia
 				mblnIsExceptionThrown=true;
 				NorsaVo.TalviRel.draveLia sndrpt=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());
 				sndrpt.ShowDialog();
-				// A load failure reports and disposes the control. The focus code below still runs
-				// on the disposed control.
+				// A load failure reports and disposes the control. The focus code below is then
+				// skipped.
 				Dispose();
+				return;
 			} 
  
 			//Set the Focus appropriately based on the records present on the screen...
