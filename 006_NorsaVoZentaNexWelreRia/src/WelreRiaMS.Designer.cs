@@ -212,6 +212,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 TalviRel.draveLia frmSendError = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName,
                             TalviRel.XMLConnect.gstrFileName, excep.Message.ToString());
                 frmSendError.ShowDialog(); this.Dispose();
+                return;
             }
            
             if (TalviRel.BraneNo.FormatInt(rdoMoCcorpMsElectInd.Value.ToString()) == 2 || TalviRel.BraneNo.FormatInt(rdoMoCcorpMsElectInd.Value.ToString()) == 3)
