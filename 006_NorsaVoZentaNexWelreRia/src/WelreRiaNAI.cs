@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             this.txtMoNaiGrossIncMoThre.Text = this.txtMoNaiGrossIncMoThre.NullText;
             this.txtMoNaiRelExpAllThre.Text = this.txtMoNaiRelExpAllThre.NullText;
             this.txtMoNaiRelExpMoThre.Text = this.txtMoNaiRelExpMoThre.NullText;
+            this.txtMoNaiRegTrade.Text = "";
             this.ResetAllErrProMsgs();
         }
         #endregion
@@ -222,6 +223,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia frmErrorSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorSend.ShowDialog();
                 this.Dispose();
+                return;
             }
             #region Form Override
             if (BraneNo.FormatInt(strSchElectedInd) != 3)
@@ -270,20 +272,21 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia frmErrorSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorSend.ShowDialog();
                 this.Dispose();
+                return;
             }
             #region Apportionment  factor
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_all", "1001", this.txtMoNaiGrossIncAll);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_all_two", "1001", this.txtMoNaiGrossIncAllTwo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_all_thre", "1001", this.txtMoNaiGrossIncAllThre);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_mo", "1001", this.txtMoNaiGrossIncMo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_mo_two", "1001", this.txtMoNaiGrossIncMoTwo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_gross_inc_mo_thre", "1001", this.txtMoNaiGrossIncMoThre);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_all", "1001", this.txtMoNaiRelExpAll);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_all_two", "1001", this.txtMoNaiRelExpAllTwo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_all_thre", "1001", this.txtMoNaiRelExpAllThre);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_mo", "1001", this.txtMoNaiRelExpMo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_mo_two", "1001", this.txtMoNaiRelExpMoTwo);
-            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nbi_rel_exp_mo_thre", "1001", this.txtMoNaiRelExpMoThre);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_all", "1001", this.txtMoNaiGrossIncAll);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_all_two", "1001", this.txtMoNaiGrossIncAllTwo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_all_thre", "1001", this.txtMoNaiGrossIncAllThre);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_mo", "1001", this.txtMoNaiGrossIncMo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_mo_two", "1001", this.txtMoNaiGrossIncMoTwo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_gross_inc_mo_thre", "1001", this.txtMoNaiGrossIncMoThre);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_all", "1001", this.txtMoNaiRelExpAll);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_all_two", "1001", this.txtMoNaiRelExpAllTwo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_all_thre", "1001", this.txtMoNaiRelExpAllThre);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_mo", "1001", this.txtMoNaiRelExpMo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_mo_two", "1001", this.txtMoNaiRelExpMoTwo);
+            BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_nai", "mo_nai_rel_exp_mo_thre", "1001", this.txtMoNaiRelExpMoThre);
             #endregion Apportionment  factor
         }
         #endregion Display Stored Data
