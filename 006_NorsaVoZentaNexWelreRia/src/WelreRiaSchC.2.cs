@@ -77,6 +77,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 // The control is disposed after the report is closed, which also runs the Disposed
                 // handler that writes the memory content to file.
                 this.Dispose();
+                return;
             }
 
             // The state amounts come from a separate table from the federal amounts, so a missing
@@ -141,6 +142,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia newErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 newErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // this is to assign approximate indicator if the value is autopopulated
             BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_schdc", "mo_c_fgndiv_grossup_all", "1001", this.txtMoCFgndivGrossupAll);
@@ -195,6 +197,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia newErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 newErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             // The inputs group is shown only when the election indicator reads as 2 or 3; any
             // other value, including an empty result when no election row exists, shows the
