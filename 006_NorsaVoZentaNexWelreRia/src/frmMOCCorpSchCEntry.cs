@@ -547,9 +547,9 @@ namespace NorsaVo.ZentaNex.WelreRia
             // Capture the Correct Name for the Control to take Source Name 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHlpPath = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHlpPath = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (strHlpPath != "")
