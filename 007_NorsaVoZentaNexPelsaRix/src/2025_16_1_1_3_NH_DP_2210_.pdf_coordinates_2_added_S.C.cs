@@ -37,14 +37,14 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 CreatePDF();
                 try
                 {
-                    // If the page cannot be opened, a message is shown and drawing still
-                    // continues. The later calls then act on whatever handle mintPDFPage already
-                    // holds.
+                    // If the page cannot be opened, a message is shown and the form is not
+                    // drawn.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NHDP2210ShowPg1" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NHDP2210ShowPg2" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -237,16 +238,15 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 //Title 
                 if (cboNhWhoseBtSumm == 1)
                 {
-                    // Unlike page 1, this name is built from the spouse's first name and the
-                    // primary's last name. The ID printed below is always the primary's, whichever
-                    // person was selected.
+                    // As on page 1, this name is built from the spouse's first and last names,
+                    // and the ID printed below is the spouse's.
                     if (strNHSpInitial != "")
-                        mobjPDF.show_xy(strNHSpFirstName + " " + strNHSpInitial + " " + strNHPriLastName, 38, 663);
+                        mobjPDF.show_xy(strNHSpFirstName + " " + strNHSpInitial + " " + strNHSpLastName, 38, 663);
                     else
-                        mobjPDF.show_xy(strNHSpFirstName + " " + strNHPriLastName, 38, 663);
+                        mobjPDF.show_xy(strNHSpFirstName + " " + strNHSpLastName, 38, 663);
 
-                    if (!(mstrPrW7AppliedInd == 1))
-                        ShowBoxedMoneyVal(strNHPriSSN, 140, 627, 13.30);
+                    if (!(mstrSpW7AppliedInd == 1))
+                        ShowBoxedMoneyVal(strNHSpSSN, 140, 627, 13.30);
                 }
                 else
                 {
