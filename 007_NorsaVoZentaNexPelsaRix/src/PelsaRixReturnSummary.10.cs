@@ -33,13 +33,14 @@ namespace NorsaVo.ZentaNex.PelsaRix
             //create new page
             try
             {
-                // If the page cannot be opened, the error is only shown and the method goes on
-                // drawing with whatever handle mintPDFPage holds.
+                // If the page cannot be opened, the error is shown and the method stops without
+                // drawing or listing the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("NHBETWRKSHTShowPG1" + ex.Message);
+                return;
             }
             //format page
             FormatPDFPage();
@@ -462,8 +463,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
             }
             catch (Exception ex)
             {
-                // As on the worksheet, a failed page open is only reported, and drawing goes on.
+                // As on the worksheet, a failed page open is reported and the method stops.
                 MessageBox.Show("NHBET80ShowPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // Adding Font
@@ -552,6 +554,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception ex)
             {
                 MessageBox.Show("NHBET80ShowPG2" + ex.Message);
+                return;
             }
             // FormatPDFPage runs again here, and the offsets below use the mdblYPos it sets for
             // page 2.
