@@ -672,6 +672,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                     catch (Exception ex)
                     {
                         MessageBox.Show("NHDP131AShow" + ex.Message);
+                        continue;
                     }
 
                     FormatPDFPage();
