@@ -30,13 +30,14 @@ namespace NorsaVo.ZentaNex.PelsaRix
 
             try
             {
-                // A failure here is only shown to the user, and drawing continues on the page
-                // handle.
+                // A failure here is shown to the user, and the form is then not produced or
+                // registered.
                 this.mintPDFPage = this.mobjPDF.open_pdi_page(this.mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("NHDP132ShowPG1" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
