@@ -25,13 +25,13 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 mstrOriPDFName += "nh_schd_iv.pdf";
                 mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "nh_schd_iv.pdf";
 
+                // The error report in the catch block uses this region name, so it must be set
+                // before the steps that can fail.
+                BraneNo.gstrRegionName = "NH Sch-IV";
                 CreatePDF();
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 FormatPDFPage();
 
-                // The error report in the catch block uses this region name, so it must be set
-                // before the steps that can fail.
-                BraneNo.gstrRegionName = "NH Sch-IV";
                 GetValues();
                
                 mintPDFfont = mobjPDF.load_font("Courier", "host", "");
@@ -190,7 +190,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 if (dtResData.Rows.Count > 4)
                 {
                     GenerateStmt(mstrcolStmtContent, false);
-                    mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 38, 414);
+                    mobjPDF.show_xy("STATEMENT#" + mintStmtNumber.ToString(), 38, 390);
                     mstrcolStmtContent.Clear();
                 }
                 ShowBoxedMoneyVal(strNHtotadd.ToString(), 581, 310, 14);
