@@ -198,8 +198,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 				strnhdp80totpropevy = BraneNo.FormatAmount(dtResData.Rows[0]["nh_dp80_totprop_evy"].ToString()).ToString();
 				strnhdp80totpropNH = BraneNo.FormatAmount(dtResData.Rows[0]["nh_dp80_totprop_NH"].ToString());
 				strnhdp80propfac = BraneNo.FormatDouble(dtResData.Rows[0]["nh_dp80_prop_fac"].ToString()).ToString("F6");
-
-				strnhdp80rentpropmulevy = strnhdp80rentpropmulevy * 8;
 			}
 
 			// Emptied again so this second SELECT does not run on after the first.
