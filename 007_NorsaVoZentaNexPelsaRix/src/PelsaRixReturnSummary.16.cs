@@ -583,6 +583,10 @@ namespace NorsaVo.ZentaNex.PelsaRix
             }
             catch (Exception e)
             {
+                try { mobjPDF.end_page(); } catch (Exception) { }
+                try { mobjPDF.close_pdi_page(mintPDFPage); } catch (Exception) { }
+                try { mobjPDF.close(); } catch (Exception) { }
+
                 string stackTrace = e.StackTrace;
                 // Only the text after the last backslash in the stack trace is sent, which drops
                 // the directory path.
@@ -651,6 +655,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception e)
             {
                 MessageBox.Show("CreateWorkPadPDF" + e.Message);
+                return;
             }
 
 
