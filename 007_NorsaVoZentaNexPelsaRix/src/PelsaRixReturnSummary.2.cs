@@ -42,10 +42,10 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 strNHPriInitial = dt_values.Rows[0]["middle_initial"].ToString();
                 strNHPriLastName = dt_values.Rows[0]["last_name"].ToString();
                 strNHPriSuffix = dt_values.Rows[0]["suffix"].ToString();
-                // The W7 flag is converted with Convert.ToInt16 rather than the FormatInt helper
-                // used elsewhere, so the stored text must be a whole number in Int16 range for the
-                // primary taxpayer row to load.
-                mstrPrW7AppliedInd = Convert.ToInt16(dt_values.Rows[0]["w7_itin_not_updated_ind"].ToString());
+                // The W7 flag is parsed with the FormatInt helper used elsewhere and then converted
+                // with Convert.ToInt16, so the value must be in Int16 range for the primary
+                // taxpayer row to load.
+                mstrPrW7AppliedInd = Convert.ToInt16(BraneNo.FormatInt(dt_values.Rows[0]["w7_itin_not_updated_ind"].ToString()));
                 strNHPriSSN = dt_values.Rows[0]["ssn"].ToString();
                 strPriBirthYear = dt_values.Rows[0]["birthyear"].ToString();
                 strNHPrisurvspouse = dt_values.Rows[0]["surv_sp_ind"].ToString();
@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 strNHSpSuffix = dt_values.Rows[0]["suffix"].ToString();
                 // Same Int16 conversion for the spouse W7 flag. The spouse block runs only when a
                 // customer row with relation 'S' exists.
-                mstrSpW7AppliedInd = Convert.ToInt16(dt_values.Rows[0]["w7_itin_not_updated_ind"].ToString());
+                mstrSpW7AppliedInd = Convert.ToInt16(BraneNo.FormatInt(dt_values.Rows[0]["w7_itin_not_updated_ind"].ToString()));
                 strNHSpSSN = dt_values.Rows[0]["ssn"].ToString();
                 strSpBirthYear = dt_values.Rows[0]["birthyear"].ToString();
             }
@@ -983,8 +983,8 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 dblNhBPTaxLine2B = BraneNo.FormatAmount(dt_values.Rows[0]["nh_bpt_tax_line2b"].ToString().Trim());
                 dblNhEsBalBusTaxdueBET = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bal_bus_taxdue_bet"].ToString().Trim());
                 dblNhEsBalBusTaxdueBPT = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bal_bus_taxdue_bpt"].ToString().Trim());
-                dblNhESPaymentBET = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bpt_amount"].ToString().Trim());
-                dblNhESPaymentBPT = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bet_amount"].ToString().Trim());
+                dblNhESPaymentBET = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bet_amount"].ToString().Trim());
+                dblNhESPaymentBPT = BraneNo.FormatAmount(dt_values.Rows[0]["nh_es_bpt_amount"].ToString().Trim());
                 // The four quarterly estimate amounts are read as numbers in quarter order, one to
                 // four.
                 dblNhEstQuarterElrevan1 = BraneNo.FormatAmount(dt_values.Rows[0]["nh_est_elrevan_quarter1"].ToString().Trim());
