@@ -660,9 +660,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 strCol.Add(strAryStmtCols[1]);
             }
             // For the worksheet key only the statement file is copied into the output, with no
-            // form pages before it. This line reads the last element of mstrcolStmts, so it relies
-            // on at least one statement having been recorded.
-            if (strStateKey.Trim().ToUpper() == "STATEWKSH" && mstrcolStmts[mstrcolStmts.Count - 1].Contains("#"))
+            // form pages before it. It applies only when at least one statement has been
+            // recorded.
+            if (strStateKey.Trim().ToUpper() == "STATEWKSH" && mstrcolStmts.Count > 0 && mstrcolStmts[mstrcolStmts.Count - 1].Contains("#"))
             {
                 string[] strAryStmtCols = mstrcolStmts[mstrcolStmts.Count - 1].Split('#');
                 strCol.Add(strAryStmtCols[1]);
@@ -704,6 +704,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                         mobjPDF.end_page();
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 mobjPDF.close();
                 // The form's last entry keeps its key but its path is swapped for the merged file,
