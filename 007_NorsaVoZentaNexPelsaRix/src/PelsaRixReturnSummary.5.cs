@@ -41,14 +41,14 @@ namespace NorsaVo.ZentaNex.PelsaRix
             CreatePDF();
             try
             {
-                // If the template page fails to open, the error is only shown in a message box.
-                // The steps that follow still run with whatever page handle mintPDFPage already
-                // held.
+                // If the template page fails to open, the error is shown in a message box and
+                // the form is not written.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("NH1040ESTAXPage" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NH1040ESPage1" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -222,6 +223,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NH1040ShowPg2" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -293,6 +295,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NH1040ShowPg3" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -366,6 +369,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("NH1040ShowPg4" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
