@@ -744,7 +744,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             }
             // Same six-digit split as on page 3, rejoined with a point so the barcode carries e.g.
             // "0.500000" rather than the raw double text.
-            string dblnegapstrwodot = dblNh1040NhApptFacPr.ToString();
+            string dblnegapstrwodot = dblNh1040NhApptFacPr.ToString("0.###############");
             string dblnegapstrdot = "";
             string dblnegapt = "";
             string dblnegapt6 = "";
