@@ -42,8 +42,8 @@ namespace NorsaVo.ZentaNex.PelsaRix
             mstrOriPDFName += @"NH_1040.pdf";
             mstrOutPDFName = mstrOutPDFName + mstrOutPDFPrefix + "NH_1040_Sp.pdf"; //#143800
             CreatePDF();
-            // A page that fails to open only shows a message. Drawing then continues on whatever
-            // page handle remains.
+            // A page that fails to open shows a message and ends the schedule without drawing on
+            // it or recording it.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -51,6 +51,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("NH1040ShowPg1" + ex.Message);
+                return;
             }
             // The page is formatted first and the font set after it, so every show_xy below uses
             // Courier 10.
@@ -117,6 +118,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("NH1040ShowPg2" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -171,9 +173,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 mstrcolStmtContent.Add(strOutputText);
                 for (int dtrIndex = 0; dtrIndex <= rstTemp.Rows.Count - 1; dtrIndex += 1)
                 {
-                    // The statement reference is set only when there are two or more rows. With a
-                    // single row, an empty string is printed at (485, 325).
-                    if ((dtrIndex > 0))
+                    // The statement reference is set for every row, so a single row is referenced
+                    // at (485, 325) as well.
+                    if ((dtrIndex >= 0))
                     {
                         strStatement = "Statement #1";
                     }
@@ -225,6 +227,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("NH1040ShowPg3" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
