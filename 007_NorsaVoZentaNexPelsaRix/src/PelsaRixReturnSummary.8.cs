@@ -27,13 +27,14 @@ namespace NorsaVo.ZentaNex.PelsaRix
             try
             {
                 // If the page cannot be opened, the error is shown in a message box and the method
-                // keeps going with the current mintPDFPage value.
+                // stops without drawing the summary.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 
             }
             catch (Exception ex)
             {
                 MessageBox.Show("NHBTSUMMShowPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
