@@ -603,14 +603,15 @@ namespace NorsaVo.ZentaNex.PelsaRix
 			//****************  PAGE1 *******************
 			try
 			{
-				// If opening the page fails, the error is only shown in a message box, and
-				// execution continues with whatever mintPDFPage holds.
+				// If opening the page fails, the error is shown in a message box and the page is
+				// not filled or written.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 			} 
 			catch (Exception PDFPage1)
 			{
 				
 				MessageBox.Show("NHBETShowPG1" + PDFPage1.Message);
+				return;
 			}
 			
 			FormatPDFPage();
