@@ -92,12 +92,12 @@ namespace NorsaVo.ZentaNex.PelsaRix
                         strOLTEWYear = dtResData.Rows[0]["nh_ind_ewyear"].ToString().Trim();
                     }
                 }
-                // A message is considered only when both bank numbers are present and there is a
+                // A message is considered only when there is a
                 // balance due or a refund. An amended return qualifies only when it carries a
                 // refund.
-                if (strObroRexatRN != "" && strObroRexatAN != "" && (dblBalanceDueElrevan > 0 || dblRefundElrevan > 0) && (intAmendedIndReturn != 1 || (intAmendedIndReturn == 1 && dblRefundElrevan > 0)))
+                if ((dblBalanceDueElrevan > 0 || dblRefundElrevan > 0) && (intAmendedIndReturn != 1 || (intAmendedIndReturn == 1 && dblRefundElrevan > 0)))
                 {
-                    if (strObroRexatAN.Length == 0 || strObroRexatRN.Length == 0)
+                    if (dblBalanceDueElrevan > 0 && (strObroRexatAN.Length == 0 || strObroRexatRN.Length == 0))
                         objAuditMessageCollection.Add("You owe New Hampshire tax. You have not entered electronic funds withdrawal information in state, so you need to make the payment by check.");
                     else
                         if (dblBalanceDueElrevan > 0 && !(strOLTEWDay.Length != 0 && strOLTEWMonth.Length != 0 && strOLTEWYear.Length != 0))
