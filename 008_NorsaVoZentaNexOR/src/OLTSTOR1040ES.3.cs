@@ -401,9 +401,9 @@ namespace NorsaVo.ZentaNex.OR
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
@@ -423,9 +423,9 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         tblTopic.Rows.Add(new object[] { strTag });
                     }
-                    objBook = new frmHelpShow("OR", getAllFAQInfo(), "1001018");
                     objBook = new frmHelpShow("OR", tblTopic);
                     objBook.ShowDialog();
+                    objBook.Dispose();
                 }
             }
         }//End Procedure
@@ -474,6 +474,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objBook = new frmHelpShow("OR", getAllFAQInfo(), "1001018");
             objBook.ShowDialog();
+            objBook.Dispose();
         }//End Procedure
 
         private DataTable getAllFAQInfo()
