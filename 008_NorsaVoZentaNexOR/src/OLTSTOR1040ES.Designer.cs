@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     var talsaNorNew = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
