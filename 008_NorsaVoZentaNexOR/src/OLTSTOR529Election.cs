@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.OR
                         mblnErrFlag = true;
                     }
                 }
-                if (strCheckName == "ALL" || strCheckName == "txtOrBenZip")
+                if ((strCheckName == "ALL" || strCheckName == "txtOrBenZip") && txtOrBenZip.JALVOTIXErrorFlag == 0)
                 {
                     txtOrBenZip.txtData.BackColor = Color.White;
                     ErrSavPlan.SetError(txtOrBenZip, "");
