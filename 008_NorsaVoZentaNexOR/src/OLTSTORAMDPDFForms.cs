@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strorarefundstr = "";
             if (dbloramdnetowe > 0)
-                strorarefundstr = "Please send Oregon Amended Schedule Form with a check or money order for the full amount payable to \"United States Treasury\" Do Not send cash.";
+                strorarefundstr = "Please send Oregon Amended Schedule Form with a check or money order for the full amount payable to \"Oregon Department of Revenue\" Do Not send cash.";
             else if (dbloramdnetrefund > 0)
             {
                 strorarefundstr = strorarefundstr + "If you are due a refund it will be sent separately from any other refund.";
