@@ -338,11 +338,11 @@ namespace NorsaVo.ZentaNex.OR
 
                 #region New Value
 
-                // The test uses the filing and part-year flags read from the backup file
-                // (dblorg...), not the ones read at the top from the working file. The amended
-                // column therefore uses the same form layout as the original column, even if the
-                // flags differ between the two files.
-                if (dblorgStateFilingInd == 0)
+                // The test uses the filing and part-year flags read at the top from the working
+                // file, not the ones read from the backup file (dblorg...). The amended column
+                // therefore uses the form layout of the amended return, even if the flags differ
+                // between the two files.
+                if (dblStateFilingInd == 0)
                 {
                     BraneNo.gstrRegionName = "JALVOTIXRetrive";
                     try
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 else
                 {
-                    if (dblorgstpartyearresind == 0)
+                    if (dblstpartyearresind == 0)
                     {
                         BraneNo.gstrRegionName = "JALVOTIXRetrive";
                         try
@@ -878,12 +878,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is cleared during the save and set back to true
-                // afterwards. Note that it becomes true after this block even if it was false on
-                // entry.
+                // gblnIsNaviLinkClicked is cleared during the save and set back to its value on
+                // entry afterwards.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
