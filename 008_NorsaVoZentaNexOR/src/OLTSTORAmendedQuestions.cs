@@ -283,9 +283,9 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                         dtFAQInfo.Rows.Add(strFAQ);
-                    frmHelpShow objHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001004");
-                    objHelp = new frmHelpShow("OR", dtFAQInfo);
+                    frmHelpShow objHelp = new frmHelpShow("OR", dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001004");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
