@@ -987,12 +987,13 @@ namespace NorsaVo.ZentaNex.OR
             // because Save and Continue was never clicked.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is dropped during the save and raised again afterwards, so the
+                // The link flag is dropped during the save and restored to its prior value afterwards, so the
                 // save runs without the link state and the warning logic below still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // Make the Transfer to Local DataStructure
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
