@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtRecord.Rows.Count > 0)
                         {
                             mstrRecordID = Convert.ToDecimal(dtRecord.Rows[0]["or_american_indian_subID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -210,6 +211,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception en)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, en.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
