@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpTag = "";
             // The ActiveControl's own tag is used whenever it has a non-empty Name. The parent's
             // tag is used only when the Name is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" ) strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
