@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.OR
                     else
                     {
                         ErrfrmLtd.SetError(chkOrLtdIndSp, "");
+                        ErrfrmLtd.SetError(chkOrLtdInd, "");
                         // On any non-joint return the primary box must be checked.
                         if (!chkOrLtdInd.Checked)
                         {
