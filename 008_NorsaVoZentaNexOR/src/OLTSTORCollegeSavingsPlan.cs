@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.OR
                     if (dtCredits.Rows.Count > 0)
                     {
                         gdecCreditsID = Convert.ToDecimal(dtCredits.Rows[0]["or_529_coll_sav_planID"]);
+                        gstrAction = "Edit";
                     }
                 }
 
@@ -127,6 +128,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -317,9 +319,9 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpKey != "")
                 {
