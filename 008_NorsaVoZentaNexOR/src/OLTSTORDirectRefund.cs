@@ -475,6 +475,8 @@ namespace NorsaVo.ZentaNex.OR
 				}
 				txtAccountNumber.JALVOTIXErrorFlag = 0;
 				ErrDirectRefund.SetError(txtAccountNumber, "");
+				ErrDirectRefund.SetError(rdoAccountType, "");
+				rdoAccountType.BackColor = Color.White;
 				if (rdoAccountType.CheckedIndex == -1)
 				{
 					ErrDirectRefund.SetError(rdoAccountType, "Account Type should not be empty");
