@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.OR
                             if (dt.Rows[0]["or_fed_pen_whose_ind"].ToString().Trim() == "0")
                                 rdoOrFedPenWhoseInd.CheckedIndex = 0;
                             else
-                                rdoOrFedPenWhoseInd.CheckedIndex = 1;
+                                rdoOrFedPenWhoseInd.CheckedIndex = 0;
                         }
                         cboOrFedPenServMon.Value = dt.Rows[0]["or_fed_pen_serv_mon"].ToString();
                         cboOrFedPenServDay.Value = dt.Rows[0]["or_fed_pen_serv_day"].ToString();
@@ -455,6 +455,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (intCountDays < 0)
                         {
                             StateErrTable.Rows.Add("Federal service start date should not exceed federal service retirement date", "C");
+                            blnErrFlag = true;
                             // The message is attached to the retirement year, the last combo of
                             // the pair.
                             ErrFedSch.SetError(this.cboOrFedPenRetYear, StateErrTable.Rows[StateErrTable.Rows.Count - 1]["ErrMessage"].ToString());
@@ -480,7 +481,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 // Index 2, "Percentage". The value is a fraction, so 60% is entered as 0.6.
                 // Anything above 1 is rejected, and 1 itself is allowed.
-                if (BraneNo.FormatAmount(txtOrFedPenIncPerc.JALVOTIXText) > 1)
+                if (BraneNo.FormatDouble(txtOrFedPenIncPerc.JALVOTIXText) > 1)
                 {
                     ErrFedSch.SetError(this.txtOrFedPenIncPerc, "Enter federal pension subtraction percentage should not greater than 1");
                     this.txtOrFedPenIncPerc.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -516,11 +517,9 @@ namespace NorsaVo.ZentaNex.OR
                         }
                     }
                     else dt.Rows.Add(helpFileName);
-                    // This form object is replaced on the next line before it is shown, so only
-                    // the topic table built above is displayed.
-                    NorsaVo.TalviRel.frmHelpShow f1 = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001008"); //To get all FAQ's contacted     
-                    f1 = new NorsaVo.TalviRel.frmHelpShow("OR", dt);
+                    NorsaVo.TalviRel.frmHelpShow f1 = new NorsaVo.TalviRel.frmHelpShow("OR", dt);
                     f1.ShowDialog();
+                    f1.Dispose();
 
                 }
 
@@ -725,11 +724,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is cleared during the save and then set again, so the
-                // checks below still see that a link was clicked.
+                // gblnIsNaviLinkClicked is cleared during the save and then restored, so the
+                // checks below still see whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             #region "Verify State Calculation when user clicks on tab control button instead of back/next"
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
