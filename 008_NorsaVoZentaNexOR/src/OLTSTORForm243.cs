@@ -283,9 +283,9 @@ namespace NorsaVo.ZentaNex.OR
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sControlTag = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sControlTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                 if (sControlTag != "")
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.OR
         private void cmdHelp_Click(object sender, EventArgs e)
         {
             // Show the Help files.
-            frmHelpShow objShowHelp = new frmHelpShow("SC", getAllFAQInfo(), "641001046");
+            frmHelpShow objShowHelp = new frmHelpShow("OR", getAllFAQInfo(), "641001046");
             objShowHelp.ShowDialog();
         }
 
@@ -377,7 +377,10 @@ namespace NorsaVo.ZentaNex.OR
 
         private void VerifyAndSaveCustomerInfo()
         {
-            ValidateInputs("ALL");
+            if (rdoOR243Ind.CheckedIndex == 0)
+                ValidateInputs("ALL");
+            else
+                blnErrFlag = false;
             if (!blnErrFlag)
             {
 
@@ -390,8 +393,8 @@ namespace NorsaVo.ZentaNex.OR
                     if (rdoOR243Ind.CheckedIndex == 0)
                     {
                         string strSQL = "update or_243 set ";
-                        strSQL += "or_243_claim_ssn ='" + txtOrSSN.JALVOTIXText + "'";
-                        strSQL += ",or_243_claim_phone='" + txtOrPhone.JALVOTIXText + "'";
+                        strSQL += "or_243_claim_ssn ='" + txtOrSSN.JALVOTIXText.Replace("'", "''") + "'";
+                        strSQL += ",or_243_claim_phone='" + txtOrPhone.JALVOTIXText.Replace("'", "''") + "'";
                         strSQL += ",or_243_claim_fname='" + txtOrFirstName.JALVOTIXText + "'";
                         strSQL += ",or_243_claim_initial='" + txtOrMiddleInitial.JALVOTIXText + "'";
                         strSQL += ",or_243_claim_lname='" + txtOrLastName.JALVOTIXText + "'";
@@ -405,7 +408,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (chkOrForgnAddrInd.Checked)
                         {
                             strSQL += ",or_243_claim_addr='" + BraneNo.FormatAddress(txtOrfrgnAddress1.JALVOTIXText) + "'";
-                            strSQL += ",or_243_claim_aptno='" + txtOrFrgnApt.JALVOTIXText + "'";
+                            strSQL += ",or_243_claim_aptno='" + txtOrFrgnApt.JALVOTIXText.Replace("'", "''") + "'";
                             strSQL += ",or_243_claim_city='" + BraneNo.FormatCity(txtOrfrgnCity.JALVOTIXText) + "'";
 
                             String cFCcSelectedState = "";
@@ -422,7 +425,7 @@ namespace NorsaVo.ZentaNex.OR
                         else
                         {
                             strSQL += ",or_243_claim_addr='" + BraneNo.FormatAddress(txtOrAddress1.JALVOTIXText) + "'";
-                            strSQL += ",or_243_claim_aptno='" + txtOrApartment.JALVOTIXText + "'";
+                            strSQL += ",or_243_claim_aptno='" + txtOrApartment.JALVOTIXText.Replace("'", "''") + "'";
                             strSQL += ",or_243_claim_city='" + BraneNo.FormatCity(txtOrCity.JALVOTIXText) + "'";
 
                             String cSelectedState = "";
@@ -432,7 +435,7 @@ namespace NorsaVo.ZentaNex.OR
                             }
                             strSQL += ",or_243_claim_state='" + cSelectedState + "'";
                             strSQL += ",or_243_claim_zip='" + BraneNo.FmtValue(txtOrZip.JALVOTIXText.Trim()) + "'";
-                            strSQL += ",or_243_claim_zipext='" + txtOrZipExt.JALVOTIXText + "'";
+                            strSQL += ",or_243_claim_zipext='" + txtOrZipExt.JALVOTIXText.Replace("'", "''") + "'";
                             strSQL += ",or_243_claim_frg_cnty=''";
                             strSQL += ",or_243_claim_frg_st=''";
                         }
@@ -452,6 +455,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
