@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.OR
         catch (Exception ex)
         {
             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());            
+            blnErrFlag = true;
         }
         }
         }
@@ -488,9 +489,9 @@ namespace NorsaVo.ZentaNex.OR
             // can be given, separated by '#', and each becomes one row of FileName.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "")
                 {
@@ -546,6 +547,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objJALVOTIX1120Help = new frmHelpShow("OR", getAllFAQInfo(), "1001021");
             objJALVOTIX1120Help.ShowDialog();
+            objJALVOTIX1120Help.Dispose();
         }
 
         /// <summary>
@@ -604,11 +606,12 @@ namespace NorsaVo.ZentaNex.OR
 
             if ((BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked) || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and set again afterwards, so the
-                // warning branch below still sees that a link was clicked.
+                // The link flag is cleared during the save and restored afterwards, so the
+                // warning branch below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true; 
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked; 
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
