@@ -326,8 +326,8 @@ namespace NorsaVo.ZentaNex.OR
                 dtVal.Rows.Add(new object[] { this.lblLvwOtherAdditions.Text.ToString(), this.lbllvwOtherAdditionsAmount.Text, "" });
 
                 for (int i = 0; i < lvwOtherAdditionsSummary.Items.Count; i++)
-                    dtVal.Rows.Add(new object[] {lvwOtherAdditionsSummary.Items[i].SubItems[1].Text.Trim(),
-                                                lvwOtherAdditionsSummary.Items[i].SubItems[2].Text.Trim(),
+                    dtVal.Rows.Add(new object[] {lvwOtherAdditionsSummary.Items[i].SubItems[2].Text.Trim(),
+                                                lvwOtherAdditionsSummary.Items[i].SubItems[3].Text.Trim(),
                                                 lvwOtherAdditionsSummary.Items[i].SubItems[0].Text.Trim()});
 
                 frmMultiEntryDelete otherAddiState = new frmMultiEntryDelete("OR", "Oregon Addition Information",false, dtVal);
@@ -457,11 +457,12 @@ namespace NorsaVo.ZentaNex.OR
             // saving when clicked on the left pane (tabs in the main form)
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // gblnIsNaviLinkClicked is cleared for the save call and then set again, so the
-                // checks below still see that a navigation link caused this dispose.
+                // gblnIsNaviLinkClicked is cleared for the save call and then restored, so the
+                // checks below still see whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
