@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dt.Rows.Count > 0)
                         {
                             gdecAdditionsID = System.Convert.ToDecimal(dt.Rows[0]["or_other_additionsID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -250,6 +251,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception oex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -374,6 +376,7 @@ namespace NorsaVo.ZentaNex.OR
 
             TalviRel.frmHelpShow JALVOTIXFrmHelp = new TalviRel.frmHelpShow("OR", getAllFAQInfo(), strorhelp);
             JALVOTIXFrmHelp.ShowDialog();
+            JALVOTIXFrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
