@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtNewID.Rows.Count > 0)
                         {
                             gdecCreditsID = Convert.ToDecimal(dtNewID.Rows[0]["or_other_creditsID"]);
+                            gstrAction = "Edit";
                         }
                     }
                     string sqlUpdate = "update or_other_credits set or_other_credit_desc=" + cboOtherCreditsList.SelectedItem.ToString();
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -269,7 +271,7 @@ namespace NorsaVo.ZentaNex.OR
                 #endregion
             }
 
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" && strORApportionmentCode == "738")
             {
                 #region
                 txtOtherCreditsAmount.txtData.BackColor = System.Drawing.Color.White;
