@@ -295,7 +295,7 @@ namespace NorsaVo.ZentaNex.OR
                 dt.Rows.Add(this.lblLvwCredits.Text,this.lbllvwCreditsAmount .Text,"");
 
                 for (int i = 0; i < lvwOtherCreditsSummary.Items.Count; i++)
-                    dt.Rows.Add(lvwOtherCreditsSummary.Items[i].SubItems[1].Text.Trim(), lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(), lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim());
+                    dt.Rows.Add(lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(), lvwOtherCreditsSummary.Items[i].SubItems[3].Text.Trim(), lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim());
 
                 frmMultiEntryDelete objForm = new frmMultiEntryDelete("OR","Oregon Other Credits Information",false,dt);
                 objForm.ShowDialog();
@@ -314,9 +314,10 @@ namespace NorsaVo.ZentaNex.OR
                 for (int i = 0; i < strcolRecIDtoDel.Count; i++)
                     XMLConnect.XMLQuery("delete from or_other_credits where or_other_creditsID='" + (strcolRecIDtoDel[i] ?? "").Replace("'", "''") + "'");
 
-                // Unlike the button delete, this path reloads the list without moving the refund
+                // Like the button delete, this path reloads the list and then moves the refund
                 // meter.
                 ReloadOtherStateSummary();
+                CalculateRefundMeter();
             }
         }
 
