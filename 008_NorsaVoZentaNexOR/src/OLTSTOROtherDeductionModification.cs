@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strcode = "";
 
-            if (cboOtherDeductionModificationList.Text != "")
+            if (cboOtherDeductionModificationList.Text != "" && cboOtherDeductionModificationList.Text.Length >= 4)
             {
                 string strSQLQuery = "select or_other_ded_code from ref_or_deduction_modification_stor where or_other_ded_modi_desc='" + cboOtherDeductionModificationList.Text.Substring(4) + "'";
                 DataTable dtor = XMLConnect.XMLQuery(strSQLQuery);
@@ -330,9 +330,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtQuestion.Rows.Add(strHelpFiles);
 
-                    frmHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001015");
                     frmHelp = new frmHelpShow("OR", dtQuestion);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
