@@ -311,8 +311,8 @@ namespace NorsaVo.ZentaNex.OR
 				dtTitle.Rows.Add(lblOtherDeductionModification.Text,lblOtherDeductionModificationAmount.Text,"");	
 				for (int i = 0; i < lvwOtherDeductionModificationsSummary.Items.Count; i++)				
 				{
-					// Each row gives the picker code, description and record ID.
-					dtTitle.Rows.Add(lvwOtherDeductionModificationsSummary.Items[i].SubItems[1].Text.Trim(),lvwOtherDeductionModificationsSummary.Items[i].SubItems[2].Text.Trim(),lvwOtherDeductionModificationsSummary.Items[i].SubItems[0].Text.Trim());
+					// Each row gives the picker description, amount and record ID.
+					dtTitle.Rows.Add(lvwOtherDeductionModificationsSummary.Items[i].SubItems[2].Text.Trim(),lvwOtherDeductionModificationsSummary.Items[i].SubItems[3].Text.Trim(),lvwOtherDeductionModificationsSummary.Items[i].SubItems[0].Text.Trim());
 				}
 					
 
