@@ -147,9 +147,12 @@ namespace NorsaVo.ZentaNex.OR
                     if (table6.Rows.Count > 0)
                     {
                         // On Edit, the saved state may have been filtered out of the list, so it
-                        // is added back. The Text set here is the index Add returns; the Value
-                        // assignment on the next line selects the state.
-                        this.cboOtherStateList.Text = Convert.ToString(this.cboOtherStateList.Items.Add(table6.Rows[0]["cr_state_name"].ToString()));
+                        // is added back when missing. The Text set here is the index Add returns;
+                        // the Value assignment on the next line selects the state.
+                        if (this.cboOtherStateList.Items.FindByDataValue(table6.Rows[0]["cr_state_name"].ToString()) == null)
+                        {
+                            this.cboOtherStateList.Text = Convert.ToString(this.cboOtherStateList.Items.Add(table6.Rows[0]["cr_state_name"].ToString()));
+                        }
                         this.cboOtherStateList.Value = table6.Rows[0]["cr_state_name"].ToString();
                         this.txtOtherStateAmount.JALVOTIXText = BraneNo.FormatAmount(table6.Rows[0]["credit_elrevan"].ToString()).ToString();
                         this.txtOrModAdjInc.JALVOTIXText = BraneNo.FormatAmount(table6.Rows[0]["or_mod_adj_inc"].ToString()).ToString();
@@ -679,6 +682,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception exception)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
                 }
             }
