@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.OR
         catch (Exception x)
         {
           NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, x.Message.ToString());
+          blnErrFlag = true;
         }
         NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
         #endregion 
@@ -325,7 +326,7 @@ namespace NorsaVo.ZentaNex.OR
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       string strTag = "";
-      if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+      if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
       {
         if (this.ActiveControl.Name != "")
           strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -359,6 +360,7 @@ namespace NorsaVo.ZentaNex.OR
     {
       NorsaVo.TalviRel.frmHelpShow objHelpInd = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), strorhelp);
       objHelpInd.ShowDialog();
+      objHelpInd.Dispose();
     }
 
     private DataTable getAllFAQInfo()
@@ -392,9 +394,10 @@ namespace NorsaVo.ZentaNex.OR
       NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
       if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
       {
+        bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
         NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
         VerifyAndSaveCustomerInfo();
-        NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+        NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
       }
       if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
       {
@@ -409,6 +412,7 @@ namespace NorsaVo.ZentaNex.OR
         {
           NorsaVo.TalviRel.talsaNorNew objfrmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
           objfrmWarning.ShowDialog();
+          objfrmWarning.Dispose();
           if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
             blnErrFlag = false;
         }
