@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.OR
             string othercode = "";
             // The selected code is found by matching its description against the reference table.
             // It stays empty when nothing is selected or the description is not found.
-            if (cboOtherSubtractionsList.Text != "")
+            if (cboOtherSubtractionsList.Text.Length >= 4)
             {
                 string strSQL;
                 strSQL = "select or_other_sub_code,or_other_subtraction_desc from ref_or_other_subtraction_stor";
@@ -677,13 +677,14 @@ namespace NorsaVo.ZentaNex.OR
 
             // If the user leaves through a tab change, a navigation link or closing the return,
             // the entry is validated and saved first. The navigation flag is cleared during the
-            // save and then set again, so the warning check below still sees it.
+            // save and then restored, so the warning check below still sees it.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true)
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
           
             if (BraneNo.gblnVerifySTCalOnTabChange)
