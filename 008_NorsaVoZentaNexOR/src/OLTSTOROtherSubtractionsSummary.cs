@@ -587,8 +587,8 @@ namespace NorsaVo.ZentaNex.OR
                 for (int intCounter = 0; intCounter < lvwOtherSubtractionSummary.Items.Count; intCounter++)
                 {
                     dtToDel.Rows.Add(new string[] {
-                        lvwOtherSubtractionSummary.Items[intCounter].SubItems[1].Text.Trim(),
                         lvwOtherSubtractionSummary.Items[intCounter].SubItems[2].Text.Trim(),
+                        lvwOtherSubtractionSummary.Items[intCounter].SubItems[3].Text.Trim(),
                         lvwOtherSubtractionSummary.Items[intCounter].SubItems[0].Text.Trim()});
                 }
 
