@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception errException)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, errException.Message.ToString());
                 }
             }
@@ -234,9 +235,9 @@ namespace NorsaVo.ZentaNex.OR
             string strTagTest = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (!(this.ActiveControl.Name == ""))
+                if (!(this.ActiveControl.Name == "") && this.ActiveControl.Tag != null)
                     strTagTest = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+                else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
                     strTagTest = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (!(strTagTest == ""))
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             TalviRel.frmHelpShow pfrmhelpShow = new TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001005");
             pfrmhelpShow.ShowDialog();
+            pfrmhelpShow.Dispose();
 
         }
         private DataTable getAllFAQInfo()
