@@ -170,6 +170,7 @@ namespace NorsaVo.ZentaNex.OR
 						{
 							this.gdecSubtractionID =Convert.ToDecimal(bDt.Rows[0]["or_provider_infoID"]);
 						}
+						gstrAction="Edit";
 
 					}
 
@@ -178,7 +179,7 @@ namespace NorsaVo.ZentaNex.OR
 
 					strQuery="update or_provider_info set ";
 					strQuery= strQuery + "or_provider_name='"+ BraneNo.Formatdescription(txtOrProviderName.JALVOTIXText)+"'" ;
-					strQuery= strQuery + ",or_provider_address='"+txtOrProviderAddress.JALVOTIXText+"'" ;
+					strQuery= strQuery + ",or_provider_address='"+txtOrProviderAddress.JALVOTIXText.Replace("'","''")+"'" ;
 					strQuery= strQuery + ",or_provider_city='"+BraneNo.Formatdescription(txtOrProviderCity.JALVOTIXText)+"'" ;
 					strQuery= strQuery + ",or_provider_state='"+cboOrProviderState.Value+"'" ;
 					strQuery= strQuery + ",or_provider_zip='"+BraneNo.Formatdescription(txtOrProviderZip.JALVOTIXText)+"'";
@@ -193,20 +194,20 @@ namespace NorsaVo.ZentaNex.OR
 					else
 						strQuery += ",or_provider_fein='0'";
 
-					strQuery= strQuery + ",or_provider_areacode='"+txtOrProviderAreacode.JALVOTIXText+"'";
-					strQuery= strQuery + ",or_provider_phone='"+txtOrProviderPhone.JALVOTIXText+"'";
-					strQuery= strQuery + ",or_provider_elrevan_paid='"+txtOrProviderElrevanPaid.JALVOTIXText+"'";
+					strQuery= strQuery + ",or_provider_areacode='"+txtOrProviderAreacode.JALVOTIXText.Replace("'","''")+"'";
+					strQuery= strQuery + ",or_provider_phone='"+txtOrProviderPhone.JALVOTIXText.Replace("'","''")+"'";
+					strQuery= strQuery + ",or_provider_elrevan_paid='"+txtOrProviderElrevanPaid.JALVOTIXText.Replace("'","''")+"'";
 					strQuery = strQuery +" where or_provider_infoID='"+ this.gdecSubtractionID +"'";
 					XMLConnect.XMLQuery(strQuery);
 
 					CalculateRefundMeter();
+					XMLConnect.manageSessionHistory("INSERT",this.Name,"OR");
 				}
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());;
+					blnErrFlag=true;
 				}
-
-				XMLConnect.manageSessionHistory("INSERT",this.Name,"OR");
 			}
 
 
@@ -222,8 +223,6 @@ namespace NorsaVo.ZentaNex.OR
 			if (this.blnErrFlag==false)
 			{
 
-          XMLConnect.manageSessionHistory("INSERT",this.Name,"OR");
-				CalculateRefundMeter();
 				OLTSTORWFHDCProvSummary FP=new OLTSTORWFHDCProvSummary();
 				FP.Location=new System.Drawing.Point(0,1);
 				this.Parent.Controls.Add(FP);
@@ -288,9 +287,9 @@ namespace NorsaVo.ZentaNex.OR
 			{
 				if(txtOrProviderFein.JALVOTIXText.Length>0 && txtOrProviderFein.JALVOTIXText.Length!=9)
 				{
-                    ErrContribution.SetError(txtOrProviderSsn, BraneNo.getErrorMessage("EinErr"));
-                    txtOrProviderSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
-					txtOrProviderSsn.JALVOTIXErrorFlag = 1;
+                    ErrContribution.SetError(txtOrProviderFein, BraneNo.getErrorMessage("EinErr"));
+                    txtOrProviderFein.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+					txtOrProviderFein.JALVOTIXErrorFlag = 1;
 					blnErrFlag=true;
 				}
 
@@ -495,7 +494,7 @@ namespace NorsaVo.ZentaNex.OR
 		private void JALVOTIXHelp_ContextMenu(Object sender , EventArgs e)
 		{
 			string strHelpTag="";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strHelpTag  = Convert.ToString(this.ActiveControl.Tag).Trim();
