@@ -234,11 +234,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtbhelpTable.Rows.Add(functionname);
 
-                    // This dialog is replaced on the next line before it is shown; only the topics
-                    // built from the Tag are displayed.
-                    frmHelpShow frmhelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
-                    frmhelp = new frmHelpShow("OR", dtbhelpTable);
+                    frmHelpShow frmhelp = new frmHelpShow("OR", dtbhelpTable);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -247,6 +245,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objfrmhelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
             objfrmhelp.ShowDialog();
+            objfrmhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
