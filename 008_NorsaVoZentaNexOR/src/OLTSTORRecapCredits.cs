@@ -355,9 +355,9 @@ namespace NorsaVo.ZentaNex.OR
                         else
                             JALVOTIXHelpDT.Rows.Add(strtag);
 
-                        NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), strorhelp);
-                        JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", JALVOTIXHelpDT);
+                        NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", JALVOTIXHelpDT);
                         JALVOTIXHelp.ShowDialog();
+                        JALVOTIXHelp.Dispose();
 
                  
                 }
@@ -436,13 +436,14 @@ namespace NorsaVo.ZentaNex.OR
             #region "Calculate When Switching Between Un/Freezed State Tab"
 
             // Leaving by tab change, navigation link or closing the return saves the entry first.
-            // The navigation-link flag is dropped during the save and set again afterwards, so the
+            // The navigation-link flag is dropped during the save and restored afterwards, so the
             // warning block below still sees how the user left.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             #endregion
 
