@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     // Row order is description, amount and then ID, matching the RecDesc, AddiInfo
                     // and UniqueID columns.
-                    dtChecks.Rows.Add(this.lvwRecapCreditsSummary.Items[i].SubItems[1].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[2].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[0].Text.Trim());
+                    dtChecks.Rows.Add(this.lvwRecapCreditsSummary.Items[i].SubItems[2].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[3].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[0].Text.Trim());
                 }
 
                 //intialization of multiple deletion form
