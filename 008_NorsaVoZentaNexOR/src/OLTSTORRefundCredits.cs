@@ -640,11 +640,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and then set again, so the
-                // warning block below still sees it as true.
+                // The navigation flag is cleared during the save and then restored, so the
+                // warning block below sees its earlier value.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
