@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     ActionOnDeleteRecord(frmDelpJALVOTIX.gstrcolSelectedRecID);
                 }
+                frmDelpJALVOTIX.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -322,7 +323,7 @@ namespace NorsaVo.ZentaNex.OR
             String FileName = "";
             // If the active control has a Name, its own Tag is used even when that Tag is null or
             // empty, so no help opens; the parent's Tag is used only when Name is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -403,12 +405,13 @@ namespace NorsaVo.ZentaNex.OR
 
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The navi-link flag is cleared around the save and then set back to true, so the
-                // flag reads false only while VerifyAndSaveCustomerInfo runs and the branch below
-                // still sees a link click.
+                // The navi-link flag is cleared around the save and then restored to its earlier
+                // value, so the flag reads false only while VerifyAndSaveCustomerInfo runs and the
+                // branch below still sees a link click if there was one.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
