@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     NorsaVo.TalviRel.talsaNorNew oltfrmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     oltfrmWarning.ShowDialog();
+                    oltfrmWarning.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
