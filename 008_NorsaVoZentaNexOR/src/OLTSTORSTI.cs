@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                
             }
