@@ -73,8 +73,9 @@ namespace NorsaVo.ZentaNex.OR
             {
                 pnlDirectDeposit.Visible = true;
                 this.AutoScroll = true;
-                UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
-                cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, pnlDirectDeposit.Location.Y + pnlDirectDeposit.Height + 8);
+                UltraButton cmdJALVOTIXBack = this.Controls["cmdJALVOTIXBack"] as UltraButton;
+                if (cmdJALVOTIXBack != null)
+                    cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, pnlDirectDeposit.Location.Y + pnlDirectDeposit.Height + 8);
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);
             }
             else
@@ -150,9 +151,9 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else if (rdoDirectDeposit.Value.ToString() == "1")
                     {
-                        strDirectRefund = "update or_form_sti set or_sti_acc_type_ind=" + rdoAccountType.Value.ToString();
+                        strDirectRefund = "update or_form_sti set or_sti_acc_type_ind='" + rdoAccountType.Value.ToString() + "'";
                         strDirectRefund += ",or_sti_account_no=" + txtAccountNumber.JALVOTIXText.ToString();
-                        strDirectRefund += ",or_sti_routing_no=" + txtRoutingNumber.JALVOTIXText.ToString();
+                        strDirectRefund += ",or_sti_routing_no='" + txtRoutingNumber.JALVOTIXText.ToString() + "'";
                         strDirectRefund += ",or_sti_outside_ind='" + Convert.ToInt16(chkOrForeignBank.Checked) + "'";
                         strDirectRefund += ",or_sti_bank_ind='" + rdoDirectDeposit.Value.ToString() + "'";
 
@@ -219,6 +220,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -348,6 +350,8 @@ namespace NorsaVo.ZentaNex.OR
             {
                 txtAccountNumber.txtData.BackColor = Color.White;
                 txtRoutingNumber.txtData.BackColor = Color.White;
+                txtAccountNumberRetype.txtData.BackColor = Color.White;
+                txtRoutingNumberRetype.txtData.BackColor = Color.White;
                 
                
                 txtRoutingNumber.JALVOTIXErrorFlag = 0;
@@ -524,9 +528,9 @@ namespace NorsaVo.ZentaNex.OR
             // The if condition to check whether the Control has parent or not.Because some controls does'nt have parent property.           
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")
@@ -546,9 +550,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtFAQ.Rows.Add(new object[] { strHelpTag });
 
-                    frmHelpShow frmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001006");
-                    frmHelpShow = new frmHelpShow("OR", dtFAQ);
+                    frmHelpShow frmHelpShow = new frmHelpShow("OR", dtFAQ);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
