@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.OR
         #region " Private variables "
 
         /// <summary>
-        /// Set by ValidateInputs. While it is true, saving is skipped and the screen stays open.
+        /// Set by ValidateInputs or a failed save. While it is true, saving is skipped and the screen stays open.
         /// </summary>
         private bool blnErrFlag = false;
         private string gstrAction = null;
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = Convert.ToDecimal(dt.Rows[0]["or_standard_creditsID"]);
                         }
+                        gstrAction = "Edit";
                     }
                     // Substring(4) drops the three-digit code and the dash. For example, "738-…"
                     // becomes the description alone. The codes must therefore be exactly three
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.OR
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
