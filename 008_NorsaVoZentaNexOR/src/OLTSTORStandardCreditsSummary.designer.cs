@@ -271,8 +271,8 @@ namespace NorsaVo.ZentaNex.OR
                 for (int i = 0; i < this.lvwOtherCreditsSummary.Items.Count; i++)
                 {
                     dtblRecsForDel.Rows.Add(new object[]{
-                                                       this.lvwOtherCreditsSummary.Items[i].SubItems[1].Text.Trim(),
                                                        this.lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(),
+                                                       this.lvwOtherCreditsSummary.Items[i].SubItems[3].Text.Trim(),
                                                        this.lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim()
                                                    });
                 }
