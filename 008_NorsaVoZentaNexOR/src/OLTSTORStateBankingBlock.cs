@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 pnlDirectDeposit.Visible = true;
                 this.AutoScroll = true;
-                UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
+                UltraButton cmdJALVOTIXBack = (UltraButton)Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, pnlDirectDeposit.Location.Y + pnlDirectDeposit.Height+8);
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406) ;
             }
@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.OR
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -531,10 +532,9 @@ namespace NorsaVo.ZentaNex.OR
                         dtHelp.Rows.Add(new object[] { strHelpFiles });
                     }
                     
-                    openHelp = new TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001006");
-
                     openHelp = new TalviRel.frmHelpShow("OR", dtHelp);
                     openHelp.ShowDialog();
+                    openHelp.Dispose();
                 }
             }            
         }
