@@ -529,9 +529,9 @@ namespace NorsaVo.ZentaNex.OR
             // for the help viewer.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     screenName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
                         screenName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (screenName != "")
                 {
