@@ -280,9 +280,9 @@ namespace NorsaVo.ZentaNex.OR
 				dTable.Columns.Add("RecDesc");
 				dTable.Columns.Add("AddiInfo");
 				dTable.Columns.Add("UniqueID");
-				// The first picker row repeats the list and amount captions as a header. Its empty
+				// The first picker row repeats the date and amount captions as a header. Its empty
 				// UniqueID keeps it from matching any payment.
-				dTable.Rows.Add(new object[]{this.lvwPaymentsSummary.Text,this.lbllvwCreditsAmount.Text,""});
+				dTable.Rows.Add(new object[]{this.lblLvwCreditsCode.Text,this.lbllvwCreditsAmount.Text,""});
 				for(int i=0;i<this.lvwPaymentsSummary.Items.Count;i++)
 				{
 					// Picker columns are date, amount and the hidden record ID, taken from
