@@ -57,10 +57,10 @@ namespace NorsaVo.ZentaNex.OR
 
             // These start at "No" so a return with no or_40 row still has values to write back on
             // save.
-            rdoORAttendingSchool.Value = 0;
-            rdoORAttendingSchoolSp.Value = 0;
-            rdoORDisableParent.Value = 0;
-            rdoORDisableParentSp.Value = 0;
+            rdoORAttendingSchool.Value = "0";
+            rdoORAttendingSchoolSp.Value = "0";
+            rdoORDisableParent.Value = "0";
+            rdoORDisableParentSp.Value = "0";
             pnlORAttendingSchoolSp.Visible = false;
 
 
