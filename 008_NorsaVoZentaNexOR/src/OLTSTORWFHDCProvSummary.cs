@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.OR
       {
         talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
         frmWarn.ShowDialog();
+        frmWarn.Dispose();
         // The dialog reports the user's answer through this global flag, not through a return
         // value.
         if (BraneNo.gblnWarningConfirmInd == true)
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.OR
       {
         talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
         objfrmWarning.ShowDialog();
+        objfrmWarning.Dispose();
         if (BraneNo.gblnWarningConfirmInd == true)
         {
           StringCollection strcoldel = new StringCollection();
@@ -338,6 +340,7 @@ namespace NorsaVo.ZentaNex.OR
         {
           this.ActionOnDeleteRecord(objfrmmultdel.gstrcolSelectedRecID);
         }
+        objfrmmultdel.Dispose();
       }
     }
     private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -391,9 +394,9 @@ namespace NorsaVo.ZentaNex.OR
           }
           else
             data.Rows.Add(new[] { strHelpFiles });
-          frmHelpShow frmHelp = new frmHelpShow("OR",getAllFAQInfo(),strorhelp);
-          frmHelp = new frmHelpShow("OR",data);
+          frmHelpShow frmHelp = new frmHelpShow("OR",data);
           frmHelp.ShowDialog();
+          frmHelp.Dispose();
         }
       }
     }
@@ -408,6 +411,7 @@ namespace NorsaVo.ZentaNex.OR
       // strorhelp.
       frmHelpShow frmHelp = new frmHelpShow("OR",getAllFAQInfo(),strorhelp);
       frmHelp.ShowDialog();
+      frmHelp.Dispose();
     }
     
     /// <summary>
