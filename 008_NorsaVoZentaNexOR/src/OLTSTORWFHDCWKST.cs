@@ -163,13 +163,14 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
 
         /// <summary>
         /// Navigation happens only when validation left blnErrFlag false. An exception while saving
-        /// is logged inside VerifyAndSaveCustomerInfo and does not set the flag.
+        /// is logged inside VerifyAndSaveCustomerInfo and also sets the flag.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
@@ -224,9 +225,9 @@ namespace NorsaVo.ZentaNex.OR
                             });
                         }
                     }
-                    frmHelpShow HelpSearch = new frmHelpShow("OR", getAllFAQInfo(), "1001010");
-                    HelpSearch = new frmHelpShow("OR", DtFAQs);
+                    frmHelpShow HelpSearch = new frmHelpShow("OR", DtFAQs);
                     HelpSearch.ShowDialog();
+                    HelpSearch.Dispose();
                 }
             }
 
@@ -256,7 +257,7 @@ namespace NorsaVo.ZentaNex.OR
 
                 }
             }
-            if (strCheckName == "ALL" || strCheckName == "txtOrDecimalNrVal")
+            if ((strCheckName == "ALL" || strCheckName == "txtOrDecimalNrVal") && Convert.ToInt16(rdoOrResidenceInd.Value) == 1)
             {
                 if (txtOrDecimalNrVal.JALVOTIXText.ToString() != "")
                 {
