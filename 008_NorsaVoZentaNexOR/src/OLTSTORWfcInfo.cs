@@ -74,8 +74,8 @@ namespace NorsaVo.ZentaNex.OR
                 try
                 {
                     // Invariant culture with NumberStyles.Number accepts a formatted amount such
-                    // as "1,234.50" and stores 1234.50. Text that does not parse throws, the
-                    // update is skipped and the exception is logged, but blnErrFlag stays false.
+                    // as "1,234.50" and stores 1234.50. Text that does not parse is refused by
+                    // ValidateInputs before this point.
                     decimal decExpPaidUrBhlf = decimal.Parse(this.txtOrExpPaidUrBhlf.JALVOTIXText.ToString().Trim(), NumberStyles.Number, CultureInfo.InvariantCulture);
                     string strquery = "update or_wfhdc_credit set or_exp_paid_ur_bhlf=" + decExpPaidUrBhlf.ToString(CultureInfo.InvariantCulture) + "";
                     // Convert.ToInt16 on a bool gives 1 or 0, which is the same "1" the
@@ -123,9 +123,10 @@ namespace NorsaVo.ZentaNex.OR
             {
                 txtOrExpPaidUrBhlf.txtData.BackColor = System.Drawing.Color.White;
                 ErrDepInfo.SetError(txtOrExpPaidUrBhlf, "");
-                // Only an empty entry is rejected here. Any other text is left for decimal.Parse
-                // in the save step.
-                if (txtOrExpPaidUrBhlf.JALVOTIXText == "" || txtOrExpPaidUrBhlf.JALVOTIXText.Length == 0)
+                // An empty entry, or text that does not parse as an amount, is rejected here.
+                decimal decCheck;
+                if (txtOrExpPaidUrBhlf.JALVOTIXText == "" || txtOrExpPaidUrBhlf.JALVOTIXText.Length == 0
+                    || !decimal.TryParse(txtOrExpPaidUrBhlf.JALVOTIXText.ToString().Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out decCheck))
                 {
                     ErrDepInfo.SetError(txtOrExpPaidUrBhlf, "Enter valid amount");
                     txtOrExpPaidUrBhlf.txtData.BackColor = BraneNo.JALVOTIXErrColor;
