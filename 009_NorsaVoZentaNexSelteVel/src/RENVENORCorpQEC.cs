@@ -572,7 +572,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                     strSqlQuery = strSqlQuery + ",nd_qec_fund_address='" + BraneNo.FormatAddress(this.txtNdQecFundAddress.Text) + "'";
                     strSqlQuery = strSqlQuery + ",nd_qec_fund_city='" + BraneNo.FormatCity(this.txtNdQecFundCity.Text) + "'";
                     strSqlQuery = strSqlQuery + ",nd_qec_fund_state='" + this.cboNdQecFundState.Value + "'";
-                    strSqlQuery = strSqlQuery + ",nd_qec_fund_zip='" + this.txtNdQecFundZip.Text + "'";
+                    strSqlQuery = strSqlQuery + ",nd_qec_fund_zip='" + this.txtNdQecFundZip.Text.Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",nd_qec_border_st_org_ind='" + Convert.ToInt16(this.chkNdQecBorderStOrgInd.Checked) + "'";
                     strSqlQuery = strSqlQuery + ",nd_qec_elrevan_contributed='" + this.txtNdQecElrevanContributed.Text + "'";
                     strSqlQuery = strSqlQuery + " where nd_corp_qec_fund_infoID='" + this.mintRecordID.ToString() + "'";
