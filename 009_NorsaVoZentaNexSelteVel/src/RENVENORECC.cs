@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrorMsg.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (dtResData.Rows.Count > 0)
@@ -496,10 +497,12 @@ namespace NorsaVo.ZentaNex.SelteVel
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorMsg = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorMsg.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -561,12 +564,16 @@ namespace NorsaVo.ZentaNex.SelteVel
             }
 
             // validate only 9 digit ssn
-            if (this.txtNdEccEmpSsn.Text.Trim().Length != 9 || (!BraneNo.IsValidSSN(Convert.ToDouble(this.txtNdEccEmpSsn.Text))))
+            if (strCheckName == "ALL" || strCheckName == "txtNdEccEmpSsn")
             {
-                dtErrMsg.Rows.Add(new string[] { BraneNo.getErrorMessage("SsnErr"), "C" });
-                errorProSTND.SetError(this.txtNdEccEmpSsn, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtNdEccEmpSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                mblnErrFlag = true;
+                double dblSsn;
+                if (this.txtNdEccEmpSsn.Text.Trim().Length != 9 || !double.TryParse(this.txtNdEccEmpSsn.Text, out dblSsn) || (!BraneNo.IsValidSSN(dblSsn)))
+                {
+                    dtErrMsg.Rows.Add(new string[] { BraneNo.getErrorMessage("SsnErr"), "C" });
+                    errorProSTND.SetError(this.txtNdEccEmpSsn, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
+                    this.txtNdEccEmpSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    mblnErrFlag = true;
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtNdEccQualContri")
@@ -729,7 +736,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x00000002))
+            if (this.GetScrollState(0x00000002) || this.GetScrollState(0x00000004))
             {
                 if (keyData == Keys.Next)
                 {
