@@ -68,13 +68,13 @@ namespace NorsaVo.ZentaNex.SelteVel
             cboNdRzYearExemptStart.Items.Add("");
 
             // Years run from the current tax year down to 2000, newest first. These are added as
-            // ints while saved values are assigned back as strings, so a loaded year may not match
-            // an item the way the padded month and day strings do.
+            // strings so saved values, assigned back as strings, match an item the way the padded
+            // month and day strings do.
             for (int i = BraneNo.TaxYear; i >= 2000; i--)
             {
-                cboNdRzYearLease.Items.Add(i);
-                cboNdRzYearImprovmt.Items.Add(i);
-                cboNdRzYearExemptStart.Items.Add(i);
+                cboNdRzYearLease.Items.Add(i.ToString());
+                cboNdRzYearImprovmt.Items.Add(i.ToString());
+                cboNdRzYearExemptStart.Items.Add(i.ToString());
             }
 
             // For 1120S and 1065 the August pass-through box takes the place and position of the
@@ -139,12 +139,14 @@ namespace NorsaVo.ZentaNex.SelteVel
             txtNdRzElrevanSqrFt.Text= txtNdRzElrevanSqrFt.NullText;
             txtNdRztotSqrFtg.Text = txtNdRztotSqrFtg.NullText;
 
-            // Each option set's Value is assigned from its own current CheckedIndex rather than a
-            // fixed default.
-            rdoNdRzProExpnInd.Value = rdoNdRzProExpnInd.CheckedIndex;
-            rdoNdRzClmSchK1Ind.Value = rdoNdRzClmSchK1Ind.CheckedIndex;
-            rdoNdRzAllProjNumIndP1.Value = rdoNdRzAllProjNumIndP1.CheckedIndex;
-            rdoNdRzTypeTransIndP1.Value = rdoNdRzTypeTransIndP1.CheckedIndex;
+            // Each option set goes back to its first option, as a new page shows it (the save reads
+            // every set's Value).
+            rdoNdRzProExpnInd.CheckedIndex = 0;
+            rdoNdRzClmSchK1Ind.CheckedIndex = 0;
+            rdoNdRzAllProjNumIndP1.CheckedIndex = 0;
+            rdoNdRzTypeTransIndP1.CheckedIndex = 0;
+            rdoNdRzBusRealPropLocInd.CheckedIndex = 0;
+            rdoNdRzExempEligInd.CheckedIndex = 0;
 
             cboNdRzDayLease.Value = cboNdRzDayLease.NullText;
             cboNdRzMonLease.Value = cboNdRzMonLease.NullText;
