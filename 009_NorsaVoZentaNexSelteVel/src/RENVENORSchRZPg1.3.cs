@@ -73,7 +73,9 @@ namespace NorsaVo.ZentaNex.SelteVel
                  {
                      draveLia objJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                      objJALVOTIXSendErrorReport.ShowDialog();
+                     mblnErrFlag = true;
                      this.Dispose();
+                     return;
                  }
 
                  BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -255,6 +257,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                  {
                      ResetAllErrProMsgs();
                  }
+                 objvalvaNix.Dispose();
             }
          }
 
@@ -288,6 +291,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchpad.Dispose();
                     }
                 }
             }
@@ -326,6 +330,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTNDOverride objfrmSCROverride = new frmSTNDOverride(ocrname, keyname, keyvalue, strliptcode, strDFID, ultraMaskedEdit.InputMask);
                 objfrmSCROverride.ShowDialog();
+                objfrmSCROverride.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -355,9 +360,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string ctrlname = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     ctrlname = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     ctrlname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (ctrlname != "")
                 {
