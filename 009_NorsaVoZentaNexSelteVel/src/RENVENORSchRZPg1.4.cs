@@ -55,37 +55,37 @@ namespace NorsaVo.ZentaNex.SelteVel
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Scroll state 2 means the vertical scroll bar is visible. Without it, keys go
-            // straight to the base handling.
-            if (this.GetScrollState(2))
+            // These scroll states mean a scroll bar is visible. Without one, keys go straight to
+            // the base handling.
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, hence the sign flip. With Y at -120, Page Down sets 170, moving 50
                     // pixels down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 50);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Up and Down move only 5 pixels, while Page keys and Left/Right move 50.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -(this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), -(this.AutoScrollPosition.Y) - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) + 50, -(this.AutoScrollPosition.Y));
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X) - 50, -(this.AutoScrollPosition.Y));
                 }
 
                 // The key is still passed on, so it also does its usual work after the scroll.
