@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.SelteVel
             // 
             // ttmND
             // 
-            this.ttmND.SetUltraToolTip(this.rdoNdRzProExpnInd, ultraToolTipInfo22);
+            this.ttmND.SetUltraToolTip(this.rdoNdRzProExpnInd, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Is the zone project consists of an expansion of an existing building ?", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.rdoNdRzProExpnInd.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             // 
             // label30
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.SelteVel
             // 
             // ttmND
             // 
-            this.ttmND.SetUltraToolTip(this.txtNdRztotSqrFtg, ultraToolTipInfo23);
+            this.ttmND.SetUltraToolTip(this.txtNdRztotSqrFtg, new Infragistics.Win.UltraWinToolTip.UltraToolTipInfo("Total square footage of building after expansion", Infragistics.Win.ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default));
             this.txtNdRztotSqrFtg.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
             // txtNdRzElrevanSqrFt
@@ -687,7 +687,14 @@ namespace NorsaVo.ZentaNex.SelteVel
             this.txtNdRzOthAssetsCola.Appearance = appearance75;
             this.txtNdRzOthAssetsCola.AutoSize = false;
             this.txtNdRzOthAssetsCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.txtNdRzOthAssetsCola.ButtonsRight.Add(editorButton7);
+            Infragistics.Win.Appearance appearanceOthScratch = new Infragistics.Win.Appearance();
+            appearanceOthScratch.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
+            Infragistics.Win.UltraWinEditors.EditorButton editorButtonOth = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            editorButtonOth.Appearance = appearanceOthScratch;
+            editorButtonOth.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VistaButton;
+            editorButtonOth.Key = "SCRATCH";
+            editorButtonOth.Tag = "Schedule RZPG1#Other assets(column A)#nd_scorp_rz_pg1#nd_rz_oth_assets_cola#1001 ";
+            this.txtNdRzOthAssetsCola.ButtonsRight.Add(editorButtonOth);
             this.txtNdRzOthAssetsCola.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNdRzOthAssetsCola.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNdRzOthAssetsCola.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -731,7 +738,14 @@ namespace NorsaVo.ZentaNex.SelteVel
             this.txtNdRzDepAssetsCola.Appearance = appearance76;
             this.txtNdRzDepAssetsCola.AutoSize = false;
             this.txtNdRzDepAssetsCola.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.txtNdRzDepAssetsCola.ButtonsRight.Add(editorButton6);
+            Infragistics.Win.Appearance appearanceDepScratch = new Infragistics.Win.Appearance();
+            appearanceDepScratch.Image = global::NorsaVo.ZentaNex.SelteVel.RENVENORResource.scratchpad;
+            Infragistics.Win.UltraWinEditors.EditorButton editorButtonDep = new Infragistics.Win.UltraWinEditors.EditorButton("SCRATCH");
+            editorButtonDep.Appearance = appearanceDepScratch;
+            editorButtonDep.ButtonStyle = Infragistics.Win.UIElementButtonStyle.VistaButton;
+            editorButtonDep.Key = "SCRATCH";
+            editorButtonDep.Tag = "Schedule RZPG1#Depletable assets(column A)#nd_scorp_rz_pg1#nd_rz_dep_assets_cola#1001 ";
+            this.txtNdRzDepAssetsCola.ButtonsRight.Add(editorButtonDep);
             this.txtNdRzDepAssetsCola.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNdRzDepAssetsCola.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtNdRzDepAssetsCola.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
