@@ -463,12 +463,10 @@ namespace NorsaVo.ZentaNex.SelteVel
             // option sets, after those passes have already run once.
             rdoNdRzAllProjNumIndP1.ValueChanged += new System.EventHandler(rdoNdRzAllProjNumIndP1_ValueChanged);
             rdoNdRzBusRealPropLocInd.ValueChanged += new System.EventHandler(rdoNdRzBusRealPropLocInd_ValueChanged);
-            this.Disposed += new EventHandler(QuaviDexSchRZPg1_Disposed);
 
             rdoNdRzExempEligInd.ValueChanged += new System.EventHandler(rdoNdRzExempEligInd_ValueChanged);
             rdoNdRzProExpnInd.ValueChanged += new System.EventHandler(rdoNdRzProExpnInd_ValueChanged);
             rdoNdRzClmSchK1Ind.ValueChanged += new System.EventHandler(rdoNdRzClmSchK1Ind_ValueChanged);
-            this.Disposed += new EventHandler(QuaviDexSchRZPg1_Disposed);
             #endregion
 
             #endregion
