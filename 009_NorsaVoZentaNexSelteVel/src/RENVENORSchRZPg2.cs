@@ -288,9 +288,11 @@ namespace NorsaVo.ZentaNex.SelteVel
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia oltfrmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLFormConnect.gstrFileName, ex.Message.ToString());
                     oltfrmSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //Calculating Refund Meter
