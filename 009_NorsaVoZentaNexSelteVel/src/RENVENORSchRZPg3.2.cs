@@ -235,9 +235,11 @@ namespace NorsaVo.ZentaNex.SelteVel
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, ex.Message.ToString());
                     draveLia.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 // The region is renamed so that a failure in the refund meter signal is reported
