@@ -20,23 +20,23 @@ namespace NorsaVo.ZentaNex.SelteVel
 		{
 			// Scrolling is applied only while this scroll state is set. Otherwise the key goes
 			// straight to the base handler.
-			if (this.GetScrollState(2)) //2 for Vertical
+			if (this.GetScrollState(2) || this.GetScrollState(4)) //2 for Horizontal, 4 for Vertical
 			{		
 				// The AutoScrollPosition getter returns negative offsets, but the setter expects
-				// positive ones, so Y is negated first. For example, scrolled 120 px down reads as
+				// positive ones, so X and Y are negated first. For example, scrolled 120 px down reads as
 				// -120, and PageDown sets 120 + 50 = 170.
 				if(keyData == Keys.PageDown)		
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y + 50);
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y + 50);
 				else if(keyData == Keys.PageUp)		
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y - 50);
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y - 50);
 				else if(keyData == Keys.Down)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y + 5);
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y + 5);
 				else if(keyData == Keys.Up)
-					this.AutoScrollPosition = new Point(this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y - 5);
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X,  - this.AutoScrollPosition.Y - 5);
 				else if(keyData == Keys.Right)
-					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X +50,this.AutoScrollPosition.Y );
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X +50, - this.AutoScrollPosition.Y );
 				else if(keyData == Keys.Left)
-					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X - 50,this.AutoScrollPosition.Y );
+					this.AutoScrollPosition = new Point( - this.AutoScrollPosition.X - 50, - this.AutoScrollPosition.Y );
                // The base handler still runs after the manual scroll, so the key keeps its normal
                // dialog behaviour.
                return base.ProcessDialogKey(keyData);
