@@ -61,7 +61,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// </summary>
         StringCollection strNodeTextTooltip;
         /// <summary>
-        /// One Process instance is reused for every PDF that is opened from the grid.
+        /// One Process instance is reused for every PDF that is opened from the grid, and is
+        /// replaced by a new one once it has been disposed.
         /// </summary>
         System.Diagnostics.Process objPdfProcess = new System.Diagnostics.Process();
         ListBox lstSearchList;
@@ -138,7 +139,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["refundMeterPanelToolStripMenuItem"]).Click += new EventHandler(JALVOTIXRefundMeter_ContextMenu);
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["instructionPanelToolStripMenuItem"]).Click += new EventHandler(JALVOTIXInstruction_ContextMenu);
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["showReturnPanelToolStripMenuItem"]).Click += new EventHandler(JALVOTIXShowReturn_ContextMenu);
-            ((ToolStripMenuItem)this.ContextMenuStrip.Items["relatedFormsToolStripMenuItem"]).Click += new EventHandler(ZenlaRo_ContextMenu);
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["relatedFormsToolStripMenuItem"]).Click += new EventHandler(ZenlaRo_ContextMenu);
             ((ToolStripMenuItem)this.ContextMenuStrip.Items["verifyanalyzerToolStripMenuItem"]).Click += new EventHandler(JALVOTIXVerifyAnalyzer_ContextMenu);
 
@@ -1323,6 +1323,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
             }
             catch (Exception aError)
