@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     num5 = BraneNo.FormatInt(table2.Rows[j]["va_763s_mili_sp_exem_ind"].ToString());
                     num6 = BraneNo.FormatInt(table2.Rows[j]["va_763s_tax_with_emp_ind"].ToString());
                     num2 = BraneNo.FormatAmount(table2.Rows[j]["va_763s_tax_with_refund"].ToString());
+                    str10 = "";
                     if (num3 == 1)
                     {
                         str10 = "Commuter State Exemption";
