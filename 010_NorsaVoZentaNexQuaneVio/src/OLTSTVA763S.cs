@@ -316,9 +316,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             }
             string sqlQuery = "select va_filing_status from va_760";
             dt = XMLFormConnect.XMLQuery(sqlQuery);
-            // Filing status is read from the first row of va_760 without a row-count check, so an
-            // empty va_760 table throws here.
-            if (dt.Rows[0]["va_filing_status"].ToString().Trim() != "joint")
+            // Filing status is read from the first row of va_760; with no row the return is not
+            // treated as joint.
+            if (dt.Rows.Count == 0 || dt.Rows[0]["va_filing_status"].ToString().Trim() != "joint")
                 whoSP = 1;
             // Add stays enabled while either the taxpayer (whose 0) or the spouse (whose 1) still
             // has no claim, so each spouse can hold at most one claim through this button.
@@ -392,9 +392,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 mblnIsExceptionThrown = true;
                 draveLia sndErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 sndErr.ShowDialog();
-                // The whole parent form is closed, not just this control, so the user cannot work
-                // on a screen whose form check failed.
-                ParentForm.Dispose();
+                // The whole parent form is closed, when there is one, not just this control, so the
+                // user cannot work on a screen whose form check failed.
+                if (ParentForm != null)
+                    ParentForm.Dispose();
             }
         }
 
