@@ -205,6 +205,8 @@ else
                 // which controls are locked and what the link says. If validation fails, the save
                 // writes nothing, but the reload still runs and discards the copied values.
                 VerifyAndSaveCustomerInfo();
+                if (mblnErrFlag)
+                    XMLFormConnect.XMLQuery("update va_760 set va_fed_bankdetail_use_ind='0'");
                 LoadStoredValues();
 
             }
@@ -431,7 +433,10 @@ else
             // due date has passed: the notice is shown, and the debit date is neither validated
             // nor saved.
             if(StrVaOverseasDateInd=="1")
+            {
                 intPmtDays = BraneNo.NumofDays(intThisMonth, intThisDay, intThisYear, 7, 1, BraneNo.TaxYear + 1);
+                lblNoDebitDate.Text = "For timely filed returns, the direct debit date must be on or before Return Due Date of July 1, " + (BraneNo.TaxYear + 1) + "  and must be in the current year.You cannot warehouse your payment for returns submitted after July 1, " + (BraneNo.TaxYear + 1) + " .Leave the payment date blank and your payment will be processed within a day or two of processing your return.";
+            }
             else
                 intPmtDays = BraneNo.NumofDays(intThisMonth, intThisDay, intThisYear, 5, 1, BraneNo.TaxYear + 1);
 
@@ -874,10 +879,11 @@ else
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "OLTSTVAUpdate";
 
                 // This matches the blanking branch in VerifyAndSaveCustomerInfo except for
-                // ordering. va_account_no is not cleared here either.
+                // ordering, and va_account_no is also cleared here.
                 strCtlText = "update va_760 set ";
                 strCtlText += "va_account_type=''";
                 strCtlText += ",va_routing_no=''";
+                strCtlText += ",va_account_no=''";
                 strCtlText += ",va_debit_mon=''";
                 strCtlText += ",va_debit_date=''";
                 strCtlText += ",va_debit_year=''";
