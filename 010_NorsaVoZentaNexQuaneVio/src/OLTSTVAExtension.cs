@@ -104,9 +104,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 this.cboVaExtReqYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
 
-                this.txtVAExtAmount.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
-
                 this.txtVAExtAmount.DoubleClick += new EventHandler(fnScratchPadValue);
                 this.Disposed += new EventHandler(OLTSTVA630_Disposed);
                 
@@ -276,7 +273,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // The screen is saved before the scratch pad opens, so the pad works from the
                     // stored values. A validation error keeps the pad closed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag) {
+                    if (!mblnErrFlag && !mblnIsExceptionThrown) {
 
                         string strPDFName = "";
                         string strRegionName = "";
@@ -540,20 +537,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // entries.
             mblnErrFlag = false;
 
-            #region Warning / Critical error checking
-            //Show Critical Errors to user
-            if (mblnErrFlag && dtErrs.Rows.Count > 0 && strCheckName == "ALL") {
-                mblnIsBlockValidation = false;
-
-                valvaNix frm = new valvaNix("VA", "VA 760IP", dtErrs);
-                frm.ShowDialog();
-
-                if (frm.mblnContinueWithErrors) {
-                    ResetAllErrProMsgs();
-                }
-            }
-            #endregion
-
             #region Payment Amount Validation
             // The amount must be at least 1 whether or not bank details are given. A blank field
             // goes through FormatAmount, which is expected to give a value below 1, so it is
@@ -762,6 +745,20 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 #endregion
                 
                 #endregion
+            }
+            #endregion
+
+            #region Warning / Critical error checking
+            //Show Critical Errors to user
+            if (mblnErrFlag && dtErrs.Rows.Count > 0 && strCheckName == "ALL") {
+                mblnIsBlockValidation = false;
+
+                valvaNix frm = new valvaNix("VA", "VA 760IP", dtErrs);
+                frm.ShowDialog();
+
+                if (frm.mblnContinueWithErrors) {
+                    ResetAllErrProMsgs();
+                }
             }
             #endregion
         }
