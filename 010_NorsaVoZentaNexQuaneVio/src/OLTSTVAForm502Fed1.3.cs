@@ -179,10 +179,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             int iNoOfDays = BraneNo.NumofDays(iTaxYrStMon, iTaxYrStDay, iTaxYrStYr, iTaxYrEndMon, iTaxYrEndDay, iTaxYrEndYr);
 
             // This comparison runs even when either date is blank or has failed validation, so it
-            // receives the zeros set above. It flags an error only when NumofDays returns a
-            // negative number. Two rows are added, one for the start year and one for the end
-            // year, and each combo shows its own message.
-            if (iNoOfDays < 0)
+            // receives the zeros set above. It flags an error only when every part of both dates
+            // is chosen and NumofDays returns a negative number. Two rows are added, one for the
+            // start year and one for the end year, and each combo shows its own message.
+            if (iNoOfDays < 0 && iTaxYrStDay > 0 && iTaxYrStMon > 0 && iTaxYrStYr > 0 &&
+                iTaxYrEndDay > 0 && iTaxYrEndMon > 0 && iTaxYrEndYr > 0)
             {
                 dtblErrpro.Rows.Add("The given Taxable Year Start Date must be less than Taxable Year End Date", "C");
                 errproState.SetError(cboVa502fedTaxStYr, dtblErrpro.Rows[dtblErrpro.Rows.Count - 1]["ErrMessage"].ToString());
@@ -198,13 +199,14 @@ namespace NorsaVo.ZentaNex.QuaneVio
             #region "Validation for Representative Information"
 
             // The domestic address checks run only if at least one required domestic field is
-            // empty. Once the address, city, state, zip and zip extension are all filled, the zip
-            // format and the zip-to-state check below are not reached.
+            // empty or not valid.
             if (!chkVa502fedRepFrInd.Checked)
             {
                 if (txtVa502fedRepAdd1.Text.Trim().Length == 0 || txtVa502fedRepCity.Text.Trim().Length == 0 ||
-                    txtVa502fedRepState.SelectedIndex < 0 || txtVa502fedRepZip.Text.Trim().Length == 0 ||
-                    txtva502fedRepZipExt.Text.Trim().Length==0)
+                    txtVa502fedRepState.SelectedIndex < 1 || txtVa502fedRepZip.Text.Trim().Length != 5 ||
+                    BraneNo.IsNumeric(txtVa502fedRepZip.Text) == 0 ||
+                    BraneNo.IsValidZip(System.Convert.ToString(txtVa502fedRepState.Value), txtVa502fedRepZip.Text) == 0 ||
+                    txtva502fedRepZipExt.Text.Trim().Length != 4 || BraneNo.IsNumeric(txtva502fedRepZipExt.Text) == 0)
                 {
 
                     // Address Line1*
@@ -236,8 +238,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     //State*
                     if (strCheckName == "ALL" || strCheckName == "txtVa502fedRepState")
                     {
-                        // The outer test uses SelectedIndex < 0, but this test uses < 1. Index 0,
-                        // the placeholder, fails here, but on its own it does not enter the block.
+                        // Index 0, the placeholder, counts as no state chosen and fails here.
                         if (txtVa502fedRepState.SelectedIndex < 1)
                         {
                             dtblErrpro.Rows.Add(BraneNo.getErrorMessage("StateErr"), "C");
@@ -285,11 +286,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     //Zip extension
                     if (strCheckName == "ALL" || strCheckName == "txtva502fedRepZipExt")
                     {
-                        // All three parts must hold to flag the extension: it is non-empty,
-                        // IsNumeric returns 0, and its length is not 4. A 3-digit numeric
-                        // extension such as "123" is not flagged.
-                        if (txtva502fedRepZipExt.Text.Trim().Length != 0 && BraneNo.IsNumeric(txtva502fedRepZipExt.Text) == 0
-                           && txtva502fedRepZipExt.Text.Trim().Length != 4)
+                        // The extension is flagged when it is non-empty and either IsNumeric
+                        // returns 0 or its length is not 4.
+                        if (txtva502fedRepZipExt.Text.Trim().Length != 0 && (BraneNo.IsNumeric(txtva502fedRepZipExt.Text) == 0
+                           || txtva502fedRepZipExt.Text.Trim().Length != 4))
                         {
                             dtblErrpro.Rows.Add(BraneNo.getErrorMessage("ZipextErr"), "NC");
 
@@ -344,9 +344,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             dtblErrpro.Rows.Add("Please enter valid Foreign State", "C");
 
-                            // The row text and the error provider text differ here. The provider
-                            // shows the CityErr message for the foreign state field.
-                            errproState.SetError(txtVa502fedFrRepSt, BraneNo.getErrorMessage("CityErr"));
+                            // The provider shows the same text as the row for the foreign state
+                            // field.
+                            errproState.SetError(txtVa502fedFrRepSt, dtblErrpro.Rows[dtblErrpro.Rows.Count - 1]["ErrMessage"].ToString());
 
                             txtVa502fedFrRepSt.Appearance.BackColor =
                            BraneNo.JALVOTIXErrColor;
@@ -395,12 +395,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (!chkVa502fedPartInd.Checked && !chkVa502fedOwnInd.Checked)
             {
                 // At least one of the partnership and ownership boxes must be checked. The error
-                // is placed on the ownership box with the AddrErr text, and neither box is
-                // recoloured.
+                // is placed on the ownership box, and neither box is recoloured.
                 dtblErrpro.Rows.Add("Check Applicable CheckBox", "C");
 
                 // This indicator error sets no back colour, because the control is a checkbox.
-                errproState.SetError(chkVa502fedOwnInd, BraneNo.getErrorMessage("AddrErr"));
+                errproState.SetError(chkVa502fedOwnInd, dtblErrpro.Rows[dtblErrpro.Rows.Count - 1]["ErrMessage"].ToString());
                 mblnErrFlag = true;
             }
 
@@ -500,8 +499,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (!chkVa502fedEntFrInd.Checked)
             {
                 if (txtVa502fedEntAdd1.Text.Trim().Length == 0 || txtVa502fedEntCity.Text.Trim().Length == 0 ||
-                    txtVa502fedEntSt.SelectedIndex < 0 || txtVa502fedEntZip.Text.Trim().Length == 0 || 
-                    txtVa502fedEntZipExt.Text.Trim().Length == 0)
+                    txtVa502fedEntSt.SelectedIndex < 1 || txtVa502fedEntZip.Text.Trim().Length != 5 ||
+                    BraneNo.IsNumeric(txtVa502fedEntZip.Text) == 0 ||
+                    BraneNo.IsValidZip(System.Convert.ToString(txtVa502fedEntSt.Value), txtVa502fedEntZip.Text) == 0 ||
+                    txtVa502fedEntZipExt.Text.Trim().Length != 4 || BraneNo.IsNumeric(txtVa502fedEntZipExt.Text) == 0)
                 {
 
                     // Address Line1*
@@ -581,8 +582,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     {
                         // This extension rule is the same as for the representative, so an empty
                         // extension is never flagged.
-                        if (txtVa502fedEntZipExt.Text.Trim().Length != 0 && BraneNo.IsNumeric(txtVa502fedEntZipExt.Text) == 0
-                           && txtVa502fedEntZipExt.Text.Trim().Length != 4)
+                        if (txtVa502fedEntZipExt.Text.Trim().Length != 0 && (BraneNo.IsNumeric(txtVa502fedEntZipExt.Text) == 0
+                           || txtVa502fedEntZipExt.Text.Trim().Length != 4))
                         {
                             // Zip extension problems are the only ones typed "NC". Every other row
                             // here is typed "C".
