@@ -99,6 +99,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 BraneNo.gblnCanBypassWarn = false;
                 frmOLTSTVAOverride frmOverrideObj = new frmOLTSTVAOverride(strOvrTag, strControl, strConfDDetail, strAdvTag, strReqTag);
                 frmOverrideObj.ShowDialog();
+                frmOverrideObj.Dispose();
                 // The meter and stored values are refreshed only when the dialog leaves the flag
                 // false.
                 if (BraneNo.gblnCanBypassWarn != true)
