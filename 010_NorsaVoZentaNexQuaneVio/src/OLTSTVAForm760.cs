@@ -565,7 +565,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTotThisFormLblControlType = "";
                 string strOriginalControl = "";
