@@ -120,13 +120,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				cboVaLatePmtYear3.Items.Add("");
 				cboVaLatePmtYear4.Items.Add("");
 				// Only two years are offered, newest first. For a TaxYear of 2016 the list is
-				// blank, 2017, 2016. These items are added as ints, not strings.
+				// blank, 2017, 2016. These items are added as strings.
 				for (int t = BraneNo.TaxYear + 1; t >= BraneNo.TaxYear; t--)
 				{
-					cboVaLatePmtYear1.Items.Add(t);
-					cboVaLatePmtYear2.Items.Add(t);
-					cboVaLatePmtYear3.Items.Add(t);
-					cboVaLatePmtYear4.Items.Add(t);
+					cboVaLatePmtYear1.Items.Add(t.ToString());
+					cboVaLatePmtYear2.Items.Add(t.ToString());
+					cboVaLatePmtYear3.Items.Add(t.ToString());
+					cboVaLatePmtYear4.Items.Add(t.ToString());
 				}
 			}
 			catch (Exception _exception)
