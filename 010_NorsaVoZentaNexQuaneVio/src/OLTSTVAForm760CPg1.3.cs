@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				// the parent's Tag is not tried.
 				if (this.ActiveControl.Name != "")
 					lstrRetValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					lstrRetValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				// An empty or whitespace-only topic shows nothing.
@@ -109,6 +109,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
 					// Modal, so the menu handler returns only after the help window closes.
 					lfrmHelpShow.ShowDialog();
+					lfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -131,6 +132,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 		{
 			TalviRel.talsaNorNew talsaNorNew   =new NorsaVo.TalviRel.talsaNorNew ("JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
 			talsaNorNew.ShowDialog();
+			talsaNorNew.Dispose();
 			// The dialog reports the user's answer through a shared static flag. The flag must be
 			// read after ShowDialog returns, and it reflects only the most recent warning shown.
 			if(TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 						{
 							TalviRel.talsaNorNew talsaNorNew   =new NorsaVo.TalviRel.talsaNorNew ("Delete Confirmation","Are you sure you want to cancel the override entry for this line.?",2);
 							talsaNorNew.ShowDialog();
+							talsaNorNew.Dispose();
 							// The shared confirmation flag is read right after the dialog closes,
 							// the same as for the delete command.
 							if(TalviRel.BraneNo.gblnWarningConfirmInd == true)
