@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         iVar2 = BraneNo.FormatInt(cboVaLatePmtMon4.Value.ToString());
                     if (cboVaLatePmtYear4.SelectedIndex != -1)
                         iVar3 = BraneNo.FormatInt(cboVaLatePmtYear4.Value.ToString());
-                    if (BraneNo.IsValidDate(iVar3 - 1, iVar2, iVar1) == 0)
+                    if (BraneNo.IsValidDate(iVar3, iVar2, iVar1) == 0)
                     {
                         if (cboVaLatePmtYear4.SelectedIndex == -1)
                         {
