@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 var frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
                 this.Dispose();
+                return;
 			}
 			//*** Change textbox Appearance if override/scratched
 			BraneNo.changeApprIfOverride("va", "va_760", "va_763adj_tot_sub", "1001", txtVa763AdjTotSub);
