@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				txtVaNextYrPayment.NullText = " 0.00";
 				txtVaNextYrPayment.Padding = 0;
 				txtVaNextYrPayment.PromptChar = ' ';
-				txtVaNextYrPayment.RightToLeft = RightToLeft.Yes;
+				txtVaNextYrPayment.RightToLeft = RightToLeft.No;
 				txtVaNextYrPayment.ShowInkButton = ShowInkButton.WhenInkAvailable;
 				txtVaNextYrPayment.Size = new Size(105, 15);
 				txtVaNextYrPayment.TabIndex = 30;
