@@ -376,6 +376,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary frmSummary = new frmOLTSTVAMultiEntrySummary(strQuery, strDispColumns, strColumns,
                 strSummaryFormInfo, dtTextSummaryEntries, dtLimitAmount);
                 frmSummary.ShowDialog();
+                frmSummary.Dispose();
                 // The flag was cleared before the dialog opened, so a recalculation runs only when
                 // the summary dialog itself sets it to true. It is cleared again after the reload
                 // so that later tab changes do not trigger another state calculation.
