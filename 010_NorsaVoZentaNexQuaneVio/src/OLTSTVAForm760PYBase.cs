@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     //As formatting of scratchpad value is nneded, The save function should be called
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         bool blnNeedToCheckRefund = false;
                         StringBuilder sbParamElements = new StringBuilder();
@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             LoadStoredValues();
                         }
+                        dialog.Dispose();
                     }
                 }
             }
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 mblnIsExceptionThrown = true;
                 draveLia dialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 dialog.ShowDialog();
+                dialog.Dispose();
                 this.Dispose();
             }
 
@@ -335,6 +337,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     mblnIsExceptionThrown = true;
                     draveLia dialog = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                     dialog.ShowDialog();
+                    dialog.Dispose();
                     this.Dispose();
                 }
 
@@ -383,6 +386,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     {
                         ResetAllErrProMsgs();
                     }
+                    dialog.Dispose();
                 }
             }
         }
@@ -479,7 +483,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTaxLineNumbers = "";
                 string strTaxLinesInText = "";
@@ -502,6 +506,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     LoadStoredValues();
                 }
                 BraneNo.gblnCanBypassWarn = false;
+                dialog.Dispose();
             }
         }
         private void CalculateRefundMeter()
