@@ -120,6 +120,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     var sendreport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     sendreport.ShowDialog();
                     Dispose();
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                frmCollErrorMes.Dispose();
             }
           
         }
@@ -325,11 +327,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
