@@ -86,9 +86,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // either, the menu item does nothing.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty or whitespace-only Tag also shows nothing, so no dialog opens without a
@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // row each.
                     frmHelpShow frmShow = new frmHelpShow("VA", FileTable);
                     frmShow.ShowDialog();
+                    frmShow.Dispose();
                 }
             }
         }
@@ -161,7 +162,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     // The panel is swapped only for the full-year form (760) or the nonresident
                     // form (763).
-                    if (ReplaceForm == "760" || NonRes == "1")
+                    if (ReplaceForm == "760" || ReplaceForm == "763")
                     {
                         lblWarning.Text = "You have already began completing Form " + ReplaceForm + ". If you need to complete Form " + mstrElectedForm + ", please go back to the General Information screen and change the resident status to Part-Year Resident";
                         gbxStateMain.Visible = false;
