@@ -251,10 +251,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 this.txtVaexemptNoofDepSp.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
                 this.txtVaRatioSchdElrevanPri.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-                // The primary ratio field leaves through AfterMaskedTextBoxLeave while the spouse
-                // field uses the override leave handler, so on leave they reset background and
-                // zero differently.
-                this.txtVaRatioSchdElrevanPri.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+                // The primary and spouse ratio fields both leave through the override leave
+                // handler, so on leave they reset background and zero the same way.
+                this.txtVaRatioSchdElrevanPri.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
                 this.txtVaRatioSchdElrevanPri.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
                 this.txtVaRatioSchdElrevanSp.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
@@ -495,6 +494,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objFrmScratchPad.Dispose();
                     }
                 }
             }
