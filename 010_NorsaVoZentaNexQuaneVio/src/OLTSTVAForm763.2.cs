@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             LoadStoredValues();
                         }
+                        thisForm.Dispose();
                     }
                 }
             }
@@ -453,6 +454,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (System.Exception exc)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia oSendError;
                     oSendError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     oSendError.ShowDialog();
@@ -524,6 +526,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 //After Error message form is closed Reset all the Error Messages
                 if (mfrmErrMsg.mblnContinueWithErrors == true)
                     ResetAllErrProMsgs();
+                mfrmErrMsg.Dispose();
             }
         }
 
@@ -606,9 +609,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strInfoFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strInfoFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strInfoFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strInfoFileName != "")
