@@ -238,14 +238,14 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
             string strFileName = "";
             // Uses the active control's Tag as the help topic, or its parent's Tag when the
-            // control has no name. The parent's Tag is read with ToString, so a null parent Tag
-            // throws when the control is unnamed.
+            // control has no name or no Tag. A missing parent Tag is read as empty, so no help is
+            // shown then.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     else strFileNames.Rows.Add(strFileName);
                     frmHelpShow jalriFenHelpShow = new frmHelpShow("VA", strFileNames);
                     jalriFenHelpShow.ShowDialog();
+                    jalriFenHelpShow.Dispose();
                 }
             }
         }
