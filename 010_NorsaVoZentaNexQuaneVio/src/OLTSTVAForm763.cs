@@ -461,6 +461,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 // below see the edited data.
                 frmOLTSTVAMultiEntrySummary objSummary = new frmOLTSTVAMultiEntrySummary(sbFieldName, sbReferenceField, sbCompareCondtion, sbSumaryTabName, sbMessageProp, dtArguments);
                 objSummary.ShowDialog();
+                objSummary.Dispose();
 
                 //VI# 490833 - Changes done to call the refund metre after subtraction change
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
