@@ -326,11 +326,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             String objStrTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own tag; only an unnamed control, such as an
-                // editor's inner box, falls back to its parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag uses its own tag; an unnamed control, such as an
+                // editor's inner box, or one with no tag falls back to its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     objStrTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim()) != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     objStrTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (objStrTag != "")
@@ -503,7 +503,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     // Only a stored "1" picks the 8879 choice; an empty or any other value selects
                     // 8453 and disables the PIN group.
-                    if (ldt.Rows[0]["va_f8879_ind"].ToString().Trim() == "1")
+                    if (rdoVaF8879Ind.Enabled && ldt.Rows[0]["va_f8879_ind"].ToString().Trim() == "1")
                         rdoVaF8879Ind.CheckedIndex = 1;
                     else
                     {
@@ -554,9 +554,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             String objStrTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     objStrTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim()) != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     objStrTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
@@ -580,6 +580,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     frmHelpShow objFrmHelp = new frmHelpShow("VA", dtHelpFiles);
                     objFrmHelp.ShowDialog();
+                    objFrmHelp.Dispose();
                 }
             }
 
