@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         theData = XMLFormConnect.XMLQuery("select va_amend_code from va_amended");
                         if (theData.Rows.Count == 0)
                         {
-                            XMLFormConnect.XMLQuery("insert into va_amended where va_amend_code='" + cboVAAmendedCd.Value.ToString().Trim() + "'");
+                            XMLFormConnect.XMLQuery("insert into va_amended where va_amend_code='" + cboVAAmendedCd.Value.ToString().Trim() + "' & va_amd_old_overpaid='" + txtVaAmdOldOverpaid.Text + "' & va_after_paid_elrevan='" + txtAfterPaidElrevan.Text + "'");
                         }
                         else if (theData.Rows.Count > 0)
                         {
