@@ -191,6 +191,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				// the other two parts of the date.
 				if (strCheckName == "ALL")
 				{
+					int intDateErrRows = dtbl.Rows.Count;
 					// intDay, intMonth and intYear are fields, not locals. On the first read they
 					// keep whatever an earlier call left in them when a combo has no selection.
 					// Only the later reads are preceded by a reset to 0.
@@ -255,7 +256,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 					}
 					// The from-before-to order is tested only when every date is valid. NumofDays
 					// is not asked to compare invalid dates.
-					if (!this.mblnErrFlag)
+					if (dtbl.Rows.Count == intDateErrRows)
 					{
 						intDay = 0; intMonth = 0; intYear = 0;
 						if (cboFromDay.SelectedIndex > 0) intDay = BraneNo.FormatInt(Convert.ToString(cboFromDay.Value));
@@ -304,8 +305,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			}
 
 
-			// These read the debit date into the shared date fields. The fields are not reset
-			// first, so any part that is blank keeps the value from the date checks above.
+			// These read the debit date into the shared date fields. The fields are reset first,
+			// so any part that is blank is read as 0.
+			intDay = 0; intMonth = 0; intYear = 0;
 			if (this.StrVaDebitDate != "") intDay = BraneNo.FormatInt(this.StrVaDebitDate);
 			if (this.StrVaDebitMon != "") intMonth = BraneNo.FormatInt(this.StrVaDebitMon);
 			if (this.StrVaDebitYear != "") intYear = BraneNo.FormatInt(this.StrVaDebitYear);
@@ -470,6 +472,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				{
 					ResetAllErrProMsgs();
 				}
+				FECheckMsgBox.Dispose();
 			}
 
 		}
