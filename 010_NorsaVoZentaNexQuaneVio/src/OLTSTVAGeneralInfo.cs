@@ -478,6 +478,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             frmZentaNexCommonPart frmZentaNexCommonPart = new frmZentaNexCommonPart("VA");
             frmZentaNexCommonPart.Dock = DockStyle.Fill;
             frmZentaNexCommonPart.ShowDialog();
+            frmZentaNexCommonPart.Dispose();
             // Labels are refreshed after the dialog closes, because the dialog can change values
             // they show.
             IntializeLables();
