@@ -305,6 +305,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             LoadStoredValues();
 
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -396,10 +397,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             double dblTotalElrevan = BraneNo.FormatAmount((lblVaAgiWkshLn12Val.Text.Replace("$", "")).Trim());
             double dblPriElrevan = BraneNo.FormatAmount(txtVaAgiWkshLn12.Text);
             double dblSpoElrevan = BraneNo.FormatAmount(txtVaAgiWkshLn12Sp.Text);
-            // The pair must equal the total exactly, compared as doubles, not just stay under it.
+            // The pair must equal the total to the cent, not just stay under it.
             // For example, total 1500.00 with primary 1000.00 and spouse 500.00 passes, but
             // primary 1000.00 with spouse 499.00 flags both fields.
-            if (dblTotalElrevan != (dblPriElrevan + dblSpoElrevan))
+            if (Math.Round(dblTotalElrevan, 2) != Math.Round(dblPriElrevan + dblSpoElrevan, 2))
             {
                 dtError.Rows.Add(new object[] { "Sum of primary and spouse amount should not exceed total additions", "C" });
                 errproState.SetError(txtVaAgiWkshLn12Sp, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -414,7 +415,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             dblSpoElrevan = BraneNo.FormatAmount(txtVaAgiWkshLn17Sp.Text);
             // Same exact-sum rule for subtractions; the error icon goes on the spouse field only,
             // while both fields get the error color.
-            if (dblTotalElrevan != (dblPriElrevan + dblSpoElrevan))
+            if (Math.Round(dblTotalElrevan, 2) != Math.Round(dblPriElrevan + dblSpoElrevan, 2))
             {
                 dtError.Rows.Add(new object[] { "Sum of primary and spouse amount should not exceed total subtractions", "C" });
                 errproState.SetError(txtVaAgiWkshLn17Sp, dtError.Rows[dtError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -436,7 +437,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
-
+                frmErrMessage.Dispose();
             }
 
         }
@@ -492,9 +493,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // Determine where the tag is coming from, Active Control or the Parent
-                if (ActiveControl.Name != string.Empty)
+                if (ActiveControl.Name != string.Empty && ActiveControl.Tag != null)
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != string.Empty)
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 
@@ -626,9 +627,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // Determine where the tag is coming from, Active Control or the Parent
-                if (ActiveControl.Name != string.Empty)
+                if (ActiveControl.Name != string.Empty && ActiveControl.Tag != null)
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != string.Empty)
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 
@@ -654,6 +655,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     //  now call the form toshow the help messages
                     frmHelpShow frmHelp = new frmHelpShow("VA", dtsourceHelpData);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
