@@ -121,6 +121,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary frmSummary = new frmOLTSTVAMultiEntrySummary(strDisplayFields, strTableName, strouterJoinClause, gstrTempWhereClause, dtInputCriteria, dtLimitValidation);
                 frmSummary.ShowDialog();
+                frmSummary.Dispose();
 
                 //Varibale added for Refund meter calculation
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratch.Dispose();
                     }
                 }
             }
@@ -722,6 +724,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
 
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     NorsaVo.TalviRel.draveLia frmErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
                     frmErr.ShowDialog();
                     this.Dispose();
