@@ -12,6 +12,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
             NorsaVo.ZentaNex.QuaneVio.OLTSTVALowinccrddts oLTSTVALowinccrddtsObj = new NorsaVo.ZentaNex.QuaneVio.OLTSTVALowinccrddts("Add", "0");
             oLTSTVALowinccrddtsObj.ShowDialog();
+            oLTSTVALowinccrddtsObj.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
             {
                 CalculateRefundMeter();
@@ -27,6 +28,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
                 NorsaVo.ZentaNex.QuaneVio.OLTSTVALowinccrddts oLTSTVALowinccrddtsObj = new NorsaVo.ZentaNex.QuaneVio.OLTSTVALowinccrddts("Edit", dgvLowinccrd.SelectedRows[0].Cells["dep_id"].Value.ToString());
                 oLTSTVALowinccrddtsObj.ShowDialog();
+                oLTSTVALowinccrddtsObj.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
