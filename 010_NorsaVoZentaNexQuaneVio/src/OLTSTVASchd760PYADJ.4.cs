@@ -256,6 +256,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             txtOtherAmount.Text = txtOtherAmount.NullText;
             txtOtherAmountSp.Text = txtOtherAmountSp.NullText;
 
+            txtOtherDedDescription.Text = txtOtherDedDescription.NullText;
+            txtOtherDedAmount.Text = txtOtherDedAmount.NullText;
+            txtOtherDedAmountSp.Text = txtOtherDedAmountSp.NullText;
+
             txtVaOtherMilPaySubPr.Text = txtVaOtherMilPaySubPr.NullText;
             txtVaOtherMilPaySubSp.Text = txtVaOtherMilPaySubSp.NullText;
             txtOtherAddAmountSp.Text = txtOtherAddAmountSp.NullText;
@@ -285,21 +289,20 @@ namespace NorsaVo.ZentaNex.QuaneVio
             errproState.SetError(txtVaPenaltyElrevan, "");
         }
         /// <summary>
-        /// Opens help for the focused control. A control with a name uses its own Tag. Only an
-        /// unnamed control falls back to its parent's Tag.
+        /// Opens help for the focused control. A control with a name and a Tag uses its own Tag.
+        /// Any other control falls back to its parent's Tag.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTag = "";
 
-            // Convert.ToString turns a null Tag into an empty string, so a named control without a
-            // tag shows no help.
+            // Convert.ToString turns a null parent Tag into an empty string, so it shows no help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
@@ -320,6 +323,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         dtTable.Rows.Add(new object[] { strTag });
                     HELP1 = new frmHelpShow("VA", dtTable);
                     HELP1.ShowDialog();
+                    HELP1.Dispose();
                 }
             }
         }
@@ -409,7 +413,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     // The warning appears for "760" (neither indicator set) and for "763"
                     // (non-resident only). It never appears for "760PY".
-                    if (strForm == "760" || strResInd == "1")
+                    if (strForm == "760" || strForm == "763")
                     {
                         lblWarning.Text = "You have already began completing Form " + strForm + ". If you need to complete Form " + mstrElectedForm + ", please go back to the General Information screen and change the resident status to Part-Year Resident.";
 
