@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary objfrmMultiEntryValidation;
                 objfrmMultiEntryValidation = new frmOLTSTVAMultiEntrySummary(FieldNametoAdd, FieldValueToAdd, FieldNameToValidate, FieldNametoInsert, dtAddSub30SummaryInfo, dtValidationTable1);
                 objfrmMultiEntryValidation.ShowDialog();
+                objfrmMultiEntryValidation.Dispose();
                 // The summary dialog sets this global flag when the entries change. The refund
                 // meter is recalculated only in that case, not on a plain close.
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -374,6 +375,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary objfrmMultiEntryValidation;
                 objfrmMultiEntryValidation = new frmOLTSTVAMultiEntrySummary(FieldNametoAdd, FieldValueToAdd, FieldNameToValidate, FieldNametoInsert, dtAddSub30SummaryInfo, dtValidationTable1);
                 objfrmMultiEntryValidation.ShowDialog();
+                objfrmMultiEntryValidation.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
