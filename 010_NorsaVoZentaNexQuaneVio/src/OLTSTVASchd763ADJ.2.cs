@@ -61,6 +61,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     helpIndexText.Append("Schedule 763 ADJ#Other Additions##SEPCOM#va_oher_add_code!='99'#");
                 frmOLTSTVAMultiEntrySummary objSTVAMEntSum = new frmOLTSTVAMultiEntrySummary(targetFields, indexFieldColumns, refTaleFields, helpIndexText, dt, dtLimit);
                 objSTVAMEntSum.ShowDialog();
+                objSTVAMEntSum.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -112,6 +113,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary objSTVAMEntSum = new frmOLTSTVAMultiEntrySummary(targetFields, indexFieldColumns, refTaleFields, helpIndexText, dt, dtLimit);
                 objSTVAMEntSum.ShowDialog();
+                objSTVAMEntSum.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -194,6 +196,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary objSTVAMEntSum = new frmOLTSTVAMultiEntrySummary(targetFields, indexFieldColumns, refTaleFields, helpIndexText, dt, dtLimit);
                 objSTVAMEntSum.ShowDialog();
+                objSTVAMEntSum.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -390,6 +393,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmScratchComp.Dispose();
                         }
                     }
 
@@ -638,6 +642,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrReport.ShowDialog();
                     this.Dispose();
