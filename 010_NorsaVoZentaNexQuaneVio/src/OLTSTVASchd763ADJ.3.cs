@@ -99,6 +99,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             ResetAllErrProMsgs();
                         }
+                        objvalvaNix.Dispose();
                     }
             }
         #endregion
@@ -169,8 +170,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // While this scroll state bit is set, only the six arrow and page keys are handled
-            // here. Every other key returns false without reaching base.ProcessDialogKey, so Tab
-            // and Enter get no dialog handling on this screen then.
+            // here. Every other key goes on to base.ProcessDialogKey, so Tab and Enter keep their
+            // dialog handling.
             if (GetScrollState(0x0002))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
@@ -198,18 +199,18 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
-                    // The horizontal moves negate X for the same reason and leave Y as read. Note
-                    // that Y is passed in its negative form here.
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    // The horizontal moves negate X for the same reason and negate Y as well, so
+                    // the vertical position is kept.
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                     return true;
                 }
                 else
-                    return false;
+                    return base.ProcessDialogKey(keyData);
                     
             }
             else
@@ -227,11 +228,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own tag, even if that tag is empty or null.
-                // Otherwise the parent's tag is used.
-                if (this.ActiveControl.Name != string.Empty)
+                // A named active control uses its own tag when it has one. Otherwise the parent's
+                // tag is used.
+                if (this.ActiveControl.Name != string.Empty && this.ActiveControl.Tag != null)
                     strControlTAG = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != string.Empty)
                     strControlTAG = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (string.Empty != strControlTAG)
@@ -544,10 +545,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 ObjdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
-            // Override and scratch-pad colouring runs after the try block, so it also runs when
-            // loading failed. The key "1001" is used for the single-row tables.
+            // Override and scratch-pad colouring runs after the try block, and only when loading
+            // succeeded. The key "1001" is used for the single-row tables.
             BraneNo.changeApprIfOverride("va", "va_schedule_adj", "va_int_obligation", "1001", txtVaIntObligation);
             BraneNo.changeApprIfOverride("va", "va_760", "va_addition_tax", "1001", txtAdditiontax);
             BraneNo.changeApprIfOverride("va", "va_schedule_adj", "va_inc_tax_fed", "1001", txtVaIncTaxFed);
