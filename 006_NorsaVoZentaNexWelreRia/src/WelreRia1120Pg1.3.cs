@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				{
 					this.ResetAllErrProMsgs();
 				}
+				valvaNix.Dispose();
 			}
 		}
 		private void fnScratchPadValue(object sender, EventArgs e)
@@ -270,7 +271,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				if (ultraMaskedEdit.ButtonsRight.Count == 1 && ultraMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
 				{
 					this.VerifyAndSaveCustomerInfo();
-					if (!this.mblnErrFlag)
+					if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
 					{
 						string strSectionCode = "";
 						string strFieldType = "";
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 							this.CalculateRefundMeter();
 							this.LoadStoredValues();
 						}
+						frmZentaNexScratchPad.Dispose();
 					}
 				}
 			}
@@ -315,7 +317,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 		private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
 		{
 			this.VerifyAndSaveCustomerInfo();
-			if (!this.mblnErrFlag)
+			if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
 			{
 				string strSectionCode = "";
 				string strFieldType = "";
@@ -336,6 +338,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				BraneNo.gblnCanBypassWarn = false;
 				frmSTMOOverride frmSTMOOverride = new frmSTMOOverride(strSectionCode, strFieldType, strRowNo, strColNo, strRecPartId);
 				frmSTMOOverride.ShowDialog();
+				frmSTMOOverride.Dispose();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
 					this.CalculateRefundMeter();
@@ -432,6 +435,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow(base.Name.Substring(5, 2), dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
