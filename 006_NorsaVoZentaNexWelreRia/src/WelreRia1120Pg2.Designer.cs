@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 				objdraveLia.ShowDialog();
 				this.Dispose();
+				return;
 			}
             BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_modification", "mo_1120_st_loc_bond_int", "1001", txtMo1120StLocBondInt);
             BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_modification", "mo_1120_fidpship_adj_add", "1001", txtMo1120FidpshipAdjAdd);
@@ -160,6 +161,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 					draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
 					objdraveLia.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
@@ -194,6 +196,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				{
 					ResetAllErrProMsgs();
 				}
+				objOLTvalvaNix.Dispose();
 			}
 		}
 		#endregion
@@ -208,7 +211,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				if (objcontrol.ButtonsRight.Count == 1 && objcontrol.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
-					if (!mblnErrFlag)
+					if (!mblnErrFlag && !mblnIsExceptionThrown)
 					{
 						string strFormNo = "";
 						string strLineNo = "";
@@ -228,6 +231,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						objscratchpad.Dispose();
 					}
 				}
 			}
@@ -245,7 +249,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 		private void OverrideButtonClickTypeOne(System.Object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
 			VerifyAndSaveCustomerInfo();
-			if (!mblnErrFlag)
+			if (!mblnErrFlag && !mblnIsExceptionThrown)
 			{
 				string strFormNo = "";
 				string strLineNo = "";
@@ -261,6 +265,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				BraneNo.gblnCanBypassWarn = false;
                 frmSTMOOverride objfrmSTMOOverride = new frmSTMOOverride(strFormNo, strLineNo, strRefNo, strDataType, strTableName);
 				objfrmSTMOOverride.ShowDialog();
+				objfrmSTMOOverride.Dispose();
 				if (BraneNo.gblnCanBypassWarn == false)
 				{
 					CalculateRefundMeter();
@@ -347,6 +352,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 					}
 					frmHelpShow objHelpShow = new frmHelpShow(Name.Substring(5, 2), dtblFile);
 					objHelpShow.ShowDialog();
+					objHelpShow.Dispose();
 				}
 
 			}
