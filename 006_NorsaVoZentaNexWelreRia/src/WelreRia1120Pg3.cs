@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 
                 ObjErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             #endregion
 
@@ -485,6 +486,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     //-------------------------
                     ObjErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 //------------------------------------------
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter"; //Constant
@@ -632,6 +634,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ResetAllErrProMsgs();
                 }
+                ObjObroRexErrorMessage.Dispose();
             }
             #endregion
         }
@@ -696,9 +699,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                     if (scratchtxtbox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The page is saved before the scratch pad opens, so the pad works against
-                        // the stored row. The pad opens only when that save passes validation.
+                        // the stored row. The pad opens only when that save passes validation and
+                        // does not throw.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                         {
 
                             string strTableName = "";
@@ -728,6 +732,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            Form.Dispose();
                         }
                     }
                 }
@@ -753,7 +758,7 @@ namespace NorsaVo.ZentaNex.WelreRia
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string strTableName = "";
                 string strFieldName = "";
@@ -776,6 +781,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 FENTERIAGeneralForms.frmSTMOOverride frmstsalesetc = new FENTERIAGeneralForms.frmSTMOOverride(strFormName, strLineNumber, strTableName, strFieldName, strScreenId);
                 frmstsalesetc.ShowDialog();
+                frmstsalesetc.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
@@ -876,6 +882,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     // "WelreRia1120Pg3".
                     NorsaVo.TalviRel.frmHelpShow frmHelpS = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpName);
                     frmHelpS.ShowDialog();
+                    frmHelpS.Dispose();
                 }
             }
             #endregion
