@@ -346,9 +346,10 @@ namespace NorsaVo.ZentaNex.WelreRia
 				this.mblnIsExceptionThrown = true;
 				NorsaVo.TalviRel.draveLia jalvotixErr=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,err.Message.ToString());
 				jalvotixErr.ShowDialog();
-				// On a load failure the error report is shown and the control disposes itself. The
-				// calls below still run on the disposed control.
+				// On a load failure the error report is shown and the control disposes itself and
+				// returns.
 				this.Dispose();
+				return;
 			}
 
 			// These calls pass the same form code, table, column and "1001" key that the
@@ -442,9 +443,9 @@ namespace NorsaVo.ZentaNex.WelreRia
 					NorsaVo.TalviRel.draveLia jalvotixErr=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,err.Message.ToString());
 					jalvotixErr.ShowDialog();
 					// Dispose triggers WelreRia1120ES_Disposed, which writes the in-memory data to
-					// file. The later try blocks still run after this call, because nothing
-					// returns here.
+					// file. The method returns here, so the later try blocks do not run.
 					this.Dispose();
+					return;
 				}
 
 				NorsaVo.TalviRel.BraneNo.gstrRegionName="JALVOTIXUpdateMo1120ES";		
@@ -478,9 +479,10 @@ namespace NorsaVo.ZentaNex.WelreRia
 					NorsaVo.TalviRel.draveLia jalvotixErr=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,XMLConnect.gstrFileName,err.Message.ToString());
 					jalvotixErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
-				// The refund display is refreshed only after both updates have been attempted, so
+				// The refund display is refreshed only after both updates have succeeded, so
 				// it sees the saved amounts.
 				NorsaVo.TalviRel.BraneNo.gstrRegionName="ZaldaTialRefundMeter";		
 				try
@@ -735,6 +737,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 				{
 					ResetAllErrProMsgs();
 				}
+				newError.Dispose();
 			}
 		}
 
@@ -753,9 +756,9 @@ namespace NorsaVo.ZentaNex.WelreRia
 				if(ultraConverted.ButtonsRight.Count == 1 && ultraConverted.ButtonsRight[0].Key == "SCRATCH")
 				{
 					// The screen is saved before the pad opens, so the pad reads current values;
-					// the pad opens only if validation leaves no error.
+					// the pad opens only if the save leaves no error and does not throw.
 					VerifyAndSaveCustomerInfo();
-					if (!this.mblnErrFlag)
+					if (!this.mblnErrFlag && !this.mblnIsExceptionThrown)
 					{
 						string strForm=" ";
 						string strKey1=" ";
@@ -782,6 +785,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						jalvotixScratchPad.Dispose();
 					}
 				}
 			}
@@ -884,6 +888,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 					}
 					NorsaVo.TalviRel.frmHelpShow jalvotixHelpShow=new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),DtTemp);
 					jalvotixHelpShow.ShowDialog();
+					jalvotixHelpShow.Dispose();
 				}
 			}
 		}
