@@ -261,9 +261,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                 // After the error report is shown the control disposes itself, and the Disposed
                 // handler then writes the data to file.
                 this.Dispose();
+                return;
             }
-            // This runs even after the catch block, so it decides whether the amount field is
-            // shown as scratch pad driven for this record.
+            // This decides whether the amount field is shown as scratch pad driven for this
+            // record.
             BraneNo.changeApprIfScracthPad("MO", "mo_ccorp_5071", "mo_ccorp_5071_inv_adv", mintRecordID.ToString(), txtMo5071InvAdv);
         }
 
@@ -448,6 +449,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exp.Message.ToString());
                 objdraveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Focus goes to Add when there are no rows and to Edit otherwise.
             if (dgvMO5071Summ.Rows.Count == 0)
@@ -581,9 +583,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exp.Message.ToString());
                     objdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
-                // The refund meter is recalculated even when the update above failed, and it
-                // reports its own errors separately.
+                // The refund meter is recalculated after the update, and it reports its own
+                // errors separately.
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
                 {
@@ -664,6 +667,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 mblnIsBlockValidation = false;
                 valvaNix jalriFenFormErrMsg = new valvaNix(this.Name.Substring(5, 2).ToString(), this.Name.Substring(5, this.Name.Length - 5).ToString(), dtErrors);
                 jalriFenFormErrMsg.ShowDialog();
+                jalriFenFormErrMsg.Dispose();
                 // When the user continues despite errors, the marks are cleared and the flag is
                 // set to false, so the caller saves the data as entered.
                 if (jalriFenFormErrMsg.mblnContinueWithErrors == true)
@@ -690,7 +694,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 if ((SourceCtrl.ButtonsRight.Count == 1 && ((KeyedSubObjectBase)SourceCtrl.ButtonsRight[0]).Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string AmountColName = "";
                         string AmountPostGrp = "";
@@ -716,6 +720,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmZentaNexScratchPad.Dispose();
                     }
                 }
             }
@@ -825,6 +830,7 @@ namespace NorsaVo.ZentaNex.WelreRia
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), tmpdt);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                     return;
                 }
             }
