@@ -97,6 +97,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -382,6 +383,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 {
                     ResetAllErrProMsgs();
                 }
+                frmValidationMsg.Dispose();
             }
         }
         #endregion
@@ -396,7 +398,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 if (thePromptedField.ButtonsRight.Count == 1 && thePromptedField.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String sTableName = "";
                         String sLobStateTablePrefix = "";
@@ -416,6 +418,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPadDetails.Dispose();
                     }
                 }
             }
@@ -441,7 +444,7 @@ namespace NorsaVo.ZentaNex.WelreRia
         private void OverrideButtonClickTypeOne(object sender, EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 String sTableName = "";
                 String sLobStateTablePrefix = "";
@@ -457,6 +460,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 BraneNo.gblnCanBypassWarn = false;
                 NorsaVo.ZentaNex.FENTERIAGeneralForms.frmSTMOOverride frmOverrideHandler = new ZentaNex.FENTERIAGeneralForms.frmSTMOOverride(sTableName, sLobStateTablePrefix, sColumnName, sControlName, sClient_Batch_Ind);
                 frmOverrideHandler.ShowDialog();
+                frmOverrideHandler.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
