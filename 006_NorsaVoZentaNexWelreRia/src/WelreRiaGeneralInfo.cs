@@ -323,12 +323,12 @@ namespace NorsaVo.ZentaNex.WelreRia
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia frm_JALVOTIXSendErrorReport = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exc.Message.ToString());
                 frm_JALVOTIXSendErrorReport.ShowDialog();
-                // Disposing here runs the Disposed handler, which flushes data to file. The code
-                // below still runs on the disposed control.
+                // Disposing here runs the Disposed handler, which flushes data to file; the code
+                // below is skipped.
                 Dispose();
+                return;
             }
-            // Runs after both success and failure, so the bank group's enabled state always
-            // follows the direct-deposit option.
+            // The bank group's enabled state always follows the direct-deposit option.
             if (rdoMoCcorpRefundDdInd.Value.ToString() == "1")
             {
                 gbxBankInputs.Enabled = true;
