@@ -321,10 +321,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                 // After the error report has been shown, the screen disposes itself. Disposing
                 // also triggers WelreRiaMS_Disposed, which writes the in-memory data to file.
                 this.Dispose();
+                return;
             }
-            // RetMsData runs even when reading the indicator failed and the control has been
-            // disposed in the catch block. mblnIsExceptionThrown records that failure for callers
-            // such as cmdSave_Click.
+            // RetMsData runs only when reading the indicator succeeded. mblnIsExceptionThrown
+            // records a failure for callers such as cmdSave_Click.
             RetMsData();
             // gbxMssInputs follows the stored indicator, so the schedule inputs are editable only
             // when the schedule is switched on.
@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia frmSendMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendMail.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The refund meter is recalculated before the screen reloads, so that it reflects
                 // the deleted data.
