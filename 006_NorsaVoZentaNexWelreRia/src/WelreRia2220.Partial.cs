@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     // so "OLTSTAB..." gives "AB". A name shorter than seven characters throws.
                     NorsaVo.TalviRel.frmHelpShow jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring("OLTST".Length, 2), dtbFileName);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
                 }
             }
         }
