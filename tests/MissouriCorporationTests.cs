@@ -139,5 +139,35 @@ namespace NorsaVo.Tests
             using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
                 Assert.Contains("2,500", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
         }
+
+        /// <summary>On a copy of the sample, the lines entered in the scratch pad of MO-1120 page 2's agriculture disaster relief (opened by a double-click) store their total in that field.</summary>
+        [Fact]
+        public void Page2sAgricultureDisasterReliefScratchPadStoresItsTotalInTheField()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control txtRedGain = Find<Control>(Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG2"), "txtMo1120RedGain");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmZentaNexScratchPad");
+                if (frmPad != null)
+                {
+                    tmrDialog.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CROP LOSS", "700");
+                    Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
+                }
+            };
+            tmrDialog.Start();
+            txtRedGain.Focus();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtRedGain, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mo_1120_red_gain from mo_ccorp_modification").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
     }
 }
