@@ -105,9 +105,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception Ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia ObjSndErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     ObjSndErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
