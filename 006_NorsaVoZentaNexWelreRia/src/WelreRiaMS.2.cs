@@ -62,6 +62,8 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }               
 
                 BraneNo.gstrRegionName = "FENTERIAUpdateMS";
@@ -88,6 +90,8 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -100,6 +104,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
                     base.Dispose();
+                    mblnErrFlag = true;
                 }
             }
         }
