@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 // file. mblnIsExceptionThrown stays true for the life of the control, so
                 // cmdSave_Click no longer reloads.
                 Dispose();
+                return;
             }
 
 
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 SendErrReport.ShowDialog();
                 Dispose();
+                return;
             }
 
 
@@ -423,6 +425,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 SendErrReport.ShowDialog();
                 Dispose();
+                return;
             }
             // Focus goes to Add on an empty grid and to Edit otherwise. These buttons are found by
             // the names given in the constructor, so renaming them breaks these lookups and the
