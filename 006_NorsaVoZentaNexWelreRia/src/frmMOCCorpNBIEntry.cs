@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.WelreRia {
                     mblnIsExceptionThrown = true;
                     draveLia oErrorDiag = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oErrorDiag.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
 
@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.WelreRia {
                     mblnIsExceptionThrown = true;
                     draveLia oErrorDiag = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     oErrorDiag.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
@@ -751,9 +751,9 @@ namespace NorsaVo.ZentaNex.WelreRia {
 
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
-                } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
                     strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
 
