@@ -28,6 +28,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             catch (Exception exp)
             {
                 mblnIsExceptionThrown = true;
+                mblnErrFlag = true;
                 draveLia newErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 newErrorReport.ShowDialog();
                 this.Dispose();
