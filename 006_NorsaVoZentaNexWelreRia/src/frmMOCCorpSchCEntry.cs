@@ -150,7 +150,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         NorsaVo.TalviRel.XMLConnect.gstrFileName,
                         ex.Message.ToString());
                     JALVOTIXSendErrorRpt.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null) this.ParentForm.Dispose();
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                             NorsaVo.TalviRel.XMLConnect.gstrFileName,
                             ex.Message.ToString());
                         JALVOTIXSendErrorRpt.ShowDialog();
-                        this.ParentForm.Dispose();
+                        if (this.ParentForm != null) this.ParentForm.Dispose();
                     }
                 }
             }
