@@ -673,13 +673,13 @@ namespace NorsaVo.ZentaNex.WelreRia
 				catch(Exception Ex)
 				{
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia sndrpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName , XMLConnect.gstrFileName,Ex.Message.ToString());
 					sndrpt.ShowDialog();
 					Dispose();
+					return;
 				}
 			
-				// The refund meter is signalled even when the save above failed and the control
-				// was disposed.
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
 				{
