@@ -324,9 +324,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmErrorSend = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmErrorSend.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter"; try { CalculateRefundMeter(); }
