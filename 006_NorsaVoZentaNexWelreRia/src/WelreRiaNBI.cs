@@ -471,9 +471,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrReport.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 //Calculate Refund Meter
