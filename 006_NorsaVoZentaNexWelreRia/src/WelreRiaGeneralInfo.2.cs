@@ -61,9 +61,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception exp)
                 {
                     this.mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     ObjdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
             try
