@@ -169,5 +169,48 @@ namespace NorsaVo.Tests
             Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mo_1120_red_gain from mo_ccorp_modification").Rows[0][0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>Opens a copy of the sample, elects method 3 (the NAI schedule) on the MO-MS page and saves it, and opens the MO NAI page.</summary>
+        private static Control OpenNaiOnASampleCopy(out Form frmMain)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHub = Find<Control>(frmMain, "WelreRia");
+            Control ucMs = Node(ucHub, "MOMS");
+            Find<CheckBox>(ucMs, "chkMo1120MsInd").Checked = true;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucMs, "rdoMoCcorpMsElectInd").Value = "3";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucMs, "cmdSave")).PerformClick();
+            return Node(ucHub, "MONAI");
+        }
+
+        /// <summary>After the NAI schedule is deleted, its registered trade text is gone from the page, so a later save cannot write it back.</summary>
+        [Fact]
+        public void DeletingTheNaiScheduleClearsItsRegisteredTrade()
+        {
+            Form frmMain;
+            Control ucPage = OpenNaiOnASampleCopy(out frmMain);
+            Find<Control>(ucPage, "txtMoNaiRegTrade").Text = "FARM SUPPLY";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmConfirm != null)
+                {
+                    tmrDialog.Stop();
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select mo_nai_reg_trade from mo_ccorp_nai").Rows.Count);
+            Assert.Equal("", Find<Control>(ucPage, "txtMoNaiRegTrade").Text);
+            frmMain.Dispose();
+        }
     }
 }
