@@ -212,5 +212,32 @@ namespace NorsaVo.Tests
             Assert.Equal("", Find<Control>(ucPage, "txtMoNaiRegTrade").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>An NAI amount worked out on the scratch pad is shown locked (read-only) when the page reloads, so it is changed only there.</summary>
+        [Fact]
+        public void AnNaiAmountFromTheScratchPadIsLockedOnThePage()
+        {
+            Form frmMain;
+            Control ucPage = OpenNaiOnASampleCopy(out frmMain);
+            var txtGrossIncAll = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtMoNaiGrossIncAll");
+            txtGrossIncAll.Focus();
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPad != null)
+                {
+                    tmrDialog.Stop();
+                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ROYALTIES", "700");
+                    Find<Button>(frmPad, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            ucPage.GetType().GetMethod("fnScratchPadValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { txtGrossIncAll, EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("700.00", txtGrossIncAll.Text);
+            Assert.True(txtGrossIncAll.ReadOnly);
+            frmMain.Dispose();
+        }
     }
 }
