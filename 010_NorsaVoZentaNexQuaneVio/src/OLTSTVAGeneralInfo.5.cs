@@ -275,16 +275,16 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			catch (Exception excp)
 			{
 				// The flag is set so callers can tell the load failed. The control is disposed
-				// after the report dialog closes, so nothing after the catch should rely on the
-				// screen still being usable.
+				// after the report dialog closes, and nothing after the catch runs.
 				mblnIsExceptionThrown = true;
 				draveLia objMsgBox = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,excp.Message.ToString());
 				objMsgBox.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
-            // This runs after the try block, so it is attempted even when loading failed. It
-            // applies the override appearance to the EIC amount box for value "1001" in
+            // This runs after the try block, once loading succeeded. It applies the override
+            // appearance to the EIC amount box for value "1001" in
             // va_760.va_fed_eic_claim_elrevan.
             BraneNo.changeApprIfOverride("va", "va_760", "va_fed_eic_claim_elrevan", "1001", this.txtVaFedEicClaimElrevan);
 	 
@@ -617,9 +617,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strHelpFiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // An empty tag shows no help window at all.
@@ -643,6 +643,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // "VA" state code.
                     objHelp = new frmHelpShow("VA", dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
