@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message);
                 jalriFenSendErr.ShowDialog();
                 base.Dispose();
+                return;
             }
 
             // Schedule Adj - changeApprIfOverride Primary Sp
@@ -269,12 +270,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             string sContolxtTag = "";
             // Help is offered when either the focused control or its parent has a tag. The
-            // control's own tag is used when it has a name; otherwise the parent's tag is used.
+            // control's own tag is used when it has a name and a tag; otherwise the parent's tag is
+            // used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sContolxtTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sContolxtTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sContolxtTag != "")
                 {
@@ -294,6 +296,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         dtHelp.Rows.Add(sContolxtTag);
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("VA", dtHelp);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -313,6 +316,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             NorsaVo.TalviRel.talsaNorNew jalriFenWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation",
                 "Are you sure you want to delete this information?", 2);
             jalriFenWarn.ShowDialog();
+            jalriFenWarn.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 // Every child table of this schedule is emptied, including the dependent-credit
@@ -391,8 +395,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.draveLia jalriFenSendErr = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName,
                     NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message);
                 jalriFenSendErr.ShowDialog();
-                // A failure here closes the whole parent form, not just this control.
-                this.ParentForm.Dispose();
+                // A failure here closes the whole parent form, when there is one, not just this
+                // control.
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
         }
 
@@ -463,6 +469,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             NorsaVo.TalviRel.talsaNorNew jalriFenWarn = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation",
                                 "Are you sure you want to cancel the override entry for this line.?", 2);
                             jalriFenWarn.ShowDialog();
+                            jalriFenWarn.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int j = 0; j < dtRecords2Del.Rows.Count; j++)
