@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 draveLia frmSER = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Exc.Message.ToString());
                 frmSER.ShowDialog();
                 this.Dispose();
+                return;
             }
            
             // Marking runs after the fields are filled, including after a caught load failure, so
@@ -223,11 +224,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // still open that container's help.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helppath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helppath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -254,6 +255,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // with one row per topic.
                     frmHelpShow frmhelp = new frmHelpShow("VA", _dt);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
 
                 }
             }
@@ -277,6 +279,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             talsaNorNew w = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
 
             w.ShowDialog();
+            w.Dispose();
             
             // Deletion runs only when the confirmation dialog has set the shared confirm flag, so
             // cancelling the dialog leaves every stored credit untouched.
