@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (objActiveEditor.ButtonsRight.Count == 1 && objActiveEditor.ButtonsRight[0].Key == "SCRATCH")
                 {
                     this.VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strMasterCat = "";
                         string strCategory = "";
@@ -60,6 +60,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        frmCheckScratchPad.Dispose();
                     }
                 };
             }
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     this.ResetAllErrProMsgs();
                 }
+                frmZentaNex.Dispose();
             }
         }
 
@@ -368,9 +370,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             String strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTagValue != "")
                 {
