@@ -15,9 +15,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strtag = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag  != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strtag != "")
                 {
@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     NorsaVo.TalviRel.frmHelpShow newfrmhelp = new NorsaVo.TalviRel.frmHelpShow("VA", filetable);
 
                     newfrmhelp.ShowDialog();
+                    newfrmhelp.Dispose();
                 }
             }
         }
@@ -49,6 +50,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             NorsaVo.TalviRel.talsaNorNew cformwarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             cformwarn.ShowDialog();
+            cformwarn.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 NorsaVo.TalviRel.XMLFormConnect.XMLQuery("delete from va_CR_waterwy_tax");
