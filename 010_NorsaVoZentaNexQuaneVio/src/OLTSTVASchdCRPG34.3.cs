@@ -179,12 +179,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
             catch (Exception ex)
             {
                 // On any load failure the control sets the flag, shows the error report dialog and
-                // disposes itself. The scratch-pad calls below sit outside the try block and still
-                // run afterwards.
+                // disposes itself. The scratch-pad calls below are then skipped.
                 mblnIsExceptionThrown = true;
                 draveLia loErrorframe = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,XMLConnect.gstrFileName, ex.Message.ToString());
                 loErrorframe.ShowDialog();
                 Dispose();
+                return;
             }
 
             // These calls come after the values are loaded, so each box is marked against the
@@ -276,11 +276,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // Tag to read.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control uses its own Tag, even when that Tag is null. Convert.ToString
-                // then yields an empty name and no help opens.
-                if (ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     lstrFlName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrFlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (lstrFlName != "")
                 {
@@ -305,6 +304,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // names.
                     frmHelpShow loHelpShow = new frmHelpShow("VA", dt);
                     loHelpShow.ShowDialog();
+                    loHelpShow.Dispose();
                 }
             }
 
@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // gblnWarningConfirmInd flag rather than from the form.
             talsaNorNew loWarningFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             loWarningFrm.ShowDialog();
+            loWarningFrm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 //All the table rows are deleted.
