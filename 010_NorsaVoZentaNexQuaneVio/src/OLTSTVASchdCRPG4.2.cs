@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 TalviRel.draveLia rerr = new TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 rerr.ShowDialog();
                 this.Dispose();
+                return;
             }
             // Scratch-pad marking runs after the try block, once every field holds its loaded
             // value. Each call pairs a field with the table and column it was loaded from, so a
@@ -176,9 +177,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // tag comes from its parent instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strActiveCtrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strActiveCtrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // No help window opens when neither the control nor its parent has a non-blank
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // file names.
                     help = new frmHelpShow("VA", dt);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -222,6 +224,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew conf = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             conf.ShowDialog();
+            conf.Dispose();
             // The dialog reports the user's choice through this global flag, not a return value,
             // so the flag is read only after ShowDialog has returned.
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
