@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     // The pad opens only when the save just above passed validation. The pad then
                     // works from values already written by VerifyAndSaveCustomerInfo.
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         bool boolcheckChangeIfModified = false;
                         System.Text.StringBuilder stbAllTaxpur = new System.Text.StringBuilder();
@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             LoadStoredValues();
                         }
+                        frm.Dispose();
                     }
                 }
             }
@@ -503,6 +504,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErrorMsg.Dispose();
             }
         }
 
@@ -556,13 +558,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void showHelpOnIndex()
         {
             string strHelpIndex = "";
-            // The active control's own Tag is used whenever it has a name. The parent's Tag is
-            // read only for an unnamed control.
+            // The active control's own Tag is used when it has a name and a Tag. Otherwise the
+            // parent's Tag is read.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // The request string is set before the label on the host is moved. Both lines
