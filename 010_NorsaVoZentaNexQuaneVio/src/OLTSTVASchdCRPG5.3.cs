@@ -24,13 +24,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // parent.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named control supplies its own Tag. An unnamed one, such as the inner edit box
+                // A named control with a Tag supplies it. Any other one, such as the inner edit box
                 // of a composite, takes its parent's Tag instead.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     propName = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         propName = Convert.ToString(ActiveControl.Parent.Tag).Trim();                    
                 }
 
@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 oFrmNavigation.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 
@@ -414,11 +415,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // that the context menu and the index open the same topic.
             if (ActiveControl.Tag != null|| ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     propName = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         propName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     else
                         return;
@@ -447,6 +448,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // closed.
                     frmHelpShow oFrmHelpShow = new frmHelpShow("VA", dt);
                     oFrmHelpShow.ShowDialog();
+                    oFrmHelpShow.Dispose();
                 }
 
             }
