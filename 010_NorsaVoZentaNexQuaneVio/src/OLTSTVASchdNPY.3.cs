@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
                 if (frmErrMessage.mblnContinueWithErrors) {
                     ResetAllErrProMsgs();
                 }
+                frmErrMessage.Dispose();
             }
         }
 
@@ -312,11 +313,11 @@ namespace NorsaVo.ZentaNex.QuaneVio {
         private void showHelpOnIndex() {
             string tag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null) {
-                if (ActiveControl.Name != "") {
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) {
                     tag = (System.Convert.ToString(ActiveControl.Tag)).Trim();
                 }
                 else {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                    if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") {
                         tag = (System.Convert.ToString(ActiveControl.Parent.Tag)).Trim();
                     }
                 }
