@@ -489,9 +489,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 //To know, which control is being help. then to display respective help file. so used tag name ,to know which control.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -512,6 +512,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // The region code passed here is "CO". The other help handler passes "VA".
                     frmHelpShow objfrmHelpShow = new frmHelpShow("CO", dtHelpFileInfo);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -612,9 +613,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 //To know, which control is being help. then to display respective help file. so used tag name ,to know which control.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -634,6 +635,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("VA", dtHelpFileInfo);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
