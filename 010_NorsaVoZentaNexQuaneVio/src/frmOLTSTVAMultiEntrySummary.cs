@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
 
                     strCerNo = "";
                     if (dgvMultiEntrySum.SelectedRows[0].Cells["MultiID"].Value != null)
@@ -509,6 +510,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         for (int intSelectedRows = 0; intSelectedRows < dgvMultiEntrySum.SelectedRows.Count; intSelectedRows++)
@@ -542,6 +544,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     talsaNorNew frmNoDelete = new talsaNorNew("JALVOTIX Warning", "You must select a row by clickig row number", 1);
                     frmNoDelete.ShowDialog();
+                    frmNoDelete.Dispose();
                 }
                 BraneNo.gblnCanCallStateCalcInTabChange = true;
             }
@@ -553,6 +556,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete all records?", 2);
             frmWarning.ShowDialog();
+            frmWarning.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 string strDeleteQuery = "";
@@ -1061,6 +1065,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     mblnErrFlag = true;
                 }
+                frmErrorMessage.Dispose();
             }
 
         }
