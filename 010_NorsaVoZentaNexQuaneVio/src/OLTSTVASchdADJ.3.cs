@@ -68,6 +68,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary jalriFenSummary = new frmOLTSTVAMultiEntrySummary(SBuilder, SBuilderOvr, SBuilderRefLkp, SBuilderLkp, dt, LimitTable);
                 jalriFenSummary.ShowDialog();
+                jalriFenSummary.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -131,6 +132,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary jalriFenSummary = new frmOLTSTVAMultiEntrySummary(SBuilder, SBuilderOvr, SBuilderRefLkp, SBuilderLkp, dt, LimitTable);
                 jalriFenSummary.ShowDialog();
+                jalriFenSummary.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -306,7 +308,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // current data.
                     VerifyAndSaveCustomerInfo();
 
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string JALVOTIXHelpForm = "";
                         string gstrInputDataTableName = "";
@@ -332,7 +334,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
-
+                        frmScratch.Dispose();
                     }
                 }
             }
