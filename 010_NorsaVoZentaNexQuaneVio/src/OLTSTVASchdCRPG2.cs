@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // Current entries are verified and saved first. If that raises the error flag,
                     // the scratch pad is not opened, so it never works on unsaved or invalid data.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string stateForm = "";
                         string stateDescription = "";
@@ -440,6 +440,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
