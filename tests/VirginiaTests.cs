@@ -593,5 +593,34 @@ namespace NorsaVo.Tests
             Assert.Equal(0, intPads);
             frmMain.Dispose();
         }
+
+        /// <summary>Banking information: the account saved, then deleted on confirmation, leaves no account number stored.</summary>
+        [Fact]
+        public void BankInformationDeletedLeavesNoAccountNumberStored()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "BANKINFO");
+            Find<UltraOptionSet>(ucPage, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(ucPage, "txtRoutingNumber").Text = "011000015";
+            Find<Control>(ucPage, "txtRoutingNumberRetype").Text = "011000015";
+            Find<Control>(ucPage, "txtAccountNumber").Text = "123456789";
+            Find<Control>(ucPage, "txtAccountNumberRetype").Text = "123456789";
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("123456789", Value("va_account_no", "va_760"));
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal("", Value("va_routing_no", "va_760"));
+            Assert.Equal("", Value("va_account_no", "va_760"));
+            frmMain.Dispose();
+        }
     }
 }
