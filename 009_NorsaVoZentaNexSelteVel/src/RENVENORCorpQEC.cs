@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 SendErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (dtResData.Rows.Count > 0)
@@ -581,9 +582,11 @@ namespace NorsaVo.ZentaNex.SelteVel
                 catch (Exception exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -693,6 +696,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 {
                     ResetAllErrProMsgs();
                 }
+                objErrorMessage.Dispose();
             }
         }
 
@@ -756,6 +760,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                             if (BraneNo.gstrProductFormType == "1120" || BraneNo.gstrProductFormType == "1041")
                                 LoadSChQEC();
                         }
+                        objScratchPad.Dispose();
                     }
                 }
             }
@@ -849,9 +854,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -870,9 +875,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string strHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -904,31 +909,31 @@ namespace NorsaVo.ZentaNex.SelteVel
         #region ProcessDialogKey
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) == true)
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
