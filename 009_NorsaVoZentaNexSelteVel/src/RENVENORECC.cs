@@ -596,6 +596,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErroMsg.Dispose();
             }
         }
 
@@ -650,6 +651,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                             LoadStoredValues();
                             LoadSChECC();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -690,9 +692,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string tag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
@@ -708,9 +710,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string tag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
@@ -740,33 +742,33 @@ namespace NorsaVo.ZentaNex.SelteVel
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     //Do Page Down
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //Do Page Up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     //Do Line Down
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                    //Do Line Up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     //Do Scroll Right
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     //Do Scroll Left
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
