@@ -626,6 +626,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 draveLia objfrmtpErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmtpErr.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Focus moves to Edit when entries exist and to Delete when the list is empty.
@@ -785,9 +786,11 @@ namespace NorsaVo.ZentaNex.SelteVel
                 catch (System.Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia objfrmtpErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmtpErr.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // The region name is set before each guarded block so that an error report names
@@ -1068,6 +1071,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 {
                     ResetAllErrProMsgs();
                 }
+                objfrmFormErrorMessage.Dispose();
             }
 
         }
@@ -1134,6 +1138,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                             LoadStoredValues();
                             LoadSChME();
                         }
+                        frmZentaNexSpad.Dispose();
                     }
                 }
             }
@@ -1178,13 +1183,13 @@ namespace NorsaVo.ZentaNex.SelteVel
         private void showHelpOnIndex()
         {
             string strtoShowHelp = "";
-            // The active control's own Tag is used when the control has a name. The parent's Tag
-            // is used only for an unnamed control.
+            // The active control's own Tag is used when the control has a name and a Tag. Else the
+            // parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strtoShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strtoShowHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strtoShowHelp != "")
                 {
@@ -1208,9 +1213,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string strtoShowHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strtoShowHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strtoShowHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strtoShowHelp != "")
                 {
@@ -1237,36 +1242,36 @@ namespace NorsaVo.ZentaNex.SelteVel
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys scroll the control only when that scroll state is set. In every
+            // Arrow and page keys scroll the control only while a scroll bar is visible. In every
             // case the key still goes on to base.ProcessDialogKey.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // expects positive ones, hence the sign flip. If scrolled 100 px down, Y reads
                     // -100, and this sets 150, moving 50 px further.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
