@@ -19,13 +19,12 @@ namespace NorsaVo.ZentaNex.SelteVel
             string strHelpText = "";
 
             // Help topics come from the Tag of the focused control, or from its parent's Tag when
-            // the control has an empty Name.
+            // the control has an empty Name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A named control with a null Tag gives an empty string here, so no dialog opens.
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpText = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                
                 if (strHelpText != "")
