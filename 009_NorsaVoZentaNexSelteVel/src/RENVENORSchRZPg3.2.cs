@@ -326,6 +326,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 {
                     ResetAllErrProMsgs();
                 }
+                valvaNix.Dispose();
             }
         }
         #endregion
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmZentaNexScratchPad.Dispose();
                         }
                     }
                 }
@@ -404,6 +406,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTNDOverride frmSTNDOverride = new frmSTNDOverride(sFormName, sCtrlName, sCtrlType, sCaption, sMask, UMEditBox.InputMask);
                 frmSTNDOverride.ShowDialog();
+                frmSTNDOverride.Dispose();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -438,13 +441,13 @@ namespace NorsaVo.ZentaNex.SelteVel
         private void showHelpOnIndex()
         {
             string strHelpFileName = "";
-            // A control with a non-empty Name always uses its own Tag, and a null Tag becomes ""
-            // through Convert.ToString. Only a nameless control falls back to its parent's Tag.
+            // A control with a non-empty Name and a Tag uses its own Tag. Any other control falls
+            // back to its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -465,9 +468,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string strHelpFileName = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
