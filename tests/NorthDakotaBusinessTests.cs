@@ -397,5 +397,22 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1001" }, Stored("parent_id", "nd_override"));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule RZ page 1: a deleted page shows its questions at their first answer again, and the next save stores that answer, not the deleted one.</summary>
+        [Fact]
+        public void ScheduleRzPage1DeleteScreenPutsItsAnswersBackToTheFirst()
+        {
+            Form frmMain;
+            Control ctlScreen = Open("SelteVel.RENVENORSchRZPg1", NewReturn("ND40SAMPLE"), out frmMain);
+            Find<UltraOptionSet>(ctlScreen, "rdoNdRzExempEligInd").Value = "1";
+            Click(ctlScreen, "cmdSave");
+            WhenShown("talsaNorNew", frmConfirm => Find<Button>(frmConfirm, "cmdWarningYes").PerformClick());
+            ctlScreen.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Assert.Equal("0", Convert.ToString(Find<UltraOptionSet>(ctlScreen, "rdoNdRzExempEligInd").Value));
+            Click(ctlScreen, "cmdSave");
+            Assert.Equal(new[] { "0" }, Stored("nd_rz_exemp_elig_ind", "nd_scorp_rz_pg1"));
+            frmMain.Dispose();
+        }
+
     }
 }
