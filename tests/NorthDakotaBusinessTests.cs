@@ -414,5 +414,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Schedule RZ page 1: the scratch pad of the other assets (column A) stores its total on that line, not on the July pass-through exemption.</summary>
+        [Fact]
+        public void ScheduleRzPage1OtherAssetsScratchPadStoresItsTotalOnThatLine()
+        {
+            Form frmMain;
+            Control ctlScreen = Open("SelteVel.RENVENORSchRZPg1", NewReturn("ND40SAMPLE"), out frmMain);
+            ((ContainerControl)ctlScreen).ActiveControl = Find<Control>(ctlScreen, "txtNdRzOthAssetsCola");
+            WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("Tools", "1500");
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPad, "cmdSave")).PerformClick();
+            });
+            ctlScreen.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
+            Assert.Equal(1500, BraneNo.FormatAmount(Stored("nd_rz_oth_assets_cola", "nd_scorp_rz_pg1").Single()));
+            frmMain.Dispose();
+        }
     }
 }
