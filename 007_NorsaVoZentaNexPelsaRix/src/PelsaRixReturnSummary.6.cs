@@ -37,12 +37,13 @@ namespace NorsaVo.ZentaNex.PelsaRix
             try
             {
                 // Page 1 of the imported template. A failure is reported with the page label, and
-                // drawing then continues.
+                // the form is not drawn.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");                                     
             }
             catch (Exception ex)
             {
                 MessageBox.Show("NH1040ShowPg1" + ex.Message);
+                return;
             }
 
             
@@ -130,6 +131,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception ex)
             {
                 MessageBox.Show("NH1040ShowPg2" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -191,9 +193,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 for (int la = 0; la < dtbl_multrans.Rows.Count; la++)
                 {
                     counts = counts + 1;
-                    // The reference text is set only from the second row on. With a single
-                    // transaction the printed reference at 485,325 is empty.
-                    if (la > 0)
+                    // The reference text is set for every row, so a single transaction is
+                    // referenced at 485,325 as well.
+                    if (la >= 0)
                         multitem = "Statement #" + 1 + "";
                     mmulvalnam = Convert.ToString(dtbl_multrans.Rows[la - +0]["nh_mul_trans_name"]).Trim();
                     // Names are cut to 49 characters and padded to 49, and amounts are padded to
@@ -242,6 +244,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception ex)
             {
                 MessageBox.Show("NH1040ShowPg3" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -272,7 +275,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             if(dblNh1040NhApptFacPr < 0.00)            
                 mobjPDF.show_xy("X", 413, 569.5);
 
-            string dblnegapstrwodotnh = dblNh1040NhApptFacPr.ToString();
+            string dblnegapstrwodotnh = dblNh1040NhApptFacPr.ToString("0.###############");
             string dblnegapstrdotnh = "";
             string dblnegaptnh = "";
             string dblnegapt6nh = "";
