@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
                 mobjPDF.show_xy("X", (413), (539));
             }
            
-            string strNH1040SpNetOperatingLoss = dblNh1040NhApptFacSp.ToString();
+            string strNH1040SpNetOperatingLoss = dblNh1040NhApptFacSp.ToString("0.###############");
             string strMainNOLSp = "";
             string strRightNOLSp = "";
 
@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
 
             // This splits the factor the same way as page 3, so the barcode carries the factor in
             // the form the page shows. 0.5 is encoded as "0.500000".
-            string strNH1040NetOperatingLoss = dblNh1040NhApptFacSp.ToString();
+            string strNH1040NetOperatingLoss = dblNh1040NhApptFacSp.ToString("0.###############");
             string strNH1040NOL = "";
             string strNH1040NOLM="";
             string strNH1040NOLR="";
