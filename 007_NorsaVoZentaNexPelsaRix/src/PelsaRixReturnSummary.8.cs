@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception ex)
             {
                 MessageBox.Show("NHBTSUMMShowPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -250,6 +251,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception ex)
             {
                 MessageBox.Show("NHBTSUMMShowPG1" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
