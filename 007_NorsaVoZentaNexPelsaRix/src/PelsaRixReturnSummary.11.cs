@@ -243,9 +243,9 @@ namespace NorsaVo.ZentaNex.PelsaRix
             }
             catch (Exception e)
             {
-                // A failed open is only reported, and execution continues into FormatPDFPage with
-                // whatever mintPDFPage held before, so the page may not render.
+                // A failed open is reported, and the form is not drawn or listed.
                 MessageBox.Show("NHDP160ShowPG1" + e.Message);
+                return;
             }
             // The font is loaded after the page is set up, and loading is repeated on every page.
             // setfont applies within the current page, so each page needs its own call.
@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception e)
             {
                 MessageBox.Show("NHDP160ShowPG1" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception e)
             {
                 MessageBox.Show("NHDP160ShowPG1" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
@@ -472,6 +474,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             catch (Exception e)
             {
                 MessageBox.Show("NHDP160ShowPG1" + e.Message);
+                return;
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
