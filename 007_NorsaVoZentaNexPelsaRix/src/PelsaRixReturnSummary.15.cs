@@ -34,8 +34,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
 			CreatePDF(); 
 
 			 // Only page 1 of the template is used. If opening it fails, a message is shown and
-			 // the method carries on, so the later drawing calls run with whatever mintPDFPage
-			 // holds.
+			 // the form is not drawn or listed.
 			 try
 			{ 
 				//Select first page of original PDF
@@ -44,6 +43,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
 			catch (Exception ex)
 			{
 				MessageBox.Show("NHDP80ShowPG1" + ex.Message);
+				return;
 			}
 
 			FormatPDFPage();
