@@ -667,6 +667,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
             {
                 draveLia errReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 errReport.ShowDialog();
+                return;
             }
 
             try
