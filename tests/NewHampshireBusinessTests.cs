@@ -69,5 +69,36 @@ namespace NorsaVo.Tests
                 Assert.Contains("80000", objPdf.GetPage(1).Text.Replace(" ", ""));
             }
         }
+
+        /// <summary>A copy of the shipped sample, one stored entry changed as its page saves it, its forms page's "All forms" clicked; the newest PDF of the form.</summary>
+        private static string SampleFormAfter(string strUpdate, string strFormFile)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "NHSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery(strUpdate);
+            DateTime dtmStart = DateTime.Now;
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.PelsaRix.PelsaRixReturnSummary", strReturn);
+            frmMain.Show();
+            DataGridView dgvForms = (DataGridView)frmMain.Controls.Find("dgvShowPDFSummary", true).First();
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(dgvForms, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            frmMain.Dispose();
+            string strFile = Directory.GetFiles(Path.Combine(strReturns, "004567890"), "*" + strFormFile).OrderBy(File.GetLastWriteTime).LastOrDefault() ?? "";
+            Assert.True(File.Exists(strFile) && File.GetLastWriteTime(strFile) >= dtmStart);
+            return strFile;
+        }
+
+        [Fact]
+        public void ATaxpayerWithNoW7EntryStillGetsTheForms()
+        {
+            // The W-7 box left blank, as every other shipped return leaves it.
+            string strFile = SampleFormAfter("update customer set w7_itin_not_updated_ind='' where relation='P'", "NH_BT_SUMMARY.pdf");
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                Assert.Contains("1000", string.Join(" ", objPdf.GetPages().Select(objPage => objPage.Text)));
+            }
+        }
     }
 }
