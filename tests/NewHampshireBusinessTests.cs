@@ -100,5 +100,16 @@ namespace NorsaVo.Tests
                 Assert.Contains("1000", string.Join(" ", objPdf.GetPages().Select(objPage => objPage.Text)));
             }
         }
+
+        [Fact]
+        public void DP80PrintsTheRentedPropertyMultipliedOnlyOnce()
+        {
+            // Rented property of 1,000, all in New Hampshire: 8,000 once multiplied by 8, in both columns.
+            string strFile = SampleFormAfter("update nh_dp80_schA set nh_dp80_rentprop_evy='1000',nh_dp80_rentpropmul_evy='8000',nh_dp80_rentprop_NH='1000',nh_dp80_rentpropmul_NH='8000'", "NH_DP_80.pdf");
+            using (PdfDocument objPdf = PdfDocument.Open(strFile))
+            {
+                Assert.Equal(2, objPdf.GetPage(1).GetWords().Count(objWord => objWord.Text == "8000"));
+            }
+        }
     }
 }
