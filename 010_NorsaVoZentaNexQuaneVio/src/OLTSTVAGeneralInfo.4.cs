@@ -72,13 +72,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // shown.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named control takes its own tag; only a control with an empty name falls back
-                // to its parent's tag.
-                if (this.ActiveControl.Name != "")
+                // A named control takes its own tag; a control with an empty name or no tag falls
+                // back to its parent's tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     myFieldToFind = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     myFieldToFind = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
