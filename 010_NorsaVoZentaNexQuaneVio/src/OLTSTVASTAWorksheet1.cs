@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        jalvotixFedSctPad.Dispose();
                     }//end if for !mblnErrFlag
                 }
             }
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                jalvotixFrmFedErrMsg.Dispose();
             }
         }
 
@@ -446,9 +448,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // assume ActiveControl is not null.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tmphlpindx = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tmphlpindx = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tmphlpindx != "")
                 {
@@ -535,9 +537,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strHelpIndexName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndexName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndexName != "")
                 {
@@ -558,6 +560,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     NorsaVo.TalviRel.frmHelpShow jalvotixFrmHelpIntv = new NorsaVo.TalviRel.frmHelpShow("VA", dtHelpArray);
                     jalvotixFrmHelpIntv.ShowDialog();
+                    jalvotixFrmHelpIntv.Dispose();
                 }
             }
         }
