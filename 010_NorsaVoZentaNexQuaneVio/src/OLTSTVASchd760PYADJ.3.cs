@@ -99,6 +99,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             // stays true.
                             ResetAllErrProMsgs();
                         }
+                        objErr.Dispose();
                     }
                 }
             }
@@ -181,15 +182,15 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void showHelpOnIndex()
         {
             string strToken = "";
-            // A control with a non-empty Name always uses its own Tag, even if that Tag is empty.
-            // The parent's Tag is used only when the Name is empty.
+            // A control with a non-empty Name uses its own Tag when it has one, even an empty one.
+            // The parent's Tag is used when the Name is empty or the Tag is null.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strToken = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strToken = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
