@@ -90,9 +90,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // supplies its own Tag, and an unnamed one falls back to its parent's Tag.
             if (!(this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -116,6 +116,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     frmHelpShow frmHelpFileShow = new frmHelpShow("VA", dtHelpFiles);
                     frmHelpFileShow.ShowDialog();
+                    frmHelpFileShow.Dispose();
                 }
             }
 
@@ -390,6 +391,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // "0" is passed as the id for a new dependent.
             OLTSTVALowinccrddts frmSTLowinccrd = new OLTSTVALowinccrddts("Add", "0");
             frmSTLowinccrd.ShowDialog();
+            frmSTLowinccrd.Dispose();
 
             // Perform refund meter once OLTSTVALowinccrddts is closed
             if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
@@ -417,6 +419,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 OLTSTVALowinccrddts frmSTLowinccrd = new OLTSTVALowinccrddts("Edit", dgvLowinccrd.SelectedRows[0].Cells["dep_id"].Value.ToString());
                 frmSTLowinccrd.ShowDialog();
+                frmSTLowinccrd.Dispose();
 
                 // Perform refund meter once OLTSTVALowinccrddts is closed
                 if (NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange)
