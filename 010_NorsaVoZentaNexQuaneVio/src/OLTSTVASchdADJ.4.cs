@@ -74,6 +74,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                dlgObroRexErrorMessage.Dispose();
             }
         }
 
@@ -197,11 +198,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // Either the control or its parent must carry a tag for help to be found.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // When the control has a non-empty Name, its own Tag is used even if that Tag is
-                // null; that case gives an empty string and no help is shown.
-                if (this.ActiveControl.Name != "")
+                // When the control has a non-empty Name and a Tag, its own Tag is used; otherwise
+                // the parent's Tag is read.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlName != "")
