@@ -246,11 +246,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			//		Get control name/tag
 			if( ActiveControl.Tag!= null || ActiveControl.Parent.Tag!= null)
 			{
-				// A named control supplies its own Tag even if that Tag is null; Convert.ToString
-				// then gives an empty string and no help opens.
-				if(ActiveControl.Name!="")
+				// A named control supplies its own Tag when it has one; otherwise the parent's Tag
+				// is read.
+				if(ActiveControl.Name!="" && ActiveControl.Tag!=null)
 					strTag = Convert.ToString(ActiveControl.Tag).Trim();
-				else if(ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(ActiveControl.Parent.Tag).Trim()!="")
 					strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 				if(strTag!="")
@@ -275,6 +275,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
 					objfrmHelpShow = new frmHelpShow("VA",dtTemp);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
