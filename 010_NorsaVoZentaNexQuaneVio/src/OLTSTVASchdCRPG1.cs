@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frm.Dispose();
                         }
                     }
                 }
@@ -654,6 +655,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                frm.Dispose();
             }
         }
 
@@ -709,7 +711,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         }
         /// <summary>
         /// The help name is taken from the focused control's Tag, or from its parent's Tag when the
-        /// focused control has no name. A non-empty result is published through the shared
+        /// focused control has no name or no Tag. A non-empty result is published through the shared
         /// gstrPRONextUserCtrlName.
         /// </summary>
         private void showHelpOnIndex()
@@ -717,9 +719,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -861,9 +863,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -880,6 +882,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     else dt.Rows.Add(strHelpFileName);
                     NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("VA", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
