@@ -242,11 +242,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strhelpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name) != "")
+                if ((this.ActiveControl.Name) != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strhelpID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -438,11 +438,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strhelpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name) != "")
+                if ((this.ActiveControl.Name) != "" && this.ActiveControl.Tag != null)
                 {
                     strhelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     strhelpID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpShowNew = new global::NorsaVo.TalviRel.frmHelpShow("VA", dsHelpName);
                     frmHelpShowNew.ShowDialog();
+                    frmHelpShowNew.Dispose();
                 }
             }
         }
