@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 						if (!frmScratchPad.gblnNeedToCallCalculation & b_RecordScreenValueFlag) {
 							LoadStoredValues();
 						}
+						frmScratchPad.Dispose();
 					}
 				}
 			}
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 					//** YES, CONTINUE, CLEAR ERRORS, SAVE DATA **
 					ResetAllErrProMsgs();
 				}
+				frmErrMsg.Dispose();
 			}
 		}
 
@@ -376,12 +378,12 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 			string fileName="";
 			if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)) 
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					fileName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
 				else
-				{	if(ActiveControl.Parent.Tag.ToString().Trim() != "" )
+				{	if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "" )
 				    	fileName= Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
 			
