@@ -86,6 +86,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchPadForm.Dispose();
                     }
                 }
             }
@@ -490,6 +491,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     if (valvaNix.mblnContinueWithErrors) 
                         ResetAllErrProMsgs();
 
+                    valvaNix.Dispose();
                 }
             }
         }
@@ -543,9 +545,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strHelpIndexName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpIndexName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpIndexName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpIndexName != "")
                 {
