@@ -237,13 +237,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strhelpfile="";
-			// The parent's Tag is read only when the control's Name is empty, so a named control
-			// with a null Tag gives an empty topic and no help is shown.
+			// The parent's Tag is read when the control's Name is empty or its Tag is null.
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if (this.ActiveControl.Name!="")
+				if (this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					strhelpfile = Convert.ToString(ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strhelpfile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 				// Nothing is shown when neither Tag yields any text.
@@ -266,6 +265,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 						dt.Rows.Add(new object[]{strhelpfile});
 					frmHelpShow OLThelpdisplay = new frmHelpShow("VA",dt);
 					OLThelpdisplay.ShowDialog();
+					OLThelpdisplay.Dispose();
 				}
 			}
 		}
