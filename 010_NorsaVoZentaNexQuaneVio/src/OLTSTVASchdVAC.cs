@@ -159,6 +159,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 frmOLTSTVAMultiEntrySummary olteSumFrm = new frmOLTSTVAMultiEntrySummary(StrBldVar1, StrBldVar2, StrBldVar3, StrBldVar4, dTblSumLimits, dTblLimittable);
                 olteSumFrm.ShowDialog();
+                olteSumFrm.Dispose();
                 // Recalculation runs only when the dialog reported a change. The total label is
                 // reloaded either way.
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -199,6 +200,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 StrBldVar4.Append("Schedule VAC#School Foundation Contributions" + "#" + "#" + "#");
                 frmOLTSTVAMultiEntrySummary olteSumFrm = new frmOLTSTVAMultiEntrySummary(StrBldVar1, StrBldVar2, StrBldVar3, StrBldVar4, dTblSumLimits, dTblLimittable);
                 olteSumFrm.ShowDialog();
+                olteSumFrm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -238,6 +240,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 StrBldVar4.Append("Schedule VAC#Virginia Library contributions" + "#" + "#" + "#");
                 frmOLTSTVAMultiEntrySummary olteSumFrm = new frmOLTSTVAMultiEntrySummary(StrBldVar1, StrBldVar2, StrBldVar3, StrBldVar4, dTblSumLimits, dTblLimittable);
                 olteSumFrm.ShowDialog();
+                olteSumFrm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -276,6 +279,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 StrBldVar4.Append("Schedule VAC#Virginia Community contributions" + "#" + "#" + "#");
                 frmOLTSTVAMultiEntrySummary olteSumFrm = new frmOLTSTVAMultiEntrySummary(StrBldVar1, StrBldVar2, StrBldVar3, StrBldVar4, dTblSumLimits, dTblLimittable);
                 olteSumFrm.ShowDialog();
+                olteSumFrm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -477,6 +481,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        stScratchPadfrm.Dispose();
                     }
                 }
             }
@@ -629,6 +634,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     ResetAllErrProMsgs();
                 }
+                errFrm.Dispose();
             }
 
         }
@@ -742,7 +748,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         }
         #endregion
         /// <summary>
-        /// The focused control's Tag wins when the control has a name. Otherwise the parent's Tag
+        /// The focused control's Tag wins when the control has a name and a Tag. Otherwise the parent's Tag
         /// is used, which covers the unnamed inner edit box of an editor.
         /// </summary>
         private void showHelpOnIndex()
@@ -750,9 +756,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string node = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     node = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     node = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (node != "")
@@ -862,9 +868,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string node = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     node = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     node = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (node != "")
                 {
@@ -882,6 +888,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         dTblFiles.Rows.Add(new object[] { node });
                     frmHelpShow HelpFrmShow = new frmHelpShow("VA", dTblFiles);
                     HelpFrmShow.ShowDialog();
+                    HelpFrmShow.Dispose();
                 }
             }
         }
