@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             this.CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        myForm.Dispose();
                     }
                 }
             }
@@ -738,6 +739,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     {
                         ResetAllErrProMsgs();
                     }
+                    valvaNix1.Dispose();
                 }
             }
         }
@@ -785,9 +787,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTag != "")
                 {
@@ -953,9 +955,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -975,6 +977,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         dtAudit.Rows.Add(new object[] { strTag });
                     NorsaVo.TalviRel.frmHelpShow frmHelpShow1 = new NorsaVo.TalviRel.frmHelpShow("VA", dtAudit);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
             }
         }
