@@ -76,14 +76,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strLineLvl = "";
-            // Help topics come from the active control's Tag when the control has a name,
-            // otherwise from its parent's Tag. A named control with a null Tag yields an empty
-            // string, so no help opens.
+            // Help topics come from the active control's Tag when the control has a name and a
+            // Tag, otherwise from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strLineLvl = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strLineLvl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strLineLvl != "")
@@ -105,6 +104,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         dtFiles.Rows.Add(new object[] { strLineLvl });
                     State = new NorsaVo.TalviRel.frmHelpShow("VA", dtFiles);
                     State.ShowDialog();
+                    State.Dispose();
                 }
             }
         }
