@@ -481,9 +481,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strCtlHelpList = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtlHelpList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtlHelpList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCtlHelpList != "")
@@ -505,6 +505,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     frmHelpShow showHelpScreen = new frmHelpShow("CO", dtHelpDetails);
 
                     showHelpScreen.ShowDialog();
+                    showHelpScreen.Dispose();
 
                 }
             }
@@ -620,9 +621,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string strCtlHelpList = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCtlHelpList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strCtlHelpList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strCtlHelpList != "")
@@ -644,6 +645,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     frmHelpShow showHelpScreen = new frmHelpShow("VA", dtHelpDetails);
 
                     showHelpScreen.ShowDialog();
+                    showHelpScreen.Dispose();
 
                 }
             }
