@@ -622,5 +622,22 @@ namespace NorsaVo.Tests
             Assert.Equal("", Value("va_account_no", "va_760"));
             frmMain.Dispose();
         }
+
+        /// <summary>General information of an amended return: the first save keeps the amount overpaid on the earlier return.</summary>
+        [Fact]
+        public void GeneralInformationsFirstAmendedSaveKeepsTheEarlierOverpayment()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("insert into amended_det where FedOrSt='VA' & amended_ind='1' & amd_FedOrSt_ctr='1'"));
+            frmMain.Show();
+            Control ucPage = OpenForm(frmMain, "GI");
+            UltraComboEditor cboReason = Find<UltraComboEditor>(ucPage, "cboVAAmendedCd");
+            cboReason.SelectedIndex = 1;
+            Find<Control>(ucPage, "txtVaAmdOldOverpaid").Text = "150";
+            Find<UltraComboEditor>(ucPage, "cboVACounty").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(150, BraneNo.FormatAmount(Value("va_amd_old_overpaid", "va_amended")));
+            frmMain.Dispose();
+        }
     }
 }
