@@ -639,5 +639,31 @@ namespace NorsaVo.Tests
             Assert.Equal(150, BraneNo.FormatAmount(Value("va_amd_old_overpaid", "va_amended")));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule 760PY ADJ of a part-year return: after its Delete, a save writes back no other deduction.</summary>
+        [Fact]
+        public void Schedule760PYADJsDeleteLeavesNoOtherDeductionToSaveAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='1',va_non_res_ind='0',va_form_ind='760PY'"));
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "760PYADJ");
+            Find<Control>(ucPage, "txtOtherDedDescription").Text = "UNION DUES";
+            Find<Control>(ucPage, "txtOtherDedAmount").Text = "200";
+            var cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave");
+            cmdSave.PerformClick();
+            Assert.Equal(200, BraneNo.FormatAmount(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'")));
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            cmdSave.PerformClick();
+            Assert.Null(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'"));
+            frmMain.Dispose();
+        }
     }
 }
