@@ -100,6 +100,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         CalculateRefundMeter();
                         LoadStoredValues();
                     }
+                    frmPad.Dispose();
                 }
             }
         }
