@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 //Initializing and calling the frmOLTSTVAMultiEntrySummary Form
                 frmOLTSTVAMultiEntrySummary pobjfrmAddInfo = new frmOLTSTVAMultiEntrySummary(pobjActualTbl, pobjHisTbl, pobjRefTbl, pobjTitleArr, pobjAddFuncParam, pobjchkLim);
                 pobjfrmAddInfo.ShowDialog();
+                pobjfrmAddInfo.Dispose();
                 // Calling the Calculate PDF Meter function after the DGV update
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
