@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // "0" is passed as the dependent id because a new dependent has no id yet.
             OLTSTVALowinccrddts ralmedex = new OLTSTVALowinccrddts("Add", "0");
             ralmedex.ShowDialog();
+            ralmedex.Dispose();
             // The dialog sets the flag when a change needs a state recalculation; the refund meter
             // is recalculated only in that case.
             if (BraneNo.gblnCanCallStateCalcInTabChange)
@@ -51,6 +52,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 // dependent the dialog loads.
                 OLTSTVALowinccrddts ralmedex = new OLTSTVALowinccrddts("Edit", this.dgvLowinccrd.SelectedRows[0].Cells["dep_id"].Value.ToString());
                 ralmedex.ShowDialog();
+                ralmedex.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
 
