@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 							{
 								LoadStoredValues();
 							}
+							frmScratchPad.Dispose();
 
 						}
 
@@ -686,6 +687,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				{
 					ResetAllErrProMsgs();
 				}
+				frmErrMsg.Dispose();
 			}
 		}
 
