@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary frmSNPY1 = new frmOLTSTVAMultiEntrySummary(strSummInpCols,
                     strSummInpValues, strSummInpOutFlds, strSummInpColInfo,tblSummAddlData,tblSummEditValCheck);
                 frmSNPY1.ShowDialog();
+                frmSNPY1.Dispose();
 
                 // The dialog sets this shared flag when its entries change; the recalculation is
                 // skipped when nothing was changed.
@@ -133,6 +134,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary frmSNPY2 = new frmOLTSTVAMultiEntrySummary(strSummInpCols,
                     strSummInpValues, strSummInpOutFlds, strSummInpColInfo, tblSummAddlData, tblSummEditValCheck);
                 frmSNPY2.ShowDialog();
+                frmSNPY2.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -174,6 +176,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary frmSNPY3 = new frmOLTSTVAMultiEntrySummary(strSummInpCols,
                     strSummInpValues, strSummInpOutFlds, strSummInpColInfo, tblSummAddlData, tblSummEditValCheck);
                 frmSNPY3.ShowDialog();
+                frmSNPY3.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -214,6 +217,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 frmOLTSTVAMultiEntrySummary frmSNPY4 = new frmOLTSTVAMultiEntrySummary(strSummInpCols,
                     strSummInpValues, strSummInpOutFlds, strSummInpColInfo, tblSummAddlData, tblSummEditValCheck);
                 frmSNPY4.ShowDialog();
+                frmSNPY4.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -421,6 +425,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmStScrPad.Dispose();
                     }
                 }
             }
