@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 							txtOverride.Appearance.BackColor = Color.White;
 							errproState.SetError(txtOverride, "");
 						}
+						FormErrorMessage.Dispose();
 					}
 				}
 			}
