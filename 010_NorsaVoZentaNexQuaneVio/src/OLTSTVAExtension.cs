@@ -365,9 +365,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // A Tag with '#' lists several help file names, and each one becomes a row. The
             // control's own Tag is used when it has a name; otherwise its parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     txtToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     txtToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (txtToolTip != "") {
@@ -822,9 +822,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void showHelpOnIndex() {
             string txtToolTip = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     txtToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     txtToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (txtToolTip != "") {
