@@ -352,12 +352,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The control's own Tag is read whenever its Name is non-empty, even if that Tag
-                // is null. Convert.ToString(null) gives an empty string, so no dialog opens. The
-                // parent's Tag is used only for a control with an empty Name.
-                if (this.ActiveControl.Name != "")
+                // The control's own Tag is read when it has a Name and a Tag; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // A blank or all-space Tag shows nothing.
