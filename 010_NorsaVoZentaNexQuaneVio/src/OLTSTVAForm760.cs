@@ -547,9 +547,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // reaches the second branch.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (helpFile != "")
                 {
