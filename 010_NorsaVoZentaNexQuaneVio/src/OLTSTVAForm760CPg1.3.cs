@@ -77,10 +77,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			// Either Tag being non-null lets the lookup continue.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// The choice depends on the control's Name, not its Tag. A named control with a
-				// null Tag gives an empty string through Convert.ToString, so no help opens and
-				// the parent's Tag is not tried.
-				if (this.ActiveControl.Name != "")
+				// A named control with a Tag uses its own Tag; otherwise the parent's Tag is tried.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					lstrRetValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					lstrRetValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
