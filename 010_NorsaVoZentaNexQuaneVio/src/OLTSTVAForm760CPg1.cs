@@ -369,9 +369,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // Assumes a control on this page has focus; a null ActiveControl throws here.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShowHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strShowHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strShowHelpIndex != "")
                 {
