@@ -831,16 +831,15 @@ namespace NorsaVo.ZentaNex.WelreRia
 		private void showHelpOnIndex()
 		{
 			string strCName="";
-			// The null check lets either tag through, but when the control has a name its own Tag
-			// is used, and Convert.ToString turns a null Tag into "". Parent.Tag is dereferenced
-			// only when the control's Name is empty.
+			// The null check lets either tag through; a named control with a Tag uses its own Tag,
+			// any other uses its parent's.
 			if((this.ActiveControl.Tag!= null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strCName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strCName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -860,11 +859,11 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string strCName="";
 			if((this.ActiveControl.Tag!= null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strCName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strCName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
