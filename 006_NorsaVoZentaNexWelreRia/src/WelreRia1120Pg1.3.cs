@@ -366,16 +366,16 @@ namespace NorsaVo.ZentaNex.WelreRia
 		{
 			string text = "";
 			// Help text comes from the control's Tag, or from its parent's Tag when the active
-			// control has no name; an empty result shows nothing.
+			// control has no name or no Tag; an empty result shows nothing.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						text = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
@@ -395,13 +395,13 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						text = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
