@@ -298,13 +298,13 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string strTag = "";
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
@@ -323,13 +323,13 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string strTag = "";
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					{
 						strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 					}
