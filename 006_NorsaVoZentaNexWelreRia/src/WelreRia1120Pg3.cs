@@ -817,16 +817,15 @@ namespace NorsaVo.ZentaNex.WelreRia
         private void showHelpOnIndex()
         {
             string helpButtonTag = "";
-            // A control with a name uses its own Tag. A nameless one, such as an inner edit box,
-            // falls back to its parent's Tag. Convert.ToString turns a null Tag into "" so that no
-            // help is shown.
+            // A control with a name and a Tag uses its own Tag. Any other, such as an inner edit box,
+            // falls back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpButtonTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpButtonTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -852,11 +851,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string helpButtonTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpButtonTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpButtonTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
