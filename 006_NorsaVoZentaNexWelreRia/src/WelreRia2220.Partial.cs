@@ -33,13 +33,13 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
-                    // A named control supplies its own Tag, even when that Tag is blank. Only
-                    // unnamed inner parts of an editor fall back to the parent's Tag.
+                    // A named control supplies its own Tag; unnamed inner parts of an editor, and
+                    // controls without a Tag, fall back to the parent's Tag.
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -60,11 +60,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
