@@ -773,15 +773,15 @@ namespace NorsaVo.ZentaNex.WelreRia
         void showHelpOnIndex()
         {
             string helpfilename = "";
-            // The control's own Tag is used when it has a name; otherwise the parent's Tag is
+            // The control's own Tag is used when it has a name and a Tag; otherwise the parent's Tag is
             // used. The chosen help key is passed on by moving a label in the main container.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     helpfilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpfilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -800,11 +800,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string helpfilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     helpfilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpfilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
