@@ -976,11 +976,11 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string controlTag_RetVal = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					controlTag_RetVal =  Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					controlTag_RetVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}				
@@ -1001,11 +1001,11 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string controlTag_RetVal = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					controlTag_RetVal =  Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					controlTag_RetVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
