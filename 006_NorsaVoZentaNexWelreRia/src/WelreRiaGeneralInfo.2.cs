@@ -249,11 +249,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strFilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -270,11 +270,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strFilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
