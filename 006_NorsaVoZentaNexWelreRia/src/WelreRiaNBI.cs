@@ -574,15 +574,15 @@ namespace NorsaVo.ZentaNex.WelreRia
         private void showHelpOnIndex()
         {
             String strtemstring = "";
-            // The active control's own Tag is used whenever it has a Name. The parent's Tag is
-            // only used for an unnamed control, such as the inner edit box of some editors.
+            // The active control's own Tag is used when it has a Name and a Tag. The parent's Tag is
+            // used otherwise, e.g. for the inner edit box of some editors.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strtemstring = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtemstring = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -606,11 +606,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             String strtemstring = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strtemstring = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtemstring = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
