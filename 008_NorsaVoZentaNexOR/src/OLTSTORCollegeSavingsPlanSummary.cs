@@ -584,7 +584,6 @@ namespace NorsaVo.ZentaNex.OR
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)// Navigation or Tab header click
             {
