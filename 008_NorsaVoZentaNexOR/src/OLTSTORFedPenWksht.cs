@@ -438,14 +438,15 @@ namespace NorsaVo.ZentaNex.OR
 			// and drives the back navigation further down.
 			BraneNo.gblnVerifySTCalBlockEvent=false;
 			// Save session history when leaving by tab change, navigation link or closing the
-			// return. gblnIsNaviLinkClicked is cleared before the save and set to true afterwards,
-			// so later checks in this method see it as true.
+			// return. gblnIsNaviLinkClicked is cleared before the save and restored afterwards,
+			// so later checks in this method see whether a link was clicked.
 			if(BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing==true)
 			{	
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				if(BraneNo.gblnIsNaviLinkClicked)		// reset after first use
 					BraneNo.gblnIsNaviLinkClicked=false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked=true;
+				BraneNo.gblnIsNaviLinkClicked=blnNaviLinkClicked;
 			}		
 
 			if(BraneNo.gblnVerifySTCalOnTabChange)
