@@ -89,11 +89,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation-link flag is turned off for the save call and turned back on
-                // afterwards. This is so the checks below still treat the move as a link click.
+                // The navigation-link flag is turned off for the save call and restored
+                // afterwards. This is so the checks below still see whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
