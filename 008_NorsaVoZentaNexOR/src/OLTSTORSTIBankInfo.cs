@@ -612,9 +612,10 @@ namespace NorsaVo.ZentaNex.OR
 
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
