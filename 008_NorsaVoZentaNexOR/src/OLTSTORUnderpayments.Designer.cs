@@ -17,7 +17,8 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                BraneNo.gblnIsNaviLinkClicked = false; VerifyAndSaveCustomerInfo(); BraneNo.gblnIsNaviLinkClicked = true;
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
+                BraneNo.gblnIsNaviLinkClicked = false; VerifyAndSaveCustomerInfo(); BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange) { OLTSTFunctions.STORVerfiyDet(); }
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
