@@ -306,13 +306,14 @@ namespace NorsaVo.ZentaNex.OR
 
             // Dispose also serves as the save point. It saves when a state-tab verify or a
             // navigation link is pending, or when the return is closing. gblnIsNaviLinkClicked is
-            // cleared around the save and then forced to true, so the warning branch below treats
-            // the exit as a navigation.
+            // cleared around the save and then restored, so the warning branch below sees whether
+            // the exit was a navigation.
             if (!((BraneNo.gblnVerifySTCalOnTabChange == false) && (BraneNo.gblnIsNaviLinkClicked == false)) || (TalviRel.BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
