@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecSubtractionID = Convert.ToDecimal(dt.Rows[0]["or_other_subtractionID"]);
                         }
+                        gstrAction = "Edit";
 
                     }  
 
@@ -354,14 +355,15 @@ namespace NorsaVo.ZentaNex.OR
 
                     XMLConnect.XMLQuery(strQuery);   
 
-                    // The save runs only after ValidateInputs("ALL") has passed, and any exception
-                    // is logged rather than shown to the user.
+                    // The save runs only after ValidateInputs("ALL") has passed. Any exception is
+                    // logged and keeps the screen open.
                     CalculateRefundMeter();
 
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
