@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = Convert.ToDecimal(OLTDTN.Rows[0]["or_credit_recapID"]);
                         }
+                        gstrAction = "Edit";
                     }
 
 
@@ -246,6 +247,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (System.Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
