@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = System.Convert.ToDecimal(dt.Rows[0]["or_refund_creditsID"]);
                         }
+                        gstrAction = "Edit";
                     }
 
                     string qryAssrt = "update or_refund_credits set or_refund_credit_desc=" + cboOtherCreditsList.SelectedItem.ToString();
@@ -230,12 +231,13 @@ namespace NorsaVo.ZentaNex.OR
                     qryAssrt = qryAssrt + " where or_refund_creditsID='" + gdecCreditsID + "'";
                     XMLConnect.XMLQuery(qryAssrt);
                     // The refund display is refreshed only after the update has run. An exception
-                    // skips it and is only logged.
+                    // skips it, is logged and keeps the screen open.
                     CalculateRefundMeter();
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
