@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.OR
                     // The refund meter is refreshed only after the update query has run.
                     CalculateRefundMeter();
                 }
-                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); blnErrFlag = true; }
             }
         }
         private void cmdJALVOTIXSaveandContinue_Click(System.Object eventSender, System.EventArgs eventArgs)
