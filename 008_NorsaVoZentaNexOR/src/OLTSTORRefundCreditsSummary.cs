@@ -276,14 +276,14 @@ namespace NorsaVo.ZentaNex.OR
                 dtDelete.Columns.Add("AddiInfo");
                 dtDelete.Columns.Add("UniqueID");
                 // The first row supplies the dialog's column captions, with an empty UniqueID;
-                // every later row holds code, description and record ID.
+                // every later row holds description, amount and record ID.
                 dtDelete.Rows.Add(new object[] { lblLvwCredits.Text, lbllvwCreditsAmount.Text, "" });
                 for (int i = 0; i < lvwOtherCreditsSummary.Items.Count; i++)
                 {
                     dtDelete.Rows.Add(
                         new object[] {
-                               lvwOtherCreditsSummary.Items[i].SubItems[1].Text.Trim(),
                                lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(),
+                               lvwOtherCreditsSummary.Items[i].SubItems[3].Text.Trim(),
                                lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim()             
                         }
                     );
