@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.OR
                 //ALLOW TO DELETE FOR SELECTED RECORD  
                 talsaNorNew olwWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 olwWarn.ShowDialog();
+                olwWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     decimal decPlanID;
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 talsaNorNew olwWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 olwWarn.ShowDialog();
+                olwWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -452,6 +454,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     ActionOnDeleteRecord(olfrmMultiEntryDel.gstrcolSelectedRecID);
                 }
+                olfrmMultiEntryDel.Dispose();
             }
         }
         /// <summary>
@@ -498,11 +501,11 @@ namespace NorsaVo.ZentaNex.OR
             String lstrHLPName = "";
             // Help files come from the Tag of the active control or of its parent. The list view's
             // Tag names its FAQ entry.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrHLPName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrHLPName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (lstrHLPName != "")
                 {
@@ -518,9 +521,9 @@ namespace NorsaVo.ZentaNex.OR
                         }
                     }
                     else dtHLPFiles.Rows.Add(lstrHLPName);
-                    frmHelpShow olForm1 = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
-                    olForm1 = new frmHelpShow("OR", dtHLPFiles);
+                    frmHelpShow olForm1 = new frmHelpShow("OR", dtHLPFiles);
                     olForm1.ShowDialog();
+                    olForm1.Dispose();
                 }
             }
         }
@@ -533,6 +536,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow olForm1 = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
             olForm1.ShowDialog();
+            olForm1.Dispose();
         }
         /// <summary>
         /// Gets all FAQ info.
@@ -600,6 +604,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew olwWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     olwWarn.ShowDialog();
+                    olwWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;// Bypass the control
                 }
