@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.OR
 				talsaNorNew objfrmwarnmsg=new talsaNorNew("JALVOTIX Confirmation",
 					"Are you sure you want to delete this record?", 2);
 				objfrmwarnmsg.ShowDialog();
+				objfrmwarnmsg.Dispose();
 				if (BraneNo.gblnWarningConfirmInd==true)
 				{
 					XMLConnect.XMLQuery("delete from or_fed_pen_wksht where or_fed_pen_wkshtID="+this.lvwfedSummary.SelectedItems[0].Text);	
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.OR
 			{ 				
 				talsaNorNew objfrmwarnmsg=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?", 2);
 				objfrmwarnmsg.ShowDialog();
+				objfrmwarnmsg.Dispose();
 				if(BraneNo.gblnWarningConfirmInd==true) 
 				{ 
 					StringCollection strcolDelRecID=new StringCollection(); 
@@ -316,6 +318,7 @@ namespace NorsaVo.ZentaNex.OR
 				{
 					ActionOnDeleteRecord(frmMED.gstrcolSelectedRecID); 
 				}
+				frmMED.Dispose();
 			} 
 		}
 
@@ -351,18 +354,18 @@ namespace NorsaVo.ZentaNex.OR
 
 		/// <summary>
 		/// Help pages come from the Tag of the active control, or its parent when the control has
-		/// no name. A '#' in the tag separates several page names.
+		/// no name or no tag. A '#' in the tag separates several page names.
 		/// </summary>
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) 
 		{ 
 			string strHelpPage=""; 
 			DataTable dtPageIDs = new DataTable(); 
 			dtPageIDs.Columns.Add("FileName"); 
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) 
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) 
 			{ 
-				if(this.ActiveControl.Name != "") 
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
 					strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim(); 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "") 
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") 
 					strHelpPage = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
  
 				if(strHelpPage!="") 
@@ -376,9 +379,9 @@ namespace NorsaVo.ZentaNex.OR
 						}					
 					} 
 					else dtPageIDs.Rows.Add(new Object[] {strHelpPage});				
-					frmHelpShow frmH = new frmHelpShow("OR",getAllFAQInfo(),"1001008");
-					frmH = new frmHelpShow("OR",dtPageIDs);			
+					frmHelpShow frmH = new frmHelpShow("OR",dtPageIDs);			
 					frmH.ShowDialog();
+					frmH.Dispose();
 				}
 			}
 		}
@@ -387,6 +390,7 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			frmHelpShow frmH = new frmHelpShow("OR",getAllFAQInfo(),"1001008");
 			frmH.ShowDialog();
+			frmH.Dispose();
 		}	
 
 		private DataTable getAllFAQInfo()
@@ -465,6 +469,7 @@ namespace NorsaVo.ZentaNex.OR
 				{
 					talsaNorNew jalriFenMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					jalriFenMsg.ShowDialog();		
+					jalriFenMsg.Dispose();
 					// Reset blnErrFlag to continue the process after the user bypass the warning
 					if(BraneNo.gblnCanBypassWarn==true )
 						blnErrFlag=false; 
