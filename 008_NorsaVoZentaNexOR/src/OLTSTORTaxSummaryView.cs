@@ -208,13 +208,13 @@ namespace NorsaVo.ZentaNex.OR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strToolTip = "";
-			// Help looks at the active control's tag first and only falls back to the parent's tag
-			// when the active control has no name.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			// Help looks at the active control's tag first and falls back to the parent's tag
+			// when the active control has no name or no tag.
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strToolTip = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strToolTip = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strToolTip != "")
 				{
@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.OR
 						dt.Rows.Add(new object[] {strToolTip});
 					frmHelpShow frmTemphelp = new frmHelpShow("OR", dt);
 					frmTemphelp.ShowDialog();
+					frmTemphelp.Dispose();
 				}
 			}
 		}
