@@ -235,12 +235,12 @@ namespace NorsaVo.ZentaNex.OR
 
             string strFAQ = "";
             // The help key comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQ != "")
                 {
@@ -260,9 +260,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtblFiles.Rows.Add(new object[] { strFAQ });
 
-                    frmHelpShow frmHelp = new TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001019");
-                    frmHelp = new TalviRel.frmHelpShow("OR", dtblFiles);
+                    frmHelpShow frmHelp = new TalviRel.frmHelpShow("OR", dtblFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001019");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         /// <summary>
         /// Returns a one-row table with the fixed help file id that the Help button also passes.
