@@ -482,5 +482,26 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Stored("state_refund", "ind_state_payments where state_abbr='OR'"));
             frmMain.Dispose();
         }
+
+        /// <summary>A subtraction typed shorter than a list entry's code and saved keeps its page open, its list marked, instead of throwing.</summary>
+        [Fact]
+        public void OtherSubtractionTypedShorterThanACodeStaysOnItsPage()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infraOLTSTORSubtractions"]).DropDownItems["llblSubtractions"].PerformClick();
+            Settle();
+            Control ctlPage = Click(frmMain, "cmdOtherSubtractionsAdd");
+            Assert.Equal("OLTSTOROtherSubtractions", ctlPage.Name);
+            Find<UltraComboEditor>(ctlPage, "cboOtherSubtractionsList").Text = "30";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtOtherSubtractionsAmount").JALVOTIXText = "100";
+            Assert.Equal("OLTSTOROtherSubtractions", Click(frmMain, "cmdOLTSaveandContinue").Name);
+            Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, "cboOtherSubtractionsList").Appearance.BackColor);
+            // Closing the return with the entry still wrong asks whether to skip it; it is not skipped.
+            var tmrWarning = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrWarning.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().ToList().ForEach(frmWarning => frmWarning.Close());
+            tmrWarning.Start();
+            frmMain.Dispose();
+            tmrWarning.Stop();
+        }
     }
 }
