@@ -639,8 +639,8 @@ namespace NorsaVo.ZentaNex.OR
                     process.StartInfo.FileName = strOutPDFName;
                     process.StartInfo.Arguments = "Acrobat";
                     process.StartInfo.CreateNoWindow = false;
-                    if (process.Start() && process.HasExited)
-                        process.Dispose();
+                    process.Start();
+                    process.Dispose();
                 }
                 catch (Exception ex)
                 {
