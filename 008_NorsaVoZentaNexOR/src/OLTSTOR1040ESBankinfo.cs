@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.OR
             DataTable tblfaqname = getAllFAQInfo();
             frmHelpShow frmhelp = new frmHelpShow("OR", tblfaqname, "1001015");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -324,10 +325,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         tblFAQName.Rows.Add(new object[] { strFAQName });
                     DataTable tblfaqname = getAllFAQInfo();
-                    frmHelpShow frmhelp = new frmHelpShow("OR", tblfaqname, "1001015");
-                    // The dialog that is shown is built from the control's own topics.
-                    frmhelp = new frmHelpShow("OR", tblFAQName);
+                    frmHelpShow frmhelp = new frmHelpShow("OR", tblFAQName);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
