@@ -368,9 +368,9 @@ namespace NorsaVo.ZentaNex.OR
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //Check Current control is UserControl
-                if (this.ActiveControl.Name != "") strCntrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strCntrlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 //Check Current control is Text control
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strCntrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strCntrlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 //Common logic to show the Topic when it is more than 2
                 if (strCntrlTag != "")
                 {
@@ -386,9 +386,9 @@ namespace NorsaVo.ZentaNex.OR
                         }
                     }
                     else dt.Rows.Add(strCntrlTag);
-                    frmHelpShow frmHSF = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
-                    frmHSF = new frmHelpShow("OR", dt);
+                    frmHelpShow frmHSF = new frmHelpShow("OR", dt);
                     frmHSF.ShowDialog();
+                    frmHSF.Dispose();
                 }
             }
         }
@@ -398,6 +398,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHSF = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
             frmHSF.ShowDialog();
+            frmHSF.Dispose();
         }
         //Help Feature : Function to get the all topics assigned in Screen
         private DataTable getAllFAQInfo()
@@ -475,9 +476,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -492,6 +494,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew ofrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarning.ShowDialog();
+                    ofrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) mblnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
