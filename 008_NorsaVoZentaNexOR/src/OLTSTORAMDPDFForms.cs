@@ -738,11 +738,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Navigation is cleared while VerifyAndSaveCustomerInfo runs and then set again,
+                // Navigation is cleared while VerifyAndSaveCustomerInfo runs and then restored,
                 // so the save step does not act on the navigation flag.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag == true && BraneNo.gblnIsNaviLinkClicked))
@@ -755,6 +756,7 @@ namespace NorsaVo.ZentaNex.OR
                     // disposal proceed below.
                     talsaNorNew obfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     obfrmWarn.ShowDialog();
+                    obfrmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
