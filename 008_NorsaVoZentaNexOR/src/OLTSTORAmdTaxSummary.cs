@@ -900,6 +900,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
