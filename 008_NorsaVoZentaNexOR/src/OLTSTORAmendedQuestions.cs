@@ -265,9 +265,9 @@ namespace NorsaVo.ZentaNex.OR
             string strFAQ = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag  != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQ != "")
                 {
@@ -348,9 +348,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
