@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 talsaNorNew OLTWarning = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 OLTWarning.ShowDialog();
+                OLTWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID is placed unquoted in this delete, while ActionOnDeleteRecord quotes
@@ -800,6 +801,7 @@ namespace NorsaVo.ZentaNex.OR
             {
                 talsaNorNew OLTWarning = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 OLTWarning.ShowDialog();
+                OLTWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection ColID = new StringCollection();
@@ -892,9 +894,9 @@ namespace NorsaVo.ZentaNex.OR
             string strToolTipsFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToolTipsFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strToolTipsFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strToolTipsFileName != "")
@@ -910,11 +912,9 @@ namespace NorsaVo.ZentaNex.OR
                         }
                     }
                     else dt.Rows.Add(strToolTipsFileName);
-                    frmHelpShow ObjFAQ = new frmHelpShow("OR", getAllFAQInfo(), "1001005");
-                    // Only this second dialog is shown. The one built on the line above is
-                    // replaced before it is displayed.
-                    ObjFAQ = new frmHelpShow("OR", dt);
+                    frmHelpShow ObjFAQ = new frmHelpShow("OR", dt);
                     ObjFAQ.ShowDialog();
+                    ObjFAQ.Dispose();
                 }
             }
         }
@@ -922,6 +922,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow ObjFAQ = new frmHelpShow("OR", getAllFAQInfo(),"1001005");
             ObjFAQ.ShowDialog();
+            ObjFAQ.Dispose();
         }
         /// <summary>
         /// The screen's general help is the single file "1001005".
@@ -1008,6 +1009,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew OLTWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OLTWarning.ShowDialog();
+                    OLTWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
