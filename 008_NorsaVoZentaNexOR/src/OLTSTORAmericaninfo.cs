@@ -570,9 +570,9 @@ namespace NorsaVo.ZentaNex.OR
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQFileNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQFileNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQFileNo != "")
                 {
@@ -593,6 +593,7 @@ namespace NorsaVo.ZentaNex.OR
 
                     frmHelp = new frmHelpShow("OR", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -634,6 +635,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001005");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -685,9 +687,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -700,6 +703,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else
