@@ -292,9 +292,9 @@ namespace NorsaVo.ZentaNex.OR
             // separated by '#' produces one row per name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -310,9 +310,9 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                         dt.Rows.Add(strFileName);
-                    frmHelpShow f = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
-                    f = new frmHelpShow("OR", dt);
+                    frmHelpShow f = new frmHelpShow("OR", dt);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.OR
             frmHelpShow h = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
 
             h.ShowDialog();
+            h.Dispose();
         }
 
 
