@@ -333,12 +333,12 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            // The ActiveControl's own tag is used whenever it has a non-empty Name. The parent's
-            // tag is used only when the Name is empty.
+            // The ActiveControl's own tag is used whenever it has a non-empty Name and a Tag.
+            // Otherwise the parent's tag is used.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "" ) strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpTag != "")
                 {
@@ -357,10 +357,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtGetFileNames.Rows.Add(strHelpTag);
 
-                    DataTable dtReturnType = getAllFAQInfo(); 
-                    frmHelpShow objFrmHelpShow = new frmHelpShow("OR", dtReturnType, strorhelp);
-                    objFrmHelpShow = new frmHelpShow("OR", dtGetFileNames);
+                    frmHelpShow objFrmHelpShow = new frmHelpShow("OR", dtGetFileNames);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -369,6 +368,7 @@ namespace NorsaVo.ZentaNex.OR
             DataTable dtReturnType = getAllFAQInfo();
             frmHelpShow objFrmHelpShow = new frmHelpShow("OR", dtReturnType, strorhelp);
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
