@@ -390,9 +390,9 @@ namespace NorsaVo.ZentaNex.OR
             // parent. Several FAQ files may be listed in one tag, separated by '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -414,9 +414,9 @@ namespace NorsaVo.ZentaNex.OR
                         tblFAQTags.Rows.Add(new Object[] { strTag });
 
                     // Only the second dialog, built from the tag's FAQ files, is shown.
-                    frmHelpShow frmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001010");
-                    frmHelpShow = new frmHelpShow("OR", tblFAQTags);
+                    frmHelpShow frmHelpShow = new frmHelpShow("OR", tblFAQTags);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
 
                 }
 
@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001010");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         /// <summary>
         /// Gets all FAQ row.
@@ -502,11 +503,12 @@ namespace NorsaVo.ZentaNex.OR
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) ||
                  BraneNo.gblnIsReturnClosing == true)
             {
-                // The navigation flag is cleared around the save and set back afterwards, so the
-                // later error check below still sees that a navigation link started this dispose.
+                // The navigation flag is cleared around the save and restored afterwards, so the
+                // later error check below still sees whether a navigation link started this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -524,6 +526,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
