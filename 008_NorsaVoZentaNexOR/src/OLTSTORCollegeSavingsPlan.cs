@@ -338,9 +338,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtAll.Rows.Add(new object[] { strHelpKey });
                     
-                    frmHelpShow _frmHelpShow = new frmHelpShow("OR",getAllFAQInfo(),"1001023");
-                    _frmHelpShow = new frmHelpShow("OR", dtAll);
+                    frmHelpShow _frmHelpShow = new frmHelpShow("OR", dtAll);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion 
 
@@ -426,10 +427,11 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false; //disable event
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false; // to avoid calling again
                 this.VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -446,6 +448,7 @@ namespace NorsaVo.ZentaNex.OR
                     //JALVOTIX custom warning message box.
                     talsaNorNew _talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNorNew.ShowDialog();
+                    _talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
