@@ -583,7 +583,7 @@ namespace NorsaVo.ZentaNex.OR
 				if(this.ActiveControl.Name !="")
 					HelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
 					
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					HelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(HelpFiles != "")
 				{
@@ -606,6 +606,7 @@ namespace NorsaVo.ZentaNex.OR
 					ShowHelp =  new frmHelpShow("OR",this.getAllFAQInfo(), "1001006");//Get the Faq data Table  Report issue
 					ShowHelp =  new frmHelpShow("OR",HelpAvailable);
 					ShowHelp.ShowDialog();
+					ShowHelp.Dispose();
 				}
 			}
 		}
@@ -641,6 +642,7 @@ namespace NorsaVo.ZentaNex.OR
 
 			frmHelpShow ShowHelp = new frmHelpShow("OR",this.getAllFAQInfo(), "1001006");//Get the Faq data Table  Report issue
 			ShowHelp.ShowDialog();
+			ShowHelp.Dispose();
 		}
 
 		#endregion
@@ -693,9 +695,10 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			if ((true == BraneNo.gblnIsNaviLinkClicked) || (true == BraneNo.gblnIsReturnClosing))
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if ((true == BraneNo.gblnIsReturnClosing) || ((true) == (blnErrFlag) && (BraneNo.gblnIsNaviLinkClicked == true)))
 			{
@@ -705,6 +708,7 @@ namespace NorsaVo.ZentaNex.OR
 				{
 					talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objtalsaNor.ShowDialog();
+					objtalsaNor.Dispose();
 					if (BraneNo.gblnCanBypassWarn == true)
 						blnErrFlag = false;
 				}
