@@ -501,8 +501,8 @@ namespace NorsaVo.ZentaNex.OR
             // becomes a row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") helpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") helpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) helpFileName = Convert.ToString(ActiveControl.Tag).Trim();
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") helpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (helpFileName != "")
                 {
@@ -553,6 +553,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             NorsaVo.TalviRel.frmHelpShow f1 = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001008"); //To get all FAQ's contacted           
             f1.ShowDialog();
+            f1.Dispose();
         }
         /// <summary>
         /// This returns the single fixed FAQ topic used by the Help button.
@@ -746,6 +747,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew message = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     message.ShowDialog();
+                    message.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
