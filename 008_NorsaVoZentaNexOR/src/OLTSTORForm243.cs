@@ -306,9 +306,9 @@ namespace NorsaVo.ZentaNex.OR
                     {
                         dtbl.Rows.Add(sControlTag);
                     }
-                    objShowHelp = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), "641001046");
                     objShowHelp = new NorsaVo.TalviRel.frmHelpShow("OR", dtbl);
                     objShowHelp.ShowDialog();
+                    objShowHelp.Dispose();
                 }
             }
         }
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.OR
 
         private void JALVOTIXBackButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
-            if (BraneNo.canShowBackButton("SC")) // US66324
+            if (BraneNo.canShowBackButton("OR")) // US66324
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.OR
             // Show the Help files.
             frmHelpShow objShowHelp = new frmHelpShow("OR", getAllFAQInfo(), "641001046");
             objShowHelp.ShowDialog();
+            objShowHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
