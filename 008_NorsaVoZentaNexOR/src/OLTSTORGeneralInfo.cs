@@ -505,16 +505,16 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             dtHelp.Rows.Add(strtagFileFieldsArr[i]);
                         }
-                        frmHelpShow objJALVOTIX1120Help = new frmHelpShow("OR", getAllFAQInfo(), "1001021");
-                        objJALVOTIX1120Help = new frmHelpShow("OR", dtHelp);
+                        frmHelpShow objJALVOTIX1120Help = new frmHelpShow("OR", dtHelp);
                         objJALVOTIX1120Help.ShowDialog();
+                        objJALVOTIX1120Help.Dispose();
                     }
                     else
                     {
                         dtHelp.Rows.Add(strTagValue);
-                        frmHelpShow objJALVOTIX1120Help = new frmHelpShow("OR", getAllFAQInfo(), "1001021");
-                        objJALVOTIX1120Help = new frmHelpShow("OR", dtHelp);
+                        frmHelpShow objJALVOTIX1120Help = new frmHelpShow("OR", dtHelp);
                         objJALVOTIX1120Help.ShowDialog();
+                        objJALVOTIX1120Help.Dispose();
                     }
 
                 }
@@ -629,6 +629,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarning.ShowDialog();
+                    objfrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
