@@ -374,9 +374,9 @@ namespace NorsaVo.ZentaNex.OR
             // A '#' in the tag splits it into several help files.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpId = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
@@ -396,11 +396,9 @@ namespace NorsaVo.ZentaNex.OR
                         dt.Rows.Add(new object[] { strHelpId });
 
 
-                    frmHelpShow FAQShowHelp = new frmHelpShow("OR", this.getAllFAQInfo(), "1001014");
-                    // The dialog built from the FAQ list above is replaced here, so only the
-                    // tag-based list is shown.
-                    FAQShowHelp = new frmHelpShow("OR", dt);
+                    frmHelpShow FAQShowHelp = new frmHelpShow("OR", dt);
                     FAQShowHelp.ShowDialog();
+                    FAQShowHelp.Dispose();
                 }
             }
         }
@@ -409,6 +407,7 @@ namespace NorsaVo.ZentaNex.OR
             // The Help button always opens topic 1001014, whatever the filing indicator is.
             frmHelpShow FAQShowHelp = new frmHelpShow("OR", this.getAllFAQInfo(), "1001014");
             FAQShowHelp.ShowDialog();
+            FAQShowHelp.Dispose();
         }
         DataTable getAllFAQInfo()
         {
@@ -483,6 +482,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
