@@ -326,9 +326,9 @@ namespace NorsaVo.ZentaNex.OR
             string strFAQ = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQ = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQ != "")
@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.OR
                     
                     JALVOTIXFrmHelp = new TalviRel.frmHelpShow("OR", dtFAQ);
                     JALVOTIXFrmHelp.ShowDialog();
+                    JALVOTIXFrmHelp.Dispose();
                 }
             }
         }
@@ -412,9 +413,10 @@ namespace NorsaVo.ZentaNex.OR
 
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -429,6 +431,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     TalviRel.talsaNorNew OLTfrmWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OLTfrmWarning.ShowDialog();
+                    OLTfrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else
