@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew JALVOTIXBypass_Warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXBypass_Warn.ShowDialog();
+                    JALVOTIXBypass_Warn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
