@@ -477,11 +477,11 @@ namespace NorsaVo.ZentaNex.OR
             string strhelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
@@ -501,6 +501,7 @@ namespace NorsaVo.ZentaNex.OR
                         dtHelptopics.Rows.Add(strhelp);
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpDialog_Shown = new NorsaVo.TalviRel.frmHelpShow("OR", dtHelptopics);
                     JALVOTIXHelpDialog_Shown.ShowDialog();
+                    JALVOTIXHelpDialog_Shown.Dispose();
                 }
             }
             
@@ -525,6 +526,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpDialog_Shown = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001031");
             JALVOTIXHelpDialog_Shown.ShowDialog();
+            JALVOTIXHelpDialog_Shown.Dispose();
         }
 
         private DataTable getAllFAQInfo()
