@@ -342,10 +342,10 @@ namespace NorsaVo.ZentaNex.OR
 			{
 				// A control without a name takes its help key from its parent's tag instead of its
 				// own.
-				if(this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpRegion = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpRegion = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if (strHelpRegion != "")
@@ -366,6 +366,7 @@ namespace NorsaVo.ZentaNex.OR
 
                     frmHelpShow  objForm = new frmHelpShow("OR", dtblFiles);
                     objForm.ShowDialog();
+                    objForm.Dispose();
 				}
 			}
 		}
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			frmHelpShow objForm=new frmHelpShow ("OR",getAllFAQInfo(),"1001031");
 			objForm.ShowDialog();
+			objForm.Dispose();
 		}
 		private DataTable getAllFAQInfo()
 		{
@@ -423,13 +425,14 @@ namespace NorsaVo.ZentaNex.OR
 		{
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
 
-            // The navigation-link flag is cleared around the history insert and then set again, so
-            // that the insert sees it off while the checks below still see it on.
+            // The navigation-link flag is cleared around the history insert and then restored, so
+            // that the insert sees it off while the checks below still see its value.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
 			{
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
