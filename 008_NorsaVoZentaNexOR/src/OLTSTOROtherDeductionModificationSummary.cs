@@ -136,6 +136,7 @@ namespace NorsaVo.ZentaNex.OR
 				//bugzid-26867 
 				talsaNorNew frmWarningCall = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				frmWarningCall.ShowDialog();
+				frmWarningCall.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					//Bug #28965 For real time updation (Oltpage.DisConnection();JALVOTIXPage.Connection();) is removed in TextControl field. So, used another command for deletion.
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.OR
 				//bugzid-26867
 				talsaNorNew frmWarningCall = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				frmWarningCall.ShowDialog();
+				frmWarningCall.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolSelectedRecID = new StringCollection();
@@ -360,10 +362,10 @@ namespace NorsaVo.ZentaNex.OR
 			// Several help files are separated by '#'.
 			if((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if(this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFaq = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFaq = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(strHelpFaq !="")
 				{
@@ -388,6 +390,7 @@ namespace NorsaVo.ZentaNex.OR
 					// shown.
 					FAQHelp = new NorsaVo.TalviRel.frmHelpShow ("OR",dtfaqlist);
 					FAQHelp.ShowDialog();
+					FAQHelp.Dispose();
 				}
 			}
 		}
@@ -398,6 +401,7 @@ namespace NorsaVo.ZentaNex.OR
 
 		   
 			FAQHelp.ShowDialog();
+			FAQHelp.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
@@ -460,15 +464,15 @@ namespace NorsaVo.ZentaNex.OR
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // TR-FED- 48237: Immediately after navi opens, VerifyAndSaveCustomerInfo() causing the warning for empty Dep TIN and keeps silent any subsequent errors
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
 
-                // The navi flag is cleared before the save and set again after it. This keeps the
+                // The navi flag is cleared before the save and restored after it. This keeps the
                 // save from raising the empty Dep TIN warning and hiding later errors.
                 VerifyAndSaveCustomerInfo();
 
-                // TR-FED- 48237: update state to true on all other conditions
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
 
@@ -492,6 +496,7 @@ namespace NorsaVo.ZentaNex.OR
                     //bugzid-26867
                     talsaNorNew frmWarningCall = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarningCall.ShowDialog();
+                    frmWarningCall.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
