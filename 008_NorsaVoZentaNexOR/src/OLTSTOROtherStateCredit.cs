@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow show = new frmHelpShow("OR", this.getAllFAQInfo(), this.strorhelp);
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -248,17 +249,18 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
                 OLTSTFunctions.STORVerfiyDet();
             }
             // Shows the warning when the return is closing, or when a navigation link left the
-            // entry in error; the flag was reset before the save and set back after it, so it
-            // reads as still set here.
+            // entry in error; the flag was reset before the save and restored after it, so it
+            // reads as it was on entry here.
             if (BraneNo.gblnIsReturnClosing || (this.blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
             {
                 if (BraneNo.gblnIsNaviLinkClicked)
@@ -269,6 +271,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew new2 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     new2.ShowDialog();
+                    new2.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
@@ -536,11 +539,11 @@ namespace NorsaVo.ZentaNex.OR
             // topics in one Tag are separated by '#'.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -563,6 +566,7 @@ namespace NorsaVo.ZentaNex.OR
                     frmHelpShow show = new frmHelpShow("OR", this.getAllFAQInfo(), this.strorhelp);
                     frmHelpShow show2 = new frmHelpShow("OR", table);
                     show2.ShowDialog();
+                    show2.Dispose();
                 }
             }
         }
@@ -643,6 +647,7 @@ namespace NorsaVo.ZentaNex.OR
                                     this.blnErrFlag = true;
                                     talsaNorNew new2 = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                                     new2.ShowDialog();
+                                    new2.Dispose();
                                     return;
                                 }
                             }
