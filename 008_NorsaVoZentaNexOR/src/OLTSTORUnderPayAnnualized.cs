@@ -348,9 +348,9 @@ namespace NorsaVo.ZentaNex.OR
             // has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     stringTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     stringTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (stringTag != "")
                 {
@@ -368,9 +368,9 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                         dtTags.Rows.Add(new object[] { stringTag });
-                    frmHelpShow objfrmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001016");
-                    objfrmHelpShow = new frmHelpShow("OR", dtTags);
+                    frmHelpShow objfrmHelpShow = new frmHelpShow("OR", dtTags);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow OLTinstTipsSTART = new frmHelpShow("OR", getAllFAQInfo(), "1001016");
             OLTinstTipsSTART.ShowDialog();
+            OLTinstTipsSTART.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -435,12 +436,13 @@ namespace NorsaVo.ZentaNex.OR
 
             // Dispose also acts as the save point when the user leaves by a navigation link or the
             // return is closing. The flag is cleared for the duration of the save and then
-            // restored, so the later checks still see that a link was clicked.
+            // restored, so the later checks still see whether a link was clicked.
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The warning dialog appears only when the return is closing, or when a link was
             // clicked while the error flag is set. If the user is allowed to bypass it, the error
@@ -454,6 +456,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
