@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.OR
 		        catch (Exception qex)
 		        {
 			        BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, qex.Message.ToString());
+			        mblnErrFlag = true;
 		        }
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
 	        }                        
