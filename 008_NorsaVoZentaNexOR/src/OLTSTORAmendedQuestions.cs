@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
