@@ -473,6 +473,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     // Error Logging
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
             }
