@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtinsert.Rows.Count > 0)
                         {
                             gdecCreditsID = Convert.ToDecimal(dtinsert.Rows[0]["or_carry_fwd_creditsID"]);
+                            gstrAction = "Edit";
                         }
                     }
                     // Items are built as "code-desc", so Substring(4) keeps the text after a
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
