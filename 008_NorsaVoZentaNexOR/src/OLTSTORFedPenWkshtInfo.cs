@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dt.Rows.Count > 0)
                         {
                             gdecCreditsID = Convert.ToDecimal(dt.Rows[0]["or_fed_pen_wkshtID"]);
+                            gstrAction = "Edit";
                         }
                     }
                     string strQuery = "update or_fed_pen_wksht set ";
@@ -346,7 +347,7 @@ namespace NorsaVo.ZentaNex.OR
                     // The refund display is refreshed only after a successful write.
                     CalculateRefundMeter();
                 }
-                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); }
+                catch (Exception ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString()); blnErrFlag = true; }
             }
         }
 
