@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dt1.Rows.Count > 0)
                         {
                             gdecDedModID = Convert.ToDecimal(dt1.Rows[0]["or_other_ded_modificationID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
