@@ -503,5 +503,22 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             tmrWarning.Stop();
         }
+
+        /// <summary>The federal pension worksheet's percentage method takes a fraction up to 1: 1.3 keeps the page with its error and stores nothing.</summary>
+        [Fact]
+        public void FederalPensionWorksheetRefusesAPercentageAboveOne()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infraOLTSTORSubtractions"]).DropDownItems["llblFedPensionIncome"].PerformClick();
+            Settle();
+            Assert.Equal("OLTSTORFedPenWksht", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Control ctlPage = Click(frmMain, "cmdFedAdd");
+            Find<JALVOTIXTxtBox>(ctlPage, "txtOrFedPenInc").JALVOTIXText = "1000";
+            Find<UltraOptionSet>(ctlPage, "rdoOrFedPenServInd").CheckedIndex = 2;
+            Find<JALVOTIXTxtBox>(ctlPage, "txtOrFedPenIncPerc").JALVOTIXText = "1.3";
+            Assert.Equal("OLTSTORFedPenWkshtInfo", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Null(Stored("or_fed_pen_inc_perc", "or_fed_pen_wksht"));
+            frmMain.Dispose();
+        }
     }
 }
