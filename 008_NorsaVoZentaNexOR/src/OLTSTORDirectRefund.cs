@@ -580,7 +580,7 @@ namespace NorsaVo.ZentaNex.OR
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
 					
 				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
