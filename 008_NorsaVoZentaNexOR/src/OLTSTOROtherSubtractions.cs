@@ -568,12 +568,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strHelp = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. Several files can be given in one tag, separated by '#'.
+            // the control has no name or no Tag. Several files can be given in one tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
