@@ -496,10 +496,10 @@ namespace NorsaVo.ZentaNex.OR
 			string strHelpTag="";
 			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpTag  = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
-					if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+					if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strHelpTag  = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strHelpTag !="")
 				{
