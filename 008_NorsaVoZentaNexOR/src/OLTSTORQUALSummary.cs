@@ -209,14 +209,14 @@ namespace NorsaVo.ZentaNex.OR
         {
             string functionname = "";
             // Help topics come from the active control's Tag, or from its parent's Tag when the
-            // control has no name. Several topics in one Tag are separated by '#', for example
+            // control has no name or no Tag. Several topics in one Tag are separated by '#', for example
             // "A#B" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     functionname = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     functionname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (functionname != "")
                 {
