@@ -324,16 +324,16 @@ namespace NorsaVo.ZentaNex.OR
             string strtag = "";
            
             // Help uses the focused control's tag, or its parent's tag when the control has no
-            // name. A tag holding '#' lists several help file names, one row each.
+            // name or no Tag. A tag holding '#' lists several help file names, one row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
 
 
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
