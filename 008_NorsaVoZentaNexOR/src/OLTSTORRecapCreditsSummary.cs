@@ -295,12 +295,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strforFAQ = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
-            // name. A Tag holding several help IDs separated by '#' becomes one row per ID.
+            // name or no Tag. A Tag holding several help IDs separated by '#' becomes one row per ID.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strforFAQ = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strforFAQ = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strforFAQ != "")
                 {
