@@ -523,13 +523,13 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpContent = "";
 
             // Help text comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpContent = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpContent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpContent != "")
