@@ -321,13 +321,13 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String FileName = "";
-            // If the active control has a Name, its own Tag is used even when that Tag is null or
-            // empty, so no help opens; the parent's Tag is used only when Name is empty.
+            // If the active control has a Name and a Tag, its own Tag is used; otherwise the
+            // parent's Tag is used.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (FileName != "")
