@@ -262,12 +262,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strToolTipInfo = "";
             // The help text comes from the active control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strToolTipInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strToolTipInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strToolTipInfo != "")
