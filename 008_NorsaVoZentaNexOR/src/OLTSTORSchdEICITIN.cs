@@ -183,9 +183,9 @@ namespace NorsaVo.ZentaNex.OR
             // joined with '#', and each becomes one row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strFileNames != "")
                 {
