@@ -628,20 +628,20 @@ namespace NorsaVo.ZentaNex.OR
 
         #region " Context Menu Event Handlers "
         // This function takes the Tag of the control with the focus.  
-        // If that control has no name, the Tag of its parent control is used.  
+        // If that control has no name or no Tag, the Tag of its parent control is used.  
         // If there's no Tag then no help is shown.
 
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string Tag = "";
 
-            // Help uses the focused control's Tag. If the control has no name, the parent's Tag is
+            // Help uses the focused control's Tag. If the control has no name or no Tag, the parent's Tag is
             // used instead. A Tag containing '#' opens several FAQ files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                if (Tag != "")
