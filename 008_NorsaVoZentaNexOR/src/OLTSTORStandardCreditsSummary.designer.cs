@@ -319,9 +319,9 @@ namespace NorsaVo.ZentaNex.OR
 
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strFAQKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (((this.ActiveControl.Parent.Tag.ToString().Trim() != "")))
+                else if (((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")))
                     strFAQKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if ((strFAQKey != ""))
