@@ -328,11 +328,11 @@ namespace NorsaVo.ZentaNex.OR
 			string tag = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// The active control's own tag is used whenever it has a name. Its parent's tag is
-				// used only for an unnamed control.
-				if(ActiveControl.Name != "")
+				// The active control's own tag is used when it has a name and a tag. Its parent's tag
+				// is used otherwise.
+				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 					tag = Convert.ToString(ActiveControl.Tag).Trim();
-				else if(ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (!(tag==""))
 				{
