@@ -251,11 +251,11 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strTagName = "";
             // The help topic comes from the focused control's tag, or from its parent's tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strTagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strTagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strTagName != "")
                 {
                     DataTable dt = new DataTable();
