@@ -208,12 +208,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strConcatData = "";
             // ActiveControl and its Parent must be non-null here. A control with a non-empty Name
-            // uses its own Tag, even when only the parent has one.
+            // and a Tag uses its own Tag; any other uses its parent's.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strConcatData = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strConcatData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strConcatData != "")
