@@ -371,12 +371,12 @@ namespace NorsaVo.ZentaNex.OR
     {
       string strHelpFiles = "";
       // Help file names come from the active control's Tag, or from its parent's Tag when the
-      // control has an empty Name.
+      // control has an empty Name or no Tag.
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           strHelpFiles = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           strHelpFiles = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         if (strHelpFiles != "")
         {
