@@ -191,12 +191,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string tagValue = "";
             // Help is chosen from the Tag of the focused control, or of its parent when the
-            // control has no name. All amount boxes carry FAQ tags in the designer.
+            // control has no name or no Tag. All amount boxes carry FAQ tags in the designer.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")
