@@ -218,15 +218,15 @@ namespace NorsaVo.ZentaNex.OR
             string strControlTag = "";
 
             // Help is driven by the Tag of the focused control or of its parent. A control with a
-            // non-empty Name uses its own Tag.
+            // non-empty Name and a Tag uses its own Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
