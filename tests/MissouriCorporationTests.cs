@@ -39,6 +39,35 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>Opens the hub on a copy of the sample, opened as the return type given (STRETURN or STEXT).</summary>
+        private static Form OpenSampleCopy(string strReturnType)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn, strReturnType);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        /// <summary>Watches for the dialog of the type named and, once it shows, answers it with the action given; disposed after the step that opens the dialog.</summary>
+        private static Timer WhenShown(string strTypeName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == strTypeName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
         private static Control Node(Control ucHub, string strTag)
         {
             TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
@@ -90,25 +119,13 @@ namespace NorsaVo.Tests
         [Fact]
         public void Page1sOverriddenAdditionIsTheOneTheCalculationAndItsMeterTake()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSampleCopy("STRETURN");
             Control ucPage = Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG1");
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
+            Timer tmrDialog = WhenShown("frmSTMOOverride", frmOverride =>
             {
-                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTMOOverride");
-                if (frmOverride != null)
-                {
-                    tmrDialog.Stop();
-                    Find<Control>(frmOverride, "txtOverride").Text = "15000";
-                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
-                }
-            };
-            tmrDialog.Start();
+                Find<Control>(frmOverride, "txtOverride").Text = "15000";
+                Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+            });
             Find<Control>(ucPage, "txtMo1120ModificationAdd").Controls.OfType<Button>().First().PerformClick();
             Application.DoEvents();
             tmrDialog.Dispose();
@@ -121,12 +138,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void TheExtensionPageStoresItsPaymentAndTheMO7004IsWritten()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn, "STEXT");
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSampleCopy("STEXT");
             Control ucHub = Find<Control>(frmMain, "WelreRia");
             Assert.Equal(new[] { "MO7004" }, Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => (tnForm.Tag ?? "").ToString()).ToArray());
             Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
@@ -144,25 +156,13 @@ namespace NorsaVo.Tests
         [Fact]
         public void Page2sAgricultureDisasterReliefScratchPadStoresItsTotalInTheField()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSampleCopy("STRETURN");
             Control txtRedGain = Find<Control>(Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG2"), "txtMo1120RedGain");
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
+            Timer tmrDialog = WhenShown("frmZentaNexScratchPad", frmPad =>
             {
-                Form frmPad = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "frmZentaNexScratchPad");
-                if (frmPad != null)
-                {
-                    tmrDialog.Stop();
-                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CROP LOSS", "700");
-                    Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
-                }
-            };
-            tmrDialog.Start();
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CROP LOSS", "700");
+                Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
+            });
             txtRedGain.Focus();
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtRedGain, new object[] { EventArgs.Empty });
             tmrDialog.Dispose();
@@ -173,12 +173,7 @@ namespace NorsaVo.Tests
         /// <summary>Opens a copy of the sample, elects method 3 (the NAI schedule) on the MO-MS page and saves it, and opens the MO NAI page.</summary>
         private static Control OpenNaiOnASampleCopy(out Form frmMain)
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            frmMain = OpenSampleCopy("STRETURN");
             Control ucHub = Find<Control>(frmMain, "WelreRia");
             Control ucMs = Node(ucHub, "MOMS");
             Find<CheckBox>(ucMs, "chkMo1120MsInd").Checked = true;
@@ -195,17 +190,10 @@ namespace NorsaVo.Tests
             Control ucPage = OpenNaiOnASampleCopy(out frmMain);
             Find<Control>(ucPage, "txtMoNaiRegTrade").Text = "FARM SUPPLY";
             ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
+            Timer tmrDialog = WhenShown("talsaNorNew", frmConfirm =>
             {
-                Form frmConfirm = Application.OpenForms.OfType<talsaNorNew>().FirstOrDefault(frmOpen => frmOpen.Visible);
-                if (frmConfirm != null)
-                {
-                    tmrDialog.Stop();
-                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
-                }
-            };
-            tmrDialog.Start();
+                Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            });
             ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             tmrDialog.Dispose();
             Assert.Equal(0, XMLFormConnect.XMLQuery("select mo_nai_reg_trade from mo_ccorp_nai").Rows.Count);
@@ -221,18 +209,11 @@ namespace NorsaVo.Tests
             Control ucPage = OpenNaiOnASampleCopy(out frmMain);
             var txtGrossIncAll = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtMoNaiGrossIncAll");
             txtGrossIncAll.Focus();
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
+            Timer tmrDialog = WhenShown("frmZentaNexScratchPad", frmPad =>
             {
-                Form frmPad = Application.OpenForms.OfType<frmZentaNexScratchPad>().FirstOrDefault(frmOpen => frmOpen.Visible);
-                if (frmPad != null)
-                {
-                    tmrDialog.Stop();
-                    frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ROYALTIES", "700");
-                    Find<Button>(frmPad, "cmdSave").PerformClick();
-                }
-            };
-            tmrDialog.Start();
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ROYALTIES", "700");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            });
             ucPage.GetType().GetMethod("fnScratchPadValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { txtGrossIncAll, EventArgs.Empty });
             tmrDialog.Dispose();
             Assert.Equal("700.00", txtGrossIncAll.Text);

@@ -45,6 +45,19 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>Starts a watch that answers Yes to each warning the screen asks, as often as it asks; disposed after the step.</summary>
+        private static Timer ConfirmEachWarning()
+        {
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            return tmrConfirm;
+        }
+
         /// <summary>Clicks the hub's tree node of the tag and returns the form it shows.</summary>
         private static Control OpenForm(Form frmMain, string strTag)
         {
@@ -489,13 +502,7 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Control ctlInfo = OpenForm(frmMain, "GI");
             // The change of residency is confirmed, as often as the screen asks.
-            var tmrConfirm = new Timer { Interval = 100 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
-                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
-            };
-            tmrConfirm.Start();
+            Timer tmrConfirm = ConfirmEachWarning();
             Find<UltraOptionSet>(ctlInfo, "rdoResidentType").CheckedIndex = 2;
             Find<UltraComboEditor>(ctlInfo, "cboVACounty").SelectedIndex = 1;
             // The joint return's spouse had income.
@@ -609,13 +616,7 @@ namespace NorsaVo.Tests
             ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
             Application.DoEvents();
             Assert.Equal("123456789", Value("va_account_no", "va_760"));
-            var tmrConfirm = new Timer { Interval = 100 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
-                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
-            };
-            tmrConfirm.Start();
+            Timer tmrConfirm = ConfirmEachWarning();
             ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             tmrConfirm.Dispose();
             Assert.Equal("", Value("va_routing_no", "va_760"));
@@ -652,13 +653,7 @@ namespace NorsaVo.Tests
             var cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave");
             cmdSave.PerformClick();
             Assert.Equal(200, BraneNo.FormatAmount(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'")));
-            var tmrConfirm = new Timer { Interval = 100 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
-                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
-            };
-            tmrConfirm.Start();
+            Timer tmrConfirm = ConfirmEachWarning();
             ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
             tmrConfirm.Dispose();
             cmdSave.PerformClick();
