@@ -39,6 +39,35 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>Opens the hub on a copy of the sample, opened as the return type given (STRETURN or STEXT).</summary>
+        private static Form OpenSampleCopy(string strReturnType)
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn, strReturnType);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        /// <summary>Watches for the dialog of the type named and, once it shows, answers it with the action given; disposed after the step that opens the dialog.</summary>
+        private static Timer WhenShown(string strTypeName, Action<Form> actAnswer)
+        {
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == strTypeName);
+                if (frmDialog != null)
+                {
+                    tmrDialog.Stop();
+                    actAnswer(frmDialog);
+                }
+            };
+            tmrDialog.Start();
+            return tmrDialog;
+        }
+
         private static Control Node(Control ucHub, string strTag)
         {
             TreeView tvwForms = Find<TreeView>(ucHub, "tvwAllForms");
@@ -90,25 +119,13 @@ namespace NorsaVo.Tests
         [Fact]
         public void Page1sOverriddenAdditionIsTheOneTheCalculationAndItsMeterTake()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn);
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSampleCopy("STRETURN");
             Control ucPage = Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG1");
-            var tmrDialog = new Timer { Interval = 100 };
-            tmrDialog.Tick += (sender, e) =>
+            Timer tmrDialog = WhenShown("frmSTMOOverride", frmOverride =>
             {
-                Form frmOverride = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTMOOverride");
-                if (frmOverride != null)
-                {
-                    tmrDialog.Stop();
-                    Find<Control>(frmOverride, "txtOverride").Text = "15000";
-                    Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
-                }
-            };
-            tmrDialog.Start();
+                Find<Control>(frmOverride, "txtOverride").Text = "15000";
+                Find<Control>(frmOverride, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmOverride, "cmdSave"), null);
+            });
             Find<Control>(ucPage, "txtMo1120ModificationAdd").Controls.OfType<Button>().First().PerformClick();
             Application.DoEvents();
             tmrDialog.Dispose();
@@ -121,12 +138,7 @@ namespace NorsaVo.Tests
         [Fact]
         public void TheExtensionPageStoresItsPaymentAndTheMO7004IsWritten()
         {
-            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
-            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
-            File.Copy(Path.Combine(strReturns, "MO1120SAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.WelreRia.WelreRia", strReturn, "STEXT");
-            frmMain.Show();
-            Application.DoEvents();
+            Form frmMain = OpenSampleCopy("STEXT");
             Control ucHub = Find<Control>(frmMain, "WelreRia");
             Assert.Equal(new[] { "MO7004" }, Find<TreeView>(ucHub, "tvwAllForms").Nodes.Cast<TreeNode>().Select(tnForm => (tnForm.Tag ?? "").ToString()).ToArray());
             Control ucPage = Find<SplitContainer>(ucHub, "SplitNaviInput").Panel2.Controls[0];
@@ -138,6 +150,75 @@ namespace NorsaVo.Tests
             string[] strForm = new WelreRiaPDFReturnSummary("MO7004", "").getStExtFormNames()[0].Split('#');
             using (PdfDocument objPdf = PdfDocument.Open(strForm[1].Replace('\\', Path.DirectorySeparatorChar)))
                 Assert.Contains("2,500", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
+        }
+
+        /// <summary>On a copy of the sample, the lines entered in the scratch pad of MO-1120 page 2's agriculture disaster relief (opened by a double-click) store their total in that field.</summary>
+        [Fact]
+        public void Page2sAgricultureDisasterReliefScratchPadStoresItsTotalInTheField()
+        {
+            Form frmMain = OpenSampleCopy("STRETURN");
+            Control txtRedGain = Find<Control>(Node(Find<Control>(frmMain, "WelreRia"), "MO1120PG2"), "txtMo1120RedGain");
+            Timer tmrDialog = WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("CROP LOSS", "700");
+                Find<Control>(frmPad, "cmdSave").GetType().GetMethod("PerformClick").Invoke(Find<Control>(frmPad, "cmdSave"), null);
+            });
+            txtRedGain.Focus();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txtRedGain, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal(700, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select mo_1120_red_gain from mo_ccorp_modification").Rows[0][0].ToString()));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Opens a copy of the sample, elects method 3 (the NAI schedule) on the MO-MS page and saves it, and opens the MO NAI page.</summary>
+        private static Control OpenNaiOnASampleCopy(out Form frmMain)
+        {
+            frmMain = OpenSampleCopy("STRETURN");
+            Control ucHub = Find<Control>(frmMain, "WelreRia");
+            Control ucMs = Node(ucHub, "MOMS");
+            Find<CheckBox>(ucMs, "chkMo1120MsInd").Checked = true;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucMs, "rdoMoCcorpMsElectInd").Value = "3";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucMs, "cmdSave")).PerformClick();
+            return Node(ucHub, "MONAI");
+        }
+
+        /// <summary>After the NAI schedule is deleted, its registered trade text is gone from the page, so a later save cannot write it back.</summary>
+        [Fact]
+        public void DeletingTheNaiScheduleClearsItsRegisteredTrade()
+        {
+            Form frmMain;
+            Control ucPage = OpenNaiOnASampleCopy(out frmMain);
+            Find<Control>(ucPage, "txtMoNaiRegTrade").Text = "FARM SUPPLY";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Timer tmrDialog = WhenShown("talsaNorNew", frmConfirm =>
+            {
+                Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            });
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select mo_nai_reg_trade from mo_ccorp_nai").Rows.Count);
+            Assert.Equal("", Find<Control>(ucPage, "txtMoNaiRegTrade").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>An NAI amount worked out on the scratch pad is shown locked (read-only) when the page reloads, so it is changed only there.</summary>
+        [Fact]
+        public void AnNaiAmountFromTheScratchPadIsLockedOnThePage()
+        {
+            Form frmMain;
+            Control ucPage = OpenNaiOnASampleCopy(out frmMain);
+            var txtGrossIncAll = Find<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(ucPage, "txtMoNaiGrossIncAll");
+            txtGrossIncAll.Focus();
+            Timer tmrDialog = WhenShown("frmZentaNexScratchPad", frmPad =>
+            {
+                frmPad.Controls.OfType<DataGridView>().Single().Rows.Add("ROYALTIES", "700");
+                Find<Button>(frmPad, "cmdSave").PerformClick();
+            });
+            ucPage.GetType().GetMethod("fnScratchPadValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucPage, new object[] { txtGrossIncAll, EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Equal("700.00", txtGrossIncAll.Text);
+            Assert.True(txtGrossIncAll.ReadOnly);
+            frmMain.Dispose();
         }
     }
 }

@@ -45,6 +45,19 @@ namespace NorsaVo.Tests
             return (T)ctlIn.Controls.Find(strName, true).First();
         }
 
+        /// <summary>Starts a watch that answers Yes to each warning the screen asks, as often as it asks; disposed after the step.</summary>
+        private static Timer ConfirmEachWarning()
+        {
+            var tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) =>
+            {
+                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
+                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
+            };
+            tmrConfirm.Start();
+            return tmrConfirm;
+        }
+
         /// <summary>Clicks the hub's tree node of the tag and returns the form it shows.</summary>
         private static Control OpenForm(Form frmMain, string strTag)
         {
@@ -489,13 +502,7 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Control ctlInfo = OpenForm(frmMain, "GI");
             // The change of residency is confirmed, as often as the screen asks.
-            var tmrConfirm = new Timer { Interval = 100 };
-            tmrConfirm.Tick += (sender, e) =>
-            {
-                foreach (Form frmConfirm in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToArray())
-                    Find<Button>(frmConfirm, "cmdWarningYes").PerformClick();
-            };
-            tmrConfirm.Start();
+            Timer tmrConfirm = ConfirmEachWarning();
             Find<UltraOptionSet>(ctlInfo, "rdoResidentType").CheckedIndex = 2;
             Find<UltraComboEditor>(ctlInfo, "cboVACounty").SelectedIndex = 1;
             // The joint return's spouse had income.
@@ -591,6 +598,66 @@ namespace NorsaVo.Tests
             ucPage.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].PerformClick();
             tmrPad.Dispose();
             Assert.Equal(0, intPads);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Banking information: the account saved, then deleted on confirmation, leaves no account number stored.</summary>
+        [Fact]
+        public void BankInformationDeletedLeavesNoAccountNumberStored()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "BANKINFO");
+            Find<UltraOptionSet>(ucPage, "rdoAccountType").CheckedIndex = 0;
+            Find<Control>(ucPage, "txtRoutingNumber").Text = "011000015";
+            Find<Control>(ucPage, "txtRoutingNumberRetype").Text = "011000015";
+            Find<Control>(ucPage, "txtAccountNumber").Text = "123456789";
+            Find<Control>(ucPage, "txtAccountNumberRetype").Text = "123456789";
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("123456789", Value("va_account_no", "va_760"));
+            Timer tmrConfirm = ConfirmEachWarning();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            Assert.Equal("", Value("va_routing_no", "va_760"));
+            Assert.Equal("", Value("va_account_no", "va_760"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>General information of an amended return: the first save keeps the amount overpaid on the earlier return.</summary>
+        [Fact]
+        public void GeneralInformationsFirstAmendedSaveKeepsTheEarlierOverpayment()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("insert into amended_det where FedOrSt='VA' & amended_ind='1' & amd_FedOrSt_ctr='1'"));
+            frmMain.Show();
+            Control ucPage = OpenForm(frmMain, "GI");
+            UltraComboEditor cboReason = Find<UltraComboEditor>(ucPage, "cboVAAmendedCd");
+            cboReason.SelectedIndex = 1;
+            Find<Control>(ucPage, "txtVaAmdOldOverpaid").Text = "150";
+            Find<UltraComboEditor>(ucPage, "cboVACounty").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(150, BraneNo.FormatAmount(Value("va_amd_old_overpaid", "va_amended")));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule 760PY ADJ of a part-year return: after its Delete, a save writes back no other deduction.</summary>
+        [Fact]
+        public void Schedule760PYADJsDeleteLeavesNoOtherDeductionToSaveAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn("update va_760 set va_part_yr_res_ind='1',va_non_res_ind='0',va_form_ind='760PY'"));
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "760PYADJ");
+            Find<Control>(ucPage, "txtOtherDedDescription").Text = "UNION DUES";
+            Find<Control>(ucPage, "txtOtherDedAmount").Text = "200";
+            var cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave");
+            cmdSave.PerformClick();
+            Assert.Equal(200, BraneNo.FormatAmount(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'")));
+            Timer tmrConfirm = ConfirmEachWarning();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            cmdSave.PerformClick();
+            Assert.Null(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'"));
             frmMain.Dispose();
         }
     }

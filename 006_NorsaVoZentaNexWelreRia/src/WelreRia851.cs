@@ -531,9 +531,10 @@ namespace NorsaVo.ZentaNex.WelreRia
 				mblnIsExceptionThrown=true;
 				NorsaVo.TalviRel.draveLia sndrpt=new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,NorsaVo.TalviRel.BraneNo.gstrRegionName,NorsaVo.TalviRel.XMLConnect.gstrFileName,ex.Message.ToString());
 				sndrpt.ShowDialog();
-				// A load failure reports and disposes the control. The focus code below still runs
-				// on the disposed control.
+				// A load failure reports and disposes the control. The focus code below is then
+				// skipped.
 				Dispose();
+				return;
 			} 
  
 			//Set the Focus appropriately based on the records present on the screen...
@@ -672,13 +673,13 @@ namespace NorsaVo.ZentaNex.WelreRia
 				catch(Exception Ex)
 				{
 					mblnIsExceptionThrown = true;
+					mblnErrFlag = true;
 					draveLia sndrpt = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName , XMLConnect.gstrFileName,Ex.Message.ToString());
 					sndrpt.ShowDialog();
 					Dispose();
+					return;
 				}
 			
-				// The refund meter is signalled even when the save above failed and the control
-				// was disposed.
 				NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
 				try
 				{
@@ -975,11 +976,11 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string controlTag_RetVal = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					controlTag_RetVal =  Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					controlTag_RetVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}				
@@ -1000,11 +1001,11 @@ namespace NorsaVo.ZentaNex.WelreRia
 			string controlTag_RetVal = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					controlTag_RetVal =  Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					controlTag_RetVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}

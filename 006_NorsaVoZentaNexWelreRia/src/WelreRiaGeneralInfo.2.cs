@@ -61,9 +61,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception exp)
                 {
                     this.mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia ObjdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     ObjdraveLia.ShowDialog();
                     this.Dispose();
+                    return;
                 }
             BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
             try
@@ -247,11 +249,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strFilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -268,11 +270,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             string strFilename = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFilename = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }

@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 // file. mblnIsExceptionThrown stays true for the life of the control, so
                 // cmdSave_Click no longer reloads.
                 Dispose();
+                return;
             }
 
 
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 SendErrReport.ShowDialog();
                 Dispose();
+                return;
             }
 
 
@@ -423,6 +425,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                 draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 SendErrReport.ShowDialog();
                 Dispose();
+                return;
             }
             // Focus goes to Add on an empty grid and to Edit otherwise. These buttons are found by
             // the names given in the constructor, so renaming them breaks these lookups and the
@@ -468,9 +471,11 @@ namespace NorsaVo.ZentaNex.WelreRia
                 catch (Exception exp)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia SendErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     SendErrReport.ShowDialog();
                     Dispose();
+                    return;
                 }
 
                 //Calculate Refund Meter
@@ -569,15 +574,15 @@ namespace NorsaVo.ZentaNex.WelreRia
         private void showHelpOnIndex()
         {
             String strtemstring = "";
-            // The active control's own Tag is used whenever it has a Name. The parent's Tag is
-            // only used for an unnamed control, such as the inner edit box of some editors.
+            // The active control's own Tag is used when it has a Name and a Tag. The parent's Tag is
+            // used otherwise, e.g. for the inner edit box of some editors.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strtemstring = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtemstring = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -601,11 +606,11 @@ namespace NorsaVo.ZentaNex.WelreRia
             String strtemstring = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strtemstring = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtemstring = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }

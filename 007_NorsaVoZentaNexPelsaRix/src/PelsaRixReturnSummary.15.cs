@@ -34,8 +34,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
 			CreatePDF(); 
 
 			 // Only page 1 of the template is used. If opening it fails, a message is shown and
-			 // the method carries on, so the later drawing calls run with whatever mintPDFPage
-			 // holds.
+			 // the form is not drawn or listed.
 			 try
 			{ 
 				//Select first page of original PDF
@@ -44,6 +43,7 @@ namespace NorsaVo.ZentaNex.PelsaRix
 			catch (Exception ex)
 			{
 				MessageBox.Show("NHDP80ShowPG1" + ex.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -198,8 +198,6 @@ namespace NorsaVo.ZentaNex.PelsaRix
 				strnhdp80totpropevy = BraneNo.FormatAmount(dtResData.Rows[0]["nh_dp80_totprop_evy"].ToString()).ToString();
 				strnhdp80totpropNH = BraneNo.FormatAmount(dtResData.Rows[0]["nh_dp80_totprop_NH"].ToString());
 				strnhdp80propfac = BraneNo.FormatDouble(dtResData.Rows[0]["nh_dp80_prop_fac"].ToString()).ToString("F6");
-
-				strnhdp80rentpropmulevy = strnhdp80rentpropmulevy * 8;
 			}
 
 			// Emptied again so this second SELECT does not run on after the first.

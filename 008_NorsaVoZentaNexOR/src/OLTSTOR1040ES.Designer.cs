@@ -102,9 +102,10 @@ namespace NorsaVo.ZentaNex.OR
 
             if ((TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked) || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
                     
@@ -121,6 +122,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     var talsaNorNew = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -287,6 +288,7 @@ namespace NorsaVo.ZentaNex.OR
             DataTable tblfaqname = getAllFAQInfo();
             frmHelpShow frmhelp = new frmHelpShow("OR", tblfaqname, "1001015");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -301,9 +303,9 @@ namespace NorsaVo.ZentaNex.OR
             // A help topic comes from the focused control's Tag, or else from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQName != "")
                 {
@@ -323,10 +325,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         tblFAQName.Rows.Add(new object[] { strFAQName });
                     DataTable tblfaqname = getAllFAQInfo();
-                    frmHelpShow frmhelp = new frmHelpShow("OR", tblfaqname, "1001015");
-                    // The dialog that is shown is built from the control's own topics.
-                    frmhelp = new frmHelpShow("OR", tblFAQName);
+                    frmHelpShow frmhelp = new frmHelpShow("OR", tblFAQName);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }

@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strorarefundstr = "";
             if (dbloramdnetowe > 0)
-                strorarefundstr = "Please send Oregon Amended Schedule Form with a check or money order for the full amount payable to \"United States Treasury\" Do Not send cash.";
+                strorarefundstr = "Please send Oregon Amended Schedule Form with a check or money order for the full amount payable to \"Oregon Department of Revenue\" Do Not send cash.";
             else if (dbloramdnetrefund > 0)
             {
                 strorarefundstr = strorarefundstr + "If you are due a refund it will be sent separately from any other refund.";
@@ -738,11 +738,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Navigation is cleared while VerifyAndSaveCustomerInfo runs and then set again,
+                // Navigation is cleared while VerifyAndSaveCustomerInfo runs and then restored,
                 // so the save step does not act on the navigation flag.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnIsReturnClosing || (blnErrFlag == true && BraneNo.gblnIsNaviLinkClicked))
@@ -755,6 +756,7 @@ namespace NorsaVo.ZentaNex.OR
                     // disposal proceed below.
                     talsaNorNew obfrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     obfrmWarn.ShowDialog();
+                    obfrmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "OR");
@@ -265,9 +266,9 @@ namespace NorsaVo.ZentaNex.OR
             string strFAQ = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag  != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQ != "")
                 {
@@ -283,9 +284,9 @@ namespace NorsaVo.ZentaNex.OR
                     }
                     else
                         dtFAQInfo.Rows.Add(strFAQ);
-                    frmHelpShow objHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001004");
-                    objHelp = new frmHelpShow("OR", dtFAQInfo);
+                    frmHelpShow objHelp = new frmHelpShow("OR", dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -310,6 +311,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001004");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -347,9 +349,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -363,6 +366,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtRecord.Rows.Count > 0)
                         {
                             mstrRecordID = Convert.ToDecimal(dtRecord.Rows[0]["or_american_indian_subID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -210,6 +211,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception en)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, en.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -568,9 +570,9 @@ namespace NorsaVo.ZentaNex.OR
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQFileNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQFileNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQFileNo != "")
                 {
@@ -591,6 +593,7 @@ namespace NorsaVo.ZentaNex.OR
 
                     frmHelp = new frmHelpShow("OR", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -632,6 +635,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001005");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -683,9 +687,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -698,6 +703,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else

@@ -110,6 +110,7 @@ namespace NorsaVo.ZentaNex.OR
                     if (dtCredits.Rows.Count > 0)
                     {
                         gdecCreditsID = Convert.ToDecimal(dtCredits.Rows[0]["or_529_coll_sav_planID"]);
+                        gstrAction = "Edit";
                     }
                 }
 
@@ -127,6 +128,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -317,9 +319,9 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpKey != "")
                 {
@@ -336,9 +338,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtAll.Rows.Add(new object[] { strHelpKey });
                     
-                    frmHelpShow _frmHelpShow = new frmHelpShow("OR",getAllFAQInfo(),"1001023");
-                    _frmHelpShow = new frmHelpShow("OR", dtAll);
+                    frmHelpShow _frmHelpShow = new frmHelpShow("OR", dtAll);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
@@ -363,6 +365,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("OR", getAllFAQInfo(), "1001023");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion 
 
@@ -424,10 +427,11 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false; //disable event
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false; // to avoid calling again
                 this.VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -444,6 +448,7 @@ namespace NorsaVo.ZentaNex.OR
                     //JALVOTIX custom warning message box.
                     talsaNorNew _talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNorNew.ShowDialog();
+                    _talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

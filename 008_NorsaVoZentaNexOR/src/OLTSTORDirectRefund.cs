@@ -475,6 +475,8 @@ namespace NorsaVo.ZentaNex.OR
 				}
 				txtAccountNumber.JALVOTIXErrorFlag = 0;
 				ErrDirectRefund.SetError(txtAccountNumber, "");
+				ErrDirectRefund.SetError(rdoAccountType, "");
+				rdoAccountType.BackColor = Color.White;
 				if (rdoAccountType.CheckedIndex == -1)
 				{
 					ErrDirectRefund.SetError(rdoAccountType, "Account Type should not be empty");
@@ -578,10 +580,10 @@ namespace NorsaVo.ZentaNex.OR
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					HelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
 					
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					HelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if(HelpFiles != "")
 				{
@@ -604,6 +606,7 @@ namespace NorsaVo.ZentaNex.OR
 					ShowHelp =  new frmHelpShow("OR",this.getAllFAQInfo(), "1001006");//Get the Faq data Table  Report issue
 					ShowHelp =  new frmHelpShow("OR",HelpAvailable);
 					ShowHelp.ShowDialog();
+					ShowHelp.Dispose();
 				}
 			}
 		}
@@ -639,6 +642,7 @@ namespace NorsaVo.ZentaNex.OR
 
 			frmHelpShow ShowHelp = new frmHelpShow("OR",this.getAllFAQInfo(), "1001006");//Get the Faq data Table  Report issue
 			ShowHelp.ShowDialog();
+			ShowHelp.Dispose();
 		}
 
 		#endregion
@@ -691,9 +695,10 @@ namespace NorsaVo.ZentaNex.OR
 		{
 			if ((true == BraneNo.gblnIsNaviLinkClicked) || (true == BraneNo.gblnIsReturnClosing))
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if ((true == BraneNo.gblnIsReturnClosing) || ((true) == (blnErrFlag) && (BraneNo.gblnIsNaviLinkClicked == true)))
 			{
@@ -703,6 +708,7 @@ namespace NorsaVo.ZentaNex.OR
 				{
 					talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objtalsaNor.ShowDialog();
+					objtalsaNor.Dispose();
 					if (BraneNo.gblnCanBypassWarn == true)
 						blnErrFlag = false;
 				}

@@ -326,8 +326,8 @@ namespace NorsaVo.ZentaNex.OR
                 dtVal.Rows.Add(new object[] { this.lblLvwOtherAdditions.Text.ToString(), this.lbllvwOtherAdditionsAmount.Text, "" });
 
                 for (int i = 0; i < lvwOtherAdditionsSummary.Items.Count; i++)
-                    dtVal.Rows.Add(new object[] {lvwOtherAdditionsSummary.Items[i].SubItems[1].Text.Trim(),
-                                                lvwOtherAdditionsSummary.Items[i].SubItems[2].Text.Trim(),
+                    dtVal.Rows.Add(new object[] {lvwOtherAdditionsSummary.Items[i].SubItems[2].Text.Trim(),
+                                                lvwOtherAdditionsSummary.Items[i].SubItems[3].Text.Trim(),
                                                 lvwOtherAdditionsSummary.Items[i].SubItems[0].Text.Trim()});
 
                 frmMultiEntryDelete otherAddiState = new frmMultiEntryDelete("OR", "Oregon Addition Information",false, dtVal);
@@ -374,9 +374,9 @@ namespace NorsaVo.ZentaNex.OR
             // A '#' in the tag splits it into several help files.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpId = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
@@ -396,11 +396,9 @@ namespace NorsaVo.ZentaNex.OR
                         dt.Rows.Add(new object[] { strHelpId });
 
 
-                    frmHelpShow FAQShowHelp = new frmHelpShow("OR", this.getAllFAQInfo(), "1001014");
-                    // The dialog built from the FAQ list above is replaced here, so only the
-                    // tag-based list is shown.
-                    FAQShowHelp = new frmHelpShow("OR", dt);
+                    frmHelpShow FAQShowHelp = new frmHelpShow("OR", dt);
                     FAQShowHelp.ShowDialog();
+                    FAQShowHelp.Dispose();
                 }
             }
         }
@@ -409,6 +407,7 @@ namespace NorsaVo.ZentaNex.OR
             // The Help button always opens topic 1001014, whatever the filing indicator is.
             frmHelpShow FAQShowHelp = new frmHelpShow("OR", this.getAllFAQInfo(), "1001014");
             FAQShowHelp.ShowDialog();
+            FAQShowHelp.Dispose();
         }
         DataTable getAllFAQInfo()
         {
@@ -457,11 +456,12 @@ namespace NorsaVo.ZentaNex.OR
             // saving when clicked on the left pane (tabs in the main form)
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // gblnIsNaviLinkClicked is cleared for the save call and then set again, so the
-                // checks below still see that a navigation link caused this dispose.
+                // gblnIsNaviLinkClicked is cleared for the save call and then restored, so the
+                // checks below still see whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

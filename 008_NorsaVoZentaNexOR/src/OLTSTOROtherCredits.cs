@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dtNewID.Rows.Count > 0)
                         {
                             gdecCreditsID = Convert.ToDecimal(dtNewID.Rows[0]["or_other_creditsID"]);
+                            gstrAction = "Edit";
                         }
                     }
                     string sqlUpdate = "update or_other_credits set or_other_credit_desc=" + cboOtherCreditsList.SelectedItem.ToString();
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -269,7 +271,7 @@ namespace NorsaVo.ZentaNex.OR
                 #endregion
             }
 
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" && strORApportionmentCode == "738")
             {
                 #region
                 txtOtherCreditsAmount.txtData.BackColor = System.Drawing.Color.White;
@@ -475,11 +477,11 @@ namespace NorsaVo.ZentaNex.OR
             string strhelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
 
@@ -499,6 +501,7 @@ namespace NorsaVo.ZentaNex.OR
                         dtHelptopics.Rows.Add(strhelp);
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpDialog_Shown = new NorsaVo.TalviRel.frmHelpShow("OR", dtHelptopics);
                     JALVOTIXHelpDialog_Shown.ShowDialog();
+                    JALVOTIXHelpDialog_Shown.Dispose();
                 }
             }
             
@@ -523,6 +526,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpDialog_Shown = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), "1001031");
             JALVOTIXHelpDialog_Shown.ShowDialog();
+            JALVOTIXHelpDialog_Shown.Dispose();
         }
 
         private DataTable getAllFAQInfo()

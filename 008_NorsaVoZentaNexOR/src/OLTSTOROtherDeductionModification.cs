@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.OR
                         if (dt1.Rows.Count > 0)
                         {
                             gdecDedModID = Convert.ToDecimal(dt1.Rows[0]["or_other_ded_modificationID"]);
+                            gstrAction = "Edit";
                         }
                     }
 
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -239,7 +241,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strcode = "";
 
-            if (cboOtherDeductionModificationList.Text != "")
+            if (cboOtherDeductionModificationList.Text != "" && cboOtherDeductionModificationList.Text.Length >= 4)
             {
                 string strSQLQuery = "select or_other_ded_code from ref_or_deduction_modification_stor where or_other_ded_modi_desc='" + cboOtherDeductionModificationList.Text.Substring(4) + "'";
                 DataTable dtor = XMLConnect.XMLQuery(strSQLQuery);
@@ -309,9 +311,9 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpFiles = ""; // field separation by '#'
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFiles != "")
@@ -330,9 +332,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtQuestion.Rows.Add(strHelpFiles);
 
-                    frmHelp = new frmHelpShow("OR", getAllFAQInfo(), "1001015");
                     frmHelp = new frmHelpShow("OR", dtQuestion);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -359,6 +361,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelp = new frmHelpShow("OR", getAllFAQInfo(),"1001015");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -391,9 +394,10 @@ namespace NorsaVo.ZentaNex.OR
             // Save the modification when switching the tabs
             if (BraneNo.gblnVerifySTCalOnTabChange || (BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -407,6 +411,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

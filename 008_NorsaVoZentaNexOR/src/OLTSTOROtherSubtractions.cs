@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecSubtractionID = Convert.ToDecimal(dt.Rows[0]["or_other_subtractionID"]);
                         }
+                        gstrAction = "Edit";
 
                     }  
 
@@ -354,14 +355,15 @@ namespace NorsaVo.ZentaNex.OR
 
                     XMLConnect.XMLQuery(strQuery);   
 
-                    // The save runs only after ValidateInputs("ALL") has passed, and any exception
-                    // is logged rather than shown to the user.
+                    // The save runs only after ValidateInputs("ALL") has passed. Any exception is
+                    // logged and keeps the screen open.
                     CalculateRefundMeter();
 
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -392,7 +394,7 @@ namespace NorsaVo.ZentaNex.OR
             string othercode = "";
             // The selected code is found by matching its description against the reference table.
             // It stays empty when nothing is selected or the description is not found.
-            if (cboOtherSubtractionsList.Text != "")
+            if (cboOtherSubtractionsList.Text.Length >= 4)
             {
                 string strSQL;
                 strSQL = "select or_other_sub_code,or_other_subtraction_desc from ref_or_other_subtraction_stor";
@@ -566,12 +568,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strHelp = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. Several files can be given in one tag, separated by '#'.
+            // the control has no name or no Tag. Several files can be given in one tag, separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelp != "")
@@ -677,13 +679,14 @@ namespace NorsaVo.ZentaNex.OR
 
             // If the user leaves through a tab change, a navigation link or closing the return,
             // the entry is validated and saved first. The navigation flag is cleared during the
-            // save and then set again, so the warning check below still sees it.
+            // save and then restored, so the warning check below still sees it.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true)
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
           
             if (BraneNo.gblnVerifySTCalOnTabChange)

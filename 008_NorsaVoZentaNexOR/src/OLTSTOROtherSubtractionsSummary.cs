@@ -587,8 +587,8 @@ namespace NorsaVo.ZentaNex.OR
                 for (int intCounter = 0; intCounter < lvwOtherSubtractionSummary.Items.Count; intCounter++)
                 {
                     dtToDel.Rows.Add(new string[] {
-                        lvwOtherSubtractionSummary.Items[intCounter].SubItems[1].Text.Trim(),
                         lvwOtherSubtractionSummary.Items[intCounter].SubItems[2].Text.Trim(),
+                        lvwOtherSubtractionSummary.Items[intCounter].SubItems[3].Text.Trim(),
                         lvwOtherSubtractionSummary.Items[intCounter].SubItems[0].Text.Trim()});
                 }
 
@@ -638,9 +638,9 @@ namespace NorsaVo.ZentaNex.OR
             // no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")

@@ -209,14 +209,14 @@ namespace NorsaVo.ZentaNex.OR
         {
             string functionname = "";
             // Help topics come from the active control's Tag, or from its parent's Tag when the
-            // control has no name. Several topics in one Tag are separated by '#', for example
+            // control has no name or no Tag. Several topics in one Tag are separated by '#', for example
             // "A#B" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     functionname = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     functionname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (functionname != "")
                 {
@@ -234,11 +234,9 @@ namespace NorsaVo.ZentaNex.OR
                     else
                         dtbhelpTable.Rows.Add(functionname);
 
-                    // This dialog is replaced on the next line before it is shown; only the topics
-                    // built from the Tag are displayed.
-                    frmHelpShow frmhelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
-                    frmhelp = new frmHelpShow("OR", dtbhelpTable);
+                    frmHelpShow frmhelp = new frmHelpShow("OR", dtbhelpTable);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -247,6 +245,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow objfrmhelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
             objfrmhelp.ShowDialog();
+            objfrmhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = Convert.ToDecimal(OLTDTN.Rows[0]["or_credit_recapID"]);
                         }
+                        gstrAction = "Edit";
                     }
 
 
@@ -246,6 +247,7 @@ namespace NorsaVo.ZentaNex.OR
                 catch (System.Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -322,16 +324,16 @@ namespace NorsaVo.ZentaNex.OR
             string strtag = "";
            
             // Help uses the focused control's tag, or its parent's tag when the control has no
-            // name. A tag holding '#' lists several help file names, one row each.
+            // name or no Tag. A tag holding '#' lists several help file names, one row each.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
 
 
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
@@ -355,9 +357,9 @@ namespace NorsaVo.ZentaNex.OR
                         else
                             JALVOTIXHelpDT.Rows.Add(strtag);
 
-                        NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", getAllFAQInfo(), strorhelp);
-                        JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", JALVOTIXHelpDT);
+                        NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("OR", JALVOTIXHelpDT);
                         JALVOTIXHelp.ShowDialog();
+                        JALVOTIXHelp.Dispose();
 
                  
                 }
@@ -436,13 +438,14 @@ namespace NorsaVo.ZentaNex.OR
             #region "Calculate When Switching Between Un/Freezed State Tab"
 
             // Leaving by tab change, navigation link or closing the return saves the entry first.
-            // The navigation-link flag is dropped during the save and set again afterwards, so the
+            // The navigation-link flag is dropped during the save and restored afterwards, so the
             // warning block below still sees how the user left.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             #endregion
 

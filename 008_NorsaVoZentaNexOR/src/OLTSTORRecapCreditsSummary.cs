@@ -89,11 +89,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation-link flag is turned off for the save call and turned back on
-                // afterwards. This is so the checks below still treat the move as a link click.
+                // The navigation-link flag is turned off for the save call and restored
+                // afterwards. This is so the checks below still see whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -248,7 +249,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     // Row order is description, amount and then ID, matching the RecDesc, AddiInfo
                     // and UniqueID columns.
-                    dtChecks.Rows.Add(this.lvwRecapCreditsSummary.Items[i].SubItems[1].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[2].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[0].Text.Trim());
+                    dtChecks.Rows.Add(this.lvwRecapCreditsSummary.Items[i].SubItems[2].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[3].Text.Trim(), this.lvwRecapCreditsSummary.Items[i].SubItems[0].Text.Trim());
                 }
 
                 //intialization of multiple deletion form
@@ -294,12 +295,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strforFAQ = "";
             // Help uses the active control's Tag, or its parent's Tag when the control has no
-            // name. A Tag holding several help IDs separated by '#' becomes one row per ID.
+            // name or no Tag. A Tag holding several help IDs separated by '#' becomes one row per ID.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strforFAQ = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strforFAQ = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strforFAQ != "")
                 {

@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = System.Convert.ToDecimal(dt.Rows[0]["or_refund_creditsID"]);
                         }
+                        gstrAction = "Edit";
                     }
 
                     string qryAssrt = "update or_refund_credits set or_refund_credit_desc=" + cboOtherCreditsList.SelectedItem.ToString();
@@ -230,12 +231,13 @@ namespace NorsaVo.ZentaNex.OR
                     qryAssrt = qryAssrt + " where or_refund_creditsID='" + gdecCreditsID + "'";
                     XMLConnect.XMLQuery(qryAssrt);
                     // The refund display is refreshed only after the update has run. An exception
-                    // skips it and is only logged.
+                    // skips it, is logged and keeps the screen open.
                     CalculateRefundMeter();
                 }
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -521,13 +523,13 @@ namespace NorsaVo.ZentaNex.OR
             string strHelpContent = "";
 
             // Help text comes from the focused control's Tag, or from its parent's Tag when the
-            // control has no name.
+            // control has no name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpContent = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpContent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpContent != "")
@@ -640,11 +642,12 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and then set again, so the
-                // warning block below still sees it as true.
+                // The navigation flag is cleared during the save and then restored, so the
+                // warning block below sees its earlier value.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

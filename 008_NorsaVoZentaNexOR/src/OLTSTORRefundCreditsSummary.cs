@@ -276,14 +276,14 @@ namespace NorsaVo.ZentaNex.OR
                 dtDelete.Columns.Add("AddiInfo");
                 dtDelete.Columns.Add("UniqueID");
                 // The first row supplies the dialog's column captions, with an empty UniqueID;
-                // every later row holds code, description and record ID.
+                // every later row holds description, amount and record ID.
                 dtDelete.Rows.Add(new object[] { lblLvwCredits.Text, lbllvwCreditsAmount.Text, "" });
                 for (int i = 0; i < lvwOtherCreditsSummary.Items.Count; i++)
                 {
                     dtDelete.Rows.Add(
                         new object[] {
-                               lvwOtherCreditsSummary.Items[i].SubItems[1].Text.Trim(),
                                lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(),
+                               lvwOtherCreditsSummary.Items[i].SubItems[3].Text.Trim(),
                                lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim()             
                         }
                     );
@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     ActionOnDeleteRecord(frmDelpJALVOTIX.gstrcolSelectedRecID);
                 }
+                frmDelpJALVOTIX.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -320,13 +321,13 @@ namespace NorsaVo.ZentaNex.OR
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String FileName = "";
-            // If the active control has a Name, its own Tag is used even when that Tag is null or
-            // empty, so no help opens; the parent's Tag is used only when Name is empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // If the active control has a Name and a Tag, its own Tag is used; otherwise the
+            // parent's Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (FileName != "")
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             frmHelpShow frmHelp = new frmHelpShow("OR", getAllFAQInfo(), strorhelp);
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -403,12 +405,13 @@ namespace NorsaVo.ZentaNex.OR
 
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The navi-link flag is cleared around the save and then set back to true, so the
-                // flag reads false only while VerifyAndSaveCustomerInfo runs and the branch below
-                // still sees a link click.
+                // The navi-link flag is cleared around the save and then restored to its earlier
+                // value, so the flag reads false only while VerifyAndSaveCustomerInfo runs and the
+                // branch below still sees a link click if there was one.
+                bool blnNaviLinkWasClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkWasClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -17,9 +17,10 @@ namespace NorsaVo.ZentaNex.OR
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -33,6 +34,7 @@ namespace NorsaVo.ZentaNex.OR
                 {
                     NorsaVo.TalviRel.talsaNorNew oltfrmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     oltfrmWarning.ShowDialog();
+                    oltfrmWarning.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

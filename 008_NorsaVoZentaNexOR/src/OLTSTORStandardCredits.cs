@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.OR
         #region " Private variables "
 
         /// <summary>
-        /// Set by ValidateInputs. While it is true, saving is skipped and the screen stays open.
+        /// Set by ValidateInputs or a failed save. While it is true, saving is skipped and the screen stays open.
         /// </summary>
         private bool blnErrFlag = false;
         private string gstrAction = null;
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.OR
                         {
                             gdecCreditsID = Convert.ToDecimal(dt.Rows[0]["or_standard_creditsID"]);
                         }
+                        gstrAction = "Edit";
                     }
                     // Substring(4) drops the three-digit code and the dash. For example, "738-…"
                     // becomes the description alone. The codes must therefore be exactly three
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.OR
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -626,20 +628,20 @@ namespace NorsaVo.ZentaNex.OR
 
         #region " Context Menu Event Handlers "
         // This function takes the Tag of the control with the focus.  
-        // If that control has no name, the Tag of its parent control is used.  
+        // If that control has no name or no Tag, the Tag of its parent control is used.  
         // If there's no Tag then no help is shown.
 
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string Tag = "";
 
-            // Help uses the focused control's Tag. If the control has no name, the parent's Tag is
+            // Help uses the focused control's Tag. If the control has no name or no Tag, the parent's Tag is
             // used instead. A Tag containing '#' opens several FAQ files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                if (Tag != "")

@@ -271,8 +271,8 @@ namespace NorsaVo.ZentaNex.OR
                 for (int i = 0; i < this.lvwOtherCreditsSummary.Items.Count; i++)
                 {
                     dtblRecsForDel.Rows.Add(new object[]{
-                                                       this.lvwOtherCreditsSummary.Items[i].SubItems[1].Text.Trim(),
                                                        this.lvwOtherCreditsSummary.Items[i].SubItems[2].Text.Trim(),
+                                                       this.lvwOtherCreditsSummary.Items[i].SubItems[3].Text.Trim(),
                                                        this.lvwOtherCreditsSummary.Items[i].SubItems[0].Text.Trim()
                                                    });
                 }
@@ -319,9 +319,9 @@ namespace NorsaVo.ZentaNex.OR
 
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strFAQKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (((this.ActiveControl.Parent.Tag.ToString().Trim() != "")))
+                else if (((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")))
                     strFAQKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if ((strFAQKey != ""))
@@ -400,9 +400,10 @@ namespace NorsaVo.ZentaNex.OR
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

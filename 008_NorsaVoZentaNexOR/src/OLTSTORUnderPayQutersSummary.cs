@@ -280,9 +280,9 @@ namespace NorsaVo.ZentaNex.OR
 				dTable.Columns.Add("RecDesc");
 				dTable.Columns.Add("AddiInfo");
 				dTable.Columns.Add("UniqueID");
-				// The first picker row repeats the list and amount captions as a header. Its empty
+				// The first picker row repeats the date and amount captions as a header. Its empty
 				// UniqueID keeps it from matching any payment.
-				dTable.Rows.Add(new object[]{this.lvwPaymentsSummary.Text,this.lbllvwCreditsAmount.Text,""});
+				dTable.Rows.Add(new object[]{this.lblLvwCreditsCode.Text,this.lbllvwCreditsAmount.Text,""});
 				for(int i=0;i<this.lvwPaymentsSummary.Items.Count;i++)
 				{
 					// Picker columns are date, amount and the hidden record ID, taken from
@@ -328,11 +328,11 @@ namespace NorsaVo.ZentaNex.OR
 			string tag = "";
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// The active control's own tag is used whenever it has a name. Its parent's tag is
-				// used only for an unnamed control.
-				if(ActiveControl.Name != "")
+				// The active control's own tag is used when it has a name and a tag. Its parent's tag
+				// is used otherwise.
+				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 					tag = Convert.ToString(ActiveControl.Tag).Trim();
-				else if(ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (!(tag==""))
 				{

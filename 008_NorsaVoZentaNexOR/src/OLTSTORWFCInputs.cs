@@ -57,10 +57,10 @@ namespace NorsaVo.ZentaNex.OR
 
             // These start at "No" so a return with no or_40 row still has values to write back on
             // save.
-            rdoORAttendingSchool.Value = 0;
-            rdoORAttendingSchoolSp.Value = 0;
-            rdoORDisableParent.Value = 0;
-            rdoORDisableParentSp.Value = 0;
+            rdoORAttendingSchool.Value = "0";
+            rdoORAttendingSchoolSp.Value = "0";
+            rdoORDisableParent.Value = "0";
+            rdoORDisableParentSp.Value = "0";
             pnlORAttendingSchoolSp.Visible = false;
 
 
@@ -208,12 +208,12 @@ namespace NorsaVo.ZentaNex.OR
         {
             string strConcatData = "";
             // ActiveControl and its Parent must be non-null here. A control with a non-empty Name
-            // uses its own Tag, even when only the parent has one.
+            // and a Tag uses its own Tag; any other uses its parent's.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strConcatData = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strConcatData = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strConcatData != "")
@@ -306,13 +306,14 @@ namespace NorsaVo.ZentaNex.OR
 
             // Dispose also serves as the save point. It saves when a state-tab verify or a
             // navigation link is pending, or when the return is closing. gblnIsNaviLinkClicked is
-            // cleared around the save and then forced to true, so the warning branch below treats
-            // the exit as a navigation.
+            // cleared around the save and then restored, so the warning branch below sees whether
+            // the exit was a navigation.
             if (!((BraneNo.gblnVerifySTCalOnTabChange == false) && (BraneNo.gblnIsNaviLinkClicked == false)) || (TalviRel.BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.OR
       {
         talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
         frmWarn.ShowDialog();
+        frmWarn.Dispose();
         // The dialog reports the user's answer through this global flag, not through a return
         // value.
         if (BraneNo.gblnWarningConfirmInd == true)
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.OR
       {
         talsaNorNew objfrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
         objfrmWarning.ShowDialog();
+        objfrmWarning.Dispose();
         if (BraneNo.gblnWarningConfirmInd == true)
         {
           StringCollection strcoldel = new StringCollection();
@@ -338,6 +340,7 @@ namespace NorsaVo.ZentaNex.OR
         {
           this.ActionOnDeleteRecord(objfrmmultdel.gstrcolSelectedRecID);
         }
+        objfrmmultdel.Dispose();
       }
     }
     private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -368,12 +371,12 @@ namespace NorsaVo.ZentaNex.OR
     {
       string strHelpFiles = "";
       // Help file names come from the active control's Tag, or from its parent's Tag when the
-      // control has an empty Name.
+      // control has an empty Name or no Tag.
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
           strHelpFiles = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
           strHelpFiles = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         if (strHelpFiles != "")
         {
@@ -391,9 +394,9 @@ namespace NorsaVo.ZentaNex.OR
           }
           else
             data.Rows.Add(new[] { strHelpFiles });
-          frmHelpShow frmHelp = new frmHelpShow("OR",getAllFAQInfo(),strorhelp);
-          frmHelp = new frmHelpShow("OR",data);
+          frmHelpShow frmHelp = new frmHelpShow("OR",data);
           frmHelp.ShowDialog();
+          frmHelp.Dispose();
         }
       }
     }
@@ -408,6 +411,7 @@ namespace NorsaVo.ZentaNex.OR
       // strorhelp.
       frmHelpShow frmHelp = new frmHelpShow("OR",getAllFAQInfo(),strorhelp);
       frmHelp.ShowDialog();
+      frmHelp.Dispose();
     }
     
     /// <summary>

@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                     BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendErrorMsg.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             if (dtResData.Rows.Count > 0)
@@ -496,10 +497,12 @@ namespace NorsaVo.ZentaNex.SelteVel
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorMsg = new draveLia(BraneNo.gstrControlName,
                         BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorMsg.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -561,12 +564,16 @@ namespace NorsaVo.ZentaNex.SelteVel
             }
 
             // validate only 9 digit ssn
-            if (this.txtNdEccEmpSsn.Text.Trim().Length != 9 || (!BraneNo.IsValidSSN(Convert.ToDouble(this.txtNdEccEmpSsn.Text))))
+            if (strCheckName == "ALL" || strCheckName == "txtNdEccEmpSsn")
             {
-                dtErrMsg.Rows.Add(new string[] { BraneNo.getErrorMessage("SsnErr"), "C" });
-                errorProSTND.SetError(this.txtNdEccEmpSsn, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
-                this.txtNdEccEmpSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                mblnErrFlag = true;
+                double dblSsn;
+                if (this.txtNdEccEmpSsn.Text.Trim().Length != 9 || !double.TryParse(this.txtNdEccEmpSsn.Text, out dblSsn) || (!BraneNo.IsValidSSN(dblSsn)))
+                {
+                    dtErrMsg.Rows.Add(new string[] { BraneNo.getErrorMessage("SsnErr"), "C" });
+                    errorProSTND.SetError(this.txtNdEccEmpSsn, dtErrMsg.Rows[dtErrMsg.Rows.Count - 1]["ErrMessage"].ToString());
+                    this.txtNdEccEmpSsn.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    mblnErrFlag = true;
+                }
             }
 
             if (strCheckName == "ALL" || strCheckName == "txtNdEccQualContri")
@@ -589,6 +596,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                 {
                     ResetAllErrProMsgs();
                 }
+                frmErroMsg.Dispose();
             }
         }
 
@@ -643,6 +651,7 @@ namespace NorsaVo.ZentaNex.SelteVel
                             LoadStoredValues();
                             LoadSChECC();
                         }
+                        ScratchPad.Dispose();
                     }
                 }
             }
@@ -683,9 +692,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string tag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
@@ -701,9 +710,9 @@ namespace NorsaVo.ZentaNex.SelteVel
             string tag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (tag != "")
@@ -729,37 +738,37 @@ namespace NorsaVo.ZentaNex.SelteVel
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(0x00000002))
+            if (this.GetScrollState(0x00000002) || this.GetScrollState(0x00000004))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                     //Do Page Down
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //Do Page Up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     //Do Line Down
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                    //Do Line Up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
                     //Do Scroll Right
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
                     //Do Scroll Left
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

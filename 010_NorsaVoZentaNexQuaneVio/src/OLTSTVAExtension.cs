@@ -104,9 +104,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 this.cboVaExtReqYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
 
-                this.txtVAExtAmount.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
-
-
                 this.txtVAExtAmount.DoubleClick += new EventHandler(fnScratchPadValue);
                 this.Disposed += new EventHandler(OLTSTVA630_Disposed);
                 
@@ -276,7 +273,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // The screen is saved before the scratch pad opens, so the pad works from the
                     // stored values. A validation error keeps the pad closed.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag) {
+                    if (!mblnErrFlag && !mblnIsExceptionThrown) {
 
                         string strPDFName = "";
                         string strRegionName = "";
@@ -368,9 +365,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // A Tag with '#' lists several help file names, and each one becomes a row. The
             // control's own Tag is used when it has a name; otherwise its parent's Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     txtToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     txtToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (txtToolTip != "") {
@@ -539,20 +536,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // The flag is cleared before any check runs, so each call reflects only the current
             // entries.
             mblnErrFlag = false;
-
-            #region Warning / Critical error checking
-            //Show Critical Errors to user
-            if (mblnErrFlag && dtErrs.Rows.Count > 0 && strCheckName == "ALL") {
-                mblnIsBlockValidation = false;
-
-                valvaNix frm = new valvaNix("VA", "VA 760IP", dtErrs);
-                frm.ShowDialog();
-
-                if (frm.mblnContinueWithErrors) {
-                    ResetAllErrProMsgs();
-                }
-            }
-            #endregion
 
             #region Payment Amount Validation
             // The amount must be at least 1 whether or not bank details are given. A blank field
@@ -764,6 +747,20 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 #endregion
             }
             #endregion
+
+            #region Warning / Critical error checking
+            //Show Critical Errors to user
+            if (mblnErrFlag && dtErrs.Rows.Count > 0 && strCheckName == "ALL") {
+                mblnIsBlockValidation = false;
+
+                valvaNix frm = new valvaNix("VA", "VA 760IP", dtErrs);
+                frm.ShowDialog();
+
+                if (frm.mblnContinueWithErrors) {
+                    ResetAllErrProMsgs();
+                }
+            }
+            #endregion
         }
 
 
@@ -825,9 +822,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void showHelpOnIndex() {
             string txtToolTip = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     txtToolTip = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     txtToolTip = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (txtToolTip != "") {
