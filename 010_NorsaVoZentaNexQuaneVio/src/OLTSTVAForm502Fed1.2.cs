@@ -295,11 +295,6 @@ namespace NorsaVo.ZentaNex.QuaneVio
 		}
 	#endregion
     #region Save the Information to schedule VA_SCORP_SCH502FED table.
-		private string EscapeSql(string strValue)
-		{
-			return strValue.Replace("'", "''");
-		}
-
 		private void VerifyAndSaveCustomerInfo()
 		{
 			
@@ -368,18 +363,18 @@ namespace NorsaVo.ZentaNex.QuaneVio
 					else
 						strSQL += ",va_502fed_own_perc =''";
 
-					strSQL = strSQL + ",va_502fed_part_rep ='" + EscapeSql(txtVa502fedPartRep.Text) + "'";
+					strSQL = strSQL + ",va_502fed_part_rep ='" + txtVa502fedPartRep.Text.Replace("'", "''") + "'";
 					strSQL = strSQL + ",va_502fed_fax_no ='" + txtVa502fedFaxNo.Text + "'";
 					strSQL = strSQL + ",va_502fed_rep_fr_ind='" + Convert.ToInt16(chkVa502fedRepFrInd.Checked) + "'";
 
 					if (chkVa502fedRepFrInd.Checked)
 					{
-						strSQL = strSQL + ",va_502fed_fr_rep_add1 ='" + EscapeSql(txtVa502fedRepAdd1.Text) + "'";
-						strSQL = strSQL + ",va_502fed_fr_rep_add2 ='" + EscapeSql(txtVa502fedRepAdd2.Text) + "'";
-						strSQL = strSQL + ",va_502fed_fr_rep_city ='" + EscapeSql(txtVa502fedRepCity.Text) + "'";
-						strSQL = strSQL + ",va_502fed_fr_rep_st ='" + EscapeSql(txtVa502fedFrRepSt.Text) + "'";
-						strSQL = strSQL + ",va_502fed_fr_rep_cty_cd ='" + EscapeSql(Convert.ToString(txtVa502fedFrRepCtyCd.Value)) + "'";
-						strSQL = strSQL + ",va_502fed_fr_rep_zip ='" + EscapeSql(txtVa502fedFrRepZip.Text) + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_add1 ='" + txtVa502fedRepAdd1.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_add2 ='" + txtVa502fedRepAdd2.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_city ='" + txtVa502fedRepCity.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_st ='" + txtVa502fedFrRepSt.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_cty_cd ='" + Convert.ToString(txtVa502fedFrRepCtyCd.Value).Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_fr_rep_zip ='" + txtVa502fedFrRepZip.Text.Replace("'", "''") + "'";
 						strSQL = strSQL + ",va_502fed_foriegn_ph ='" + txtTelephoneNo.Text + "'";
 
 						strSQL += ",va_502fed_rep_no =''";
@@ -402,9 +397,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
 						strSQL += ",va_502fed_fr_rep_zip =''";
 						strSQL += ",va_502fed_foriegn_ph =''";
 
-						strSQL = strSQL + ",va_502fed_rep_add1 ='" + EscapeSql(txtVa502fedRepAdd1.Text) + "'";
-						strSQL = strSQL + ",va_502fed_rep_add2 ='" + EscapeSql(txtVa502fedRepAdd2.Text) + "'";
-						strSQL = strSQL + ",va_502fed_rep_city ='" + EscapeSql(txtVa502fedRepCity.Text) + "'";
+						strSQL = strSQL + ",va_502fed_rep_add1 ='" + txtVa502fedRepAdd1.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_rep_add2 ='" + txtVa502fedRepAdd2.Text.Replace("'", "''") + "'";
+						strSQL = strSQL + ",va_502fed_rep_city ='" + txtVa502fedRepCity.Text.Replace("'", "''") + "'";
 						strSQL = strSQL + ",va_502fed_rep_state ='" + txtVa502fedRepState.Text + "'";
 						strSQL = strSQL + ",va_502fed_rep_zip ='" + txtVa502fedRepZip.Text + "'";
 						strSQL = strSQL + ",va_502fed_rep_zip_ext ='" + txtva502fedRepZipExt.Text + "'";
@@ -423,7 +418,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 					strSQL = strSQL + ",va_502fed_tax_end_yr='" + cboVa502fedTaxEndYr.Value + "'";
 					if ((BraneNo.gstrProductFormType != "1120S") || ((BraneNo.gstrProductFormType != "1065")))
 					{
-						strSQL = strSQL + ",va_502fed_ent_name ='" + EscapeSql(txtVa502fedEntName.Text) + "'";
+						strSQL = strSQL + ",va_502fed_ent_name ='" + txtVa502fedEntName.Text.Replace("'", "''") + "'";
 						strSQL = strSQL + ",va_502fed_ent_fein ='" + txtVa502fedEntFein.Text + "'";
 						if (cboVa502fedEntType.SelectedIndex != -1)
 						{
@@ -452,12 +447,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
 						if (chkVa502fedEntFrInd.Checked)
 						{
-							strSQL = strSQL + ",va_502fed_ent_fr_add1 ='" + EscapeSql(txtVa502fedEntAdd1.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_fr_add2 ='" + EscapeSql(txtVa502fedEntAdd2.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_fr_city ='" + EscapeSql(txtVa502fedEntCity.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_fr_st ='" + EscapeSql(txtVa502fedEntFrSt.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_fr_cty_cd ='" + EscapeSql(Convert.ToString(txtVa502fedEntFrCtyCd.Value)) + "'";
-							strSQL = strSQL + ",va_502fed_ent_fr_zip ='" + EscapeSql(txtVa502fedEntFrZip.Text) + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_add1 ='" + txtVa502fedEntAdd1.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_add2 ='" + txtVa502fedEntAdd2.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_city ='" + txtVa502fedEntCity.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_st ='" + txtVa502fedEntFrSt.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_cty_cd ='" + Convert.ToString(txtVa502fedEntFrCtyCd.Value).Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_fr_zip ='" + txtVa502fedEntFrZip.Text.Replace("'", "''") + "'";
 
 							strSQL += ",va_502fed_ent_add1 =''";
 							strSQL += ",va_502fed_ent_add2 =''";
@@ -475,9 +470,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
 							strSQL += ",va_502fed_ent_fr_cty_cd =''";
 							strSQL += ",va_502fed_ent_fr_zip =''";
 
-							strSQL = strSQL + ",va_502fed_ent_add1 ='" + EscapeSql(txtVa502fedEntAdd1.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_add2 ='" + EscapeSql(txtVa502fedEntAdd2.Text) + "'";
-							strSQL = strSQL + ",va_502fed_ent_city ='" + EscapeSql(txtVa502fedEntCity.Text) + "'";
+							strSQL = strSQL + ",va_502fed_ent_add1 ='" + txtVa502fedEntAdd1.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_add2 ='" + txtVa502fedEntAdd2.Text.Replace("'", "''") + "'";
+							strSQL = strSQL + ",va_502fed_ent_city ='" + txtVa502fedEntCity.Text.Replace("'", "''") + "'";
 							strSQL = strSQL + ",va_502fed_ent_st ='" + txtVa502fedEntSt.Text + "'";
 							strSQL = strSQL + ",va_502fed_ent_zip ='" + txtVa502fedEntZip.Text + "'";
 							strSQL = strSQL + ",va_502fed_ent_zip_ext ='" + txtVa502fedEntZipExt.Text + "'";
