@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // Saving first ensures the summary dialog reads what was just typed. The dialog opens
             // only if validation and saving raised no error.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 // Flag for meter calling
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             VerifyAndSaveCustomerInfo();
 
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 // Flag for meter calling
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
