@@ -420,7 +420,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         // the values the user has just typed. If validation fails, the pad is not
                         // opened.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag != true)
+                        if (mblnErrFlag != true && mblnIsExceptionThrown != true)
                         {
                             string strTableName = "";
                             string strColumnName = "";
