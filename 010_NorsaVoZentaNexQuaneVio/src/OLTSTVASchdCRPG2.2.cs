@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         strQry = "update va_CR_foreign_source_crd set ";
                         strQry = strQry + "va_forsource_for_tax_inc='" + txtVaForsourceForTaxInc.Text + "'";
                         strQry = strQry + ",va_forsource_for_tax='" + txtVaForsourceForTax.Text + "'";
-                        strQry = strQry + ",va_forsource_name='" + cboK1pFrgCountry.Text + "'";
+                        strQry = strQry + ",va_forsource_name='" + cboK1pFrgCountry.Text.Replace("'", "''") + "'";
 
                         XMLFormConnect.XMLQuery(strQry);
                     }
@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.draveLia draveLiaNew = new global::NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLiaNew.ShowDialog();
                 this.Dispose();
+                return;
             }
 
 			//start 760
@@ -383,7 +384,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.draveLia draveLiaNew = new global::NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLiaNew.ShowDialog();
                 this.Dispose();
-
+                return;
             }
 
             //**** start scrat pad area
