@@ -141,6 +141,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
             txtVaElrevanAuthbyFoodDept.Text = txtVaElrevanAuthbyFoodDept.NullText;
             txtVaFoodCropCryOvrCrd.Text = txtVaFoodCropCryOvrCrd.NullText;
             txtVaEduCarryOvrCrd.Text = txtVaEduCarryOvrCrd.NullText;
+            txtVaWrkTotEligiCrd.Text = txtVaWrkTotEligiCrd.NullText;
+            txtVaWrkTaxCryOvrCrd.Text = txtVaWrkTaxCryOvrCrd.NullText;
             txtVaHouseOpporEligiCrd.Text = txtVaHouseOpporEligiCrd.NullText;
             txtVaHouseTaxCryOvrCrd.Text = txtVaHouseTaxCryOvrCrd.NullText;
             txtVaReforesTaxCryOvrCrd.Text = txtVaReforesTaxCryOvrCrd.NullText;
@@ -274,6 +276,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_major_rde_crd'");
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_food_crop_crd'");
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_worker_train_cdt'");
+                TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_CR_wrk_tax_cdt'");
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_house_opp_tax_crd'");
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_reforest_tax_crd'");
                 TalviRel.XMLFormConnect.XMLQuery("delete from va_scratchpad_info where table_name='va_cr_fire_sfty_tax_crd'");
