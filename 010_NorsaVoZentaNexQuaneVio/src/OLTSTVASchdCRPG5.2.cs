@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 						// current entries. A validation error cancels opening it.
 						VerifyAndSaveCustomerInfo();
 
-						if (!mblnErrFlag)
+						if (!mblnErrFlag && !mblnIsExceptionThrown)
 						{
 							 bool blnNeedCal = false;System.Text.StringBuilder strFormCode = new System.Text.StringBuilder();
 							bool blnIsNonNumeric = false;
