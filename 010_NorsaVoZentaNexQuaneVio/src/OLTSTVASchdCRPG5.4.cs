@@ -20,6 +20,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 	{
 		talsaNorNew frmWarningNew=new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
 		frmWarningNew.ShowDialog();
+		frmWarningNew.Dispose();
 		// ShowDialog blocks until the warning closes. The answer is then read from the shared flag
 		// the dialog sets, not from a dialog result.
 		if((BraneNo.gblnWarningConfirmInd))
