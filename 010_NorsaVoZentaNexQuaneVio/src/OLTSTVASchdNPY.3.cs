@@ -77,6 +77,11 @@ namespace NorsaVo.ZentaNex.QuaneVio {
                         strQuery = strQuery + ",va_npy_osc_tax_income='" + txtVaOutTaxIncome.Text + "'";
                         strQuery = strQuery + ",va_npy_osc_tax_paid='" + txtVaOutTaxLia.Text + "'";
                     }
+                    else {
+                        strQuery = strQuery + ",va_npy_osc_state=''";
+                        strQuery = strQuery + ",va_npy_osc_tax_income='0'";
+                        strQuery = strQuery + ",va_npy_osc_tax_paid='0'";
+                    }
 
                     if (txtVaOutTaxIncomeSp.Enabled == true && cboOutofstateSp.SelectedIndex > 0) {
                         strQuery = strQuery + ",va_npy_osc_state_sp='" + cboOutofstateSp.Value + "'";
