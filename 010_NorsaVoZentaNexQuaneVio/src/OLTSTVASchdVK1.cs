@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 txtVaSk1OwnerZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 mblnErrFlag = true;
             }
-            if (strCheckName == "ALL" || strCheckName == "txtVaSk1OwnerZip")
+            else if (strCheckName == "ALL" || strCheckName == "txtVaSk1OwnerZip")
             {
                 if (txtVaSk1OwnerZip.Text.Trim().Length < 5)
                 {
