@@ -50,7 +50,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
             // Delete is turned off because this screen only updates the single va_760 row.
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            cms.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            cms.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             //Attach Save Button to the bottom of the Tab Control Dynamically
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
