@@ -498,7 +498,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         XMLFormConnect.XMLQuery(strDeleteQuery);
                         ReloadSummary();
                     }
-                    else
+                    else if (BraneNo.gblnWarningConfirmInd)
                     {
                         dgvMultiEntrySum.SelectedRows[0].SetValues("", "", "", "");
                         VerifyAndSaveCustomerInfo();
@@ -664,7 +664,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
             {
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmSendErrorReport.ShowDialog();
-                this.ParentForm.Dispose();
+                if (this.ParentForm != null)
+                    this.ParentForm.Dispose();
             }
             CalculateTotalAmount();
         }
@@ -724,7 +725,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         if (mstrTableName == "va_ded_income")
                         {
                             double dblElrevan = BraneNo.FormatAmount(strAmount1);
-                            string strElrevanTemp = "";
+                            string strElrevanTemp = strAmount1;
                             if (dblElrevan < 0)
                             {
                                 strElrevanTemp = strAmount1.Substring(1);
@@ -734,7 +735,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                                 strAmount1 = "0.00";
 
                             dblElrevan = BraneNo.FormatAmount(strAmount2);
-                            strElrevanTemp = "";
+                            strElrevanTemp = strAmount2;
                             if (dblElrevan < 0)
                             {
                                 strElrevanTemp = strAmount2.Substring(1);
@@ -830,7 +831,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     frmSendErrorReport.ShowDialog();
-                    this.ParentForm.Dispose();
+                    if (this.ParentForm != null)
+                        this.ParentForm.Dispose();
                 }
             }
         }
@@ -914,7 +916,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     {
                         strElrevan1 = dgvMultiEntrySum.Rows[intRowCount].Cells["dgvElrevanText1"].Value.ToString().Trim();
                         if (strElrevan1 == "") strElrevan1 = "0";
-                        dblElrevan1 = Convert.ToDouble(strElrevan1);
+                        double.TryParse(strElrevan1, out dblElrevan1);
                         if (dblElrevan1 < 0)
                         {
                             strElrevan1 = strElrevan1.Substring(1);
@@ -930,7 +932,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     {
                         string strElrevan2 = dgvMultiEntrySum.Rows[intRowCount].Cells["dgvElrevanText2"].Value.ToString().Trim();
                         if (strElrevan2 == "") strElrevan2 = "0";
-                        double dblElrevan2 = Convert.ToDouble(strElrevan2);
+                        double dblElrevan2;
+                        double.TryParse(strElrevan2, out dblElrevan2);
                         if (dblElrevan2 < 0)
                         {
                             strElrevan2 = strElrevan2.Substring(1);
