@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             //...Add event handler for each of the generated ContextMenuStrip Items
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXProcess_ContextMenu);
+            ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXHelp_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
 
             //Save Button
@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia ShowErrorMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ShowErrorMsg.ShowDialog();
                     this.Dispose();
@@ -574,7 +575,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     draveLia ShowErrorMsg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ShowErrorMsg.ShowDialog();
-                    this.Dispose();
+                    if (this.Visible) this.Dispose();
                 }
             }
 
