@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // lblTaxableIncVal
             lblTaxableIncVal.BackColor = Color.White;
             lblTaxableIncVal.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            lblTaxableIncVal.Location = new Point(159, 43);
+            lblTaxableIncVal.Location = new Point(159, 97);
             lblTaxableIncVal.Margin = new Padding(4, 0, 4, 0);
             lblTaxableIncVal.Name = "lblTaxableIncVal";
             lblTaxableIncVal.Size = new Size(84, 17);
@@ -513,7 +513,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             lblTotGrsIncomeVal.BackColor = Color.White;
             lblTotGrsIncomeVal.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             lblTotGrsIncomeVal.ForeColor = Color.Black;
-            lblTotGrsIncomeVal.Location = new Point(159, 97);
+            lblTotGrsIncomeVal.Location = new Point(159, 43);
             lblTotGrsIncomeVal.Margin = new Padding(4, 0, 4, 0);
             lblTotGrsIncomeVal.Name = "lblTotGrsIncomeVal";
             lblTotGrsIncomeVal.Size = new Size(84, 17);
