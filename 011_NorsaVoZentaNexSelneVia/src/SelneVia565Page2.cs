@@ -358,7 +358,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // other-income button below opens the same dialog with "I".
                 frmCAPShipScheduleA frmPShipSchedA = new frmCAPShipScheduleA("Y", "CASchQ", "1001");
                 frmPShipSchedA.ShowDialog();
-                if (frmPShipSchedA.gblnNeedToCallCalculation)
+                bool blnNeedCalc = frmPShipSchedA.gblnNeedToCallCalculation;
+                frmPShipSchedA.Dispose();
+                if (blnNeedCalc)
                 {
                     CalculateRefundMeter();
                     LoadStoredValues();
@@ -372,7 +374,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 frmCAPShipScheduleA frmPShipSchedA = new frmCAPShipScheduleA("I", "CASchQ", "1001");
                 frmPShipSchedA.ShowDialog();
-                if (frmPShipSchedA.gblnNeedToCallCalculation)
+                bool blnNeedCalc = frmPShipSchedA.gblnNeedToCallCalculation;
+                frmPShipSchedA.Dispose();
+                if (blnNeedCalc)
                 {
                     CalculateRefundMeter();
                     LoadStoredValues();
@@ -390,6 +394,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             frmCAOtherEntityDetails frmCAOtherEntity = new frmCAOtherEntityDetails("565", "Add", "0", "Other Entity Details");
             frmCAOtherEntity.ShowDialog();
+            frmCAOtherEntity.Dispose();
             ReloadOtherEntitySummary();
         }
         private void cmdEdit_Click(object sender, EventArgs e)
@@ -403,6 +408,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 gdecRecordID = dgvCAOtherEntity.SelectedRows[0].Cells["ID"].Value.ToString();
                 frmCAOtherEntityDetails frmCAOtherEntity = new frmCAOtherEntityDetails("565", "Edit", gdecRecordID, "Other Entity Details");
                 frmCAOtherEntity.ShowDialog();
+                frmCAOtherEntity.Dispose();
                 ReloadOtherEntitySummary();
             }
             else
@@ -495,8 +501,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             if (chkSender.Name == "chkBusinessIndF" || chkSender.Name == "")
             {
                 // Returns at once so no later branch can run after F is processed; unchecking F
-                // leaves the explanation box enabled.
+                // disables the explanation box.
                 if (chkBusinessIndF.Checked) { chkBusinessIndA.Checked = false; chkBusinessIndB.Checked = false; chkBusinessIndC.Checked = false; chkBusinessIndD.Checked = false; chkBusinessIndE.Checked = false; txtca_other_explanation.Enabled = true; return; }
+                else { txtca_other_explanation.Enabled = false; }
             }
         }
         #endregion
