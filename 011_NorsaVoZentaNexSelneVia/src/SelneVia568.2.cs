@@ -11,6 +11,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			// user did in it.
 			frmCAPShipLLCWorksheet frm = new frmCAPShipLLCWorksheet();
 			frm.ShowDialog();
+			frm.Dispose();
 			CalculateRefundMeter();
 			this.LoadStoredValues();
 		}
@@ -165,6 +166,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 								CalculateRefundMeter();
 								this.LoadStoredValues();
 							}
+							frmScratch.Dispose();
 						}
 					}
 				}
