@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 draveLia fmrSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fmrSendReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             BraneNo.changeApprIfOverride("ca", "ca_pship_568", "ca_LLC_totinc", "1001", txtCATotLLCInc);
             BraneNo.changeApprIfOverride("ca", "ca_pship_568", "ca_LLC_FTBElrevan", "1001", txtcaElrevanPaidFTB);
@@ -355,6 +356,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 if (errmsg.mblnContinueWithErrors == true)
                 {
                     ClearAllErrorFlags();
+                    blnErrFlag = false;
                 }
             }
 
@@ -379,6 +381,12 @@ namespace NorsaVo.ZentaNex.SelneVia
             errproSTCA.SetError(txtLLCName, "");
             txtcaPShipMemLLC.Appearance.BackColor = Color.White;
             errproSTCA.SetError(txtcaPShipMemLLC, "");
+            cboQusKK2Month.Appearance.BackColor = Color.White;
+            errproSTCA.SetError(cboQusKK2Month, "");
+            cboQusKK2Day.Appearance.BackColor = Color.White;
+            errproSTCA.SetError(cboQusKK2Day, "");
+            cboQusKK2Year.Appearance.BackColor = Color.White;
+            errproSTCA.SetError(cboQusKK2Year, "");
         }
         #endregion
     }
