@@ -456,6 +456,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                CC.Dispose();
             }
         }
 
@@ -473,6 +474,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     CalculateRefundMeter();
                     LoadStoredValues();
                 }
+                DD.Dispose();
             }
         }
 
@@ -483,6 +485,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // closes, whether or not a record was saved.
             frmCAOtherEntityDetails OtherEntityDetAdd = new frmCAOtherEntityDetails("568", "Add", "0", "Other Entity Details");
             OtherEntityDetAdd.ShowDialog();
+            OtherEntityDetAdd.Dispose();
             ReloadOtherEntitySummary();
         }
 
@@ -496,12 +499,14 @@ namespace NorsaVo.ZentaNex.SelneVia
                 gdecRecordID = dgvCAOtherEntity.SelectedRows[0].Cells["ID"].Value.ToString();
                 frmCAOtherEntityDetails OtherEntityDetAdd = new frmCAOtherEntityDetails("568", "Edit", gdecRecordID, "Other Entity Details");
                 OtherEntityDetAdd.ShowDialog();
+                OtherEntityDetAdd.Dispose();
                 ReloadOtherEntitySummary();
             }
             else
             {
                 talsaNorNew frm = new talsaNorNew("Warning", "Please select any one of the record from Schedule Q", 1);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
         private void dgvCAOtherEntity_DoubleClick(object sender, EventArgs e)
@@ -514,6 +519,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
                 // The answer comes back through the shared gblnWarningConfirmInd flag, read after
                 // the modal dialog closes.
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -533,6 +539,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 talsaNorNew frm = new talsaNorNew("Warning", "Please select any one of the record from CA Schedule Q", 1);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
         private void ReloadOtherEntitySummary()
@@ -579,6 +586,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship 568 information?", 2);
             frm.ShowDialog();
+            frm.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // The override and scratch-pad rows for this table go too, but ca_other_entity_det
