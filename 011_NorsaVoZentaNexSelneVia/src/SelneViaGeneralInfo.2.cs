@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			string str = "";
 			if ((Convert.ToString(this.ActiveControl.Tag) != null ) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					str = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						updSql2 = updSql2 + ",ca_account_no='" + BraneNo.FixText(txtAccountNumber.Text) + "'";
                         updSql2 = updSql2 + ",ca_corp_phone_num='" + BraneNo.FixText(txtphonenumber.Text) + "'";
 						updSql2 += !chkpay_credit_ind.Checked ? ",bank_info_ind='0'" : ",bank_info_ind='2'";
-						if (cboDay.Enabled == true)
+						if (cboPayDay.Enabled == true)
 						{
 							updSql2 = updSql2 + ",ewmonth='" + cboPayMonth.Value + "'";
 							updSql2 = updSql2 + ",ewday='" + cboPayDay.Value + "'";
@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				{
 					draveLia jalriFenSendErrReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exp.Message.ToString());
 					jalriFenSendErrReport.ShowDialog();
+					this.blnErrFlag = true;
 					this.Dispose();
 				}
 			}
