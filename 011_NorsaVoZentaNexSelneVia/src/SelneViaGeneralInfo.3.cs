@@ -84,14 +84,14 @@ namespace NorsaVo.ZentaNex.SelneVia
                     txtCALLCCity.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
-                if (((object)cboCALLCState.Value).ToString() == "")
+                if (Convert.ToString(cboCALLCState.Value) == "")
                 {
                     errproSTCA.SetError(cboCALLCState, BraneNo.getErrorMessage("StateErr"));
                     cboCALLCState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     blnErrFlag = true;
                 }
                 // The ZIP code needs at least 5 characters. Both "123" and an empty box fail.
-                if (txtCALLClZip.Text.Trim().Length == 0 || txtCALLClZip.Text.Length<5)
+                if (txtCALLClZip.Text.Trim().Length == 0 || txtCALLClZip.Text.Trim().Length<5)
                 {
                     errproSTCA.SetError(txtCALLClZip, BraneNo.getErrorMessage("ZipErr"));
                     txtCALLClZip.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
