@@ -112,9 +112,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                     // entered rather than a reason.
                     rdoCaCorpNumberInd.Value = dtResData.Rows[0]["ca_pship_number_ind"].ToString().Trim() == "" ? "0" : dtResData.Rows[0]["ca_pship_number_ind"].ToString().Trim();
 
-                    // This compares the raw value without trimming, so the stored reason is loaded
-                    // only when the field holds exactly "1".
-                    if (dtResData.Rows[0]["ca_pship_number_ind"].ToString() == "1")
+                    // This compares the trimmed value, so the stored reason is loaded whenever the
+                    // field holds "1", with or without surrounding whitespace.
+                    if (dtResData.Rows[0]["ca_pship_number_ind"].ToString().Trim() == "1")
                     {
                         cboCaCorpNotAppReson.Value = dtResData.Rows[0]["ca_pship_not_app_reson"].ToString();
 
