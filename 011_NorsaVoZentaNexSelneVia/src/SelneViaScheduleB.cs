@@ -73,6 +73,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				// control.
 				draveLia objJalvotixSndErrPB = new draveLia (BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, stcaException.Message.ToString());
 				objJalvotixSndErrPB.ShowDialog();
+				objJalvotixSndErrPB.Dispose();
 				this.Dispose();
 			}
             // The override marks sit outside the try, so they run whether the load succeeded,
@@ -175,6 +176,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					// way as the load.
 					draveLia objJalvotixSndErrPB = new draveLia (BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, stcaException.Message.ToString());
 					objJalvotixSndErrPB.ShowDialog();
+					objJalvotixSndErrPB.Dispose();
 					this.Dispose();
 				}
 			}
