@@ -116,11 +116,11 @@ namespace NorsaVo.ZentaNex.SelneVia
 			cboAcqYY.Items.Add("");
 			cboSoldYY.Items.Add("");
 			// Years run from the tax year down to 1890, so index 1 is always the current tax year.
-			// Years are added as ints while the blank entry is a string.
+			// Years are added as strings, like the blank entry.
 			for (int i = BraneNo.TaxYear; i >= 1890; i--)
 			{
-				cboAcqYY.Items.Add(i);
-				cboSoldYY.Items.Add(i);
+				cboAcqYY.Items.Add(i.ToString());
+				cboSoldYY.Items.Add(i.ToString());
 			}
 
             // When the return is marked as a domestic LLC ("1"), the short- and long-term line
@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				{
 					XMLFormConnect.XMLQuery("delete from ca_pship_schd_property where ca_pship_schd_propertyID=" + dgvCASchdeuleD.SelectedRows[0].Cells["ID"].Value.ToString());
 					ReloadOutOfStateSummary();
+					CalculateRefundMeter();
 				}
 			}
 			else
@@ -754,10 +755,10 @@ namespace NorsaVo.ZentaNex.SelneVia
 					DateTime dtmSldDate = new DateTime(intSchdSoldYY, intSchdSoldMM, intSchdSoldDD, 0, 0, 0);
 					TimeSpan tmspnDiff = dtmSldDate.Subtract(dtmAcqDate);
 					int intNumDays = tmspnDiff.Days;
-					// The holding term is long only when the sale is more than 364 days after
-					// acquisition. 01/01/2021 to 01/01/2022 is 365 days and gives "L"; 01/01/2021
-					// to 12/31/2021 is 364 days and gives "S". Equal dates give 0 days and "S".
-					if (intNumDays > 364)
+					// The holding term is long only when the sale is more than one year after
+					// acquisition. 01/01/2021 to 01/02/2022 gives "L"; 01/01/2021 to 01/01/2022
+					// gives "S". Equal dates give 0 days and "S".
+					if (dtmSldDate > dtmAcqDate.AddYears(1))
 						strSchdCaTermInd = "L";
 					else
 						strSchdCaTermInd = "S";
@@ -799,6 +800,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 		#endregion
 		private void VerifyAndSaveCustomerInfo()
 		{
+			blnErrFlag = false;
 			if (!blnErrFlag)
 			{
 				BraneNo.gstrRegionName = "ZALDATIAUpdate";
