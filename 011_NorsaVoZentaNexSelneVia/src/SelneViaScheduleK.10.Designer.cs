@@ -559,7 +559,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             appearance63.Image = global::NorsaVo.ZentaNex.SelneVia.SelneViaResource.ow;
             ultraButton5.Appearance = appearance63;
             ultraButton5.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-            ultraButton5.Tag = "CA 565#Charitable contributions#ca_pship_sch_K#ca_schK_chari_contri_fed#1001";
+            ultraButton5.Tag = "CA 565#Noncash contributions#ca_pship_sch_K#ca_schK_noncash_cont_fed#1001";
             this.txtca_schK_noncash_cont_fed.ButtonsRight.Add(ultraButton5);
             this.txtca_schK_noncash_cont_fed.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtca_schK_noncash_cont_fed.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             ultraButton6.Appearance = appearance67;
             ultraButton6.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             ultraButton6.Key = "SCRATCH";
-            ultraButton6.Tag = "CA PShip Sch K#Charitable contributions#ca_pship_sch_K#ca_schK_chari_contri#1001";
+            ultraButton6.Tag = "CA PShip Sch K#Noncash contributions#ca_pship_sch_K#ca_schK_noncash_contri#1001";
             this.txtca_schK_noncash_contri.ButtonsRight.Add(ultraButton6);
             this.txtca_schK_noncash_contri.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.txtca_schK_noncash_contri.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
