@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_pass_IND", "1001", txtca_lp_parter_pass_IND);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_PAR", "1001", txtca_lp_parter_PAR);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_EXMT", "1001", txtca_lp_parter_EXMT);
-            BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_NOM ", "1001", txtca_lp_parter_NOM);
+            BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_NOM", "1001", txtca_lp_parter_NOM);
 
             // The state short-term and long-term gain fields take the override mark. The other
             // state schedule fields take the scratch-pad mark inside the try.
