@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmSPad.Dispose();
                         }
                     }
                 }
@@ -429,6 +430,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
