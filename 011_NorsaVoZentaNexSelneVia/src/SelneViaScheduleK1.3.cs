@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             string strName = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -90,6 +90,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                 frmZALDATIAOverride by = new frmZALDATIAOverride(strOverride_Editetable_Code, strOverride_Calcu_Method, strOverrideCode, strForm_Ver, strFormCtrlCount);
                 by.ShowDialog();
+                by.Dispose();
 
                 // The override dialog may set this flag. The refund is recalculated only while it
                 // is still false.
