@@ -728,8 +728,10 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia sendrpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     sendrpt.ShowDialog();
-                    // A failed save reports the error and closes the screen, so the caller
-                    // continues with an already-disposed control.
+                    // A failed save reports the error, flags it for the caller and closes the
+                    // screen.
+                    blnErrFlag = true;
+                    mblnErrFlag = true;
                     this.Dispose();
                 }
             }
