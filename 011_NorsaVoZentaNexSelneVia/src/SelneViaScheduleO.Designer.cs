@@ -348,7 +348,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             this.txtSSN.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtSSN.DisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.txtSSN.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.OnlyMask;
-            this.txtSSN.InputMask = "##-#######";
+            this.txtSSN.InputMask = "###-##-####";
             this.txtSSN.Location = new System.Drawing.Point(509, 165);
             this.txtSSN.Margin = new System.Windows.Forms.Padding(0);
             appearance9.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(103)))), ((int)(((byte)(113)))), ((int)(((byte)(156)))));
