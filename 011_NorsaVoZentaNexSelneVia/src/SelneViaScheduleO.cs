@@ -374,9 +374,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                     // The screen is saved before the worksheet opens so the pad works against the
                     // values the user has just entered.
                     VerifyAndSaveCustomerInfo();   //Save the data if not already done
-                    // This checks mblnErrFlag, which ValidateInputs does not set; validation
-                    // results are kept in blnErrFlag.
-                    if (!mblnErrFlag)
+                    // This checks blnErrFlag, where ValidateInputs keeps the validation
+                    // results.
+                    if (!blnErrFlag)
                     {
                         string strSPTableName = "";
                         string strSPFields = "";
