@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorReport.ShowDialog();
                     this.Dispose();
