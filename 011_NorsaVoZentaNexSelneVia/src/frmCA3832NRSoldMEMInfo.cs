@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrmSendError.ShowDialog();
                     this.Dispose();
