@@ -718,7 +718,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             dc_refund_cdts = BraneNo.JALVOTIXRound(dc_schUB_totref_cdt);
             // Total payments and credits are fixed before the penalty is computed. The penalty is
             // added to the tax side at 651, not subtracted from payments.
-            dc_tot_pymnts_rfnd_cdts = BraneNo.JALVOTIXRound(dc_tax_paid_ext + dc_d30_orig_taxpaid + dc_txyr_esttx_pymnts + dc_refund_cdts);
+            dc_tot_pymnts_rfnd_cdts = BraneNo.JALVOTIXRound(dc_tax_paid_ext + dc_d30_orig_taxpaid + dc_txyr_esttx_pymnts + dc_refund_cdts - dc_d30_orig_refund);
             // Must come after dc_net_tax is final, because D2220 uses it as the current-year
             // liability.
             CalDCPShipD2220();
@@ -1564,10 +1564,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
             else
                 dc_ln3_mul_110per = 0;
             // The required payment is the smaller of 90% of this year and 110% of last year. When
-            // dc_prior_yr_ind is not 1, the 110% figure is 0, so for any positive liability the
-            // minimum becomes 0. Example: liability 10,000 gives 9,000; prior 8,000 with the
+            // dc_prior_yr_ind is not 1, the 110% figure is 0 and the 90% figure is used alone.
+            // Example: liability 10,000 gives 9,000; prior 8,000 with the
             // indicator set gives 8,800; the minimum is 8,800.
-            dc_min_est_tax_req = Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per);
+            dc_min_est_tax_req = (dc_prior_yr_ind == 1) ? Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per) : dc_ln1_mul_per;
             // One quarter of the required payment. Example: 8,800 gives 2,200 per period.
             dc_ln4_mul_per = BraneNo.JALVOTIXRound(dc_min_est_tax_req * .25);
             // With the annualized indicator set, the four period amounts keep the user-entered
@@ -1582,11 +1582,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
             else
             {
                 // Built as coded. With a quarter of 2,200, the periods are 2,200, 4,400, 6,600
-                // (period 1 + period 2) and 13,200 (the sum of the first three).
+                // (period 1 + period 2) and 8,800 (period 3 plus one quarter).
                 dc_ln6_period1 = BraneNo.JALVOTIXRound(dc_ln4_mul_per);
                 dc_ln6_period2 = BraneNo.JALVOTIXRound(dc_ln4_mul_per + dc_ln4_mul_per);
                 dc_ln6_period3 = BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2);
-                dc_ln6_period4 = BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2 + dc_ln6_period3);
+                dc_ln6_period4 = BraneNo.JALVOTIXRound(dc_ln6_period3 + dc_ln4_mul_per);
             }
           
             // Every period starts from the single total of estimated payments stored on the D30
