@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     {
                         mstrStFormsList = mstrStFormsList + "AFVCDT" + "#";
                         mdtFiledTvwNodes.Rows.Add ("AFV Credit", "AFVCDT", "AFV Credit");
-                        mdtFiledForms.Rows.Add ("AFV Credit", "AFVCDT", "dc_dc_bus_afvcdt.pdf", "0", "0", "", "", "");
+                        mdtFiledForms.Rows.Add ("AFV Credit", "AFVCDT", "dc_bus_afvcdt.pdf", "0", "0", "", "", "");
                     }
 
                     // D30E is listed in the stored string and the PDF list on every D30 return,
