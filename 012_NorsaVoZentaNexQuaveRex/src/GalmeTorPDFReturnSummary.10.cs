@@ -38,6 +38,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch(Exception excp)
 			{
 				MessageBox.Show("Show DC D8609DS" + excp.Message);
+				return;
 			}
 			FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
@@ -371,6 +372,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch(Exception excp)
 			{
 				MessageBox.Show("DC AFV Credit" + excp.Message);
+				mobjPDF.close();
+				return;
 			}
 			FormatPDFPage();
 			mintPDFfont = mobjPDF.load_font("Helvetica", "host", "");
@@ -460,6 +463,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch(Exception excp)
 			{
 				MessageBox.Show("Show D30P" + excp.Message);
+				return;
 			}
 			FormatPDFPage();
 			mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
