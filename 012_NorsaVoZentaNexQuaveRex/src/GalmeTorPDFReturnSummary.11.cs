@@ -42,8 +42,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
             if (myProcess != null)
                 myProcess.Close();
 
-            // Failures here and in the next two blocks are only reported. Execution then continues
-            // with handles that may still be 0.
+            // A failure here or in opening the template page is reported and ends the method. A
+            // failure in the block after them is only reported.
             try
             {
                 if (p != null)
@@ -63,6 +63,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -76,6 +77,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                                               ex.Message.ToString());
                 draveLia.ShowDialog();
+                return;
             }
 
             try
@@ -440,7 +442,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                             textFont = p.load_font(mstrPDFfontFace, "host", "");
                             p.setfont(textFont, 14);
-                            p.show_xy("MT-Work Pad", 275, (float)height - 45);
+                            p.show_xy("DC-Work Pad", 275, (float)height - 45);
 
                             textFont = p.load_font("Courier", "host", "");
                             p.setfont(textFont, 10);
@@ -511,7 +513,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                         textFont = p.load_font(mstrPDFfontFace, "host", "");
                         p.setfont(textFont, 14);
-                        p.show_xy("MT-Work Pad", 275, (float)height - 45);
+                        p.show_xy("DC-Work Pad", 275, (float)height - 45);
 
                         textFont = p.load_font("Courier", "host", "");
                         p.setfont(textFont, 10);
@@ -617,6 +619,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
 
                 try
@@ -630,6 +633,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                         new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,
                                                   ex.Message.ToString());
                     draveLia.ShowDialog();
+                    return;
                 }
 
                 try
