@@ -943,6 +943,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                         // handles do not pile up across long statements.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 // close writes out the combined file. This must happen before the form list is
                 // pointed at it.
