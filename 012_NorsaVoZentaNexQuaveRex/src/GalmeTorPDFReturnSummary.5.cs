@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCd65" + ex.Message);
+                return;
             }
             // The font is loaded again for each page after FormatPDFPage, and all the character
             // offsets below assume 12 pt Courier New.
@@ -225,11 +226,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mobjPDF.show_boxed(dbldc_net_cap_gain.ToString(), 440.33, 433.53, 100, 12, "right", "");
             }
 
-            // This line has no loss box, so a negative value is printed unsigned and nothing marks
-            // it as a loss.
+            // This line has no loss box, so a negative value is printed with its sign.
             if (dbldc_capgn_fedopp_fund < 0)
             {
-                mobjPDF.show_boxed(dbldc_capgn_fedopp_fund.ToString().Substring(1), 440.33, 421.53, 100, 12, "right", "");
+                mobjPDF.show_boxed(dbldc_capgn_fedopp_fund.ToString(), 440.33, 421.53, 100, 12, "right", "");
             }
             else
             {
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCd65" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
@@ -569,6 +570,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D65E" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
