@@ -471,11 +471,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
                             // column, so the right column starts at the top even though dPosl has
                             // kept moving down.
                             mobjPDF.show_xy(colvalue, 36.54, dPosl);
-                            mobjPDF.show_boxed(dwritingamount.ToString(), 195.76, dPosr, 100, 12, "right", "");
+                            mobjPDF.show_boxed(dwritingamount.ToString(), 195.76, dPosl, 100, 12, "right", "");
                         }
                         if (i > 7 && i <= 15)
                         {
-                            mobjPDF.show_xy(colvalue, 303.30, dPosl - 1);
+                            mobjPDF.show_xy(colvalue, 303.30, dPosr);
                             mobjPDF.show_boxed(dwritingamount.ToString(), 469.76, dPosr, 100, 12, "right", "");
                             dPosr = dPosr - 12;
                         }
@@ -514,8 +514,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                                 colvalueTYpe += FormatStmtContent(dtResData.Rows[i]["dc_txs_amnt"].ToString(), 17);
                                 contrvalue = Convert.ToDouble(dtResData.Rows[i]["dc_txs_amnt"]);
                                 mstrcolSTStmtContent.Add(colvalueTYpe);
-                                // The total is built up in both loops when a statement is made, so
-                                // in that case each row counts twice in totcontrvalue.
+                                // The total is also built up here; it is reset before the form
+                                // loop so each row counts once in totcontrvalue.
                                 totcontrvalue = totcontrvalue + contrvalue;
                             }
                         }
@@ -523,6 +523,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     GenerateStmt(mstrcolSTStmtContent, false);
                     mstrcolSTStmtContent.Clear();
                     mobjPDF.show_xy("DC STATEMENT #" + mintStmtNumber, 50, 354);
+                    totcontrvalue = 0d;
                 }
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
@@ -534,7 +535,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                         if (i < 7)
                         {
                             mobjPDF.show_xy(colValue, 41, dPost);
-                            mobjPDF.show_boxed(contrvalue.ToString(), 200, dPosd - 1, 100, 12, "right", "");
+                            mobjPDF.show_boxed(contrvalue.ToString(), 200, dPost - 1, 100, 12, "right", "");
                         }
                         if (i >= 7 && i <= 14)
                         {
@@ -585,8 +586,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                                 colvalueTYpe1 += FormatStmtContent(dtResData.Rows[i]["dc_intexp_amnt"].ToString(), 17);
                                 intvalue = Convert.ToDouble(dtResData.Rows[i]["dc_intexp_amnt"]);
                                 mstrcolSTStmtContent.Add(colvalueTYpe1);
-                                // As in Schedule C, totvalue is added to in both loops when a
-                                // statement is made.
+                                // As in Schedule C, totvalue is also added to here and is reset
+                                // before the form loop.
                                 totvalue = totvalue + intvalue;
                             }
                         }
@@ -594,6 +595,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     GenerateStmt(mstrcolSTStmtContent, false);
                     mstrcolSTStmtContent.Clear();
                     mobjPDF.show_xy("DC STATEMENT #" + mintStmtNumber, 50, 202);                   
+                    totvalue = 0d;
                 }
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
@@ -682,8 +684,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                                 colvaluededn = FormatStmtContent(dtResData.Rows[i]["dc_dedn_ntre"].ToString(), 17);
                                 colvaluededn += FormatStmtContent(dtResData.Rows[i]["dc_dedn_amnt"].ToString(), 17);
                                 // The statement loop sets totvalue for each row and adds it to
-                                // totvalue1, so when a statement is made each row counts twice in
-                                // the printed total.
+                                // totvalue1, which is reset before the form loop so each row
+                                // counts once in the printed total.
                                 totvalue = Convert.ToDouble(dtResData.Rows[i]["dc_dedn_amnt"]);
                                 mstrcolSTStmtContent.Add(colvaluededn);
                                 totvalue1 = totvalue1 + totvalue;
@@ -693,6 +695,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     GenerateStmt(mstrcolSTStmtContent, false);
                     mstrcolSTStmtContent.Clear();
                     mobjPDF.show_xy("DC STATEMENT #" + mintStmtNumber, 50, 552);
+                    totvalue1 = 0d;
                 }
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
@@ -712,8 +715,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
 
             // Schedule H income has six form lines, rows 0–5, with a statement when there are more
-            // than 5 rows. It is totalled the same way as Schedule G, so rows count twice when a
-            // statement exists.
+            // than 5 rows. It is totalled the same way as Schedule G, so each row counts once
+            // when a statement exists.
             double dPosi = 435, totIncvalue = 0d, intValueInc = 0d;
             string colValue2 = "";
             BraneNo.gstrRegionName = "DC PSHIP PDF0020";
@@ -748,6 +751,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     GenerateStmt(mstrcolSTStmtContent, false);
                     mstrcolSTStmtContent.Clear();
                     mobjPDF.show_xy("DC STATEMENT #" + mintStmtNumber, 50, 395);
+                    totIncvalue = 0d;
                 }
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
@@ -942,8 +946,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
             if (dtResData.Rows.Count > 0)
             {
                 // When there are more than 5 owners every owner is also written to a statement,
-                // with columns 12/10/9 wide. The totals are added in the statement loop and again
-                // in the form loop, so they double when a statement is made.
+                // with columns 12/10/9 wide. The totals are added in the statement loop and reset
+                // before the form loop, so each owner counts once.
                 if (dtResData.Rows.Count > 5)
                 {
                     string heading = FormatStmtContent(" DISTRIBUTION AND RECONCILATION OF NET INCOME ", 74);
@@ -996,6 +1000,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     GenerateStmt(mstrcolSTStmtContent, false);
                     mstrcolSTStmtContent.Clear();
                     mobjPDF.show_xy("DC STATEMENT #" + mintStmtNumber, 50, 178);
+                    orSalaryTotal = 0; OrexemTotal = 0; OrlossTotal = 0; OrnetIncTotal = 0; ordTotal = 0;
                 }
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
@@ -1192,13 +1197,13 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mobjPDF.circle(272, 504, 4);
                 mobjPDF.fill();
 
-                // Reasons wrap in 27-character lines. A second line prints only when the text is
-                // longer than 54, so a 40-character reason shows just its first 27 characters.
+                // Reasons wrap in 27-character lines. A second line holds up to 27 more
+                // characters, and anything past 54 is not printed.
                 if (dc_wthold_wages_reason.Length > 27)
                 {
                     mobjPDF.show_xy(dc_wthold_wages_reason.Substring(0, 27), 380, 513);
-                    if (dc_wthold_wages_reason.Length > 54)
-                        mobjPDF.show_xy(dc_wthold_wages_reason.Substring(27, 27), 380, 495);
+                    if (dc_wthold_wages_reason.Length > 27)
+                        mobjPDF.show_xy(dc_wthold_wages_reason.Substring(27, Math.Min(27, dc_wthold_wages_reason.Length - 27)), 380, 495);
                 }
                 else
                     mobjPDF.show_xy(dc_wthold_wages_reason, 380, 513);
@@ -1233,15 +1238,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mobjPDF.setcolor("fill", "rgb", 0d, 0d, 0d, 0d);
                 mobjPDF.circle(251, 391.5, 4);
                 mobjPDF.fill();
-                // Explanations wrap in 38-character lines, and each extra line needs the text to
-                // be longer than twice or three times 38. Text of 39–76 characters therefore shows
-                // only its first line.
+                // Explanations wrap in 38-character lines. The second line holds up to 38 more
+                // characters, and the third line needs the text to be longer than three times 38.
                 if (dc_more_one_bus_exp.Length > 38)
                 {
                     mobjPDF.show_xy(dc_more_one_bus_exp.Substring(0, 38), 300, 400);
 
-                    if (dc_more_one_bus_exp.Length > 76)
-                        mobjPDF.show_xy(dc_more_one_bus_exp.Substring(38, 38), 300, 378);
+                    if (dc_more_one_bus_exp.Length > 38)
+                        mobjPDF.show_xy(dc_more_one_bus_exp.Substring(38, Math.Min(38, dc_more_one_bus_exp.Length - 38)), 300, 378);
 
                     if (dc_more_one_bus_exp.Length > 114)
                         mobjPDF.show_xy(dc_more_one_bus_exp.Substring(76, 38), 300, 352);
