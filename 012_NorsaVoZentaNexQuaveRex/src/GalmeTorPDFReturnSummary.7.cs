@@ -354,12 +354,15 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 dc_sr_land_frgn_st = mobjdatatbl.Rows[i]["dc_sr_land_frgn_st"].ToString();
                 dc_sr_land_frgn_zip = mobjdatatbl.Rows[i]["dc_sr_land_frgn_zip"].ToString();
                 // The stored country code is trimmed and its single quotes doubled before it goes
-                // into the lookup query. If no row matches, dc_sr_land_frgn_cntry keeps whatever
-                // an earlier row or call left in it.
+                // into the lookup query. If no row matches, dc_sr_land_frgn_cntry is set empty.
                 System.Data.DataTable dtcountry = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select country_name from ref_general_country_code where country_cd='" + mobjdatatbl.Rows[i]["dc_sr_land_frgn_cntry"].ToString().Trim().Replace("'", "''") + "'");
                 if (dtcountry.Rows.Count > 0)
                 {
                     dc_sr_land_frgn_cntry = dtcountry.Rows[0]["country_name"].ToString();
+                }
+                else
+                {
+                    dc_sr_land_frgn_cntry = "";
                 }
                 #endregion
                 try
