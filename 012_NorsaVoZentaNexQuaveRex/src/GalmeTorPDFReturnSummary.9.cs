@@ -35,13 +35,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             try
             {
-                // If the page cannot be opened, the message box reports it and the method still
-                // goes on to fill and end the page.
+                // If the page cannot be opened, the message box reports it and the form is
+                // neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception exp)
             {
                 MessageBox.Show("Show DC D8609" + exp.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -250,8 +251,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             mobjPDF.show_xy(dc_d8609_naic_num, 703.0, 474.0);
 
-            // Each array holds at most 15 rows. A 16th credit row makes the indexing in the loop
-            // below throw IndexOutOfRangeException. Only indexes 0 to 11 are ever printed.
+            // Each array holds at most 15 rows. Credit rows after the 15th are not copied. Only
+            // indexes 0 to 11 are ever printed.
             string[] strdcyear = new string[15];
             string[] strdcamt = new string[15];
             string[] strdcunusedcary = new string[15];
@@ -274,7 +275,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             if (dsdc_low_inc_crdt.Rows.Count > 0)
             {
-                for (int i = 0; i < dsdc_low_inc_crdt.Rows.Count; i++)
+                for (int i = 0; (i < dsdc_low_inc_crdt.Rows.Count) && (i < strdcyear.Length); i++)
                 {
                     strdcyear[i] = dsdc_low_inc_crdt.Rows[i]["dc_low_inc_year"].ToString();
                     strdcamt[i] = dsdc_low_inc_crdt.Rows[i]["dc_low_inc_crdt_elrevan"].ToString();
@@ -285,7 +286,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     strdcunusedincomeamt[i] = dsdc_low_inc_crdt.Rows[i]["dc_low_inc_unusd_liht"].ToString();
                     strdccurrcaptured[i] = dsdc_low_inc_crdt.Rows[i]["dc_low_inc_recap_crdt"].ToString();
 
-                    // Page 3 has six year columns. Every row is still copied into the arrays so
+                    // Page 3 has six year columns. Later rows are still copied into the arrays so
                     // that page 4 can print rows 7 to 12 from them.
                     if (i < 6)
                     {
