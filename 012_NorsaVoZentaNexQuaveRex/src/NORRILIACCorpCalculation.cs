@@ -1933,7 +1933,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             // The lesser of the two amounts. For example, 90% of 10,000 = 9,000 and 110% of 8,000
             // = 8,800, so 8,800 is used; a quarter of it is 2,200.
-            dc_min_est_tax_req = Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per);
+            dc_min_est_tax_req = dc_prior_yr_ind == 1 ? Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per) : dc_ln1_mul_per;
             dc_ln4_mul_per = BraneNo.JALVOTIXRound(dc_min_est_tax_req * .25);
 
             // When the annualized method indicator is 1, the user-entered installments are kept,
@@ -1956,7 +1956,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 // 6,600 for the first three periods.
                 dc_ln6_period2 = BraneNo.JALVOTIXRound(dc_ln4_mul_per + dc_ln4_mul_per);
                 dc_ln6_period3 = BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2);
-                dc_ln6_period4 = BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2 + dc_ln6_period3);
+                dc_ln6_period4 = BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period3);
             }
 
             // Payments are built the same way from the total estimated payments, so period 1 holds
