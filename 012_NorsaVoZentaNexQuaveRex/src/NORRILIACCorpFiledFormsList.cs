@@ -499,9 +499,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     mstrStFormsList = mstrStFormsList + "AFVCDT#";
                     mdtFiledTvwNodes.Rows.Add("AFV Credit", "AFVCDT", "AFV Credit");
-                    // The template name here differs from the one that GetSTRelatedPDFS maps
+                    // The template name here matches the one that GetSTRelatedPDFS maps
                     // AFVCDT to ("dc_bus_afvcdt.pdf").
-                    mdtFiledForms.Rows.Add("AFV Credit", "AFVCDT", "dc_dc_bus_afvcdt.pdf", "0", "0", "", "", "");
+                    mdtFiledForms.Rows.Add("AFV Credit", "AFVCDT", "dc_bus_afvcdt.pdf", "0", "0", "", "", "");
                 }
 
 
@@ -719,13 +719,13 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     mdtRelatedForms.Rows.Add("Schedule SR", "SCHSR", "dc_schedule_sr.pdf", "0");
                     break;
 
-                // This key and D20P use "dc_d20.pdf", while the other D20 entries use "dc_20.pdf".
+                // This key uses "dc_20.pdf" like the other D20 entries; D20P uses its voucher template.
                 case "DCCCORPBANK":
-                    mdtRelatedForms.Rows.Add("Form D20", "D20", "dc_d20.pdf", "0");
+                    mdtRelatedForms.Rows.Add("Form D20", "D20", "dc_20.pdf", "0");
                     break;
 
                 case "D20P":
-                    mdtRelatedForms.Rows.Add("Form D20P", "D20P", "dc_d20.pdf", "0");
+                    mdtRelatedForms.Rows.Add("Form D20P", "D20P", "dc_d20p.pdf", "0");
                     break;
 
                 case "D20NOL":
