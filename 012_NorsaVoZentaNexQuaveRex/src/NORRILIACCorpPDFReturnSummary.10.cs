@@ -24,14 +24,15 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             try
             {
-                // If the page cannot be opened the user only sees a message and the code goes on
-                // drawing, so errors after this point come from that first failure.
+                // If the page cannot be opened the user sees a message and the form is neither
+                // drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
 
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20E" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -786,6 +787,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    return;
                 }
 
                 // Opening the template page can fail if the template is missing; in that case an
