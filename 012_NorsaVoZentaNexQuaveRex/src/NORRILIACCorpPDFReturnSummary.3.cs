@@ -906,6 +906,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 						mobjPDF.end_page();
 						mobjPDF.close_pdi_page(mintPDFPage);
 					}
+					mobjPDF.close_pdi(mintPDFpdi);
 				}
 				mobjPDF.close();	
 		
