@@ -515,11 +515,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
             Double dblvalue_Y = 649.07;
 
-            // Schedule B: more than 7 dividend rows go to an overflow statement, and the form
-            // shows only the statement reference. Up to 7 rows are drawn on the form itself.
+            // Schedule B: more than 6 dividend rows go to an overflow statement, and the form
+            // shows only the statement reference. Up to 6 rows are drawn on the form itself.
             if (NoofRows_Divdnds > 0)
             {
-                if (NoofRows_Divdnds > 7)
+                if (NoofRows_Divdnds > 6)
                 {
                     // The statement starts with a title row and a column heading row. Each data
                     // row then has a 34-character name column and a 17-character amount column.
@@ -1264,9 +1264,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     for (int i = 0; i < NoofRows_SchI1; i++)
                     {
-                        // The left column takes indices 0–4, and the right column takes indices
+                        // The left column takes indices 0–5, and the right column takes indices
                         // 6–11 in its own y sequence starting again at 159.
-                        if (i < 5)
+                        if (i < 6)
                         {
                             mobjPDF.show_xy(az_schI_colno[i], 44.00, dvalue_Y3);
                             if (dc_dedtn_explantion[i].Length > 20)
