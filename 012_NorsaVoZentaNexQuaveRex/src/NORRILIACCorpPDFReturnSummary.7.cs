@@ -73,6 +73,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -510,9 +511,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             }
             // The order of these calls matters. The last page is ended first, then the template
-            // page handle is released, and then the document is closed, which writes the file.
+            // page and template document handles are released, and then the document is closed,
+            // which writes the file.
             mobjPDFWork.end_page();
             mobjPDFWork.close_pdi_page(Work_page);
+            mobjPDFWork.close_pdi(pdi_pdfWork);
             mobjPDFWork.close();
 
             // The entry format is "<display name>#<output path>". Anything that reads
@@ -539,6 +542,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Schedule UB" + exc.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
