@@ -28,13 +28,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
             CreatePDF();
             try
             {
-                // If the template page fails to open, only a message is shown and the method goes
-                // on to format and write the page.
+                // If the template page fails to open, a message is shown and the form is not
+                // written.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609" + ex.Message);
+                return;
             }
             FormatPDFPage();
             // PDFlib resets the text state at the start of each page, so the font is loaded and
