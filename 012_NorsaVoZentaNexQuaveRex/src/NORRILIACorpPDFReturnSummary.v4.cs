@@ -113,13 +113,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                 try
                 {
-                    // If the page cannot be opened, a message is shown and drawing still continues
-                    // with whatever value mintPDFPage holds.
+                    // If the page cannot be opened, a message is shown and the form is not
+                    // written.
                     mintPDFPage = this.mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Show DC Schedule SR" + ex.Message);
+                    return;
                 }
                 // Every page needs the font loaded and set again after FormatPDFPage, before any
                 // text can be drawn.
@@ -295,6 +296,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC 20 CR" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -598,6 +600,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                         catch (Exception ex)
                         {
                             MessageBox.Show("Show DC D2220" + ex.Message);
+                            return;
                         }
                         FormatPDFPage();
 
