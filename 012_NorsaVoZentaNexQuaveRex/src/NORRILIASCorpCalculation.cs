@@ -2323,7 +2323,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             dc_ln1_mul_per = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_fratax_liab_curyr * 0.90);
             // The 110 percent prior-year figure is used only when dc_prior_yr_ind is 1; otherwise
-            // line 3 is 0, and Math.Min below then yields 0 whenever line 1 is positive.
+            // line 3 is 0 and line 1 alone is used as the required payment below.
             if (dc_prior_yr_ind == 1)
                 dc_ln3_mul_110per = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_fratax_liab_pryr * 1.10);
             else
@@ -2331,7 +2331,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             // The required annual payment is the lesser of line 1 and line 3, e.g. 90 percent of
             // 20000 = 18000 against 110 percent of 15000 = 16500 gives 16500.
-            dc_min_est_tax_req = Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per);
+            dc_min_est_tax_req = (dc_prior_yr_ind == 1) ? Math.Min(dc_ln1_mul_per, dc_ln3_mul_110per) : dc_ln1_mul_per;
             // One quarter of the required payment, e.g. 16500 * 0.25 = 4125.
             dc_ln4_mul_per = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_min_est_tax_req * 0.25);
 
@@ -2346,18 +2346,18 @@ namespace NorsaVo.ZentaNex.QuaveRex
             else
             {
                 // Line 6 is built cumulatively from line 4: with line 4 = 4125, period 1 = 4125,
-                // period 2 = 8250, period 3 = 4125 + 8250 = 12375, period 4 = 4125 + 8250 + 12375
-                // = 24750.
+                // period 2 = 8250, period 3 = 4125 + 8250 = 12375, period 4 = 12375 + 4125
+                // = 16500.
                 dc_ln6_period1 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln4_mul_per);
                 dc_ln6_period2 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln4_mul_per + dc_ln4_mul_per);
                 dc_ln6_period3 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2);
-                dc_ln6_period4 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln6_period1 + dc_ln6_period2 + dc_ln6_period3);
+                dc_ln6_period4 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln6_period3 + dc_ln4_mul_per);
             }
             // estimated tax payment
             dc_ln7_period1 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_txyr_esttx_pymnts_temp);
             dc_ln7_period2 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period1);
             dc_ln7_period3 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2);
-            dc_ln7_period4 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2 + dc_ln7_period3);
+            dc_ln7_period4 = NorsaVo.TalviRel.BraneNo.JALVOTIXRound(dc_ln7_period3 + dc_ln7_period1);
 
             // Line 8 is the shortfall per period; a negative difference means the period was
             // covered and is floored to 0 below so it adds no penalty.
