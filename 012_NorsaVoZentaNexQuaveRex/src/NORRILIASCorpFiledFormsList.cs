@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     mstrStFormsList += "AFVCDT" + '#';
                     mdtFiledTvwNodes.Rows.Add(new object[] { "AFV Credit", "AFVCDT", "AFV Credit" });
-                    mdtFiledForms.Rows.Add(new object[] { "AFV Credit", "AFVCDT", "dc_dc_bus_afvcdt.pdf", "0", "0", "", "", "" });
+                    mdtFiledForms.Rows.Add(new object[] { "AFV Credit", "AFVCDT", "dc_bus_afvcdt.pdf", "0", "0", "", "", "" });
                 }
 
                 // The forms list entry "DC D20E" differs from the printable key "D20E" and has no
@@ -673,11 +673,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     break;
 
                 case "DCCCORPBANK":
-                    dtPDF.Rows.Add(new object[] { "Form D20", "D20", "dc_d20.pdf", "0" });
+                    dtPDF.Rows.Add(new object[] { "Form D20", "D20", "dc_20.pdf", "0" });
                     break;
 
                 case "D20P":
-                    dtPDF.Rows.Add(new object[] { "Form D20P", "D20P", "dc_d20.pdf", "0" });
+                    dtPDF.Rows.Add(new object[] { "Form D20P", "D20P", "dc_d20p.pdf", "0" });
                     break;
 
                 case "D20NOL":
