@@ -35,8 +35,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
 			try 
 			{
-				// If page 1 fails to open, only a message box is shown and filling goes on with
-				// whatever mintPDFPage then holds.
+				// If page 1 fails to open, a message box is shown and the form is not filled.
 				mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi,1,"");
 			}
 			catch (Exception err)
@@ -44,6 +43,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 				// The message carries the form name so the user can tell which form failed to
 				// open.
 				MessageBox.Show("Show DC D8609DS" + err.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -261,6 +261,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch (Exception err)
 			{
 				MessageBox.Show("Show DC AFV Credit" + err.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -422,6 +423,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch (Exception err)
 			{
 				MessageBox.Show("DC AFV Credit" + err.Message);
+				return;
 			}
 
 			// The page is formatted again and the font is reloaded because font and page state are
