@@ -692,6 +692,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    mobjPDFStmt.delete();
+                    return;
                 }
                 try
                 {
@@ -817,6 +819,22 @@ namespace NorsaVo.ZentaNex.QuaveRex
                                 intSsaveYPosition += intChunkLen;
                                 Y_pos -= 14;
                                 iVar -= intChunkLen;
+                                if (iVar > 0 && Y_pos < (intNewPageNumber - 760))
+                                {
+                                    Y_pos = intNewPageNumber - 101;
+                                    mobjPDFStmt.end_page_ext("");
+                                    mobjPDFStmt.begin_page_ext(611.19, 791, "");
+                                    mobjPDFStmt.place_pdi_page(intPDFPage, 0.0, 0.00, 1, 1);
+                                    intPDFfont = mobjPDFStmt.load_font(mstrPDFfontFace, "host", "");
+                                    mobjPDFStmt.setfont(intPDFfont, 18);
+                                    mobjPDFStmt.show_xy(BraneNo.TaxYear.ToString(), 25, intNewPageNumber - 40);
+                                    mobjPDFStmt.setfont(intPDFfont, 14);
+                                    mobjPDFStmt.show_xy("DC Statements", 227, intNewPageNumber - 45);
+                                    intPDFfont = mobjPDFStmt.load_font("Courier", "host", "");
+                                    mobjPDFStmt.setfont(intPDFfont, 7);
+                                    mobjPDFStmt.show_xy(strEIN, 455, intNewPageNumber - 72);   //Account #
+                                    mobjPDFStmt.show_xy(strScorpname, 55, intNewPageNumber - 72);   //Corps Name
+                                }
                             }
                         }
                         // A page break inside a statement is taken only when more rows of that
@@ -866,7 +884,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mstrcolStmts.Add("DC Statements#" + strOutPDFName);
                 mobjPDFStmt.end_page();
                 mobjPDFStmt.close_pdi_page(intPDFPage);
+                mobjPDFStmt.close_pdi(mintStmtPDPIfile);
                 mobjPDFStmt.close();
+                mobjPDFStmt.delete();
             }
         }
         /// <summary>
