@@ -911,6 +911,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                         // next page is opened.
                         mobjPDF.close_pdi_page(mintPDFPage);
                     }
+                    mobjPDF.close_pdi(mintPDFpdi);
                 }
                 // close finishes the output document and writes it to mstrOutPDFName.
                 mobjPDF.close();
