@@ -41,13 +41,13 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             try
             {
-                // A failed page open only shows a message; drawing still continues on whatever
-                // page handle was left from before.
+                // A failed page open shows a message and stops filling the form.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                                               //setting width n height & orientation of that page
@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                                               //setting width n height & orientation of that page
@@ -455,6 +456,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                             //setting width n height & orientation of that page
@@ -483,18 +485,18 @@ namespace NorsaVo.ZentaNex.QuaveRex
             if (dc_invntry_val_mthd.Length > 36)
             {
                 mobjPDF.show_xy(dc_invntry_val_mthd.Substring(0, 32), 34, 529);
-                if (dc_invntry_val_mthd.Length > 64)
+                if (dc_invntry_val_mthd.Length > 32)
                 {
-                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, 32), 34, 512);
-                    if (dc_invntry_val_mthd.Length > 96)
+                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, Math.Min(32, dc_invntry_val_mthd.Length - 32)), 34, 512);
+                    if (dc_invntry_val_mthd.Length > 64)
                     {
-                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, 32), 34, 495);
-                        if (dc_invntry_val_mthd.Length > 128)
+                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, Math.Min(32, dc_invntry_val_mthd.Length - 64)), 34, 495);
+                        if (dc_invntry_val_mthd.Length > 96)
                         {
-                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, 32), 34, 479);
-                            if (dc_invntry_val_mthd.Length > 160)
+                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, Math.Min(32, dc_invntry_val_mthd.Length - 96)), 34, 479);
+                            if (dc_invntry_val_mthd.Length > 128)
                             {
-                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, 32), 34, 463);
+                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, Math.Min(32, dc_invntry_val_mthd.Length - 128)), 34, 463);
                             }
                         }
                     }
@@ -508,11 +510,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
             //SCHEDULE B - DIVIDENDS
 
             dblSTEndy = 649.07;
-            // Up to 7 dividend rows fit on the form; more move every row to a separate statement
+            // Up to 6 dividend rows fit on the form; more move every row to a separate statement
             // and the form shows only its statement number.
             if (NoofRows_Divdnds > 0)
             {
-                if (NoofRows_Divdnds > 7)
+                if (NoofRows_Divdnds > 6)
                 {
                     //Statements will be shown.
                     strStmtContent = FormatStmtContent("NAME OF CORPORATION DIVIDENDS", 74);
@@ -563,8 +565,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                             mobjPDF.show_xy(dc_nme_addr_corp[iloop], 296.74, dblSTEndy);// corp name
                         mobjPDF.show_boxed(dc_div_amnt[iloop].ToString(), 469.35, dblSTEndy, 100, 12, "right", ""); //div amnt
                        
-                        // At most six rows are drawn, rows 0 to 5, even though 7 rows stay on the
-                        // form; the seventh is not printed.
+                        // At most six rows are drawn, rows 0 to 5.
                         if (iloop == 5)
                             break;
 
@@ -749,8 +750,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                             if (NoofRows_SchD > 0)
                             {
                                 strStmtContent = "";
-                                strStmtContent = FormatStmtContent(dc_taxs_explantion[iloop].ToString(), 34);
-                                strStmtContent = strStmtContent + FormatStmtContent(dc_txs_amnt[iloop].ToString(), 17);
+                                strStmtContent = FormatStmtContent(dc_taxs_explantion[iloop].ToString(), 60);
+                                strStmtContent = strStmtContent + FormatStmtContent(dc_txs_amnt[iloop].ToString(), 20);
                                 mstrcolSTStmtContent.Add(strStmtContent);
                                 dblTaxAmount += dc_txs_amnt[iloop];
                             }
@@ -828,6 +829,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                                               //setting width n height & orientation of that page
@@ -974,6 +976,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                                          //setting width n height & orientation of that page
@@ -1035,15 +1038,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
             mobjPDF.show_boxed(dc_dist_stock.ToString(), 484, 492, 80, 12, "right", "");
             mobjPDF.show_boxed(dc_dist_prprty.ToString(), 484, 480, 80, 12, "right", "");
             mobjPDF.show_boxed(dc_oth_decs_itmze.ToString(), 484, 440, 80, 12, "right", "");
-            // The first line holds 9 characters; the second starts at character 10, so character 9
-            // is not shown.
+            // The first line holds 9 characters; the second starts at character 9.
             if (dc_oth_decs_itmze_desc.Length > 9)
             {
                 mobjPDF.show_xy(dc_oth_decs_itmze_desc.Substring(0, 9), 405, 461);
                 if (dc_oth_decs_itmze_desc.Length > 31)
-                    mobjPDF.show_xy(dc_oth_decs_itmze_desc.Substring(10, 22), 311, 451);
+                    mobjPDF.show_xy(dc_oth_decs_itmze_desc.Substring(9, 22), 311, 451);
                 else
-                    mobjPDF.show_xy(dc_oth_decs_itmze_desc.Substring(10), 311, 451);
+                    mobjPDF.show_xy(dc_oth_decs_itmze_desc.Substring(9), 311, 451);
             }
             else
                 mobjPDF.show_xy(dc_oth_decs_itmze_desc, 408, 461);
@@ -1196,9 +1198,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     for (int iloop = 0; iloop < NoofRows_SchI1; iloop++)
                     {
-                        // Rows 0 to 4 go to the left column and rows 6 to 11 to the right, 22
-                        // points apart; row 5 is not drawn.
-                        if (iloop < 5)
+                        // Rows 0 to 5 go to the left column and rows 6 to 11 to the right, 22
+                        // points apart.
+                        if (iloop < 6)
                         {
                             mobjPDF.show_xy(az_schI_colno[iloop], 44, dblSTEndy);
                             if (dc_dedtn_explantion[iloop].Length > 20)
@@ -1232,6 +1234,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
 
             FormatPDFPage();                                                               //setting width n height & orientation of that page
