@@ -94,17 +94,19 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception e)
             {
                 MessageBox.Show("CreateStmtPDF" + e.Message);
+                return;
             }
             try
             {
                 // If the template page cannot be opened, the error dialog reports the current
-                // gstrRegionName. The drawing below still runs with page left at 0.
+                // gstrRegionName and the drawing below does not run.
                 page = p.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 obj.ShowDialog();
+                return;
             }
 
 
@@ -125,6 +127,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception e)
             {
                 MessageBox.Show("FormatStatement" + e.Message);
+                return;
             }
 
             // Header block: the tax year at 18 pt and the title at 14 pt in mstrPDFfontFace, then
@@ -655,6 +658,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             // page break.
             p.end_page();
             p.close_pdi_page(page);
+            p.close_pdi(mintPDFpdi);
             p.close();
 
             // Adding the PDF to the collection for viweing once all are generated
@@ -685,13 +689,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             try
             {
-                // If the page cannot be opened, only a message is shown, and filling continues
-                // with whatever mintPDFPage holds.
+                // If the page cannot be opened, only a message is shown, and the form is not
+                // filled.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Show DC Schedule UB" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -777,6 +782,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception e)
             {
                 MessageBox.Show("Show DC Worldwide" + e.Message);
+                return;
             }
 
             FormatPDFPage();
