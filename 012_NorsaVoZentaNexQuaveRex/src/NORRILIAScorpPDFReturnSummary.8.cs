@@ -110,10 +110,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 // code is only used to look up the country name printed for a foreign landlord
                 // address.
                 DataTable dtCountry = XMLFormConnect.XMLQuery("select country_name from ref_general_country_code where country_cd='" + dttable.Rows[i]["dc_sr_land_frgn_cntry"].ToString().Trim().Replace("'", "''") + "'");
-                // When the lookup finds no row, strforeacccntry is not reassigned here.
+                // When the lookup finds no row, strforeacccntry is cleared for this row.
                 if (dtCountry.Rows.Count > 0)
                 {
                     strforeacccntry = dtCountry.Rows[0]["country_name"].ToString();
+                }
+                else
+                {
+                    strforeacccntry = "";
                 }
                 // If the template page cannot be opened, the error is shown in a message box and
                 // execution carries on to the page formatting and text output.
