@@ -1492,7 +1492,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 }
             }
             mobjPDF.close();
-            mstrcolSTForms.Add("DC D-41 Calculation AB#" + mstrOutPDFName);
+            mstrcolSTForms.Add("DC D-41ES#" + mstrOutPDFName);
         }
 
 
@@ -2622,9 +2622,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
 					strStAddress = strEstateTrustStreetadd + " " + strEstateTrustStreetadd1;
 				}
 			}
-			// The length check uses the untrimmed address, but the cut takes 33 characters from
-			// the trimmed one.
-			if(strStAddress.Length >33)
+			// The length check and the 33-character cut both use the trimmed address.
+			if(strStAddress.Trim().Length >33)
 			{
                 mobjPDF.show_xy(strStAddress.Trim().Substring(0, 33), 45, 83.00);
 			}
