@@ -67,7 +67,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         private void clearViewLayout(string strAction)
         {
-            for (int iForm = 0; iForm < this.SplitNaviInput.Panel2.Controls.Count; iForm++)
+            for (int iForm = this.SplitNaviInput.Panel2.Controls.Count - 1; iForm >= 0; iForm--)
             {
                 // Only children whose runtime type name starts with the state forms' namespaces are
                 // disposed: "NorsaVo.ZentaNex.DalriLio", "NorsaVo.ZentaNex.RenbeVan" and part 025's
