@@ -467,9 +467,12 @@ namespace NorsaVo.ZentaNex.DalriLio
                     schB_lg_trm_gain_ded = 0.5 * schB_long_term_cap_gn - 0.5 * lng_trm_gains_loss_app_cal_wks_ln3;
                     schB_lg_trm_gain_ded = Math.Round(schB_lg_trm_gain_ded);
 
-                    // Clamped so the deduction can never turn into an added amount.
+                    // Clamped so the deduction can never turn into an added amount, and never
+                    // exceeds the gain left on line 40.
                     if (schB_lg_trm_gain_ded < 0)
                         schB_lg_trm_gain_ded = 0;
+                    if (schB_lg_trm_gain_ded > schB_sub_Ln25_Ln24)
+                        schB_lg_trm_gain_ded = schB_sub_Ln25_Ln24;
                 }
 
                 schB_lg_trm_gain_ded = Math.Round(schB_lg_trm_gain_ded);
