@@ -254,9 +254,9 @@ namespace NorsaVo.ZentaNex.MA
 	        remd_colE = ma_schDIS_part2ln1_colE + ma_schDIS_part2ln2_colE; //line 3 colE
 	        remd_colF = ma_schDIS_part2ln1_colF + ma_schDIS_part2ln2_colF; //line 3 colF
 	        ma_schDIS_part2_Line3_tot = remd_colA + remd_colB + remd_colC + remd_colD + remd_colE + remd_colF;  //line3 Elrevan ecel
-	        // This zeroing only lasts when schB_avail_short_term_loss is not negative. When it is
-	        // negative, the block below sets every line 4 column anyway, so the stored line 4
-	        // values read earlier are always replaced.
+	        // This zeroing covers a negative line 3 total or no schedule B loss. Otherwise the
+	        // block below sets every line 4 column, so the stored line 4 values read earlier are
+	        // always replaced.
 	        if(ma_schDIS_part2_Line3_tot < 0 || schB_avail_short_term_loss >= 0)
 	        {
 		        ma_schDIS_part2ln4_colA = 0;
@@ -271,13 +271,13 @@ namespace NorsaVo.ZentaNex.MA
 	        // amounts, because line 5 subtracts line 4. For example, a loss of -250 with remd colA
 	        // 100 and colB 400 gives line 4 colA 100, leaving -150. colB then takes 150, and colC
 	        // to colF end at 0.
-	        if(schB_avail_short_term_loss < 0)
+	        if(ma_schDIS_part2_Line3_tot >= 0 && schB_avail_short_term_loss < 0)
 	        {
 		        loss_remaining = schB_avail_short_term_loss;
 		        if (remd_colA < System.Math.Abs(loss_remaining)) //line4, colA < $
 		        {                
-                    ma_schDIS_part2ln4_colA = remd_colA;
-			        loss_remaining += remd_colA;
+                    ma_schDIS_part2ln4_colA = System.Math.Max(remd_colA, 0);
+			        loss_remaining += System.Math.Max(remd_colA, 0);
 		        }
 		        else
 		        {
@@ -292,8 +292,8 @@ namespace NorsaVo.ZentaNex.MA
 		        }
 		        if(remd_colB < System.Math.Abs(loss_remaining)) //line4, colB < $
 		        {
-			        ma_schDIS_part2ln4_colB = remd_colB;
-			        loss_remaining += remd_colB;
+			        ma_schDIS_part2ln4_colB = System.Math.Max(remd_colB, 0);
+			        loss_remaining += System.Math.Max(remd_colB, 0);
 		        }
 		        else
 		        {
@@ -306,8 +306,8 @@ namespace NorsaVo.ZentaNex.MA
 		        }
 		        if(remd_colC < System.Math.Abs(loss_remaining)) //line4, colC < $
 		        {
-			        ma_schDIS_part2ln4_colC = remd_colC;
-			        loss_remaining += remd_colC;
+			        ma_schDIS_part2ln4_colC = System.Math.Max(remd_colC, 0);
+			        loss_remaining += System.Math.Max(remd_colC, 0);
 		        }
 		        else
 		        {
@@ -319,8 +319,8 @@ namespace NorsaVo.ZentaNex.MA
 		        }
 		        if(remd_colD < System.Math.Abs(loss_remaining)) //line4, colD < $
 		        {
-			        ma_schDIS_part2ln4_colD = remd_colD;
-			        loss_remaining += remd_colD;
+			        ma_schDIS_part2ln4_colD = System.Math.Max(remd_colD, 0);
+			        loss_remaining += System.Math.Max(remd_colD, 0);
 		        }
 		        else
 		        {
@@ -331,8 +331,8 @@ namespace NorsaVo.ZentaNex.MA
 		        }
 		        if(remd_colE < System.Math.Abs(loss_remaining)) //line4, colE < $
 		        {
-			        ma_schDIS_part2ln4_colE = remd_colE;
-			        loss_remaining += remd_colE;
+			        ma_schDIS_part2ln4_colE = System.Math.Max(remd_colE, 0);
+			        loss_remaining += System.Math.Max(remd_colE, 0);
 		        }
 		        else
 		        {
@@ -342,8 +342,8 @@ namespace NorsaVo.ZentaNex.MA
 		        }
 		        if(remd_colF < System.Math.Abs(loss_remaining)) //line4, colF < $
 		        {
-			        ma_schDIS_part2ln4_colF = remd_colF;
-			        loss_remaining += remd_colF;
+			        ma_schDIS_part2ln4_colF = System.Math.Max(remd_colF, 0);
+			        loss_remaining += System.Math.Max(remd_colF, 0);
 		        }
 		        else
 		        {
