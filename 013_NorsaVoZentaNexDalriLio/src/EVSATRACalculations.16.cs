@@ -76,11 +76,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
             }
 
-            strSqlQuery = "select ma_schc_net_prof_loss from ma_schd_C where fed_schC_id='" + schdID + "'";
+            strSqlQuery = "select maC_net_profit_loss from ma_schd_C where fed_schC_id='" + schdID + "'";
             dtbltemp = XMLFormConnect.XMLQuery(strSqlQuery);
             if (dtbltemp.Rows.Count > 0)
             {
-                maC_net_profit_loss = BraneNo.FormatDouble( dtbltemp.Rows[0]["ma_schc_net_prof_loss"].ToString());
+                maC_net_profit_loss = BraneNo.FormatDouble( dtbltemp.Rows[0]["maC_net_profit_loss"].ToString());
             }
 
             // The state net profit is rounded to whole dollars before it goes into the
@@ -109,9 +109,9 @@ namespace NorsaVo.ZentaNex.DalriLio
             // The deductible loss is the smaller of the loss size and the at-risk amount. With the
             // numbers above, Min(4900, 2500) gives 2500.
             dblf6198_ded_loss = Math.Min(Math.Abs(dblf6198_line7), dblf6198_partII_ln10b);
-            // The state net profit is overwritten only when the allowed loss is smaller in size
-            // than it. For example, a state net of -5000 with 2500 allowed is saved as -2500.
-            if (Math.Abs(dblf6198_ded_loss) < Math.Abs(schC_net_profit_loss1))
+            // The state net profit is overwritten only when it is a loss and the allowed loss is
+            // smaller in size than it. For example, a state net of -5000 with 2500 allowed is saved as -2500.
+            if (schC_net_profit_loss1 < 0 && Math.Abs(dblf6198_ded_loss) < Math.Abs(schC_net_profit_loss1))
             {
                 maC_net_profit_loss = 0.00 - dblf6198_ded_loss;
                 strSqlQuery = "update ma_schd_C set maC_net_profit_loss='" + maC_net_profit_loss + "' where fed_schC_id='" + schdID + "'";
