@@ -423,6 +423,7 @@ namespace NorsaVo.ZentaNex.MA
                 LT_capgainloss_Ln9f = 0;
                 dTableCalc = XMLFormConnect.XMLQuery
                     ("select term_ind,ma_gain_loss from ma_1040D_prop_table");
+                int ltRow = 0;
                 for (int j = 0; j < dTableCalc.Rows.Count; j++)
                 {
                     term_ind = dTableCalc.Rows[j]["term_ind"].ToString();
@@ -442,7 +443,7 @@ namespace NorsaVo.ZentaNex.MA
                         // Only the first five long-term rows, in the order the query returns them,
                         // go to Ln8f. Every later row goes to Ln9f, so the split depends on row
                         // order, not on any column value.
-                        if (j <= 4)
+                        if (ltRow++ <= 4)
                         {
                             LT_capgainloss_Ln8f += ma_gain_loss;
                         }
@@ -887,8 +888,8 @@ namespace NorsaVo.ZentaNex.MA
             for (int j = 0; j < dResInQry.Rows.Count; j++)
             {
                 dResInSubQry =
-                    XMLFormConnect.XMLQuery("select f4797_gain_loss from form_4797_property_det where f4797_irs_code='Section 1231' or f4797_irs_code='Section 1245' or f4797_irs_code='Section 1250'" +
-                    "or f4797_irs_code='Section 1255'or f4797_irs_code='Section 1244' and form_4797_property_detID='" +
+                    XMLFormConnect.XMLQuery("select f4797_gain_loss from form_4797_property_det where (f4797_irs_code='Section 1231' or f4797_irs_code='Section 1245' or f4797_irs_code='Section 1250'" +
+                    " or f4797_irs_code='Section 1255' or f4797_irs_code='Section 1244') and form_4797_property_detID='" +
                         dResInQry.Rows[j]["form_4797_property_detID"].ToString().Replace("'", "''") + "'");
                 if (dResInSubQry.Rows.Count > 0)
                 {
