@@ -352,10 +352,10 @@ namespace NorsaVo.ZentaNex.DalriLio
             }
 
             noOfqualDep = 0;
-            dResInQry = XMLFormConnect.XMLQuery("select customerID from customer where relation='QD' or relation='D' and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and birthyear >'" + eic_age_limit1 + "' or birthyear >'" + eic_age_limit2 + "' and student_ind = 'Y' or disabled_ind = 'Y' and alive_dead = 'A'and " + Sspouse_ssn.Substring(0, 1) + "<9");
+            dResInQry = XMLFormConnect.XMLQuery("select customerID from customer where (relation='QD' or relation='D') and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and (birthyear >'" + eic_age_limit1 + "' or (birthyear >'" + eic_age_limit2 + "' and student_ind = 'Y') or disabled_ind = 'Y') and alive_dead = 'A'and " + (string.IsNullOrEmpty(Sspouse_ssn) ? "9" : Sspouse_ssn.Substring(0, 1)) + "<9");
             for (int i = 0; i < dResInQry.Rows.Count; i++)
             {
-                dResInSubQry = XMLFormConnect.XMLQuery("select customerID from customer where det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B'");
+                dResInSubQry = XMLFormConnect.XMLQuery("select customerID from customer where customerID='" + dResInQry.Rows[i]["customerID"].ToString() + "' and (det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B')");
                 if (dResInSubQry.Rows.Count > 0) noOfqualDep++;
             }
 
@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 ma_refund = Math.Round(ma_refund);
                 if (ma_refund < 0)
                 {
-                    ma_tax_due = ma_refund;
+                    ma_tax_due = -ma_refund;
                     ma_refund = 0;
                 }
 
