@@ -566,16 +566,16 @@ namespace NorsaVo.ZentaNex.DalriLio
                 SecVal = dTableCalc.Rows[0]["ssn"].ToString();
 
             noOfqualDep = 0;
-            dResInQry = XMLFormConnect.XMLQuery("select customerID from customer where relation='QD' or " +
+            dResInQry = string.IsNullOrEmpty(SecVal) ? new DataTable() : XMLFormConnect.XMLQuery("select customerID from customer where relation='QD' or " +
              "relation='D' and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and birthyear >'" + eic_age_limit1 + "' or " +
              "birthyear >'" + eic_age_limit2 + "' and student_ind = 'Y' or disabled_ind = 'Y' and " +
              "alive_dead = 'A'and " + SecVal.Substring(0, 1) + "<9");
 
             for (int i = 0; i < dResInQry.Rows.Count; i++)
             {
-                dResInSubQry = XMLFormConnect.XMLQuery("select customerID from customer where det_relation ='C' or " +
+                dResInSubQry = XMLFormConnect.XMLQuery("select customerID from customer where customerID='" + dResInQry.Rows[i]["customerID"].ToString() + "' and (det_relation ='C' or " +
                 "det_relation ='GC' or det_relation ='FC'" + " or det_relation ='SO' or det_relation ='D' or " +
-                "det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B'");
+                "det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B')");
 
                 if (dResInSubQry.Rows.Count > 0)
                     noOfqualDep++;
