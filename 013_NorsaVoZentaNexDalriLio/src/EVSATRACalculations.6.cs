@@ -119,7 +119,6 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     hca_exmp_eligi_ind = 1;
                 }
-                hca_exmp_eligi_ind = 1;
                 // Reset on every run so eligibility from an earlier calculation cannot carry into
                 // this one.
                 ma_exmption_eligible_pr_ind = 0;
