@@ -140,8 +140,9 @@ namespace NorsaVo.ZentaNex.DalriLio
                     int m2210_est_exc_prev_tax_ind = 0;
                     // Sets the exception when withholding plus estimated payments reach the
                     // prior-year tax. Because the test is >=, a payment exactly equal to it
-                    // qualifies. With prior tax 0 this is always true for non-negative payments.
-                    if ((ma_inc_tax_withheld + ma_est_tax_payment) >= m2210_prev_tax)
+                    // qualifies. With prior tax 0 and a return filed this is always true for
+                    // non-negative payments. It does not apply when no prior-year return was filed.
+                    if (m2210_not_filed_pr_yr_ind == 0 && (ma_inc_tax_withheld + ma_est_tax_payment) >= m2210_prev_tax)
                     {
                         m2210_est_exc_prev_tax_ind = 1;
                     }
@@ -298,7 +299,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         // Column C
                         m2210A_53per_inc_colCValue = Math.Round(m2210A_53per_inc_colCValue);
                         // Column C annualizes by 1.5 with a 60% share, and column D uses 1 with
-                        // 80%. Each subtracts the instalment required in the previous column.
+                        // 80%. Each subtracts the instalments required in all earlier columns.
                         double m2210A_mul_53inc_ann_colC = m2210A_53per_inc_colCValue * B4;
                         m2210A_mul_53inc_ann_colC = Math.Round(m2210A_mul_53inc_ann_colC);
                         double m2210A_tax_53per_inc_colC = m2210A_mul_53inc_ann_colC * C53percMulti;
@@ -316,7 +317,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         if (m2210A_tax_after_cred_colC < 0) m2210A_tax_after_cred_colC = 0;
                         double m2210A_mul_tax_perc_colC = m2210A_tax_after_cred_colC * E4;
                         m2210A_mul_tax_perc_colC = Math.Round(m2210A_mul_tax_perc_colC);
-                        double m2210A_elrevan_fr_Ln20_colC = Math.Round(m2210A_min_Ln15_18_colB);
+                        double m2210A_elrevan_fr_Ln20_colC = Math.Round(m2210A_min_Ln15_18_colA + m2210A_min_Ln15_18_colB);
                         double m2210A_sub_mul_elrevan_colC = m2210A_mul_tax_perc_colC - m2210A_elrevan_fr_Ln20_colC;
                         m2210A_sub_mul_elrevan_colC = Math.Round(m2210A_sub_mul_elrevan_colC);
                         if (m2210A_sub_mul_elrevan_colC < 0) m2210A_sub_mul_elrevan_colC = 0;
@@ -349,7 +350,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         if (m2210A_tax_after_cred_colD < 0) m2210A_tax_after_cred_colD = 0;
                         double m2210A_mul_tax_perc_colD = m2210A_tax_after_cred_colD * E1;
                         m2210A_mul_tax_perc_colD = Math.Round(m2210A_mul_tax_perc_colD);
-                        double m2210A_elrevan_fr_Ln20_colD = Math.Round(m2210A_min_Ln15_18_colC);
+                        double m2210A_elrevan_fr_Ln20_colD = Math.Round(m2210A_min_Ln15_18_colA + m2210A_min_Ln15_18_colB + m2210A_min_Ln15_18_colC);
                         double m2210A_sub_mul_elrevan_colD = m2210A_mul_tax_perc_colD - m2210A_elrevan_fr_Ln20_colD;
                         m2210A_sub_mul_elrevan_colD = Math.Round(m2210A_sub_mul_elrevan_colD);
                         if (m2210A_sub_mul_elrevan_colD < 0) m2210A_sub_mul_elrevan_colD = 0;
