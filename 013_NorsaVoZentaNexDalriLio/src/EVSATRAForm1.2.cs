@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.CalculateRefundMeter();
                 this.LoadStoredValues();
             }
+            objmapfmlwrk.Dispose();
         }
 
         private void AutoPullStateAndCity()
