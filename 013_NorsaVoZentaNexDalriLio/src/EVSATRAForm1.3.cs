@@ -174,15 +174,15 @@ namespace NorsaVo.ZentaNex.DalriLio
                     if (this.dTableDed.Rows.Count > 0)
                     {
                         // Only the first Schedule SE row per person is used, so further rows for
-                        // the same person are ignored. The value goes through FormatInt before it
+                        // the same person are ignored. The value goes through FormatDouble before it
                         // is stored in a double.
-                        this.ma_schSE_self_emp_tax_pr = BraneNo.FormatInt(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
+                        this.ma_schSE_self_emp_tax_pr = BraneNo.FormatDouble(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
                     }
                     this.strSqlQuery = "SELECT schSE_self_emp_tax FROM scheduleSE WHERE schSE_who = 'S'";
                     this.dTableDed = XMLConnect.XMLQuery(this.strSqlQuery);
                     if (this.dTableDed.Rows.Count > 0)
                     {
-                        this.ma_schSE_self_emp_tax_sp = BraneNo.FormatInt(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
+                        this.ma_schSE_self_emp_tax_sp = BraneNo.FormatDouble(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
                     }
                 }
                 catch (Exception exception2)
