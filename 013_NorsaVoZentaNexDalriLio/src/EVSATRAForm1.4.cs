@@ -225,9 +225,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorreport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
@@ -238,6 +240,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmSendErrorreport.ShowDialog();
                     this.Dispose();
@@ -253,7 +256,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
             if (ma_filing_status == "separate" && chkMaEicClaimInd.Checked)
             {
-                txtMaElrevanUsRet.BackColor = Color.White;
+                txtMaElrevanUsRet.Appearance.BackColor = Color.White;
                 errorProSTMA.SetError(txtMaElrevanUsRet, "");
                 if (BraneNo.FormatAmount(txtMaElrevanUsRet.Text) <= 0)
                 {
@@ -263,7 +266,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     mblnErrFlag = true;
                 }
 
-                txtMaNoQualChdCnt.BackColor = Color.White;
+                txtMaNoQualChdCnt.Appearance.BackColor = Color.White;
                 errorProSTMA.SetError(txtMaNoQualChdCnt, "");
                 if (BraneNo.FormatAmount(txtMaNoQualChdCnt.Text) <= 0)
                 {
@@ -277,6 +280,8 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepName")
                 {
+                    txtMaRentSepName.Appearance.BackColor = System.Drawing.Color.White;
+                    errorProSTMA.SetError(txtMaRentSepName, "");
                     if (txtMaRentSepName.Text.Trim() == "" || txtMaRentSepName.Text.Length == 0)
                     {
                         errortable.Rows.Add("Name should not be empty", "C");
@@ -287,6 +292,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepSsn")
                 {
+                    txtMaRentSepSsn.Appearance.BackColor = System.Drawing.Color.White;
+                    errorProSTMA.SetError(txtMaRentSepSsn, "");
                     if (txtMaRentSepSsn.Text.Trim() == "" || txtMaRentSepSsn.Text.Length == 0 || txtMaRentSepSsn.Text.Length != 9 || BraneNo.IsNumeric(txtMaRentSepSsn.Text.Trim()) == 0)
                     {
                         errortable.Rows.Add("Please enter valid SSN number", "C");
@@ -297,6 +304,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepAddr")
                 {
+                    txtMaRentSepAddr.Appearance.BackColor = System.Drawing.Color.White;
+                    errorProSTMA.SetError(txtMaRentSepAddr, "");
                     if (txtMaRentSepAddr.Text.Trim() == "" || txtMaRentSepAddr.Text.Length == 0)
                     {
                         errortable.Rows.Add("Please enter valid Spouse Address", "C");
@@ -307,6 +316,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepCity")
                 {
+                    txtMaRentSepCity.Appearance.BackColor = System.Drawing.Color.White;
+                    errorProSTMA.SetError(txtMaRentSepCity, "");
                     if (txtMaRentSepCity.Text.Trim() == "" || txtMaRentSepCity.Text.Length == 0 || BraneNo.FmtName(txtMaRentSepCity.Text.Trim()) == 0)
                     {
                         errortable.Rows.Add("Please enter valid City", "C");
@@ -317,6 +328,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboMaRentSepState")
                 {
+                    cboMaRentSepState.Appearance.BackColor = System.Drawing.Color.White;
+                    errorProSTMA.SetError(cboMaRentSepState, "");
                     if (cboMaRentSepState.SelectedIndex == -1 || cboMaRentSepState.SelectedIndex == 0)
                     {
                         errortable.Rows.Add("Please select state", "C");
