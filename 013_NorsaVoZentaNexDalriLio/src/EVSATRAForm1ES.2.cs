@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 						BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exc.Message.ToString());
 					draveLia1.ShowDialog();
 					this.Dispose();
+					return;
 				}
 
 				rdoMAExtBankInfoQues_ValueChanged(new object(),new EventArgs());
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 					}
 					catch(Exception exc)
 					{
+						mblnErrFlag = true;
 						BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,exc.Message.ToString());
 					}
 
