@@ -521,6 +521,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ResetAllErrProMsgs();
                 }
+                JALVOTIXWinForm.Dispose();
 
             }
 
