@@ -35,9 +35,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 mblnIsExceptionThrown = true;
                 NorsaVo.TalviRel.draveLia second = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ExceptionObj.Message.ToString());
                 second.ShowDialog();
-                // The method does not return after disposing. The lottery query and the remaining
-                // steps still run.
+                // The method returns after disposing. The lottery query and the remaining
+                // steps do not run.
                 this.Dispose();
+                return;
             }
 
 
@@ -260,6 +261,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 NorsaVo.TalviRel.draveLia second = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ExceptionObj.Message.ToString());
                 second.ShowDialog();
                 this.Dispose();
+                return;
             }
             // A state filing indicator of 0 replaces the whole input area with the override
             // message and disables the save menu item.
