@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia nfrmError = new draveLia(
                        BraneNo.gstrControlName,
@@ -161,6 +162,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                     nfrmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //perform calculation & refund meter calculations
@@ -173,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia nfrmError = new draveLia(
                        BraneNo.gstrControlName,
