@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             label58.Text = "Amount of overpayment you want applied to your "
                             + (BraneNo.TaxYear + 1) + " estimated tax ..................................."; /*line 58*/
             lblAccountType.Text = "Nonresidents, during " + (BraneNo.TaxYear)
-                            + " you did not have a family home or any other dwelling outside Massachusetts to which you generally or customarily returned or intend to return in the future? ...................................................................................................................................";
+                            + " did you have a family home or any other dwelling outside Massachusetts to which you generally or customarily returned or intend to return in the future? ...................................................................................................................................";
             label52.Text = "Total of purchases in " + (BraneNo.TaxYear) + " subject to Massachusetts use tax .....................................";
 
             //Tooltip
