@@ -47,6 +47,11 @@ namespace NorsaVo.ZentaNex.DalriLio {
             txtMaFrm2GBenefzipExt.Text = txtMaFrm2GBenefzipExt.NullText;
             txtMaFrm2GFiducZip.Text = txtMaFrm2GFiducZip.NullText;
             txtMaFrm2GFiducZipExt.Text = txtMaFrm2GFiducZipExt.NullText;
+            txtMaFrm2G63DEntyElrevan.Text = txtMaFrm2G63DEntyElrevan.NullText;
+            txtMaFrm2GTotElrevanPaid.Text = txtMaFrm2GTotElrevanPaid.NullText;
+            txtMaFrm2GIdNumber.Text = txtMaFrm2GIdNumber.NullText;
+            ma_form2g_final2g_ind.Checked = false;
+            lblMaFrm2GInctaxwithld.Text = "";
             // Clearing also drops all validation marks so a reset or reload never shows errors
             // from earlier input.
             ResetAllErrProMsgs();
@@ -141,8 +146,9 @@ namespace NorsaVo.ZentaNex.DalriLio {
                 draveLia msgState = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eState.Message.ToString());
                 msgState.ShowDialog();
                 Dispose();
+                return;
             }
-            // This block runs even if the state query failed and Dispose was called above.
+            // This block runs only if the state query succeeded.
             try {
                 strQuery = "select ma_form2g_beginyear,ma_form2g_beginmonth,ma_form2g_beginday,ma_form2g_endingyear";
                 strQuery += ",ma_form2g_endingmonth,ma_form2g_endingday,ma_frm2g_grantbenef_name,ma_frm2g_grantbenef_idnum";
@@ -177,7 +183,7 @@ namespace NorsaVo.ZentaNex.DalriLio {
                     rdoMaFrm2GTrustTypeInd.Value = BraneNo.FormatInt(drForm["ma_frm2g_trust_type_ind"].ToString()).ToString();
                     txtMaFrm2GDiviElrevan.Text = BraneNo.InputFieldFmtAmount(drForm["ma_frm2g_divi_elrevan"].ToString()).ToString();
                     // Withholding is shown read-only in a label with a "$ " prefix; it is loaded
-                    // here but has no input box and is not cleared by ClearInputScreen.
+                    // here but has no input box.
                     lblMaFrm2GInctaxwithld.Text = "$ " + BraneNo.InputFieldFmtAmount(drForm["ma_frm2g_inctax_withld"].ToString()).ToString();
                     txtMaFrm2GPoolIncFund.Text = BraneNo.InputFieldFmtAmount(drForm["ma_frm2g_pool_incfund"].ToString()).ToString();
                     txtMaFrm2GIntElrevan.Text = BraneNo.InputFieldFmtAmount(drForm["ma_frm2g_int_elrevan"].ToString()).ToString();
@@ -228,6 +234,7 @@ namespace NorsaVo.ZentaNex.DalriLio {
                 draveLia msgLoad = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eLoad.Message.ToString());
                 msgLoad.ShowDialog();
                 Dispose();
+                return;
             }
             // Summaries and scratch-pad marks are refreshed after the main load so they reflect
             // the stored data and are not overwritten by it.
@@ -308,6 +315,7 @@ namespace NorsaVo.ZentaNex.DalriLio {
                 strSummaryTitles.Append("Form 2G#Massachusetts Form 2G#ma_frm2g_type='S'##");
                 frmEVSATRAMultiEntrySummary frmSummary = new frmEVSATRAMultiEntrySummary(strSummaryTables, strSummaryNames, strSummaryFields, strSummaryTitles, dtDisplayValues);
                 frmSummary.ShowDialog();
+                frmSummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange) {
                     CalculateRefundMeter();
                 }
