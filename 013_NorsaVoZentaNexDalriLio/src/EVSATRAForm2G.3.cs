@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary frmSummary =
                     new frmEVSATRAMultiEntrySummary(strModuleItems, strModulePagename, strDescriptionItem, strSubTitle, dtbl);
                 frmSummary.ShowDialog();
+                frmSummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -68,6 +69,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary frmSummary =
                     new frmEVSATRAMultiEntrySummary(strModuleItems, strModulePagename, strDescriptionItem, strSubTitle, dtbl);
                 frmSummary.ShowDialog();
+                frmSummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -205,9 +207,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
