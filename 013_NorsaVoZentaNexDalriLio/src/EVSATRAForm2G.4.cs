@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride objOverRide = new frmSTMAOverride(pdfKey, LPONo, strFldName,strAmntType,strSignVal);
                 objOverRide.ShowDialog(); //user override display
+                objOverRide.Dispose();
 
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // are "MA". A name shorter than 7 characters throws.
                     TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5,2),dtHelpFiles);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                     
                 }
             }
@@ -208,12 +210,12 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     // Same sign rule on the X axis: the current X is negated before adding the
                     // 50-pixel horizontal step.
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 
                 }
                 // The base handler still runs after scrolling, so the key keeps its normal dialog
