@@ -173,17 +173,21 @@ namespace NorsaVo.ZentaNex.DalriLio
           catch (Exception myException)
           {
             mblnIsExceptionThrown = true;
+            mblnErrFlag = true;
             draveLia jalriFenErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
             jalriFenErr.ShowDialog();
             this.Dispose();
+            return;
           }
          }
         catch (Exception myException)
         {
            mblnIsExceptionThrown = true;
+           mblnErrFlag = true;
         draveLia jalriFenErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
         jalriFenErr.ShowDialog();
         this.Dispose();
+        return;
     }
         
         #region Validations for refund meter for LOGIC Screens
@@ -427,12 +431,12 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
           // Left and Right move 50 px horizontally, the same step as Page Up and Page Down
           // vertically. Up and Down move only 5 px.
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Left)
         {
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
           return base.ProcessDialogKey(keyData);
         }
         else
