@@ -204,7 +204,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 			{
 				cboMaForeignCountry.Items.Add(dtResData.Rows[i]["country_name"].ToString().ToUpper());
 			}
-			// These prompts refer to the year before TaxYear.
+			// The name change prompts refer to the year before TaxYear.
 			this.chkMaNamAddrChgInd.Text = "Check here if name has changed since " + (BraneNo.TaxYear - 1);
 			var tooltipInfo1 = new UltraToolTipInfo();
 			tooltipInfo1.ToolTipText = "Check here if name has changed since " + (BraneNo.TaxYear - 1);
@@ -213,9 +213,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 			var tooltipInfo2 = new UltraToolTipInfo();
 			tooltipInfo2.ToolTipText = "Check here if your spouse name has changed since " + (BraneNo.TaxYear - 1);
 			this.ttmSTMA.SetUltraToolTip(this.ma_name_change_sp_ind, tooltipInfo2);
-			this.ma_virtual_curr_ind.Text = "Check here if you received, sold, sent, exchanged, or otherwise acquired any financial interest in any virtual currency during " + (BraneNo.TaxYear - 1);
+			this.ma_virtual_curr_ind.Text = "Check here if you received, sold, sent, exchanged, or otherwise acquired any financial interest in any virtual currency during " + BraneNo.TaxYear;
 			var tooltipInfo3 = new UltraToolTipInfo();
-			tooltipInfo3.ToolTipText = "Check here if you received, sold, sent, exchanged, or otherwise acquired any financial interest in any virtual currency during " + (BraneNo.TaxYear - 1);
+			tooltipInfo3.ToolTipText = "Check here if you received, sold, sent, exchanged, or otherwise acquired any financial interest in any virtual currency during " + BraneNo.TaxYear;
 			this.ttmSTMA.SetUltraToolTip(this.ma_virtual_curr_ind, tooltipInfo3);
 			// The spouse name-change box and the filing-exempt box are enabled only when the
 			// status is exactly the lowercase string "joint".
