@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // the previous load.
             ClearInputScreen();
 
-            dtResData = XMLFormConnect.XMLQuery("select ma_refund_dd_ind,ma_foreign_address_ind,ma_fed_bankdetail_use_ind " +
+            dtResData = XMLFormConnect.XMLQuery("select ma_refund_dd_ind,ma_foreign_address_ind,ma_fed_bankdetail_use_ind,ma_oth_jur_change_ind " +
                                                 "from maform1");
             if (dtResData.Rows.Count > 0)
             {
@@ -75,6 +75,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // The foreign-address flag is read here, ahead of the address enable block below,
                 // because that block branches on it.
                 this.chkMaForeignAddressInd.Checked = dtResData.Rows[0]["ma_foreign_address_ind"].ToString().Trim() == "1";
+                this.chkMaOthJurChangeInd.Checked = dtResData.Rows[0]["ma_oth_jur_change_ind"].ToString().Trim() == "1";
                 
             }
 
