@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				frm.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			
 			try {
@@ -171,6 +172,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 				frm.ShowDialog();
 				this.Dispose();
+				return;
 			}
 			BraneNo.changeApprIfScracthPad("MA","ma_2210","m2210_est_tax_paid_colA","1001",txtM2210EstTaxPaidCola);
 			BraneNo.changeApprIfScracthPad("MA","ma_2210","m2210_est_tax_paid_colB","1001",txtM2210EstTaxPaidColb);
@@ -252,9 +254,11 @@ namespace NorsaVo.ZentaNex.DalriLio
 					
 					XMLFormConnect.XMLQuery(strSavedata);
 				} catch (Exception ex) {
+					mblnErrFlag = true;
 					TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					frm.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				try {
 
@@ -316,9 +320,11 @@ namespace NorsaVo.ZentaNex.DalriLio
 					XMLFormConnect.XMLQuery(strSaveMA2210Summ);
 				
 				} catch (Exception ex) {
+					mblnErrFlag = true;
 					TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					frm.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				try {
 	
@@ -348,9 +354,11 @@ namespace NorsaVo.ZentaNex.DalriLio
 					dTblM2210ASumm = XMLFormConnect.XMLQuery(strSqlQuery);
 
 				} catch (Exception ex) {
+					mblnErrFlag = true;
 					TalviRel.draveLia frm = new TalviRel.draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					frm.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				NorsaVo.TalviRel.BraneNo.gstrRegionName="ZaldaTialRefundMeter";
 				try {
