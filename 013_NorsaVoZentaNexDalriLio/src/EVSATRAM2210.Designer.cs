@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         //
         protected override bool ProcessDialogKey(System.Windows.Forms.Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(ScrollStateVScrollVisible) || this.GetScrollState(ScrollStateHScrollVisible))
             {
                 if (keyData == System.Windows.Forms.Keys.Next)
                 {//PageDown = 0x00022
