@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     mblnErrFlag = true;
                 }
 
-                if (BraneNo.FormatDouble(txtSchbLossSaleExc.Text) != 0 && BraneNo.FormatDouble(txtSchbLossSaleExc.Text) > f4797_loss)
+                if (BraneNo.FormatDouble(txtSchbLossSaleExc.Text) != 0 && Math.Abs(BraneNo.FormatDouble(txtSchbLossSaleExc.Text)) > Math.Abs(f4797_loss))
                 {
                     m_dtErrMessage.Rows.Add("Amount not to exceed Federal Income", "C");
                     errproSTMA.SetError(txtSchbLossSaleExc, m_dtErrMessage.Rows[m_dtErrMessage.Rows.Count - 1]["ErrMessage"].ToString());
