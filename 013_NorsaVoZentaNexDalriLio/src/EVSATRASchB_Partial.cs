@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // "MA". Names shorter than 7 characters make Substring throw.
                     NorsaVo.TalviRel.frmHelpShow shw = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2), dtb);
                     shw.ShowDialog();
+                    shw.Dispose();
                 }
             }
         }
@@ -78,11 +79,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The base handler still runs after scrolling, so normal dialog-key processing is
                 // kept.
@@ -498,6 +499,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         {
                             NorsaVo.TalviRel.talsaNorNew frmwar = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmwar.ShowDialog();
+                            frmwar.Dispose();
                             // The flag is read after the modal warning closes. Nothing is deleted
                             // unless it is set.
                             if (BraneNo.gblnWarningConfirmInd)
