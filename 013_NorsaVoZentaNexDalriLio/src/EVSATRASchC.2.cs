@@ -166,10 +166,11 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                     draveLia frmsendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmsendErrorReport.ShowDialog();
-                    // The control is disposed after the error report, but execution still falls
-                    // through to the appearance calls below. mblnIsExceptionThrown stays set, and
+                    // The control is disposed after the error report and the method returns
+                    // without touching its controls. mblnIsExceptionThrown stays set, and
                     // cmdSave_Click checks it so that it does not reload the summary.
                     this.Dispose();
+                    return;
                 }
                 // These four fields take their appearance from the federal record ID, while the
                 // meal limit override below is keyed by the state record ID.
@@ -240,7 +241,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // instead of a value left over from the previously edited schedule.
                 ClearInputScreen();
                 LoadStoredValues();
-                gbxInputs.Controls["rdoMacBusiExempInd"].Focus();
+                if (!this.IsDisposed)
+                {
+                    gbxInputs.Controls["rdoMacBusiExempInd"].Focus();
+                }
 
                 
             }
