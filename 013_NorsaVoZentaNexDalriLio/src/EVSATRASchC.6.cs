@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // name must be at least seven characters long, or Substring throws.
                     frmHelpShow frmhelpshow = new frmHelpShow(this.Name.Substring(5, 2), helpDT);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -152,27 +153,27 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // The AutoScrollPosition getter returns negative offsets, while the setter
                     // expects positive ones. Negating Y and adding 50 therefore moves the view 50
                     // pixels further down; with Y read as -120, the new offset is 170.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 // The base handler still runs after the manual scroll, so normal dialog-key
                 // processing such as focus moves is not lost.
@@ -618,6 +619,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // The allocation dialog is modal. The refund meter and summary are refreshed only
             // after it closes, so they pick up what was saved there.
             oAllocate.ShowDialog();
+            oAllocate.Dispose();
 
             this.CalculateRefundMeter();
             this.ReloadSchCSummary();
@@ -704,6 +706,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride oSTMAO = new frmSTMAOverride(strRuleNro, strDescription, strErrMsgHead, strOvrrdValtag, strOvrrdvaltype);
                 oSTMAO.ShowDialog();
+                oSTMAO.Dispose();
 
                 // Meter and stored values are reloaded only when the dialog leaves the flag false.
                 if (!BraneNo.gblnCanBypassWarn)
