@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
 
                 //Get the state list for fill into the state combo list
+                cboSchcbLandlordState.Items.Clear();
                 dTableCred = XMLFormConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr");
                 if (dTableCred.Rows.Count > 0)
                 {
@@ -156,7 +157,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 txtMaCbCity.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 txtMaCbZip.Enter += new EventHandler(AfterInfraTextBoxEnter);
-                txtMaCbZip.Leave += new EventHandler(AfterInfraTextBoxEnter);
+                txtMaCbZip.Leave += new EventHandler(AfterInfraTextBoxLeave);
                 txtMaCbZip.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 // For InfraMaskedTextBoxes
@@ -177,15 +178,15 @@ namespace NorsaVo.ZentaNex.DalriLio
                 txtSchcbCshPubAssis.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 txtMaCbPropWkshtLn1.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                txtMaCbPropWkshtLn1.Leave += new EventHandler(AfterMaskedTextBoxEnter);
+                txtMaCbPropWkshtLn1.Leave += new EventHandler(AfterMaskedTextBoxLeave);
                 txtMaCbPropWkshtLn1.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 txtMaCbPropWkshtLn2.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                txtMaCbPropWkshtLn2.Leave += new EventHandler(AfterMaskedTextBoxEnter);
+                txtMaCbPropWkshtLn2.Leave += new EventHandler(AfterMaskedTextBoxLeave);
                 txtMaCbPropWkshtLn2.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 txtMaCbPropWkshtLn5.Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                txtMaCbPropWkshtLn5.Leave += new EventHandler(AfterMaskedTextBoxEnter);
+                txtMaCbPropWkshtLn5.Leave += new EventHandler(AfterMaskedTextBoxLeave);
                 txtMaCbPropWkshtLn5.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
                 txtMaCbPropWkshtLn8.Enter += new EventHandler(AfterMaskedTextBoxEnter);
