@@ -309,11 +309,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                     {
                         strSqlQuery = strSqlQuery + ",schCB_rent_ind='" + rdoSchcbRentInd.Value + "'";
                         strSqlQuery = strSqlQuery + ",schCB_elrevan_rent_paid='" + txtSchcbElrevanRentPaid.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_first_name='" + txtSchcbLndlrdFirstName.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_ini='" + txtSchcbLndlrdIni.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_last_name='" + txtSchcbLndlrdLastName.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_landlord_addr='" + txtSchcbLandlordAddr.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_landlord_city='" + txtSchcbLandlordCity.Text + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_first_name='" + txtSchcbLndlrdFirstName.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_ini='" + txtSchcbLndlrdIni.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_last_name='" + txtSchcbLndlrdLastName.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_landlord_addr='" + txtSchcbLandlordAddr.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_landlord_city='" + txtSchcbLandlordCity.Text.Replace("'", "''") + "'";
                         strSqlQuery = strSqlQuery + ",schCB_landlord_state='" + cboSchcbLandlordState.Value + "'";
                         strSqlQuery = strSqlQuery + ",schCB_landlord_zip='" + txtSchcbLandlordZip.Text + "'";
 
