@@ -83,9 +83,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                     mblnIsExceptionThrown = true;
                     draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     // The error report dialog is modal, so the parent form is disposed only after
-                    // the user closes it; the label query below still runs after this.
+                    // the user closes it; nothing below runs after this.
                     frmErrReport.ShowDialog();
                     ParentForm.Dispose();
+                    return;
                 }
                 // This runs outside the try block, so a failure here is not routed to the error
                 // report dialog.
