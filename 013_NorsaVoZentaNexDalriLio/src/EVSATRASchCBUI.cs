@@ -244,22 +244,22 @@ namespace NorsaVo.ZentaNex.DalriLio
                         // The AutoScrollPosition getter returns negated offsets and the setter
                         // expects positive ones, so Y is negated before adding. For example,
                         // scrolled 120 down, the getter gives -120 and PageDown sets 170.
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                         break;
                     case Keys.PageUp:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                         break;
                     case Keys.Down:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         break;
                     case Keys.Up:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                         break;
                     case Keys.Right:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                         break;
                     case Keys.Left:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                         break;
                 }
             return base.ProcessDialogKey(keyData);
@@ -423,6 +423,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
 
@@ -517,12 +518,12 @@ namespace NorsaVo.ZentaNex.DalriLio
             }
             catch (Exception ex)
             {
-                // After the error report the control is disposed, but the code below still runs
-                // with whatever values were read before the failure.
+                // After the error report the control is disposed, and the code below does not run.
                 mblnIsExceptionThrown = true;
                 draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Married filing separately is checked first and overrides both state indicators: only
