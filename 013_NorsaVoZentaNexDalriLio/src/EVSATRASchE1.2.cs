@@ -195,9 +195,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                     strMaSchedulerowdata[1] = Convert.ToString((intRow + 1));
                     strMaSchedulerowdata[2] = dtSchELit.Rows[intRow]["ma_sche1_kind_prop"].ToString();
 
-                    // This is a substring test on the '#'-joined ID list stored in maform1. An ID
-                    // that is part of a longer stored ID also counts as included.
-                    int idx = strMaSchdeIDs.IndexOf(strMaSchedulerowdata[0]);
+                    // This looks for an exact entry in the '#'-joined ID list stored in maform1.
+                    int idx = Array.IndexOf(strMaSchdeIDs.Split('#'), strMaSchedulerowdata[0]);
                     if (idx >= 0)
                         dgvMASchE1.Rows.Add(strMaSchedulerowdata[0], strMaSchedulerowdata[1], true, strMaSchedulerowdata[2]);
                     else
@@ -209,7 +208,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The summary is reloaded only after validation passes and no load exception occurred.
+            // The summary is reloaded only after validation passes and no exception occurred.
             // Otherwise the input panel stays open with the user's entries.
             if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
@@ -234,6 +233,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception ex)
                 {
+                    mblnIsExceptionThrown = true;
                     draveLia objSendErrorMail = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorMail.ShowDialog();
                     this.Dispose();
