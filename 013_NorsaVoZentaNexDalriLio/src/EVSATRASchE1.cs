@@ -445,6 +445,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // One delete is sent per ID. Single quotes in the ID are doubled so the value
                     // stays inside the string literal of the query text.
                     XMLFormConnect.XMLQuery("delete from ma_override where table_name='ma_schdE1' & parent_id='" + (strcolRecIDtoDel[intCounter] ?? "").Replace("'", "''") + "'");
+                    XMLFormConnect.XMLQuery("delete from ma_schdE1 where fed_sche_partI_id='" + strcolRecIDtoDel[intCounter].Replace("'", "''") + "'");
                 }
                 // The refund is recalculated before the summary is reloaded, so the reloaded grid
                 // and the refund meter reflect the state after the delete.
