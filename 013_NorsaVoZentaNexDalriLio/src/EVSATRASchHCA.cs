@@ -50,8 +50,8 @@ namespace NorsaVo.ZentaNex.DalriLio
             IntializeControls();
             // Stored values are loaded last, after the controls and handlers exist, because a load
             // failure disposes the control.
-            LoadStoredValues();
             this.Disposed += new EventHandler(EVSATRASchHCA_Disposed);
+            LoadStoredValues();
         }
 
         //Intializing the screen controls
@@ -239,9 +239,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception exc)
                 {
+                    mblnErrFlag = true;
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     objErrorReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 // The region name is switched here so that a failure in the refund-meter step is
                 // reported under its own name rather than as the update step.
