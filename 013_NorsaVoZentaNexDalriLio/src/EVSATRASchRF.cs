@@ -248,19 +248,19 @@ namespace NorsaVo.ZentaNex.DalriLio
                 errproMASchRF.SetError(txtMnRfPellavanCdtCertNo, "");
                 if (BraneNo.FormatAmount(txtMnRfPellavanCdt.Text) > 0)
                 {
-                    if (!(txtMnRfPellavanCdtCertNo.Text.Trim().Length == 5))
+                    if (!(txtMnRfPellavanCdtCertNo.Text.Trim().Length == 5 || txtMnRfPellavanCdtCertNo.Text.Trim().Length == 4))
                     {
                         dtValidateErrors.Rows.Add("Enter Certification Number in the Format of Optional Character -> 4 digits", "C");
                         errproMASchRF.SetError(txtMnRfPellavanCdtCertNo, dtValidateErrors.Rows[dtValidateErrors.Rows.Count - 1]["ErrMessage"].ToString());
                         txtMnRfPellavanCdtCertNo.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
-                    else if (txtMnRfPellavanCdtCertNo.Text.Trim().Length == 5)
+                    else
                     {
                         string strPlace1 = "", strPlace2 = "";
-                        strPlace1 = txtMnRfPellavanCdtCertNo.Text.Trim().Substring(0, 1);
-                        strPlace2 = txtMnRfPellavanCdtCertNo.Text.Trim().Substring(1);
-                        if (BraneNo.IsNumeric(strPlace1) == 1 || BraneNo.IsNumeric(strPlace2) == 0)
+                        strPlace1 = txtMnRfPellavanCdtCertNo.Text.Trim().Length == 5 ? txtMnRfPellavanCdtCertNo.Text.Trim().Substring(0, 1) : "";
+                        strPlace2 = txtMnRfPellavanCdtCertNo.Text.Trim().Substring(txtMnRfPellavanCdtCertNo.Text.Trim().Length - 4);
+                        if ((strPlace1 != "" && BraneNo.IsNumeric(strPlace1) == 1) || BraneNo.IsNumeric(strPlace2) == 0)
                         {
                             dtValidateErrors.Rows.Add("Enter Certification Number in the Format of Optional Character -> 4 digits", "C");
                             errproMASchRF.SetError(txtMnRfPellavanCdtCertNo, dtValidateErrors.Rows[dtValidateErrors.Rows.Count - 1]["ErrMessage"].ToString());
@@ -511,30 +511,30 @@ namespace NorsaVo.ZentaNex.DalriLio
                 if (keyData == Keys.Next)
                 {
                     //PageDown
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //PageUp
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
                     //DownArrow
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
                     //UpArrow
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
