@@ -80,6 +80,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia Obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 Obj.ShowDialog();
                 Dispose();
+                return;
             }
             try
             {
@@ -141,6 +142,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia Obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                 Obj.ShowDialog();
                 Dispose();
+                return;
             }
             BraneNo.changeApprIfScracthPad("MA", "maform1", "ma_rfc_filmincen_elrevan", "1001", txtMaRfcFilmincenElrevan);
         }
@@ -219,7 +221,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         strQuery = strQuery + ",ma_rfc_cmpre_lname='" + BraneNo.Formatdescription(this.txtMaRfcCmprepLname.Text) + "'";
                         strQuery = strQuery + ",ma_rfc_cmpphn_areacode='" + sTemPhnAreaCode + "'";
                         strQuery = strQuery + ",ma_rfc_cmprep_phone='" + sTemPhnNum + "'";
-                        strQuery = strQuery + ",ma_rfc_cmprep_email='" + this.txtMaRfcCmprepEmail.Text + "'";
+                        strQuery = strQuery + ",ma_rfc_cmprep_email='" + this.txtMaRfcCmprepEmail.Text.Replace("'", "''") + "'";
                         strQuery = strQuery + ",ma_rfc_startmonth='" + this.cboMaRfcStartmonth.Text + "'";
                         strQuery = strQuery + ",ma_rfc_startday='" + this.cboMaRfcStartday.Text + "'";
                         strQuery = strQuery + ",ma_rfc_startyear='" + this.cboMaRfcStartyear.Text + "'";
@@ -227,7 +229,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         strQuery = strQuery + ",ma_rfc_endday='" + this.cboMaRfcEndday.Text + "'";
                         strQuery = strQuery + ",ma_rfc_endyear='" + this.cboMaRfcEndyear.Text + "'";
                         strQuery = strQuery + ",ma_rfc_pass_thr_ind='" + this.rdoMaRfcPassThrInd.Value + "'";
-                        strQuery = strQuery + ",ma_rfc_pass_thr_id='" + this.txtMaRfcPassThrId.Text + "'";
+                        strQuery = strQuery + ",ma_rfc_pass_thr_id='" + this.txtMaRfcPassThrId.Text.Replace("'", "''") + "'";
                         strQuery = strQuery + ",ma_rfc_pass_thr_name='" + BraneNo.Formatdescription(txtMaRfcPassThrName.Text) + "'";
                     }
                     else
@@ -249,6 +251,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     draveLia Obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exp.Message.ToString());
                     Obj.ShowDialog();
                     Dispose();
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
