@@ -44,6 +44,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // Disposing the control raises EVSATRASchXY_Disposed, which writes the in-memory
                 // data back to file.
                 this.Dispose();
+                return;
             }
 
 
@@ -205,6 +206,14 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // that no highlight or side value survives the deletion. A column added to this
                 // screen needs its matching delete call here.
                 BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schX_taxable_IRA", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schX_alim_recvd", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schY_mov_exp", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "ma_schy_char_cont", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schX_taxable_IRA_pr", "1001");
+                BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schX_taxable_IRA_sp", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ma", "ma_schd_XYZ", "ma_schx_pfml_tax_dist", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ma", "ma_schd_XYZ", "ma_schx_exces_busi", "1001");
+                BraneNo.DelWordPadFieldOnDelScreen("ma", "ma_schd_XYZ", "ma_schy_stud_loan_ded", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schY_col_tui_ded", "1001");
                 BraneNo.DelOverrideFieldOnDelScreen("ma", "ma_schd_XYZ", "schY_gam_loss", "1001");
                 BraneNo.DelWordPadFieldOnDelScreen("ma", "ma_schd_XYZ", "schX_tot_IRA_plan_dist", "1001");
