@@ -37,6 +37,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary MultiEntryForm = new frmEVSATRAMultiEntrySummary(sbSQLStrSummTable, sbSQLStrSummID,
                     sbSQLStrSummGpBy, sbSQLStrSummWhere, dtSumQry);
                 MultiEntryForm.ShowDialog();
+                MultiEntryForm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -161,7 +162,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (System.Exception ex)
                 {
-
+                    mblnErrFlag = true;
                     draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     base.Dispose();
@@ -413,11 +414,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }
