@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                                 }
 
                                 strQuery = "update ma_other_add set ";
-                                strQuery = strQuery + "ma_add_desc='" + dtResNotInQry.Rows[i]["other_inc_des"].ToString() + "'";
+                                strQuery = strQuery + "ma_add_desc='" + dtResNotInQry.Rows[i]["other_inc_des"].ToString().Replace("'", "''") + "'";
                                 strQuery = strQuery + ",ma_add_elrevan='" + dtResNotInQry.Rows[i]["other_inc_elrevan"].ToString() + "'";
                                 strQuery = strQuery + ",fed_oth_inc_id='" + dtResNotInQry.Rows[i]["ind_other_incID"].ToString() + "'";
                                 strQuery = strQuery + ",ma_ST_FED_type='F'";
@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             }
 
                             strSqlQuery = "update ma_other_add set ";
-                            strSqlQuery = strSqlQuery + "ma_add_desc='" + dTableAdd.Rows[i]["other_inc_des"].ToString() + "'";
+                            strSqlQuery = strSqlQuery + "ma_add_desc='" + dTableAdd.Rows[i]["other_inc_des"].ToString().Replace("'", "''") + "'";
                             strSqlQuery = strSqlQuery + ",ma_add_elrevan='" + dTableAdd.Rows[i]["other_inc_elrevan"].ToString() + "'";
                             strSqlQuery = strSqlQuery + ",fed_oth_inc_id='" + dTableAdd.Rows[i]["ind_other_incID"].ToString() + "'";
                             strSqlQuery = strSqlQuery + ",ma_ST_FED_type='F',ma_inc_type='0'";
