@@ -54,28 +54,28 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys are remapped only while GetScrollState(2) is true; otherwise they go straight
-            // to the base handler.
-            if (GetScrollState(2))
+            // Keys are remapped only while a scroll bar shows (GetScrollState(2) horizontal, 4
+            // vertical); otherwise they go straight to the base handler.
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so Y is negated before stepping. Example: scrolled 200 px down reads Y
                     // = -200, and Page Down sets 250.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
