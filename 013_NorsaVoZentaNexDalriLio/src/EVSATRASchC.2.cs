@@ -363,6 +363,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary frmSchCSummary = new frmEVSATRAMultiEntrySummary(display, staticValues, staticValMaps, displayHeader, combo);
 
                 frmSchCSummary.ShowDialog();
+                frmSchCSummary.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -399,6 +400,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary frmSchCSummary = new frmEVSATRAMultiEntrySummary(display, staticValues, staticValMaps, displayHeader, combo);
 
                 frmSchCSummary.ShowDialog();
+                frmSchCSummary.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
