@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
             // Arrow and page keys scroll the panel by hand only in this scroll state. Otherwise
             // the keys go straight to the base handling.
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
