@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecTODel = new StringCollection();
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ActionOnDeleteRecord(frmDelete.gstrcolSelectedRecID);
                 }
+                frmDelete.Dispose();
             }
         }
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
@@ -258,6 +260,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecTODel = new StringCollection();
@@ -271,6 +274,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from MA schedule CB", 1);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
             }
 
         }
