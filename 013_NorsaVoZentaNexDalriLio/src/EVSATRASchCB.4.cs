@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         names.Rows.Add(strTag);
                     frmHelpShow frmDisplay = new frmHelpShow("OR", names);
                     frmDisplay.ShowDialog();
+                    frmDisplay.Dispose();
                 }
             }
         }
@@ -372,6 +373,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride OVERRIDE = new frmSTMAOverride(strFormId, strSubFormId, strFieldName, strAppFieldName, strOverrideAmount);
                 OVERRIDE.ShowDialog();
+                OVERRIDE.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter(); LoadStoredValues();
