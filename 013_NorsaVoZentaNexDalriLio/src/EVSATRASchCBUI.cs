@@ -235,9 +235,10 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Panel scrolling only applies while GetScrollState(2) is true. The base call below
-            // still runs for every key, so normal dialog-key handling is kept.
-            if (this.GetScrollState(2))
+            // Panel scrolling only applies while a scroll bar shows (GetScrollState(2) horizontal,
+            // 4 vertical). The base call below still runs for every key, so normal dialog-key
+            // handling is kept.
+            if (this.GetScrollState(2) || this.GetScrollState(4))
                 switch (keyData)
                 {
                     case Keys.PageDown:
