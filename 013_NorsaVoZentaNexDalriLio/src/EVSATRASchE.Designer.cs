@@ -72,6 +72,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             cmdSave.TabIndex = txtMaEAbdBuiRen.TabIndex + 1;
             this.gbxInputs.Controls.Add(cmdSave);
 
+            this.Disposed += new EventHandler(EVSATRASchE_Disposed);
             this.LoadStoredValues();
 
             if (state_filing_ind == 1)
@@ -94,7 +95,6 @@ namespace NorsaVo.ZentaNex.DalriLio
             ma_e_name.Leave += new EventHandler(this.AfterInfraTextBoxLeaveVerify);
             ma_e_name.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
             cmdMAOthDifferencesSummE1.Click += new EventHandler(cmdMAOthDifferencesSummE1_Click);
-            this.Disposed += new EventHandler(EVSATRASchE_Disposed);
 
             txtMaEAbdBuiRen.DoubleClick += new EventHandler(fnScratchPadValue);
             txtMaE3StFarmIncLoss.DoubleClick += new EventHandler(fnScratchPadValue);
@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia oltsend_draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 oltsend_draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             try
@@ -171,6 +172,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia oltsend_draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 oltsend_draveLia.ShowDialog();
                 this.Dispose();
+                return;
             }
             ReloadDifferencesSummaryE1();
             BraneNo.changeApprIfScracthPad("MA", "ma_schd_e_summ", "ma_e_abd_bui_ren", "1001", txtMaEAbdBuiRen);
@@ -184,6 +186,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
             talsaNorNew jalvotixWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this Schedule E?" + Environment.NewLine + "Note: This will delete all the related entries in this screen", 2);
             jalvotixWarn.ShowDialog();
+            jalvotixWarn.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLFormConnect.XMLQuery("delete from ma_schds_diff where ma_schd_name='E'");
@@ -225,6 +228,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 strSumConfig.Append("Schedule E#MA Differences#ma_schd_name='E' & ma_schE_part=1##");
                 frmEVSATRAMultiEntrySummary oltmaultientry_frmEVSATRAMultiEntrySummary = new frmEVSATRAMultiEntrySummary(strTable, strSubTitle, strColConfig, strSumConfig, dtSummResData);
                 oltmaultientry_frmEVSATRAMultiEntrySummary.ShowDialog();
+                oltmaultientry_frmEVSATRAMultiEntrySummary.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -267,11 +271,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception error)
                 {
-
+                    mblnErrFlag = true;
                     draveLia oltsend_draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, error.Message.ToString());
                     oltsend_draveLia.ShowDialog();
                     this.Dispose();
-
+                    return;
                 }
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
                 try
@@ -350,6 +354,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -383,6 +388,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride oltfedoverr_frmSTMAOverride = new frmSTMAOverride(strModule, strOption, strField, strHeader, strDataRegID);
                 oltfedoverr_frmSTMAOverride.ShowDialog();
+                oltfedoverr_frmSTMAOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -451,6 +457,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                     frmHelpShow jalvotixHelpShow_frmHelpShow = new frmHelpShow(Name.Substring(5, 2), dtHelp);
                     jalvotixHelpShow_frmHelpShow.ShowDialog();
+                    jalvotixHelpShow_frmHelpShow.Dispose();
                     
                 }
             }
