@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         dtHelpFiles.Rows.Add(strHelpNames);
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -476,6 +477,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             // dialog.
                             talsaNorNew objOLTsConfirm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objOLTsConfirm.ShowDialog();
+                            objOLTsConfirm.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int intI = 0; intI < dtRecForDel.Rows.Count; intI++)
