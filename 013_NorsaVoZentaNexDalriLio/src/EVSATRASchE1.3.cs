@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 czfrmCustWarningMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 czfrmCustWarningMessage.ShowDialog();
+                czfrmCustWarningMessage.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -104,18 +105,19 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ActionOnDeleteRecord(czmultiEntryDelete.gstrcolSelectedRecID);
                 }
+                czmultiEntryDelete.Dispose();
             }
         }
 
         /// <summary>
-        /// While scroll-state flag 0x02 is set, paging and arrow keys scroll the control, by 50
+        /// While scroll-state flag 0x02 or 0x04 (horizontal or vertical bar) is set, paging and arrow keys scroll the control, by 50
         /// pixels per page or horizontal step and 5 per vertical arrow step. The key is still
         /// passed to the base class, so normal dialog-key handling runs as well.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(0x02) == true || this.GetScrollState(0x04) == true)
             {
 
                 if (keyData == Keys.Next)
@@ -185,6 +187,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmSTMAOverride czfrmOverride = new frmSTMAOverride(strOverrideKey, strOverrideColName,
                                                        strOverrideColTable, strOverrideColumnType, strOverrideRecId);
                 czfrmOverride.ShowDialog();
+                czfrmOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -553,6 +556,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // Refreshing waits until the modal dialog closes, so it reflects any allocation saved
             // there.
             czfrmMASchE1NRPY.ShowDialog();
+            czfrmMASchE1NRPY.Dispose();
 
             CalculateRefundMeter();          //calculate the refund meter
             ReloadSchE1Summary();
