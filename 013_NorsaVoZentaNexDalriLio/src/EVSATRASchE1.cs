@@ -402,7 +402,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.LoadStoredValues();
                 // Focus goes to the first amount field, so keyboard entry starts at the top of the
                 // input group.
-                this.gbxInputs.Controls["txtMaSche1RentRec"].Focus();
+                if (!this.IsDisposed)
+                {
+                    this.gbxInputs.Controls["txtMaSche1RentRec"].Focus();
+                }
             }
             #endregion
         }
@@ -418,6 +421,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew talsaNorNewins = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNewins.ShowDialog();
+                talsaNorNewins.Dispose();
                 // The confirmation result is read from a shared global flag that the warning
                 // dialog sets, not from a dialog result.
                 if (BraneNo.gblnWarningConfirmInd == true)
