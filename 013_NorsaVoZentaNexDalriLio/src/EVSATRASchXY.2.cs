@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				NorsaVo.TalviRel.draveLia Frmwrngmsg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ee.Message.ToString());
 				Frmwrngmsg.ShowDialog();
 				this.Dispose();
-				
+				return;
 			}
 
             // The summary is rebuilt after the amounts are loaded and before the highlighting
@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // ShowDialog blocks until the user answers. The answer comes back through the shared
             // gblnWarningConfirmInd flag, not through a return value.
             objWarn.ShowDialog();
+            objWarn.Dispose();
 
 
             // This is a global flag. It has to be read straight after this dialog closes, before
