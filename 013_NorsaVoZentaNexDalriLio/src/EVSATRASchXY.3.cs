@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        Frm.Dispose();
                     }
                 }
             }
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride Frm = new frmSTMAOverride(strControlName, strAppendTag, inputParamValue, strScrationPadTag, strFormId);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -387,6 +389,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         dtMaHelpPdfCode.Rows.Add(new object[] { strIndexKey });
                     frmHelpShow frmPrevSummary = new frmHelpShow(this.Name.Substring(5, 2), dtMaHelpPdfCode);
                     frmPrevSummary.ShowDialog();
+                    frmPrevSummary.Dispose();
                 }
             }
         }
@@ -394,23 +397,23 @@ namespace NorsaVo.ZentaNex.DalriLio
         //To scroll the window using the paging and arrow keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
