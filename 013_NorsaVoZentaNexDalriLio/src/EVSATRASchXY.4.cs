@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         {
                             NorsaVo.TalviRel.talsaNorNew confirmForm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             confirmForm.ShowDialog();
+                            confirmForm.Dispose();
                             // The dialog's answer is read from this shared flag, not from
                             // ShowDialog's return value.
                             if (BraneNo.gblnWarningConfirmInd)
