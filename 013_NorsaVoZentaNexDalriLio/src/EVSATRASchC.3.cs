@@ -120,9 +120,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia jalvotixBug = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     jalvotixBug.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 BraneNo.gstrRegionName = "ZaldaTialRefundMeter";
