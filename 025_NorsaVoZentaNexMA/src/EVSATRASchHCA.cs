@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", FAQInfo, "1001030");
                     frmHelpShow InITMHelpShow = new frmHelpShow("MA", oTableFedHelp);
                     InITMHelpShow.ShowDialog();
+                    InITMHelpShow.Dispose();
                 }
             }
         }
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.MA
             DataTable FAQInfo = getAllFAQInfo();
             frmHelpShow InITMHelpShow = new frmHelpShow("MA", FAQInfo, "1001030");
             InITMHelpShow.ShowDialog();
+            InITMHelpShow.Dispose();
         }
 
         /// <summary>
@@ -365,6 +367,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
