@@ -537,5 +537,34 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)ctlPage.Controls.Find("cmdSave", true).First()).PerformClick();
             Application.DoEvents();
         }
+
+        [Fact]
+        public void ScheduleE1sDeleteConfirmedRemovesTheRowChosen()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // The rental properties the federal Schedule E part I hands on (no page of the hub writes them).
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2001' & ma_sche1_kind_prop='DUPLEX' & ma_sche1_type_prop='1'");
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2002' & ma_sche1_kind_prop='CONDO' & ma_sche1_type_prop='1'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHE1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlE1 = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            DataGridView dgvRows = (DataGridView)ctlE1.Controls.Find("dgvMASchE1", true).First();
+            dgvRows.CurrentCell = dgvRows.Rows[0].Cells["entityname"];
+            Timer tmrConfirm = new Timer { Interval = 200 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                .ForEach(frmOpen => ((Infragistics.Win.Misc.UltraButton)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrConfirm.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlE1.Controls.Find("cmdDelete", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal("2002 2002", string.Join(" ", XMLConnect.XMLQuery("select fed_sche_partI_id from ma_schdE1").Rows.Cast<DataRow>().Select(r => r[0])
+                .Concat(dgvRows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MASchdE1ID"].Value))));
+            frmMain.Dispose();
+        }
     }
 }
