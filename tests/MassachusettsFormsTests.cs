@@ -566,5 +566,31 @@ namespace NorsaVo.Tests
                 .Concat(dgvRows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MASchdE1ID"].Value))));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleCBsRenterWithAnApostropheInTheLandlordsNameSaves()
+        {
+            Form frmMain;
+            Control ctlCB = SamplePage("MASCHCB", out frmMain);
+            ((Infragistics.Win.Misc.UltraButton)ctlCB.Controls.Find("cmdFedAdd", true).First()).PerformClick();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)ctlCB.Controls.Find("rdoSchCBOwnRentInd", true).First()).CheckedIndex = 1;
+            foreach (string[] strarrEntry in new[] { new[] { "txtMaCbAddress", "8 BEACON STREET" }, new[] { "txtMaCbCity", "BOSTON" },
+                new[] { "txtMaCbZip", "02108" }, new[] { "txtSchcbElrevanRentPaid", "12000" }, new[] { "txtSchcbLndlrdFirstName", "SEAN" },
+                new[] { "txtSchcbLndlrdLastName", "O'NEIL" }, new[] { "txtSchcbLandlordAddr", "1 MAIN STREET" }, new[] { "txtSchcbLandlordCity", "BOSTON" },
+                new[] { "txtSchcbLandlordZip", "02108" } })
+            {
+                ctlCB.Controls.Find(strarrEntry[0], true).First().Text = strarrEntry[1];
+            }
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctlCB.Controls.Find("cboSchcbLandlordState", true).First()).Value = "MA";
+            // An error in the save is reported (draveLia) and closes the hub; the report is closed as the user would.
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrReport.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlCB.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrReport.Dispose();
+            Assert.Equal("SEAN O'NEIL", string.Join(" ", XMLFormConnect.XMLQuery("select schCB_lndlrd_first_name,schCB_lndlrd_last_name from ma_schd_CB").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+            frmMain.Dispose();
+        }
     }
 }
