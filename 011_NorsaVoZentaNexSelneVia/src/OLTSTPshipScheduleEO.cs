@@ -447,6 +447,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride frmOLTOVerride = new frmZALDATIAOverride(strTableName, strFieldName, strRecID, strFedVal, strChangeTo);
                 frmOLTOVerride.ShowDialog();
+                frmOLTOVerride.Dispose();
 
                 // When the flag stays false the totals are recalculated and the fields reloaded,
                 // so the overridden value is shown.
@@ -651,9 +652,8 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                     VerifyAndSaveCustomerInfo();
 
-                    // This checks mblnErrFlag, which nothing on this screen ever sets; the save
-                    // result in blnErrFlag is not consulted here.
-                    if (mblnErrFlag == false)
+                    // This checks blnErrFlag, which the save result sets.
+                    if (blnErrFlag == false)
                     {
                         string[] arrScratchPadParam = utxtTarget.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
 
@@ -672,6 +672,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScratchFrm.Dispose();
                     }
                 }
             }
@@ -740,17 +741,20 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // delete path quotes it.
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLFormConnect.XMLQuery("delete from ca_pship_sch_eo where ca_pship_sch_eoID=" + dgvCASchdeuleEO.SelectedRows[0].Cells["ID"].Value.ToString());
                     ReloadOutOfStateSummary();
+                    CalculateRefundMeter();
                 }
             }
             else
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule EO", 1);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
             }
         }
 
@@ -862,6 +866,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                     frmError.ShowDialog();
+                    frmError.Dispose();
+                    blnErrFlag = true;
                     // After any save error the report is shown and this screen is disposed.
                     Dispose();
                 }
@@ -874,6 +880,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             if (blnErrFlag == false)
             {
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "ZALDATIAUpdate78794587";
@@ -888,6 +895,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, err.Message.ToString());
                     frmError.ShowDialog();
+                    frmError.Dispose();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
@@ -934,8 +943,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                }
             }
 
-            // Shows the error dialog. If the user chooses to continue, only the marks are cleared;
-            // blnErrFlag stays true, so the save still does not happen.
+            // Shows the error dialog. If the user chooses to continue, the marks and blnErrFlag
+            // are cleared, so the save goes on.
             if (blnErrFlag == true && dtTemp.Rows.Count > 0 && strCheckName == "ALL")
             {
                 NorsaVo.TalviRel.valvaNix frmErrorMes = new NorsaVo.TalviRel.valvaNix("CA", "Pass–Through Entity Ownership", dtTemp);
@@ -943,7 +952,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                 if (frmErrorMes.mblnContinueWithErrors == true)
                 {
                     ClearAllErrorFlags();
+                    blnErrFlag = false;
                 }
+                frmErrorMes.Dispose();
             }
         }
 
@@ -1071,6 +1082,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -1115,6 +1127,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     ActionOnDeleteRecord(frmMHL.gstrcolSelectedRecID);
                 }
+                frmMHL.Dispose();
             }
         }
 
@@ -1149,9 +1162,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             // true.
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A named active control uses its own Tag; only an unnamed one falls back to its
+                // A named active control with a Tag uses its own Tag; otherwise it falls back to its
                 // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -1179,6 +1192,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpDisp = new NorsaVo.TalviRel.frmHelpShow("CA", dtData);
                     frmHelpDisp.ShowDialog();
+                    frmHelpDisp.Dispose();
                 }
             }
         }
@@ -1192,7 +1206,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strIndexDtl = Convert.ToString(this.ActiveControl.Tag).Trim();
                     }
@@ -1270,6 +1284,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
+                            talsaNorNew.Dispose();
 
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {
