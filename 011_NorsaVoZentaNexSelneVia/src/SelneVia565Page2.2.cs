@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         // Changes are saved and validated before the scratch pad opens, and the
                         // dialog is skipped while errors remain.
                         VerifyAndSaveCustomerInfo();
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
 
                             string stSectionName = "";
@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frm.Dispose();
 
                         }
                     }
@@ -234,10 +235,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             // @ First Control
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A named control always uses its own Tag, even when that Tag is empty. The
-                // parent's Tag is only consulted for unnamed controls, such as an editor's inner
-                // text box.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag uses its own Tag, even when that Tag is empty. The
+                // parent's Tag is consulted otherwise, as for an editor's unnamed inner text box.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -287,6 +287,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                 frmZALDATIAOverride frm = new frmZALDATIAOverride(stSectionName, stTableName, stFieldName, stParentID, stRowID);
                 frm.ShowDialog();
+                frm.Dispose();
 
                 // A true flag from the dialog skips the recalculation and the reload. Otherwise
                 // the refund is recalculated first, and then the page reloads the stored values.
@@ -370,6 +371,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             NorsaVo.TalviRel.talsaNorNew frm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frm.ShowDialog();
+                            frm.Dispose();
 
                             // gblnWarningConfirmInd carries the user's answer out of the warning
                             // dialog. Recalculation and reload only happen after a confirmed
@@ -410,7 +412,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // @ First Control
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -440,6 +442,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("CA", dt);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
 
 
 
@@ -574,6 +577,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // the page is then disposed so it cannot stay half-filled.
                 draveLia frm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frm.ShowDialog();
+                frm.Dispose();
                 this.Dispose();
             }
 
