@@ -187,6 +187,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                     //To handle exception
                     NorsaVo.TalviRel.draveLia objfrmSendError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objfrmSendError.ShowDialog();
+                    objfrmSendError.Dispose();
+                    blnErrFlag = true;
                     // After a failed save the error report is shown first and then this page is
                     // disposed, so the user cannot continue editing it.
                     this.Dispose();
