@@ -415,6 +415,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from Schedule Q", 1);
                 x.ShowDialog();
+                x.Dispose();
             }
         }
         /// <summary>
@@ -431,6 +432,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 x.ShowDialog();
+                x.Dispose();
                 // The confirmation dialog reports the user's answer through this shared static
                 // flag rather than through a return value, so the flag must be read right after
                 // the dialog closes.
@@ -447,6 +449,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule Q", 1);
                 x.ShowDialog();
+                x.Dispose();
             }
         }
         /// <summary>
@@ -543,6 +546,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship 565 Schedule-Q information?", 2);
             x.ShowDialog();
+            x.Dispose();
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 // Deletes the saved schedule answers and their override rows, then recalculates
