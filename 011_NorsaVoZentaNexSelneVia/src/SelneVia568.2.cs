@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						// Entries are saved before the scratch pad opens; a save error stops it
 						// from opening.
 						VerifyAndSaveCustomerInfo();
-						if (mblnErrFlag == false)
+						if (blnErrFlag == false)
 						{
 							string strTag = "", strCategory = "", strTableName = "", strFieldName = "", strParentID = "";
 							// The button Tag must hold at least five '#'-separated parts: tag,
@@ -240,9 +240,9 @@ namespace NorsaVo.ZentaNex.SelneVia
 			System.String strShowHelp = "";
 			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				// A control with a name uses its own Tag. A nameless control falls back to its
-				// parent's Tag.
-				if (this.ActiveControl.Name != "")
+				// A control with a name and a Tag uses its own Tag. Any other control falls back to
+				// its parent's Tag.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
 				NorsaVo.ZentaNex.SelneVia.frmZALDATIAOverride frmOvrride = new NorsaVo.ZentaNex.SelneVia.frmZALDATIAOverride(strMainTag, strCategory, strTableName, strFieldName, strParentID);
 				frmOvrride.ShowDialog();
+				frmOvrride.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == false)
 				{
 					CalculateRefundMeter();
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						{
 							NorsaVo.TalviRel.talsaNorNew frm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 							frm.ShowDialog();
+							frm.Dispose();
 							// Rows are deleted and totals refreshed only when the user confirms
 							// the warning.
 							if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -370,7 +372,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			System.String strShowHelp = "";
 			if (System.Convert.ToString(this.ActiveControl.Tag) != null || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strShowHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strShowHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -397,6 +399,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					
 					NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("CA", dtbResult);
 					frm.ShowDialog();
+					frm.Dispose();
 				}
 			}
 		}
