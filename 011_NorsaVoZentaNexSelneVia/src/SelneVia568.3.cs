@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 draveLia fmrSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 fmrSendReport.ShowDialog();
+                fmrSendReport.Dispose();
                 this.Dispose();
                 return;
             }
@@ -237,6 +238,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia fmrSendReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fmrSendReport.ShowDialog();
+                    fmrSendReport.Dispose();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -358,6 +361,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     ClearAllErrorFlags();
                     blnErrFlag = false;
                 }
+                errmsg.Dispose();
             }
 
         }
