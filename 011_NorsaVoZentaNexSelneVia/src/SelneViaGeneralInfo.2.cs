@@ -65,6 +65,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					}
 					frmHelpShow objfrmHelpShow = new frmHelpShow("CA",StrTable);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -95,6 +96,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride objfrmZALDATIAOverride = new frmZALDATIAOverride(strOnScreenVariable, strOnScreenValue, strOverrideTable, strOverrideField, strOverideParentID);
 				objfrmZALDATIAOverride.ShowDialog();
+				objfrmZALDATIAOverride.Dispose();
 				if (BraneNo.gblnCanBypassWarn == false)
 				{
 					this.CalculateRefundMeter();
@@ -147,6 +149,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                             talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation",
                     "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNor.ShowDialog();
+                            objtalsaNor.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int m = 0; m <= dsAckDel.Rows.Count - 1; m++)
@@ -314,6 +317,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				{
 					draveLia jalriFenSendErrReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exp.Message.ToString());
 					jalriFenSendErrReport.ShowDialog();
+					jalriFenSendErrReport.Dispose();
 					this.blnErrFlag = true;
 					this.Dispose();
 				}
