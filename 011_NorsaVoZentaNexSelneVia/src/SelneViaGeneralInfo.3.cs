@@ -456,12 +456,14 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                 valvaNix frmErrorConfirm = new valvaNix("CA", "CA Partnership General Information", dt);
                 frmErrorConfirm.ShowDialog();
-                // When the user chooses to continue, the field marks are cleared, but the rows
-                // shown and blnErrFlag are left as set.
+                // When the user chooses to continue, the field marks and blnErrFlag are cleared,
+                // so the save goes on.
                 if (frmErrorConfirm.mblnContinueWithErrors == true)
                 {
                     ClearAllErrorFlags();
+                    blnErrFlag = false;
                 }
+                frmErrorConfirm.Dispose();
             }
 
         }
