@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // Any failure while loading is reported with the region name set above.
                 TalviRel.draveLia TestErrorSend = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 TestErrorSend.ShowDialog();
+                TestErrorSend.Dispose();
 
                 // The control disposes itself after the report, so no half-loaded screen stays
                 // open.
