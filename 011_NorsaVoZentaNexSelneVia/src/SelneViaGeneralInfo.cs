@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             string strMsg = "Are you sure you want to delete California State S Corp 100S information?";
             talsaNorNew objJALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", strMsg, 2);
             objJALVOTIXWarning.ShowDialog();
+            objJALVOTIXWarning.Dispose();
 
             // The confirmation result is read from a shared flag once the modal dialog has closed.
             if (BraneNo.gblnWarningConfirmInd)
@@ -424,6 +425,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 txtBusinessCode.Text = frmCAPicklist.SelectCode;
             }
+            frmCAPicklist.Dispose();
         }
         /// <summary>
         /// CA 565 - Related Forms - Links Click Event
@@ -597,7 +599,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 if ((objSelControl.ButtonsRight.Count == 1) && (objSelControl.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!blnErrFlag)
                     {
                         string strScreen = "";
                         string strFormMemberName = "";
@@ -623,6 +625,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
             }
@@ -712,9 +715,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             if (System.Convert.ToString(this.ActiveControl.Tag) != null
                     || System.Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A named control supplies its own Tag. An unnamed one, such as an inner editing
-                // control, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named control with a Tag supplies its own Tag. Any other, such as an inner
+                // editing control, falls back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpControlName = (System.Convert.ToString(this.ActiveControl.Tag)).Trim();
                 }
