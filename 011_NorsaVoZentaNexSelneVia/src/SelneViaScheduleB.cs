@@ -69,15 +69,15 @@ namespace NorsaVo.ZentaNex.SelneVia
 			catch (Exception stcaException) 
 			{
 				// On any failure the error form is shown modally and then this control disposes
-				// itself. The override calls below still run after that, against the disposed
-				// control.
+				// itself and returns, so the override calls below do not run against it.
 				draveLia objJalvotixSndErrPB = new draveLia (BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, stcaException.Message.ToString());
 				objJalvotixSndErrPB.ShowDialog();
 				objJalvotixSndErrPB.Dispose();
 				this.Dispose();
+				return;
 			}
-            // The override marks sit outside the try, so they run whether the load succeeded,
-            // found no row, or failed.
+            // The override marks sit outside the try, so they run whether the load found a row
+            // or not.
             BraneNo.changeApprIfOverride("ca", "ca_pship_schB", "ca_gross_receipts", "1001", txtGrossSales);
             BraneNo.changeApprIfOverride("ca", "ca_pship_schB", "ca_less_returns", "1001", txtLessAllowance);
             BraneNo.changeApprIfOverride("ca", "ca_pship_schB", "ca_goods_cost", "1001", txtca_goods_cost);
@@ -177,6 +177,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					draveLia objJalvotixSndErrPB = new draveLia (BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, stcaException.Message.ToString());
 					objJalvotixSndErrPB.ShowDialog();
 					objJalvotixSndErrPB.Dispose();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
