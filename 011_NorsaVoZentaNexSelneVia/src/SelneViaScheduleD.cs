@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride frmCustomerOverride = new frmZALDATIAOverride(strTableName, strFldName, strRowIdFldName, strRowId, strOverRideHeadValue);
 			    frmCustomerOverride.ShowDialog();
+			    frmCustomerOverride.Dispose();
                 // The refresh happens only when the dialog leaves the flag false. The flag is then
                 // cleared so the next dialog starts from false.
                 if (!BraneNo.gblnCanBypassWarn)
@@ -545,7 +546,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					if (ume.ButtonsRight[0].Key == "SCRATCH")
 					{
 						VerifyAndSaveCustomerInfo();
-						if (!mblnErrFlag)
+						if (!blnErrFlag)
 						{
 							string strTableName = "";
 							string strFldName = "";
@@ -570,6 +571,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 								CalculateRefundMeter();
 								LoadStoredValues();
 							}
+							frmScratchPad.Dispose();
 						}
 					}
 			}
@@ -623,6 +625,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				// gblnWarningConfirmInd. Style 1 is a plain warning.
 				talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 				{
 					XMLFormConnect.XMLQuery("delete from ca_pship_schd_property where ca_pship_schd_propertyID=" + dgvCASchdeuleD.SelectedRows[0].Cells["ID"].Value.ToString());
@@ -634,6 +637,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule D", 1);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 			}
 		}
 		private void ReloadOutOfStateSummary()
@@ -793,6 +797,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                     // region name set above tells the report where the failure happened.
                     NorsaVo.TalviRel.draveLia objError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					objError.ShowDialog();
+					objError.Dispose();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -814,6 +820,8 @@ namespace NorsaVo.ZentaNex.SelneVia
 				{
                     NorsaVo.TalviRel.draveLia objError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
 					objError.ShowDialog();
+					objError.Dispose();
+					blnErrFlag = true;
 					this.Dispose();
 				}
 			}
@@ -2235,6 +2243,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection colRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -2273,6 +2282,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 if (objfrmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
 
                     this.ActionOnDeleteRecord(objfrmMultiEntryDelete.gstrcolSelectedRecID);
+                objfrmMultiEntryDelete.Dispose();
             }
         }
 
@@ -2304,7 +2314,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // edit box. A Tag containing '#' lists several help files.
             if ((Convert.ToString(this.ActiveControl.Tag) != null) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -2330,6 +2340,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("CA", dt);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -2342,7 +2353,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             // seven parents up.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -2412,6 +2423,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorNew.ShowDialog();
+                            objtalsaNorNew.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int intRow = 0; intRow < dtlDataval.Rows.Count; intRow++)
