@@ -22,6 +22,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             talsaNorNew objfrmMsgBox = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship 565 Schedule-K information?", 2);
             objfrmMsgBox.ShowDialog();
+            objfrmMsgBox.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // Clears the schedule rows, its scratchpad entries and its overrides in turn. The
@@ -187,7 +188,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         VerifyAndSaveCustomerInfo();
                         // The scratchpad opens only after the current entries saved without error,
                         // so it works on stored values.
-                        if (mblnErrFlag == false)
+                        if (blnErrFlag == false)
                         {
                             string strTable = "";
                             string strFieldName = "";
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            frmscratpad.Dispose();
                         }
 
 
@@ -288,7 +290,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             string strCtrlName = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -334,6 +336,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride frmoveride = new frmZALDATIAOverride(strTable, strFieldName, strParentId, strParentFieldName, strCaption);
                 frmoveride.ShowDialog();
+                frmoveride.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter();
@@ -395,6 +398,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             talsaNorNew objfrmMsgBox = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objfrmMsgBox.ShowDialog();
+                            objfrmMsgBox.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int i = 0; i < tblOverride.Rows.Count; i++)
@@ -433,7 +437,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             string strFileList = "";
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileList = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -463,6 +467,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow("CA", tblHelpfiles);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
