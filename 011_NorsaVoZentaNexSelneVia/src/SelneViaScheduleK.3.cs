@@ -227,11 +227,13 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // ShowDialog is modal, so Dispose below runs only after the user closes the report
                 // window.
                 frmSR.ShowDialog();
+                frmSR.Dispose();
                 Dispose();
+                return;
             }
-            // The override marks sit outside the try. They run whether or not a row was found, and
-            // they also run after the catch has shown its report. An exception thrown by one of
-            // these calls is not caught in this method.
+            // The override marks sit outside the try. They run whether or not a row was found, but
+            // not after the catch has shown its report. An exception thrown by one of these calls
+            // is not caught in this method.
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_busi_inc_fed", "1001", txtca_schK_busi_inc_fed);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_rent_inc_fed", "1001", txtca_schK_rent_inc_fed);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_gross_inc_fed", "1001", txtca_schK_gross_inc_fed);
