@@ -107,6 +107,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                             excep.Message.ToString());
 
                     objfrmErr.ShowDialog();
+                    objfrmErr.Dispose();
+                    blnErrFlag = true;
                     Dispose();
                 }
             }
