@@ -430,6 +430,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
+                    frmError.Dispose();
                     mblnErrFlag = true;
                     this.Dispose();
                 }
