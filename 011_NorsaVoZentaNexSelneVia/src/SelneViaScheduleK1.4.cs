@@ -58,6 +58,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                     frmHelpShow frmhelp = new frmHelpShow("CA", dtbllist);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -74,6 +75,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             talsaNorNew objtalsaNorN = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State C Corp Schedule B information?", 2);
             objtalsaNorN.ShowDialog();
+            objtalsaNorN.Dispose();
 
 
             // This flag is set by the warning dialog above, so it must be read only after
@@ -151,6 +153,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             talsaNorNew objtalsaNorN = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNorN.ShowDialog();
+                            objtalsaNorN.Dispose();
 
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
@@ -234,6 +237,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 draveLia frmObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, objErrRep.Message.ToString());
                 frmObj.ShowDialog();
+                frmObj.Dispose();
                 // If loading fails, the error report is shown and this control is disposed.
                 this.Dispose();
                 return;
