@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     {
                         draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, strFileName, ex.Message.ToString());
                         objdraveLia.ShowDialog();
+                        objdraveLia.Dispose();
                         this.Dispose();
                     }
                 }
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 objdraveLia.ShowDialog();
+                objdraveLia.Dispose();
                 this.Dispose();
             }
         }
