@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             talsaNorNew fWarnD = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship 565 Schedule-M1 information?", 2);
             fWarnD.ShowDialog();
+            fWarnD.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // Delete removes the schedule row along with its scratch-pad and override rows for
@@ -356,6 +357,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                                 CalculateRefundMeter();
                                 LoadStoredValues();
                             }
+                            ScPad.Dispose();
                         }
                     }
                 }
@@ -434,7 +436,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 // The same name-versus-parent rule as in showHelpOnIndex, so the help lookup and
                 // the help index agree.
-                if ((ActiveControl.Name != ""))
+                if ((ActiveControl.Name != "" && ActiveControl.Tag != null))
                 {
                     strIndexTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -479,6 +481,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride frmOv1 = new frmZALDATIAOverride(strPageCode, strTableName, strFieldName, strUnqIDName, strUnqID);
                 frmOv1.ShowDialog();
+                frmOv1.Dispose();
                 //--
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
@@ -545,6 +548,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             talsaNorNew fWarnD = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             fWarnD.ShowDialog();
+                            fWarnD.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 // Every collected id is deleted. The meter is then recalculated
@@ -583,7 +587,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
             if (Convert.ToString(ActiveControl.Tag) != null || Convert.ToString(ActiveControl.Parent.Tag) != null)
             {
-                if ((ActiveControl.Name != ""))
+                if ((ActiveControl.Name != "" && ActiveControl.Tag != null))
                 {
                     strIndexTag = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -613,6 +617,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                     frmHelpShow fHelp1 = new frmHelpShow("CA", dtHelpInfo);
                     fHelp1.ShowDialog();
+                    fHelp1.Dispose();
                 }
             }
         }
@@ -684,10 +689,12 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // On any load failure, an error report is shown and the screen disposes itself.
                 draveLia sendrpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                 sendrpt.ShowDialog();
+                sendrpt.Dispose();
                 this.Dispose();
+                return;
             }
-            // The override styling runs after the try block, including when loading failed. It
-            // covers the seven fields with override buttons.
+            // The override styling runs after the try block, unless loading failed. It covers the
+            // seven fields with override buttons.
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_M1", "ca_net_book_income", "1001", txtNetBookIncome);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_M1", "ca_schK_income", "1001", txtSchKIncome);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_M1", "ca_schM1_guar_payments", "1001", txtStateTaxRefunds);
@@ -728,6 +735,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia sendrpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, e.Message.ToString());
                     sendrpt.ShowDialog();
+                    sendrpt.Dispose();
                     // A failed save reports the error, flags it for the caller and closes the
                     // screen.
                     blnErrFlag = true;
