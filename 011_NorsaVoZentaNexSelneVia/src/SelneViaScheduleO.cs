@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             NorsaVo.TalviRel.talsaNorNew delWarn = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship Schedule-O information?", 2);
             delWarn.ShowDialog();
+            delWarn.Dispose();
             // The confirmation dialog reports the user's answer through a shared static flag,
             // which must be read right after ShowDialog returns.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objSRPad.Dispose();
                     }
                 }
             }
@@ -475,9 +477,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             // anything out; the empty-string checks below are the ones that decide.
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
-                // A control with a name uses its own Tag; an unnamed control, such as an inner
+                // A control with a name and a Tag uses its own Tag; any other, such as an inner
                 // editor part, falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -525,6 +527,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride objZALDATIAOverRideFrm = new frmZALDATIAOverride(strTableName, strFieldName, strOvrDesc, strParentID, strIRSLines);
                 objZALDATIAOverRideFrm.ShowDialog();
+                objZALDATIAOverRideFrm.Dispose();
                 //Recalculate the value if need
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
@@ -593,6 +596,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         {
                             NorsaVo.TalviRel.talsaNorNew delWarn = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             delWarn.ShowDialog();
+                            delWarn.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -626,7 +630,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             if (Convert.ToString(this.ActiveControl.Tag) != null || Convert.ToString(this.ActiveControl.Parent.Tag) != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -654,6 +658,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     }
                     NorsaVo.TalviRel.frmHelpShow objHlp = new NorsaVo.TalviRel.frmHelpShow("CA", dt);
                     objHlp.ShowDialog();
+                    objHlp.Dispose();
                 }
             }
         }
@@ -726,6 +731,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 NorsaVo.TalviRel.draveLia theSendErrReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 theSendErrReport.ShowDialog();
+                theSendErrReport.Dispose();
                 // After reporting a load error the control disposes itself, so callers must not
                 // touch its controls afterwards.
                 this.Dispose();
@@ -776,6 +782,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
 					NorsaVo.TalviRel.draveLia theSendErrReport = new NorsaVo.TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     theSendErrReport.ShowDialog();
+                    theSendErrReport.Dispose();
+                    blnErrFlag = true;
                     this.Dispose();
 				}
                 #endregion // Inbuild Error Handler
@@ -872,12 +880,14 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     NorsaVo.TalviRel.valvaNix objErrFrm = new NorsaVo.TalviRel.valvaNix("CA", "CA Partnership LLC", dtErrMsg);
                     objErrFrm.ShowDialog();
-                    // Continuing with errors only clears the marks on screen; blnErrFlag stays
-                    // true, so the save is still skipped.
+                    // Continuing with errors clears the marks on screen and blnErrFlag, so the
+                    // save goes on.
                     if (objErrFrm.mblnContinueWithErrors == true)
                     {
                         ClearAllErrorFlags();
+                        blnErrFlag = false;
                     }
+                    objErrFrm.Dispose();
                 }
             }
             #endregion
