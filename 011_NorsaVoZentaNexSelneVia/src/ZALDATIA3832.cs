@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						Ex1.Message.ToString()
 					);
 					objdraveLia.ShowDialog();
+					objdraveLia.Dispose();
 					this.Dispose();
 				}
 			}
@@ -193,6 +194,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						Ex1.Message.ToString()
 					);
 					objdraveLia.ShowDialog();
+					objdraveLia.Dispose();
 					this.Dispose();
 				}
 			}
@@ -224,6 +226,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				// "0" as the ID tells the dialog that it is adding a new member.
 				frmCA3832NRMEMInfo objfrmCA3832NRMEMInfo = new frmCA3832NRMEMInfo("Add", "0");
 				objfrmCA3832NRMEMInfo.ShowDialog();
+				objfrmCA3832NRMEMInfo.Dispose();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
 				{
 					this.Reload3832MemberSummary("ALL");
@@ -244,6 +247,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				// filled.
 				frmCA3832NRMEMInfo objfrmCA3832NRMEMInfo = new frmCA3832NRMEMInfo("Edit", this.dgvCA3832Member.SelectedRows[0].Cells["ca_3832_nr_memberID"].Value.ToString());
 				objfrmCA3832NRMEMInfo.ShowDialog();
+				objfrmCA3832NRMEMInfo.Dispose();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
 				{
 					this.Reload3832MemberSummary("ALL");
@@ -253,6 +257,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 			}
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 		}
@@ -274,6 +279,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			 // gblnWarningConfirmInd.
 			 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 			 objtalsaNorNew.ShowDialog();
+			 objtalsaNorNew.Dispose();
 			 if (BraneNo.gblnWarningConfirmInd == true)
 			 {
 				long lngMemberId;
@@ -290,6 +296,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 		   {
 			  talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record from CA 3832 Member", 1);
 			  objtalsaNorNew.ShowDialog();
+			  objtalsaNorNew.Dispose();
 		   }
 		   }
 
@@ -304,6 +311,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				frmCA3832NRSoldMEMInfo objfrmCA3832NRSoldMEMInfo = new frmCA3832NRSoldMEMInfo("Add", "0");
 				objfrmCA3832NRSoldMEMInfo.ShowDialog();
+				objfrmCA3832NRSoldMEMInfo.Dispose();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
 				{
 					this.Reload3832SoldMemberSummary("ALL");
@@ -323,6 +331,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				frmCA3832NRSoldMEMInfo objfrmCA3832NRSoldMEMInfo = new frmCA3832NRSoldMEMInfo("Edit", this.dgvCA3832SoldMember.SelectedRows[0].Cells["ca_3832_nrsold_memberID"].Value.ToString());
 				objfrmCA3832NRSoldMEMInfo.ShowDialog();
+				objfrmCA3832NRSoldMEMInfo.Dispose();
 				if (BraneNo.gblnCanCallStateCalcInTabChange == true)
 				{
 					this.Reload3832SoldMemberSummary("ALL");
@@ -332,6 +341,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 			}
 			BraneNo.gblnCanCallStateCalcInTabChange = false;
 		}
@@ -351,6 +361,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 				if (BraneNo.gblnWarningConfirmInd == true)
 				{
 					long lngSoldMemberId;
@@ -366,6 +377,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record from CA 3832 Sold Member", 1);
 				objtalsaNorNew.ShowDialog();
+				objtalsaNorNew.Dispose();
 			}
 		}
 
