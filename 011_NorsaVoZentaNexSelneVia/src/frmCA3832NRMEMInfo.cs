@@ -159,6 +159,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorReport.ShowDialog();
+                    SendErrorReport.Dispose();
                     this.Dispose();
                 }
             }
@@ -223,6 +224,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     blnErrFlag = true;
                     draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     SendErrorReport.ShowDialog();
+                    SendErrorReport.Dispose();
                     this.Dispose();
                 }
             }
@@ -257,7 +259,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             result = XMLFormConnect.XMLQuery(query);
             for (int i = 0; i < result.Rows.Count; i++)
             {
-                if (result.Rows[i]["ca_3832_nrmem_number"].ToString() == ((object)cboChildNameNum.Value).ToString())
+                if (result.Rows[i]["ca_3832_nrmem_number"].ToString() == Convert.ToString(cboChildNameNum.Value))
                 {
                     dtErr.Rows.Add("You have already filed Form 3832 for this Member", "C");
                     errproSTCA.SetError(cboChildNameNum, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
