@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrmSendError.ShowDialog();
+                    ofrmSendError.Dispose();
                     this.Dispose();
                 }
             }
@@ -213,6 +214,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                     blnErrFlag = true;
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrmSendError.ShowDialog();
+                    ofrmSendError.Dispose();
                     this.Dispose();
                 }
             }
