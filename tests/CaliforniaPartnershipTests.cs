@@ -291,5 +291,42 @@ namespace NorsaVo.Tests
             Assert.Equal("540", XMLFormConnect.XMLQuery("select ca_LLC_return_type from ca_pship_568").Rows[0][0].ToString());
             frmMain.Dispose();
         }
+
+        /// <summary>A property of Schedule D sold on the anniversary of its purchase was held not more than a year: its term is short.</summary>
+        [Fact]
+        public void AScheduleDPropertySoldOnItsAnniversaryIsShortTerm()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            Control ucPage = Node(Find<Control>(frmMain, "SelneVia"), "CASCHD");
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls["cmdSCHDAdd"]).PerformClick();
+            Find<Control>(ucPage, "txtDescOfProp").Text = "LOT 12 VACANT LAND";
+            foreach (string strPart in new[] { "Acq", "Sold" })
+            {
+                Choose(ucPage, "cbo" + strPart + "MM", "06");
+                Choose(ucPage, "cbo" + strPart + "DD", "30");
+                Choose(ucPage, "cbo" + strPart + "YY", (BraneNo.TaxYear - (strPart == "Acq" ? 1 : 0)).ToString());
+            }
+            Find<Control>(ucPage, "txtSalesPrice").Text = "9000";
+            Find<Control>(ucPage, "txtCostPrice").Text = "5000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "gbxCAState").Controls["cmdSave"]).PerformClick();
+            Assert.Equal(new[] { "S" }, XMLFormConnect.XMLQuery("select ca_term_ind from ca_pship_schd_property").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule D's own lines are saved after a property entry was refused and cancelled.</summary>
+        [Fact]
+        public void ScheduleDsLinesAreSavedAfterARefusedPropertyEntryIsCancelled()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            Control ucPage = Node(Find<Control>(frmMain, "SelneVia"), "CASCHD");
+            Control gbxProperty = Find<Control>(ucPage, "gbxCAState");
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls["cmdSCHDAdd"]).PerformClick();
+            ((Infragistics.Win.Misc.UltraButton)gbxProperty.Controls["cmdSave"]).PerformClick();
+            ((Infragistics.Win.Misc.UltraButton)gbxProperty.Controls["cmdCancel"]).PerformClick();
+            Find<Control>(ucPage, "txtca_short_LLC_income").Text = "1200";
+            ((Infragistics.Win.Misc.UltraButton)ucPage.Controls["cmdSave"]).PerformClick();
+            Assert.Equal(new[] { "1200" }, XMLFormConnect.XMLQuery("select ca_short_LLC_income from ca_pship_sch_D").Rows.Cast<System.Data.DataRow>().Select(drRow => BraneNo.FormatAmount(drRow[0].ToString()).ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
