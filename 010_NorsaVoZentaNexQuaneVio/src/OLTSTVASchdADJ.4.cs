@@ -172,12 +172,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) + 50), -(this.AutoScrollPosition.Y));
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) - 50), -(this.AutoScrollPosition.Y));
                     return true;
                 }
                 return false;
