@@ -71,6 +71,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // straight after ShowDialog returns.
             talsaNorNew new2 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Dependent name from  Schedule ADJ?", 2);
             new2.ShowDialog();
+            new2.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 if (this.dgvLowinccrd.SelectedRows.Count == 1)
