@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             strQuery = "update va_CR_foreign_source_crd set ";
                             strQuery = strQuery + "va_forsource_for_tax_inc='" + txtVaForsourceForTaxInc.Text + "'";
                             strQuery = strQuery + ",va_forsource_for_tax='" + txtVaForsourceForTax.Text + "'";
-                            strQuery = strQuery + ",va_forsource_name='" + cboK1pFrgCountry.Text + "'";
+                            strQuery = strQuery + ",va_forsource_name='" + cboK1pFrgCountry.Text.Replace("'", "''") + "'";
                             NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQuery);
                         }
                         else
