@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 					///*** Save page info before opening scratch pad
 					VerifyAndSaveCustomerInfo();
 					///*** Load In Controls After Verification 
-					if (!mblnErrFlag) {
+					if (!mblnErrFlag && !mblnIsExceptionThrown) {
 
 						Boolean b_RecordScreenValueFlag = false;
 						StringBuilder s_ScreenRecord = new StringBuilder();
@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 
 					// Green Job Creation Tax Credit
 					
+					d_check=0;
 					d_prior=BraneNo.FormatAmount(txtVaGreenPriorYrCrd.Text);
 					if(d_check>0 || d_prior>0) 
 					{
@@ -244,6 +245,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 					
 
 					// International Trade Tax Credit
+					d_check=0;
 					d_prior=BraneNo.FormatAmount(txtVa50perTaxreturn.Text);
 					d_totalcredit=BraneNo.FormatAmount(txtVaInterPriorYrCrd.Text);
 					if(d_check>0 || d_prior>0 || d_totalcredit>0) 
@@ -262,6 +264,8 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 					
 
 					// VA Port Volume Tax Credit
+					d_check=0;
+					d_totalcredit=0;
 					d_prior=BraneNo.FormatAmount(txtVaPortPriorYrCrd.Text);
 					if(d_check>0 || d_prior>0 || d_totalcredit>0) 
 					{
@@ -279,6 +283,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 
 					// Barge and Rail Loads Tax Credit
 					
+					d_check=0;
 					d_prior=BraneNo.FormatAmount(txtVaBargePriorYrCrd.Text);
 					if(d_check>0 || d_prior>0) 
 					{
