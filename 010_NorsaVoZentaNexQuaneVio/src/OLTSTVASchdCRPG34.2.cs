@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (objMaskedEdit.ButtonsRight.Count == 1 && objMaskedEdit.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strZentaNexIndFormName = "";
                         string strMCName = "";
@@ -273,7 +273,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             strQuery = strQuery + ",sp_total_elrevan=''";
                             strQuery = strQuery + ",sp_last_policy=''";
                             strQuery = strQuery + ",sp_first_policy=''";
-                            strQuery = strQuery + ",sp_last_policy=''";
+                            strQuery = strQuery + ",sp_policy_issued=''";
                             strQuery = strQuery + ",va_lngcare_months_s=''";
                         }
                         XMLFormConnect.XMLQuery(strQuery);
