@@ -512,7 +512,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // Current entries are validated and saved first so the scratch pad works from
                     // stored data; if validation sets the error flag, the pad is not opened.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string tagValue = "";
                         string mainTab = "";
