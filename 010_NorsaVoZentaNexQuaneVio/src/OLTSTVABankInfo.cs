@@ -425,8 +425,8 @@ else
                 NorsaVo.TalviRel.draveLia objfrmInfo = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 objfrmInfo.ShowDialog();
                 // Disposing also runs the disposed handler, which writes the memory store to file.
-                // Execution then continues below on a disposed control.
                 Dispose();
+                return;
             }
 
             // intPmtDays counts the days from today to the due date. A negative value means the
@@ -873,6 +873,7 @@ else
         {
             NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             objWarning.ShowDialog();
+            objWarning.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
             {
                 string strCtlText = "";
