@@ -76,7 +76,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // Saving first sets mblnErrFlag; when saving reports an error the override dialog is
             // not opened at all.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag != true)
+            if (mblnErrFlag != true && mblnIsExceptionThrown != true)
             {
                 string strOvrTag = "";
                 string strControl = "";
