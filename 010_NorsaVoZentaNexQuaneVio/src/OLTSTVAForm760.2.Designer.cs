@@ -85,6 +85,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.draveLia frmError = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 frmError.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("va", "va_760", "va_curr_yr_payment", "1001", this.txtVaCurrentYrPay);
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarning.ShowDialog();
+                            frmWarning.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i <= deleteRecord.Rows.Count - 1; i++)
