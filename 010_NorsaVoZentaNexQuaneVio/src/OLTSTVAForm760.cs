@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (mtbx.ButtonsRight.Count == 1 && mtbx.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         #region eventSpecificVariablesScratchPad
                         bool refreshData = false;
