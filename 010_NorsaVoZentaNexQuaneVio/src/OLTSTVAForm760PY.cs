@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             VerifyAndSaveCustomerInfo();
             // VerifyAndSaveCustomerInfo runs first so the summary works on saved values. The
             // summary opens only if that save left the error flag clear.
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
 
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
