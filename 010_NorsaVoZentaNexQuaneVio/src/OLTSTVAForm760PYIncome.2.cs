@@ -347,7 +347,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
 
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 string g_AmtindFlag = "", strOvrField = "", strExprField = "", strSchTable = "", strQryFlag = "";
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit UltraMaskedEdit_Buttons = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
