@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             talsaNorNew.ShowDialog();
+                            talsaNorNew.Dispose();
 
                             // The warning dialog reports the user's choice through this shared
                             // flag, not through a return value, so it must be read right after
