@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // The screen is saved first so the scratchpad works on current values; if
                     // validation sets mblnErrFlag, no scratchpad is opened.
                     VerifyAndSaveCustomerInfo();
-                    if (mblnErrFlag == false)
+                    if (mblnErrFlag == false && mblnIsExceptionThrown == false)
                     {
                         string strCtlName = "";
                         string strTabName = "";
