@@ -136,10 +136,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 draveLia frmErrDlg = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, L_excptn.Message.ToString());
                 frmErrDlg.ShowDialog();
 
-                // After a load error this control is disposed. The styling calls and the summary
-                // reload below still run on the disposed controls, because they are outside the
-                // try block.
+                // After a load error this control is disposed, and nothing below runs.
                 Dispose();
+                return;
             }
 
 
@@ -423,6 +422,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             talsaNorNew JALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             JALVOTIXWarning.ShowDialog();
+                            JALVOTIXWarning.Dispose();
                             // The warning dialog does not return the answer itself. The user's
                             // choice is read from a shared static flag that the dialog sets.
                             if (BraneNo.gblnWarningConfirmInd == true)
