@@ -427,7 +427,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             VerifyAndSaveCustomerInfo();
 
             //If no error found then Show the Summary Window
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 // The flag is cleared before the dialog opens. If it is set afterwards, the dialog
                 // changed something, and only then is the refund meter recalculated.
