@@ -99,7 +99,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             //Validates and SaveAndExit
             VerifyAndSaveCustomerInfo();
             // The override dialog opens only if validation and saving succeeded.
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableName = "";
                 string strColumnName = "";
