@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
          // BraneNo.gblnWarningConfirmInd, not from the ShowDialog result.
          Form warning=new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
 			((Form)warning).ShowDialog();
+			warning.Dispose();
 			if (!BraneNo.gblnWarningConfirmInd)
 			{
 				return;
