@@ -517,6 +517,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Do You want to override VA Residential Status?", 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         if (!(intStateFilingPrevInd == intStateFilingIndCur))
