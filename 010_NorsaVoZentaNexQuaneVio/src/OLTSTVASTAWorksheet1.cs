@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // The screen is validated and saved before the scratch pad opens, so it works
                     // from the stored values. If validation flags an error, nothing opens.
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         string strFormName = "";
                         string strParentFormName = "";
@@ -575,6 +575,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             NorsaVo.TalviRel.talsaNorNew jalvotixFrmWarnMsg = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             jalvotixFrmWarnMsg.ShowDialog();
+            jalvotixFrmWarnMsg.Dispose();
             // The dialog's answer comes back through a global flag rather than a return value.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
