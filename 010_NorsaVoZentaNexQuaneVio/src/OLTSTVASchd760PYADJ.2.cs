@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void cmdSummaryBtn3_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 //Varibale added for Refund meter calculation
                 NorsaVo.TalviRel.BraneNo.gblnCanCallStateCalcInTabChange = false;
@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 if (txtBox.ButtonsRight.Count == 1 && txtBox.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
-                    if (!mblnErrFlag)
+                    if (!mblnErrFlag && !mblnIsExceptionThrown)
                     {
                         String strTableName = "";
                         String strFieldName = "";
