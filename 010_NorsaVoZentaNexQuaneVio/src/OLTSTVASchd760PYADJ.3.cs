@@ -214,8 +214,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The override dialog opens only when mblnErrFlag is still false after the save call.
-            if (!mblnErrFlag)
+            // The override dialog opens only when the save call left mblnErrFlag false and threw nothing.
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strMyTab = "";
                 string strMyTable = "";
