@@ -263,11 +263,11 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void cmdSummaryBtn1_Click(object sender, EventArgs e)
         {
             // Pending field values are checked and saved first. The dialog opens only when that
-            // save raised no error in mblnErrFlag.
+            // save raised no error in mblnErrFlag and threw nothing.
             VerifyAndSaveCustomerInfo();
 
             // Need to call the Multi Entry Subtraction Button
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // The flag is cleared before the dialog opens, so that after it closes the flag
                 // shows only what this dialog did.
@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             VerifyAndSaveCustomerInfo();
 
             // Need to call the Multi Entry Addition Button
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
 
