@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void cmdSummaryBtn1_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // The flag is cleared before the dialog opens, so after it closes the flag is true
                 // only if the editor asked for a recalculation. It is cleared again at the end so
@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void cmdSummaryBtn2_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 StringBuilder targetFields = new StringBuilder();
@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void cmdSummaryBtn3_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 BraneNo.gblnCanCallStateCalcInTabChange = false;
                 StringBuilder targetFields = new StringBuilder();
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     if (objTxt.ButtonsRight[0].Key == "SCRATCH")
                     {
                         VerifyAndSaveCustomerInfo();
-                        if (!mblnErrFlag)
+                        if (!mblnErrFlag && !mblnIsExceptionThrown)
                         {
                             string scratchColumn = "";
                             string scratchTable = "";
