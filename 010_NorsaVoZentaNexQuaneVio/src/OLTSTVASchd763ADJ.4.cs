@@ -140,6 +140,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             //--- Fields Added for 2012 --- start 
             talsaNorNew frmWarningMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             frmWarningMessage.ShowDialog();
+            frmWarningMessage.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             talsaNorNew frmWarningMessage = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmWarningMessage.ShowDialog();
+                            frmWarningMessage.Dispose();
 
                             if (BraneNo.gblnWarningConfirmInd)
                             {
@@ -442,6 +444,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string vaFedFlag = "";
             talsaNorNew frmWarningMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Dependent name from  Schedule ADJ?", 2);
             frmWarningMessage.ShowDialog();
+            frmWarningMessage.Dispose();
 
             // Confirmation is asked before the selection is checked. Even with no single row
             // selected, confirming still recalculates and reloads.
