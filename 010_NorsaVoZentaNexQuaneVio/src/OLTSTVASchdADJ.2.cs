@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // VerifyAndSaveCustomerInfo. This lets the dialog work with values that were just
             // saved.
             VerifyAndSaveCustomerInfo();
-            if (mblnErrFlag == false)
+            if (mblnErrFlag == false && mblnIsExceptionThrown == false)
             {
                 // The flag is cleared before the dialog opens, so the refund meter is recalculated
                 // only if something inside the dialog sets it to true.
