@@ -238,9 +238,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // The current entries are saved first, and the override dialog opens only when that
-            // leaves mblnErrFlag false.
+            // leaves mblnErrFlag false and throws nothing.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableID = "";
                 string strOvrDdlFld = "";
