@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			// value, so the flag must be read straight after the dialog closes.
 			talsaNorNew frmObj = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
 			frmObj.ShowDialog();
+			frmObj.Dispose();
 			if(BraneNo.gblnWarningConfirmInd)
 			{
 				// Every saved row of this schedule is removed, not just the first.
