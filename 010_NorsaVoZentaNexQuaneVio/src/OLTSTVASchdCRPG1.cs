@@ -808,9 +808,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 NorsaVo.TalviRel.draveLia draveLiaInstance = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, exp.Message.ToString());
                 draveLiaInstance.ShowDialog();
                 Dispose();
+                return;
             }
-            // The scratch-pad appearance is applied after the values load, and even after a failed
-            // load. The table, column, and last argument must match each field's scratch-pad tag
+            // The scratch-pad appearance is applied after the values load. The table, column, and last argument must match each field's scratch-pad tag
             // so that the right field is marked.
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("va", "va_CR_enter_zone_act_crd", "va_enterzoneact_elrevan", "1001", txtVaEnterzoneactElrevan);
             NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("va", "va_CR_neighbor_assi_crd", "va_neigass_authorize_elrevan", "1001", txtVaNeigassAuthorizeElrevan);
@@ -903,6 +903,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             NorsaVo.TalviRel.talsaNorNew talsaNorInstance = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             talsaNorInstance.ShowDialog();
+            talsaNorInstance.Dispose();
             // The dialog's answer is read from a shared static flag rather than from the dialog
             // instance.
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
