@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             //To display the confirmation box
             NorsaVo.TalviRel.talsaNorNew talsaNorNewNew = new global::NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             talsaNorNewNew.ShowDialog();
+            talsaNorNewNew.Dispose();
 
             //Check if the confirm indicator is set throught the confirmation message box
             if (BraneNo.gblnWarningConfirmInd == true)
