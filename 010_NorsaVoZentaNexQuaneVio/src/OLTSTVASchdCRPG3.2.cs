@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
 				draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, e.Message.ToString());
 				frmErrReport.ShowDialog();
 				this.Dispose();
+				return;
 			} 
 
 
