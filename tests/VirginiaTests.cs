@@ -660,5 +660,42 @@ namespace NorsaVo.Tests
             Assert.Null(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='199'"));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule CR page 3: commuter and farmland credits saved alone mark no green job, international trade, port or barge credit.</summary>
+        [Fact]
+        public void ScheduleCRPage3sCommuterAndFarmlandCreditsMarkNoOtherCredit()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "CRP3");
+            Find<Control>(ucPage, "txtVaElrevanAuthcommCrd").Text = "300";
+            Find<Control>(ucPage, "txtVaElrevanAuthfarmCrd").Text = "200";
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            Assert.Equal("1|1", Value("va_comm_taxcrd_ind", "va_sc_credit_ind") + "|" + Value("va_farm_taxcrd_ind", "va_sc_credit_ind"));
+            Assert.Equal("0|0|0|0", string.Join("|", new[] { "va_greenjob_taxcrd_ind", "va_intertrade_taxcrd_ind", "va_portvol_taxcrd_ind", "va_bargrail_taxcrd_ind" }.Select(strInd => Value(strInd, "va_sc_credit_ind"))));
+            Assert.Null(Value("va_carry_ovr_crd", "va_CR_greenjob_taxcrdt"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule CR page 2: a foreign source country typed with an apostrophe is saved as typed.</summary>
+        [Fact]
+        public void ScheduleCRPage2sCountryTypedWithAnApostropheIsSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "CRP2");
+            Find<Control>(ucPage, "txtVaForsourceForTaxInc").Text = "1000";
+            Find<Control>(ucPage, "cboK1pFrgCountry").Text = "COTE D'IVOIRE";
+            // A failed save reports its error (draveLia), which is closed as the user would.
+            var tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.OfType<draveLia>().ToList().ForEach(frmReport => frmReport.Close());
+            tmrReport.Start();
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrReport.Dispose();
+            Assert.Equal("COTE D'IVOIRE", Value("va_forsource_name", "va_CR_foreign_source_crd"));
+            frmMain.Dispose();
+        }
     }
 }
