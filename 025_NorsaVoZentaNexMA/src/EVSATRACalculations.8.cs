@@ -312,13 +312,18 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     CombLn15_18toLn21 = Math.Round(CombLn15_18toLn21);
                     // The deduction is half the long-term gain less half the combined losses,
-                    // floored at 0. Example: gain 4000 and losses -1000 give 2000 - (-500) = 2500.
+                    // floored at 0 and never more than the gain left in Ln25_Ln24. Example: gain
+                    // 4000 and losses -1000 give 2000 - (-500) = 2500.
                     double Ln21 = 0.5 * schB_long_term_cap_gn;
                     Double LnAddTot = Ln21 - (0.5 * CombLn15_18toLn21);
                     schB_lg_trm_gain_ded = Math.Round(LnAddTot);
                     if (schB_lg_trm_gain_ded < 0)
                     {
                         schB_lg_trm_gain_ded = 0;
+                    }
+                    if (schB_lg_trm_gain_ded > schB_sub_Ln25_Ln24)
+                    {
+                        schB_lg_trm_gain_ded = schB_sub_Ln25_Ln24;
                     }
                 }
                 schB_lg_trm_gain_ded = Math.Round(schB_lg_trm_gain_ded);
