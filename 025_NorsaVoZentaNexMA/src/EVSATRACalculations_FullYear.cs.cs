@@ -422,10 +422,10 @@ namespace NorsaVo.ZentaNex.MA
                 ref_ssn = dTableCalc.Rows[0]["ssn"].ToString();
             }
             noOfqualDep = 0;
-            dResInQry = XMLConnect.XMLQuery("select customerID from customer where relation='QD' or relation='D' and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and birthyear >'" + eic_age_limit1 + "' or birthyear >'" + eic_age_limit2 + "' and student_ind = 'Y' or disabled_ind = 'Y' and alive_dead = 'A'and " + ref_ssn.Substring(0, 1) + "<9");
+            dResInQry = XMLConnect.XMLQuery("select customerID from customer where (relation='QD' or relation='D') and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and (birthyear >'" + eic_age_limit1 + "' or (birthyear >'" + eic_age_limit2 + "' and student_ind = 'Y') or disabled_ind = 'Y') and alive_dead = 'A'and " + (string.IsNullOrEmpty(ref_ssn) ? "9" : ref_ssn.Substring(0, 1)) + "<9");
             for (int i = 0; i < dResInQry.Rows.Count; i++)
             {
-                dResInSubQry = XMLConnect.XMLQuery("select customerID from customer where det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B'");
+                dResInSubQry = XMLConnect.XMLQuery("select customerID from customer where customerID='" + dResInQry.Rows[i]["customerID"].ToString() + "' and (det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B')");
                 if (dResInSubQry.Rows.Count > 0)
                 {
                     noOfqualDep = noOfqualDep + 1;
@@ -547,7 +547,7 @@ namespace NorsaVo.ZentaNex.MA
                 ma_refund = Math.Round(ma_refund);
                 if (ma_refund < 0)
                 {
-                    ma_tax_due = ma_refund;
+                    ma_tax_due = -ma_refund;
                     ma_refund = 0;
                 }
                 if (ma_refund < ma_ovrpay_app_nxt_yr)
