@@ -602,15 +602,14 @@ namespace NorsaVo.ZentaNex.MA
                 ssn = this.dTableCalc.Rows[0]["ssn"].ToString();
             }
             this.noOfqualDep = 0;
-            string strQry = "select customerID from customer where relation='QD' or relation='D' and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and birthyear >'" + this.eic_age_limit1 + "' or birthyear >'" + this.eic_age_limit2 + "' and student_ind = 'Y' or disabled_ind = 'Y' and alive_dead = 'A'and " + ssn.Substring(0, 1) + "<9";
+            string strQry = "select customerID from customer where (relation='QD' or relation='D') and dep_live_ind='Y' and dep_eic='1' and det_relation!='P' and (birthyear >'" + this.eic_age_limit1 + "' or (birthyear >'" + this.eic_age_limit2 + "' and student_ind = 'Y') or disabled_ind = 'Y') and alive_dead = 'A'and " + (string.IsNullOrEmpty(ssn) ? "9" : ssn.Substring(0, 1)) + "<9";
             this.dResInQry = XMLConnect.XMLQuery(strQry);
             int qualCount = this.dResInQry.Rows.Count;
             int lastQual = qualCount - 1;
-            // Adds 1 for each outer row whenever the relation query returns any row. The count
-            // therefore depends only on the outer query's row count.
+            // Adds 1 for each outer row whose own relation is one of those listed.
             for (int k = 0; k <= lastQual; k += 1)
             {
-                this.dResInSubQry = XMLConnect.XMLQuery("select customerID from customer where det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B'");
+                this.dResInSubQry = XMLConnect.XMLQuery("select customerID from customer where customerID='" + this.dResInQry.Rows[k]["customerID"].ToString() + "' and (det_relation ='C' or det_relation ='GC' or det_relation ='FC' or det_relation ='SO' or det_relation ='D' or det_relation ='NE' or det_relation ='NW' or det_relation ='SI' or det_relation ='B')");
                 if (this.dResInSubQry.Rows.Count > 0)
                 {
                     this.noOfqualDep++;
@@ -746,7 +745,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.ma_refund = Math.Round(this.ma_refund - ((this.ma_due_int + this.ma_due_pen) + this.ma_m2210_elrevan));
                 if (this.ma_refund < 0.0)
                 {
-                    this.ma_tax_due = this.ma_refund;
+                    this.ma_tax_due = -this.ma_refund;
                     this.ma_refund = 0.0;
                 }
                 // The amount applied to next year is capped at the refund that remains, so the
