@@ -88,7 +88,6 @@ namespace NorsaVo.ZentaNex.MA
 	            {
 	                hca_exmp_eligi_ind = 1;
 	            }
-	            hca_exmp_eligi_ind = 1;
 	            // Both eligibility flags start at 0 on every run, so a value left by an earlier
 	            // run cannot carry into this decision.
 	            ma_exmption_eligible_pr_ind = 0;
