@@ -120,9 +120,9 @@ namespace NorsaVo.ZentaNex.MA
     if (m2210_prev_tax == 0 && m2210_not_filed_pr_yr_ind_rate == 0)
      m2210_Line12_NO = 1;
     m2210_Line9_NO = 0;
-    // This flag is set when withholding plus estimated payments reach the prior-year tax. Because
-    // of that, a prior-year tax of 0 always sets it. It is another waiver condition.
-    if (ma_inc_tax_withheld + ma_est_tax_payment >= m2210_prev_tax)
+    // This flag is set when withholding plus estimated payments reach the prior-year tax, a
+    // prior-year return having been filed. It is another waiver condition.
+    if (m2210_not_filed_pr_yr_ind_rate == 0 && ma_inc_tax_withheld + ma_est_tax_payment >= m2210_prev_tax)
      m2210_Line9_NO = 1;
 
     m2210_tax_elrevan = Math.Round(ma_tot_inc_tax);
@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MA
      m2210A_mul_tax_perc_colC = m2210A_tax_after_cred_colC * m_2_5per;
      m2210A_mul_tax_perc_colC = Math.Round(m2210A_mul_tax_perc_colC);
 
-     m2210A_elrevan_fr_Ln20_colC = Math.Round(m2210A_min_Ln15_18_colB);
+     m2210A_elrevan_fr_Ln20_colC = Math.Round(m2210A_min_Ln15_18_colA + m2210A_min_Ln15_18_colB);
      m2210A_sub_mul_elrevan_colC = m2210A_mul_tax_perc_colC - m2210A_elrevan_fr_Ln20_colC;
      m2210A_sub_mul_elrevan_colC = Math.Round(m2210A_sub_mul_elrevan_colC);
      if (m2210A_sub_mul_elrevan_colC < 0)
@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.MA
      m2210A_mul_tax_perc_colD = m2210A_tax_after_cred_colD * m_Ohper;
      m2210A_mul_tax_perc_colD = Math.Round(m2210A_mul_tax_perc_colD);
 
-     m2210A_elrevan_fr_Ln20_colD = Math.Round(m2210A_min_Ln15_18_colC);
+     m2210A_elrevan_fr_Ln20_colD = Math.Round(m2210A_min_Ln15_18_colA + m2210A_min_Ln15_18_colB + m2210A_min_Ln15_18_colC);
      m2210A_sub_mul_elrevan_colD = m2210A_mul_tax_perc_colD - m2210A_elrevan_fr_Ln20_colD;
      m2210A_sub_mul_elrevan_colD = Math.Round(m2210A_sub_mul_elrevan_colD);
      if (m2210A_sub_mul_elrevan_colD < 0)
