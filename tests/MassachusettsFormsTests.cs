@@ -592,5 +592,15 @@ namespace NorsaVo.Tests
             Assert.Equal("SEAN O'NEIL", string.Join(" ", XMLFormConnect.XMLQuery("select schCB_lndlrd_first_name,schCB_lndlrd_last_name from ma_schd_CB").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form1sM2210PenaltyAboveTheRefundIsStoredAsTaxDue()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            // The sample's refund of 1,103, less an M-2210 penalty of 1,500, leaves 397 owed.
+            OverrideAndSave(ctlForm1, "txtMaM2210", "1500");
+            Assert.Equal("0 397", string.Join(" ", XMLFormConnect.XMLQuery("select ma_refund,ma_tax_due from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
