@@ -406,5 +406,31 @@ namespace NorsaVo.Tests
             }
             frmMain.Dispose();
         }
+
+        /// <summary>A taxpayer whose SSN is not entered yet: the return is still worked (the EIC child count no longer reads its first digit).</summary>
+        [Fact]
+        public void TheShellWorksTheRefundOfATaxpayerWithNoSsnYet()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", NewReturn(""));
+            frmMain.Show();
+            Application.DoEvents();
+            Assert.Equal("$ 1103", Find<Label>(frmMain, "lblRefundOweVal").Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EachForm4797PropertysOwnGainGoesToScheduleD()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's Form 4797 properties of parts I and III, which the MA calculation reads.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P1' & f4797_irs_code='Section 1231' & f4797_gain_loss='1000'");
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P3' & f4797_irs_code='Section 1245' & f4797_gain_loss='3000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn);
+            frmMain.Dispose();
+            Assert.Equal(4000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schD_ma_long_trm_cap_gn from ma_schd_D").Rows[0][0].ToString()));
+        }
     }
 }
