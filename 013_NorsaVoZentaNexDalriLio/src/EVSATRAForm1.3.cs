@@ -41,10 +41,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.mblnIsExceptionThrown = true;
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 report.ShowDialog();
-                // The method does not return after disposing, so every later step still runs
-                // against the disposed control. mblnIsExceptionThrown is the flag that records the
-                // failure.
+                // The method returns after disposing, so no later step runs against the disposed
+                // control. mblnIsExceptionThrown is the flag that records the failure.
                 base.Dispose();
+                return;
             }
             try
             {
@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 report.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Payroll totals and the two note labels are refreshed only when state_filing_ind is
             // 0. For any other value the labels keep their previous text.
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia report2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception3.Message.ToString());
                 report2.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Runs outside every try block. When state_filing_ind is 1 the inputs are hidden, the
             // override message is moved to the top-left, and saving is disabled. The menu item is
