@@ -192,19 +192,19 @@ namespace NorsaVo.ZentaNex.DalriLio
             // deduction fields are reset here. Errors on any other control stay as they are.
             this.mblnErrFlag = false;
             this.mblnIsBlockValidation = true;
-            this.txtMaRentSepName.BackColor = Color.White;
+            this.txtMaRentSepName.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaRentSepName, "");
-            this.txtMaRentSepSsn.BackColor = Color.White;
+            this.txtMaRentSepSsn.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaRentSepSsn, "");
-            this.txtMaRentSepAddr.BackColor = Color.White;
+            this.txtMaRentSepAddr.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaRentSepAddr, "");
-            this.txtMaRentSepCity.BackColor = Color.White;
+            this.txtMaRentSepCity.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaRentSepCity, "");
-            this.cboMaRentSepState.BackColor = Color.White;
+            this.cboMaRentSepState.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.cboMaRentSepState, "");
-            this.txtMaRentSepZip.BackColor = Color.White;
+            this.txtMaRentSepZip.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaRentSepZip, "");
-            this.txtMaSepRentDedElrevan.BackColor = Color.White;
+            this.txtMaSepRentDedElrevan.Appearance.BackColor = Color.White;
             this.errorProSTMA.SetError(this.txtMaSepRentDedElrevan, "");
         }
     }
