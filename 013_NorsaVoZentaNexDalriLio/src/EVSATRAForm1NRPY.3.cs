@@ -216,6 +216,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     strScrPadFormName,
                     dtForComboLoad);
                 nfrm.ShowDialog();
+                nfrm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -269,9 +270,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 
             mblnErrFlag = false;
 
-            txtMaNoQualChdCnt.BackColor = Color.White;
+            txtMaNoQualChdCnt.Appearance.BackColor = Color.White;
             errorProSTMA.SetError(txtMaNoQualChdCnt, "");
-            txtMaElrevanUsRet.BackColor = Color.White;
+            txtMaElrevanUsRet.Appearance.BackColor = Color.White;
             errorProSTMA.SetError(txtMaElrevanUsRet, "");
             if ((ma_filing_status == "separate" && chkMaEicClaimInd.Checked)&&st_partyear_res_ind==1)
             {
@@ -299,6 +300,8 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepName")
                 {
+                    txtMaRentSepName.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepName, "");
                     if (txtMaRentSepName.Text.Trim() == "" || txtMaRentSepName.Text.Length == 0)
                     {
                         dtErrInfo.Rows.Add("Name should not be empty", "C");
@@ -312,6 +315,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepSsn")
                 {
+                    txtMaRentSepSsn.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepSsn, "");
                     if (txtMaRentSepSsn.Text.Trim() == "" || txtMaRentSepSsn.Text.Length == 0 || txtMaRentSepSsn.Text.Length != 9 || (BraneNo.IsNumeric(txtMaRentSepSsn.Text.Trim()) == 0))
                     {
                         dtErrInfo.Rows.Add("Please enter valid SSN number", "C");
@@ -325,6 +330,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepAddr")
                 {
+                    txtMaRentSepAddr.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepAddr, "");
                     if (txtMaRentSepAddr.Text.Trim() == "" || txtMaRentSepAddr.Text.Length == 0)
                     {
                         dtErrInfo.Rows.Add("Please enter valid Spouse Address", "C");
@@ -337,6 +344,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepCity")
                 {
+                    txtMaRentSepCity.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepCity, "");
                     if (txtMaRentSepCity.Text.Trim() == "" || txtMaRentSepCity.Text.Length == 0 || BraneNo.FmtName(txtMaRentSepCity.Text.Trim()) == 0)
                     {
                         dtErrInfo.Rows.Add("Please enter valid City", "C");
@@ -349,6 +358,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboMaRentSepState")
                 {
+                    cboMaRentSepState.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(cboMaRentSepState, "");
                     if (cboMaRentSepState.SelectedIndex == -1 || cboMaRentSepState.SelectedIndex == 0)
                     {
                         dtErrInfo.Rows.Add("Please select state", "C");
@@ -468,6 +479,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     nFrm.ShowDialog();
                     if ((nFrm.mblnContinueWithErrors) == true)
                         ResetAllErrProMsgs();
+                    nFrm.Dispose();
 
                 }
             }
@@ -511,6 +523,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         } 
+                        nfrm1.Dispose();
                     }
                 }
             }
