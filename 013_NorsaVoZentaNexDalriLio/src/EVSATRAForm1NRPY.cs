@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.CalculateRefundMeter();
                 LoadStoredValues();
             }
+            jalvotixTxpShfrmIttxfam.Dispose();
         }
 
         private void AfterInfraTextBoxLeaveVerify(object sender, EventArgs e)
@@ -270,19 +271,19 @@ namespace NorsaVo.ZentaNex.DalriLio
             // icon reset here.
             txtMa14FIncExpln.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMa14FIncExpln, "");
-            txtMaRentSepName.BackColor = System.Drawing.Color.White;
+            txtMaRentSepName.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepName, "");
-            txtMaRentSepSsn.BackColor = System.Drawing.Color.White;
+            txtMaRentSepSsn.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepSsn, "");
-            txtMaRentSepAddr.BackColor = System.Drawing.Color.White;
+            txtMaRentSepAddr.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepAddr, "");
-            txtMaRentSepCity.BackColor = System.Drawing.Color.White;
+            txtMaRentSepCity.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepCity, "");
-            cboMaRentSepState.BackColor = System.Drawing.Color.White;
+            cboMaRentSepState.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(cboMaRentSepState, "");
-            txtMaRentSepZip.BackColor = System.Drawing.Color.White;
+            txtMaRentSepZip.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepZip, "");
-            txtMaSepRentDedElrevan.BackColor = System.Drawing.Color.White;
+            txtMaSepRentDedElrevan.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaSepRentDedElrevan, "");
         }
         #endregion
