@@ -50,6 +50,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmEVSATRAMultiEntrySummary frmEVSATRAMultiEntrySummary1 = new frmEVSATRAMultiEntrySummary(sbRowVals, sbDefVals, sbWhereVals, sbOrder, dtOtherStateNames);
                 frmEVSATRAMultiEntrySummary1.ShowDialog();
+                frmEVSATRAMultiEntrySummary1.Dispose();
 
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ResetAllErrProMsgs();
                 }
+                valvaNix1.Dispose();
             }
         }
 
@@ -465,6 +467,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmZentaNexScratchPad1.Dispose();
                     }
                 }
             }
@@ -506,6 +509,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride frmSTMAOverride1 = new frmSTMAOverride(strControlName, strFildName, strSmryFieldName, strModalTitle, strMappingID);
                 frmSTMAOverride1.ShowDialog();
+                frmSTMAOverride1.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
