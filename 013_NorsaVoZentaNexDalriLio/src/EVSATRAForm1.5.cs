@@ -78,6 +78,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // "EVSATRAForm1" gives "MA". A Name shorter than seven characters throws.
                     frmHelpShow frmHelpShow_obj = new frmHelpShow(Name.Substring(5, 2), dtHelpIndex);
                     frmHelpShow_obj.ShowDialog();
+                    frmHelpShow_obj.Dispose();
                 }
             }
         }
@@ -85,9 +86,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Arrow and page keys become scrolling only while scroll-state bit 2 is set. Otherwise
-            // every key goes straight to the base handling.
-            if (GetScrollState(2) == true)
+            // Arrow and page keys become scrolling only while a scroll bar shows (scroll-state bit
+            // 2 horizontal, 4 vertical). Otherwise every key goes straight to the base handling.
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 #region JALVOTIXProcessDialogKey
                 if (keyData == Keys.PageDown)
@@ -119,12 +120,12 @@ namespace NorsaVo.ZentaNex.DalriLio
                 else if (keyData == Keys.Right)
                 {
                     // Horizontal steps are 50 px, the same as a page step.
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                     return base.ProcessDialogKey(keyData);
                 }
                 #endregion
