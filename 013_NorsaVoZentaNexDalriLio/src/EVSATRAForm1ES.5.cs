@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
             // Both branches pass the key to the base class, so scrolling here never swallows the
             // key.
-            if (GetScrollState(2))
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
