@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmSTMAOverride ST_Override = new frmSTMAOverride(strSTName, strSTCode, strStmtFormID, strTableName, strFieldName);
                 ST_Override.ShowDialog();
+                ST_Override.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -129,17 +130,18 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // so a name "EVSATRAForm1NRPY" would give "MA".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbStmtForms);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
 
         /// <summary>
-        /// Keys scroll the form only while the horizontal scroll bar shows. The base call still
-        /// runs afterwards, so the key keeps its normal dialog handling.
+        /// Keys scroll the form only while a scroll bar shows. The base call still runs
+        /// afterwards, so the key keeps its normal dialog handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
@@ -162,11 +164,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
