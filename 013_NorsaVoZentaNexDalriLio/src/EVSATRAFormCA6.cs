@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
           ResetAllErrProMsgs();
         }
+        jalriFenErrMsg.Dispose();
 
       }
     }
@@ -274,6 +275,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         BraneNo.gblnCanBypassWarn = false;
         frmSTMAOverride frmZentaNexOver = new frmSTMAOverride(strOldValue, strNewValue,strRegionName,strTableName,strColumnName);
         frmZentaNexOver.ShowDialog();
+        frmZentaNexOver.Dispose();
         if (!BraneNo.gblnCanBypassWarn)
         {
           CalculateRefundMeter();
@@ -317,6 +319,7 @@ namespace NorsaVo.ZentaNex.DalriLio
               CalculateRefundMeter();
               LoadStoredValues();
             }
+            frmColScratch.Dispose();
           }
         }
       }
@@ -390,6 +393,7 @@ namespace NorsaVo.ZentaNex.DalriLio
      // help window.
      frmHelpShow frmRelHelp = new frmHelpShow(Name.Substring(5, 2), dt_RelHelp);
           frmRelHelp.ShowDialog();
+          frmRelHelp.Dispose();
         }
       }
     }
@@ -400,9 +404,9 @@ namespace NorsaVo.ZentaNex.DalriLio
     protected override bool ProcessDialogKey(Keys keyData)
     {
 
-      // Flag 0x2 means the vertical scroll bar is visible. Without it, keys pass straight to the
-      // base handling.
-      if (GetScrollState(0x00000002))
+      // Flag 0x2 means the horizontal scroll bar is visible, 0x4 the vertical one. Without either,
+      // keys pass straight to the base handling.
+      if (GetScrollState(0x00000002) || GetScrollState(0x00000004))
       {
 
         if (keyData == Keys.Next)
