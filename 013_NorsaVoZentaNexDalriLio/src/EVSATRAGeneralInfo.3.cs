@@ -165,11 +165,12 @@ namespace NorsaVo.ZentaNex.DalriLio
             catch (Exception eLoadForm)
             {
                 // Sets the flag that records a failed load, shows the error report, then disposes
-                // this control.
+                // this control and returns.
                 mblnIsExceptionThrown = true;
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eLoadForm.Message.ToString());
                 frmSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             try
             {
@@ -558,10 +559,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia frmSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, eLoadForm.Message.ToString());
                 frmSendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             
-            // These run after both try blocks, so they still execute after a load error. They
-            // change the look of each field when its value carries an override.
+            // These run after both try blocks. They change the look of each field when its value
+            // carries an override.
             BraneNo.changeApprIfOverride("ma", "ma_schd_hc", "ma_hc_fam_size", "1001", txtMaHcFamSize);
             BraneNo.changeApprIfOverride("ma", "maform1", "ma_tot_adj_gross_inc", "1001", txtMaTotAdjGrossInc);
             BraneNo.changeApprIfOverride("ma", "maform1", "ma_nrpy_tot_inc", "1001", txtMaNrpyTotInc);
