@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ResetAllErrProMsgs();
                 }
+                jalriFenErrMsg.Dispose();
             }
 
             if (NorsaVo.TalviRel.BraneNo.FormatAmount(txtM2210a53perIncCola.Text) > NorsaVo.TalviRel.BraneNo.FormatAmount(lblFinalElrevan.Text))
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             this.LoadStoredValues();
                         }
+                        frmScratchpad.Dispose();
                     }
                 }
                     
@@ -322,6 +324,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride frmOver = new frmSTMAOverride(setStateName, setFormType, setFormName, setScheduleName, setLineRef);
                 frmOver.ShowDialog();
+                frmOver.Dispose();
                 if (!NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -393,6 +396,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                     NorsaVo.TalviRel.frmHelpShow frmH = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt1);
                     frmH.ShowDialog();
+                    frmH.Dispose();
                 }
             }
 
@@ -422,11 +426,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 else if (keyData == System.Windows.Forms.Keys.Right)
                 {//Right = 0x00027
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == System.Windows.Forms.Keys.Left)
                 {//Left = 0x00025
-                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
 
