@@ -42,6 +42,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                 jalriFenErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
             try
             {
@@ -146,6 +147,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                 jalriFenErrReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Both summaries catch their own errors, so a failure there does not stop the
@@ -263,6 +265,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmEVSATRAMultiEntrySummary frmZALDATIARegEntry = new frmEVSATRAMultiEntrySummary(m_strDataFields1, m_strScreenNames1, m_strAppendQuery1, m_strDataFieldsMask1, m_dtGridData1);
                 frmZALDATIARegEntry.ShowDialog();
+                frmZALDATIARegEntry.Dispose();
 
                 //can call the state calculations after tab change
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -303,6 +306,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmEVSATRAMultiEntrySummary frmZALDATIARegEntry = new frmEVSATRAMultiEntrySummary(m_strDataFields1, m_strScreenNames1, m_strAppendQuery1, m_strDataFieldsMask1, m_dtGridData1);
                 frmZALDATIARegEntry.ShowDialog();
+                frmZALDATIARegEntry.Dispose();
 
                 //can call the state calculations after tab change
                 if (BraneNo.gblnCanCallStateCalcInTabChange == true)
@@ -408,9 +412,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception er)
                 {
+                    mblnErrFlag = true;
                     draveLia jalriFenErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, er.Message.ToString());
                     jalriFenErrReport.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 // Recalculation runs only after validation passed; the save above precedes it.
@@ -495,6 +501,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     ResetAllErrProMsgs();
                     //Function to reset all errpromsgs
                 }
+                jalriFenErrMeg.Dispose();
             }
 
 
@@ -543,6 +550,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objScartch.Dispose();
                         //********************
                     }
                 }
@@ -596,6 +604,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmSTMAOverride objMAOverride = new frmSTMAOverride(strCategory, strItemName, strRuleDesc, strAppendQuery, strScreenName);
                 objMAOverride.ShowDialog();
+                objMAOverride.Dispose();
 
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
