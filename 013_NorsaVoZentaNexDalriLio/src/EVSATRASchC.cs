@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 gFrmErrReport.ShowDialog();
 
                 this.Dispose();
+                return;
             }
             // Allocation is enabled only when the state filing indicator is exactly 1. Any other
             // value, including the default 0, disables it.
