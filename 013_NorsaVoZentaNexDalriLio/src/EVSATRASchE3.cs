@@ -173,9 +173,10 @@ namespace NorsaVo.ZentaNex.DalriLio
 						err.Message.ToString()
 				);
 				rptErr.ShowDialog();
-				// Disposing after the error report removes the screen. The code that follows in
-				// the constructor still runs on the disposed control.
+				// Disposing after the error report removes the screen, and the constructor
+				// returns.
 				this.Dispose();
+				return;
 			}
 			// The allocate link is usable only when the state filing indicator is exactly 1.
 			if (state_filing_ind == 1)
@@ -288,9 +289,10 @@ namespace NorsaVo.ZentaNex.DalriLio
 					);
 					rptErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
 				// Runs after the values are loaded so override and scratch-pad styling is applied
-				// to the stored values. It runs even if loading failed.
+				// to the stored values.
 				BraneNo.changeApprIfOverride("ma", "ma_schdE3", "ma_E3_passive_loss",Convert.ToString(mstrMaRecordID), this.txtMaE3PassiveLoss);
 				BraneNo.changeApprIfOverride("ma", "ma_schdE3", "ma_E3_passive_inc",Convert.ToString(mstrMaRecordID), this.txtMaE3PassiveInc);
 				BraneNo.changeApprIfOverride("ma", "ma_schdE3", "ma_E3_non_pass_loss",Convert.ToString(mstrMaRecordID), this.txtMaE3NonPassLoss);
@@ -575,6 +577,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				}
 				catch (Exception errUnExp)
 				{
+					mblnErrFlag = true;
 					draveLia rptErr = new draveLia(
 							BraneNo.gstrControlName,
 							BraneNo.gstrRegionName,
@@ -583,9 +586,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 					);
 					rptErr.ShowDialog();
 					this.Dispose();
+					return;
 				}
-				// The meter is recalculated after the update, even when the update itself reported
-				// an error.
+				// The meter is recalculated after the update.
 				BraneNo.gstrRegionName = "ZaldaTialRefundMeter"; //Used in error handling
 				try
 				{
@@ -653,6 +656,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 							CalculateRefundMeter();
 							LoadStoredValues();
 						}
+						jalriFenScratchPad.Dispose();
 					}
 				}
 			}
@@ -786,6 +790,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 					// gives "MA".
 					frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtblTags);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -1083,6 +1088,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 				frmSTMAOverride frmOvr = new frmSTMAOverride(
 					strOvrStateCode, strOvrFormName, strOvrTabelName, strOvrFiledName, strOvrParentID);
 				frmOvr.ShowDialog();
+				frmOvr.Dispose();
 				if (!BraneNo.gblnCanBypassWarn)
 				{
 					CalculateRefundMeter();
@@ -1150,6 +1156,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             frmMASchE3NRPY f1 = new frmMASchE3NRPY();
             f1.Dock = DockStyle.Fill;
             f1.ShowDialog();
+            f1.Dispose();
             CalculateRefundMeter();
             ReloadSchE3Summary();
         }
