@@ -131,9 +131,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia frmErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                                                                    XMLConnect.gstrFileName, ex.Message.ToString());
                 frmErrorReport.ShowDialog();
-                // After a load failure the control disposes itself; the flag records that, and the
-                // grid reload below still runs on a disposed control.
+                // After a load failure the control disposes itself and returns; the flag records
+                // that.
                 base.Dispose();
+                return;
             }
             //Dependent records from db
             ReloadDependentsSummary();
@@ -171,6 +172,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // The id "0" tells the entry form this is a new record.
             frmMADepMultipleEntry obj = new frmMADepMultipleEntry("Add", "0");
             obj.ShowDialog();
+            obj.Dispose();
             // The entry form is modal, so the refund and the grid are refreshed only after it
             // closes, whether or not anything was saved.
             CalculateRefundMeter();
@@ -184,6 +186,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // depend on it staying first in each added row.
                 frmMADepMultipleEntry obj = new frmMADepMultipleEntry("Edit", this.dgvMAOthDependents.SelectedRows[0].Cells["MAAddDepID"].Value.ToString());
                 obj.ShowDialog();
+                obj.Dispose();
                 CalculateRefundMeter();
                 ReloadDependentsSummary();
             }
@@ -194,6 +197,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 frmMADepMultipleEntry obj = new frmMADepMultipleEntry("Edit", this.dgvMAOthDependents.SelectedRows[0].Cells["MAAddDepID"].Value.ToString());
                 obj.ShowDialog();
+                obj.Dispose();
                 CalculateRefundMeter();
                 ReloadDependentsSummary();
             }
@@ -317,6 +321,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // they are "MA".
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5,2), helpDT);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
