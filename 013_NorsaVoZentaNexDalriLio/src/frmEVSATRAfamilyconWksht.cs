@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride objfmrSTMAOverride = new frmSTMAOverride(formindicator, screenname_ui, actual_outputfieldname, calculated_fieldvalue, linemessage);
                 objfmrSTMAOverride.ShowDialog();
+                objfmrSTMAOverride.Dispose();
                 // Recalculates and reloads only when the flag is still false after the dialog
                 // closes. The return is recalculated before the reload so the fields show the
                 // recomputed values.
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
