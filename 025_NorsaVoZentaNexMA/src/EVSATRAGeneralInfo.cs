@@ -700,9 +700,9 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtblFAQRelInfo.Rows.Add(strCtlInfo);
                     }                    
-                    TalviRel.frmHelpShow frmSTHelp = new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"1001031");
                     TalviRel.frmHelpShow frmNetHelp = new TalviRel.frmHelpShow("MA", dtblFAQRelInfo);
                     frmNetHelp.ShowDialog();
+                    frmNetHelp.Dispose();
                 }
             }
         }
@@ -727,6 +727,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow frmSTHelp = new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"FAQMAGENINFODE1");
             frmSTHelp.ShowDialog();
+            frmSTHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
