@@ -358,17 +358,17 @@ namespace NorsaVo.ZentaNex.DalriLio
             // Stays true when this method returns, because nothing here sets it back.
             mblnIsBlockValidation = true;
 
-            txtSchbUsSchdLn4.BackColor = System.Drawing.Color.White;
+            txtSchbUsSchdLn4.Appearance.BackColor = System.Drawing.Color.White;
             // An empty message removes the error icon from the control.
             errproSTMA.SetError(txtSchbUsSchdLn4, "");
 
-            txtSchbUsSchdLn5.BackColor = System.Drawing.Color.White;
+            txtSchbUsSchdLn5.Appearance.BackColor = System.Drawing.Color.White;
             errproSTMA.SetError(txtSchbUsSchdLn5, "");
 
-            txtschBgainsaleexchange.BackColor = System.Drawing.Color.White;
+            txtschBgainsaleexchange.Appearance.BackColor = System.Drawing.Color.White;
             errproSTMA.SetError(txtschBgainsaleexchange, "");
 
-            txtSchbLossSaleExc.BackColor = System.Drawing.Color.White;
+            txtSchbLossSaleExc.Appearance.BackColor = System.Drawing.Color.White;
             errproSTMA.SetError(txtSchbLossSaleExc, "");
 
         }
