@@ -602,5 +602,32 @@ namespace NorsaVo.Tests
             Assert.Equal("0 397", string.Join(" ", XMLFormConnect.XMLQuery("select ma_refund,ma_tax_due from maform1").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleBTakesANonresidentsLossUnderTheFederalLoss()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // A nonresident return whose federal Form 4797 part II shows a loss of 1000 (the federal return's row).
+            XMLConnect.XMLQuery("update ind_label_state set state_filing_ind='1'");
+            XMLConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_gain_loss='-1000'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHB"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlSchB = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            ctlSchB.Controls.Find("txtSchbLossSaleExc", true).First().Text = "-400";
+            // A refusal's error list is closed as the user would, leaving the entry unsaved.
+            Timer tmrRefusal = new Timer { Interval = 100 };
+            tmrRefusal.Tick += (sender, e) => Application.OpenForms.OfType<valvaNix>().ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrRefusal.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlSchB.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrRefusal.Dispose();
+            Assert.Equal("-400", string.Join(",", XMLConnect.XMLQuery("select schB_loss_sale_exc from ma_schd_B").Rows.Cast<DataRow>().Select(r => BraneNo.FormatAmount(r[0].ToString()))));
+            frmMain.Dispose();
+        }
     }
 }
