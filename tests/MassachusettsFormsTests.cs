@@ -629,5 +629,25 @@ namespace NorsaVo.Tests
             Assert.Equal("-400", string.Join(",", XMLConnect.XMLQuery("select schB_loss_sale_exc from ma_schd_B").Rows.Cast<DataRow>().Select(r => BraneNo.FormatAmount(r[0].ToString()))));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form2GsDeleteClearsItsTrustAmountFromThePage()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            Control txt63D = ctl2G.Controls.Find("txtMaFrm2G63DEntyElrevan", true).First();
+            txt63D.Text = "700";
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            // The delete's confirmation is answered Yes.
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                .ForEach(frmOpen => ((Infragistics.Win.Misc.UltraButton)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrConfirm.Start();
+            ctl2G.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal(0, BraneNo.FormatAmount(txt63D.Text));
+            frmMain.Dispose();
+        }
     }
 }
