@@ -649,5 +649,18 @@ namespace NorsaVo.Tests
             Assert.Equal(0, BraneNo.FormatAmount(txt63D.Text));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form1sPayrollTaxNoteTakesTheSelfEmploymentTaxWithItsCents()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            // The taxpayer's federal Schedule SE (the federal return's row), its tax with cents.
+            XMLConnect.XMLQuery("insert into scheduleSE where schSE_who='P' & schSE_self_emp_tax='1234.56'");
+            Control ctlAgain = (Control)Activator.CreateInstance(ctlForm1.GetType());
+            // W-2 social security 3224 and Medicare 754, and the Schedule SE tax: 5212.56, shown rounded.
+            Assert.EndsWith("$5213", ((Label)ctlAgain.GetType().GetField("lblNote2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlAgain)).Text);
+            ctlAgain.Dispose();
+            frmMain.Dispose();
+        }
     }
 }
