@@ -1590,11 +1590,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
           
             // Every period starts from the single total of estimated payments stored on the D30
-            // row. Example: payments of 1,000 give 1,000, 2,000, 3,000 and 6,000.
+            // row. Example: payments of 1,000 give 1,000, 2,000, 3,000 and 4,000.
             dc_ln7_period1 = BraneNo.JALVOTIXRound(dc_txyr_esttx_pymnts_temp);
             dc_ln7_period2 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period1);
             dc_ln7_period3 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2);
-            dc_ln7_period4 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2 + dc_ln7_period3);
+            dc_ln7_period4 = BraneNo.JALVOTIXRound(dc_ln7_period3 + dc_ln7_period1);
             // The shortfall per period is required minus paid, floored at zero below, so overpaid
             // periods add no penalty.
             dc_ln8_period1 = BraneNo.JALVOTIXRound(dc_ln6_period1 - dc_ln7_period1);
