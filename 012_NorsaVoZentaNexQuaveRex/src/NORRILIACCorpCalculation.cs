@@ -1964,7 +1964,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             dc_ln7_period1 = BraneNo.JALVOTIXRound(dc_txyr_esttx_pymnts_temp);
             dc_ln7_period2 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period1);
             dc_ln7_period3 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2);
-            dc_ln7_period4 = BraneNo.JALVOTIXRound(dc_ln7_period1 + dc_ln7_period2 + dc_ln7_period3);
+            dc_ln7_period4 = BraneNo.JALVOTIXRound(dc_ln7_period3 + dc_ln7_period1);
 
             dc_ln8_period1 = BraneNo.JALVOTIXRound(dc_ln6_period1 - dc_ln7_period1);
             dc_ln8_period2 = BraneNo.JALVOTIXRound(dc_ln6_period2 - dc_ln7_period2);
