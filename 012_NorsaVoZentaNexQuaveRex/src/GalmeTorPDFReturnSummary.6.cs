@@ -33,13 +33,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
             try
             {
-                // PDFlib page numbers start at 1. A failure is only shown in a message box and
-                // drawing goes on, so later calls may act on a page handle that is not valid.
+                // PDFlib page numbers start at 1. A failure is shown in a message box and the
+                // form is neither drawn nor listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowDCd30" + Ex.Message);
+                return;
             }
             // FormatPDFPage runs after each page is opened and before any text is drawn; the font
             // is then reloaded and reset on every page, which keeps each page independent of
@@ -1225,10 +1226,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 if (dc_franc_tax_ret_reason.Length > 27)
                 {
                     mobjPDF.show_xy(dc_franc_tax_ret_reason.Substring(0, 27), 380, 468);
+                    if (dc_franc_tax_ret_reason.Length > 27)
+                        mobjPDF.show_xy(dc_franc_tax_ret_reason.Substring(27, Math.Min(27, dc_franc_tax_ret_reason.Length - 27)), 380, 449);
                     if (dc_franc_tax_ret_reason.Length > 54)
-                        mobjPDF.show_xy(dc_franc_tax_ret_reason.Substring(27, 27), 380, 449);
-                    if (dc_franc_tax_ret_reason.Length > 81)
-                        mobjPDF.show_xy(dc_franc_tax_ret_reason.Substring(54, 27), 380, 426);
+                        mobjPDF.show_xy(dc_franc_tax_ret_reason.Substring(54, Math.Min(27, dc_franc_tax_ret_reason.Length - 54)), 380, 426);
                 }
                 else
                     mobjPDF.show_xy(dc_franc_tax_ret_reason, 380, 468);
@@ -1238,8 +1239,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mobjPDF.setcolor("fill", "rgb", 0d, 0d, 0d, 0d);
                 mobjPDF.circle(251, 391.5, 4);
                 mobjPDF.fill();
-                // Explanations wrap in 38-character lines. The second line holds up to 38 more
-                // characters, and the third line needs the text to be longer than three times 38.
+                // Explanations wrap in 38-character lines. The second and third lines hold up to
+                // 38 more characters each, and anything past 114 is not printed.
                 if (dc_more_one_bus_exp.Length > 38)
                 {
                     mobjPDF.show_xy(dc_more_one_bus_exp.Substring(0, 38), 300, 400);
@@ -1247,8 +1248,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     if (dc_more_one_bus_exp.Length > 38)
                         mobjPDF.show_xy(dc_more_one_bus_exp.Substring(38, Math.Min(38, dc_more_one_bus_exp.Length - 38)), 300, 378);
 
-                    if (dc_more_one_bus_exp.Length > 114)
-                        mobjPDF.show_xy(dc_more_one_bus_exp.Substring(76, 38), 300, 352);
+                    if (dc_more_one_bus_exp.Length > 76)
+                        mobjPDF.show_xy(dc_more_one_bus_exp.Substring(76, Math.Min(38, dc_more_one_bus_exp.Length - 76)), 300, 352);
                 }
                 else
                     mobjPDF.show_xy(dc_more_one_bus_exp, 300, 400);
@@ -1268,10 +1269,10 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 if (dc_bus_int_own_exp.Length > 38)
                 {
                     mobjPDF.show_xy(dc_bus_int_own_exp.Substring(0, 38), 300, 326);
+                    if (dc_bus_int_own_exp.Length > 38)
+                        mobjPDF.show_xy(dc_bus_int_own_exp.Substring(38, Math.Min(38, dc_bus_int_own_exp.Length - 38)), 300, 306);
                     if (dc_bus_int_own_exp.Length > 76)
-                        mobjPDF.show_xy(dc_bus_int_own_exp.Substring(38, 38), 300, 306);
-                    if (dc_bus_int_own_exp.Length > 114)
-                        mobjPDF.show_xy(dc_bus_int_own_exp.Substring(76, 38), 300, 283);
+                        mobjPDF.show_xy(dc_bus_int_own_exp.Substring(76, Math.Min(38, dc_bus_int_own_exp.Length - 76)), 300, 283);
                 }
                 else
                 {
@@ -1295,8 +1296,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     mobjPDF.show_xy(dc_unit_corp_expl.Substring(0, 38), 300, 241);
 
-                    if (dc_unit_corp_expl.Length > 76)
-                        mobjPDF.show_xy(dc_unit_corp_expl.Substring(38, 38), 300, 221);
+                    if (dc_unit_corp_expl.Length > 38)
+                        mobjPDF.show_xy(dc_unit_corp_expl.Substring(38, Math.Min(38, dc_unit_corp_expl.Length - 38)), 300, 221);
                 }
                 else
                     mobjPDF.show_xy(dc_unit_corp_expl, 300, 241);
@@ -1318,8 +1319,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     mobjPDF.show_xy(dc_unit_comgrp_expl.Substring(0, 38), 300, 184);
 
-                    if (dc_unit_comgrp_expl.Length > 76)
-                        mobjPDF.show_xy(dc_unit_comgrp_expl.Substring(38, 38), 300, 165);
+                    if (dc_unit_comgrp_expl.Length > 38)
+                        mobjPDF.show_xy(dc_unit_comgrp_expl.Substring(38, Math.Min(38, dc_unit_comgrp_expl.Length - 38)), 300, 165);
                    
                 }
                 else
