@@ -21,14 +21,15 @@ namespace NorsaVo.ZentaNex.QuaveRex
             CreatePDF();
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and the method carries on stamping onto the page. Every Show method here follows
-                // this pattern.
+                // If the template page cannot be opened, the error is shown in a message box and
+                // the form is neither drawn nor listed. Every Show method here follows this
+                // pattern.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Worldwide" + Ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after the template page is opened and before any text is drawn.
@@ -110,6 +111,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Schedule UB" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -188,6 +190,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Schedule J Member" + Ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -372,6 +375,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception Ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Show DC Schedule SR" + Ex.Message);
+                    return;
                 }
 
                 FormatPDFPage();
@@ -528,6 +532,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show D30E" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
