@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch(Exception excp)
 			{
 				MessageBox.Show("Show DC AFV Credit" + excp.Message);
+				return;
 			}
 			FormatPDFPage();
 			mintPDFfont = mobjPDF.load_font("Helvetica", "host", "");
