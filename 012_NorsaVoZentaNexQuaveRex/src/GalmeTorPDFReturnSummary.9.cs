@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception exp)
             {
                 MessageBox.Show("Show DC D8609A" + exp.Message);
+                return;
             }
 
             FormatPDFPage();
