@@ -535,11 +535,12 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
             
 
-            // Closes the last open page. The template page is released before close writes the
-            // output file.
+            // Closes the last open page. The template page and document are released before close
+            // writes the output file.
             p.end_page(); // close page
 
             p.close_pdi_page(page);
+            p.close_pdi(appendix);
             p.close();
 
             // The entry holds the title and the output path, joined by '#'.
@@ -797,6 +798,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 p.end_page(); // close page
 
                 p.close_pdi_page(page);
+                p.close_pdi(appendix);
                 p.close();
             }
         }
