@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC FR 120" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -458,6 +459,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCCorpExtBank" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -567,6 +569,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCFR128Addr" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -604,6 +607,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC MTLGR WRKSHT" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -638,6 +642,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20P" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -791,7 +796,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 }
 
                 // Opening the template page can fail if the template is missing; in that case an
-                // error report dialog is shown and drawing still goes on with page handle 0.
+                // error report dialog is shown and no statement is written.
                 try
                 {
                     intPage = objPDFSample.open_pdi_page(doc1, 1, "");
@@ -800,6 +805,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     NorsaVo.TalviRel.draveLia dlg = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     dlg.ShowDialog();
+                    return;
                 }
 
                 try
@@ -980,6 +986,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                 objPDFSample.end_page();
                 objPDFSample.close_pdi_page(intPage);
+                objPDFSample.close_pdi(doc1);
                 objPDFSample.close();
             }
         }
