@@ -41,13 +41,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
             //Page1
             try
             {
-                // A failure here is only reported in a message box. Filling continues, and the
-                // rest of the page still draws with whatever mintPDFPage holds.
+                // A failure here is reported in a message box, and the form is neither drawn nor
+                // listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
             // Sets up the output page from the opened template page. It has to come before any
             // text is drawn, because the text is laid over that page.
@@ -486,23 +487,23 @@ namespace NorsaVo.ZentaNex.QuaveRex
             mobjPDF.show_boxed(dc_sld_goods_cost.ToString(), 189.35, 551.99, 100.00, 12, "right", "");
 
             // The inventory valuation method wraps into chunks of 32 characters on up to five
-            // lines, about 16–17 points apart. Each deeper line is written only when the text is
-            // longer than the next multiple of 32, and anything past 160 characters is not shown.
+            // lines, about 16–17 points apart. Each deeper line holds up to 32 more characters,
+            // and anything past 160 characters is not shown.
             if (dc_invntry_val_mthd.Length > 32)
             {
                 mobjPDF.show_xy(dc_invntry_val_mthd.Substring(0, 32), 34.00, 529.00);
-                if (dc_invntry_val_mthd.Length > 64)
+                if (dc_invntry_val_mthd.Length > 32)
                 {
-                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, 32), 34.00, 512);
-                    if (dc_invntry_val_mthd.Length > 96)
+                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, Math.Min(32, dc_invntry_val_mthd.Length - 32)), 34.00, 512);
+                    if (dc_invntry_val_mthd.Length > 64)
                     {
-                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, 32), 34.00, 495);
-                        if (dc_invntry_val_mthd.Length > 128)
+                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, Math.Min(32, dc_invntry_val_mthd.Length - 64)), 34.00, 495);
+                        if (dc_invntry_val_mthd.Length > 96)
                         {
-                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, 32), 34.00, 479);
-                            if (dc_invntry_val_mthd.Length > 160)
+                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, Math.Min(32, dc_invntry_val_mthd.Length - 96)), 34.00, 479);
+                            if (dc_invntry_val_mthd.Length > 128)
                             {
-                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, 32), 34.00, 463);
+                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, Math.Min(32, dc_invntry_val_mthd.Length - 128)), 34.00, 463);
                             }
                         }
                     }
