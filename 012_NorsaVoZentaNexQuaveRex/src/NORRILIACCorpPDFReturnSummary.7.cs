@@ -87,6 +87,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             {
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                 frmError.ShowDialog();
+                return;
             }
 
             try
@@ -613,6 +614,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception exc)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Worldwide" + exc.Message);
+                return;
             }
             FormatPDFPage();
 
