@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC D8609DS" + e.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC AFV Credit" + e.Message);
+                return;
             }
 
             FormatPDFPage();
