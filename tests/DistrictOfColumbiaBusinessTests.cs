@@ -452,5 +452,20 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "Ann Lee" }, XMLFormConnect.XMLQuery("select dc_offcr_name from dc_scorp_schC").Rows.Cast<DataRow>().Select(drRow => drRow["dc_offcr_name"].ToString()).ToArray());
         }
+
+        [Fact]
+        public void CorporationEstimatesUnderpaidWithNoPriorYearBearTheUnderpaymentPenalty()
+        {
+            string strReturn = NewReturn("DC1120SAMPLE");
+            Form frmD20 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpD20", strReturn);
+            frmD20.Show();
+            Find<Control>(frmD20, "txtdc_txyr_esttx_pymnts").Text = "1000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmD20, "cmdDCD20Save")).PerformClick();
+            frmD20.Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.NORRILIACCorpFiledFormsList", strReturn).Dispose();
+            // 15,444 tax and no prior year: 90% is 13,900, a quarter 3,475. 1,000 paid a quarter leaves
+            // 2,475, 4,950, 7,425 and 9,900 unpaid: 43 + 131 + 195 + 345 = 714; due 15,444 + 714 - 1,000.
+            Assert.Equal(new[] { "714", "15158" }, new[] { Stored("dc_und_penalty", "dc_scorp_D20"), Stored("dc_tx_due", "dc_scorp_D20") });
+        }
     }
 }
