@@ -467,5 +467,26 @@ namespace NorsaVo.Tests
             // 2,475, 4,950, 7,425 and 9,900 unpaid: 43 + 131 + 195 + 345 = 714; due 15,444 + 714 - 1,000.
             Assert.Equal(new[] { "714", "15158" }, new[] { Stored("dc_und_penalty", "dc_scorp_D20"), Stored("dc_tx_due", "dc_scorp_D20") });
         }
+
+        [Fact]
+        public void CorporationD20PrintsAllSixDeductionExplanationsOfScheduleI()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIACCorpFiledFormsList", "DC1120SAMPLE", "531234567", 0, out strListed, actEnter: strReturn =>
+            {
+                Form frmSchI1 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchI1", strReturn);
+                frmSchI1.Show();
+                foreach (string strExplanation in new[] { "FEES1", "FEES2", "FEES3", "FEES4", "FEES5", "FEES6" })
+                {
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Add")).PerformClick();
+                    Find<Control>(frmSchI1, "txtaz_schI_colno").Text = "5";
+                    Find<Control>(frmSchI1, "txtdc_dedtn_explantion").Text = strExplanation;
+                    Find<Control>(frmSchI1, "txtdc_dedtn_amnt").Text = "100";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Save")).PerformClick();
+                }
+                frmSchI1.Dispose();
+            });
+            Assert.Equal(new[] { "FEES1", "FEES2", "FEES3", "FEES4", "FEES5", "FEES6" }, strWords.Where(strWord => strWord.StartsWith("FEES")));
+        }
     }
 }
