@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
@@ -168,6 +169,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
@@ -247,6 +249,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("Show DC D8609" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
                 mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
@@ -309,6 +312,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609A" + ex.Message);
+                return;
             }
             FormatPDFPage();
             mintPDFfont = mobjPDF.load_font("Courier New", "host", "");
