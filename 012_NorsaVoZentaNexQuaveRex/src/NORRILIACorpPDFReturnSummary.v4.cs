@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
@@ -524,6 +525,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
