@@ -24,8 +24,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             mstrOutPDFName += mstrOutPDFPrefix + "dc_d20e.pdf";
 
             CreatePDF();
-            // If the page cannot be opened, a message is shown and the method still goes on to
-            // draw and close, using whatever mintPDFPage holds.
+            // If the page cannot be opened, a message is shown and the form is not written.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -33,6 +32,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20E" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC FR 120" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCCorpExtBank" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -474,6 +476,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCFR128Addr" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -513,6 +516,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC MTLGR WRKSHT" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -545,6 +549,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20P" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -704,6 +709,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     draveLia objfJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exMsg.Message.ToString());
                     objfJALVOTIXSendErrorReport.ShowDialog();
+                    return;
 
                 }
                 try
@@ -719,6 +725,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
 
                     MessageBox.Show("FormatStatement" + ex.Message);
+                    return;
                 }
 
 
