@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     strforeacccntry = "";
                 }
                 // If the template page cannot be opened, the error is shown in a message box and
-                // execution carries on to the page formatting and text output.
+                // the form is not written.
                 try
                 {
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -128,6 +128,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("Show DC Schedule SR" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -276,6 +277,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC 20 CR" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -430,6 +432,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
 
@@ -476,6 +479,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
 
@@ -536,6 +540,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D2220" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
