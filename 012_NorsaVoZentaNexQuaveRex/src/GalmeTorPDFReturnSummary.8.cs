@@ -35,13 +35,13 @@ namespace NorsaVo.ZentaNex.QuaveRex
 
                 try
                 {
-                    // If opening the page fails, the error is shown and execution continues, so
-                    // the later calls run with whatever mintPDFPage held before.
+                    // If opening the page fails, the error is shown and the form is not written.
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
                 }
                 catch (Exception Ex)
                 {
                     MessageBox.Show("Show DC FR 130" + Ex.Message);
+                    return;
                 }
                 FormatPDFPage();
             
@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception Ex)
                 {
                     MessageBox.Show("Show DC FR 165" + Ex.Message);
+                    return;
                 }
 
                 FormatPDFPage();
@@ -320,6 +321,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (System.Exception ex)
             {
                 MessageBox.Show("ShowDC1065EXTBANKINFO" + ex.Message);
+                return;
             }
                 FormatPDFPage();
 
@@ -423,6 +425,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 MessageBox.Show("ShowDCFR128Addr" + Ex.Message);
+                return;
             }
             FormatPDFPage();
             
@@ -478,6 +481,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 MessageBox.Show("Show DC MTLGR WRKSHT" + Ex.Message);
+                return;
             }
             FormatPDFPage();
                // No font is set in this method, so the text uses whatever font and spacing the
@@ -513,6 +517,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 MessageBox.Show("Show DC D2220" + Ex.Message);
+                return;
             }
             
             FormatPDFPage();
