@@ -857,6 +857,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show DC D-41" + ex.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -1064,6 +1065,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show DC D-41" + ex.Message);
+				return;
 			}
 
 			FormatPDFPage();
@@ -1220,6 +1222,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D-41 Calculation AB" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1266,6 +1269,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D41E" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1400,6 +1404,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show D-41ES" + ex.Message);
+                        return;
                     }
 
                     FormatPDFPage();
@@ -1520,6 +1525,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1633,6 +1639,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609A" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1772,6 +1779,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D8609DS" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -1938,6 +1946,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("CreateStmtPDF" + ex.Message);
+                return;
             }
 
             try
@@ -1948,6 +1957,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             {
                 draveLia RepErrObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 RepErrObj.ShowDialog();
+                return;
             }
 
             try
@@ -1962,6 +1972,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("FormatStatement" + ex.Message);
+                return;
             }
 
             int intPDFfont = objPDF.load_font(mstrPDFfontFace, "host", "");
@@ -2332,6 +2343,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             // page before it.
             objPDF.end_page();
             objPDF.close_pdi_page(intPDFpdiPg);
+            objPDF.close_pdi(intPDFpdi);
             objPDF.close();
             mstrcolSTForms.Add("DC-Work Pad#" + mstrOutPDFName);
         }
@@ -2355,6 +2367,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC FR 127F" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -2457,6 +2470,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch(Exception ex)
             {
                 MessageBox.Show("ShowDC1041EXTBANKINFO" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -2540,6 +2554,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCFR127FAddr" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -2578,6 +2593,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
 			catch (Exception ex)
 			{
 				MessageBox.Show("Show D41P" + ex.Message);
+				return;
 			}
 
 			FormatPDFPage();
