@@ -488,5 +488,39 @@ namespace NorsaVo.Tests
             });
             Assert.Equal(new[] { "FEES1", "FEES2", "FEES3", "FEES4", "FEES5", "FEES6" }, strWords.Where(strWord => strWord.StartsWith("FEES")));
         }
+
+        [Fact]
+        public void SCorporationD2220RequiresNinetyPercentOfTheTaxWithoutAPriorYearInFourInstallments()
+        {
+            // 20,625 tax and no prior-year figure: 18,563 required, 4,641 an installment, 18,564 by the fourth;
+            // the 5,000 paid counts 20,000 by the fourth.
+            string strReturn = NewReturn("DC1120SSAMPLE");
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList", strReturn).Dispose();
+            Assert.Equal(new[] { "18563", "4641", "18564", "20000" }, new[] { Stored("dc_min_est_tax_req", "dc_bus_d2220"),
+                Stored("dc_ln4_mul_per", "dc_bus_d2220"), Stored("dc_ln6_period4", "dc_bus_d2220"), Stored("dc_ln7_period4", "dc_bus_d2220") });
+        }
+
+        [Fact]
+        public void SCorporationD20PrintsTheSixthScheduleIExplanation()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIASCorpFiledFormsList", "DC1120SSAMPLE", "539876543", 0, out strListed, "STRETURN", strReturn =>
+            {
+                Form frmSchI1 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchI1", strReturn);
+                frmSchI1.Show();
+                for (int intRow = 1; intRow <= 6; intRow++)
+                {
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Add")).PerformClick();
+                    Find<Control>(frmSchI1, "txtaz_schI_colno").Text = "5";
+                    Find<Control>(frmSchI1, "txtdc_dedtn_explantion").Text = "REPAIRS ROW" + intRow;
+                    Find<Control>(frmSchI1, "txtdc_dedtn_amnt").Text = intRow + "06";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Save")).PerformClick();
+                }
+                frmSchI1.Dispose();
+            });
+            // Six rows stay on the form (more go to a statement): the sixth one too.
+            Assert.Equal(new[] { "ROW1", "ROW2", "ROW3", "ROW4", "ROW5", "ROW6" }, strWords.Where(strWord => strWord.StartsWith("ROW")));
+            Assert.Contains("606", strWords);
+        }
     }
 }
