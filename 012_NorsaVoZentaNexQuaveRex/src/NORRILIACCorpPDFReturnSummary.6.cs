@@ -778,8 +778,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                             if (NoofRows_SchD > 0)
                             {
                                 strFormatted4 = "";
-                                strFormatted4 = FormatStmtContent(dc_taxs_explantion[i].ToString(), 34);
-                                strFormatted4 = strFormatted4 + FormatStmtContent(dc_txs_amnt[i].ToString(), 17);
+                                strFormatted4 = FormatStmtContent(dc_taxs_explantion[i].ToString(), 60);
+                                strFormatted4 = strFormatted4 + FormatStmtContent(dc_txs_amnt[i].ToString(), 20);
                                 mstrcolSTStmtContent.Add(strFormatted4);
                                 // In the statement path, the total adds only rows that have an
                                 // explanation.
