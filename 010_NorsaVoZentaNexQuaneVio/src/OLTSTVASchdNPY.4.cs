@@ -133,10 +133,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
 					);
 				frmSendErrorReport.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
-			// These calls run after the try block, so they also run when a query failed and the
-			// control has already been disposed in the catch.
+			// These calls run after the try block, only when every query succeeded.
 			BraneNo.changeApprIfScracthPad("va","va_schedule_adj","va_cdt_dep1_agi","1001",txtVaCdtDep1Agi);
 			BraneNo.changeApprIfScracthPad("va","va_schedule_adj","va_cdt_dep2_agi","1001",txtVaCdtDep2Agi);
 			BraneNo.changeApprIfScracthPad("va","va_schedule_adj","va_cdt_dep3_agi","1001",txtVaCdtDep3Agi);
