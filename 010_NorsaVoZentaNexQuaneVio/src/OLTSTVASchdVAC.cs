@@ -607,6 +607,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (Exception caught)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia errFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, caught.Message.ToString());
                     errFrm.ShowDialog();
                     base.Dispose();
@@ -904,6 +905,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew warningFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             warningFrm.ShowDialog();
+            warningFrm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLFormConnect.XMLQuery("delete from va_comm_cont");
@@ -974,6 +976,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             talsaNorNew warningFrm = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             warningFrm.ShowDialog();
+                            warningFrm.Dispose();
                             // Overrides are removed only after confirmation. The screen is then
                             // recalculated so that computed values replace the removed override.
                             if (BraneNo.gblnWarningConfirmInd)
@@ -1060,6 +1063,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew warningFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Savings Program Information from Schedule VAC?", 2);
             warningFrm.ShowDialog();
+            warningFrm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 if (dgvsvnginfo.SelectedRows.Count == 1)
