@@ -401,6 +401,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             {
                 talsaNorNew myForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 myForm.ShowDialog();
+                myForm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLFormConnect.XMLQuery("delete from va_schedule_k1 where va_schedule_k1ID=" + dgvVASchVK1.SelectedRows[0].Cells["SchVK1Id"].Value.ToString());
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             {
                 talsaNorNew myForm = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 myForm.ShowDialog();
+                myForm.Dispose();
             }
 
         }
@@ -568,6 +570,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (System.Exception myException)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia myForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
                     myForm.ShowDialog();
                     this.Dispose();
@@ -882,6 +885,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     draveLia myForm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
                     myForm.ShowDialog();
                     this.Dispose();
+                    return;
                 }
                 BraneNo.changeApprIfScracthPad("va", "va_schedule_k1", "va_sk1_st_withheld", mstrRecordId, txtVaSk1StWithheld);
             }
@@ -1002,6 +1006,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                 talsaNorNew myForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 myForm.ShowDialog();
+                myForm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strCol = new StringCollection();
