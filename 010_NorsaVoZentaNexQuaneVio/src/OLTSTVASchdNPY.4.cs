@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			talsaNorNew frmDelete = new talsaNorNew(
 				"JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
 			frmDelete.ShowDialog();
+			frmDelete.Dispose();
 			if (BraneNo.gblnWarningConfirmInd == true)
 			{
 				// Deletes every row of these tables, not only the ones shown here, because the
