@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.QuaneVio {
                 }
                 catch (Exception exec) {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia frmSendErrorMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exec.Message.ToString());
                     frmSendErrorMessage.ShowDialog();
                     Dispose();
