@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
                     draveLia
                     frmExcpMessage = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName,
                         XMLConnect.gstrFileName, ex.Message.ToString());
@@ -683,6 +684,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             frmwarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?",
                 2);
             frmwarning.ShowDialog();
+            frmwarning.Dispose();
             // The confirmation result comes back through a global flag set by the warning dialog,
             // not through the dialog's return value.
             if (BraneNo.gblnWarningConfirmInd)
