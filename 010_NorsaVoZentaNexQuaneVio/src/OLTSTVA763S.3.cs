@@ -338,9 +338,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     NorsaVo.TalviRel.draveLia frmSendErrorReport = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     frmSendErrorReport.ShowDialog();
                     Dispose();
+                    return;
                 }
-                // This runs after the load even when the load failed and the control was disposed.
-                // It adjusts the refund field's appearance for scratch-pad entries.
+                // This runs after a load that did not fail. It adjusts the refund field's
+                // appearance for scratch-pad entries.
                 BraneNo.changeApprIfScracthPad("va", "va_763s", "va_763s_tax_with_refund", "1001", txtVa763sTaxWithRefund);
                 SvngPgmInfoReloadSummary();
             }
@@ -465,6 +466,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
             NorsaVo.TalviRel.talsaNorNew ofrmWarng = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             ofrmWarng.ShowDialog();
+            ofrmWarng.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 // Both tables are emptied completely, with no record filter, which removes every
@@ -534,6 +536,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             NorsaVo.TalviRel.talsaNorNew ofrmWarng = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             ofrmWarng.ShowDialog();
+                            ofrmWarng.Dispose();
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtbRecordsCnc.Rows.Count; i++)
@@ -574,7 +577,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // The main form is saved and checked first. The duty-station dialog opens only if
             // there were no errors, so new entries have a parent record.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 // The dialog sets this shared flag when it changes data. It is reset before and
                 // after the dialog so a stale true cannot trigger a recalculation later.
@@ -612,6 +615,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             NorsaVo.TalviRel.talsaNorNew ofrmWarng = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Military Spouse Duty Station?", 2);
             ofrmWarng.ShowDialog();
+            ofrmWarng.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 // Confirmation is asked before the selection is checked. With no single row
