@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // confirms through the global flag.
             talsaNorNew frm1 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete the information?", 2);
             frm1.ShowDialog();
+            frm1.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd) {
 
@@ -920,6 +921,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 draveLia frmSendRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 frmSendRpt.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // intPmtDays holds the day count from today to May 1 of the year after TaxYear. It is
