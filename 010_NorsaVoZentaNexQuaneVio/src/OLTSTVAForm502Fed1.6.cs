@@ -401,6 +401,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew WarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             WarningNew.ShowDialog();
+            WarningNew.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 // The delete has no condition, so every row of va_scorp_sch502fed is removed.
@@ -478,6 +479,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             {
                                 talsaNorNew DelWarningNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                                 DelWarningNew.ShowDialog();
+                                DelWarningNew.Dispose();
                                 if (BraneNo.gblnWarningConfirmInd == true)
                                 {
                                     for (int i = 0; i < dtblDelOverRide.Rows.Count; i++)
