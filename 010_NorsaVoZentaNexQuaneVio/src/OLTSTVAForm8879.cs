@@ -595,6 +595,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew wrnConfirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             wrnConfirm.ShowDialog();
+            wrnConfirm.Dispose();
             // The confirmation result comes back through a global flag set by the dialog, not
             // through its return value.
             if (BraneNo.gblnWarningConfirmInd)
