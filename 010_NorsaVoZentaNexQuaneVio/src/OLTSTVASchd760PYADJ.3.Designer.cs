@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             string formIndo = "";
             NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete " + "Dependent name" + " from  Schedule ADJ?", 2);
             talsaNorNew.ShowDialog();
+            talsaNorNew.Dispose();
             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 if (dgvLowinccrd.SelectedRows.Count == 1)
