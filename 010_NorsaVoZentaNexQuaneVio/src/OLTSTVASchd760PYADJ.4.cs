@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         {
             talsaNorNew f = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             f.ShowDialog();
+            f.Dispose();
             // The dialog reports its answer through this global, so it must be read only after
             // ShowDialog returns.
             if (BraneNo.gblnWarningConfirmInd == true)
@@ -501,6 +502,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             talsaNorNew frmTmp = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmTmp.ShowDialog();
+                            frmTmp.Dispose();
                             if (BraneNo.gblnWarningConfirmInd)
                             {
                                 for (int i = 0; i < dtbl1.Rows.Count; i++)
