@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                         {
                             NorsaVo.TalviRel.talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             jalvotixWarning.ShowDialog();
+                            jalvotixWarning.Dispose();
                             // The warning dialog reports the user's answer through this global
                             // flag. Overrides are deleted only when it is set.
                             if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
