@@ -285,9 +285,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				draveLia dlgSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, _exception.Message.ToString());
 				dlgSendErrorReport.ShowDialog();
 				this.Dispose();
+				return;
 			}
-			// This call sits outside the try block, so it runs whether loading succeeded or the
-			// catch path ran. It comes after the field has been filled from the saved data.
+			// This call sits outside the try block; a failed load returns before it. It comes
+			// after the field has been filled from the saved data.
 			BraneNo.changeApprIfOverride("va", "va_760c", "va_inc_tax_aft_STA_taxyr", "1001", txtVaIncTaxAftSTATaxyr);
 		}
 
