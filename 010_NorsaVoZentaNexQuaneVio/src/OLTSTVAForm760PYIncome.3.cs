@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 					XMLConnect.gstrFileName,objEx.Message.ToString());
 				frmobjBraneNo.ShowDialog();
 				this.Dispose();
+				return;
 			}
 
 			// These calls run after the try block so they act on text that has already been
