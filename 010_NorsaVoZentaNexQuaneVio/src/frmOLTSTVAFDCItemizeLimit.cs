@@ -320,12 +320,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
                                 // AutoScrollPosition reads back as negative, so it is negated
                                 // before being offset. For example, a read of -100 becomes a
                                 // position of 150.
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                                 e.Handled = true;
                             }
                             else if (e.KeyCode == Keys.Prior)
                             {
-                                AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                                AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                                 e.Handled = true;
                             } 
                         }
@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     // A failed update is reported through the error-report window, and then this
                     // form is disposed, so the entries are not kept.
+                    mblnErrFlag = true;
                     draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, System.Convert.ToString(ex.Message));
                     jalriFenSendErrorRpt.ShowDialog();
                     this.Dispose();
@@ -569,11 +570,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
             }
             catch (Exception ex)
             {
-                // A failed load reports the error and disposes the form, so the user never edits a
-                // partly filled screen.
+                // A failed load reports the error and disposes a shown form, so the user never
+                // edits a partly filled screen. During construction the form is not disposed, as
+                // its caller shows it next.
                 draveLia jalriFenSendErrorRpt = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, System.Convert.ToString(ex.Message));
                 jalriFenSendErrorRpt.ShowDialog();
-                this.Dispose();
+                if (this.Visible) this.Dispose();
             }
         }
 
