@@ -697,5 +697,34 @@ namespace NorsaVo.Tests
             Assert.Equal("COTE D'IVOIRE", Value("va_forsource_name", "va_CR_foreign_source_crd"));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule ADJ's deductions summary: a deduction entered in it is stored with its amount.</summary>
+        [Fact]
+        public void ScheduleADJsDeductionsSummaryStoresTheAmountEntered()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlAdj = OpenForm(frmMain, "ADJ");
+            var tmrDialog = new Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmSummary = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmOLTSTVAMultiEntrySummary");
+                if (frmSummary == null)
+                {
+                    return;
+                }
+                tmrDialog.Stop();
+                // Long-term health care premiums of 800.
+                DataGridView dgvSummary = Find<DataGridView>(frmSummary, "dgvMultiEntrySum");
+                dgvSummary.Rows[0].Cells["dgvDescription"].Value = "106";
+                dgvSummary.Rows[0].Cells["dgvElrevanText1"].Value = "800";
+                Find<Infragistics.Win.Misc.UltraButton>(frmSummary, "Save").PerformClick();
+            };
+            tmrDialog.Start();
+            Find<Infragistics.Win.Misc.UltraButton>(ctlAdj, "cmdSummaryBtn3").PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(800, BraneNo.FormatAmount(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='106'")));
+            frmMain.Dispose();
+        }
     }
 }
