@@ -726,5 +726,24 @@ namespace NorsaVo.Tests
             Assert.Equal(800, BraneNo.FormatAmount(Value("va_ded_income_elrevan", "va_ded_income where va_ded_income_code='106'")));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule CR page 4: after its Delete, a save writes back no worker tax credit.</summary>
+        [Fact]
+        public void ScheduleCRPage4sDeleteLeavesNoWorkerCreditToSaveAgain()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            var ucPage = (UserControl)OpenForm(frmMain, "CRP4");
+            Find<Control>(ucPage, "txtVaWrkTotEligiCrd").Text = "600";
+            var cmdSave = (Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave");
+            cmdSave.PerformClick();
+            Assert.Equal(600, BraneNo.FormatAmount(Value("va_wrk_tot_eligi_crd", "va_CR_wrk_tax_cdt")));
+            Timer tmrConfirm = ConfirmEachWarning();
+            ucPage.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrConfirm.Dispose();
+            cmdSave.PerformClick();
+            Assert.Null(Value("va_wrk_tot_eligi_crd", "va_CR_wrk_tax_cdt"));
+            frmMain.Dispose();
+        }
     }
 }
