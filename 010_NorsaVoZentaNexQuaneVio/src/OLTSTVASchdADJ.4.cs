@@ -151,22 +151,22 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the value is negated before the step is added. For example, a read
                     // of Y = -100 becomes 150 after Page Down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 50));
                     return true;
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 50));
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 5));
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 5));
                     return true;
                 }
 
