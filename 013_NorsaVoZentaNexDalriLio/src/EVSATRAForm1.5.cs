@@ -96,25 +96,25 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so Y is negated before the step is added. For example, scrolled 120 px
                     // down, the getter gives -120 and PageDown sets 170.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                     // The base handling still runs after each scroll, so the key keeps its normal
                     // dialog effect.
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.PageUp)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Down)
                 {
                     // Up and Down scroll by 5 px, one tenth of a page step.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                     return base.ProcessDialogKey(keyData);
                 }
                 else if (keyData == Keys.Right)
