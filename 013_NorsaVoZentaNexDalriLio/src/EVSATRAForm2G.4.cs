@@ -187,23 +187,23 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // Page Down and Page Up move 50 pixels here, and Down and Up move 5.
                 if (keyData == Keys.Next)
                 {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y) + 50);
+                  this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X),(-this.AutoScrollPosition.Y) + 50);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //scrool the panel page up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + 5);
 
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 5);
 
                 }
                 else if (keyData == Keys.Right)
