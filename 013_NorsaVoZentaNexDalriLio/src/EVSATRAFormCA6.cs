@@ -413,22 +413,22 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
           // AutoScrollPosition reads back negative but is set with positive offsets, hence the
           // sign flip. For example, a read Y of -100 with Page Down sets 150.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Prior)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Down)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Up)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Right)
