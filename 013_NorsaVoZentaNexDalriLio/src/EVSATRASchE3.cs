@@ -806,27 +806,27 @@ namespace NorsaVo.ZentaNex.DalriLio
 					// AutoScrollPosition reads back negative but is set positive, hence the sign
 					// flip. Scrolled 120 down, the getter returns -120, and Page Down sets 120 +
 					// 50 = 170.
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 50);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Prior) //Page Up
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 50);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 50);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Down)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) + 5);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) + 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Up)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-1 * this.AutoScrollPosition.Y) - 5);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X), (-1 * this.AutoScrollPosition.Y) - 5);
 				}
 				else if (keyData == System.Windows.Forms.Keys.Right)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) + 50, (-1 * this.AutoScrollPosition.Y));
 				}
 				else if (keyData == System.Windows.Forms.Keys.Left)
 				{
-					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+					this.AutoScrollPosition = new System.Drawing.Point((-1 * this.AutoScrollPosition.X) - 50, (-1 * this.AutoScrollPosition.Y));
 				}
 				// The base key handling still runs after scrolling, so focus keys keep working.
 				return base.ProcessDialogKey(keyData);
