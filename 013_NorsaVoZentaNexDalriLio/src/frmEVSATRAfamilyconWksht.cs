@@ -700,7 +700,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                                 // AutoScrollPosition reads back as a negative offset but is set
                                 // with a positive one, hence the negation. For example, scrolled
                                 // 100 pixels reads -100, and setting 100 + 50 moves it to 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + (50));
+                                this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + (50));
 
                                 //suppress the default action.
                                 e.Handled = true;
@@ -710,7 +710,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             {
                                 // At the top, 0 - 50 gives a negative target, which the form
                                 // treats as the top.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - (50));
+                                this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - (50));
 
                                 //suppress the default action.
                                 e.Handled = true;
