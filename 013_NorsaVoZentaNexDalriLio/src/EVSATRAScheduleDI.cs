@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
             // Scroll keys apply only when a scrollbar is shown; the key is still passed to the
             // base handler afterwards, so normal focus movement also happens.
-            if ((this.GetScrollState(2)))
+            if ((this.GetScrollState(2) || this.GetScrollState(4)))
             {
                 if ((keyData == Keys.Next))
                 {
