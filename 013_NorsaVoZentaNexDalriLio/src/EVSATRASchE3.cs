@@ -799,7 +799,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 		{
 			// to overwrite "ENTER" key for tab change
 			// expecting few minor issue here with buttons
-			if (this.GetScrollState((int)System.Windows.Forms.ScrollBars.Vertical))
+			if (this.GetScrollState(2) || this.GetScrollState(4))
 			{
 				if (keyData == System.Windows.Forms.Keys.Next) //Page Down
 				{
