@@ -692,7 +692,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     else
                     {
                         //Cheking active control's parent is UltraTextEditor
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(2) || this.GetScrollState(4)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             //if PageDown key is pressed, scroll the window down 50px
                             if (e.KeyCode == Keys.PageDown)
