@@ -452,5 +452,75 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "Ann Lee" }, XMLFormConnect.XMLQuery("select dc_offcr_name from dc_scorp_schC").Rows.Cast<DataRow>().Select(drRow => drRow["dc_offcr_name"].ToString()).ToArray());
         }
+
+        [Fact]
+        public void CorporationEstimatesUnderpaidWithNoPriorYearBearTheUnderpaymentPenalty()
+        {
+            string strReturn = NewReturn("DC1120SAMPLE");
+            Form frmD20 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpD20", strReturn);
+            frmD20.Show();
+            Find<Control>(frmD20, "txtdc_txyr_esttx_pymnts").Text = "1000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmD20, "cmdDCD20Save")).PerformClick();
+            frmD20.Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.NORRILIACCorpFiledFormsList", strReturn).Dispose();
+            // 15,444 tax and no prior year: 90% is 13,900, a quarter 3,475. 1,000 paid a quarter leaves
+            // 2,475, 4,950, 7,425 and 9,900 unpaid: 43 + 131 + 195 + 345 = 714; due 15,444 + 714 - 1,000.
+            Assert.Equal(new[] { "714", "15158" }, new[] { Stored("dc_und_penalty", "dc_scorp_D20"), Stored("dc_tx_due", "dc_scorp_D20") });
+        }
+
+        [Fact]
+        public void CorporationD20PrintsAllSixDeductionExplanationsOfScheduleI()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIACCorpFiledFormsList", "DC1120SAMPLE", "531234567", 0, out strListed, actEnter: strReturn =>
+            {
+                Form frmSchI1 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchI1", strReturn);
+                frmSchI1.Show();
+                foreach (string strExplanation in new[] { "FEES1", "FEES2", "FEES3", "FEES4", "FEES5", "FEES6" })
+                {
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Add")).PerformClick();
+                    Find<Control>(frmSchI1, "txtaz_schI_colno").Text = "5";
+                    Find<Control>(frmSchI1, "txtdc_dedtn_explantion").Text = strExplanation;
+                    Find<Control>(frmSchI1, "txtdc_dedtn_amnt").Text = "100";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Save")).PerformClick();
+                }
+                frmSchI1.Dispose();
+            });
+            Assert.Equal(new[] { "FEES1", "FEES2", "FEES3", "FEES4", "FEES5", "FEES6" }, strWords.Where(strWord => strWord.StartsWith("FEES")));
+        }
+
+        [Fact]
+        public void SCorporationD2220RequiresNinetyPercentOfTheTaxWithoutAPriorYearInFourInstallments()
+        {
+            // 20,625 tax and no prior-year figure: 18,563 required, 4,641 an installment, 18,564 by the fourth;
+            // the 5,000 paid counts 20,000 by the fourth.
+            string strReturn = NewReturn("DC1120SSAMPLE");
+            Program.CreateWindow("NorsaVo.ZentaNex.QuaveRex.NORRILIASCorpFiledFormsList", strReturn).Dispose();
+            Assert.Equal(new[] { "18563", "4641", "18564", "20000" }, new[] { Stored("dc_min_est_tax_req", "dc_bus_d2220"),
+                Stored("dc_ln4_mul_per", "dc_bus_d2220"), Stored("dc_ln6_period4", "dc_bus_d2220"), Stored("dc_ln7_period4", "dc_bus_d2220") });
+        }
+
+        [Fact]
+        public void SCorporationD20PrintsTheSixthScheduleIExplanation()
+        {
+            string[] strListed;
+            string[] strWords = WriteForm("NORRILIASCorpFiledFormsList", "DC1120SSAMPLE", "539876543", 0, out strListed, "STRETURN", strReturn =>
+            {
+                Form frmSchI1 = Program.CreateWindow("NorsaVo.ZentaNex.SolnoNex.NORRILIASCorpSchI1", strReturn);
+                frmSchI1.Show();
+                for (int intRow = 1; intRow <= 6; intRow++)
+                {
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Add")).PerformClick();
+                    Find<Control>(frmSchI1, "txtaz_schI_colno").Text = "5";
+                    Find<Control>(frmSchI1, "txtdc_dedtn_explantion").Text = "REPAIRS ROW" + intRow;
+                    Find<Control>(frmSchI1, "txtdc_dedtn_amnt").Text = intRow + "06";
+                    ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmSchI1, "cmdSchI1Save")).PerformClick();
+                }
+                frmSchI1.Dispose();
+            });
+            // Six rows stay on the form (more go to a statement): the sixth one too.
+            Assert.Equal(new[] { "ROW1", "ROW2", "ROW3", "ROW4", "ROW5", "ROW6" }, strWords.Where(strWord => strWord.StartsWith("ROW")));
+            Assert.Contains("606", strWords);
+        }
     }
 }

@@ -537,5 +537,130 @@ namespace NorsaVo.Tests
             ((Infragistics.Win.Misc.UltraButton)ctlPage.Controls.Find("cmdSave", true).First()).PerformClick();
             Application.DoEvents();
         }
+
+        [Fact]
+        public void ScheduleE1sDeleteConfirmedRemovesTheRowChosen()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // The rental properties the federal Schedule E part I hands on (no page of the hub writes them).
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2001' & ma_sche1_kind_prop='DUPLEX' & ma_sche1_type_prop='1'");
+            XMLConnect.XMLQuery("insert into ma_schdE1 where fed_sche_partI_id='2002' & ma_sche1_kind_prop='CONDO' & ma_sche1_type_prop='1'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHE1"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlE1 = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            DataGridView dgvRows = (DataGridView)ctlE1.Controls.Find("dgvMASchE1", true).First();
+            dgvRows.CurrentCell = dgvRows.Rows[0].Cells["entityname"];
+            Timer tmrConfirm = new Timer { Interval = 200 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                .ForEach(frmOpen => ((Infragistics.Win.Misc.UltraButton)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrConfirm.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlE1.Controls.Find("cmdDelete", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal("2002 2002", string.Join(" ", XMLConnect.XMLQuery("select fed_sche_partI_id from ma_schdE1").Rows.Cast<DataRow>().Select(r => r[0])
+                .Concat(dgvRows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MASchdE1ID"].Value))));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleCBsRenterWithAnApostropheInTheLandlordsNameSaves()
+        {
+            Form frmMain;
+            Control ctlCB = SamplePage("MASCHCB", out frmMain);
+            ((Infragistics.Win.Misc.UltraButton)ctlCB.Controls.Find("cmdFedAdd", true).First()).PerformClick();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)ctlCB.Controls.Find("rdoSchCBOwnRentInd", true).First()).CheckedIndex = 1;
+            foreach (string[] strarrEntry in new[] { new[] { "txtMaCbAddress", "8 BEACON STREET" }, new[] { "txtMaCbCity", "BOSTON" },
+                new[] { "txtMaCbZip", "02108" }, new[] { "txtSchcbElrevanRentPaid", "12000" }, new[] { "txtSchcbLndlrdFirstName", "SEAN" },
+                new[] { "txtSchcbLndlrdLastName", "O'NEIL" }, new[] { "txtSchcbLandlordAddr", "1 MAIN STREET" }, new[] { "txtSchcbLandlordCity", "BOSTON" },
+                new[] { "txtSchcbLandlordZip", "02108" } })
+            {
+                ctlCB.Controls.Find(strarrEntry[0], true).First().Text = strarrEntry[1];
+            }
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)ctlCB.Controls.Find("cboSchcbLandlordState", true).First()).Value = "MA";
+            // An error in the save is reported (draveLia) and closes the hub; the report is closed as the user would.
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrReport.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlCB.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrReport.Dispose();
+            Assert.Equal("SEAN O'NEIL", string.Join(" ", XMLFormConnect.XMLQuery("select schCB_lndlrd_first_name,schCB_lndlrd_last_name from ma_schd_CB").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form1sM2210PenaltyAboveTheRefundIsStoredAsTaxDue()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            // The sample's refund of 1,103, less an M-2210 penalty of 1,500, leaves 397 owed.
+            OverrideAndSave(ctlForm1, "txtMaM2210", "1500");
+            Assert.Equal("0 397", string.Join(" ", XMLFormConnect.XMLQuery("select ma_refund,ma_tax_due from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ScheduleBTakesANonresidentsLossUnderTheFederalLoss()
+        {
+            Form frmMain;
+            SamplePage(null, out frmMain);
+            // A nonresident return whose federal Form 4797 part II shows a loss of 1000 (the federal return's row).
+            XMLConnect.XMLQuery("update ind_label_state set state_filing_ind='1'");
+            XMLConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_gain_loss='-1000'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHB"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            Control ctlSchB = ((SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            ctlSchB.Controls.Find("txtSchbLossSaleExc", true).First().Text = "-400";
+            // A refusal's error list is closed as the user would, leaving the entry unsaved.
+            Timer tmrRefusal = new Timer { Interval = 100 };
+            tmrRefusal.Tick += (sender, e) => Application.OpenForms.OfType<valvaNix>().ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrRefusal.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlSchB.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrRefusal.Dispose();
+            Assert.Equal("-400", string.Join(",", XMLConnect.XMLQuery("select schB_loss_sale_exc from ma_schd_B").Rows.Cast<DataRow>().Select(r => BraneNo.FormatAmount(r[0].ToString()))));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form2GsDeleteClearsItsTrustAmountFromThePage()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            Control txt63D = ctl2G.Controls.Find("txtMaFrm2G63DEntyElrevan", true).First();
+            txt63D.Text = "700";
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            // The delete's confirmation is answered Yes.
+            Timer tmrConfirm = new Timer { Interval = 100 };
+            tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                .ForEach(frmOpen => ((Infragistics.Win.Misc.UltraButton)frmOpen.Controls.Find("cmdWarningYes", true).First()).PerformClick());
+            tmrConfirm.Start();
+            ctl2G.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrConfirm.Dispose();
+            Assert.Equal(0, BraneNo.FormatAmount(txt63D.Text));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form1sPayrollTaxNoteTakesTheSelfEmploymentTaxWithItsCents()
+        {
+            Control ctlForm1 = SamplePage("MAFORM1", out Form frmMain);
+            // The taxpayer's federal Schedule SE (the federal return's row), its tax with cents.
+            XMLConnect.XMLQuery("insert into scheduleSE where schSE_who='P' & schSE_self_emp_tax='1234.56'");
+            Control ctlAgain = (Control)Activator.CreateInstance(ctlForm1.GetType());
+            // W-2 social security 3224 and Medicare 754, and the Schedule SE tax: 5212.56, shown rounded.
+            Assert.EndsWith("$5213", ((Label)ctlAgain.GetType().GetField("lblNote2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctlAgain)).Text);
+            ctlAgain.Dispose();
+            frmMain.Dispose();
+        }
     }
 }

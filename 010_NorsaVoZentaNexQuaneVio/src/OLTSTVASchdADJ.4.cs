@@ -151,33 +151,33 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, so the value is negated before the step is added. For example, a read
                     // of Y = -100 becomes 150 after Page Down.
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 50));
                     return true;
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 50));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 50));
                     return true;
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) + 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) + 5));
                     return true;
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-(this.AutoScrollPosition.Y) - 5));
+                    this.AutoScrollPosition = new Point(-(this.AutoScrollPosition.X), (-(this.AutoScrollPosition.Y) - 5));
                     return true;
                 }
 
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) + 50), -(this.AutoScrollPosition.Y));
                     return true;
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point((-(this.AutoScrollPosition.X) - 50), -(this.AutoScrollPosition.Y));
                     return true;
                 }
                 return false;
@@ -238,9 +238,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // The current entries are saved first, and the override dialog opens only when that
-            // leaves mblnErrFlag false.
+            // leaves mblnErrFlag false and throws nothing.
             VerifyAndSaveCustomerInfo();
-            if (!mblnErrFlag)
+            if (!mblnErrFlag && !mblnIsExceptionThrown)
             {
                 string strTableID = "";
                 string strOvrDdlFld = "";

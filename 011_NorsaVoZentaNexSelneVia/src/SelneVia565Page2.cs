@@ -358,7 +358,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // other-income button below opens the same dialog with "I".
                 frmCAPShipScheduleA frmPShipSchedA = new frmCAPShipScheduleA("Y", "CASchQ", "1001");
                 frmPShipSchedA.ShowDialog();
-                if (frmPShipSchedA.gblnNeedToCallCalculation)
+                bool blnNeedCalc = frmPShipSchedA.gblnNeedToCallCalculation;
+                frmPShipSchedA.Dispose();
+                if (blnNeedCalc)
                 {
                     CalculateRefundMeter();
                     LoadStoredValues();
@@ -372,7 +374,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 frmCAPShipScheduleA frmPShipSchedA = new frmCAPShipScheduleA("I", "CASchQ", "1001");
                 frmPShipSchedA.ShowDialog();
-                if (frmPShipSchedA.gblnNeedToCallCalculation)
+                bool blnNeedCalc = frmPShipSchedA.gblnNeedToCallCalculation;
+                frmPShipSchedA.Dispose();
+                if (blnNeedCalc)
                 {
                     CalculateRefundMeter();
                     LoadStoredValues();
@@ -390,6 +394,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             frmCAOtherEntityDetails frmCAOtherEntity = new frmCAOtherEntityDetails("565", "Add", "0", "Other Entity Details");
             frmCAOtherEntity.ShowDialog();
+            frmCAOtherEntity.Dispose();
             ReloadOtherEntitySummary();
         }
         private void cmdEdit_Click(object sender, EventArgs e)
@@ -403,12 +408,14 @@ namespace NorsaVo.ZentaNex.SelneVia
                 gdecRecordID = dgvCAOtherEntity.SelectedRows[0].Cells["ID"].Value.ToString();
                 frmCAOtherEntityDetails frmCAOtherEntity = new frmCAOtherEntityDetails("565", "Edit", gdecRecordID, "Other Entity Details");
                 frmCAOtherEntity.ShowDialog();
+                frmCAOtherEntity.Dispose();
                 ReloadOtherEntitySummary();
             }
             else
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from Schedule Q", 1);
                 x.ShowDialog();
+                x.Dispose();
             }
         }
         /// <summary>
@@ -425,6 +432,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 x.ShowDialog();
+                x.Dispose();
                 // The confirmation dialog reports the user's answer through this shared static
                 // flag rather than through a return value, so the flag must be read right after
                 // the dialog closes.
@@ -441,6 +449,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             {
                 TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from CA Schedule Q", 1);
                 x.ShowDialog();
+                x.Dispose();
             }
         }
         /// <summary>
@@ -495,8 +504,9 @@ namespace NorsaVo.ZentaNex.SelneVia
             if (chkSender.Name == "chkBusinessIndF" || chkSender.Name == "")
             {
                 // Returns at once so no later branch can run after F is processed; unchecking F
-                // leaves the explanation box enabled.
+                // disables the explanation box.
                 if (chkBusinessIndF.Checked) { chkBusinessIndA.Checked = false; chkBusinessIndB.Checked = false; chkBusinessIndC.Checked = false; chkBusinessIndD.Checked = false; chkBusinessIndE.Checked = false; txtca_other_explanation.Enabled = true; return; }
+                else { txtca_other_explanation.Enabled = false; }
             }
         }
         #endregion
@@ -536,6 +546,7 @@ namespace NorsaVo.ZentaNex.SelneVia
         {
             TalviRel.talsaNorNew x = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete California State P Ship 565 Schedule-Q information?", 2);
             x.ShowDialog();
+            x.Dispose();
             if (TalviRel.BraneNo.gblnWarningConfirmInd)
             {
                 // Deletes the saved schedule answers and their override rows, then recalculates

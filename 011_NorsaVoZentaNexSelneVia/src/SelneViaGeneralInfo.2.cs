@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			string str = "";
 			if ((Convert.ToString(this.ActiveControl.Tag) != null ) || (Convert.ToString(this.ActiveControl.Parent.Tag) != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					str = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
@@ -65,6 +65,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 					}
 					frmHelpShow objfrmHelpShow = new frmHelpShow("CA",StrTable);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -95,6 +96,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				BraneNo.gblnCanBypassWarn = false;
                 frmZALDATIAOverride objfrmZALDATIAOverride = new frmZALDATIAOverride(strOnScreenVariable, strOnScreenValue, strOverrideTable, strOverrideField, strOverideParentID);
 				objfrmZALDATIAOverride.ShowDialog();
+				objfrmZALDATIAOverride.Dispose();
 				if (BraneNo.gblnCanBypassWarn == false)
 				{
 					this.CalculateRefundMeter();
@@ -147,6 +149,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                             talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation",
                     "Are you sure you want to cancel the override entry for this line.?", 2);
                             objtalsaNor.ShowDialog();
+                            objtalsaNor.Dispose();
                             if (BraneNo.gblnWarningConfirmInd == true)
                             {
                                 for (int m = 0; m <= dsAckDel.Rows.Count - 1; m++)
@@ -285,7 +288,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 						updSql2 = updSql2 + ",ca_account_no='" + BraneNo.FixText(txtAccountNumber.Text) + "'";
                         updSql2 = updSql2 + ",ca_corp_phone_num='" + BraneNo.FixText(txtphonenumber.Text) + "'";
 						updSql2 += !chkpay_credit_ind.Checked ? ",bank_info_ind='0'" : ",bank_info_ind='2'";
-						if (cboDay.Enabled == true)
+						if (cboPayDay.Enabled == true)
 						{
 							updSql2 = updSql2 + ",ewmonth='" + cboPayMonth.Value + "'";
 							updSql2 = updSql2 + ",ewday='" + cboPayDay.Value + "'";
@@ -314,6 +317,8 @@ namespace NorsaVo.ZentaNex.SelneVia
 				{
 					draveLia jalriFenSendErrReport = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,exp.Message.ToString());
 					jalriFenSendErrReport.ShowDialog();
+					jalriFenSendErrReport.Dispose();
+					this.blnErrFlag = true;
 					this.Dispose();
 				}
 			}

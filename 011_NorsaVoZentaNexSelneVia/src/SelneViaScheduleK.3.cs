@@ -227,11 +227,13 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // ShowDialog is modal, so Dispose below runs only after the user closes the report
                 // window.
                 frmSR.ShowDialog();
+                frmSR.Dispose();
                 Dispose();
+                return;
             }
-            // The override marks sit outside the try. They run whether or not a row was found, and
-            // they also run after the catch has shown its report. An exception thrown by one of
-            // these calls is not caught in this method.
+            // The override marks sit outside the try. They run whether or not a row was found, but
+            // not after the catch has shown its report. An exception thrown by one of these calls
+            // is not caught in this method.
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_busi_inc_fed", "1001", txtca_schK_busi_inc_fed);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_rent_inc_fed", "1001", txtca_schK_rent_inc_fed);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_schK_gross_inc_fed", "1001", txtca_schK_gross_inc_fed);
@@ -278,7 +280,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_pass_IND", "1001", txtca_lp_parter_pass_IND);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_PAR", "1001", txtca_lp_parter_PAR);
             BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_EXMT", "1001", txtca_lp_parter_EXMT);
-            BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_NOM ", "1001", txtca_lp_parter_NOM);
+            BraneNo.changeApprIfOverride("ca", "ca_pship_sch_K", "ca_lp_parter_NOM", "1001", txtca_lp_parter_NOM);
 
             // The state short-term and long-term gain fields take the override mark. The other
             // state schedule fields take the scratch-pad mark inside the try.

@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 {
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrmSendError.ShowDialog();
+                    ofrmSendError.Dispose();
                     this.Dispose();
                 }
             }
@@ -210,8 +211,10 @@ namespace NorsaVo.ZentaNex.SelneVia
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     draveLia ofrmSendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     ofrmSendError.ShowDialog();
+                    ofrmSendError.Dispose();
                     this.Dispose();
                 }
             }

@@ -21,14 +21,15 @@ namespace NorsaVo.ZentaNex.QuaveRex
             CreatePDF();
             try
             {
-                // If the template page cannot be opened, the error is only shown in a message box
-                // and the method carries on stamping onto the page. Every Show method here follows
-                // this pattern.
+                // If the template page cannot be opened, the error is shown in a message box and
+                // the form is neither drawn nor listed. Every Show method here follows this
+                // pattern.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Worldwide" + Ex.Message);
+                return;
             }
 
             // FormatPDFPage runs after the template page is opened and before any text is drawn.
@@ -110,6 +111,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Schedule UB" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -188,6 +190,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show DC Schedule J Member" + Ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -354,12 +357,15 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 dc_sr_land_frgn_st = mobjdatatbl.Rows[i]["dc_sr_land_frgn_st"].ToString();
                 dc_sr_land_frgn_zip = mobjdatatbl.Rows[i]["dc_sr_land_frgn_zip"].ToString();
                 // The stored country code is trimmed and its single quotes doubled before it goes
-                // into the lookup query. If no row matches, dc_sr_land_frgn_cntry keeps whatever
-                // an earlier row or call left in it.
+                // into the lookup query. If no row matches, dc_sr_land_frgn_cntry is set empty.
                 System.Data.DataTable dtcountry = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select country_name from ref_general_country_code where country_cd='" + mobjdatatbl.Rows[i]["dc_sr_land_frgn_cntry"].ToString().Trim().Replace("'", "''") + "'");
                 if (dtcountry.Rows.Count > 0)
                 {
                     dc_sr_land_frgn_cntry = dtcountry.Rows[0]["country_name"].ToString();
+                }
+                else
+                {
+                    dc_sr_land_frgn_cntry = "";
                 }
                 #endregion
                 try
@@ -369,6 +375,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception Ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Show DC Schedule SR" + Ex.Message);
+                    return;
                 }
 
                 FormatPDFPage();
@@ -525,6 +532,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show("Show D30E" + Ex.Message);
+                return;
             }
 
             FormatPDFPage();

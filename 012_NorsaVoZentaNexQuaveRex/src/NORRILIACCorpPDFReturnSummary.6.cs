@@ -41,13 +41,14 @@ namespace NorsaVo.ZentaNex.QuaveRex
             //Page1
             try
             {
-                // A failure here is only reported in a message box. Filling continues, and the
-                // rest of the page still draws with whatever mintPDFPage holds.
+                // A failure here is reported in a message box, and the form is neither drawn nor
+                // listed.
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("Show DC D-20" + ex.Message);
+                return;
             }
             // Sets up the output page from the opened template page. It has to come before any
             // text is drawn, because the text is laid over that page.
@@ -486,23 +487,23 @@ namespace NorsaVo.ZentaNex.QuaveRex
             mobjPDF.show_boxed(dc_sld_goods_cost.ToString(), 189.35, 551.99, 100.00, 12, "right", "");
 
             // The inventory valuation method wraps into chunks of 32 characters on up to five
-            // lines, about 16–17 points apart. Each deeper line is written only when the text is
-            // longer than the next multiple of 32, and anything past 160 characters is not shown.
+            // lines, about 16–17 points apart. Each deeper line holds up to 32 more characters,
+            // and anything past 160 characters is not shown.
             if (dc_invntry_val_mthd.Length > 32)
             {
                 mobjPDF.show_xy(dc_invntry_val_mthd.Substring(0, 32), 34.00, 529.00);
-                if (dc_invntry_val_mthd.Length > 64)
+                if (dc_invntry_val_mthd.Length > 32)
                 {
-                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, 32), 34.00, 512);
-                    if (dc_invntry_val_mthd.Length > 96)
+                    mobjPDF.show_xy(dc_invntry_val_mthd.Substring(32, Math.Min(32, dc_invntry_val_mthd.Length - 32)), 34.00, 512);
+                    if (dc_invntry_val_mthd.Length > 64)
                     {
-                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, 32), 34.00, 495);
-                        if (dc_invntry_val_mthd.Length > 128)
+                        mobjPDF.show_xy(dc_invntry_val_mthd.Substring(64, Math.Min(32, dc_invntry_val_mthd.Length - 64)), 34.00, 495);
+                        if (dc_invntry_val_mthd.Length > 96)
                         {
-                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, 32), 34.00, 479);
-                            if (dc_invntry_val_mthd.Length > 160)
+                            mobjPDF.show_xy(dc_invntry_val_mthd.Substring(96, Math.Min(32, dc_invntry_val_mthd.Length - 96)), 34.00, 479);
+                            if (dc_invntry_val_mthd.Length > 128)
                             {
-                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, 32), 34.00, 463);
+                                mobjPDF.show_xy(dc_invntry_val_mthd.Substring(128, Math.Min(32, dc_invntry_val_mthd.Length - 128)), 34.00, 463);
                             }
                         }
                     }
@@ -515,11 +516,11 @@ namespace NorsaVo.ZentaNex.QuaveRex
             }
             Double dblvalue_Y = 649.07;
 
-            // Schedule B: more than 7 dividend rows go to an overflow statement, and the form
-            // shows only the statement reference. Up to 7 rows are drawn on the form itself.
+            // Schedule B: more than 6 dividend rows go to an overflow statement, and the form
+            // shows only the statement reference. Up to 6 rows are drawn on the form itself.
             if (NoofRows_Divdnds > 0)
             {
-                if (NoofRows_Divdnds > 7)
+                if (NoofRows_Divdnds > 6)
                 {
                     // The statement starts with a title row and a column heading row. Each data
                     // row then has a 34-character name column and a 17-character amount column.
@@ -777,8 +778,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                             if (NoofRows_SchD > 0)
                             {
                                 strFormatted4 = "";
-                                strFormatted4 = FormatStmtContent(dc_taxs_explantion[i].ToString(), 34);
-                                strFormatted4 = strFormatted4 + FormatStmtContent(dc_txs_amnt[i].ToString(), 17);
+                                strFormatted4 = FormatStmtContent(dc_taxs_explantion[i].ToString(), 60);
+                                strFormatted4 = strFormatted4 + FormatStmtContent(dc_txs_amnt[i].ToString(), 20);
                                 mstrcolSTStmtContent.Add(strFormatted4);
                                 // In the statement path, the total adds only rows that have an
                                 // explanation.
@@ -1264,9 +1265,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     for (int i = 0; i < NoofRows_SchI1; i++)
                     {
-                        // The left column takes indices 0–4, and the right column takes indices
+                        // The left column takes indices 0–5, and the right column takes indices
                         // 6–11 in its own y sequence starting again at 159.
-                        if (i < 5)
+                        if (i < 6)
                         {
                             mobjPDF.show_xy(az_schI_colno[i], 44.00, dvalue_Y3);
                             if (dc_dedtn_explantion[i].Length > 20)

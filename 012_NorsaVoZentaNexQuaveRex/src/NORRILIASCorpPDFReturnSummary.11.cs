@@ -24,8 +24,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             mstrOutPDFName += mstrOutPDFPrefix + "dc_d20e.pdf";
 
             CreatePDF();
-            // If the page cannot be opened, a message is shown and the method still goes on to
-            // draw and close, using whatever mintPDFPage holds.
+            // If the page cannot be opened, a message is shown and the form is not written.
             try
             {
                 mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -33,6 +32,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20E" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC FR 120" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCCorpExtBank" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -474,6 +476,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("ShowDCFR128Addr" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -513,6 +516,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC MTLGR WRKSHT" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -545,6 +549,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show D20P" + ex.Message);
+                return;
             }
 
             FormatPDFPage();
@@ -692,6 +697,8 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("CreateStmtPDF" + ex.Message);
+                    mobjPDFStmt.delete();
+                    return;
                 }
                 try
                 {
@@ -702,6 +709,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
                     draveLia objfJALVOTIXSendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exMsg.Message.ToString());
                     objfJALVOTIXSendErrorReport.ShowDialog();
+                    return;
 
                 }
                 try
@@ -717,6 +725,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 {
 
                     MessageBox.Show("FormatStatement" + ex.Message);
+                    return;
                 }
 
 
@@ -817,6 +826,22 @@ namespace NorsaVo.ZentaNex.QuaveRex
                                 intSsaveYPosition += intChunkLen;
                                 Y_pos -= 14;
                                 iVar -= intChunkLen;
+                                if (iVar > 0 && Y_pos < (intNewPageNumber - 760))
+                                {
+                                    Y_pos = intNewPageNumber - 101;
+                                    mobjPDFStmt.end_page_ext("");
+                                    mobjPDFStmt.begin_page_ext(611.19, 791, "");
+                                    mobjPDFStmt.place_pdi_page(intPDFPage, 0.0, 0.00, 1, 1);
+                                    intPDFfont = mobjPDFStmt.load_font(mstrPDFfontFace, "host", "");
+                                    mobjPDFStmt.setfont(intPDFfont, 18);
+                                    mobjPDFStmt.show_xy(BraneNo.TaxYear.ToString(), 25, intNewPageNumber - 40);
+                                    mobjPDFStmt.setfont(intPDFfont, 14);
+                                    mobjPDFStmt.show_xy("DC Statements", 227, intNewPageNumber - 45);
+                                    intPDFfont = mobjPDFStmt.load_font("Courier", "host", "");
+                                    mobjPDFStmt.setfont(intPDFfont, 7);
+                                    mobjPDFStmt.show_xy(strEIN, 455, intNewPageNumber - 72);   //Account #
+                                    mobjPDFStmt.show_xy(strScorpname, 55, intNewPageNumber - 72);   //Corps Name
+                                }
                             }
                         }
                         // A page break inside a statement is taken only when more rows of that
@@ -866,7 +891,9 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 mstrcolStmts.Add("DC Statements#" + strOutPDFName);
                 mobjPDFStmt.end_page();
                 mobjPDFStmt.close_pdi_page(intPDFPage);
+                mobjPDFStmt.close_pdi(mintStmtPDPIfile);
                 mobjPDFStmt.close();
+                mobjPDFStmt.delete();
             }
         }
         /// <summary>

@@ -110,13 +110,17 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 // code is only used to look up the country name printed for a foreign landlord
                 // address.
                 DataTable dtCountry = XMLFormConnect.XMLQuery("select country_name from ref_general_country_code where country_cd='" + dttable.Rows[i]["dc_sr_land_frgn_cntry"].ToString().Trim().Replace("'", "''") + "'");
-                // When the lookup finds no row, strforeacccntry is not reassigned here.
+                // When the lookup finds no row, strforeacccntry is cleared for this row.
                 if (dtCountry.Rows.Count > 0)
                 {
                     strforeacccntry = dtCountry.Rows[0]["country_name"].ToString();
                 }
+                else
+                {
+                    strforeacccntry = "";
+                }
                 // If the template page cannot be opened, the error is shown in a message box and
-                // execution carries on to the page formatting and text output.
+                // the form is not written.
                 try
                 {
                     mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
@@ -124,6 +128,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                 catch (Exception ex)
                 {
                     MessageBox.Show("Show DC Schedule SR" + ex.Message);
+                    return;
                 }
                 FormatPDFPage();
 
@@ -272,6 +277,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC 20 CR" + ex.Message);
+                return;
             }
             FormatPDFPage();
 
@@ -426,6 +432,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
 
@@ -472,6 +479,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
                     catch (Exception ex)
                     {
                         MessageBox.Show("Show DC D20 NOL" + ex.Message);
+                        return;
                     }
                     FormatPDFPage();
 
@@ -532,6 +540,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             catch (Exception ex)
             {
                 MessageBox.Show("Show DC D2220" + ex.Message);
+                return;
             }
             FormatPDFPage();
 

@@ -41,10 +41,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.mblnIsExceptionThrown = true;
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 report.ShowDialog();
-                // The method does not return after disposing, so every later step still runs
-                // against the disposed control. mblnIsExceptionThrown is the flag that records the
-                // failure.
+                // The method returns after disposing, so no later step runs against the disposed
+                // control. mblnIsExceptionThrown is the flag that records the failure.
                 base.Dispose();
+                return;
             }
             try
             {
@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia report = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 report.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Payroll totals and the two note labels are refreshed only when state_filing_ind is
             // 0. For any other value the labels keep their previous text.
@@ -174,15 +175,15 @@ namespace NorsaVo.ZentaNex.DalriLio
                     if (this.dTableDed.Rows.Count > 0)
                     {
                         // Only the first Schedule SE row per person is used, so further rows for
-                        // the same person are ignored. The value goes through FormatInt before it
+                        // the same person are ignored. The value goes through FormatDouble before it
                         // is stored in a double.
-                        this.ma_schSE_self_emp_tax_pr = BraneNo.FormatInt(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
+                        this.ma_schSE_self_emp_tax_pr = BraneNo.FormatDouble(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
                     }
                     this.strSqlQuery = "SELECT schSE_self_emp_tax FROM scheduleSE WHERE schSE_who = 'S'";
                     this.dTableDed = XMLConnect.XMLQuery(this.strSqlQuery);
                     if (this.dTableDed.Rows.Count > 0)
                     {
-                        this.ma_schSE_self_emp_tax_sp = BraneNo.FormatInt(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
+                        this.ma_schSE_self_emp_tax_sp = BraneNo.FormatDouble(this.dTableDed.Rows[0]["schSE_self_emp_tax"].ToString());
                     }
                 }
                 catch (Exception exception2)
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 draveLia report2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exception3.Message.ToString());
                 report2.ShowDialog();
                 base.Dispose();
+                return;
             }
             // Runs outside every try block. When state_filing_ind is 1 the inputs are hidden, the
             // override message is moved to the top-left, and saving is disabled. The menu item is

@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia nfrmError = new draveLia(
                        BraneNo.gstrControlName,
@@ -161,6 +162,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                     nfrmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //perform calculation & refund meter calculations
@@ -173,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    mblnErrFlag = true;
 
                     draveLia nfrmError = new draveLia(
                        BraneNo.gstrControlName,
@@ -213,6 +216,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     strScrPadFormName,
                     dtForComboLoad);
                 nfrm.ShowDialog();
+                nfrm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -266,9 +270,9 @@ namespace NorsaVo.ZentaNex.DalriLio
 
             mblnErrFlag = false;
 
-            txtMaNoQualChdCnt.BackColor = Color.White;
+            txtMaNoQualChdCnt.Appearance.BackColor = Color.White;
             errorProSTMA.SetError(txtMaNoQualChdCnt, "");
-            txtMaElrevanUsRet.BackColor = Color.White;
+            txtMaElrevanUsRet.Appearance.BackColor = Color.White;
             errorProSTMA.SetError(txtMaElrevanUsRet, "");
             if ((ma_filing_status == "separate" && chkMaEicClaimInd.Checked)&&st_partyear_res_ind==1)
             {
@@ -296,6 +300,8 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepName")
                 {
+                    txtMaRentSepName.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepName, "");
                     if (txtMaRentSepName.Text.Trim() == "" || txtMaRentSepName.Text.Length == 0)
                     {
                         dtErrInfo.Rows.Add("Name should not be empty", "C");
@@ -309,6 +315,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepSsn")
                 {
+                    txtMaRentSepSsn.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepSsn, "");
                     if (txtMaRentSepSsn.Text.Trim() == "" || txtMaRentSepSsn.Text.Length == 0 || txtMaRentSepSsn.Text.Length != 9 || (BraneNo.IsNumeric(txtMaRentSepSsn.Text.Trim()) == 0))
                     {
                         dtErrInfo.Rows.Add("Please enter valid SSN number", "C");
@@ -322,6 +330,8 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepAddr")
                 {
+                    txtMaRentSepAddr.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepAddr, "");
                     if (txtMaRentSepAddr.Text.Trim() == "" || txtMaRentSepAddr.Text.Length == 0)
                     {
                         dtErrInfo.Rows.Add("Please enter valid Spouse Address", "C");
@@ -334,6 +344,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "txtMaRentSepCity")
                 {
+                    txtMaRentSepCity.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(txtMaRentSepCity, "");
                     if (txtMaRentSepCity.Text.Trim() == "" || txtMaRentSepCity.Text.Length == 0 || BraneNo.FmtName(txtMaRentSepCity.Text.Trim()) == 0)
                     {
                         dtErrInfo.Rows.Add("Please enter valid City", "C");
@@ -346,6 +358,8 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 if (strCheckName == "ALL" || strCheckName == "cboMaRentSepState")
                 {
+                    cboMaRentSepState.Appearance.BackColor = Color.White;
+                    errorProSTMA.SetError(cboMaRentSepState, "");
                     if (cboMaRentSepState.SelectedIndex == -1 || cboMaRentSepState.SelectedIndex == 0)
                     {
                         dtErrInfo.Rows.Add("Please select state", "C");
@@ -465,6 +479,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     nFrm.ShowDialog();
                     if ((nFrm.mblnContinueWithErrors) == true)
                         ResetAllErrProMsgs();
+                    nFrm.Dispose();
 
                 }
             }
@@ -508,6 +523,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         } 
+                        nfrm1.Dispose();
                     }
                 }
             }

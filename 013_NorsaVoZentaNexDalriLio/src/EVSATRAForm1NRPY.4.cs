@@ -47,6 +47,7 @@ namespace NorsaVo.ZentaNex.DalriLio
 
                 frmSTMAOverride ST_Override = new frmSTMAOverride(strSTName, strSTCode, strStmtFormID, strTableName, strFieldName);
                 ST_Override.ShowDialog();
+                ST_Override.Dispose();
 
                 if (!BraneNo.gblnCanBypassWarn)
                 {
@@ -129,44 +130,45 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // so a name "EVSATRAForm1NRPY" would give "MA".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbStmtForms);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
 
         /// <summary>
-        /// Keys scroll the form only while the horizontal scroll bar shows. The base call still
-        /// runs afterwards, so the key keeps its normal dialog handling.
+        /// Keys scroll the form only while a scroll bar shows. The base call still runs
+        /// afterwards, so the key keeps its normal dialog handling.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(ScrollStateHScrollVisible))
+            if (this.GetScrollState(ScrollStateHScrollVisible) || this.GetScrollState(ScrollStateVScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back as negative offsets but is set with positive
                     // ones, hence the sign flip. Scrolled 120 px down, Y reads -120, and Page Down
                     // sets 170.
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);

@@ -45,6 +45,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.CalculateRefundMeter();
                 LoadStoredValues();
             }
+            jalvotixTxpShfrmIttxfam.Dispose();
         }
 
         private void AfterInfraTextBoxLeaveVerify(object sender, EventArgs e)
@@ -157,7 +158,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             label58.Text = "Amount of overpayment you want applied to your "
                             + (BraneNo.TaxYear + 1) + " estimated tax ..................................."; /*line 58*/
             lblAccountType.Text = "Nonresidents, during " + (BraneNo.TaxYear)
-                            + " you did not have a family home or any other dwelling outside Massachusetts to which you generally or customarily returned or intend to return in the future? ...................................................................................................................................";
+                            + " did you have a family home or any other dwelling outside Massachusetts to which you generally or customarily returned or intend to return in the future? ...................................................................................................................................";
             label52.Text = "Total of purchases in " + (BraneNo.TaxYear) + " subject to Massachusetts use tax .....................................";
 
             //Tooltip
@@ -270,19 +271,19 @@ namespace NorsaVo.ZentaNex.DalriLio
             // icon reset here.
             txtMa14FIncExpln.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMa14FIncExpln, "");
-            txtMaRentSepName.BackColor = System.Drawing.Color.White;
+            txtMaRentSepName.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepName, "");
-            txtMaRentSepSsn.BackColor = System.Drawing.Color.White;
+            txtMaRentSepSsn.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepSsn, "");
-            txtMaRentSepAddr.BackColor = System.Drawing.Color.White;
+            txtMaRentSepAddr.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepAddr, "");
-            txtMaRentSepCity.BackColor = System.Drawing.Color.White;
+            txtMaRentSepCity.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepCity, "");
-            cboMaRentSepState.BackColor = System.Drawing.Color.White;
+            cboMaRentSepState.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(cboMaRentSepState, "");
-            txtMaRentSepZip.BackColor = System.Drawing.Color.White;
+            txtMaRentSepZip.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaRentSepZip, "");
-            txtMaSepRentDedElrevan.BackColor = System.Drawing.Color.White;
+            txtMaSepRentDedElrevan.Appearance.BackColor = System.Drawing.Color.White;
             errorProSTMA.SetError(txtMaSepRentDedElrevan, "");
         }
         #endregion

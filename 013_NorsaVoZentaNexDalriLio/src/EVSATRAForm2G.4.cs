@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride objOverRide = new frmSTMAOverride(pdfKey, LPONo, strFldName,strAmntType,strSignVal);
                 objOverRide.ShowDialog(); //user override display
+                objOverRide.Dispose();
 
                 if (!TalviRel.BraneNo.gblnCanBypassWarn)
                 {
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // are "MA". A name shorter than 7 characters throws.
                     TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5,2),dtHelpFiles);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                     
                 }
             }
@@ -185,35 +187,35 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // Page Down and Page Up move 50 pixels here, and Down and Up move 5.
                 if (keyData == Keys.Next)
                 {
-                  this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X,(-this.AutoScrollPosition.Y) + 50);
+                  this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X),(-this.AutoScrollPosition.Y) + 50);
 
                 }
                 else if (keyData == Keys.Prior)
                 {
                     //scrool the panel page up
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 50);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 50);
 
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + 5);
 
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - 5);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - 5);
 
                 }
                 else if (keyData == Keys.Right)
                 {
                     // Same sign rule on the X axis: the current X is negated before adding the
                     // 50-pixel horizontal step.
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) + 50, -this.AutoScrollPosition.Y);
 
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X) - 50, -this.AutoScrollPosition.Y);
 
                 }
                 // The base handler still runs after scrolling, so the key keeps its normal dialog

@@ -173,17 +173,21 @@ namespace NorsaVo.ZentaNex.DalriLio
           catch (Exception myException)
           {
             mblnIsExceptionThrown = true;
+            mblnErrFlag = true;
             draveLia jalriFenErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
             jalriFenErr.ShowDialog();
             this.Dispose();
+            return;
           }
          }
         catch (Exception myException)
         {
            mblnIsExceptionThrown = true;
+           mblnErrFlag = true;
         draveLia jalriFenErr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, myException.Message.ToString());
         jalriFenErr.ShowDialog();
         this.Dispose();
+        return;
     }
         
         #region Validations for refund meter for LOGIC Screens
@@ -239,6 +243,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         {
           ResetAllErrProMsgs();
         }
+        jalriFenErrMsg.Dispose();
 
       }
     }
@@ -270,6 +275,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         BraneNo.gblnCanBypassWarn = false;
         frmSTMAOverride frmZentaNexOver = new frmSTMAOverride(strOldValue, strNewValue,strRegionName,strTableName,strColumnName);
         frmZentaNexOver.ShowDialog();
+        frmZentaNexOver.Dispose();
         if (!BraneNo.gblnCanBypassWarn)
         {
           CalculateRefundMeter();
@@ -313,6 +319,7 @@ namespace NorsaVo.ZentaNex.DalriLio
               CalculateRefundMeter();
               LoadStoredValues();
             }
+            frmColScratch.Dispose();
           }
         }
       }
@@ -386,6 +393,7 @@ namespace NorsaVo.ZentaNex.DalriLio
      // help window.
      frmHelpShow frmRelHelp = new frmHelpShow(Name.Substring(5, 2), dt_RelHelp);
           frmRelHelp.ShowDialog();
+          frmRelHelp.Dispose();
         }
       }
     }
@@ -396,43 +404,43 @@ namespace NorsaVo.ZentaNex.DalriLio
     protected override bool ProcessDialogKey(Keys keyData)
     {
 
-      // Flag 0x2 means the vertical scroll bar is visible. Without it, keys pass straight to the
-      // base handling.
-      if (GetScrollState(0x00000002))
+      // Flag 0x2 means the horizontal scroll bar is visible, 0x4 the vertical one. Without either,
+      // keys pass straight to the base handling.
+      if (GetScrollState(0x00000002) || GetScrollState(0x00000004))
       {
 
         if (keyData == Keys.Next)
         {
           // AutoScrollPosition reads back negative but is set with positive offsets, hence the
           // sign flip. For example, a read Y of -100 with Page Down sets 150.
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Prior)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Down)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Up)
         {
-          this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Right)
         {
           // Left and Right move 50 px horizontally, the same step as Page Up and Page Down
           // vertically. Up and Down move only 5 px.
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
           return base.ProcessDialogKey(keyData);
         }
         else if (keyData == Keys.Left)
         {
-          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+          this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
           return base.ProcessDialogKey(keyData);
         }
         else

@@ -47,42 +47,43 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // "MA". Names shorter than 7 characters make Substring throw.
                     NorsaVo.TalviRel.frmHelpShow shw = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2), dtb);
                     shw.ShowDialog();
+                    shw.Dispose();
                 }
             }
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Keys are remapped only while GetScrollState(2) is true; otherwise they go straight
-            // to the base handler.
-            if (GetScrollState(2))
+            // Keys are remapped only while a scroll bar shows (GetScrollState(2) horizontal, 4
+            // vertical); otherwise they go straight to the base handler.
+            if (GetScrollState(2) || GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, so Y is negated before stepping. Example: scrolled 200 px down reads Y
                     // = -200, and Page Down sets 250.
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                    AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                 }
                 // The base handler still runs after scrolling, so normal dialog-key processing is
                 // kept.
@@ -498,6 +499,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         {
                             NorsaVo.TalviRel.talsaNorNew frmwar = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
                             frmwar.ShowDialog();
+                            frmwar.Dispose();
                             // The flag is read after the modal warning closes. Nothing is deleted
                             // unless it is set.
                             if (BraneNo.gblnWarningConfirmInd)

@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecTODel = new StringCollection();
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ActionOnDeleteRecord(frmDelete.gstrcolSelectedRecID);
                 }
+                frmDelete.Dispose();
             }
         }
         private void LinkLabelClickEvent(object sender, LinkLabelLinkClickedEventArgs e)
@@ -258,6 +260,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecTODel = new StringCollection();
@@ -271,6 +274,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record from MA schedule CB", 1);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
             }
 
         }
@@ -309,11 +313,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                     {
                         strSqlQuery = strSqlQuery + ",schCB_rent_ind='" + rdoSchcbRentInd.Value + "'";
                         strSqlQuery = strSqlQuery + ",schCB_elrevan_rent_paid='" + txtSchcbElrevanRentPaid.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_first_name='" + txtSchcbLndlrdFirstName.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_ini='" + txtSchcbLndlrdIni.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_last_name='" + txtSchcbLndlrdLastName.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_landlord_addr='" + txtSchcbLandlordAddr.Text + "'";
-                        strSqlQuery = strSqlQuery + ",schCB_landlord_city='" + txtSchcbLandlordCity.Text + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_first_name='" + txtSchcbLndlrdFirstName.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_ini='" + txtSchcbLndlrdIni.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_lndlrd_last_name='" + txtSchcbLndlrdLastName.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_landlord_addr='" + txtSchcbLandlordAddr.Text.Replace("'", "''") + "'";
+                        strSqlQuery = strSqlQuery + ",schCB_landlord_city='" + txtSchcbLandlordCity.Text.Replace("'", "''") + "'";
                         strSqlQuery = strSqlQuery + ",schCB_landlord_state='" + cboSchcbLandlordState.Value + "'";
                         strSqlQuery = strSqlQuery + ",schCB_landlord_zip='" + txtSchcbLandlordZip.Text + "'";
 

@@ -83,9 +83,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                     mblnIsExceptionThrown = true;
                     draveLia frmErrReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     // The error report dialog is modal, so the parent form is disposed only after
-                    // the user closes it; the label query below still runs after this.
+                    // the user closes it; nothing below runs after this.
                     frmErrReport.ShowDialog();
                     ParentForm.Dispose();
+                    return;
                 }
                 // This runs outside the try block, so a failure here is not routed to the error
                 // report dialog.
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         names.Rows.Add(strTag);
                     frmHelpShow frmDisplay = new frmHelpShow("OR", names);
                     frmDisplay.ShowDialog();
+                    frmDisplay.Dispose();
                 }
             }
         }
@@ -371,6 +373,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride OVERRIDE = new frmSTMAOverride(strFormId, strSubFormId, strFieldName, strAppFieldName, strOverrideAmount);
                 OVERRIDE.ShowDialog();
+                OVERRIDE.Dispose();
                 if (BraneNo.gblnCanBypassWarn == false)
                 {
                     CalculateRefundMeter(); LoadStoredValues();

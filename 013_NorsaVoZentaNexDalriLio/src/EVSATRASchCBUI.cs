@@ -235,31 +235,32 @@ namespace NorsaVo.ZentaNex.DalriLio
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Panel scrolling only applies while GetScrollState(2) is true. The base call below
-            // still runs for every key, so normal dialog-key handling is kept.
-            if (this.GetScrollState(2))
+            // Panel scrolling only applies while a scroll bar shows (GetScrollState(2) horizontal,
+            // 4 vertical). The base call below still runs for every key, so normal dialog-key
+            // handling is kept.
+            if (this.GetScrollState(2) || this.GetScrollState(4))
                 switch (keyData)
                 {
                     case Keys.PageDown:
                         // The AutoScrollPosition getter returns negated offsets and the setter
                         // expects positive ones, so Y is negated before adding. For example,
                         // scrolled 120 down, the getter gives -120 and PageDown sets 170.
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 50);
                         break;
                     case Keys.PageUp:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 50);
                         break;
                     case Keys.Down:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + 5);
                         break;
                     case Keys.Up:
-                        AutoScrollPosition = new Point(AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y - 5);
                         break;
                     case Keys.Right:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X + 50, -AutoScrollPosition.Y);
                         break;
                     case Keys.Left:
-                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, AutoScrollPosition.Y);
+                        AutoScrollPosition = new Point(-AutoScrollPosition.X - 50, -AutoScrollPosition.Y);
                         break;
                 }
             return base.ProcessDialogKey(keyData);
@@ -423,6 +424,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        frmScratchPad.Dispose();
                     }
                 }
 
@@ -517,12 +519,12 @@ namespace NorsaVo.ZentaNex.DalriLio
             }
             catch (Exception ex)
             {
-                // After the error report the control is disposed, but the code below still runs
-                // with whatever values were read before the failure.
+                // After the error report the control is disposed, and the code below does not run.
                 mblnIsExceptionThrown = true;
                 draveLia SendErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 SendErrorReport.ShowDialog();
                 this.Dispose();
+                return;
             }
 
             // Married filing separately is checked first and overrides both state indicators: only

@@ -46,6 +46,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 czfrmCustWarningMessage = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 czfrmCustWarningMessage.ShowDialog();
+                czfrmCustWarningMessage.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -104,18 +105,19 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     ActionOnDeleteRecord(czmultiEntryDelete.gstrcolSelectedRecID);
                 }
+                czmultiEntryDelete.Dispose();
             }
         }
 
         /// <summary>
-        /// While scroll-state flag 0x02 is set, paging and arrow keys scroll the control, by 50
+        /// While scroll-state flag 0x02 or 0x04 (horizontal or vertical bar) is set, paging and arrow keys scroll the control, by 50
         /// pixels per page or horizontal step and 5 per vertical arrow step. The key is still
         /// passed to the base class, so normal dialog-key handling runs as well.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
 
-            if (this.GetScrollState(0x02) == true)
+            if (this.GetScrollState(0x02) == true || this.GetScrollState(0x04) == true)
             {
 
                 if (keyData == Keys.Next)
@@ -123,27 +125,27 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // AutoScrollPosition reads back negative offsets but is set with positive
                     // ones, hence the negation. For example, a reading of Y = -120 with Page Down
                     // sets Y to 170.
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 50));
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 50));
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y + 5));
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
+                    this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y - 5));
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X + 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X + 50), -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X - 50), this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new System.Drawing.Point((-this.AutoScrollPosition.X - 50), -this.AutoScrollPosition.Y);
                 }
 
                 return base.ProcessDialogKey(keyData);
@@ -185,6 +187,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmSTMAOverride czfrmOverride = new frmSTMAOverride(strOverrideKey, strOverrideColName,
                                                        strOverrideColTable, strOverrideColumnType, strOverrideRecId);
                 czfrmOverride.ShowDialog();
+                czfrmOverride.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -553,6 +556,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // Refreshing waits until the modal dialog closes, so it reflects any allocation saved
             // there.
             czfrmMASchE1NRPY.ShowDialog();
+            czfrmMASchE1NRPY.Dispose();
 
             CalculateRefundMeter();          //calculate the refund meter
             ReloadSchE1Summary();

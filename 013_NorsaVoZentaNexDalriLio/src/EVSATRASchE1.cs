@@ -402,7 +402,10 @@ namespace NorsaVo.ZentaNex.DalriLio
                 this.LoadStoredValues();
                 // Focus goes to the first amount field, so keyboard entry starts at the top of the
                 // input group.
-                this.gbxInputs.Controls["txtMaSche1RentRec"].Focus();
+                if (!this.IsDisposed)
+                {
+                    this.gbxInputs.Controls["txtMaSche1RentRec"].Focus();
+                }
             }
             #endregion
         }
@@ -418,6 +421,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 talsaNorNew talsaNorNewins = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNewins.ShowDialog();
+                talsaNorNewins.Dispose();
                 // The confirmation result is read from a shared global flag that the warning
                 // dialog sets, not from a dialog result.
                 if (BraneNo.gblnWarningConfirmInd == true)
@@ -445,6 +449,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     // One delete is sent per ID. Single quotes in the ID are doubled so the value
                     // stays inside the string literal of the query text.
                     XMLFormConnect.XMLQuery("delete from ma_override where table_name='ma_schdE1' & parent_id='" + (strcolRecIDtoDel[intCounter] ?? "").Replace("'", "''") + "'");
+                    XMLFormConnect.XMLQuery("delete from ma_schdE1 where fed_sche_partI_id='" + strcolRecIDtoDel[intCounter].Replace("'", "''") + "'");
                 }
                 // The refund is recalculated before the summary is reloaded, so the reloaded grid
                 // and the refund meter reflect the state after the delete.

@@ -37,6 +37,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 frmEVSATRAMultiEntrySummary MultiEntryForm = new frmEVSATRAMultiEntrySummary(sbSQLStrSummTable, sbSQLStrSummID,
                     sbSQLStrSummGpBy, sbSQLStrSummWhere, dtSumQry);
                 MultiEntryForm.ShowDialog();
+                MultiEntryForm.Dispose();
                 if (BraneNo.gblnCanCallStateCalcInTabChange)
                 {
                     CalculateRefundMeter();
@@ -161,7 +162,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (System.Exception ex)
                 {
-
+                    mblnErrFlag = true;
                     draveLia draveLia1 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     draveLia1.ShowDialog();
                     base.Dispose();
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        Frm.Dispose();
                     }
                 }
             }
@@ -313,6 +315,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride Frm = new frmSTMAOverride(strControlName, strAppendTag, inputParamValue, strScrationPadTag, strFormId);
                 Frm.ShowDialog();
+                Frm.Dispose();
                 if (!BraneNo.gblnCanBypassWarn)
                 {
                     CalculateRefundMeter();
@@ -386,6 +389,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         dtMaHelpPdfCode.Rows.Add(new object[] { strIndexKey });
                     frmHelpShow frmPrevSummary = new frmHelpShow(this.Name.Substring(5, 2), dtMaHelpPdfCode);
                     frmPrevSummary.ShowDialog();
+                    frmPrevSummary.Dispose();
                 }
             }
         }
@@ -393,31 +397,31 @@ namespace NorsaVo.ZentaNex.DalriLio
         //To scroll the window using the paging and arrow keys
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);
                 }
                 else if (keyData == Keys.Prior)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 50);
                 }
                 else if (keyData == Keys.Down)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 5);
                 }
                 else if (keyData == Keys.Up)
                 {
-                    this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X, -this.AutoScrollPosition.Y - 5);
                 }
                 else if (keyData == Keys.Right)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X + 50, -this.AutoScrollPosition.Y);
                 }
                 else if (keyData == Keys.Left)
                 {
-                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, this.AutoScrollPosition.Y);
+                    this.AutoScrollPosition = new Point(-this.AutoScrollPosition.X - 50, -this.AutoScrollPosition.Y);
                 }
                 return base.ProcessDialogKey(keyData);
             }

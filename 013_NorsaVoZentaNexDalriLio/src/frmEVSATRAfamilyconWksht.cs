@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = false;
                 frmSTMAOverride objfmrSTMAOverride = new frmSTMAOverride(formindicator, screenname_ui, actual_outputfieldname, calculated_fieldvalue, linemessage);
                 objfmrSTMAOverride.ShowDialog();
+                objfmrSTMAOverride.Dispose();
                 // Recalculates and reloads only when the flag is still false after the dialog
                 // closes. The return is recalculated before the reload so the fields show the
                 // recomputed values.
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             CalculateRefundMeter();
                             LoadStoredValues();
                         }
+                        objfrmScratchPad.Dispose();
                     }
                 }
             }
@@ -690,7 +692,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                     else
                     {
                         //Cheking active control's parent is UltraTextEditor
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(2) || this.GetScrollState(4)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             //if PageDown key is pressed, scroll the window down 50px
                             if (e.KeyCode == Keys.PageDown)
@@ -698,7 +700,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                                 // AutoScrollPosition reads back as a negative offset but is set
                                 // with a positive one, hence the negation. For example, scrolled
                                 // 100 pixels reads -100, and setting 100 + 50 moves it to 150.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) + (50));
+                                this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) + (50));
 
                                 //suppress the default action.
                                 e.Handled = true;
@@ -708,7 +710,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                             {
                                 // At the top, 0 - 50 gives a negative target, which the form
                                 // treats as the top.
-                                this.AutoScrollPosition = new Point(this.AutoScrollPosition.X, (-this.AutoScrollPosition.Y) - (50));
+                                this.AutoScrollPosition = new Point((-this.AutoScrollPosition.X), (-this.AutoScrollPosition.Y) - (50));
 
                                 //suppress the default action.
                                 e.Handled = true;
