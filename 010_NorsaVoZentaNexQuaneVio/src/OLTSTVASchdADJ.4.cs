@@ -142,9 +142,10 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// <returns></returns>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // GetScrollState(2) tests the vertical-scroll state bit. When it is set, arrow and
-            // page keys scroll the panel instead of moving focus, and any other key returns false.
-            if (this.GetScrollState(2) == true)
+            // GetScrollState(2) and (4) test the horizontal and vertical scroll bars. While either
+            // shows, arrow and page keys scroll the panel instead of moving focus, and any other key
+            // returns false.
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
