@@ -704,7 +704,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState(2))
+            if (this.GetScrollState(2) || this.GetScrollState(4))
             {
                 if (keyData == Keys.Next)
                 {
