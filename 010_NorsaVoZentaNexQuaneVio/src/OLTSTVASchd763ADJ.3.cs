@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             // While this scroll state bit is set, only the six arrow and page keys are handled
             // here. Every other key goes on to base.ProcessDialogKey, so Tab and Enter keep their
             // dialog handling.
-            if (GetScrollState(0x0002))
+            if (GetScrollState(0x0002) || GetScrollState(0x0004))
             {
                 if (keyData == System.Windows.Forms.Keys.PageDown)
                 {
