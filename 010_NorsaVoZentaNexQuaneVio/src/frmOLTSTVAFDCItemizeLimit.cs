@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     else
                     {
-                        if (GetScrollState(2) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((GetScrollState(2) || GetScrollState(4)) && ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
