@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     else
                     {
-                        if (this.GetScrollState(2) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if ((this.GetScrollState(2) || this.GetScrollState(4)) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.PageDown)
                             {
