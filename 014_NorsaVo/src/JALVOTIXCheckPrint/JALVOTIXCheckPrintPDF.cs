@@ -153,7 +153,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                     // After every 33rd row a new page is started. That page has no template placed
                     // and no column titles, so rows restart at 743, where titles sit on the first
                     // page.
-                    if (((iRow + 1) == ((intPNum + 1) * 33))) {
+                    if ((((iRow + 1) == ((intPNum + 1) * 33)) && ((iRow + 1) < lngTotItems))) {
                         iStitchRow = 743;
                         this.mobjPDF.end_page_ext("");
                         // A new page does not carry the font state over, so the font is found and
@@ -298,7 +298,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                     }
                     // This uses the same 33-row page break as the ListView report. Titles are not
                     // repeated on later pages.
-                    if (((iRow + 1) == ((intPNum + 1) * 33))) {
+                    if ((((iRow + 1) == ((intPNum + 1) * 33)) && ((iRow + 1) < lngTotItems))) {
                         iStitchRow = 743;
                         this.mobjPDF.end_page_ext("");
                         this.mobjPDF.begin_page_ext(612.58, 793, "");
@@ -422,6 +422,9 @@ namespace NorsaVo.JALVOTIXCheckPrint {
             }
             catch (System.ComponentModel.Win32Exception exc) {
                 MessageBox.Show(("Print" + exc.Message));
+            }
+            finally {
+                PDFprocess.Close();
             }
         }
     }
