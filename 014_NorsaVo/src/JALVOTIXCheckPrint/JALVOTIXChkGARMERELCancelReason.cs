@@ -240,10 +240,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             var tmp = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                             tmp.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                             tmp.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                            // Close runs only when the call returns. An exception skips it and
-                            // goes to the outer catch.
-                            strOutput = tmp.UpdateGARMERELCancelInfo(JALVOTIXChkFunctions.EncryptString(oXmlDoc.OuterXml));
-                            tmp.Close();
+                            // Close runs only when the call returns. An exception aborts the
+                            // channel and goes to the outer catch.
+                            try
+                            {
+                                strOutput = tmp.UpdateGARMERELCancelInfo(JALVOTIXChkFunctions.EncryptString(oXmlDoc.OuterXml));
+                                tmp.Close();
+                            }
+                            catch
+                            {
+                                tmp.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
