@@ -174,9 +174,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         ChkPrintServiceAPP.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
                         // Call the web method to get the check details
-                        strMTResponse = ChkPrintServiceAPP.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strTemp));
-                        // The WCF client is closed only after a successful call. If the call
-                        // throws, control jumps to the catch block.
+                        try
+                        {
+                            strMTResponse = ChkPrintServiceAPP.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strTemp));
+                        }
+                        catch
+                        {
+                            ChkPrintServiceAPP.Abort();
+                            throw;
+                        }
+                        // The WCF client is closed after a successful call. If the call
+                        // throws, it is aborted and control jumps to the catch block.
                         ChkPrintServiceAPP.Close();
                     }
                     else
@@ -274,6 +282,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			catch(Exception ex)
 			{
 				mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+				this.Cursor = Cursors.Default;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint jalriFenNew = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 jalriFenNew.ShowDialog();
