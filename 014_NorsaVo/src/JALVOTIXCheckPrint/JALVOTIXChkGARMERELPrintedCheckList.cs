@@ -938,6 +938,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				dgvRetPrintSummary.ScrollBars = ScrollBars.Horizontal;
 			} else {
 				dgvRetPrintSummary.Columns["PhoneNumber"].Visible = false;
+				dgvRetPrintSummary.ScrollBars = ScrollBars.Vertical;
 			}
 		}
 		private void cmdViewMoreDetails_Click(object sender, System.EventArgs e)
@@ -1403,9 +1404,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			} else if (strSearchBy == "FIRSTNAME") {
 				txtParams.txtData.BackColor = Color.White;
 				errproOLTGARMEREL.SetError(txtParams, "");
-				// The raw text is compared with "", so a name of spaces alone passes here and is
-				// trimmed to empty when sent.
-				if (txtParams.txtData.Text == "") {
+				// The text is trimmed before it is compared with "", so a name of spaces alone is
+				// rejected here.
+				if (txtParams.txtData.Text.Trim() == "") {
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					errproOLTGARMEREL.SetError(txtParams, "First Name can not be empty");
 					blnGARMERELErrFlag = true;
@@ -1413,7 +1414,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			} else if (strSearchBy == "LASTNAME") {
 				txtParams.txtData.BackColor = Color.White;
 				errproOLTGARMEREL.SetError(txtParams, "");
-				if (txtParams.txtData.Text == "") {
+				if (txtParams.txtData.Text.Trim() == "") {
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					errproOLTGARMEREL.SetError(txtParams, "Last Name can not be empty");
 					blnGARMERELErrFlag = true;
@@ -1513,14 +1514,22 @@ namespace NorsaVo.JALVOTIXCheckPrint
 					// is decrypted afterwards.
 					if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false) {
 						CheckPrintServiceClient ws = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-						ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-						ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						strxmlOutput = ws.GetCompletedGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
-						ws.Close();
+						try {
+							ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+							ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+							strxmlOutput = ws.GetCompletedGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
+							ws.Close();
+						} catch {
+							ws.Abort();
+							throw;
+						}
 					} else {
 						ASMXCheckPrintService ws = new ASMXCheckPrintService();
-						strxmlOutput = ws.GetCompletedGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
-						ws.Dispose();
+						try {
+							strxmlOutput = ws.GetCompletedGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
+						} finally {
+							ws.Dispose();
+						}
 					}
 
 					strxmlOutput = JALVOTIXChkFunctions.DecryptString(strxmlOutput);
