@@ -230,6 +230,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // queued list and the available check count, so the limit used by the next
                         // click reflects checks that were just used.
                         ReloadRetPrintSummary();
+                        IsAllRecordsPrinted = false;
                     }
                 }
                 else if (JALVOTIXChkFunctions.strclnUniqueIDs.Count > 0 && JALVOTIXChkFunctions.strclnUniqueIDs.Count > mintAvailCheckCount)
@@ -535,8 +536,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient objCP = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objCP.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objCP.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strReturnCode = objCP.GetGARMERELQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
-                        objCP.Close();
+                        try
+                        {
+                            strReturnCode = objCP.GetGARMERELQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
+                            objCP.Close();
+                        }
+                        catch
+                        {
+                            objCP.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -618,11 +627,15 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     }
                     else
                     {
-                        // In the no-records case, the label keeps whatever text it already has
-                        // unless a print has just finished.
+                        // In the no-records case, the label shows its original text unless a
+                        // print has just finished.
                         if (IsAllRecordsPrinted == true)
                         {
                             lblFailureMsg.Text = "All queued checks are printed";
+                        }
+                        else
+                        {
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         }
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
@@ -720,8 +733,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient objCP1 = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objCP1.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objCP1.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strAvailChecksCount = objCP1.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInput));
-                        objCP1.Close();
+                        try
+                        {
+                            strAvailChecksCount = objCP1.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInput));
+                            objCP1.Close();
+                        }
+                        catch
+                        {
+                            objCP1.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
