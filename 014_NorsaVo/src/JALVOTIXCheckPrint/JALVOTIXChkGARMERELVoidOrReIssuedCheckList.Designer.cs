@@ -325,9 +325,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				objfrmJALVOTIXApplicationBusy.ShowDialog();
-				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
 				{
-					ApplicationBusyThread.Abort();
+					System.Threading.Thread.CurrentThread.Abort();
 				}
 			}
 		}
@@ -548,14 +548,28 @@ namespace NorsaVo.JALVOTIXCheckPrint
 						CheckPrintServiceClient objJALVOTIXChkPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 						objJALVOTIXChkPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 						objJALVOTIXChkPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
-						objJALVOTIXChkPrintServiceClient.Close();
+						try
+						{
+							strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
+							objJALVOTIXChkPrintServiceClient.Close();
+						}
+						catch
+						{
+							objJALVOTIXChkPrintServiceClient.Abort();
+							throw;
+						}
 					}
 					else
 					{
 						ASMXCheckPrintService objJALVOTIXChkPrintServiceClient = new ASMXCheckPrintService();
-						strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
-						objJALVOTIXChkPrintServiceClient.Dispose();
+						try
+						{
+							strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
+						}
+						finally
+						{
+							objJALVOTIXChkPrintServiceClient.Dispose();
+						}
 					}
 					strCanceledGARMERELChkRetString = JALVOTIXChkFunctions.DecryptString(strCanceledGARMERELChkRetString);
 
