@@ -102,6 +102,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 this.rdoMIMEMEXRequestType.CheckedIndex = -1;
                 lblWarnOnReissue.Visible = false;
             }
+            else
+            {
+                lblWarnOnReissue.Visible = true;
+            }
         }
 
         /// <summary>
@@ -213,8 +217,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             objCurWSvr.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                             // The whole document, XML declaration included, is encrypted as one
                             // string.
-                            tmpOpString = objCurWSvr.UpdateMIMEMEXCancelInfo(JALVOTIXChkFunctions.EncryptString(objCurXmlDoc.OuterXml));
-                            objCurWSvr.Close();
+                            try
+                            {
+                                tmpOpString = objCurWSvr.UpdateMIMEMEXCancelInfo(JALVOTIXChkFunctions.EncryptString(objCurXmlDoc.OuterXml));
+                                objCurWSvr.Close();
+                            }
+                            catch
+                            {
+                                objCurWSvr.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
