@@ -115,8 +115,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient client = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         client.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         client.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strCheckInfo = client.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(xml));
-                        client.Close();
+                        try
+                        {
+                            strCheckInfo = client.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(xml));
+                            client.Close();
+                        }
+                        catch
+                        {
+                            client.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -191,8 +199,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient cancelClient = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         cancelClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         cancelClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strCancelInfo = cancelClient.GetMIMEMEXCancelInfo(JALVOTIXChkFunctions.EncryptString(xml));
-                        cancelClient.Close();
+                        try
+                        {
+                            strCancelInfo = cancelClient.GetMIMEMEXCancelInfo(JALVOTIXChkFunctions.EncryptString(xml));
+                            cancelClient.Close();
+                        }
+                        catch
+                        {
+                            cancelClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -281,8 +297,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 lblReasonTexts[j].Name = "lblCancelReasonText" + j.ToString();
                                 lblReasonTexts[j].Size = new Size(630, intTextHeight);
                                 lblReasonTexts[j].TabIndex = intTabIndex + j;
-                                // Hyphens and ampersands in the reason are shown as the bracketed
-                                // tokens from ReloadXMLInvalidChars.
+                                // Bracketed tokens in the reason are shown as the hyphens and
+                                // ampersands restored by ReloadXMLInvalidChars.
                                 lblReasonTexts[j].Text = this.ReloadXMLInvalidChars(rows[j]["chk_cancel_reason"].ToString());
                                 lblReasonTexts[j].TextAlign = ContentAlignment.MiddleLeft;
                                 base.Controls.Add(lblReasonTexts[j]);
@@ -308,6 +324,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     // This branch makes no service calls, so the labels keep their designer text.
                     this.mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + DateTime.Now.ToString() + ".");
                     JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
+                    this.Cursor = Cursors.Default;
                     new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1).ShowDialog();
                 }
             }
@@ -315,6 +332,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 this.mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + exception.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
+                this.Cursor = Cursors.Default;
                 new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1).ShowDialog();
             }
             // All collected debug lines are joined under the control name and stored in a single
@@ -355,13 +373,13 @@ namespace NorsaVo.JALVOTIXCheckPrint
         }
 
         /// <summary>
-        /// Hyphens become "[HYP]" and ampersands become "[AMD]". The hyphen replacement runs first,
-        /// so for example "A-B &amp; C" becomes "A[HYP]B [AMD] C".
+        /// "[HYP]" becomes a hyphen and "[AMD]" becomes an ampersand. The hyphen replacement runs
+        /// first, so for example "A[HYP]B [AMD] C" becomes "A-B &amp; C".
         /// </summary>
         private string ReloadXMLInvalidChars(string strTmpVal)
         {
-            strTmpVal = strTmpVal.Replace("-", "[HYP]");
-            return strTmpVal.Replace("&", "[AMD]");
+            strTmpVal = strTmpVal.Replace("[HYP]", "-");
+            return strTmpVal.Replace("[AMD]", "&");
         }
 
         /// <summary>
