@@ -19,7 +19,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objPdfProcess.Close();
             }
 
-            // Any failure while opening the files is swallowed here, and nothing is reported.
+            // Any failure while opening the files is reported to the user here.
             try
             {
                 if (mobjPDF != null)
@@ -36,8 +36,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 mintPDFdoc = mobjPDF.open_file(mstrOutPDFName);
                 mintPDFpdi = mobjPDF.open_pdi(mstrOriPDFName, "", 0);
             }
-            catch
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message);
             }
         }
 
@@ -58,8 +59,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 }
 
             }
-            catch
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message);
             }
         }
         public void PrintPDF(string FileName)
@@ -85,6 +87,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
             finally
             {
+                p.Dispose();
             }
         }
         private void FormatPDFPage()
