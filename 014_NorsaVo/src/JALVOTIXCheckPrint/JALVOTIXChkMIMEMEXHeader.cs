@@ -118,7 +118,15 @@ namespace NorsaVo.JALVOTIXCheckPrint
                           System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objCheckPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strLogin = objCheckPrintServiceClient.TestingConnection();
+                        try
+                        {
+                            strLogin = objCheckPrintServiceClient.TestingConnection();
+                        }
+                        catch
+                        {
+                            objCheckPrintServiceClient.Abort();
+                            throw;
+                        }
 
                         //close the connection
                         objCheckPrintServiceClient.Close();
@@ -216,7 +224,15 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                             // The plain XML is logged above, but only the encrypted form goes over
                             // the wire.
-                            strResult = objCheckPrintServiceClient.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
+                            try
+                            {
+                                strResult = objCheckPrintServiceClient.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
+                            }
+                            catch
+                            {
+                                objCheckPrintServiceClient.Abort();
+                                throw;
+                            }
 
                             //close the connection
                             objCheckPrintServiceClient.Close();
@@ -254,6 +270,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 
                             talsaNorNewPrint objtalsaNorNewPrint = new talsaNorNewPrint("", "No MIMEMEX check range has been added (or) No blank checks available. Please go to check register and setup check range once you receive check documents from MIMEMEX", 1);
                             objtalsaNorNewPrint.ShowDialog();
+                            objtalsaNorNewPrint.Dispose();
                         }
                     }
                     else
