@@ -175,17 +175,31 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             objJALVOTIXErrServiceClient1.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                             objJALVOTIXErrServiceClient1.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                            // The WCF client is closed only after a successful call. An exception
-                            // skips Close and goes to the catch block.
-                            strMIMEMEXErrReturn = objJALVOTIXErrServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
-                            objJALVOTIXErrServiceClient1.Close();
+                            // The WCF client is closed after a successful call. An exception
+                            // aborts the client and goes to the catch block.
+                            try
+                            {
+                                strMIMEMEXErrReturn = objJALVOTIXErrServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
+                                objJALVOTIXErrServiceClient1.Close();
+                            }
+                            catch
+                            {
+                                objJALVOTIXErrServiceClient1.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
                             ASMXCheckPrintService objJALVOTIXErrServiceClient1 = new ASMXCheckPrintService();
 
-                            strMIMEMEXErrReturn = objJALVOTIXErrServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
-                            objJALVOTIXErrServiceClient1.Dispose();
+                            try
+                            {
+                                strMIMEMEXErrReturn = objJALVOTIXErrServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
+                            }
+                            finally
+                            {
+                                objJALVOTIXErrServiceClient1.Dispose();
+                            }
                         }
 
                         // The reply from ManageMIMEMEXCheckLeafRange is only logged, never decrypted
@@ -209,6 +223,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 catch (Exception exExp)
                 {
                     mstrcolDebugInfo.Add("From cmdCheckNoAdd_Click Method - " + exExp.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                    this.Cursor = Cursors.Default;
 
                     JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
@@ -307,8 +322,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         objJALVOTIXErrServiceClient2.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objJALVOTIXErrServiceClient2.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strGetCheckLGReturn = objJALVOTIXErrServiceClient2.GetMIMEMEXCheckLeafSummary(JALVOTIXChkFunctions.EncryptString(strGetCheckLGInput));
-                        objJALVOTIXErrServiceClient2.Close();
+                        try
+                        {
+                            strGetCheckLGReturn = objJALVOTIXErrServiceClient2.GetMIMEMEXCheckLeafSummary(JALVOTIXChkFunctions.EncryptString(strGetCheckLGInput));
+                            objJALVOTIXErrServiceClient2.Close();
+                        }
+                        catch
+                        {
+                            objJALVOTIXErrServiceClient2.Abort();
+                            throw;
+                        }
 
                     }
                     else
@@ -612,8 +635,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 objJALVOTIXChkPrintServiceClient1.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objJALVOTIXChkPrintServiceClient1.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                                strOLTCVReturn = objJALVOTIXChkPrintServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
-                                objJALVOTIXChkPrintServiceClient1.Close();
+                                try
+                                {
+                                    strOLTCVReturn = objJALVOTIXChkPrintServiceClient1.ManageMIMEMEXCheckLeafRange(JALVOTIXChkFunctions.EncryptString(strWebInput));
+                                    objJALVOTIXChkPrintServiceClient1.Close();
+                                }
+                                catch
+                                {
+                                    objJALVOTIXChkPrintServiceClient1.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -641,6 +672,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception exExp)
                     {
                         mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - " + exExp.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
 
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint talsaNorMessageObj = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
