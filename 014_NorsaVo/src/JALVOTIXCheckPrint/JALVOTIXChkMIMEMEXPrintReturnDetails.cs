@@ -130,13 +130,23 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                         objWebDskAppGK1991.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                         // The request is encrypted before sending, and the reply is decrypted
                         // further down.
-                        strAddInfo = objWebDskAppGK1991.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strGCI));
-                        objWebDskAppGK1991.Close();
+                        try {
+                            strAddInfo = objWebDskAppGK1991.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strGCI));
+                            objWebDskAppGK1991.Close();
+                        }
+                        catch {
+                            objWebDskAppGK1991.Abort();
+                            throw;
+                        }
                     }
                     else {
                         ASMXCheckPrintService ws = new ASMXCheckPrintService();
-                        strAddInfo = ws.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strGCI));
-                        ws.Dispose();
+                        try {
+                            strAddInfo = ws.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strGCI));
+                        }
+                        finally {
+                            ws.Dispose();
+                        }
                     }
 
                     this.Cursor = Cursors.Default;
@@ -218,6 +228,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
             }
             catch (Exception ex) {
                 this.mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                this.Cursor = Cursors.Default;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 objtalsaNor.ShowDialog();
