@@ -280,9 +280,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = true;
                 // Starts the busy indicator before validation and the service call.
-                // ReloadCompUsersSummary starts another one of its own.
+                // ReloadCompUsersSummary starts another only when this one has ended.
                 ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
                 ApplicationBusyThread.Name = "Application Busy Status";
                 ApplicationBusyThread.Start();
@@ -654,9 +654,12 @@ namespace NorsaVo.JALVOTIXCheckPrint
             string strData = "";
             lblFailureMsg.Visible = false;
             JALVOTIXChkFunctions.gblnIsApplicationBusy = true;
-            ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
-            ApplicationBusyThread.Name = "Application Busy Status";
-            ApplicationBusyThread.Start();
+            if (ApplicationBusyThread == null || !ApplicationBusyThread.IsAlive)
+            {
+                ApplicationBusyThread = new System.Threading.Thread(new System.Threading.ThreadStart(ApplicationStatusCheck));
+                ApplicationBusyThread.Name = "Application Busy Status";
+                ApplicationBusyThread.Start();
+            }
             try
             {
                 mstrcolDebugInfo.Add("Checking for Net connection in ReloadCompUsersSummary Method on " + DateTime.Now.ToString() + ".");
@@ -728,14 +731,28 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient objCheckPrintService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objCheckPrintService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objCheckPrintService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strRetVal = objCheckPrintService.GetCompletedMIMEMEXPrintInfo(JALVOTIXChkFunctions.EncryptString(strData));
-                        objCheckPrintService.Close();
+                        try
+                        {
+                            strRetVal = objCheckPrintService.GetCompletedMIMEMEXPrintInfo(JALVOTIXChkFunctions.EncryptString(strData));
+                            objCheckPrintService.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
                         ASMXCheckPrintService objCheckPrintService = new ASMXCheckPrintService();
-                        strRetVal = objCheckPrintService.GetCompletedMIMEMEXPrintInfo(JALVOTIXChkFunctions.EncryptString(strData));
-                        objCheckPrintService.Dispose();
+                        try
+                        {
+                            strRetVal = objCheckPrintService.GetCompletedMIMEMEXPrintInfo(JALVOTIXChkFunctions.EncryptString(strData));
+                        }
+                        finally
+                        {
+                            objCheckPrintService.Dispose();
+                        }
                     }
 
                     // Both the request and the reply are encrypted. The reply is decrypted before
