@@ -42,7 +42,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 		Thread ApplicationBusyThread;
         StringCollection mstrcolDebugInfo;
         /// <summary>
-        /// Set to false while the print dialog is open and to true after it closes. An empty reload
+        /// Set to true only for the reload that runs after the print dialog closes. An empty reload
         /// straight after printing then shows "All queued checks are printed" instead of the "no
         /// records" text.
         /// </summary>
@@ -273,6 +273,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // drop out and the available count is refreshed.
                         IsAllRecordsPrinted = true;
                         ReloadRetPrintSummary();
+                        IsAllRecordsPrinted = false;
                     }
                 }
                 else if (JALVOTIXChkFunctions.strclnUniqueIDs.Count > 0 && JALVOTIXChkFunctions.strclnUniqueIDs.Count > mintAvailCheckCount)
@@ -586,8 +587,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strinputString));
-                        OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        try
+                        {
+                            strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strinputString));
+                            OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        }
+                        catch
+                        {
+                            OLTPROClientServiceWebSvcMIMEMEX.Abort();
+                            throw;
+                        }
 
                     }
                     else
@@ -690,10 +699,14 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     else
                     {
                         // lblFailureMsg keeps the designer text "No records found..." unless a
-                        // print has just finished. The text is not set back afterwards.
+                        // print has just finished. Otherwise the designer text is put back.
                         if (IsAllRecordsPrinted)
                         {
                             lblFailureMsg.Text = "All queued checks are printed";
+                        }
+                        else
+                        {
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         }
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
@@ -796,8 +809,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strinputString));
-                        OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        try
+                        {
+                            strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strinputString));
+                            OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        }
+                        catch
+                        {
+                            OLTPROClientServiceWebSvcMIMEMEX.Abort();
+                            throw;
+                        }
 
                     }
                     else
