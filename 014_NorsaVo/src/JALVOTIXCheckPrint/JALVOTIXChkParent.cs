@@ -138,7 +138,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     // the header classes changes what this matches.
                     if (infrChkVELDADORPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
                     {
-                        infrChkVELDADORPageLayout.Controls.RemoveAt(i);
+                        infrChkVELDADORPageLayout.Controls[i].Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
@@ -150,7 +150,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     if (infrChkMIMEMEXPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
                     {
-                        infrChkMIMEMEXPageLayout.Controls.RemoveAt(i);
+                        infrChkMIMEMEXPageLayout.Controls[i].Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
@@ -162,7 +162,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     if (infrChkZALVATIAPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                     {
-                        infrChkZALVATIAPageLayout.Controls.RemoveAt(i);
+                        infrChkZALVATIAPageLayout.Controls[i].Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
@@ -174,7 +174,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     if (infrChkGARMERELPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.LanraNix.OLTChk"))
                     {
-                        infrChkGARMERELPageLayout.Controls.RemoveAt(i);
+                        infrChkGARMERELPageLayout.Controls[i].Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
@@ -186,7 +186,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     if (infrChkSetUpPageLayout.Controls[i].GetType().ToString().StartsWith("NorsaVo.JALVOTIXCheckPrint.JALVOTIXChk"))
                     {
-                        infrChkSetUpPageLayout.Controls.RemoveAt(i);
+                        infrChkSetUpPageLayout.Controls[i].Dispose();
                         blnCanAddNextCtrl = true;
                     }
                 }
