@@ -81,6 +81,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 dgvCheckSetup.Rows.Add(new object[] { ROWLABEL[count], 0, 0, 0, 0});
             txtConfigurationName.JALVOTIXText="";
             cbxUseConfigurationInd.Checked=false;
+            cmdAddOrUpdate.Tag = "Add";
+            cmdAddOrUpdate.Text = "Add New Configuration";
+            mdecRecordId = 0;
+            mintCurrIndexVal = -1;
         }
 
         public void LoadPrintSettings()
@@ -196,6 +200,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     var exprsDelete = JALVOTIXChkFunctions.XMLQuery("delete from RALAdv_PrinterSettings where RALAdv_PrinterSettingsID='" +
                     dgvPrinterConfigSummary.SelectedRows[0].Cells["PrinterID"].Value.ToString().Trim() + "'");
                     JALVOTIXChkFunctions.gstrXmlFileName = strbackup;
+                    ResetAll();
                 }
                 ReloadPrinterSettingsSummary();
             }            
