@@ -1225,6 +1225,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // The document is closed even on failure so the output file is released.
                 mobjPDF.close();
                 MessageBox.Show(e.Message);
+                throw;
             }
             finally
             {
@@ -1304,6 +1305,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
             finally
             {
+                objprocess.Dispose();
             }
         }
         /// <summary>
