@@ -170,14 +170,28 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                             CheckPrintServiceClient objPRTService = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                             objPRTService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                             objPRTService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                            strResponse = objPRTService.UpdateCancelInfo(JALVOTIXChkFunctions.EncryptString(objXmlDoc.OuterXml));
-                            objPRTService.Close();
+                            try
+                            {
+                                strResponse = objPRTService.UpdateCancelInfo(JALVOTIXChkFunctions.EncryptString(objXmlDoc.OuterXml));
+                                objPRTService.Close();
+                            }
+                            catch
+                            {
+                                objPRTService.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
                             ASMXCheckPrintService objASMXService = new ASMXCheckPrintService();
-                            strResponse = objASMXService.UpdateCancelInfo(JALVOTIXChkFunctions.EncryptString(objXmlDoc.OuterXml));
-                            objASMXService.Dispose();
+                            try
+                            {
+                                strResponse = objASMXService.UpdateCancelInfo(JALVOTIXChkFunctions.EncryptString(objXmlDoc.OuterXml));
+                            }
+                            finally
+                            {
+                                objASMXService.Dispose();
+                            }
                         }
                         mstrcolDebugInfo.Add("From cmdSaveClose_Click Method - Result String - After Calling Webservice UCI - " + strResponse.ToString() + "  on " + System.DateTime.Now.ToString() + ".");
                     }
