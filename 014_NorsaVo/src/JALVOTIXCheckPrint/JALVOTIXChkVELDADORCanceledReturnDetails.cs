@@ -153,10 +153,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSrvCr.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSrvCr.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        // If the call throws, Close is skipped and control goes straight to the
-                        // catch block.
-                        strWebRetVal = objSrvCr.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strGChInUN));
-                        objSrvCr.Close();
+                        // If the call throws, the channel is aborted and control goes on to the
+                        // outer catch block.
+                        try
+                        {
+                            strWebRetVal = objSrvCr.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strGChInUN));
+                            objSrvCr.Close();
+                        }
+                        catch
+                        {
+                            objSrvCr.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -166,8 +174,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     }
                         
                         mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - Return String - After Calling Webservice GChIn - " + strWebRetVal.ToString() + "  on " + System.DateTime.Now.ToString() + ".");
-                        // The wait cursor is reset here only. If the first call fails, the cursor
-                        // keeps its wait state.
+                        // The wait cursor is reset here, and again after the catch block for the
+                        // other paths.
                         Cursor = Cursors.Default;
                         strWebRetVal = JALVOTIXChkFunctions.DecryptString(strWebRetVal);
                         // The sentinel is compared after decryption. When it matches, the labels
@@ -290,8 +298,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                           new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                           objSrvCr.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                           objSrvCr.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                          strWebRetValC = objSrvCr.GetCancelInfo(JALVOTIXChkFunctions.EncryptString(strGChInUN));
-                          objSrvCr.Close();
+                          try
+                          {
+                              strWebRetValC = objSrvCr.GetCancelInfo(JALVOTIXChkFunctions.EncryptString(strGChInUN));
+                              objSrvCr.Close();
+                          }
+                          catch
+                          {
+                              objSrvCr.Abort();
+                              throw;
+                          }
                         }
                         else
                         {
@@ -374,8 +390,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     lblDA[j].Name = "lblCancelReasonText" + j.ToString();
                                     lblDA[j].Size = new System.Drawing.Size(630, intlblHeight);
                                     lblDA[j].TabIndex = intBatchCnt + j;
-                                    // Hyphens and ampersands in the reason are shown as the
-                                    // placeholders [HYP] and [AMD].
+                                    // The placeholders [HYP] and [AMD] in the reason are shown as
+                                    // hyphens and ampersands.
                                     lblDA[j].Text = ReloadXMLInvalidChars(dtrResult[j]["chk_cancel_reason"].ToString());
                                     lblDA[j].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                                     this.Controls.Add(lblDA[j]);
@@ -412,6 +428,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 talsaNorNewPrint frmWarningView = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 frmWarningView.ShowDialog();
             }
+            Cursor = Cursors.Default;
             // The collected debug lines are stored on both the success and the failure path, under
             // a heading that names this control.
             strDisplayString = "In " + this.Name + Environment.NewLine;
@@ -456,16 +473,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
         }
 
         /// <summary>
-        /// This function replaces the special characters - and &amp; with the placeholders [HYP] and [AMD]
+        /// This function restores the placeholders [HYP] and [AMD] to the special characters - and &amp;
         /// <param name="strTmpVal">The string to be having special characters</param>
         /// </summary>
-        /// <returns>This function returns the string with the special characters replaced</returns>
+        /// <returns>This function returns the string with the special characters restored</returns>
         private string ReloadXMLInvalidChars(string strTmpVal)
         {
-            // Hyphens are replaced first, then ampersands. For example "A-B & C" becomes "A[HYP]B
-            // [AMD] C".
-            strTmpVal = strTmpVal.Replace("-", "[HYP]");
-            strTmpVal = strTmpVal.Replace("&", "[AMD]");
+            // Hyphens are restored first, then ampersands. For example "A[HYP]B [AMD] C" becomes
+            // "A-B & C".
+            strTmpVal = strTmpVal.Replace("[HYP]", "-");
+            strTmpVal = strTmpVal.Replace("[AMD]", "&");
             return strTmpVal;
         }
 
