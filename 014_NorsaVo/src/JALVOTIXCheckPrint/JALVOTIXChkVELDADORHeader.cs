@@ -88,8 +88,16 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 						CheckPrintServiceClient SvcClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 						SvcClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 						SvcClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						cstrReturnString = SvcClient.TestingConnection();
-						SvcClient.Close();
+						try
+						{
+							cstrReturnString = SvcClient.TestingConnection();
+							SvcClient.Close();
+						}
+						catch
+						{
+							SvcClient.Abort();
+							throw;
+						}
 					}
 					else
 					{
@@ -173,8 +181,16 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 							// decrypted afterwards. The connection test above uses a different
 							// decryption routine with a password, so the two replies are not read
 							// the same way.
-							strEncReturnString = SvcClient.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strFinalXMLString));
-							SvcClient.Close();
+							try
+							{
+								strEncReturnString = SvcClient.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strFinalXMLString));
+								SvcClient.Close();
+							}
+							catch
+							{
+								SvcClient.Abort();
+								throw;
+							}
 						}
 						else
 						{
