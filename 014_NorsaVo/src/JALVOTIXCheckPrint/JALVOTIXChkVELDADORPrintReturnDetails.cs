@@ -146,8 +146,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient objOLTPROChkService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objOLTPROChkService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objOLTPROChkService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strTemp = objOLTPROChkService.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputString));   
-                        objOLTPROChkService.Close();
+                        try
+                        {
+                            strTemp = objOLTPROChkService.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputString));   
+                            objOLTPROChkService.Close();
+                        }
+                        catch
+                        {
+                            objOLTPROChkService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -250,6 +258,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             catch (Exception Ex)
             {
                 mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + Ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                this.Cursor = Cursors.Default;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint Warning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 Warning.ShowDialog();
