@@ -821,11 +821,19 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient Service = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        Service.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        Service.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
+                            Service.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            Service.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strReturnVal = Service.GetCompletedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
-                        Service.Close();
+                            strReturnVal = Service.GetCompletedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
+                            Service.Close();
+                        }
+                        catch
+                        {
+                            Service.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
