@@ -452,8 +452,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                               , new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         wsCheckbooks.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         wsCheckbooks.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
                           strResult = wsCheckbooks.GetQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
                           wsCheckbooks.Close();
+                        }
+                        catch
+                        {
+                            wsCheckbooks.Abort();
+                            throw;
+                        }
                      }
                     else
                     {
@@ -630,8 +638,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                               , new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         wsCheckbooks.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         wsCheckbooks.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
                           strResult = wsCheckbooks.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInput));
                           wsCheckbooks.Close();
+                        }
+                        catch
+                        {
+                            wsCheckbooks.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
