@@ -133,6 +133,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                                                             "CANCEL");
                 // The dialog is modal, so the reload below runs only after it closes.
                 frmCheckDetails.ShowDialog();
+                frmCheckDetails.Dispose();
 
                 // load cancelled user summary after cancel or reissue...
                 ReloadCancelUsersSummary();
@@ -540,6 +541,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmBusy.ShowDialog();
+                frmBusy.Dispose();
                 if (ApplicationBusyThread.ThreadState == ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
@@ -840,9 +842,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         obj.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                         //Call the web service method & get the response as a String  
 
-                        strWebServiceResponse = obj.GetCanceledPrintInfo(JALVOTIXChkFunctions.EncryptString(strErrorOccured));
+                        try
+                        {
+                            strWebServiceResponse = obj.GetCanceledPrintInfo(JALVOTIXChkFunctions.EncryptString(strErrorOccured));
+                        }
+                        catch
+                        {
+                            obj.Abort();
+                            throw;
+                        }
                         // The WCF client is closed only after a successful call. An exception in
-                        // the call skips to the catch.
+                        // the call aborts the client and then goes on to the catch.
                         obj.Close(); //Close the client connection
                     }
                     else
