@@ -209,8 +209,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             CPWSC.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                             // The whole XML request is encrypted as one string before it is sent,
                             // and the reply is only written to the debug notes.
-                            strResult = CPWSC.UpdateZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(XMLUserInfo.OuterXml));
-                            CPWSC.Close();
+                            try
+                            {
+                                strResult = CPWSC.UpdateZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(XMLUserInfo.OuterXml));
+                                CPWSC.Close();
+                            }
+                            catch
+                            {
+                                CPWSC.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
