@@ -123,12 +123,20 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient OLTWS = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        // The request is encrypted before sending, and the reply must be decrypted
-                        // before it is parsed.
-                        strTmp = OLTWS.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GChIn Method in JALVOTIX-Web service.
-                        OLTWS.Close();
+                        try
+                        {
+                            OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            // The request is encrypted before sending, and the reply must be decrypted
+                            // before it is parsed.
+                            strTmp = OLTWS.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GChIn Method in JALVOTIX-Web service.
+                            OLTWS.Close();
+                        }
+                        catch
+                        {
+                            OLTWS.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -207,10 +215,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient OLTWS = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strTmpVal = OLTWS.GetZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GCaIn Method in JALVOTIX-Web service.
-                        OLTWS.Close();
+                        try
+                        {
+                            OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strTmpVal = OLTWS.GetZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GCaIn Method in JALVOTIX-Web service.
+                            OLTWS.Close();
+                        }
+                        catch
+                        {
+                            OLTWS.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -380,13 +396,13 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
         }
         /// <summary>
-        /// Hyphens and ampersands are swapped for the tokens [HYP] and [AMD], and the label shows
-        /// those tokens as they are.
+        /// The tokens [HYP] and [AMD] are restored to hyphens and ampersands, so the label shows
+        /// the real characters.
         /// </summary>
         private string ReloadXMLInvalidChars(string strTmpVal)
         {
-            strTmpVal = strTmpVal.Replace("-", "[HYP]");
-            strTmpVal = strTmpVal.Replace("&", "[AMD]");
+            strTmpVal = strTmpVal.Replace("[HYP]", "-");
+            strTmpVal = strTmpVal.Replace("[AMD]", "&");
             return strTmpVal;
         }
         public void ApplyTheme()
