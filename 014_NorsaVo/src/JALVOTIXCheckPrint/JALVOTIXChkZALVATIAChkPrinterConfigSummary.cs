@@ -1921,7 +1921,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
             finally
             {
-
+                Proc.Dispose();
             }
         }
 
@@ -2006,7 +2006,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     // the remainder.
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(Math.Floor(dblMoneyVal / trillion)) * trillion);
 
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         strRetMoney += " ";
                     }
@@ -2019,7 +2019,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     strRetMoney += " billion";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(Math.Floor(dblMoneyVal / billion)) * billion);
 
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         strRetMoney += " ";
                     }
@@ -2031,7 +2031,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     strRetMoney += " million";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(Math.Floor(dblMoneyVal / million)) * million);
 
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         strRetMoney += " ";
                     }
@@ -2042,7 +2042,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     strRetMoney += " thousand";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(Math.Floor(dblMoneyVal / thousand)) * thousand);
 
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         strRetMoney += " ";
                     }
@@ -2233,7 +2233,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
 
                 return tempString;
             }
-            tempString += " ";
+            if (boolSuccess)
+                tempString += " ";
 
 
             switch (intDigitVal.ToString())
