@@ -121,8 +121,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
 						CheckPrintServiceClient svcCheckClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 						svcCheckClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 						svcCheckClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						sEncStrValue = svcCheckClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInpString));
-						svcCheckClient.Close();
+						try
+						{
+							sEncStrValue = svcCheckClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInpString));
+							svcCheckClient.Close();
+						}
+						catch
+						{
+							svcCheckClient.Abort();
+							throw;
+						}
 					}
 					else
 					{
@@ -226,6 +234,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			}
 			catch(Exception e)
 			{
+				this.Cursor = Cursors.Default;
 				mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + e.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
 				JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 				talsaNorNewPrint frmEObj = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);				
