@@ -196,6 +196,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // The list is reloaded after the confirm dialog closes, so printed checks
                         // drop out and the available count is fetched again.
                         ReloadRetPrintSummary();
+                        IsAllRecordsPrinted = false;
                     }
                 }
                 //check selection count is only > available count then throw warning popup for selection of checks
@@ -495,10 +496,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (!JALVOTIXChkFunctions.gblnUseDskServiceInd)
                     {
                         CheckPrintServiceClient ws = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strOutput = ws.GetZALVATIAQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
-                        ws.Close();
+                        try
+                        {
+                            ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strOutput = ws.GetZALVATIAQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strxmlInput));
+                            ws.Close();
+                        }
+                        catch
+                        {
+                            ws.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -570,12 +579,14 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     }
                     else
                     {
-                        // If the flag is false, the label keeps its current text, which is the
-                        // designer's "No records found" text or the text from an earlier print
-                        // run.
+                        // If the flag is false, the label shows the designer's "No records found" text.
                         if(IsAllRecordsPrinted)
                         {
                             lblFailureMsg.Text = "All queued checks are printed";
+                        }
+                        else
+                        {
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         }
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
@@ -667,10 +678,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         System.ServiceModel.EndpointAddress OLTPROChkEndPoint = new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL);
 
                         CheckPrintServiceClient ws = new CheckPrintServiceClient(OLTPROChkBinding, OLTPROChkEndPoint);
-                        ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strretValue = ws.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(strxmlInput));
-                        ws.Close();
+                        try
+                        {
+                            ws.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            ws.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strretValue = ws.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(strxmlInput));
+                            ws.Close();
+                        }
+                        catch
+                        {
+                            ws.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
