@@ -812,21 +812,33 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (!JALVOTIXChkFunctions.gblnUseDskServiceInd)
                     {
                         CheckPrintServiceClient objCheckPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        objCheckPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strReturn = objCheckPrintServiceClient.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
+                        try
+                        {
+                            objCheckPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strReturn = objCheckPrintServiceClient.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
 
-                        objCheckPrintServiceClient.Close();
+                            objCheckPrintServiceClient.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintServiceClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
                         //DSK Channel
                         ASMXCheckPrintService objCheckPrintService = new ASMXCheckPrintService();
-
-                        strReturn = objCheckPrintService.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
-
-                        //To close the webservice resource
-                        objCheckPrintService.Dispose();
+                        try
+                        {
+                            strReturn = objCheckPrintService.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
+                        }
+                        finally
+                        {
+                            //To close the webservice resource
+                            objCheckPrintService.Dispose();
+                        }
                     }
 
                     // The reply is decrypted before it is logged or parsed.
