@@ -101,7 +101,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 dgvQueuedCheckSummary[4, dgvQueuedCheckSummary.CurrentRow.Index].ReadOnly = true;
                             }
                             OLTGARMERELStartPrint(dgvQueuedCheckSummary.CurrentRow.Index);
-                            if (dgvQueuedCheckSummary.CurrentRow != null)
+                            if (dgvQueuedCheckSummary.CurrentRow != null && !mblnErrorFlag)
                             {
                                 // The printed row is removed and the free leaves are reloaded, so
                                 // the used number no longer shows as available.
@@ -235,8 +235,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
 							    CheckPrintServiceClient FAService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 							    FAService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 							    FAService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-							    strRetValue = FAService.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strCheckDetailsXml));
-							    FAService.Close();
+							    try
+							    {
+							        strRetValue = FAService.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strCheckDetailsXml));
+							        FAService.Close();
+							    }
+							    catch
+							    {
+							        FAService.Abort();
+							        throw;
+							    }
                             }
                             else
                             {
@@ -394,8 +402,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     CheckPrintServiceClient CZService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 							        CZService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 							        CZService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-							        strRetValueForUpdatePrint = CZService.UpdateGARMERELCheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xmlChkPrtInput.OuterXml));
-							        CZService.Close();
+							        try
+							        {
+							            strRetValueForUpdatePrint = CZService.UpdateGARMERELCheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xmlChkPrtInput.OuterXml));
+							            CZService.Close();
+							        }
+							        catch
+							        {
+							            CZService.Abort();
+							            throw;
+							        }
                                 }
                                 else
                                 {
@@ -413,6 +429,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				        else
 				        {
 					        mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + DateTime.Now.ToString() + ".");
+					        mblnErrorFlag = true;
 					        JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                             talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
                             frmWarning.ShowDialog();
@@ -421,6 +438,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception ex)
                     {
 				        mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+				        this.Cursor = Cursors.Default;
+				        mblnErrorFlag = true;
 				        JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         frmWarning.ShowDialog();
@@ -488,8 +507,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 StringCollection objstrCheckSeqNumberCol = new StringCollection();
             
                 // The rows are collected before printing, so Print All sends every queued row in
-                // grid order. The grid is then cleared and reloaded whatever each check's result
-                // was.
+                // grid order. The grid is then cleared, unless a check failed, and the leaves
+                // reloaded.
                 for(int introw = 0; introw < dgvQueuedCheckSummary.Rows.Count; introw++)
 			    {
                     objstrUNQIDCol.Add(dgvQueuedCheckSummary["UNQ_ID", introw].Value.ToString());
@@ -501,7 +520,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 if (objstrUNQIDCol.Count > 0)
                 {
                     StartPrintCheckDetails(objstrUNQIDCol, objstrCheckNameCol, objstrDbserverCol, objstrCheckNbrCol, objstrCheckSeqNumberCol);
-                    dgvQueuedCheckSummary.Rows.Clear();
+                    if (!mblnErrorFlag)
+                    {
+                        dgvQueuedCheckSummary.Rows.Clear();
+                    }
                     LoadCheckLeafs();
                 }
             }
@@ -594,8 +616,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
 							CheckPrintServiceClient FAService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 							FAService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 							FAService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-							strRetValue = FAService.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
-							FAService.Close();
+							try
+							{
+								strRetValue = FAService.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
+								FAService.Close();
+							}
+							catch
+							{
+								FAService.Abort();
+								throw;
+							}
                         }
                         else
                         {
@@ -752,8 +782,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient FAService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 						FAService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 						FAService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						strRetValue = FAService.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
-						FAService.Close();
+						try
+						{
+							strRetValue = FAService.GetGARMERELAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
+							FAService.Close();
+						}
+						catch
+						{
+							FAService.Abort();
+							throw;
+						}
                     }
                     else
                     {
@@ -950,8 +988,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
 							CheckPrintServiceClient FAService = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 							FAService.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 							FAService.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-							strRetValue = FAService.GetGARMERELPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
-							FAService.Close();
+							try
+							{
+								strRetValue = FAService.GetGARMERELPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputXml));
+								FAService.Close();
+							}
+							catch
+							{
+								FAService.Abort();
+								throw;
+							}
                         }
                         else
                         {
@@ -989,6 +1035,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             catch (Exception ex)
             {
                 mstrcolDebugInfo.Add("From Constructor - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                mblnErrorFlag = true;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 frmWarning.ShowDialog();
@@ -1733,16 +1780,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				}
 				catch (Exception ex)
 				{
-					// When drawing fails, the document is closed and the error is shown. The
-					// caller still goes on to print and to report the print to the service.
+					// When drawing fails, the document is closed, the error is shown and the
+					// exception is passed on, so the caller neither prints nor reports the check.
 					mobjPDF.close();         
 					MessageBox.Show(ex.Message);
+					throw;
 				}
 			}
 			catch (Exception ex)
 			{
                 mstrcolDebugInfo.Add("Exception found in CreateCheckPDF " + ex.Message.ToString() + " on " + DateTime.Now.ToString() + ".");
 				MessageBox.Show(ex.Message);
+				throw;
 			}
 		}
 
