@@ -124,7 +124,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             // and the free-number list is reloaded, so the used number leaves the
                             // selection grid.
                             OLTRCBStartPrint(dgvQueuedCheckSummary.CurrentRow.Index);
-                            if (dgvQueuedCheckSummary.CurrentRow != null)
+                            if ((mblnErrorFlag == false) && (dgvQueuedCheckSummary.CurrentRow != null))
                             {
                                 dgvQueuedCheckSummary.Rows.RemoveAt(dgvQueuedCheckSummary.CurrentRow.Index);
                             }
@@ -273,9 +273,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 };
 
 
-                                strRecordvalues = objService.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputString));
+                                try
+                                {
+                                    strRecordvalues = objService.GetMIMEMEXCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputString));
 
-                                objService.Close();
+                                    objService.Close();
+                                }
+                                catch
+                                {
+                                    objService.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -453,9 +461,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     }
                                 };
 
-                                strResult = objService.UpdateMIMEMEXCheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xmlDoc.OuterXml));
+                                try
+                                {
+                                    strResult = objService.UpdateMIMEMEXCheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xmlDoc.OuterXml));
 
-                                objService.Close();
+                                    objService.Close();
+                                }
+                                catch
+                                {
+                                    objService.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -469,6 +485,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         else
                         {
                             this.mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + DateTime.Now.ToString() + ".");
+                            mblnErrorFlag = true;
                             JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                             talsaNorNewPrint focFrm = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
                             focFrm.ShowDialog();
@@ -477,6 +494,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception ex)
                     {
                         this.mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                        Cursor = Cursors.Default;
+                        mblnErrorFlag = true;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint focFrm = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         focFrm.ShowDialog();
@@ -547,9 +566,12 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     StartPrintCheckDetails(strclnUNQIDCol, strclnCheckNameCol, strclnDbserverCol,
                         strclnCheckNbrCol, strclnCheckSeqNumberCol);
-                    // After Print All the whole queue is cleared, then free numbers are fetched
-                    // again.
-                    dgvQueuedCheckSummary.Rows.Clear();
+                    // After a successful Print All the whole queue is cleared, then free numbers
+                    // are fetched again.
+                    if (mblnErrorFlag == false)
+                    {
+                        dgvQueuedCheckSummary.Rows.Clear();
+                    }
                     this.LoadCheckLeafs();
                 }
             }
@@ -655,9 +677,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             }
                         };
 
-                        strRecordvalues = objService.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
+                        try
+                        {
+                            strRecordvalues = objService.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
 
-                        objService.Close();
+                            objService.Close();
+                        }
+                        catch
+                        {
+                            objService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -824,9 +854,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 UserName = { UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN, Password = JALVOTIXChkFunctions.OLTPROWebServicePW}
                             }
                         };
-                        strRecordvalues = objService.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
+                        try
+                        {
+                            strRecordvalues = objService.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
 
-                        objService.Close();
+                            objService.Close();
+                        }
+                        catch
+                        {
+                            objService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -1036,9 +1074,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             }
                         };
 
-                        strRecordvalues = objService.GetMIMEMEXPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
+                        try
+                        {
+                            strRecordvalues = objService.GetMIMEMEXPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputString));
 
-                        objService.Close();
+                            objService.Close();
+                        }
+                        catch
+                        {
+                            objService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -2406,6 +2452,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 this.mstrcolDebugInfo.Add("Exception found in CreateCheckPDF " + exp.Message.ToString() + " on " + DateTime.Now.ToString() + ".");
                 MessageBox.Show(exp.Message);
+                throw;
             }
         }
 
@@ -2931,7 +2978,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             mstrOutBarCodeName = JALVOTIXChkFunctions.gstrApplicationStartPath + "\\temp\\barcodes\\";
             // The image name includes the name/SSN text and the sequence number, so each check
             // writes its own file.
-            string strOutputPDFName = "tmpimg~" + Action + pdfFormName + ".png";
+            string strOutputPDFName = "tmpimg~" + string.Join("_", (Action + pdfFormName).Split(Path.GetInvalidFileNameChars())) + ".png";
             string FileName = mstrOutBarCodeName + strOutputPDFName;
             int Width = width;
             int Height1 = Height;
