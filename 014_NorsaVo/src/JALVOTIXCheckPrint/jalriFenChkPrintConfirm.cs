@@ -370,8 +370,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                                 // The payload is encrypted before sending, and the reply is
                                 // decrypted further down before it is parsed.
-                                objstrResults = objSBCheckPrint.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputText));
-                                objSBCheckPrint.Close();
+                                try
+                                {
+                                    objstrResults = objSBCheckPrint.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputText));
+                                    objSBCheckPrint.Close();
+                                }
+                                catch
+                                {
+                                    objSBCheckPrint.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -390,9 +398,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             xdCheckInfo.LoadXml(objstrResults);
 
                             mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - Output string build - After Calling Webservice GCI - " + xdCheckInfo.OuterXml.ToString() + " on " + System.DateTime.Now.ToString() + ".");
-                            // Printing happens before UpdatePrintInfo. If printing fails inside
-                            // CreateCheckPDF or PrintPDF, those methods log and swallow the error,
-                            // so the check is still reported as printed.
+                            // Printing happens before UpdatePrintInfo. If building the PDF fails,
+                            // CreateCheckPDF rethrows and the check is not reported. If PrintPDF
+                            // fails, it logs and swallows the error, so the check is still reported.
                             PrintCheck();
 
                             //Update Printed detals in Web servixe
@@ -1890,6 +1898,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 mstrcolDebugInfo.Add("Exception found in CreateCheckPDF " + ex.Message.ToString() + " on " + System.DateTime.Now.ToString() + ".");
                 MessageBox.Show(ex.Message);
+                throw;
             }
             finally
             {
@@ -1911,6 +1920,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 mstrcolDebugInfo.Add("Process Started in CreatePDF on " + System.DateTime.Now.ToString() + ".");
                 if (mobjPDF != null)
                 {
+                    mobjPDF.delete();
                     mobjPDF = null;
                     mobjPDF = new PDFlib();
                 }
@@ -1984,6 +1994,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
             finally
             {
+                printJob.Dispose();
             }
         }
 
