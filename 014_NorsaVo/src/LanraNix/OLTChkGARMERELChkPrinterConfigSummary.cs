@@ -1473,6 +1473,7 @@ namespace NorsaVo.LanraNix
 				// finished.
 				mobjPDF.end_page();
 				mobjPDF.close_pdi_page(mintPDFPage);
+				mobjPDF.close_pdi(mintPDFpdi);
 				mobjPDF.close();
 				// This is false during PrintCheck, so the viewer opens only once.
 				if (mblnViewCheck == true)
@@ -1576,7 +1577,7 @@ namespace NorsaVo.LanraNix
 			}
 			finally
 			{
-
+				objPdfPrintProcess.Dispose();
 			}
 
 		}
