@@ -123,8 +123,16 @@ namespace NorsaVo.LanraNix
                             new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                         service.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         service.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strTestConnectionResult = service.TestingConnection();
-                        service.Close();
+                        try
+                        {
+                            strTestConnectionResult = service.TestingConnection();
+                            service.Close();
+                        }
+                        catch
+                        {
+                            service.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -219,8 +227,16 @@ namespace NorsaVo.LanraNix
                                 new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                             service.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                             service.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                            strReturnResults = service.GetGARMERELAvailChecks(OLTChkFunctions.EncryptString(strInputParams));
-                            service.Close();
+                            try
+                            {
+                                strReturnResults = service.GetGARMERELAvailChecks(OLTChkFunctions.EncryptString(strInputParams));
+                                service.Close();
+                            }
+                            catch
+                            {
+                                service.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
