@@ -187,8 +187,16 @@ namespace NorsaVo.LanraNix
                             CheckPrintServiceClient ClntLanraNixService = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                             ClntLanraNixService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                             ClntLanraNixService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                            lstrWebResultInfoButSucceeded = ClntLanraNixService.TestingConnection();
-                            ClntLanraNixService.Close();
+                            try
+                            {
+                                lstrWebResultInfoButSucceeded = ClntLanraNixService.TestingConnection();
+                                ClntLanraNixService.Close();
+                            }
+                            catch
+                            {
+                                ClntLanraNixService.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
@@ -261,8 +269,16 @@ namespace NorsaVo.LanraNix
                                 CheckPrintServiceClient ClntLanraNixService = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                 ClntLanraNixService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                 ClntLanraNixService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                lstrGetVal = ClntLanraNixService.GetLoginInfo(OLTChkFunctions.EncryptString(loanDoc.OuterXml));
-                                ClntLanraNixService.Close();
+                                try
+                                {
+                                    lstrGetVal = ClntLanraNixService.GetLoginInfo(OLTChkFunctions.EncryptString(loanDoc.OuterXml));
+                                    ClntLanraNixService.Close();
+                                }
+                                catch
+                                {
+                                    ClntLanraNixService.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
