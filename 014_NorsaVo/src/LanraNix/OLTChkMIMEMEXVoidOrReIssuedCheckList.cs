@@ -442,8 +442,8 @@ namespace NorsaVo.LanraNix
 			{
 				jalriFenApplicationBusyDesignPrint ApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				ApplicationBusy.ShowDialog();
-				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running )
-					ApplicationBusyThread.Abort();
+				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running )
+					System.Threading.Thread.CurrentThread.Abort();
 			}
 		}
 
@@ -718,10 +718,18 @@ namespace NorsaVo.LanraNix
                         // paths send the XML encrypted with EncryptString and return a string that
                         // is decrypted just below.
                         CheckPrintServiceClient objCheckPrintWebService = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
-                        objCheckPrintWebService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
-                        objCheckPrintWebService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strOutput = objCheckPrintWebService.GetCanceledMIMEMEXPrintInfo(OLTChkFunctions.EncryptString(strParams));
-                        objCheckPrintWebService.Close();
+                        try
+                        {
+                            objCheckPrintWebService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
+                            objCheckPrintWebService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
+                            strOutput = objCheckPrintWebService.GetCanceledMIMEMEXPrintInfo(OLTChkFunctions.EncryptString(strParams));
+                            objCheckPrintWebService.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintWebService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
