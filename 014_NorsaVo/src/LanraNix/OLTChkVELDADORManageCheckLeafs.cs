@@ -144,10 +144,18 @@ namespace NorsaVo.LanraNix
                         if (!OLTChkFunctions.gblnUseDskServiceInd)
                         {
                             CheckPrintServiceClient cpsClient = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
-                            cpsClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
-                            cpsClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                            s_RetMessage = cpsClient.ManageCheckLeafRange(OLTChkFunctions.EncryptString(s_InputString));
-                            cpsClient.Close();
+                            try
+                            {
+                                cpsClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
+                                cpsClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
+                                s_RetMessage = cpsClient.ManageCheckLeafRange(OLTChkFunctions.EncryptString(s_InputString));
+                                cpsClient.Close();
+                            }
+                            catch
+                            {
+                                cpsClient.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
@@ -172,6 +180,7 @@ namespace NorsaVo.LanraNix
                 catch (Exception exc)
                 {
                     mstrcolDebugInfo.Add("From cmdCheckNoAdd_Click Method - " + exc.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                    this.Cursor = Cursors.Default;
                     OLTChkFunctions.gblnIsApplicationBusy = false;
                     talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                     frmWarning.ShowDialog();
@@ -247,10 +256,18 @@ namespace NorsaVo.LanraNix
                     if (!OLTChkFunctions.gblnUseDskServiceInd)
                     {
                         CheckPrintServiceClient cpsClient = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
-                        cpsClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
-                        cpsClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        s_RetMessage = cpsClient.GetCheckLeafSummary(OLTChkFunctions.EncryptString(s_InputString));
-                        cpsClient.Close();
+                        try
+                        {
+                            cpsClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
+                            cpsClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
+                            s_RetMessage = cpsClient.GetCheckLeafSummary(OLTChkFunctions.EncryptString(s_InputString));
+                            cpsClient.Close();
+                        }
+                        catch
+                        {
+                            cpsClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -512,8 +529,16 @@ namespace NorsaVo.LanraNix
                                 CheckPrintServiceClient cpsClient = new CheckPrintServiceClient((System.ServiceModel.Channels.Binding)OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                 cpsClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                 cpsClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                s_RetMessage = cpsClient.ManageCheckLeafRange(OLTChkFunctions.EncryptString(s_InputString));
-                                cpsClient.Close();
+                                try
+                                {
+                                    s_RetMessage = cpsClient.ManageCheckLeafRange(OLTChkFunctions.EncryptString(s_InputString));
+                                    cpsClient.Close();
+                                }
+                                catch
+                                {
+                                    cpsClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -536,6 +561,7 @@ namespace NorsaVo.LanraNix
                     catch (Exception exc)
                     {
                         mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - " + exc.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
                         OLTChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint frmNetWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         frmNetWarning.ShowDialog();
