@@ -130,8 +130,16 @@ namespace NorsaVo.LanraNix
                         checkprintservice.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         checkprintservice.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                         
-                        sLOCATION = checkprintservice.TestingConnection();
-                        checkprintservice.Close();
+                        try
+                        {
+                            sLOCATION = checkprintservice.TestingConnection();
+                            checkprintservice.Close();
+                        }
+                        catch
+                        {
+                            checkprintservice.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -213,8 +221,16 @@ namespace NorsaVo.LanraNix
                                 checkprintservice.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                                 // The whole XML request is encrypted before it is sent, and the
                                 // reply is decrypted before it is parsed.
-                                sLOCATION = checkprintservice.GetZALVATIAAvailChecks(OLTChkFunctions.EncryptString(sArg));
-                                checkprintservice.Close();
+                                try
+                                {
+                                    sLOCATION = checkprintservice.GetZALVATIAAvailChecks(OLTChkFunctions.EncryptString(sArg));
+                                    checkprintservice.Close();
+                                }
+                                catch
+                                {
+                                    checkprintservice.Abort();
+                                    throw;
+                                }
                                 
                             }
                             else 
