@@ -184,14 +184,28 @@ namespace NorsaVo.LanraNix
                             CheckPrintServiceClient services = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                             services.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                             services.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                            strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
-                            services.Close();
+                            try
+                            {
+                                strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
+                                services.Close();
+                            }
+                            catch
+                            {
+                                services.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
                             ASMXCheckPrintService services = new ASMXCheckPrintService();
-                            strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
-                            services.Dispose();
+                            try
+                            {
+                                strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
+                            }
+                            finally
+                            {
+                                services.Dispose();
+                            }
                         }
                         
                         // The reply is only logged here, not decrypted or parsed. The outcome
@@ -216,6 +230,7 @@ namespace NorsaVo.LanraNix
                 catch (Exception exep)
                 {
                     mstrcolDebugInfo.Add("From cmdCheckNoAdd_Click Method - " + exep.Message.ToString() + ". Exception thrown on " + DateTime.Now + ".");
+                    this.Cursor = System.Windows.Forms.Cursors.Default;
 
                     OLTChkFunctions.gblnIsApplicationBusy = false;
                     talsaNorNewPrint oltmsg = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
@@ -316,14 +331,28 @@ namespace NorsaVo.LanraNix
                         CheckPrintServiceClient services = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                         services.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         services.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strEncryptGAC = services.GetZALVATIACheckLeafSummary(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
-                        services.Close();
+                        try
+                        {
+                            strEncryptGAC = services.GetZALVATIACheckLeafSummary(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
+                            services.Close();
+                        }
+                        catch
+                        {
+                            services.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
                         ASMXCheckPrintService services = new ASMXCheckPrintService();
-                        strEncryptGAC = services.GetZALVATIACheckLeafSummary(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
-                        services.Dispose();
+                        try
+                        {
+                            strEncryptGAC = services.GetZALVATIACheckLeafSummary(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
+                        }
+                        finally
+                        {
+                            services.Dispose();
+                        }
                     }
 
                     // Only the summary reply is decrypted. The plain text is either one of the
@@ -346,6 +375,7 @@ namespace NorsaVo.LanraNix
             catch (Exception exep)
             {
                 mstrcolDebugInfo.Add("From ReloadCheckLeafSummary Method - " + exep.Message.ToString() + ". Exception thrown on " + DateTime.Now + ".");
+                strEncryptGAC = "";
 
                 OLTChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint oltmsg = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
@@ -623,8 +653,16 @@ namespace NorsaVo.LanraNix
                                 CheckPrintServiceClient services = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                 services.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                 services.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
-                                services.Close();
+                                try
+                                {
+                                    strEncryptMCLR = services.ManageZALVATIACheckLeafRange(OLTChkFunctions.EncryptString(strZALVATIACheckLeafInfo));
+                                    services.Close();
+                                }
+                                catch
+                                {
+                                    services.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -653,6 +691,7 @@ namespace NorsaVo.LanraNix
                     catch (Exception exep)
                     {
                         mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - " + exep.Message.ToString() + ". Exception thrown on " + DateTime.Now + ".");
+                        this.Cursor = System.Windows.Forms.Cursors.Default;
 
                         OLTChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint oltmsg1 = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
