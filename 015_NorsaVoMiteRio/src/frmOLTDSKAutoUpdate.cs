@@ -30,9 +30,10 @@ namespace NorsaVo.MiteRio
 
             Icon = PribeNia.ShowIcon;
 
-            // A handler is added each time this form is built, and it only accepts server
-            // certificates that report no SSL policy errors.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
+            // A single handler is kept registered however often this form is built, and it only
+            // accepts server certificates that report no SSL policy errors.
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
+            System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
 
             var sCurApplication = PribeNia.gstrApplicationName;
             var sCurTaxYear = BraneNo.TaxYear.ToString();
@@ -59,6 +60,11 @@ namespace NorsaVo.MiteRio
         private void frmOLTDSKAutoUpdate_FormClosing(object sender, FormClosingEventArgs e)
         {
             Dispose();
+        }
+
+        private static bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        {
+            return sslPolicyErrors == SslPolicyErrors.None;
         }
 
         #endregion
@@ -96,8 +102,16 @@ namespace NorsaVo.MiteRio
                     objOLTVRServices.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                     objOLTVRServices.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
 
-                    strResponse = objOLTVRServices.TestingConnection();
-                    objOLTVRServices.Close();
+                    try
+                    {
+                        strResponse = objOLTVRServices.TestingConnection();
+                        objOLTVRServices.Close();
+                    }
+                    catch (Exception)
+                    {
+                        objOLTVRServices.Abort();
+                        throw;
+                    }
                 }
                 else
                 {
@@ -700,8 +714,16 @@ namespace NorsaVo.MiteRio
                     var objOLTVRServices = new JALVOTIXProWebServiceClient(BraneNo.OLTPROBinding, BraneNo.OLTPRORemoteAddres);
                     objOLTVRServices.ClientCredentials.UserName.UserName = BraneNo.OLTPROWebServiceUN;
                     objOLTVRServices.ClientCredentials.UserName.Password = BraneNo.OLTPROWebServicePW;
-                    strResult = objOLTVRServices.ReceiveCustomerVersionInfo(JALVOTIXEncryptDecrypt.EncryptData(sendStr, BraneNo.JALVOTIXEncryptPassword));
-                    objOLTVRServices.Close();
+                    try
+                    {
+                        strResult = objOLTVRServices.ReceiveCustomerVersionInfo(JALVOTIXEncryptDecrypt.EncryptData(sendStr, BraneNo.JALVOTIXEncryptPassword));
+                        objOLTVRServices.Close();
+                    }
+                    catch (Exception)
+                    {
+                        objOLTVRServices.Abort();
+                        throw;
+                    }
                 }
                 else
                 {
