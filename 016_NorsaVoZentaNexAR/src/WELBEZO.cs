@@ -1730,6 +1730,14 @@ namespace NorsaVo.ZentaNex.AR
             }
             if (dtIndIncome.Rows.Count > 0 || dtIndAGIncome.Rows.Count > 0)
             {
+                if (dtIndIncome.Rows.Count == 0)
+                {
+                    dtIndIncome.Rows.Add(dtIndIncome.NewRow());
+                }
+                if (dtIndAGIncome.Rows.Count == 0)
+                {
+                    dtIndAGIncome.Rows.Add(dtIndAGIncome.NewRow());
+                }
                 if (BraneNo.FormatAmount(dtIndIncome.Rows[0]["ord_div"].ToString()) > 0 ||
                     BraneNo.FormatAmount(dtIndIncome.Rows[0]["taxable_int"].ToString()) > 0 ||
                     BraneNo.FormatAmount(dtIndIncome.Rows[0]["supp_income"].ToString()) != 0 ||
