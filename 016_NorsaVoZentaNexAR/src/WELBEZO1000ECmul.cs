@@ -81,12 +81,15 @@ namespace NorsaVo.ZentaNex.AR
 
 		private Label label5;
 
+		private double dblAR1000ECID;
+
 		public WELBEZO1000ECmul(double decAR1000ECID)
 		{
 			this.InitializeComponent();
 			this.ApplyTheme();
 			base.Size = new Size(601, 452);
 			double num = decAR1000ECID;
+			this.dblAR1000ECID = decAR1000ECID;
 			BraneNo.gstrControlName = this.Name;
 			ContextMenuStrip contextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			base.ContextMenuStrip = contextMenuStrip;
@@ -204,6 +207,7 @@ namespace NorsaVo.ZentaNex.AR
 			{
 				frmOLTAR1000ECmulDep frmOLTAR1000ECmulDep = new frmOLTAR1000ECmulDep(System.Convert.ToDouble(this.lvwARECDepmisc.SelectedItems[0].Text));
 				frmOLTAR1000ECmulDep.ShowDialog();
+				frmOLTAR1000ECmulDep.Dispose();
 				this.CalculateRefundMeter();
 				this.ReloadSummary();
 			}
@@ -222,6 +226,10 @@ namespace NorsaVo.ZentaNex.AR
 				{
 					BraneNo.gstrRegionName = "JALVOTIXUpdate";
 					this.SaveData();
+					if (this.blnErrFlag)
+					{
+						return;
+					}
 					WELBEZOPayments sTARPayments = new WELBEZOPayments();
 					sTARPayments.Location = new Point(0, 1);
 					sTARPayments.Size = new Size(601, 452);
@@ -250,12 +258,14 @@ namespace NorsaVo.ZentaNex.AR
                 str = str + ",ar_ec_city='" + BraneNo.Formatdescription(this.txtareccity.JALVOTIXText.Trim()) + "'";
                 str = str + ",ar_ec_st='" + ((TextEditorControlBase)this.cboarecst).Value + "'";
                 str = str + ",ar_ec_zip='" + this.txtareczip.JALVOTIXText + "'";
+                str = str + " where ar_1000ECID='" + this.dblAR1000ECID.ToString() + "'";
 				XMLConnect.XMLQuery(str);
 				this.CalculateRefundMeter();
 			}
 			catch (Exception e)
 			{
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+				this.blnErrFlag = true;
 			}
 		}
 		private void ValidateInputs(string strCheckName)
@@ -476,9 +486,9 @@ namespace NorsaVo.ZentaNex.AR
 							text
 						});
 					}
-					new frmHelpShow("AR", getAllFAQInfo(), "5051129");
 					frmHelpShow frmHelpShow = new frmHelpShow("AR", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 					return;
 				}
 			}
@@ -487,6 +497,7 @@ namespace NorsaVo.ZentaNex.AR
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("AR", getAllFAQInfo(), "5051129");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
