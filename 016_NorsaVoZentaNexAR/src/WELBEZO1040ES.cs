@@ -210,7 +210,8 @@ namespace NorsaVo.ZentaNex.AR
                 fnSaveGivenValues();
                 // The screen is recorded in the session history only after a successful save, so
                 // the back button returns only to screens that were saved.
-                XMLConnect.manageSessionHistory("INSERT", this.Name, "AR");
+                if (!blnErrFlag)
+                    XMLConnect.manageSessionHistory("INSERT", this.Name, "AR");
             }
             
         }
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.AR
             catch (Exception Ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
         //validates the entered information against given business rules.
@@ -592,9 +594,9 @@ namespace NorsaVo.ZentaNex.AR
                         year = BraneNo.FormatInt(cboAr1040EsYear4Qtr.Value.ToString());
                     }
 
-                    // The fourth quarter validates its date against the year before the one
-                    // selected, unlike the first three quarters.
-                    if (BraneNo.IsValidDate((year - 1), month, day) == 0)
+                    // The fourth quarter validates its date against the year selected; its combo
+                    // also offers the tax year plus two, which the bank-register range allows.
+                    if (BraneNo.CheckBankRegisterDate(year, month, day) == 0)
                     {
                         if (cboAr1040EsYear4Qtr.SelectedIndex == -1)
                         {
