@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             NorsaVo.TalviRel.frmHelpShow objfrmHelp = new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(), "5101128");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -140,7 +141,7 @@ namespace NorsaVo.ZentaNex.AR
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string stHelpName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -164,9 +165,9 @@ namespace NorsaVo.ZentaNex.AR
                     }
                     else
                         FileName.Rows.Add(new object[] { stHelpName });
-                    NorsaVo.TalviRel.frmHelpShow objhlpform0 = new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(), "5101128");
                     NorsaVo.TalviRel.frmHelpShow objhlpform = new NorsaVo.TalviRel.frmHelpShow("AR", FileName);
                     objhlpform.ShowDialog();
+                    objhlpform.Dispose();
                 }
             }
         }
