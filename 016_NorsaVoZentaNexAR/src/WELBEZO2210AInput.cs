@@ -437,6 +437,8 @@ namespace NorsaVo.ZentaNex.AR
                 NorsaVo.TalviRel.draveLia frmerr = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Excep.Message.ToString());
                 frmerr.ShowDialog();
                 this.ParentForm.Dispose();
+                blnErrFlag = true;
+                return;
             }
 
             CalculateRefundMeter();
