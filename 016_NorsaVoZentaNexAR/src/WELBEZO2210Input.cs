@@ -793,9 +793,9 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     iYear = BraneNo.FormatInt(this.cboArEstYrQuarter4.Value.ToString());
                 }
-                // Unlike the other quarters, day and month here are checked against the year
-                // before the one selected.
-                if (BraneNo.IsValidDate(iYear - 1, iMonth, iDate) == 0)
+                // As in the other quarters, day and month here are checked against the year
+                // selected.
+                if (BraneNo.IsValidDate(iYear, iMonth, iDate) == 0)
                 {
                     if (this.cboArEstYrQuarter4.SelectedIndex == -1)
                     {
@@ -878,9 +878,9 @@ namespace NorsaVo.ZentaNex.AR
 					{
 						dtblHelpFAQ.Rows.Add(strFAQID);
 					}
-					new frmHelpShow("AR", getAllFAQInfo(), "4001123");
 					frmHelpShow frmHelpShw = new frmHelpShow("AR", dtblHelpFAQ);
 					frmHelpShw.ShowDialog();
+					frmHelpShw.Dispose();
 				}
 			}
 
