@@ -23,12 +23,13 @@ namespace NorsaVo.ZentaNex.AR
                     || BraneNo.gblnIsNaviLinkClicked
                     || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false)
                 {
                     SaveData();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
