@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.AR
                 mdblar_elrevan_refund = FormatAmount(dt.Rows[0]["ar_elrevan_overpayment"].ToString())
                     - FormatAmount(dt.Rows[0]["ar_elrevan_applied_next"].ToString());
             }
+            ar_elrevan_refund = 0;
             if (mdblar_elrevan_refund >= mdblARTotCheckOffCont)
             {
                 ar_elrevan_refund = mdblar_elrevan_refund - mdblARTotCheckOffCont;
