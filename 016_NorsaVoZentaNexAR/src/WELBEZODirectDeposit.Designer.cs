@@ -35,9 +35,10 @@ namespace NorsaVo.ZentaNex.AR
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (!this.blnErrFlag && BraneNo.gblnVerifySTCalOnTabChange)
@@ -57,6 +58,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     NorsaVo.TalviRel.talsaNorNew objForm = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objForm.ShowDialog();
+                    objForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
