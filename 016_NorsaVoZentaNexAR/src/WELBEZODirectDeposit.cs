@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.AR
             }
 
             DataTable dtData;
-            double ar_elrevan_refund = 0;
+            ar_elrevan_refund = 0;
 
             dtData = XMLConnect.XMLQuery("select ar_elrevan_refund,ar_tot_due from ar_1000");
             if (dtData.Rows.Count > 0)
@@ -186,9 +186,8 @@ namespace NorsaVo.ZentaNex.AR
                     }
                 }
 
-                // This overwrites the refund text set above with ar_elrevan_due, which is still 0
-                // unless the balance-owed branch loaded it.
-                lblRefund.Text = "$" + ar_elrevan_due;
+                // This sets the refund text from the ar_elrevan_refund amount loaded above.
+                lblRefund.Text = "$" + ar_elrevan_refund;
                 if (mstrRefundddInd == "1")
                 {
                     lblRefund.Enabled = true;
@@ -207,7 +206,9 @@ namespace NorsaVo.ZentaNex.AR
                     chkArIatInd.Enabled = false;
                     label78.Enabled = false;
                     label73.Enabled = false;
+                    rdoDirectDeposit.ValueChanged -= new EventHandler(rdoDirectDeposit_ValueChanged);
                     rdoDirectDeposit.CheckedIndex = 1;
+                    rdoDirectDeposit.ValueChanged += new EventHandler(rdoDirectDeposit_ValueChanged);
                     txtAccountNumber.JALVOTIXText = "";
                     txtAccountNumberRe.JALVOTIXText = "";
                 }
@@ -638,10 +639,8 @@ namespace NorsaVo.ZentaNex.AR
                                 // non-empty Arkansas entry fail the match below.
                                 RoutingNbr = dtData.Rows[0]["routing_nbr"].ToString().Trim();
                                 AccountNbr = dtData.Rows[0]["account_nbr"].ToString().Trim();
-                                // Convert.ToInt32 throws on an empty state_use_ind, and the catch
-                                // then only shows a message box, so the checks after this point
-                                // are skipped for that call.
-                                this.intstate_use_ind = Convert.ToInt32(dtData.Rows[0]["state_use_ind"].ToString().Trim());
+                                // An empty state_use_ind is read as 0.
+                                this.intstate_use_ind = BraneNo.FormatInt(dtData.Rows[0]["state_use_ind"].ToString().Trim());
                             }
                             // The federal match check runs only when the basic routing checks
                             // above left no error, so a blank or invalid number shows one message
@@ -786,6 +785,7 @@ namespace NorsaVo.ZentaNex.AR
             catch (Exception objException)
             {
                 MessageBox.Show("Routing Number" + objException.Message);
+                blnErrFlag = true;
             }
         }
 
@@ -1124,6 +1124,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             talsaNorNew objForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2);
             objForm.ShowDialog();
+            objForm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 rdoDirectDeposit.Enabled = true;
@@ -1179,6 +1180,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmShow = new frmHelpShow("AR", getAllFAQInfo(), "3751125");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
