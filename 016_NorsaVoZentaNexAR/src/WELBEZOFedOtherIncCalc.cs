@@ -261,6 +261,7 @@ namespace NorsaVo.ZentaNex.AR
                         t_taxterms = t_taxterms / 2; ElrevanNotAdd = ElrevanNotAdd / 2; pri_f4972_cod = pri_f4972_cod / 2; issue_price = issue_price / 2;
                         pri_txbl_int += t_taxterms; sp_txbl_int += t_taxterms; pri_ND_UST += ElrevanNotAdd; pri_ND_txbl += pri_f4972_cod; T_txbl_int += issue_price; sp_ND_UST += ElrevanNotAdd;
                         sp_ND_txbl += pri_f4972_cod;
+                        t_taxterms = 0; issue_price = 0; pri_f4972_cod = 0;
                     }
                 }
                 // With the federal other-income indicator set, the stored interest totals read
@@ -702,7 +703,7 @@ namespace NorsaVo.ZentaNex.AR
                 dt_ind_exp = XMLConnect.XMLQuery("select ind_joint_agincomeID from ind_joint_agincome");
                 if (dt_ind_exp.Rows.Count == 0)
                 {
-                    XMLConnect.XMLQuery("insert into ind_joint_agincomeID");
+                    XMLConnect.XMLQuery("insert into ind_joint_agincome");
                 }
                 sb2.Append("update ind_joint_agincome set ");
                 sb2.Append("pri_adj_gross_inc='" + (pri_adj_gross_inc).ToString() + "'");
