@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.AR
             else
             {
                 txtArExtnPayElrevan.Enabled = true;
-                lblpaprWarning.Visible = true;
+                lblpaprWarning.Visible = rdoOptExtnInd.Visible;
 
                 // The reason is editable only when no federal extension is recorded (fed_ext_ind
                 // 0). ValidateInputs requires it under the same condition.
@@ -180,7 +180,10 @@ namespace NorsaVo.ZentaNex.AR
             {
 
                 SaveGivenValues();
-                XMLConnect.manageSessionHistory("INSERT", Name, "AR");
+                if (!blnErrFlag)
+                {
+                    XMLConnect.manageSessionHistory("INSERT", Name, "AR");
+                }
             }
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
@@ -290,6 +293,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 
             }
@@ -452,9 +456,9 @@ namespace NorsaVo.ZentaNex.AR
                         helpInfo.Rows.Add(helpIndex);
                     }
 
-                    frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
                     frmHelpShow helpShowForm1 = new frmHelpShow("AR", helpInfo);
                     helpShowForm1.ShowDialog();
+                    helpShowForm1.Dispose();
                 }
             }
 
