@@ -136,14 +136,18 @@ namespace NorsaVo.ZentaNex.AR
 
 
         /// <summary>
-        /// Validation errors do not stop the save: ValidateInputs only sets blnErrFlag and marks
-        /// the fields, and SaveData runs regardless.
+        /// Validation errors stop the save: ValidateInputs sets blnErrFlag and marks the fields,
+        /// and the screen stays in place for correction.
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             try
             {
                 ValidateInputs("ALL");
+                if (blnErrFlag)
+                {
+                    return;
+                }
                 //    //Save it in to XML
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 SaveData();
@@ -263,11 +267,11 @@ namespace NorsaVo.ZentaNex.AR
             // several topics joined by '#', e.g. "1001001#1001002" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScrName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strScrName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -291,10 +295,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dtHelpData.Rows.Add(strScrName);
                     }
-                    // This frmHelpShow instance is created and never shown.
-                    new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(), "1001001");
                     frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("AR", dtHelpData);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -321,6 +324,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             Form objForm = new frmHelpShow("AR", getAllFAQInfo(), "1001001");
             objForm.ShowDialog();
+            objForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -360,8 +364,8 @@ namespace NorsaVo.ZentaNex.AR
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // blnErrFlag reflects the last ValidateInputs run; if the user never pressed Save,
-                // it is still false and the entries are saved without validation.
+                // blnErrFlag is refreshed by ValidateInputs here, so only valid entries are saved.
+                ValidateInputs("ALL");
                 if (blnErrFlag == false)
                 {
                     //Save it in to XML
