@@ -1191,7 +1191,7 @@ namespace NorsaVo.ZentaNex.AR
             txtAr3PrioryearAdj.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
             txtAr3InvestIntDedAdj.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
             txtAr3CasualTheftAdj.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
-            txtArvolufirefighAdj.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
+            txtArvolufirefighAdj.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
             txtAr3OtherexpAdj.txtData.LostFocus += new EventHandler(this.ValidateTextOnLostFocus);
     
             this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
@@ -1477,7 +1477,7 @@ namespace NorsaVo.ZentaNex.AR
             dtincome = NorsaVo.TalviRel.XMLConnect.XMLQuery(selectquery);
             for (int js = 0; js < dtincome.Rows.Count; js++)
             {
-                dblstateadjustment = dblstateadjustment + this.FormatAmount(dtincome.Rows[0]["taxable_ref"].ToString());
+                dblstateadjustment = dblstateadjustment + this.FormatAmount(dtincome.Rows[js]["taxable_ref"].ToString());
 
             }
             #endregion
@@ -1503,7 +1503,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             string strFAQFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -1531,9 +1531,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(strFAQFileName);
                     }
-                    NorsaVo.TalviRel.frmHelpShow arHelpForm = new NorsaVo.TalviRel.frmHelpShow("AR", this.getAllFAQInfo(), "2001001");
                     NorsaVo.TalviRel.frmHelpShow arShowHelpForm = new NorsaVo.TalviRel.frmHelpShow("AR", dt);
                     arShowHelpForm.ShowDialog();
+                    arShowHelpForm.Dispose();
                 }
             }
         }   //JALVOTIXHelp_ContextMenu  ends here.
