@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow f = new frmHelpShow("AR", getAllFAQInfo(), "2251012");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -329,9 +330,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(solmeren);
                     }
-                    frmHelpShow h = new frmHelpShow("AR", getAllFAQInfo(), "2251012");
-                    h = new frmHelpShow("AR", dt);
+                    frmHelpShow h = new frmHelpShow("AR", dt);
                     h.ShowDialog();
+                    h.Dispose();
                 }
             }
         }
