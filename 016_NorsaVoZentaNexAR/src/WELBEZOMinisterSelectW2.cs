@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.AR
                         dtfaqfilenames.Rows.Add(new object[] { strTag });
                     frmHelpShow frmhelpshow = new frmHelpShow("AR", dtfaqfilenames);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.AR
             // The FAQ id passed here must match the row getAllFAQInfo returns.
             frmHelpShow frmShow = new frmHelpShow("AR", this.getAllFAQInfo(), "1001007");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
