@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         strColl.Add(lvwNonTaxInc.Items[i].SubItems[0].Text.ToString().Trim());
                     }
-                    // The refund meter is not refreshed on this path, unlike the single delete.
+                    // The refund meter is refreshed inside ActionOnDeleteRecord, as with the single delete.
                     ActionOnDeleteRecord(strColl);
                 }
             }
@@ -280,6 +280,7 @@ namespace NorsaVo.ZentaNex.AR
                     XMLConnect.XMLQuery("delete from ar_non_taxable_inc where ar_non_taxable_incID='" + Convert.ToString(strcolRecIDtoDel[i]).Replace("'", "''") + "'");
                 }
                 this.ReloadSummary();
+                CalculateRefundMeter();
             }
         }
 
