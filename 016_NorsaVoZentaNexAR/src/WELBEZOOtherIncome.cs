@@ -895,6 +895,7 @@ namespace NorsaVo.ZentaNex.AR
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (!blnErrFlag)
                 {
                     SaveData();
