@@ -250,11 +250,9 @@ namespace NorsaVo.ZentaNex.AR
                         dtbl.Rows.Add((object)strHelpFileName);
                     }
 
-                    // The frmHelpShow created with the FAQ table is replaced on the next line, so
-                    // only the Tag-based table is shown.
-                    TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", getAllFAQInfo(), "1001003");
-                    fHelpShow = new TalviRel.frmHelpShow("AR", dtbl);
+                    TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", dtbl);
                     fHelpShow.ShowDialog();
+                    fHelpShow.Dispose();
                 }
             }
         }
@@ -282,6 +280,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", getAllFAQInfo(), "1001003");
             fHelpShow.ShowDialog();
+            fHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
