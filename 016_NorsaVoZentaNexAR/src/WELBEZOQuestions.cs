@@ -205,6 +205,10 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     BraneNo.gstrRegionName = "JALVOTIXUpdate";
                     SaveData();
+                    if (blnErrFlag)
+                    {
+                        return;
+                    }
 
                     //if filing status is Federally joint i.e. MFJ, then show Primary and Spousal Income
                     if (mstrFedFilingStatus == "joint")
@@ -302,6 +306,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -383,6 +388,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow objfrmHelpShare = new frmHelpShow("AR", getAllFAQInfo(), "1001001");
             objfrmHelpShare.ShowDialog();
+            objfrmHelpShare.Dispose();
         }
 
         public DataTable getAllFAQInfo()
