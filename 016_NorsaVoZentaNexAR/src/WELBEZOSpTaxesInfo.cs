@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.AR
             {
                 if (this.ActiveControl.Name != "")
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strVal != "")
                 {
@@ -198,11 +198,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(strVal);
                     }
-                    // The form built here is never shown; only the one made from the tag list is
-                    // opened.
-                    frmHelpShow frmhelpinfo1 = new frmHelpShow("AR", getAllFAQInfo(), "3501125");
                     frmHelpShow frmhelpinfo = new frmHelpShow("AR", dt);
                     frmhelpinfo.ShowDialog();
+                    frmhelpinfo.Dispose();
                 }
             }
         }
@@ -233,6 +231,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmhelpinfo = new frmHelpShow("AR", getAllFAQInfo(), "3501125");
             frmhelpinfo.ShowDialog();
+            frmhelpinfo.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
