@@ -200,19 +200,19 @@ namespace NorsaVo.ZentaNex.AR
 
             if (whoseform == "primary")
             {
-                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc='" + txtArOtherDesc.JALVOTIXText + "'" +
+                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc='" + txtArOtherDesc.JALVOTIXText.Replace("'", "''") + "'" +
                                     ",ar_other_elrevan='" + txtarotherinc.JALVOTIXText + "'" + " where ar_other_incomeID='" +
                                     DisableDedID + "'");
             }
             else if (whoseform == "spouse")
             {
-                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc_sp='" + txtArOtherDesc.JALVOTIXText + "'" +
+                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc_sp='" + txtArOtherDesc.JALVOTIXText.Replace("'", "''") + "'" +
                                     ",ar_other_elrevan_sp='" + txtarotherinc.JALVOTIXText + "'" + " where ar_other_incomeID='" +
                                     DisableDedID + "'");
             }
             else if (whoseform == "arkansas")
             {
-                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc_st='" + txtArOtherDesc.JALVOTIXText + "'" +
+                XMLConnect.XMLQuery("update ar_other_income set " + "ar_other_desc_st='" + txtArOtherDesc.JALVOTIXText.Replace("'", "''") + "'" +
                                     ",ar_other_elrevan_st='" + txtarotherinc.JALVOTIXText + "'" + " where ar_other_incomeID='" +
                                     DisableDedID + "'");
             }
