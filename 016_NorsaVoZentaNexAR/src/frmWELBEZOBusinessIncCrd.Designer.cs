@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.AR
             // txtFEINExt
             // 
             this.txtFEINExt.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtFEINExt.Location = new System.Drawing.Point(363, 84);
+            this.txtFEINExt.Location = new System.Drawing.Point(400, 84);
             this.txtFEINExt.Name = "txtFEINExt";
             this.txtFEINExt.JALVOTIXBackColor = System.Drawing.Color.White;
             this.txtFEINExt.JALVOTIXErrorFlag = 0;
