@@ -243,12 +243,20 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     SetComboBoxError(cboDevDisDependentSSN, "");
                 }
-                // A dependent may have only one record. Edit skips this check, so a record can
-                // keep its own SSN.
-                if (gstrAction == "Add")
+                // A dependent may have only one record. Edit does not count the record's own row,
+                // so a record can keep its own SSN.
+                if (gstrAction == "Add" || gstrAction == "Edit")
                 {
                     DataTable dtDevDepSSN = XMLConnect.XMLQuery("select ar1000RC5ID from ar1000RC5 where indi_ssn='" + EscapeSqlValue(cboDevDisDependentSSN.Value) + "'");
-                    if (dtDevDepSSN.Rows.Count > 0)
+                    int intOtherRows = 0;
+                    foreach (DataRow drDevDep in dtDevDepSSN.Rows)
+                    {
+                        if (gstrAction == "Add" || Convert.ToDecimal(drDevDep["ar1000RC5ID"]) != DevDisableDepID)
+                        {
+                            intOtherRows++;
+                        }
+                    }
+                    if (intOtherRows > 0)
                     {
                         this.errDevDisDed.SetError(cboDevDisDependentSSN, "You selected already. Please select the another dependent ssn if exists.");
                         cboDevDisDependentSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
