@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.AR
 
             StringBuilder sb = new StringBuilder(50);
             sb.Append("update ar_1000OD set ");
-            sb.Append("donee_name=" + "'" + cboDoneesName.SelectedItem + "'");
+            sb.Append("donee_name=" + "'" + Convert.ToString(cboDoneesName.SelectedItem).Replace("'", "''") + "'");
             sb.Append(" ,donee_relation=" + "'" + mstrRelation + "'");
             sb.Append(" ,medical_exp_incurred=" + "'" + txtMedicalExpIncurred.JALVOTIXText + "'");
             sb.Append(" ,travel_exp_incurred=" + "'" + txtTravelExpIncurred.JALVOTIXText + "'");
