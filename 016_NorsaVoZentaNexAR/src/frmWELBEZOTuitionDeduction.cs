@@ -200,7 +200,14 @@ namespace NorsaVo.ZentaNex.AR
                     blnIsSaveClicked = true;
                     
                     SaveData();
-                    this.Close();
+                    if (blnErrFlag == false)
+                    {
+                        this.Close();
+                    }
+                    else
+                    {
+                        blnIsSaveClicked = false;
+                    }
                 }
             }
             catch (Exception ex)
@@ -253,13 +260,13 @@ namespace NorsaVo.ZentaNex.AR
                     }
                 }
 
-                if (gstrAction == "Add")
+                if (gstrAction == "Add" || gstrAction == "Edit")
                 {
                     if (strCheckName == "ALL" )
                     {
-                        mstrSqlQuery = "select ar1075ID from ar1075 where ar_stud_ssn='" + cboStudentSSN.Value + "'";
+                        mstrSqlQuery = "select ar1075ID from ar1075 where ar_stud_ssn='" + Convert.ToString(cboStudentSSN.Value).Replace("'", "''") + "'";
 
-                        if (XMLConnect.XMLQuery(mstrSqlQuery).Rows.Count > 0)
+                        if (XMLConnect.XMLQuery(mstrSqlQuery).Rows.Cast<DataRow>().Any(r => gstrAction == "Add" || Convert.ToDecimal(r["ar1075ID"]) != TuitionDedInfoID))
                         {
                             errtuitionDed.SetError(cboStudentSSN, "You selected already. Please select the another student ssn.");
                             cboStudentSSN.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -339,7 +346,7 @@ namespace NorsaVo.ZentaNex.AR
                 DataTable dtbl;
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
                 ///Selecting cutomer info throw ssn
-                dtbl = XMLConnect.XMLQuery("select relation,first_name,last_name,middle_initial,det_relation from customer where ssn='" + cboStudentSSN.Value + "'");
+                dtbl = XMLConnect.XMLQuery("select relation,first_name,last_name,middle_initial,det_relation from customer where ssn='" + Convert.ToString(cboStudentSSN.Value).Replace("'", "''") + "'");
 
                 if (dtbl.Rows.Count > 0)
                 {
@@ -469,10 +476,10 @@ namespace NorsaVo.ZentaNex.AR
 
                 strbld.Append("update ar1075 set ");
 
-                strbld.Append("ar_stud_ssn='" + cboStudentSSN.Value + "'");
-                strbld.Append(" ,ar_stud_name='" + mstrFullName + "'");
+                strbld.Append("ar_stud_ssn='" + Convert.ToString(cboStudentSSN.Value).Replace("'", "''") + "'");
+                strbld.Append(" ,ar_stud_name='" + mstrFullName.Replace("'", "''") + "'");
                 strbld.Append(" ,ar_stud_relation='" + mstrdeprelation + "'");
-                strbld.Append(" ,ar_stud_institution='" + txtARStudInstitution.JALVOTIXText + "'");
+                strbld.Append(" ,ar_stud_institution='" + txtARStudInstitution.JALVOTIXText.Replace("'", "''") + "'");
                 strbld.Append(" ,ar_stud_tot_tui_paid='" + txtARStudTotTuiPaid.JALVOTIXText + "'");
                 strbld.Append(" ,ar_stud_2_yr_ind='" + mstr2yearInd + "'");
                 strbld.Append(" ,ar_stud_4_yr_ind='" + mstr4yearInd + "'");
@@ -486,6 +493,7 @@ namespace NorsaVo.ZentaNex.AR
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
         #endregion
