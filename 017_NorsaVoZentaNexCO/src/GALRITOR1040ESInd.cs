@@ -141,6 +141,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("CO", getAllFAQInfo(), "1001014");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
