@@ -285,11 +285,11 @@ namespace NorsaVo.ZentaNex.CO
 
             }
             // Past 8 rows, the last column is made 18 pixels narrower, so 110 becomes 92. The
-            // reduction is applied to the column's current width on each reload.
+            // reduction is measured from its designer width on each reload.
             if (dTbl.Rows.Count > 8)
             {
                 int ind1 = (lvwCoCryfwd.Columns.Count) - 1;
-                lvwCoCryfwd.Columns[ind1].Width = lvwCoCryfwd.Columns[ind1].Width - 18;
+                lvwCoCryfwd.Columns[ind1].Width = 110 - 18;
             }
             
 
