@@ -41,9 +41,9 @@ namespace NorsaVo.ZentaNex.CO
                 labelCoTaxLiab.Text = dtHasRow.Rows[0]["co_curr_tax_liabilty"].ToString().ToString();
                 // The co_real_estate_trans column fills the withheld-tax line on this screen.
                 labelCoRealEstTrans.Text = dtHasRow.Rows[0]["co_real_estate_trans"].ToString().ToString();
-            // Save & Continue and the Back button are wired only when the co_0204 query returns a
-            // row. With an empty table the screen shows the designer defaults of 0.00 and offers
-            // no way forward or back except through the context menu.
+            }
+            // Save & Continue and the Back button are wired whether or not the co_0204 query
+            // returns a row. With an empty table the screen shows the designer defaults of 0.00.
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
                 if (BraneNo.canShowBackButton("CO"))
                 {
@@ -54,7 +54,6 @@ namespace NorsaVo.ZentaNex.CO
                     btnBack.Location = new Point(btnBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     this.Controls.Add(btnBack);
                 }
-            }
 
 
         }
@@ -122,6 +121,7 @@ namespace NorsaVo.ZentaNex.CO
             string strFaqId = "1001017";
             frmHelpShow objhelpShow = new frmHelpShow("CO", getAllFAQInfo(), strFaqId);
             objhelpShow.ShowDialog();
+            objhelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
