@@ -393,9 +393,9 @@ namespace NorsaVo.ZentaNex.CO
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strHelpFilePath = "";
-            // ActiveControl or its Parent may be null when nothing on the control has focus, and
-            // this line reads both without checking.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // ActiveControl is null when nothing on the control has focus, so it is checked
+            // before its Tags are read.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named control with a null Tag gives an empty string from Convert.ToString, so
                 // no help opens even when the parent has a Tag.
