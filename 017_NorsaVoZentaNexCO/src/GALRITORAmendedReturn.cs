@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.CO
 		{
 			TalviRel.frmHelpShow loadHelp = new TalviRel.frmHelpShow("CO", getAllFAQInfo(), "1001013");
 			loadHelp.ShowDialog();
+			loadHelp.Dispose();
 		}
 		/// <summary>
 		/// The FAQ list always holds the single topic "1001013", the same id passed as the default
@@ -300,7 +301,10 @@ namespace NorsaVo.ZentaNex.CO
 			if (BraneNo.canShowBackButton("CO"))
 			{
 				UltraButton btn = (UltraButton)this.Controls["cmdJALVOTIXBack"];
-				btn.Focus();
+				if (btn != null)
+				{
+					btn.Focus();
+				}
 				this.cmdJALVOTIXBack_Click(btn, e);
 			}
 		}
