@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.CO
             XMLConnect.XMLQuery(strQuery);
 
             //Sum the capital gain of each entry marked as Colorado source
+            dbltot = 0;
             DT = XMLConnect.XMLQuery("select capital_gainID from capital_gain");
             intCount = DT.Rows.Count;
             if (intCount > 0)
@@ -238,11 +239,11 @@ namespace NorsaVo.ZentaNex.CO
             int intCountCapGain = 0;
             int flg = 0;
 
-            Label[] lblCoCapGainLoss = new Label[50];
-            UltraOptionSet[] rdoCapGainLoss = new UltraOptionSet[20];
-
             DTCapGain = XMLConnect.XMLQuery("select descrip,capital_gainID from capital_gain");
             intCountCapGain = DTCapGain.Rows.Count;
+
+            Label[] lblCoCapGainLoss = new Label[intCountCapGain];
+            UltraOptionSet[] rdoCapGainLoss = new UltraOptionSet[intCountCapGain];
             int intY = 101;
             if (intCountCapGain > 0)
             {
@@ -392,15 +393,16 @@ namespace NorsaVo.ZentaNex.CO
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves when leaving through a tab change, a navigation link, or closing the return.
-            // The link flag is cleared during the save and set again afterwards, so the checks
+            // The link flag is cleared during the save and restored afterwards, so the checks
             // below still see it.
             if ((BraneNo.gblnVerifySTCalOnTabChange ||
                 BraneNo.gblnIsNaviLinkClicked == true)
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // State verification runs only on a tab change, after the save above.
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
