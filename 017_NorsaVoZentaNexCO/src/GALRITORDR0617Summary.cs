@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.CO
             if (co_0617dt.Rows.Count > 8)
             {
                 int count = lvwCoCryfwd.Columns.Count - 1;
-                lvwCoCryfwd.Columns[count].Width = lvwCoCryfwd.Columns[count].Width - 18;
+                lvwCoCryfwd.Columns[count].Width = 160 - 18;
             }
         }
         private void cmdHelp_Click(System.Object sender, System.EventArgs e)
@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFilename != "")
                 {
