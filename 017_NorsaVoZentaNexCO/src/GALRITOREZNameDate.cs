@@ -314,11 +314,12 @@ namespace NorsaVo.ZentaNex.CO
             // without Save being pressed. Saving here keeps the user's entries in those cases.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is cleared around the save and set again afterwards, so the block below
-                // still sees that a link was clicked.
+                // The flag is cleared around the save and restored afterwards, so the block below
+                // still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();//To capture other saves in this page
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
