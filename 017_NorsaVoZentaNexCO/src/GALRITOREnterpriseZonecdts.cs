@@ -57,6 +57,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 GALRITOREnterpriseZonecdtsMul obj = new GALRITOREnterpriseZonecdtsMul("Edit",lvwCoSrcflowcre.SelectedItems[0].Text);
                 obj.ShowDialog();
+                obj.Dispose();
                 ReloadValues();
             }
         }
@@ -67,6 +68,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 GALRITOREnterpriseZonecdtsMul obj = new GALRITOREnterpriseZonecdtsMul("Edit", lvwCoSrcflowcre.SelectedItems[0].Text);
                 obj.ShowDialog();
+                obj.Dispose();
                 ReloadValues();
             }
         }
@@ -138,6 +140,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew objfrmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrmWarn.ShowDialog();
+                objfrmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     long lngEntityID;
@@ -154,6 +157,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew objfrmWarn = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 objfrmWarn.ShowDialog();
+                objfrmWarn.Dispose();
             }
         }
 
@@ -169,6 +173,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 GALRITOREnterpriseZonecdtsMul obj = new GALRITOREnterpriseZonecdtsMul("Edit", lvwCoSrcflowcre.SelectedItems[0].Text);
                 obj.ShowDialog();
+                obj.Dispose();
                 ReloadValues();
             }
         }
@@ -182,6 +187,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             GALRITOREnterpriseZonecdtsMul obj = new GALRITOREnterpriseZonecdtsMul("Add","");
             obj.ShowDialog();
+            obj.Dispose();
             ReloadValues();
            
         }
@@ -204,12 +210,12 @@ namespace NorsaVo.ZentaNex.CO
                 ListViewItem itm = new ListViewItem(arr);
                 lvwCoSrcflowcre.Items.Add(itm);
             }
-            // The last column is made 18 px narrower on each reload with more than eight rows and
-            // is never widened again, so 220 becomes 202 and then 184.
+            // The last column is made 18 px narrower than its designer width on each reload with
+            // more than eight rows, so 220 becomes 202.
             if (dt.Rows.Count > 8)
             {
                 int indxlast = lvwCoSrcflowcre.Columns.Count - 1;
-                lvwCoSrcflowcre.Columns[indxlast].Width = (lvwCoSrcflowcre.Columns[indxlast].Width - 18);
+                lvwCoSrcflowcre.Columns[indxlast].Width = (220 - 18);
             }
             // At most 20 entities can be added. At 20 or more rows only Add is disabled, and Edit
             // and Delete still work.
@@ -340,12 +346,13 @@ namespace NorsaVo.ZentaNex.CO
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                // After this block gblnIsNaviLinkClicked is always true, so the test below then
-                // turns on blnErrFlag alone.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                // The flag is restored after the save, so the test below sees whether a link was
+                // clicked.
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
