@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.CO
    this.txtCoCrdUsedPri.JALVOTIXUpperCase = true;
    this.txtCoCrdUsedPri.Size = new System.Drawing.Size(164, 19);
    this.txtCoCrdUsedPri.TabIndex = 1;
-   this.txtCoCrdUsedPri.Tag = "FAQCOFRM1305GLN31";
+   this.txtCoCrdUsedPri.Tag = "FAQCOFRM1305GLN32";
    // 
    // label2
    // 
