@@ -143,7 +143,7 @@ namespace NorsaVo.ZentaNex.CO
    {
     if (this.ActiveControl.Name != "")
      str = Convert.ToString(this.ActiveControl.Tag).Trim();
-    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
      str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
     if (str != "")
     {
@@ -160,9 +160,9 @@ namespace NorsaVo.ZentaNex.CO
      }
      else
       dt.Rows.Add(str);
-     frmHelpShow fAQ = new frmHelpShow("CO",getAllFAQInfo(),"1001010");
      frmHelpShow faqshow = new frmHelpShow("CO", dt);
      faqshow.ShowDialog();
+     faqshow.Dispose();
     }
    }
   }
