@@ -81,6 +81,10 @@ namespace NorsaVo.LanraNix.CheckPrintService
         {
         }
 
+        public void Abort()
+        {
+        }
+
         private string Call(string strOperation, string strArgument)
         {
             return UpdateServiceCall.Post(mobjRemoteAddress == null ? null : mobjRemoteAddress.Uri.ToString(), strOperation, strArgument,

@@ -33,6 +33,10 @@ namespace NorsaVo.TalviRel
         {
         }
 
+        public void Abort()
+        {
+        }
+
         private string Call(string strOperation, string strArgument)
         {
             return UpdateServiceCall.Post(mobjRemoteAddress == null ? null : mobjRemoteAddress.Uri.ToString(), strOperation, strArgument,
