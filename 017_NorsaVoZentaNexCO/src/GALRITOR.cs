@@ -578,10 +578,8 @@ namespace NorsaVo.ZentaNex.CO
 				process.StartInfo.FileName = strOutPDFName;
 				process.StartInfo.Arguments = "Acrobat";
 				process.StartInfo.CreateNoWindow = false;
-				if (process.Start() && process.HasExited)
-				{
-					process.Dispose();
-				}
+				process.Start();
+				process.Dispose();
 			}
 			catch (Exception ex)
 			{
