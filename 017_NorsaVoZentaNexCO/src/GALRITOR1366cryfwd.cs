@@ -76,6 +76,7 @@ namespace NorsaVo.ZentaNex.CO
                 // together with that ID.
                 GALRITOR1366cryfwdsub ocs = new GALRITOR1366cryfwdsub("Edit", Convert.ToDecimal(lvwCoCryfwd.SelectedItems[0].Text));
                 ocs.ShowDialog();
+                ocs.Dispose();
                 ReloadValues();
             }
         }
@@ -187,6 +188,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew fwds = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fwds.ShowDialog();
+                fwds.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     decimal decRecID;
@@ -203,6 +205,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew fwws = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 fwws.ShowDialog();
+                fwws.Dispose();
             }
         }
 
@@ -212,6 +215,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 GALRITOR1366cryfwdsub ocs = new GALRITOR1366cryfwdsub("Edit", Convert.ToDecimal(lvwCoCryfwd.SelectedItems[0].Text));
                 ocs.ShowDialog();
+                ocs.Dispose();
                 ReloadValues();
             }
         }
@@ -221,6 +225,7 @@ namespace NorsaVo.ZentaNex.CO
             // The add dialog receives ID 0, and the list reloads once it closes.
             GALRITOR1366cryfwdsub ocs = new GALRITOR1366cryfwdsub("Add", 0);
             ocs.ShowDialog();
+            ocs.Dispose();
 
             ReloadValues();
         }
@@ -299,6 +304,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             frmHelpShow hlp = new frmHelpShow("CO", getAllFAQInfo(), "1001015");
             hlp.ShowDialog();
+            hlp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -364,6 +370,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew fwds = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fwds.ShowDialog();
+                fwds.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -394,6 +401,7 @@ namespace NorsaVo.ZentaNex.CO
                 {
                     ActionOnDeleteRecord(fmed.gstrcolSelectedRecID);
                 }
+                fmed.Dispose();
 
             }
         }
@@ -432,11 +440,11 @@ namespace NorsaVo.ZentaNex.CO
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagInfo = "";
-            if (((this.ActiveControl.Tag != null)) || ((this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && (((this.ActiveControl.Tag != null)) || ((this.ActiveControl.Parent.Tag != null))))
             {
                 if (this.ActiveControl.Name != "")
                     strTagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTagInfo != "")
@@ -455,11 +463,9 @@ namespace NorsaVo.ZentaNex.CO
                     else
                         dtblDocNames.Rows.Add(strTagInfo);
 
-                    frmHelpShow fhs = new frmHelpShow("CO", getAllFAQInfo(), "1001015");
-                    // Only this second help form is shown. The one built on the line above is
-                    // replaced.
-                    fhs = new frmHelpShow("CO", dtblDocNames);
+                    frmHelpShow fhs = new frmHelpShow("CO", dtblDocNames);
                     fhs.ShowDialog();
+                    fhs.Dispose();
                 }
             }
         }
