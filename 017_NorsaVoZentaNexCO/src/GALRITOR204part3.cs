@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.CO
             // "1001017", which getAllFAQInfo also lists.
             var frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001017");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         //FAQ
@@ -401,7 +402,7 @@ namespace NorsaVo.ZentaNex.CO
                 // no help opens even when the parent has a Tag.
                 if (ActiveControl.Name != "")
                     strHelpFilePath = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilePath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFilePath != "")
                 {
@@ -422,11 +423,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         tblHelplist.Rows.Add(new object[] { strHelpFilePath });
-                    frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001017");
-                    // Only this second dialog is shown; the one built on the line above, with the
-                    // FAQ table, is replaced before it is displayed.
                     frmHelpShow = new frmHelpShow("CO", tblHelplist);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
 
