@@ -326,6 +326,7 @@ namespace NorsaVo.ZentaNex.CO
             // Loading frmHelpShow Object
             NorsaVo.TalviRel.frmHelpShow objFormHelpShow = new frmHelpShow("CO",getAllFAQInfo(),"1001006");
             objFormHelpShow.ShowDialog();
+            objFormHelpShow.Dispose();
         }
 
         // JALVOTIX-2195 FAQ Automatic Update
@@ -360,12 +361,12 @@ namespace NorsaVo.ZentaNex.CO
         {
             String strHelpFocusCntl = "";
             // Load Relative Help(FAQ)
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // The active control's own tag is used when it has a name; otherwise the tag of
                 // its parent is used. Both tags are trimmed, and an empty result shows no help.
                 if (this.ActiveControl.Name != "") strHelpFocusCntl = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFocusCntl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpFocusCntl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if(strHelpFocusCntl != "")
                 {
                     // JALVOTIX-1755 FAQ Automatic Update
@@ -381,9 +382,9 @@ namespace NorsaVo.ZentaNex.CO
                         }
                     }
                     else faqDataTable.Rows.Add(strHelpFocusCntl);
-                    NorsaVo.TalviRel.frmHelpShow objFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("CO",getAllFAQInfo(),"1001006");
-                    objFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("CO",faqDataTable);
+                    NorsaVo.TalviRel.frmHelpShow objFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("CO",faqDataTable);
                     objFormHelpShow.ShowDialog();
+                    objFormHelpShow.Dispose();
                 }
             }
         }
@@ -436,12 +437,13 @@ namespace NorsaVo.ZentaNex.CO
             // Only proceed with save, if user has navigated to other state
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared only for the length of the save and then set
-                // to true again. The warning block below reads it to decide whether an error
-                // warning should be shown.
+                // The navigation-link flag is cleared only for the length of the save and then
+                // restored. The warning block below reads it to decide whether an error warning
+                // should be shown.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
