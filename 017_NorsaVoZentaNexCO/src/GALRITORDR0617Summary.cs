@@ -129,6 +129,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew jalvotixWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixWarningForm.ShowDialog();
+                jalvotixWarningForm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Single quotes are doubled so an ID containing one stays inside the SQL
@@ -142,6 +143,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew jalvotixWarningForm = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 jalvotixWarningForm.ShowDialog();
+                jalvotixWarningForm.Dispose();
             }
         }
         private void cmdCoEdit_Click(Object sender, System.EventArgs e)
@@ -197,6 +199,7 @@ namespace NorsaVo.ZentaNex.CO
             // The FAQ file ID passed here must match the one listed in getAllFAQInfo.
             frmHelpShow ofrm = new frmHelpShow("CO", getAllFAQInfo(), "1001016");
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -252,6 +255,7 @@ namespace NorsaVo.ZentaNex.CO
             {
                 talsaNorNew jalvotixWarningForm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixWarningForm.ShowDialog();
+                jalvotixWarningForm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecID = new StringCollection();
@@ -276,6 +280,7 @@ namespace NorsaVo.ZentaNex.CO
                 oMulEntForm.ShowDialog();
                 if (oMulEntForm.gstrcolSelectedRecID.Count > 0)
                     ActionOnDeleteRecord(oMulEntForm.gstrcolSelectedRecID);
+                oMulEntForm.Dispose();
             }
             // This runs on every path, including when nothing was deleted or the list was empty.
             CalculateRefundMeter();
@@ -311,7 +316,7 @@ namespace NorsaVo.ZentaNex.CO
             string strHelpFilename = "";
             // If the active control has no Name, the help file name is taken from its parent's Tag
             // instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -334,9 +339,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         dt.Rows.Add(strHelpFilename);
-                    frmHelpShow ofrm = new frmHelpShow("CO", getAllFAQInfo(), "1001016");
-                    ofrm = new frmHelpShow("CO", dt);
+                    frmHelpShow ofrm = new frmHelpShow("CO", dt);
                     ofrm.ShowDialog();
+                    ofrm.Dispose();
                 }
             }
           }
