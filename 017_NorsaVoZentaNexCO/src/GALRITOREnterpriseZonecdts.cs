@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             frmHelpShow objfrmHelp = new frmHelpShow("CO", getAllFAQInfo(), "1001015");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
 
@@ -254,11 +255,11 @@ namespace NorsaVo.ZentaNex.CO
         {
             string strHelpName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
@@ -279,9 +280,9 @@ namespace NorsaVo.ZentaNex.CO
                     else
                         dtInfo.Rows.Add(strHelpName);
 
-                    frmHelpShow objJALVOTIXHelp = new frmHelpShow("CO", getAllFAQInfo(), "1001015");
-                    objJALVOTIXHelp = new frmHelpShow("CO", dtInfo);
+                    frmHelpShow objJALVOTIXHelp = new frmHelpShow("CO", dtInfo);
                     objJALVOTIXHelp.ShowDialog();
+                    objJALVOTIXHelp.Dispose();
                 }
             }
         }
