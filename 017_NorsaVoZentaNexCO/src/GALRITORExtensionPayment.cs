@@ -317,11 +317,11 @@ namespace NorsaVo.ZentaNex.CO
             string strChkResult = "";
             // The help topic comes from the Tag of the focused control, or from its parent's Tag
             // when the control has no Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strChkResult = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strChkResult = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strChkResult != "")
@@ -342,11 +342,9 @@ namespace NorsaVo.ZentaNex.CO
                     else
                         dtHelp.Rows.Add(strChkResult);
 
-                    frmHelpShow frm = new frmHelpShow("CO", getAllFAQInfo(), "1001019");
-                    // The dialog built on the line above is replaced before it is shown, so only
-                    // the files taken from the Tag are displayed.
-                    frm = new frmHelpShow("CO", dtHelp);
+                    frmHelpShow frm = new frmHelpShow("CO", dtHelp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -423,6 +421,7 @@ namespace NorsaVo.ZentaNex.CO
             
                 frmHelpShow frm = new frmHelpShow("CO", getAllFAQInfo(), "1001019");
                 frm.ShowDialog();
+                frm.Dispose();
               
         }
 
