@@ -126,6 +126,7 @@ namespace NorsaVo.ZentaNex.CO
   {
    frmHelpShow fAQ = new frmHelpShow("CO", getAllFAQInfo(),"1001010");
    fAQ.ShowDialog();
+   fAQ.Dispose();
   }
   private DataTable getAllFAQInfo()
   {
@@ -139,7 +140,7 @@ namespace NorsaVo.ZentaNex.CO
    string str = "";
    // A named active control always supplies its own Tag, even when that Tag is empty, in which
    // case no help is shown. Only an unnamed control falls back to its parent's Tag.
-   if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+   if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
    {
     if (this.ActiveControl.Name != "")
      str = Convert.ToString(this.ActiveControl.Tag).Trim();
