@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.CO
             // The screen-level help always opens the single topic "1001004".
             frmHelpShow frmHelp = new frmHelpShow("CO", getAllFAQInfo(), "1001004");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -217,11 +218,11 @@ namespace NorsaVo.ZentaNex.CO
             String strHelpCntrl = "";
             // A help topic is taken from the active control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpCntrl = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpCntrl = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpCntrl != "")
                 {
@@ -239,9 +240,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         dt.Rows.Add(new object[] { strHelpCntrl });
-                    frmHelpShow frmHelp = new frmHelpShow("CO", getAllFAQInfo(), "1001004");
-                    frmHelp = new frmHelpShow("CO", dt);
+                    frmHelpShow frmHelp = new frmHelpShow("CO", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -294,12 +295,13 @@ namespace NorsaVo.ZentaNex.CO
             // releases resources last.
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The navi-link flag is cleared while saving and set again afterwards. That way
+                // The navi-link flag is cleared while saving and restored afterwards. That way
                 // the save runs with the flag off, and the warning check further down still sees
-                // it set.
+                // whether it was set.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
