@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             NorsaVo.TalviRel.frmHelpShow myfrm = new NorsaVo.TalviRel.frmHelpShow("CO", getAllFAQInfo(), "1001005");
             myfrm.ShowDialog();
+            myfrm.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -200,13 +201,13 @@ namespace NorsaVo.ZentaNex.CO
         {
             String strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A control with a name uses its own Tag. Only unnamed controls fall back to the
                 // parent's Tag.
                 if (this.ActiveControl.Name != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -223,9 +224,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         myTbl.Rows.Add(new object[] { strHelpFileName });
-                    NorsaVo.TalviRel.frmHelpShow myfrm = new NorsaVo.TalviRel.frmHelpShow("CO", getAllFAQInfo(), "1001005");
-                    myfrm = new NorsaVo.TalviRel.frmHelpShow("CO", myTbl);
+                    NorsaVo.TalviRel.frmHelpShow myfrm = new NorsaVo.TalviRel.frmHelpShow("CO", myTbl);
                     myfrm.ShowDialog();
+                    myfrm.Dispose();
                 }
             }
         }
@@ -277,11 +278,12 @@ namespace NorsaVo.ZentaNex.CO
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation-link flag is cleared only while saving and then set back to true,
-                // so the checks below still see a link-driven close.
+                // The navigation-link flag is cleared only while saving and then restored, so the
+                // checks below still see a link-driven close.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
 
