@@ -255,5 +255,44 @@ namespace NorsaVo.Tests
             Assert.Equal(Find<Control>(frmMain, "txtCoScheFedInterDivi").Text, Find<Control>(frmMain, "txtCoSchfCoFiduState").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void DR0204PartOnesSaveAndContinueMovesOnWhenTheReturnHasNoDR0204Row()
+        {
+            // The sample has no co_0204 row; the button was wired only when one existed.
+            string strReturn = "CoTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "COSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CO.GALRITOR204part1", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.NotEmpty(frmMain.Controls.Find("GALRITOR204part2", true));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void TheEnterpriseZoneListsLastColumnIsNarrowedOnceOverReloads()
+        {
+            string strReturn = "CoTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "COSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            for (int intEntity = 0; intEntity < 9; intEntity++)
+            {
+                GALRITOREnterpriseZonecdtsMul frmEntity = new GALRITOREnterpriseZonecdtsMul("Add", "");
+                frmEntity.Show();
+                Find<TextBox>(frmEntity, "txtco_pass_entity_name").Text = "Entity " + intEntity;
+                Find<TextBox>(frmEntity, "txtco_pass_entity_own").Text = "10";
+                Find<Button>(frmEntity, "cmdSave").PerformClick();
+                frmEntity.Dispose();
+            }
+            // Past eight rows the 220 pixels of the share column lose 18 for the scroll bar, once.
+            GALRITOREnterpriseZonecdts ucList = new GALRITOREnterpriseZonecdts();
+            ucList.ReloadValues();
+            ucList.ReloadValues();
+            Assert.Equal(202, Find<ListView>(ucList, "lvwCoSrcflowcre").Columns[3].Width);
+        }
     }
 }
