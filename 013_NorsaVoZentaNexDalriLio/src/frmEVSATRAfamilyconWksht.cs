@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.DalriLio
         private void cmdSave_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // On a failed save the form stays open and the flag keeps its previous value.
+            // On a failed save the flag keeps its previous value.
             if (mblnErrFlag == false)
             {
                 gblnNeedToCallCalculation = true;
@@ -247,11 +247,12 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (System.Exception excep)
                 {
-                    // On any failure an error report is shown and then the parent form is
-                    // disposed, closing this window's host as well.
+                    // On any failure the error flag is set, an error report is shown and then this
+                    // form is disposed.
+                    mblnErrFlag = true;
                     TalviRel.draveLia objErrorBox = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     objErrorBox.ShowDialog();
-                    ParentForm.Dispose();
+                    Dispose();
                 }
 
             }
@@ -379,9 +380,10 @@ namespace NorsaVo.ZentaNex.DalriLio
             {
                 TalviRel.draveLia objErrorBox = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, strPathName, excep.Message.ToString());
                 objErrorBox.ShowDialog();
-                // A load failure disposes the parent form after the report, so the worksheet never
-                // stays open half filled.
-                ParentForm.Dispose();
+                // A load failure disposes this form after the report once it is shown, so the
+                // worksheet never stays open half filled. During construction the form is not
+                // disposed, as its caller shows it next.
+                if (this.Visible) Dispose();
             }
         }
         #endregion "Input Screen Load"
