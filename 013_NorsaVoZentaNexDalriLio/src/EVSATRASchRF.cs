@@ -209,9 +209,11 @@ namespace NorsaVo.ZentaNex.DalriLio
                 }
                 catch (Exception ex)
                 {
+                    mblnErrFlag = true;
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmError.ShowDialog();
                     this.Dispose();
+                    return;
                 }
 
                 //Call The Calculation Event
