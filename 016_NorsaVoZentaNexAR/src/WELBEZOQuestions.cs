@@ -357,10 +357,9 @@ namespace NorsaVo.ZentaNex.AR
                         dtFAQs.Rows.Add(tagHelp);
                     }
 
-                    new frmHelpShow("AR", getAllFAQInfo(), "1001001");
-
                     frmHelpShow frmHelp = new frmHelpShow("AR", dtFAQs);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
