@@ -808,9 +808,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         _objFAQTab.Rows.Add(new object[] { _ToolTipText });
                     }
-                    new frmHelpShow("AR", getAllFAQInfo(), "3501125");
                     frmHelpShow Tlbox = new frmHelpShow("AR", _objFAQTab);
                     Tlbox.ShowDialog();
+                    Tlbox.Dispose();
                 }
             }
         }
@@ -841,6 +841,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow Tlbox = new frmHelpShow("AR", getAllFAQInfo(), "3501125");
             Tlbox.ShowDialog();
+            Tlbox.Dispose();
         }
         /// <summary>
         /// Returns the single default help topic that this screen's help button uses.
