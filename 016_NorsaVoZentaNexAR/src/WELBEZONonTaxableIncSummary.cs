@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.AR
                     }
                     frmHelpShow frmhelp = new frmHelpShow("AR", dtJalvotixContent);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -338,6 +339,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmhelp = new frmHelpShow("AR", getAllFAQInfo(), "1501035");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
