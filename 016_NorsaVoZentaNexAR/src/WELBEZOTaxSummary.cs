@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.AR
 
                     frmHelpShow objHelp = new frmHelpShow("AR", dtHelpData);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
