@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.AR
             // The same help file id is built by getAllFAQInfo.
             frmHelpShow frmhwpObj1 = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
             frmhwpObj1.ShowDialog();
+            frmhwpObj1.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -371,9 +372,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dtFAQData.Rows.Add(new Object[] { ctrlTag });
                     }
-                    frmHelpShow frmhwpObj = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
                     frmHelpShow frmhwpObj1 = new frmHelpShow("AR", dtFAQData);
                     frmhwpObj1.ShowDialog();
+                    frmhwpObj1.Dispose();
                 }
             }
         }
