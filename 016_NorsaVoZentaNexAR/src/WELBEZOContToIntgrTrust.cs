@@ -483,9 +483,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(new object[] { sActiveControl });
                     }
-                    new frmHelpShow("AR",getAllFAQInfo(),"1751055");
                     frmHelpShow frmHelp = new frmHelpShow("AR", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmHelp = new frmHelpShow("AR", getAllFAQInfo(),"1751055");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
