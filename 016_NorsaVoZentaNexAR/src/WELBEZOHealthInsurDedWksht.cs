@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             NorsaVo.TalviRel.frmHelpShow FAQHelp = new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(),"5101130");
             FAQHelp.ShowDialog();
+            FAQHelp.Dispose();
         }
 
         /// <summary>
@@ -355,10 +356,9 @@ namespace NorsaVo.ZentaNex.AR
                     else
                         dataTableObj.Rows.Add(new object[] { strTag });
 
-                    new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(),"5101130");
-
                     NorsaVo.TalviRel.frmHelpShow FAQHelp = new NorsaVo.TalviRel.frmHelpShow("AR", dataTableObj);
                     FAQHelp.ShowDialog();
+                    FAQHelp.Dispose();
                 }
             }
         }
