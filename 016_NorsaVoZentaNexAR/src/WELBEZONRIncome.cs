@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.AR
             DataTable table = this.getAllFAQInfo();
             frmHelpShow show = new frmHelpShow("AR", table, "1001002");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
@@ -394,9 +395,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         table.Rows.Add(new object[] { s });
                     }
-                    new frmHelpShow("AR", this.getAllFAQInfo(), "1001002");
                     frmHelpShow show = new frmHelpShow("AR", table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
