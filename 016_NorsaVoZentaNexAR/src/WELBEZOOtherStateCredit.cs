@@ -275,9 +275,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dtFile.Rows.Add(Filename);
                     }
-                    frmHelpShow jalvotixHlpShow = new frmHelpShow("AR", getAllFAQInfo(), "3751126");
-                    jalvotixHlpShow = new frmHelpShow("AR", dtFile);
+                    frmHelpShow jalvotixHlpShow = new frmHelpShow("AR", dtFile);
                     jalvotixHlpShow.ShowDialog();
+                    jalvotixHlpShow.Dispose();
                 }
             }
         }
@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow jalvotixHlpShow = new frmHelpShow("AR", getAllFAQInfo(), "3751126");
             jalvotixHlpShow.ShowDialog();
+            jalvotixHlpShow.Dispose();
         }
 
         /// <summary>
