@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (System.Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -421,8 +422,8 @@ namespace NorsaVo.ZentaNex.AR
                 ucObj.Location = new System.Drawing.Point(0, 1);
                 ucObj.Size = new System.Drawing.Size(601, 452);
                 this.Parent.Controls.Add(ucObj);
-                // Reached only when both checks passed and the save was attempted. A failed save
-                // is only logged, so the screen still moves on.
+                // Reached only when both checks passed and the save succeeded. A failed save sets
+                // blnErrFlag, so the screen stays with the answers.
                 this.Parent.Controls["WELBEZOHealthInsurDedWksht"].Dispose();
             }
         }
