@@ -459,5 +459,31 @@ namespace NorsaVo.Tests
             Assert.Equal("975|975|975|976", string.Join("|", XMLFormConnect.XMLQuery("select ar_req_instals_q1,ar_req_instals_q2,ar_req_instals_q3,ar_req_instals_q4 from ar_2210").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void OtherAdditionLeftByTheMenuKeepsAPositiveLossOnExcessOut()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", strReturn);
+            ToolStrip msStateHeader = Find<ToolStrip>(frmMain, "msStateHeader");
+            ((ToolStripMenuItem)msStateHeader.Items["infrSTARIncome"]).DropDownItems["llblOtherIncInfo"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Assert.Equal("WELBEZOOtherIncome", ctlPages[ctlPages.Count - 1].Name);
+            // The loss takes negative amounts only; leaving by the menu, the user skips the invalid entry.
+            Find<Control>(ctlPages[ctlPages.Count - 1], "txtarlossexcesspr").Text = "200";
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Visible && frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ((ToolStripMenuItem)msStateHeader.Items["infrStateTaxSummary"]).PerformClick();
+                Settle();
+            }
+            Assert.Equal("WELBEZOTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Assert.NotEqual(200, BraneNo.FormatAmount(Stored("ar_loss_excess_pr", "ar_OI")));
+            frmMain.Dispose();
+        }
     }
 }
