@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.AR
             string ctrlTag = "";
             // The tag of the active control, or of its parent when the control has no name,
             // selects the help pages.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //  With the Tag associated with the control , call the Help appropriate HELP page
                 if (this.ActiveControl.Name != "")
@@ -441,6 +441,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
