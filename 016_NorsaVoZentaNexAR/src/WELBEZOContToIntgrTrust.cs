@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.AR
             string sActiveControl = "";
             // Help topics come from the Tag of the focused box or of its parent. Several topic
             // names in one Tag are separated by '#', and each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
