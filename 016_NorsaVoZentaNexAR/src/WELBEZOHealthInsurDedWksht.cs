@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.AR
             // If the active control has a Name, its own Tag is used, otherwise its parent's Tag is
             // used. A tag holding '#' is split into one help file per part, so "A#B" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
