@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.AR
             string strTag = "";
             // If the active control has a non-empty name, its own Tag is used even when that Tag
             // is null, which gives no help. The parent's Tag is tried only for an unnamed control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
