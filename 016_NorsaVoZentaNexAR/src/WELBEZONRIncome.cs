@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.AR
             string s = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag if the
             // control has no name.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
