@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.AR
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control always uses its own Tag, which may be empty. The parent's
                 // Tag is used only for unnamed controls.
@@ -419,6 +419,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
