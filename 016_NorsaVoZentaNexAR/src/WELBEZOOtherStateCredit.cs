@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.AR
             String Filename = "";
             // The help file name comes from the active control's Tag, or else from its parent's
             // Tag when the control has no name.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
