@@ -41,6 +41,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     TalviRel.talsaNorNew frmWarningMsg = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarningMsg.ShowDialog();
+                    frmWarningMsg.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
