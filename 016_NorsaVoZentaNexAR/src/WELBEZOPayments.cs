@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.AR
             string strHelpFileName = "";
             // Help file names come from the active control's Tag, or its parent's Tag when the
             // control has no name. A '#' separates several names; "A#B" gives two rows.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
