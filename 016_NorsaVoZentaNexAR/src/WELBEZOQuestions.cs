@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             string tagHelp = "";
             // When the active control has no name, the help key comes from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -451,6 +451,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
