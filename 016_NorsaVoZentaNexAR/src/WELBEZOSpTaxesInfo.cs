@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.AR
             string strVal = "";
             // The tag is read from the focused control, or its parent when the control has no
             // name; '#' separates several help file names, so "a#b" yields two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
