@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.AR
             string strRefId = "";
             // Help comes from the active control's Tag, or its parent's Tag when the control has
             // no name. A Tag may hold several help file names separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -506,6 +506,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
+                    objJALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
