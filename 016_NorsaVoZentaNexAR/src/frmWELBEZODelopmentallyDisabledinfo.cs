@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.AR
                     // form goes on to be disposed. Otherwise it stays open.
                     talsaNorNew objJalvoTixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJalvoTixWarning.ShowDialog();
+                    objJalvoTixWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
