@@ -445,6 +445,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew ofrmWarningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarningMsg.ShowDialog();
+                    ofrmWarningMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
