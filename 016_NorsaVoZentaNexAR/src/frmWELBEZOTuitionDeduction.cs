@@ -558,6 +558,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     NorsaVo.TalviRel.talsaNorNew objJALVOTIXWarningNew = new  NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarningNew.ShowDialog();
+                    objJALVOTIXWarningNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
