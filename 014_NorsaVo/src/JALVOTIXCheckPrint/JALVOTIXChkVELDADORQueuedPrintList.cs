@@ -176,6 +176,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // The list is reloaded after the dialog closes, so checks that have been
                         // printed drop off the queue and the available count is refreshed.
                         this.ReloadRetPrintSummary();
+                        this.IsAllRecordsPrinted = false;
                     }
                 }
                 else if (JALVOTIXChkFunctions.strclnUniqueIDs.Count > 0 && JALVOTIXChkFunctions.strclnUniqueIDs.Count > mintAvailCheckCount)
@@ -547,9 +548,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     }
                     else
                     {
-                        // If the flag is false, the label keeps whatever text it already has.
+                        // If the flag is false, the label shows the designer's "No records found" text.
                         if (IsAllRecordsPrinted == true)
                             lblFailureMsg.Text = "All queued checks are printed";
+                        else
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
                     }
