@@ -292,6 +292,7 @@ namespace NorsaVo.LanraNix
             catch (Exception exc)
             {
                 mstrcolDebugInfo.Add("From ReloadCheckLeafSummary Method - " + exc.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                s_RetMessage = "";
                 OLTChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint frmWarning = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 frmWarning.ShowDialog();
