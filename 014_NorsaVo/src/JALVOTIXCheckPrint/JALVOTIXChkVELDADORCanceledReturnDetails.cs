@@ -465,6 +465,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // is the thread state checked.
                 jalriFenApplicationBusyDesignPrint frmAppBusyView = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmAppBusyView.ShowDialog();
+                frmAppBusyView.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
