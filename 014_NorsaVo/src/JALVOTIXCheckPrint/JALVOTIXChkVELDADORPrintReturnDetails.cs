@@ -303,6 +303,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint fmBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 fmBusy.ShowDialog();
+                fmBusy.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
