@@ -980,6 +980,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint(@"Gathering required information..");
                 frmApplicationBusyDesign.ShowDialog();
+                frmApplicationBusyDesign.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
