@@ -282,6 +282,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint loadingForm = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				loadingForm.ShowDialog();
+				loadingForm.Dispose();
 				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
 				{
 					ApplicationBusyThread.Abort();
