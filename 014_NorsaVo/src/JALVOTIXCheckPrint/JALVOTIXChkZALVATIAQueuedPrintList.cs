@@ -1045,6 +1045,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint ApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 ApplicationBusy.ShowDialog();
+                ApplicationBusy.Dispose();
 
                 // The dialog closes only when the caller ends it. Whether the thread state is
                 // checked here, and the lock on this, keep busy dialogs from stacking on repeated
