@@ -443,6 +443,7 @@ namespace NorsaVo.LanraNix
             {
                 jalriFenApplicationBusyDesignPrint frmBusy = new jalriFenApplicationBusyDesignPrint ("Gathering required information..");
                 frmBusy.ShowDialog();
+                frmBusy.Dispose();
                 if (ApplicationBusyThread.ThreadState == ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
