@@ -547,6 +547,7 @@ namespace NorsaVo.LanraNix
             {
                 jalriFenApplicationBusyDesignPrint frmAppBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmAppBusy.ShowDialog();
+                frmAppBusy.Dispose();
                 // The check is made once ShowDialog returns. It aborts the thread it is running
                 // on, using the field that holds the most recently started busy thread.
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
