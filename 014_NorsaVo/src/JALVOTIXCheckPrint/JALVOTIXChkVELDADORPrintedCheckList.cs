@@ -155,6 +155,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // filled by ReloadCompUsersSummary.
                 jalriFenChkBlankForm jalriFenChkBlankForm1 = new jalriFenChkBlankForm(this.dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "PRINT");
                 jalriFenChkBlankForm1.ShowDialog();
+                jalriFenChkBlankForm1.Dispose();
 
                 // Reloads after the modal form closes, so changes made in the details show up with
                 // the same criteria and sort.
@@ -316,6 +317,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrint1 = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 jalriFenApplicationBusyDesignPrint1.ShowDialog();
+                jalriFenApplicationBusyDesignPrint1.Dispose();
 
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
