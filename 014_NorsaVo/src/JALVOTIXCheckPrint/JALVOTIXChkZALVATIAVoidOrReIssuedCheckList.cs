@@ -138,6 +138,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // nothing is selected.
                 jalriFenChkBlankForm objfrmJALVOTIXChkBlankForm = new jalriFenChkBlankForm(this.dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "EPSCANCEL");
                 objfrmJALVOTIXChkBlankForm.ShowDialog();
+                objfrmJALVOTIXChkBlankForm.Dispose();
                 // The list is fetched again after the modal form closes, so a check changed on the
                 // reprint form is shown with its new state.
                 this.ReloadCancelUsersSummary();
@@ -515,6 +516,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // To initiate application busy box
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
