@@ -358,6 +358,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 talsaNorNewPrint frmObj = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 frmObj.ShowDialog();
             }
+            this.Cursor = Cursors.Default;
 
             //debug logging 
             string strDbgMsg = "In " + this.Name + System.Environment.NewLine;
@@ -389,6 +390,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objFrm = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objFrm.ShowDialog();
+                objFrm.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
