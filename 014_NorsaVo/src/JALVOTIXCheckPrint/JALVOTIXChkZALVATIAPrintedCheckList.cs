@@ -108,6 +108,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 
                 jalriFenChkBlankForm BlankForm = new jalriFenChkBlankForm(JALVOTIXBlankString, "EPSPRINT");
                 BlankForm.ShowDialog();
+                BlankForm.Dispose();
                 // Reloads with the same search and sort once the modal detail form closes, so the
                 // list shows whatever the detail form changed.
                 ReloadCompUsersSummary();
@@ -246,6 +247,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmChecksListWaitForm = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmChecksListWaitForm.ShowDialog();
+                frmChecksListWaitForm.Dispose();
                 // Abort the Wait Screen Thread
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
@@ -732,8 +734,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // The WCF path sends user name credentials. The ASMX path sets none here.
                         GCPIWebServiceCall.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         GCPIWebServiceCall.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strRetVal_DecryptString = GCPIWebServiceCall.GetCompletedZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(GCPIInputs));
-                        GCPIWebServiceCall.Close();
+                        try
+                        {
+                            strRetVal_DecryptString = GCPIWebServiceCall.GetCompletedZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(GCPIInputs));
+                            GCPIWebServiceCall.Close();
+                        }
+                        catch
+                        {
+                            GCPIWebServiceCall.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
