@@ -279,8 +279,16 @@ namespace NorsaVo.LanraNix
 							CheckPrintServiceClient checkPrintServiceClient = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
 							checkPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
 							checkPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-							str = checkPrintServiceClient.ChangeCheckLeafUse(OLTChkFunctions.EncryptString(xmlDocument.OuterXml));
-							checkPrintServiceClient.Close();
+							try
+							{
+								str = checkPrintServiceClient.ChangeCheckLeafUse(OLTChkFunctions.EncryptString(xmlDocument.OuterXml));
+								checkPrintServiceClient.Close();
+							}
+							catch
+							{
+								checkPrintServiceClient.Abort();
+								throw;
+							}
 						}
 						else
 						{
@@ -361,8 +369,16 @@ namespace NorsaVo.LanraNix
 							CheckPrintServiceClient checkPrintServiceClient2 = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
 							checkPrintServiceClient2.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
 							checkPrintServiceClient2.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-							str2 = checkPrintServiceClient2.ChangeCheckLeafUse(OLTChkFunctions.EncryptString(xmlDocument2.OuterXml));
-							checkPrintServiceClient2.Close();
+							try
+							{
+								str2 = checkPrintServiceClient2.ChangeCheckLeafUse(OLTChkFunctions.EncryptString(xmlDocument2.OuterXml));
+								checkPrintServiceClient2.Close();
+							}
+							catch
+							{
+								checkPrintServiceClient2.Abort();
+								throw;
+							}
 						}
 						else
 						{
@@ -527,8 +543,16 @@ namespace NorsaVo.LanraNix
 								CheckPrintServiceClient checkPrintServiceClient = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
 								checkPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
 								checkPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-								str = checkPrintServiceClient.GetCheckCountInfo(OLTChkFunctions.EncryptString(text));
-								checkPrintServiceClient.Close();
+								try
+								{
+									str = checkPrintServiceClient.GetCheckCountInfo(OLTChkFunctions.EncryptString(text));
+									checkPrintServiceClient.Close();
+								}
+								catch
+								{
+									checkPrintServiceClient.Abort();
+									throw;
+								}
 							}
 							else
 							{
@@ -771,6 +795,7 @@ namespace NorsaVo.LanraNix
 			{
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyDesignPrint.ShowDialog();
+				jalriFenApplicationBusyDesignPrint.Dispose();
 				if (ApplicationBusyThread.ThreadState == ThreadState.Running)
 				{
 					ApplicationBusyThread.Abort();
@@ -856,7 +881,15 @@ namespace NorsaVo.LanraNix
 						// branch and shows lblFailureMsg.
 						if ((cboSearchBy.SelectedIndex >= 4 && mstrParams != "") || cboSearchBy.SelectedIndex < 4)
 						{
-							str = checkPrintServiceClient.GetCheckLeafInfo(OLTChkFunctions.EncryptString(text));
+							try
+							{
+								str = checkPrintServiceClient.GetCheckLeafInfo(OLTChkFunctions.EncryptString(text));
+							}
+							catch
+							{
+								checkPrintServiceClient.Abort();
+								throw;
+							}
 							str = OLTChkFunctions.DecryptString(str);
 							mstrcolDebugInfo.Add("From ReloadCheckLeafSummary Method - Return String - After Calling Webservice GCLI - " + str.ToString() + "  on " + DateTime.Now + ".");
 						}
