@@ -245,8 +245,16 @@ namespace NorsaVo.LanraNix
                                     CheckPrintServiceClient OLTChkPrintSVC = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                     OLTChkPrintSVC.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                     OLTChkPrintSVC.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                    strResult = OLTChkPrintSVC.ChangeZALVATIACheckLeafUse(OLTChkFunctions.EncryptString(objXML.OuterXml));
-                                    OLTChkPrintSVC.Close();
+                                    try
+                                    {
+                                        strResult = OLTChkPrintSVC.ChangeZALVATIACheckLeafUse(OLTChkFunctions.EncryptString(objXML.OuterXml));
+                                        OLTChkPrintSVC.Close();
+                                    }
+                                    catch
+                                    {
+                                        OLTChkPrintSVC.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -345,8 +353,16 @@ namespace NorsaVo.LanraNix
                                     CheckPrintServiceClient OLTChkPrintSVC = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                     OLTChkPrintSVC.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                     OLTChkPrintSVC.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                    strResult = OLTChkPrintSVC.ChangeZALVATIACheckLeafUse(OLTChkFunctions.EncryptString(objXML.OuterXml));
-                                    OLTChkPrintSVC.Close();
+                                    try
+                                    {
+                                        strResult = OLTChkPrintSVC.ChangeZALVATIACheckLeafUse(OLTChkFunctions.EncryptString(objXML.OuterXml));
+                                        OLTChkPrintSVC.Close();
+                                    }
+                                    catch
+                                    {
+                                        OLTChkPrintSVC.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -534,8 +550,16 @@ namespace NorsaVo.LanraNix
                                 CheckPrintServiceClient OLTChkPrintSVC = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                                 OLTChkPrintSVC.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                 OLTChkPrintSVC.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                strResult = OLTChkPrintSVC.GetZALVATIACheckCountInfo(OLTChkFunctions.EncryptString(strInXML));
-                                OLTChkPrintSVC.Close();
+                                try
+                                {
+                                    strResult = OLTChkPrintSVC.GetZALVATIACheckCountInfo(OLTChkFunctions.EncryptString(strInXML));
+                                    OLTChkPrintSVC.Close();
+                                }
+                                catch
+                                {
+                                    OLTChkPrintSVC.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -791,6 +815,7 @@ namespace NorsaVo.LanraNix
             {
                 jalriFenApplicationBusyDesignPrint objfrmOLTApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmOLTApplicationBusyDesign.ShowDialog();
+                objfrmOLTApplicationBusyDesign.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
@@ -887,8 +912,16 @@ namespace NorsaVo.LanraNix
                         CheckPrintServiceClient OLTChkPrintSVC = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
                         OLTChkPrintSVC.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         OLTChkPrintSVC.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strResult = OLTChkPrintSVC.GetZALVATIACheckLeafInfo(OLTChkFunctions.EncryptString(strInXML));
-                        OLTChkPrintSVC.Close();
+                        try
+                        {
+                            strResult = OLTChkPrintSVC.GetZALVATIACheckLeafInfo(OLTChkFunctions.EncryptString(strInXML));
+                            OLTChkPrintSVC.Close();
+                        }
+                        catch
+                        {
+                            OLTChkPrintSVC.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
