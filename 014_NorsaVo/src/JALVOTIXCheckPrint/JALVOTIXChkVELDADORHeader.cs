@@ -217,6 +217,7 @@ public class JALVOTIXChkVELDADORHeader : System.Windows.Forms.UserControl
 
 							talsaNorNewPrint Wfrm = new talsaNorNewPrint("", "No SBTPG check range has been added (or) No blank checks available. Please go to check register and setup check range once you receive check documents from SBTPG.", 1);
 							Wfrm.ShowDialog();
+							Wfrm.Dispose();
 						}
 					}
 					else
