@@ -259,6 +259,7 @@ namespace NorsaVo.LanraNix
                                                               "No ZALVATIA check range has been added (or) No blank checks available. Please go to check register and setup check range once you receive check documents from ZALVATIA",
                                                               1);
                                 oFrm.ShowDialog();
+                                oFrm.Dispose();
                             }
                         }
                         catch (Exception ex)
