@@ -692,7 +692,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -705,7 +705,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
