@@ -946,9 +946,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                // Only an empty string is rejected; text of spaces alone passes here and is
-                // trimmed to empty before sending.
-                if (txtParams.txtData.Text == "")
+                // The text is trimmed before the test, as it is when sent, so text of spaces
+                // alone is rejected too.
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -960,7 +960,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
