@@ -495,9 +495,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // validate first  name first to check not null value and length also
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                // Only an empty name is rejected. A name made only of blanks passes here and is
-                // trimmed to empty before sending.
-                if (txtParams.txtData.Text == "")
+                // The name is trimmed before the test, as it is when sent, so a name made only
+                // of blanks is rejected too.
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -515,7 +515,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // validate last  name first to check not null value and length also
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
