@@ -622,7 +622,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTEPS.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "First Name can not be empty");
@@ -635,7 +635,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTEPS.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "Last Name can not be empty");
