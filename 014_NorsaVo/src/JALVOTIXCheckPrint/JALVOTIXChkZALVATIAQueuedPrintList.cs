@@ -1015,7 +1015,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = Color.White;
                 errproOLTEPS.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "First Name can not be empty");
@@ -1027,7 +1027,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = Color.White;
                 errproOLTEPS.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "Last Name can not be empty");
