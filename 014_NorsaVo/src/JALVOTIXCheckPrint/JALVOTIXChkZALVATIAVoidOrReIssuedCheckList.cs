@@ -479,7 +479,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 errproOLTEPS.SetError(txtParams, "");
 
                 // Checking for valid
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "First Name can not be empty");
@@ -493,7 +493,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 errproOLTEPS.SetError(txtParams, "");
 
                 // Checking for valid
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "Last Name can not be empty");
