@@ -319,9 +319,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 jalriFenApplicationBusyDesignPrint1.ShowDialog();
                 jalriFenApplicationBusyDesignPrint1.Dispose();
 
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
