@@ -542,9 +542,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 jalriFenApplicationBusyDesignPrint frmBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmBusy.ShowDialog();
                 frmBusy.Dispose();
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
