@@ -249,9 +249,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 frmChecksListWaitForm.ShowDialog();
                 frmChecksListWaitForm.Dispose();
                 // Abort the Wait Screen Thread
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
