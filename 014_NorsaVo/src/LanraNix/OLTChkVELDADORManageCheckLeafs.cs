@@ -444,9 +444,9 @@ namespace NorsaVo.LanraNix
                 jalriFenApplicationBusyDesignPrint frmBusy = new jalriFenApplicationBusyDesignPrint ("Gathering required information..");
                 frmBusy.ShowDialog();
                 frmBusy.Dispose();
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
