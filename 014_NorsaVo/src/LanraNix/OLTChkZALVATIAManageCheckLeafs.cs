@@ -550,9 +550,9 @@ namespace NorsaVo.LanraNix
                 frmAppBusy.Dispose();
                 // The check is made once ShowDialog returns. It aborts the thread it is running
                 // on, using the field that holds the most recently started busy thread.
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
