@@ -796,9 +796,9 @@ namespace NorsaVo.LanraNix
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyDesignPrint.ShowDialog();
 				jalriFenApplicationBusyDesignPrint.Dispose();
-				if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+				if (System.Threading.Thread.CurrentThread.ThreadState == ThreadState.Running)
 				{
-					ApplicationBusyThread.Abort();
+					System.Threading.Thread.CurrentThread.Abort();
 				}
 			}
 		}
