@@ -816,9 +816,9 @@ namespace NorsaVo.LanraNix
                 jalriFenApplicationBusyDesignPrint objfrmOLTApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmOLTApplicationBusyDesign.ShowDialog();
                 objfrmOLTApplicationBusyDesign.Dispose();
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
