@@ -248,5 +248,20 @@ namespace NorsaVo.Tests
             string strText = new jalriFenChkPrintConfirm().ConvertMoneyToText(dblAmount);
             Assert.Equal(strWords, string.Join(" ", strText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
         }
+
+        [Fact]
+        public void AVoidedChecksDetailsShowItsReasonAsItWasTyped()
+        {
+            LogIn("Harbor2016");
+            var ctlReason = Host(new JALVOTIXChkVELDADORCancelReason("42001010#ROSA D NAVARRO#V1003#DB1", "0"));
+            ctlReason.Controls.Find("txtCancelReason", true)[0].Text = "Damaged - torn & stained";
+            Press(ctlReason, "cmdSaveClose");
+
+            // The voided list opens a check's details by its row, as its double-click does.
+            DataGridViewRow dgrVoided = Host(new JALVOTIXChkVELDADORVoidOrReIssuedCheckList()).Controls.Find("dgvRetPrintSummary", true).OfType<DataGridView>().Single().Rows[0];
+            var frmDetails = new jalriFenChkBlankForm(string.Join("#", new[] { "checkNbr", "printdate", "unqid", "dbserver" }.Select(strCell => Convert.ToString(dgrVoided.Cells[strCell].Value))), "CANCEL");
+            Assert.Equal("Damaged - torn & stained", frmDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
+            frmDetails.Dispose();
+        }
     }
 }
