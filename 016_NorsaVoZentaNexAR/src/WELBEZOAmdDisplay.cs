@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.AR
             // passed alongside.
             frmHelpShow objCustomHelpScrnCnt = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
             objCustomHelpScrnCnt.ShowDialog();
+            objCustomHelpScrnCnt.Dispose();
         }
 
         /// <summary>
@@ -256,7 +257,7 @@ namespace NorsaVo.ZentaNex.AR
             string strFileName = "";
             // Help topics come from the Tag of the focused control or of its parent. If neither
             // has a Tag, nothing is shown.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.AR
                     }
                     frmHelpShow objCustomHelpScrnCnt = new frmHelpShow("AR", dtHelpTopics);
                     objCustomHelpScrnCnt.ShowDialog();
+                    objCustomHelpScrnCnt.Dispose();
                 }
             }
         }
@@ -349,6 +351,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew newObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newObj.ShowDialog();
+                    newObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
