@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.AR
 			string strFAQID = "";
 			// The help IDs come from the active control's Tag, or from its parent's Tag for child
 			// controls without a name. Several IDs are separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -892,6 +892,7 @@ namespace NorsaVo.ZentaNex.AR
 		{
 			frmHelpShow frmHelpShw = new frmHelpShow("AR", getAllFAQInfo(), "4001123");
 			frmHelpShw.ShowDialog();
+			frmHelpShw.Dispose();
 		}
 		/// <summary>
 		/// Builds the help topic list for this screen
@@ -976,6 +977,7 @@ namespace NorsaVo.ZentaNex.AR
 				{
 					talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objWarn.ShowDialog();
+					objWarn.Dispose();
 					// The flag is cleared only when the warning allows bypass, so the disposal
 					// below can proceed.
 					if (BraneNo.gblnCanBypassWarn)
