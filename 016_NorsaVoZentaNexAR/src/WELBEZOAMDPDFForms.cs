@@ -742,6 +742,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
