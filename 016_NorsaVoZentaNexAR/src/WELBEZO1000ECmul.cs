@@ -448,7 +448,7 @@ namespace NorsaVo.ZentaNex.AR
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string text = "";
-			if (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null)
+			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
 				if (base.ActiveControl.Name != "")
 				{
