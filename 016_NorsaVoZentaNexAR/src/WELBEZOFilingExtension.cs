@@ -394,12 +394,14 @@ namespace NorsaVo.ZentaNex.AR
             // The help file id "5101129" must match the one getAllFAQInfo adds.
             frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
             helpShowForm.ShowDialog();
+            helpShowForm.Dispose();
         }
         private void cmdHelp1_Click(object sender, System.EventArgs e)
         {
 
             frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
             helpShowForm.ShowDialog();
+            helpShowForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -426,7 +428,7 @@ namespace NorsaVo.ZentaNex.AR
             string helpIndex = "";
             // The control's own Tag is used when it has a Name. Otherwise the parent's Tag is
             // used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
