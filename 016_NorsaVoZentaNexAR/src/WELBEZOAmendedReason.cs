@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow f = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -167,7 +168,7 @@ namespace NorsaVo.ZentaNex.AR
 
             // When the active control has a name its own Tag is used, even if empty; otherwise the
             // parent's Tag is used.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -199,6 +200,7 @@ namespace NorsaVo.ZentaNex.AR
                     }
                     frmHelpShow f = new frmHelpShow("AR", dtblFAQFileInfo);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
@@ -271,6 +273,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew f = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     f.ShowDialog();
+                    f.Dispose();
                     // The flag set by the warning dialog decides whether leaving anyway clears
                     // this screen's error.
                     if (BraneNo.gblnCanBypassWarn == true)
