@@ -661,6 +661,7 @@ namespace NorsaVo.ZentaNex.AR
 
             frmHelpShow OLTFAQ = new frmHelpShow("AR", dt,"5101128");
             OLTFAQ.ShowDialog();
+            OLTFAQ.Dispose();
 
         }
 
@@ -682,7 +683,7 @@ namespace NorsaVo.ZentaNex.AR
                         
             // The help file comes from the focused control's Tag. If the control has no name, the
             // parent's Tag is used instead.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -716,6 +717,7 @@ namespace NorsaVo.ZentaNex.AR
 
                     frmHelpShow OLTFAQ = new frmHelpShow("AR",dtbFAQTable);
                     OLTFAQ.ShowDialog();
+                    OLTFAQ.Dispose();
                 }
             }          
         }
