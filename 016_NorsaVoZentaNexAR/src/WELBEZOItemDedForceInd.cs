@@ -724,7 +724,7 @@ namespace NorsaVo.ZentaNex.AR
 
             // Help file names come from the Tag of the focused control or its parent. A '#'
             // separates several names, and each name becomes one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -748,6 +748,7 @@ namespace NorsaVo.ZentaNex.AR
 
                     frmHelpShow objHelpShow = new frmHelpShow("AR", dt);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -777,6 +778,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow objHelpShow = new frmHelpShow("AR", getAllFAQInfo(), "2001001");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         /// <summary>
         /// Arrange FAQ's for help
