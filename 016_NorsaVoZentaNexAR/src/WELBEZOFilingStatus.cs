@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.AR
 
             // Help topics come from the Tag of the focused control or its parent. A Tag can hold
             // several topics joined by '#', e.g. "1001001#1001002" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew dhtml = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dhtml.ShowDialog();
+                    dhtml.Dispose();
                     // Choosing to bypass discards the error state, which lets the control dispose
                     // below without the invalid entries being saved.
                     if (BraneNo.gblnCanBypassWarn)
