@@ -494,7 +494,7 @@ namespace NorsaVo.ZentaNex.AR
             // If the active control has a Tag, that Tag is used. Otherwise the parent's Tag is
             // used, but only when the active control's Name is empty. A Tag holding several help
             // keys separated by '#' becomes one row per key.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -521,9 +521,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         faqdetailsfile.Rows.Add(strControlTag);
                     }
-                    new TalviRel.frmHelpShow("AR", getAllFAQInfo(), "4251001");
                     TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("AR", faqdetailsfile);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -531,6 +531,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(), "4251001");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         /// <summary>
         /// Supplies the single help-file key shown by the Help button. The amount boxes use the
