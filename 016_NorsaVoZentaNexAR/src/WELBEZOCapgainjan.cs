@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.AR
             string strFilename = "";
             // Help topics come from the Tag of the active control, or of its parent when the
             // control has no name; a '#' inside the tag separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -560,11 +560,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dtHelpFiles.Rows.Add(new object[] { strFilename });
                     }
-                    // This frmHelpShow instance is created and never shown; only the dialog built
-                    // below is opened.
-                    new frmHelpShow("AR", getAllFAQInfo(), "1001019");
                     frmHelpShow frmContenthelp = new frmHelpShow("AR", dtHelpFiles);
                     frmContenthelp.ShowDialog();
+                    frmContenthelp.Dispose();
                 }
             }
         }
@@ -597,6 +595,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow objhelp = new frmHelpShow("AR", getAllFAQInfo(), "1001019");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
