@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.AR
             // Help files come from the Tag of the focused control, or of its parent when the
             // control has no name. Several files are separated by '#', for example "a#b" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
