@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.AR
                     talsaNorNew objEditWarn =
                         new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objEditWarn.ShowDialog();
+                    objEditWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
