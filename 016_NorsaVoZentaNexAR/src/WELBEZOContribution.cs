@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.AR
 
             //Passing the FAQ indexes manually
             string indexValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -401,9 +401,9 @@ namespace NorsaVo.ZentaNex.AR
                         dt.Rows.Add(indexValue);
                     }
 
-                    new frmHelpShow("AR", getAllFAQInfo(), "4001121");
                     frmHelpShow HelpForm = new frmHelpShow("AR", dt);
                     HelpForm.ShowDialog();
+                    HelpForm.Dispose();
 
                 }
             }
@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow HelpForm = new frmHelpShow("AR", getAllFAQInfo(), "4001121");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -487,6 +488,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew NewWarningClass = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     NewWarningClass.ShowDialog();
+                    NewWarningClass.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
