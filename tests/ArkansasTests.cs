@@ -485,5 +485,57 @@ namespace NorsaVo.Tests
             Assert.NotEqual(200, BraneNo.FormatAmount(Stored("ar_loss_excess_pr", "ar_OI")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void OtherIncomePageOfAWagesOnlyReturnStoresTheSpousesSplitAndGoesOnToTheFilingStatusPage()
+        {
+            // No interest, dividends or adjustments row: the federal other-income check reads both rows.
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", NewReturn(mstrResident, "update ind_income set taxable_int='0',ord_div='0'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrSTARGeneralInfo"]).DropDownItems["llblOtherInc"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ctlPage, "txtinc_wages_0").Text = "52000";
+            Find<Control>(ctlPage, "txtinc_wages_1").Text = "31000";
+            // A message the calculation raises is closed, as the user would.
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Visible).ToList().ForEach(frmOpen => frmOpen.Close());
+                tmrDialog.Start();
+                ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+                Settle();
+            }
+            Assert.Equal("WELBEZOFilingStatus", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("52000|31000", Stored("pri_w2", "ind_joint_income") + "|" + Stored("sp_w2", "ind_joint_income"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void EstimatedPaymentsPageTakesAFourthQuarterDateInTheYearItIsDueAndRefusesOneThatIsNoDate()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.AR.WELBEZO", NewReturn(mstrResident));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrSTARPayments"]).DropDownItems["llb1040ESInfo"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPages[ctlPages.Count - 1], "rdoAR1040Ind").Value = "1";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("WELBEZO1040ES", ctlPage.Name);
+            Find<Control>(ctlPage, "txtArEstElrevanQuarter4").Text = "500";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboAr1040EsMon4Qtr").Value = "02";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboAr1040EsYear4Qtr").Value = BraneNo.TaxYear + 2;
+            // February 29 in a year that has none stays on the page.
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboAr1040EsDay4Qtr").Value = "29";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("WELBEZO1040ES", ctlPages[ctlPages.Count - 1].Name);
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboAr1040EsDay4Qtr").Value = "15";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.NotEqual("WELBEZO1040ES", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal((BraneNo.TaxYear + 2) + "|02|15", Stored("ar_1040es_year_4qtr", "ar_1040ES_tax_wksht") + "|" + Stored("ar_1040es_mon_4qtr", "ar_1040ES_tax_wksht") + "|" + Stored("ar_1040es_day_4qtr", "ar_1040ES_tax_wksht"));
+            frmMain.Dispose();
+        }
     }
 }
