@@ -25,6 +25,7 @@ namespace NorsaVo.ZentaNex.AR
             {
                 bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (blnErrFlag == false)
                 {
                     SaveData();
