@@ -343,8 +343,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -499,8 +507,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;                        
                         
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -706,8 +722,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retStringVal));
-                                objWcfChkClient.Close();
+                                try
+                                {
+                                    GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retStringVal));
+                                    objWcfChkClient.Close();
+                                }
+                                catch
+                                {
+                                    objWcfChkClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -822,8 +846,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retString));
-                                objWcfChkClient.Close();
+                                try
+                                {
+                                    GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retString));
+                                    objWcfChkClient.Close();
+                                }
+                                catch
+                                {
+                                    objWcfChkClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -1047,8 +1079,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                     objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                     objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                    retStringUpdateCheckInfo = objWcfChkClient.UpdateZALVATIACheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xdInputSchemaToGetCheckDetailsPrint.OuterXml));
-                                    objWcfChkClient.Close();
+                                    try
+                                    {
+                                        retStringUpdateCheckInfo = objWcfChkClient.UpdateZALVATIACheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xdInputSchemaToGetCheckDetailsPrint.OuterXml));
+                                        objWcfChkClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objWcfChkClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -1072,6 +1112,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception ex)
                     {
                         mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint frmWarnMsg = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         frmWarnMsg.ShowDialog();
@@ -1219,8 +1260,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAPrintedChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAPrintedChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
