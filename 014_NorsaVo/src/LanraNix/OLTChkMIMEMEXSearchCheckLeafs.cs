@@ -328,8 +328,16 @@ namespace NorsaVo.LanraNix
                                     objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                                     // The request XML is encrypted before sending, and the reply
                                     // must be decrypted before it is compared.
-                                    strOLTOutPut = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
-                                    objCheckPrintServiceClient.Close();
+                                    try
+                                    {
+                                        strOLTOutPut = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
+                                        objCheckPrintServiceClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objCheckPrintServiceClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -437,8 +445,16 @@ namespace NorsaVo.LanraNix
                                     //Pass Login credentials if applicable
                                     objCheckPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                     objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                    strTotdbCount = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
-                                    objCheckPrintServiceClient.Close();
+                                    try
+                                    {
+                                        strTotdbCount = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
+                                        objCheckPrintServiceClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objCheckPrintServiceClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -641,8 +657,16 @@ namespace NorsaVo.LanraNix
                                 objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                                 // Returns XML with PrintCheckCount and TotalCheckCount, or one of
                                 // the plain-text replies checked below.
-                                strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckCountInfo(OLTChkFunctions.EncryptString(strWsInputString));
-                                objCheckPrintServiceClient.Close();
+                                try
+                                {
+                                    strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckCountInfo(OLTChkFunctions.EncryptString(strWsInputString));
+                                    objCheckPrintServiceClient.Close();
+                                }
+                                catch
+                                {
+                                    objCheckPrintServiceClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -994,8 +1018,16 @@ namespace NorsaVo.LanraNix
                         //Pass Login credentials if applicable
                         objCheckPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckLeafInfo(OLTChkFunctions.EncryptString(strWsInputString));
-                        objCheckPrintServiceClient.Close();
+                        try
+                        {
+                            strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckLeafInfo(OLTChkFunctions.EncryptString(strWsInputString));
+                            objCheckPrintServiceClient.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintServiceClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
