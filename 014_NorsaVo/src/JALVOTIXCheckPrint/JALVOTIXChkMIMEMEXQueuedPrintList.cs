@@ -288,6 +288,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 talsaNorNewPrint talsaNorTemp = new talsaNorNewPrint("", "No MIMEMEX check range has been added. Please go to check register and setup "
                         +"check range once you receive check documents from MIMEMEX", 1);
                 talsaNorTemp.ShowDialog();
+                talsaNorTemp.Dispose();
             }
 		}		
 		
