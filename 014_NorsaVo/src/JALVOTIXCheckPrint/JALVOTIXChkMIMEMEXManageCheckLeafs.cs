@@ -531,12 +531,13 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrintObj = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 jalriFenApplicationBusyDesignPrintObj.ShowDialog();
+                jalriFenApplicationBusyDesignPrintObj.Dispose();
 
                 // The check only runs after ShowDialog returns, that is, after the busy dialog has
                 // closed.
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                if (Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
 
