@@ -511,6 +511,7 @@ namespace NorsaVo.LanraNix
         {
             jalriFenChkBlankForm objfrmOLTChkBlankForm = new jalriFenChkBlankForm("RCBADDORDELCHECKS");
             objfrmOLTChkBlankForm.ShowDialog();
+            objfrmOLTChkBlankForm.Dispose();
             cmdShowDetails_Click(sender, e);
         }
 
@@ -922,9 +923,10 @@ namespace NorsaVo.LanraNix
             {
                 jalriFenApplicationBusyDesignPrint objfrmOLTApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmOLTApplicationBusyDesignPrint.ShowDialog();
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                objfrmOLTApplicationBusyDesignPrint.Dispose();
+                if (Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
