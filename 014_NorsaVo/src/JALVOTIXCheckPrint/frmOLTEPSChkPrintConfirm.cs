@@ -599,9 +599,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmislogin = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 frmislogin.ShowDialog();
-                if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                frmislogin.Dispose();
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    this.ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
 
             }
