@@ -1174,6 +1174,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyTemp=new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyTemp.ShowDialog();
+				jalriFenApplicationBusyTemp.Dispose();
 				if(ApplicationBusyThread.ThreadState==ThreadState.Running)
 					ApplicationBusyThread.Abort();
 			}
