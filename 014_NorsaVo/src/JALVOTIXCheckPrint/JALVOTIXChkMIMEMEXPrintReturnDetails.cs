@@ -271,6 +271,7 @@ namespace NorsaVo.JALVOTIXCheckPrint {
                 // display a window
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesign.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesign.Dispose();
                 if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running) {
                     this.ApplicationBusyThread.Abort();
                 }
