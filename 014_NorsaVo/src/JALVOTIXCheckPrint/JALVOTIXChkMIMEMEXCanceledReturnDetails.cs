@@ -364,7 +364,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
         {
             lock (this)
             {
-                new jalriFenApplicationBusyDesignPrint("Gathering required information..").ShowDialog();
+                jalriFenApplicationBusyDesignPrint objfrmBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
+                objfrmBusy.ShowDialog();
+                objfrmBusy.Dispose();
                 if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     this.ApplicationBusyThread.Abort();
