@@ -154,6 +154,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(),
                     "RCBPRINT");
                 objJALVOTIXChkBlankForm.ShowDialog();
+                objJALVOTIXChkBlankForm.Dispose();
                 ReloadCompUsersSummary();
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     System.Threading.Thread.CurrentThread.Abort();
