@@ -92,6 +92,7 @@ namespace NorsaVo.LanraNix
                                                                          dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" +
                                                                          dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(),"RCBCANCEL");
 				frmChkstatus.ShowDialog();
+				frmChkstatus.Dispose();
 				// Reloads with the search option and parameters already held in mstrSearchOption
 				// and mstrParams, so the list reflects any change made in the dialog. The current
 				// entries in the search controls are not read again.
@@ -442,6 +443,7 @@ namespace NorsaVo.LanraNix
 			{
 				jalriFenApplicationBusyDesignPrint ApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				ApplicationBusy.ShowDialog();
+				ApplicationBusy.Dispose();
 				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running )
 					System.Threading.Thread.CurrentThread.Abort();
 			}
