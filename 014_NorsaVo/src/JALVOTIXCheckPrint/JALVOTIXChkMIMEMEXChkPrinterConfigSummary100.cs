@@ -1101,10 +1101,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			}
 			catch (Exception ex)
 			{
-				// Any failure inside the try closes the document and only shows the message.
-				// Nothing is rethrown, so a caller cannot tell a failed run from a completed one.
+				// Any failure inside the try closes the document, shows the message and is
+				// rethrown, so PrintCheck does not go on to print and show the partial file.
 				mobjPDF.close();
 				MessageBox.Show(ex.Message);
+				throw;
 			}
 			finally
 			{
