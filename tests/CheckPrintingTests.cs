@@ -263,5 +263,27 @@ namespace NorsaVo.Tests
             Assert.Equal("Damaged - torn & stained", frmDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
             frmDetails.Dispose();
         }
+
+        [Fact]
+        public void ShowsACanceledChecksReasonAsItWasEntered()
+        {
+            // MIMEMEX's first queued check is printed, then canceled with a reason holding a hyphen and an ampersand.
+            LogIn("Harbor2016");
+            OLTChkFunctions.strclnUniqueIDs.Clear();
+            OLTChkFunctions.strclnUniqueIDs.Add("M2001#ANNA K BERG#DB1#1");
+            var frmConfirm = new frmOLTRCBChkPrintConfirm();
+            string strLeaf = Convert.ToString(frmConfirm.Controls.Find("dgvQueuedCheckSummary", true).OfType<DataGridView>().Single().Rows[0].Cells["checkNo"].Value);
+            Func<string, StringCollection> fnOne = strValue => new StringCollection { strValue };
+            frmConfirm.StartPrintCheckDetails(fnOne("M2001"), fnOne("ANNA K BERG"), fnOne("DB1"), fnOne(strLeaf), fnOne("1"));
+            Assert.Equal("printed", Check("M2001")["status"].InnerText);
+
+            var ctlReason = Host(new JALVOTIXChkMIMEMEXCancelReason(strLeaf + "#ANNA K BERG#M2001#DB1", ""));
+            ctlReason.Controls.Find("txtCancelReason", true)[0].Text = "Payee name mis-spelled & address changed";
+            ((Infragistics.Win.Misc.UltraButton)ctlReason.Controls.Find("cmdSaveClose", true)[0]).PerformClick();
+            Assert.Equal("canceled", Check("M2001")["status"].InnerText);
+
+            var ctlDetails = Host(new JALVOTIXChkMIMEMEXCanceledReturnDetails(strLeaf + "#" + Check("M2001")["cancel_date"].InnerText + "#M2001#DB1"));
+            Assert.Equal("Payee name mis-spelled & address changed", ctlDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
+        }
     }
 }
