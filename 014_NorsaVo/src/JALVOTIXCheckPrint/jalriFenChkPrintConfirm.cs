@@ -205,12 +205,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 dgvQueuedCheckSummary[4, dgvQueuedCheckSummary.CurrentRow.Index].ReadOnly = true;
                             }
                             OLTSBBTStartPrint(dgvQueuedCheckSummary.CurrentRow.Index);
-                            if (dgvQueuedCheckSummary.CurrentRow != null)
+                            if (dgvQueuedCheckSummary.CurrentRow != null && !mblnErrorFlag)
                             {
-                                // The row is removed right after the print attempt, whether or not
-                                // it succeeded, because StartPrintCheckDetails handles its own
-                                // failures and does not throw. The leaf list is then reloaded so
-                                // the used number drops out of the stock.
+                                // The row is removed unless StartPrintCheckDetails set the error
+                                // flag for a failed check. The leaf list is then reloaded so the
+                                // used number drops out of the stock.
                                 dgvQueuedCheckSummary.Rows.RemoveAt(dgvQueuedCheckSummary.CurrentRow.Index);
                             }
                             LoadCheckLeafs();
@@ -526,8 +525,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                objstrOLTPROResultsUPD = objSBCheckPrint.UpdatePrintInfo(JALVOTIXChkFunctions.EncryptString(objxmldocUpdPrintinfo.OuterXml));
-                                objSBCheckPrint.Close();
+                                try
+                                {
+                                    objstrOLTPROResultsUPD = objSBCheckPrint.UpdatePrintInfo(JALVOTIXChkFunctions.EncryptString(objxmldocUpdPrintinfo.OuterXml));
+                                    objSBCheckPrint.Close();
+                                }
+                                catch
+                                {
+                                    objSBCheckPrint.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -545,6 +552,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         else
                         {
                             mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + System.DateTime.Now.ToString() + ".");
+                            mblnErrorFlag = true;
                             JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                             talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
@@ -554,6 +562,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (System.Exception ex)
                     {
                         mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
+                        mblnErrorFlag = true;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                         talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
@@ -653,9 +663,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     //Sends Server side Call
                     StartPrintCheckDetails(strclnUNQIDCol, strclnCheckNameCol, strclnDbserverCol, strclnCheckNbr, strclnDISBNumber);
-                    // The grid is cleared whatever the result for each check, because failures
-                    // inside StartPrintCheckDetails are handled per check and not rethrown.
-                    dgvQueuedCheckSummary.Rows.Clear();
+                    // The grid is cleared unless a check failed and set the error flag.
+                    if (!mblnErrorFlag)
+                    {
+                        dgvQueuedCheckSummary.Rows.Clear();
+                    }
                     LoadCheckLeafs();
                 }
 
@@ -759,8 +771,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -923,8 +943,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -1019,8 +1047,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
         /// <summary>
         /// strAction must be "Print", which checks the current row, or "PrintAll", which checks
         /// every row. The method asks the service which of those numbers are already printed, flags
-        /// them in lblWarning, sets mblnErrorFlag, and then checks for duplicates. A network or
-        /// service failure counts as "nothing printed" and does not set the error flag.
+        /// them in lblWarning, sets mblnErrorFlag, and then checks for duplicates. A service
+        /// failure also sets the error flag.
         /// </summary>
         private void ValidateInputs(string strAction)
         {
@@ -1127,8 +1155,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -1167,6 +1203,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             catch (System.Exception ex)
             {
                 mstrcolDebugInfo.Add("From Constructor - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                mblnErrorFlag = true;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                 talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
