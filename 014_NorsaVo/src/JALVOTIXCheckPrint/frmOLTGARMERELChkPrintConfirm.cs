@@ -1811,6 +1811,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				// are not reused. The license must be set before open_file.
 				if (mobjPDF != null)
 				{
+					mobjPDF.delete();
 					mobjPDF = null;
 					mobjPDF = new PDFlib();    
 				}
@@ -1873,6 +1874,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 mstrOutPDFName = FileName;
                 Show_Pdf();
                 mstrOutPDFName = strTempFileName;
+            }
+            finally
+            {
+                pdfPrintProcess.Dispose();
             }
         }
 
