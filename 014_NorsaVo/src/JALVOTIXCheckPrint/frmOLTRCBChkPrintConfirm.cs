@@ -1123,6 +1123,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             catch (Exception ex)
             {
                 this.mstrcolDebugInfo.Add("From Constructor - " + ex.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                mblnErrorFlag = true;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 talsaNorNewPrint focFrm = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 focFrm.ShowDialog();
@@ -2472,6 +2473,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     // A new PDFlib instance is made for each check. The license must be set before
                     // open_file.
+                    mobjPDF.delete();
                     mobjPDF = default(PDFlib);
                     mobjPDF = new PDFlib();
                 }
@@ -2535,6 +2537,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 mstrOutPDFName = FileName;
                 Show_Pdf();
                 mstrOutPDFName = strFilename;
+            }
+            finally
+            {
+                oProcess.Dispose();
             }
         }
 
