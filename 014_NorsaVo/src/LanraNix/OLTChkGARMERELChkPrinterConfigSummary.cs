@@ -1514,6 +1514,7 @@ namespace NorsaVo.LanraNix
 				{
 					// A fresh PDFlib instance is made for each document, and the license must be
 					// set on it before any file is opened.
+					mobjPDF.delete();
 					mobjPDF = null;
 					mobjPDF = new PDFlib();
 				}
