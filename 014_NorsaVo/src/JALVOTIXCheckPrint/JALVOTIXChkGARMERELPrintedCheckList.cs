@@ -1107,8 +1107,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			lock (this) {
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrintInstance = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyDesignPrintInstance.ShowDialog();
-				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running) {
-					ApplicationBusyThread.Abort();
+				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running) {
+					System.Threading.Thread.CurrentThread.Abort();
 				}
 			}
 		}
