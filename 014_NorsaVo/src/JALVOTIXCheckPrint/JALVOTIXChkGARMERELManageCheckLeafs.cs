@@ -155,8 +155,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             // The request XML is encrypted before either transport sends it. The
                             // reply to an add is not checked here; the reload that follows shows
                             // the result.
-                            StrOutputFromMethod = OLTPROChkPrintServiceClient.ManageGARMERELCheckLeafRange(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
-                            OLTPROChkPrintServiceClient.Close();
+                            try
+                            {
+                                StrOutputFromMethod = OLTPROChkPrintServiceClient.ManageGARMERELCheckLeafRange(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
+                                OLTPROChkPrintServiceClient.Close();
+                            }
+                            catch
+                            {
+                                OLTPROChkPrintServiceClient.Abort();
+                                throw;
+                            }
                         }
                         else
                         {
@@ -179,6 +187,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 catch (Exception ex)
                 {
                     mstrcolDebugInfo.Add("From cmdCheckNoAdd_Click Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now + ".");
+                    this.Cursor = System.Windows.Forms.Cursors.Default;
                     JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                     talsaNorNewPrint OLTwmsgDel = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                     OLTwmsgDel.ShowDialog();
@@ -259,8 +268,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintServiceClient OLTPROChkPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         OLTPROChkPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         OLTPROChkPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        StrOutputFromMethod = OLTPROChkPrintServiceClient.GetGARMERELCheckLeafSummary(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
-                        OLTPROChkPrintServiceClient.Close();
+                        try
+                        {
+                            StrOutputFromMethod = OLTPROChkPrintServiceClient.GetGARMERELCheckLeafSummary(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
+                            OLTPROChkPrintServiceClient.Close();
+                        }
+                        catch
+                        {
+                            OLTPROChkPrintServiceClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -501,9 +518,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 OLTabusyDel.ShowDialog();
                 // By this point the dialog has closed and this code is running on that same
                 // thread.
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                if (Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -589,8 +606,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 CheckPrintServiceClient OLTPROChkPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 OLTPROChkPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 OLTPROChkPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                StrOutputFromMethod = OLTPROChkPrintServiceClient.ManageGARMERELCheckLeafRange(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
-                                OLTPROChkPrintServiceClient.Close();
+                                try
+                                {
+                                    StrOutputFromMethod = OLTPROChkPrintServiceClient.ManageGARMERELCheckLeafRange(JALVOTIXChkFunctions.EncryptString(StrInputToMethod));
+                                    OLTPROChkPrintServiceClient.Close();
+                                }
+                                catch
+                                {
+                                    OLTPROChkPrintServiceClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -613,6 +638,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception ex)
                     {
                         mstrcolDebugInfo.Add("From cmdDeleteRange_Click Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now + ".");
+                        this.Cursor = System.Windows.Forms.Cursors.Default;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint OLTwmsgDel = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         OLTwmsgDel.ShowDialog();
