@@ -178,9 +178,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         objWebReq.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWebReq.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                         //Passed encrypted string to webservice
-                        strTmpResVal = objWebReq.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputParameters));
-                        //Close the connection
-                        objWebReq.Close();
+                        try
+                        {
+                            strTmpResVal = objWebReq.GetGARMERELCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputParameters));
+                            //Close the connection
+                            objWebReq.Close();
+                        }
+                        catch
+                        {
+                            objWebReq.Abort();
+                            throw;
+                        }
                     }
                     else { //Call DSK Web Service
                         ASMXCheckPrintService objWebReqdsk = new ASMXCheckPrintService();
@@ -281,9 +289,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         objWebReq.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWebReq.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                         //Passed encrypted string to webservice
-                        strTmpReqCanelVal = objWebReq.GetGARMERELCancelInfo(JALVOTIXChkFunctions.EncryptString(strInputParameters));
-                        //Close the connection
-                        objWebReq.Close();
+                        try
+                        {
+                            strTmpReqCanelVal = objWebReq.GetGARMERELCancelInfo(JALVOTIXChkFunctions.EncryptString(strInputParameters));
+                            //Close the connection
+                            objWebReq.Close();
+                        }
+                        catch
+                        {
+                            objWebReq.Abort();
+                            throw;
+                        }
                     }
                     else { //Call DSK Web Service
                         ASMXCheckPrintService objWebReqdsk = new ASMXCheckPrintService();
@@ -413,6 +429,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 // Only the message is logged; the stack trace is not kept.
                 mstrcolDebugInfo.Add("From ShowUserCheckDetails Method - " + exWS.Message.ToString() + ". Exception thrown on " + DateTime.Now.ToString() + ".");
+                Cursor = Cursors.Default;
                 //Application busy flag to 'false'
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                 //Display the warning Message. 
