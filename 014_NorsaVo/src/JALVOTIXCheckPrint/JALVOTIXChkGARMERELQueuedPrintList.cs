@@ -1067,7 +1067,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTGARMEREL.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTGARMEREL.SetError(txtParams, "First Name can not be empty");
@@ -1080,7 +1080,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTGARMEREL.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTGARMEREL.SetError(txtParams, "Last Name can not be empty");
