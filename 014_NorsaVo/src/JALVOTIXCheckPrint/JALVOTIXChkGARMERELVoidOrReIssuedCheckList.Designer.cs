@@ -299,7 +299,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				txtParams.txtData.BackColor = System.Drawing.Color.White;
 				this.errproOLTGARMEREL.SetError(txtParams, "");
-				if (txtParams.txtData.Text == "")
+				if (txtParams.txtData.Text.Trim() == "")
 				{
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					this.errproOLTGARMEREL.SetError(txtParams, "First Name can not be empty");
@@ -310,7 +310,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				txtParams.txtData.BackColor = System.Drawing.Color.White;
 				this.errproOLTGARMEREL.SetError(txtParams, "");
-				if (txtParams.txtData.Text == "")
+				if (txtParams.txtData.Text.Trim() == "")
 				{
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					this.errproOLTGARMEREL.SetError(txtParams, "Last Name can not be empty");
