@@ -473,6 +473,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 jalriFenApplicationBusyDesignPrint frmBusyStatus = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 // ShowDialog blocks this worker thread until the busy form closes.
                 frmBusyStatus.ShowDialog();
+                frmBusyStatus.Dispose();
                 // Abort this thread always
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
