@@ -516,6 +516,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 jalriFenApplicationBusyDesignPrint OLTabusyDel;
                 OLTabusyDel = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 OLTabusyDel.ShowDialog();
+                OLTabusyDel.Dispose();
                 // By this point the dialog has closed and this code is running on that same
                 // thread.
                 if (Thread.CurrentThread.ThreadState == ThreadState.Running)
