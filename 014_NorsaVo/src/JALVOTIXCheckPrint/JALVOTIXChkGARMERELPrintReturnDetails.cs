@@ -343,6 +343,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // ShowDialog blocks this thread until the busy window closes.
                 jalriFenApplicationBusyDesignPrint jalriFenStatus = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 jalriFenStatus.ShowDialog();
+                jalriFenStatus.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
