@@ -958,6 +958,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				// passed.
 				var jalriFenChkBlankFormInstance = new jalriFenChkBlankForm(dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "GARMERELPRINT");
 				jalriFenChkBlankFormInstance.ShowDialog();
+				jalriFenChkBlankFormInstance.Dispose();
 				// The list is reloaded after the details dialog closes, so anything changed there
 				// shows up in the grid.
 				ReloadCompUsersSummary();
@@ -1107,6 +1108,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			lock (this) {
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrintInstance = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyDesignPrintInstance.ShowDialog();
+				jalriFenApplicationBusyDesignPrintInstance.Dispose();
 				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running) {
 					System.Threading.Thread.CurrentThread.Abort();
 				}
