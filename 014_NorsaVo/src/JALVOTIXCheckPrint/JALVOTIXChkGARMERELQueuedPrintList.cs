@@ -1100,6 +1100,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 if (ApplicationBusyThread.ThreadState == ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
