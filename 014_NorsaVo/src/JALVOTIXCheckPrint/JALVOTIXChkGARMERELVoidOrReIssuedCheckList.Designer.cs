@@ -46,6 +46,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenChkBlankForm gfrmJALVOTIXChkBlankForm = new jalriFenChkBlankForm(dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "GARMERELCANCEL");
 				gfrmJALVOTIXChkBlankForm.ShowDialog();
+				gfrmJALVOTIXChkBlankForm.Dispose();
 				ReloadCancelUsersSummary();
 			}
 		}
@@ -325,6 +326,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				objfrmJALVOTIXApplicationBusy.ShowDialog();
+				objfrmJALVOTIXApplicationBusy.Dispose();
 				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
 				{
 					System.Threading.Thread.CurrentThread.Abort();
