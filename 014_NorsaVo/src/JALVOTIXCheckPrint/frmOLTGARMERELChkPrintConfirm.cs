@@ -875,6 +875,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmBusyBox = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 frmBusyBox.ShowDialog();
+                frmBusyBox.Dispose();
 
                 if (ApplicationBusyThread.ThreadState == ThreadState.Running)
                 {
