@@ -951,6 +951,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint tempfrmJALVOTIXApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 tempfrmJALVOTIXApplicationBusyDesign.ShowDialog();
+                tempfrmJALVOTIXApplicationBusyDesign.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
