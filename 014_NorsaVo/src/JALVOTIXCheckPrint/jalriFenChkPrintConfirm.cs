@@ -1035,6 +1035,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 // Aborting when the thread is still marked running ends it once the dialog is
                 // closed.
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
