@@ -877,9 +877,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 frmBusyBox.ShowDialog();
                 frmBusyBox.Dispose();
 
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                if (Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
