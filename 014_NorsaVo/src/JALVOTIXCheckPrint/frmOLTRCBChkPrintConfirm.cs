@@ -952,9 +952,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 jalriFenApplicationBusyDesignPrint tempfrmJALVOTIXApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 tempfrmJALVOTIXApplicationBusyDesign.ShowDialog();
                 tempfrmJALVOTIXApplicationBusyDesign.Dispose();
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
 
             }
