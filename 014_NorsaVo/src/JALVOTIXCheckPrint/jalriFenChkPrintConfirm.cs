@@ -1038,9 +1038,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 // Aborting when the thread is still marked running ends it once the dialog is
                 // closed.
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
