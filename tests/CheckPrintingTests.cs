@@ -285,5 +285,23 @@ namespace NorsaVo.Tests
             var ctlDetails = Host(new JALVOTIXChkMIMEMEXCanceledReturnDetails(strLeaf + "#" + Check("M2001")["cancel_date"].InnerText + "#M2001#DB1"));
             Assert.Equal("Payee name mis-spelled & address changed", ctlDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
         }
+
+        [Fact]
+        public void AQueuedCheckThatCouldNotBePrintedStaysInTheConfirmList()
+        {
+            LogIn("Harbor2016");
+            OLTChkFunctions.strclnUniqueIDs.Clear();
+            OLTChkFunctions.strclnUniqueIDs.Add("G4002#GRACE E LIN#DB1#B4002");
+            var frmConfirm = new frmOLTGARMERELChkPrintConfirm();
+            frmConfirm.Show();
+            DataGridView dgvQueue = frmConfirm.Controls.Find("dgvQueuedCheckSummary", true).OfType<DataGridView>().Single();
+            dgvQueue.CurrentCell = dgvQueue[4, 0];
+            // The service goes away before the Print link is clicked.
+            OLTChkFunctions.gstrWebServiceLocation = "localhost:1";
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvQueue, new object[] { new DataGridViewCellEventArgs(4, 0) });
+            Assert.Contains("Your system is currently not connected with internet.", mstrMessages);
+            Assert.Equal(new[] { "GRACE E LIN" }, Column(dgvQueue, 0));
+            Assert.Equal("queued", Check("G4002")["status"].InnerText);
+        }
     }
 }
