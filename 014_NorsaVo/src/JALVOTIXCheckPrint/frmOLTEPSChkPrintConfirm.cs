@@ -2552,7 +2552,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion)) * trillion);
                     // A trailing space is added only when a remainder above 1 follows. When
                     // exactly 1 remains, the next group is appended with no separating space.
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2562,7 +2562,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)));
                     negativeValueStr = negativeValueStr + " billion";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)) * billion);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2572,7 +2572,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)));
                     negativeValueStr = negativeValueStr + " million";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)) * million);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2582,7 +2582,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)));
                     negativeValueStr = negativeValueStr + " thousand";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)) * thousand);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2766,7 +2766,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 return (returnVal);
             }
 
-            returnVal = returnVal + " ";
+            if (intIsVal)
+            {
+                returnVal = returnVal + " ";
+            }
 
             switch (intDigitVal.ToString())
             {
