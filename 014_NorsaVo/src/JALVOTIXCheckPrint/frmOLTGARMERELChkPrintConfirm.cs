@@ -1956,7 +1956,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 					dblMoneyVal = dblMoneyVal - System.Convert.ToInt32(Math.Floor(dblMoneyVal / trillion)) * trillion;
 					// A space is added only when more than one dollar remains. When exactly 1
 					// remains, "one" follows the scale word with no space between them.
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						sNegative = sNegative + " ";
 					}
@@ -1966,7 +1966,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				{
 					sNegative = sNegative + EnglishDigitGroup(System.Convert.ToInt32(Math.Floor(dblMoneyVal / billion))) + " billion";
 					dblMoneyVal = dblMoneyVal - System.Convert.ToInt32(Math.Floor(dblMoneyVal / billion)) * billion;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						sNegative = sNegative + " ";
 					}
@@ -1976,7 +1976,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				{
 					sNegative = sNegative + EnglishDigitGroup(System.Convert.ToInt32(Math.Floor(dblMoneyVal / million))) + " million";
 					dblMoneyVal = dblMoneyVal - System.Convert.ToInt32(Math.Floor(dblMoneyVal / million)) * million;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						sNegative = sNegative + " ";
 					}
@@ -1986,7 +1986,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 				{
 					sNegative = sNegative + EnglishDigitGroup(System.Convert.ToInt32(Math.Floor(dblMoneyVal / thousand))) + " thousand";
 					dblMoneyVal = dblMoneyVal - System.Convert.ToInt32(Math.Floor(dblMoneyVal / thousand)) * thousand;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						sNegative = sNegative + " ";
 					}
@@ -2173,7 +2173,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				return sOutput;
 			}
-			else
+			else if (bFlag)
 			{
 				sOutput = sOutput + " ";
 			}
