@@ -1656,7 +1656,7 @@ namespace NorsaVo.LanraNix
 					strMonInWord += EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion))) + " trillion";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion)) * trillion;
 					// A space separates this group from the next only when more than 1 remains.
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1665,7 +1665,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord +=  EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion))) + " billion";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)) * billion;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1674,7 +1674,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord += EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)))+ " million";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)) * million;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1683,7 +1683,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord +=  EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand))) + " thousand";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)) * thousand;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1860,7 +1860,10 @@ namespace NorsaVo.LanraNix
 		{
 			return strValue;
 		}
-		strValue += " ";
+		if (blnIsHundredPoint)
+		{
+			strValue += " ";
+		}
 		switch (intDigitVal.ToString())
 		{
 			case "1":
