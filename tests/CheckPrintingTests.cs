@@ -248,5 +248,60 @@ namespace NorsaVo.Tests
             string strText = new jalriFenChkPrintConfirm().ConvertMoneyToText(dblAmount);
             Assert.Equal(strWords, string.Join(" ", strText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
         }
+
+        [Fact]
+        public void AVoidedChecksDetailsShowItsReasonAsItWasTyped()
+        {
+            LogIn("Harbor2016");
+            var ctlReason = Host(new JALVOTIXChkVELDADORCancelReason("42001010#ROSA D NAVARRO#V1003#DB1", "0"));
+            ctlReason.Controls.Find("txtCancelReason", true)[0].Text = "Damaged - torn & stained";
+            Press(ctlReason, "cmdSaveClose");
+
+            // The voided list opens a check's details by its row, as its double-click does.
+            DataGridViewRow dgrVoided = Host(new JALVOTIXChkVELDADORVoidOrReIssuedCheckList()).Controls.Find("dgvRetPrintSummary", true).OfType<DataGridView>().Single().Rows[0];
+            var frmDetails = new jalriFenChkBlankForm(string.Join("#", new[] { "checkNbr", "printdate", "unqid", "dbserver" }.Select(strCell => Convert.ToString(dgrVoided.Cells[strCell].Value))), "CANCEL");
+            Assert.Equal("Damaged - torn & stained", frmDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
+            frmDetails.Dispose();
+        }
+
+        [Fact]
+        public void ShowsACanceledChecksReasonAsItWasEntered()
+        {
+            // MIMEMEX's first queued check is printed, then canceled with a reason holding a hyphen and an ampersand.
+            LogIn("Harbor2016");
+            OLTChkFunctions.strclnUniqueIDs.Clear();
+            OLTChkFunctions.strclnUniqueIDs.Add("M2001#ANNA K BERG#DB1#1");
+            var frmConfirm = new frmOLTRCBChkPrintConfirm();
+            string strLeaf = Convert.ToString(frmConfirm.Controls.Find("dgvQueuedCheckSummary", true).OfType<DataGridView>().Single().Rows[0].Cells["checkNo"].Value);
+            Func<string, StringCollection> fnOne = strValue => new StringCollection { strValue };
+            frmConfirm.StartPrintCheckDetails(fnOne("M2001"), fnOne("ANNA K BERG"), fnOne("DB1"), fnOne(strLeaf), fnOne("1"));
+            Assert.Equal("printed", Check("M2001")["status"].InnerText);
+
+            var ctlReason = Host(new JALVOTIXChkMIMEMEXCancelReason(strLeaf + "#ANNA K BERG#M2001#DB1", ""));
+            ctlReason.Controls.Find("txtCancelReason", true)[0].Text = "Payee name mis-spelled & address changed";
+            ((Infragistics.Win.Misc.UltraButton)ctlReason.Controls.Find("cmdSaveClose", true)[0]).PerformClick();
+            Assert.Equal("canceled", Check("M2001")["status"].InnerText);
+
+            var ctlDetails = Host(new JALVOTIXChkMIMEMEXCanceledReturnDetails(strLeaf + "#" + Check("M2001")["cancel_date"].InnerText + "#M2001#DB1"));
+            Assert.Equal("Payee name mis-spelled & address changed", ctlDetails.Controls.Find("lblCancelReasonText0", true)[0].Text);
+        }
+
+        [Fact]
+        public void AQueuedCheckThatCouldNotBePrintedStaysInTheConfirmList()
+        {
+            LogIn("Harbor2016");
+            OLTChkFunctions.strclnUniqueIDs.Clear();
+            OLTChkFunctions.strclnUniqueIDs.Add("G4002#GRACE E LIN#DB1#B4002");
+            var frmConfirm = new frmOLTGARMERELChkPrintConfirm();
+            frmConfirm.Show();
+            DataGridView dgvQueue = frmConfirm.Controls.Find("dgvQueuedCheckSummary", true).OfType<DataGridView>().Single();
+            dgvQueue.CurrentCell = dgvQueue[4, 0];
+            // The service goes away before the Print link is clicked.
+            OLTChkFunctions.gstrWebServiceLocation = "localhost:1";
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgvQueue, new object[] { new DataGridViewCellEventArgs(4, 0) });
+            Assert.Contains("Your system is currently not connected with internet.", mstrMessages);
+            Assert.Equal(new[] { "GRACE E LIN" }, Column(dgvQueue, 0));
+            Assert.Equal("queued", Check("G4002")["status"].InnerText);
+        }
     }
 }

@@ -793,9 +793,9 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     iYear = BraneNo.FormatInt(this.cboArEstYrQuarter4.Value.ToString());
                 }
-                // Unlike the other quarters, day and month here are checked against the year
-                // before the one selected.
-                if (BraneNo.IsValidDate(iYear - 1, iMonth, iDate) == 0)
+                // As in the other quarters, day and month here are checked against the year
+                // selected.
+                if (BraneNo.IsValidDate(iYear, iMonth, iDate) == 0)
                 {
                     if (this.cboArEstYrQuarter4.SelectedIndex == -1)
                     {
@@ -852,7 +852,7 @@ namespace NorsaVo.ZentaNex.AR
 			string strFAQID = "";
 			// The help IDs come from the active control's Tag, or from its parent's Tag for child
 			// controls without a name. Several IDs are separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -878,9 +878,9 @@ namespace NorsaVo.ZentaNex.AR
 					{
 						dtblHelpFAQ.Rows.Add(strFAQID);
 					}
-					new frmHelpShow("AR", getAllFAQInfo(), "4001123");
 					frmHelpShow frmHelpShw = new frmHelpShow("AR", dtblHelpFAQ);
 					frmHelpShw.ShowDialog();
+					frmHelpShw.Dispose();
 				}
 			}
 
@@ -892,6 +892,7 @@ namespace NorsaVo.ZentaNex.AR
 		{
 			frmHelpShow frmHelpShw = new frmHelpShow("AR", getAllFAQInfo(), "4001123");
 			frmHelpShw.ShowDialog();
+			frmHelpShw.Dispose();
 		}
 		/// <summary>
 		/// Builds the help topic list for this screen
@@ -976,6 +977,7 @@ namespace NorsaVo.ZentaNex.AR
 				{
 					talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objWarn.ShowDialog();
+					objWarn.Dispose();
 					// The flag is cleared only when the warning allows bypass, so the disposal
 					// below can proceed.
 					if (BraneNo.gblnCanBypassWarn)

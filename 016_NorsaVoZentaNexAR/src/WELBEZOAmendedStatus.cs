@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.AR
             // The same help file id is built by getAllFAQInfo.
             frmHelpShow frmhwpObj1 = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
             frmhwpObj1.ShowDialog();
+            frmhwpObj1.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -343,7 +344,7 @@ namespace NorsaVo.ZentaNex.AR
             string ctrlTag = "";
             // The tag of the active control, or of its parent when the control has no name,
             // selects the help pages.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //  With the Tag associated with the control , call the Help appropriate HELP page
                 if (this.ActiveControl.Name != "")
@@ -371,9 +372,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dtFAQData.Rows.Add(new Object[] { ctrlTag });
                     }
-                    frmHelpShow frmhwpObj = new frmHelpShow("AR", getAllFAQInfo(), "2501136");
                     frmHelpShow frmhwpObj1 = new frmHelpShow("AR", dtFAQData);
                     frmhwpObj1.ShowDialog();
+                    frmhwpObj1.Dispose();
                 }
             }
         }
@@ -440,6 +441,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

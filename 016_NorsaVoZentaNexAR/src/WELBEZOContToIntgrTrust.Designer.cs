@@ -23,12 +23,14 @@ namespace NorsaVo.ZentaNex.AR
                     || BraneNo.gblnIsNaviLinkClicked
                     || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (blnErrFlag == false)
                 {
                     SaveData();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (blnErrFlag == false && BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -46,6 +48,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.AR
             string sActiveControl = "";
             // Help topics come from the Tag of the focused box or of its parent. Several topic
             // names in one Tag are separated by '#', and each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -483,9 +483,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(new object[] { sActiveControl });
                     }
-                    new frmHelpShow("AR",getAllFAQInfo(),"1751055");
                     frmHelpShow frmHelp = new frmHelpShow("AR", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmHelp = new frmHelpShow("AR", getAllFAQInfo(),"1751055");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.AR
             else
             {
                 txtArExtnPayElrevan.Enabled = true;
-                lblpaprWarning.Visible = true;
+                lblpaprWarning.Visible = rdoOptExtnInd.Visible;
 
                 // The reason is editable only when no federal extension is recorded (fed_ext_ind
                 // 0). ValidateInputs requires it under the same condition.
@@ -180,7 +180,10 @@ namespace NorsaVo.ZentaNex.AR
             {
 
                 SaveGivenValues();
-                XMLConnect.manageSessionHistory("INSERT", Name, "AR");
+                if (!blnErrFlag)
+                {
+                    XMLConnect.manageSessionHistory("INSERT", Name, "AR");
+                }
             }
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
@@ -290,6 +293,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 
             }
@@ -390,12 +394,14 @@ namespace NorsaVo.ZentaNex.AR
             // The help file id "5101129" must match the one getAllFAQInfo adds.
             frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
             helpShowForm.ShowDialog();
+            helpShowForm.Dispose();
         }
         private void cmdHelp1_Click(object sender, System.EventArgs e)
         {
 
             frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
             helpShowForm.ShowDialog();
+            helpShowForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -422,7 +428,7 @@ namespace NorsaVo.ZentaNex.AR
             string helpIndex = "";
             // The control's own Tag is used when it has a Name. Otherwise the parent's Tag is
             // used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -452,9 +458,9 @@ namespace NorsaVo.ZentaNex.AR
                         helpInfo.Rows.Add(helpIndex);
                     }
 
-                    frmHelpShow helpShowForm = new frmHelpShow("AR", getAllFAQInfo(), "5101129");
                     frmHelpShow helpShowForm1 = new frmHelpShow("AR", helpInfo);
                     helpShowForm1.ShowDialog();
+                    helpShowForm1.Dispose();
                 }
             }
 

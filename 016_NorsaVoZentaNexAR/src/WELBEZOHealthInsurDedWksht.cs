@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (System.Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             NorsaVo.TalviRel.frmHelpShow FAQHelp = new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(),"5101130");
             FAQHelp.ShowDialog();
+            FAQHelp.Dispose();
         }
 
         /// <summary>
@@ -327,7 +329,7 @@ namespace NorsaVo.ZentaNex.AR
             // If the active control has a Name, its own Tag is used, otherwise its parent's Tag is
             // used. A tag holding '#' is split into one help file per part, so "A#B" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -355,10 +357,9 @@ namespace NorsaVo.ZentaNex.AR
                     else
                         dataTableObj.Rows.Add(new object[] { strTag });
 
-                    new NorsaVo.TalviRel.frmHelpShow("AR", getAllFAQInfo(),"5101130");
-
                     NorsaVo.TalviRel.frmHelpShow FAQHelp = new NorsaVo.TalviRel.frmHelpShow("AR", dataTableObj);
                     FAQHelp.ShowDialog();
+                    FAQHelp.Dispose();
                 }
             }
         }
@@ -421,8 +422,8 @@ namespace NorsaVo.ZentaNex.AR
                 ucObj.Location = new System.Drawing.Point(0, 1);
                 ucObj.Size = new System.Drawing.Size(601, 452);
                 this.Parent.Controls.Add(ucObj);
-                // Reached only when both checks passed and the save was attempted. A failed save
-                // is only logged, so the screen still moves on.
+                // Reached only when both checks passed and the save succeeded. A failed save sets
+                // blnErrFlag, so the screen stays with the answers.
                 this.Parent.Controls["WELBEZOHealthInsurDedWksht"].Dispose();
             }
         }

@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow f = new frmHelpShow("AR", getAllFAQInfo(), "2251012");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -303,7 +304,7 @@ namespace NorsaVo.ZentaNex.AR
             // Help files come from the Tag of the focused control, or of its parent when the
             // control has no name. Several files are separated by '#', for example "a#b" gives two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -329,9 +330,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         dt.Rows.Add(solmeren);
                     }
-                    frmHelpShow h = new frmHelpShow("AR", getAllFAQInfo(), "2251012");
-                    h = new frmHelpShow("AR", dt);
+                    frmHelpShow h = new frmHelpShow("AR", dt);
                     h.ShowDialog();
+                    h.Dispose();
                 }
             }
         }

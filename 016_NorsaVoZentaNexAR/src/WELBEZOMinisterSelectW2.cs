@@ -302,7 +302,7 @@ namespace NorsaVo.ZentaNex.AR
             string strTag = "";
             // If the active control has a non-empty name, its own Tag is used even when that Tag
             // is null, which gives no help. The parent's Tag is tried only for an unnamed control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.AR
                         dtfaqfilenames.Rows.Add(new object[] { strTag });
                     frmHelpShow frmhelpshow = new frmHelpShow("AR", dtfaqfilenames);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.AR
             // The FAQ id passed here must match the row getAllFAQInfo returns.
             frmHelpShow frmShow = new frmHelpShow("AR", this.getAllFAQInfo(), "1001007");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {

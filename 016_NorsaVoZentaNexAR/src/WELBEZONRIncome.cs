@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.AR
             DataTable table = this.getAllFAQInfo();
             frmHelpShow show = new frmHelpShow("AR", table, "1001002");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
@@ -366,7 +367,7 @@ namespace NorsaVo.ZentaNex.AR
             string s = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag if the
             // control has no name.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -394,9 +395,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         table.Rows.Add(new object[] { s });
                     }
-                    new frmHelpShow("AR", this.getAllFAQInfo(), "1001002");
                     frmHelpShow show = new frmHelpShow("AR", table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }

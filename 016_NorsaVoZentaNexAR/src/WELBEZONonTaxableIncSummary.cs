@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         strColl.Add(lvwNonTaxInc.Items[i].SubItems[0].Text.ToString().Trim());
                     }
-                    // The refund meter is not refreshed on this path, unlike the single delete.
+                    // The refund meter is refreshed inside ActionOnDeleteRecord, as with the single delete.
                     ActionOnDeleteRecord(strColl);
                 }
             }
@@ -280,6 +280,7 @@ namespace NorsaVo.ZentaNex.AR
                     XMLConnect.XMLQuery("delete from ar_non_taxable_inc where ar_non_taxable_incID='" + Convert.ToString(strcolRecIDtoDel[i]).Replace("'", "''") + "'");
                 }
                 this.ReloadSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -298,7 +299,7 @@ namespace NorsaVo.ZentaNex.AR
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control always uses its own Tag, which may be empty. The parent's
                 // Tag is used only for unnamed controls.
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.AR
                     }
                     frmHelpShow frmhelp = new frmHelpShow("AR", dtJalvotixContent);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -337,6 +339,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow frmhelp = new frmHelpShow("AR", getAllFAQInfo(), "1501035");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -416,6 +419,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -780,7 +780,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             string _ToolTipText = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -808,9 +808,9 @@ namespace NorsaVo.ZentaNex.AR
                     {
                         _objFAQTab.Rows.Add(new object[] { _ToolTipText });
                     }
-                    new frmHelpShow("AR", getAllFAQInfo(), "3501125");
                     frmHelpShow Tlbox = new frmHelpShow("AR", _objFAQTab);
                     Tlbox.ShowDialog();
+                    Tlbox.Dispose();
                 }
             }
         }
@@ -841,6 +841,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow Tlbox = new frmHelpShow("AR", getAllFAQInfo(), "3501125");
             Tlbox.ShowDialog();
+            Tlbox.Dispose();
         }
         /// <summary>
         /// Returns the single default help topic that this screen's help button uses.
@@ -895,6 +896,7 @@ namespace NorsaVo.ZentaNex.AR
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (!blnErrFlag)
                 {
                     SaveData();
@@ -920,6 +922,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.AR
             string strHelpFileName = "";
             // Help file names come from the active control's Tag, or its parent's Tag when the
             // control has no name. A '#' separates several names; "A#B" gives two rows.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if (ActiveControl.Name != "")
                 {
@@ -250,11 +250,9 @@ namespace NorsaVo.ZentaNex.AR
                         dtbl.Rows.Add((object)strHelpFileName);
                     }
 
-                    // The frmHelpShow created with the FAQ table is replaced on the next line, so
-                    // only the Tag-based table is shown.
-                    TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", getAllFAQInfo(), "1001003");
-                    fHelpShow = new TalviRel.frmHelpShow("AR", dtbl);
+                    TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", dtbl);
                     fHelpShow.ShowDialog();
+                    fHelpShow.Dispose();
                 }
             }
         }
@@ -282,6 +280,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             TalviRel.frmHelpShow fHelpShow = new TalviRel.frmHelpShow("AR", getAllFAQInfo(), "1001003");
             fHelpShow.ShowDialog();
+            fHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

@@ -205,6 +205,10 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     BraneNo.gstrRegionName = "JALVOTIXUpdate";
                     SaveData();
+                    if (blnErrFlag)
+                    {
+                        return;
+                    }
 
                     //if filing status is Federally joint i.e. MFJ, then show Primary and Spousal Income
                     if (mstrFedFilingStatus == "joint")
@@ -302,6 +306,7 @@ namespace NorsaVo.ZentaNex.AR
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -325,7 +330,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             string tagHelp = "";
             // When the active control has no name, the help key comes from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     tagHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -352,10 +357,9 @@ namespace NorsaVo.ZentaNex.AR
                         dtFAQs.Rows.Add(tagHelp);
                     }
 
-                    new frmHelpShow("AR", getAllFAQInfo(), "1001001");
-
                     frmHelpShow frmHelp = new frmHelpShow("AR", dtFAQs);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -383,6 +387,7 @@ namespace NorsaVo.ZentaNex.AR
         {
             frmHelpShow objfrmHelpShare = new frmHelpShow("AR", getAllFAQInfo(), "1001001");
             objfrmHelpShare.ShowDialog();
+            objfrmHelpShare.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -446,6 +451,7 @@ namespace NorsaVo.ZentaNex.AR
                 {
                     talsaNorNew JALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

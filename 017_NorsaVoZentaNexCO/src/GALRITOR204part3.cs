@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.CO
             // "1001017", which getAllFAQInfo also lists.
             var frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001017");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         //FAQ
@@ -393,15 +394,15 @@ namespace NorsaVo.ZentaNex.CO
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strHelpFilePath = "";
-            // ActiveControl or its Parent may be null when nothing on the control has focus, and
-            // this line reads both without checking.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // ActiveControl is null when nothing on the control has focus, so it is checked
+            // before its Tags are read.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 // A named control with a null Tag gives an empty string from Convert.ToString, so
                 // no help opens even when the parent has a Tag.
                 if (ActiveControl.Name != "")
                     strHelpFilePath = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFilePath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpFilePath != "")
                 {
@@ -422,11 +423,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         tblHelplist.Rows.Add(new object[] { strHelpFilePath });
-                    frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001017");
-                    // Only this second dialog is shown; the one built on the line above, with the
-                    // FAQ table, is replaced before it is displayed.
                     frmHelpShow = new frmHelpShow("CO", tblHelplist);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
 

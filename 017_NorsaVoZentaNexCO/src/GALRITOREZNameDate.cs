@@ -314,11 +314,12 @@ namespace NorsaVo.ZentaNex.CO
             // without Save being pressed. Saving here keeps the user's entries in those cases.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is cleared around the save and set again afterwards, so the block below
-                // still sees that a link was clicked.
+                // The flag is cleared around the save and restored afterwards, so the block below
+                // still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();//To capture other saves in this page
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.CO
                 {
                     talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
+                    warn.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;

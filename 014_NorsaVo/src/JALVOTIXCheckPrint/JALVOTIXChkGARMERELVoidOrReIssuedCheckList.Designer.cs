@@ -46,6 +46,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenChkBlankForm gfrmJALVOTIXChkBlankForm = new jalriFenChkBlankForm(dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "GARMERELCANCEL");
 				gfrmJALVOTIXChkBlankForm.ShowDialog();
+				gfrmJALVOTIXChkBlankForm.Dispose();
 				ReloadCancelUsersSummary();
 			}
 		}
@@ -299,7 +300,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				txtParams.txtData.BackColor = System.Drawing.Color.White;
 				this.errproOLTGARMEREL.SetError(txtParams, "");
-				if (txtParams.txtData.Text == "")
+				if (txtParams.txtData.Text.Trim() == "")
 				{
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					this.errproOLTGARMEREL.SetError(txtParams, "First Name can not be empty");
@@ -310,7 +311,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				txtParams.txtData.BackColor = System.Drawing.Color.White;
 				this.errproOLTGARMEREL.SetError(txtParams, "");
-				if (txtParams.txtData.Text == "")
+				if (txtParams.txtData.Text.Trim() == "")
 				{
 					txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
 					this.errproOLTGARMEREL.SetError(txtParams, "Last Name can not be empty");
@@ -325,9 +326,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				objfrmJALVOTIXApplicationBusy.ShowDialog();
-				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+				objfrmJALVOTIXApplicationBusy.Dispose();
+				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
 				{
-					ApplicationBusyThread.Abort();
+					System.Threading.Thread.CurrentThread.Abort();
 				}
 			}
 		}
@@ -548,14 +550,28 @@ namespace NorsaVo.JALVOTIXCheckPrint
 						CheckPrintServiceClient objJALVOTIXChkPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
 						objJALVOTIXChkPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
 						objJALVOTIXChkPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-						strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
-						objJALVOTIXChkPrintServiceClient.Close();
+						try
+						{
+							strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
+							objJALVOTIXChkPrintServiceClient.Close();
+						}
+						catch
+						{
+							objJALVOTIXChkPrintServiceClient.Abort();
+							throw;
+						}
 					}
 					else
 					{
 						ASMXCheckPrintService objJALVOTIXChkPrintServiceClient = new ASMXCheckPrintService();
-						strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
-						objJALVOTIXChkPrintServiceClient.Dispose();
+						try
+						{
+							strCanceledGARMERELChkRetString = objJALVOTIXChkPrintServiceClient.GetCanceledGARMERELPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROInputString));
+						}
+						finally
+						{
+							objJALVOTIXChkPrintServiceClient.Dispose();
+						}
 					}
 					strCanceledGARMERELChkRetString = JALVOTIXChkFunctions.DecryptString(strCanceledGARMERELChkRetString);
 

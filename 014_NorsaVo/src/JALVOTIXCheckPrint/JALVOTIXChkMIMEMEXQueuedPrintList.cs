@@ -42,7 +42,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 		Thread ApplicationBusyThread;
         StringCollection mstrcolDebugInfo;
         /// <summary>
-        /// Set to false while the print dialog is open and to true after it closes. An empty reload
+        /// Set to true only for the reload that runs after the print dialog closes. An empty reload
         /// straight after printing then shows "All queued checks are printed" instead of the "no
         /// records" text.
         /// </summary>
@@ -273,6 +273,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // drop out and the available count is refreshed.
                         IsAllRecordsPrinted = true;
                         ReloadRetPrintSummary();
+                        IsAllRecordsPrinted = false;
                     }
                 }
                 else if (JALVOTIXChkFunctions.strclnUniqueIDs.Count > 0 && JALVOTIXChkFunctions.strclnUniqueIDs.Count > mintAvailCheckCount)
@@ -287,6 +288,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 talsaNorNewPrint talsaNorTemp = new talsaNorNewPrint("", "No MIMEMEX check range has been added. Please go to check register and setup "
                         +"check range once you receive check documents from MIMEMEX", 1);
                 talsaNorTemp.ShowDialog();
+                talsaNorTemp.Dispose();
             }
 		}		
 		
@@ -586,8 +588,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strinputString));
-                        OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        try
+                        {
+                            strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strinputString));
+                            OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        }
+                        catch
+                        {
+                            OLTPROClientServiceWebSvcMIMEMEX.Abort();
+                            throw;
+                        }
 
                     }
                     else
@@ -690,10 +700,14 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     else
                     {
                         // lblFailureMsg keeps the designer text "No records found..." unless a
-                        // print has just finished. The text is not set back afterwards.
+                        // print has just finished. Otherwise the designer text is put back.
                         if (IsAllRecordsPrinted)
                         {
                             lblFailureMsg.Text = "All queued checks are printed";
+                        }
+                        else
+                        {
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         }
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
@@ -796,8 +810,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         OLTPROClientServiceWebSvcMIMEMEX.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strinputString));
-                        OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        try
+                        {
+                            strQueryResult = OLTPROClientServiceWebSvcMIMEMEX.GetMIMEMEXAvailChecks(JALVOTIXChkFunctions.EncryptString(strinputString));
+                            OLTPROClientServiceWebSvcMIMEMEX.Close();
+                        }
+                        catch
+                        {
+                            OLTPROClientServiceWebSvcMIMEMEX.Abort();
+                            throw;
+                        }
 
                     }
                     else
@@ -1152,6 +1174,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
 			{
 				jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyTemp=new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				jalriFenApplicationBusyTemp.ShowDialog();
+				jalriFenApplicationBusyTemp.Dispose();
 				if(ApplicationBusyThread.ThreadState==ThreadState.Running)
 					ApplicationBusyThread.Abort();
 			}

@@ -155,6 +155,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // filled by ReloadCompUsersSummary.
                 jalriFenChkBlankForm jalriFenChkBlankForm1 = new jalriFenChkBlankForm(this.dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "PRINT");
                 jalriFenChkBlankForm1.ShowDialog();
+                jalriFenChkBlankForm1.Dispose();
 
                 // Reloads after the modal form closes, so changes made in the details show up with
                 // the same criteria and sort.
@@ -316,10 +317,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint jalriFenApplicationBusyDesignPrint1 = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 jalriFenApplicationBusyDesignPrint1.ShowDialog();
+                jalriFenApplicationBusyDesignPrint1.Dispose();
 
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -690,7 +692,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -703,7 +705,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
 
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
@@ -821,11 +823,19 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient Service = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        Service.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        Service.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
+                            Service.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            Service.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
 
-                        strReturnVal = Service.GetCompletedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
-                        Service.Close();
+                            strReturnVal = Service.GetCompletedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
+                            Service.Close();
+                        }
+                        catch
+                        {
+                            Service.Abort();
+                            throw;
+                        }
                     }
                     else
                     {

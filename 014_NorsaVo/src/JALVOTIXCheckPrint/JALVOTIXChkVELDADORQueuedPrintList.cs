@@ -176,6 +176,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         // The list is reloaded after the dialog closes, so checks that have been
                         // printed drop off the queue and the available count is refreshed.
                         this.ReloadRetPrintSummary();
+                        this.IsAllRecordsPrinted = false;
                     }
                 }
                 else if (JALVOTIXChkFunctions.strclnUniqueIDs.Count > 0 && JALVOTIXChkFunctions.strclnUniqueIDs.Count > mintAvailCheckCount)
@@ -452,8 +453,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                               , new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         wsCheckbooks.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         wsCheckbooks.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
                           strResult = wsCheckbooks.GetQueuedPrintInfo(JALVOTIXChkFunctions.EncryptString(strInput));
                           wsCheckbooks.Close();
+                        }
+                        catch
+                        {
+                            wsCheckbooks.Abort();
+                            throw;
+                        }
                      }
                     else
                     {
@@ -539,9 +548,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     }
                     else
                     {
-                        // If the flag is false, the label keeps whatever text it already has.
+                        // If the flag is false, the label shows the designer's "No records found" text.
                         if (IsAllRecordsPrinted == true)
                             lblFailureMsg.Text = "All queued checks are printed";
+                        else
+                            lblFailureMsg.Text = "No records found for the given criteria. ";
                         lblFailureMsg.Visible = true;
                         lblFailureMsg.BringToFront();
                     }
@@ -630,8 +641,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                               , new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         wsCheckbooks.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         wsCheckbooks.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                        try
+                        {
                           strResult = wsCheckbooks.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInput));
                           wsCheckbooks.Close();
+                        }
+                        catch
+                        {
+                            wsCheckbooks.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -927,9 +946,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                // Only an empty string is rejected; text of spaces alone passes here and is
-                // trimmed to empty before sending.
-                if (txtParams.txtData.Text == "")
+                // The text is trimmed before the test, as it is when sent, so text of spaces
+                // alone is rejected too.
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -941,7 +960,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
@@ -961,6 +980,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmApplicationBusyDesign = new jalriFenApplicationBusyDesignPrint(@"Gathering required information..");
                 frmApplicationBusyDesign.ShowDialog();
+                frmApplicationBusyDesign.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();

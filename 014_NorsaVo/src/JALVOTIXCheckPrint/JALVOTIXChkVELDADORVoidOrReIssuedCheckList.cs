@@ -133,6 +133,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                                                             "CANCEL");
                 // The dialog is modal, so the reload below runs only after it closes.
                 frmCheckDetails.ShowDialog();
+                frmCheckDetails.Dispose();
 
                 // load cancelled user summary after cancel or reissue...
                 ReloadCancelUsersSummary();
@@ -494,9 +495,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // validate first  name first to check not null value and length also
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                // Only an empty name is rejected. A name made only of blanks passes here and is
-                // trimmed to empty before sending.
-                if (txtParams.txtData.Text == "")
+                // The name is trimmed before the test, as it is when sent, so a name made only
+                // of blanks is rejected too.
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "First Name can not be empty");
@@ -514,7 +515,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // validate last  name first to check not null value and length also
                 txtParams.txtData.BackColor = System.Drawing.Color.White;
                 errproOLTSBBT.SetError(txtParams, "");
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTSBBT.SetError(txtParams, "Last Name can not be empty");
@@ -540,9 +541,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 frmBusy.ShowDialog();
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                frmBusy.Dispose();
+                if (System.Threading.Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -840,9 +842,17 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         obj.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                         //Call the web service method & get the response as a String  
 
-                        strWebServiceResponse = obj.GetCanceledPrintInfo(JALVOTIXChkFunctions.EncryptString(strErrorOccured));
+                        try
+                        {
+                            strWebServiceResponse = obj.GetCanceledPrintInfo(JALVOTIXChkFunctions.EncryptString(strErrorOccured));
+                        }
+                        catch
+                        {
+                            obj.Abort();
+                            throw;
+                        }
                         // The WCF client is closed only after a successful call. An exception in
-                        // the call skips to the catch.
+                        // the call aborts the client and then goes on to the catch.
                         obj.Close(); //Close the client connection
                     }
                     else

@@ -123,12 +123,20 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient OLTWS = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        // The request is encrypted before sending, and the reply must be decrypted
-                        // before it is parsed.
-                        strTmp = OLTWS.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GChIn Method in JALVOTIX-Web service.
-                        OLTWS.Close();
+                        try
+                        {
+                            OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            // The request is encrypted before sending, and the reply must be decrypted
+                            // before it is parsed.
+                            strTmp = OLTWS.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GChIn Method in JALVOTIX-Web service.
+                            OLTWS.Close();
+                        }
+                        catch
+                        {
+                            OLTWS.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -207,10 +215,18 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (JALVOTIXChkFunctions.gblnUseDskServiceInd == false)
                     {
                         CheckPrintServiceClient OLTWS = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strTmpVal = OLTWS.GetZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GCaIn Method in JALVOTIX-Web service.
-                        OLTWS.Close();
+                        try
+                        {
+                            OLTWS.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            OLTWS.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strTmpVal = OLTWS.GetZALVATIACancelInfo(JALVOTIXChkFunctions.EncryptString(strInputX));//GCaIn Method in JALVOTIX-Web service.
+                            OLTWS.Close();
+                        }
+                        catch
+                        {
+                            OLTWS.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -342,6 +358,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 talsaNorNewPrint frmObj = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                 frmObj.ShowDialog();
             }
+            this.Cursor = Cursors.Default;
 
             //debug logging 
             string strDbgMsg = "In " + this.Name + System.Environment.NewLine;
@@ -373,6 +390,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objFrm = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objFrm.ShowDialog();
+                objFrm.Dispose();
                 if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
                 {
                     ApplicationBusyThread.Abort();
@@ -380,13 +398,13 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
         }
         /// <summary>
-        /// Hyphens and ampersands are swapped for the tokens [HYP] and [AMD], and the label shows
-        /// those tokens as they are.
+        /// The tokens [HYP] and [AMD] are restored to hyphens and ampersands, so the label shows
+        /// the real characters.
         /// </summary>
         private string ReloadXMLInvalidChars(string strTmpVal)
         {
-            strTmpVal = strTmpVal.Replace("-", "[HYP]");
-            strTmpVal = strTmpVal.Replace("&", "[AMD]");
+            strTmpVal = strTmpVal.Replace("[HYP]", "-");
+            strTmpVal = strTmpVal.Replace("[AMD]", "&");
             return strTmpVal;
         }
         public void ApplyTheme()

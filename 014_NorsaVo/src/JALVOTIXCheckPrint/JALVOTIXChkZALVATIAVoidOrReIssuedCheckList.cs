@@ -138,6 +138,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // nothing is selected.
                 jalriFenChkBlankForm objfrmJALVOTIXChkBlankForm = new jalriFenChkBlankForm(this.dgvRetPrintSummary.SelectedRows[0].Cells["checkNbr"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["printdate"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" + this.dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(), "EPSCANCEL");
                 objfrmJALVOTIXChkBlankForm.ShowDialog();
+                objfrmJALVOTIXChkBlankForm.Dispose();
                 // The list is fetched again after the modal form closes, so a check changed on the
                 // reprint form is shown with its new state.
                 this.ReloadCancelUsersSummary();
@@ -478,7 +479,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 errproOLTEPS.SetError(txtParams, "");
 
                 // Checking for valid
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "First Name can not be empty");
@@ -492,7 +493,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 errproOLTEPS.SetError(txtParams, "");
 
                 // Checking for valid
-                if (txtParams.txtData.Text == "")
+                if (txtParams.txtData.Text.Trim() == "")
                 {
                     txtParams.txtData.BackColor = JALVOTIXChkFunctions.JALVOTIXErrorColor;
                     errproOLTEPS.SetError(txtParams, "Last Name can not be empty");
@@ -515,9 +516,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 // To initiate application busy box
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
-                if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
             }
         } // ApplicationStatusCheck()
@@ -812,21 +814,33 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     if (!JALVOTIXChkFunctions.gblnUseDskServiceInd)
                     {
                         CheckPrintServiceClient objCheckPrintServiceClient = new CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
-                        objCheckPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
-                        objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        strReturn = objCheckPrintServiceClient.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
+                        try
+                        {
+                            objCheckPrintServiceClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
+                            objCheckPrintServiceClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
+                            strReturn = objCheckPrintServiceClient.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
 
-                        objCheckPrintServiceClient.Close();
+                            objCheckPrintServiceClient.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintServiceClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
                         //DSK Channel
                         ASMXCheckPrintService objCheckPrintService = new ASMXCheckPrintService();
-
-                        strReturn = objCheckPrintService.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
-
-                        //To close the webservice resource
-                        objCheckPrintService.Dispose();
+                        try
+                        {
+                            strReturn = objCheckPrintService.GetCanceledZALVATIAPrintInfo(JALVOTIXChkFunctions.EncryptString(strOLTPROCheckPrintStatusString));
+                        }
+                        finally
+                        {
+                            //To close the webservice resource
+                            objCheckPrintService.Dispose();
+                        }
                     }
 
                     // The reply is decrypted before it is logged or parsed.

@@ -343,8 +343,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -499,8 +507,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;                        
                         
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAAvailChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -583,9 +599,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint frmislogin = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 frmislogin.ShowDialog();
-                if (this.ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                frmislogin.Dispose();
+                if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    this.ApplicationBusyThread.Abort();
+                    System.Threading.Thread.CurrentThread.Abort();
                 }
 
             }
@@ -706,8 +723,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retStringVal));
-                                objWcfChkClient.Close();
+                                try
+                                {
+                                    GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retStringVal));
+                                    objWcfChkClient.Close();
+                                }
+                                catch
+                                {
+                                    objWcfChkClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -822,8 +847,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retString));
-                                objWcfChkClient.Close();
+                                try
+                                {
+                                    GCIretStringCheckInfo = objWcfChkClient.GetZALVATIACheckInfo(JALVOTIXChkFunctions.EncryptString(retString));
+                                    objWcfChkClient.Close();
+                                }
+                                catch
+                                {
+                                    objWcfChkClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -1047,8 +1080,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                     objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                     objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                    retStringUpdateCheckInfo = objWcfChkClient.UpdateZALVATIACheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xdInputSchemaToGetCheckDetailsPrint.OuterXml));
-                                    objWcfChkClient.Close();
+                                    try
+                                    {
+                                        retStringUpdateCheckInfo = objWcfChkClient.UpdateZALVATIACheckPrintInfo(JALVOTIXChkFunctions.EncryptString(xdInputSchemaToGetCheckDetailsPrint.OuterXml));
+                                        objWcfChkClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objWcfChkClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -1072,6 +1113,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (Exception ex)
                     {
                         mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
                         talsaNorNewPrint frmWarnMsg = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
                         frmWarnMsg.ShowDialog();
@@ -1219,8 +1261,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         CheckPrintService.CheckPrintServiceClient objWcfChkClient = new CheckPrintService.CheckPrintServiceClient(JALVOTIXChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objWcfChkClient.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objWcfChkClient.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAPrintedChecks(JALVOTIXChkFunctions.EncryptString(retString));
-                        objWcfChkClient.Close();
+                        try
+                        {
+                            retStringCheckSeqNoGCI = objWcfChkClient.GetZALVATIAPrintedChecks(JALVOTIXChkFunctions.EncryptString(retString));
+                            objWcfChkClient.Close();
+                        }
+                        catch
+                        {
+                            objWcfChkClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -2502,7 +2552,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion)) * trillion);
                     // A trailing space is added only when a remainder above 1 follows. When
                     // exactly 1 remains, the next group is appended with no separating space.
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2512,7 +2562,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)));
                     negativeValueStr = negativeValueStr + " billion";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)) * billion);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2522,7 +2572,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)));
                     negativeValueStr = negativeValueStr + " million";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)) * million);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2532,7 +2582,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     negativeValueStr = negativeValueStr + EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)));
                     negativeValueStr = negativeValueStr + " thousand";
                     dblMoneyVal = dblMoneyVal - (Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)) * thousand);
-                    if (dblMoneyVal > 1)
+                    if (dblMoneyVal >= 1)
                     {
                         negativeValueStr = negativeValueStr + " ";
                     }
@@ -2716,7 +2766,10 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 return (returnVal);
             }
 
-            returnVal = returnVal + " ";
+            if (intIsVal)
+            {
+                returnVal = returnVal + " ";
+            }
 
             switch (intDigitVal.ToString())
             {

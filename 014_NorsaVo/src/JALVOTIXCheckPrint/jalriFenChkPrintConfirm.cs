@@ -205,12 +205,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 dgvQueuedCheckSummary[4, dgvQueuedCheckSummary.CurrentRow.Index].ReadOnly = true;
                             }
                             OLTSBBTStartPrint(dgvQueuedCheckSummary.CurrentRow.Index);
-                            if (dgvQueuedCheckSummary.CurrentRow != null)
+                            if (dgvQueuedCheckSummary.CurrentRow != null && !mblnErrorFlag)
                             {
-                                // The row is removed right after the print attempt, whether or not
-                                // it succeeded, because StartPrintCheckDetails handles its own
-                                // failures and does not throw. The leaf list is then reloaded so
-                                // the used number drops out of the stock.
+                                // The row is removed unless StartPrintCheckDetails set the error
+                                // flag for a failed check. The leaf list is then reloaded so the
+                                // used number drops out of the stock.
                                 dgvQueuedCheckSummary.Rows.RemoveAt(dgvQueuedCheckSummary.CurrentRow.Index);
                             }
                             LoadCheckLeafs();
@@ -370,8 +369,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                 objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
                                 // The payload is encrypted before sending, and the reply is
                                 // decrypted further down before it is parsed.
-                                objstrResults = objSBCheckPrint.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputText));
-                                objSBCheckPrint.Close();
+                                try
+                                {
+                                    objstrResults = objSBCheckPrint.GetCheckInfo(JALVOTIXChkFunctions.EncryptString(strInputText));
+                                    objSBCheckPrint.Close();
+                                }
+                                catch
+                                {
+                                    objSBCheckPrint.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -390,9 +397,9 @@ namespace NorsaVo.JALVOTIXCheckPrint
                             xdCheckInfo.LoadXml(objstrResults);
 
                             mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - Output string build - After Calling Webservice GCI - " + xdCheckInfo.OuterXml.ToString() + " on " + System.DateTime.Now.ToString() + ".");
-                            // Printing happens before UpdatePrintInfo. If printing fails inside
-                            // CreateCheckPDF or PrintPDF, those methods log and swallow the error,
-                            // so the check is still reported as printed.
+                            // Printing happens before UpdatePrintInfo. If building the PDF fails,
+                            // CreateCheckPDF rethrows and the check is not reported. If PrintPDF
+                            // fails, it logs and swallows the error, so the check is still reported.
                             PrintCheck();
 
                             //Update Printed detals in Web servixe
@@ -518,8 +525,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                                 objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                                 objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                                objstrOLTPROResultsUPD = objSBCheckPrint.UpdatePrintInfo(JALVOTIXChkFunctions.EncryptString(objxmldocUpdPrintinfo.OuterXml));
-                                objSBCheckPrint.Close();
+                                try
+                                {
+                                    objstrOLTPROResultsUPD = objSBCheckPrint.UpdatePrintInfo(JALVOTIXChkFunctions.EncryptString(objxmldocUpdPrintinfo.OuterXml));
+                                    objSBCheckPrint.Close();
+                                }
+                                catch
+                                {
+                                    objSBCheckPrint.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -537,6 +552,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         else
                         {
                             mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - After Net Connection Respose. Exception thrown because Net connection is not available - on " + System.DateTime.Now.ToString() + ".");
+                            mblnErrorFlag = true;
                             JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                             talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Your system is currently not connected with internet.", 1);
@@ -546,6 +562,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     catch (System.Exception ex)
                     {
                         mstrcolDebugInfo.Add("From StartPrintCheckDetails Method - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                        this.Cursor = Cursors.Default;
+                        mblnErrorFlag = true;
                         JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                         talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
@@ -645,9 +663,11 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 {
                     //Sends Server side Call
                     StartPrintCheckDetails(strclnUNQIDCol, strclnCheckNameCol, strclnDbserverCol, strclnCheckNbr, strclnDISBNumber);
-                    // The grid is cleared whatever the result for each check, because failures
-                    // inside StartPrintCheckDetails are handled per check and not rethrown.
-                    dgvQueuedCheckSummary.Rows.Clear();
+                    // The grid is cleared unless a check failed and set the error flag.
+                    if (!mblnErrorFlag)
+                    {
+                        dgvQueuedCheckSummary.Rows.Clear();
+                    }
                     LoadCheckLeafs();
                 }
 
@@ -751,8 +771,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -915,8 +943,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                         new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetAvailChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -999,11 +1035,12 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 jalriFenApplicationBusyDesignPrint objfrmJALVOTIXApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Printing your check...");
                 objfrmJALVOTIXApplicationBusyDesignPrint.ShowDialog();
+                objfrmJALVOTIXApplicationBusyDesignPrint.Dispose();
                 // Aborting when the thread is still marked running ends it once the dialog is
                 // closed.
-                if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running)
+                if (Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -1011,8 +1048,8 @@ namespace NorsaVo.JALVOTIXCheckPrint
         /// <summary>
         /// strAction must be "Print", which checks the current row, or "PrintAll", which checks
         /// every row. The method asks the service which of those numbers are already printed, flags
-        /// them in lblWarning, sets mblnErrorFlag, and then checks for duplicates. A network or
-        /// service failure counts as "nothing printed" and does not set the error flag.
+        /// them in lblWarning, sets mblnErrorFlag, and then checks for duplicates. A service
+        /// failure also sets the error flag.
         /// </summary>
         private void ValidateInputs(string strAction)
         {
@@ -1119,8 +1156,16 @@ namespace NorsaVo.JALVOTIXCheckPrint
                     new System.ServiceModel.EndpointAddress(JALVOTIXChkFunctions.gstrWebServiceURL));
                         objSBCheckPrint.ClientCredentials.UserName.UserName = JALVOTIXChkFunctions.OLTPROWebServiceUN;
                         objSBCheckPrint.ClientCredentials.UserName.Password = JALVOTIXChkFunctions.OLTPROWebServicePW;
-                        objstrResults = objSBCheckPrint.GetPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
-                        objSBCheckPrint.Close();
+                        try
+                        {
+                            objstrResults = objSBCheckPrint.GetPrintedChecks(JALVOTIXChkFunctions.EncryptString(strInputText));
+                            objSBCheckPrint.Close();
+                        }
+                        catch
+                        {
+                            objSBCheckPrint.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
@@ -1159,6 +1204,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             catch (System.Exception ex)
             {
                 mstrcolDebugInfo.Add("From Constructor - " + ex.Message.ToString() + ". Exception thrown on " + System.DateTime.Now.ToString() + ".");
+                mblnErrorFlag = true;
                 JALVOTIXChkFunctions.gblnIsApplicationBusy = false;
 
                 talsaNorNewPrint objtalsaNor = new talsaNorNewPrint("", "Currently we are unable to process your request. Please try again later.", 1);
@@ -1890,6 +1936,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             {
                 mstrcolDebugInfo.Add("Exception found in CreateCheckPDF " + ex.Message.ToString() + " on " + System.DateTime.Now.ToString() + ".");
                 MessageBox.Show(ex.Message);
+                throw;
             }
             finally
             {
@@ -1911,6 +1958,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
                 mstrcolDebugInfo.Add("Process Started in CreatePDF on " + System.DateTime.Now.ToString() + ".");
                 if (mobjPDF != null)
                 {
+                    mobjPDF.delete();
                     mobjPDF = null;
                     mobjPDF = new PDFlib();
                 }
@@ -1984,6 +2032,7 @@ namespace NorsaVo.JALVOTIXCheckPrint
             }
             finally
             {
+                printJob.Dispose();
             }
         }
 

@@ -1473,6 +1473,7 @@ namespace NorsaVo.LanraNix
 				// finished.
 				mobjPDF.end_page();
 				mobjPDF.close_pdi_page(mintPDFPage);
+				mobjPDF.close_pdi(mintPDFpdi);
 				mobjPDF.close();
 				// This is false during PrintCheck, so the viewer opens only once.
 				if (mblnViewCheck == true)
@@ -1513,6 +1514,7 @@ namespace NorsaVo.LanraNix
 				{
 					// A fresh PDFlib instance is made for each document, and the license must be
 					// set on it before any file is opened.
+					mobjPDF.delete();
 					mobjPDF = null;
 					mobjPDF = new PDFlib();
 				}
@@ -1576,7 +1578,7 @@ namespace NorsaVo.LanraNix
 			}
 			finally
 			{
-
+				objPdfPrintProcess.Dispose();
 			}
 
 		}
@@ -1654,7 +1656,7 @@ namespace NorsaVo.LanraNix
 					strMonInWord += EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion))) + " trillion";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / trillion)) * trillion;
 					// A space separates this group from the next only when more than 1 remains.
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1663,7 +1665,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord +=  EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion))) + " billion";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / billion)) * billion;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1672,7 +1674,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord += EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)))+ " million";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / million)) * million;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1681,7 +1683,7 @@ namespace NorsaVo.LanraNix
 				{
 					strMonInWord +=  EnglishDigitGroup(Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand))) + " thousand";
 					dblMoneyVal -= Convert.ToInt32(System.Math.Floor(dblMoneyVal / thousand)) * thousand;
-					if (dblMoneyVal > 1)
+					if (dblMoneyVal >= 1)
 					{
 						strMonInWord += " ";
 					}
@@ -1858,7 +1860,10 @@ namespace NorsaVo.LanraNix
 		{
 			return strValue;
 		}
-		strValue += " ";
+		if (blnIsHundredPoint)
+		{
+			strValue += " ";
+		}
 		switch (intDigitVal.ToString())
 		{
 			case "1":

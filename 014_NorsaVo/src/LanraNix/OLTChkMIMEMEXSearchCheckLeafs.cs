@@ -328,8 +328,16 @@ namespace NorsaVo.LanraNix
                                     objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                                     // The request XML is encrypted before sending, and the reply
                                     // must be decrypted before it is compared.
-                                    strOLTOutPut = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
-                                    objCheckPrintServiceClient.Close();
+                                    try
+                                    {
+                                        strOLTOutPut = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
+                                        objCheckPrintServiceClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objCheckPrintServiceClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -437,8 +445,16 @@ namespace NorsaVo.LanraNix
                                     //Pass Login credentials if applicable
                                     objCheckPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                                     objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                                    strTotdbCount = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
-                                    objCheckPrintServiceClient.Close();
+                                    try
+                                    {
+                                        strTotdbCount = objCheckPrintServiceClient.ChangeMIMEMEXCheckLeafUse(OLTChkFunctions.EncryptString(objXmldocInput.OuterXml));
+                                        objCheckPrintServiceClient.Close();
+                                    }
+                                    catch
+                                    {
+                                        objCheckPrintServiceClient.Abort();
+                                        throw;
+                                    }
                                 }
                                 else
                                 {
@@ -495,6 +511,7 @@ namespace NorsaVo.LanraNix
         {
             jalriFenChkBlankForm objfrmOLTChkBlankForm = new jalriFenChkBlankForm("RCBADDORDELCHECKS");
             objfrmOLTChkBlankForm.ShowDialog();
+            objfrmOLTChkBlankForm.Dispose();
             cmdShowDetails_Click(sender, e);
         }
 
@@ -641,8 +658,16 @@ namespace NorsaVo.LanraNix
                                 objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
                                 // Returns XML with PrintCheckCount and TotalCheckCount, or one of
                                 // the plain-text replies checked below.
-                                strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckCountInfo(OLTChkFunctions.EncryptString(strWsInputString));
-                                objCheckPrintServiceClient.Close();
+                                try
+                                {
+                                    strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckCountInfo(OLTChkFunctions.EncryptString(strWsInputString));
+                                    objCheckPrintServiceClient.Close();
+                                }
+                                catch
+                                {
+                                    objCheckPrintServiceClient.Abort();
+                                    throw;
+                                }
                             }
                             else
                             {
@@ -898,9 +923,10 @@ namespace NorsaVo.LanraNix
             {
                 jalriFenApplicationBusyDesignPrint objfrmOLTApplicationBusyDesignPrint = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
                 objfrmOLTApplicationBusyDesignPrint.ShowDialog();
-                if (ApplicationBusyThread.ThreadState == ThreadState.Running)
+                objfrmOLTApplicationBusyDesignPrint.Dispose();
+                if (Thread.CurrentThread.ThreadState == ThreadState.Running)
                 {
-                    ApplicationBusyThread.Abort();
+                    Thread.CurrentThread.Abort();
                 }
             }
         }
@@ -994,8 +1020,16 @@ namespace NorsaVo.LanraNix
                         //Pass Login credentials if applicable
                         objCheckPrintServiceClient.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
                         objCheckPrintServiceClient.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckLeafInfo(OLTChkFunctions.EncryptString(strWsInputString));
-                        objCheckPrintServiceClient.Close();
+                        try
+                        {
+                            strOLTOutPut = objCheckPrintServiceClient.GetMIMEMEXCheckLeafInfo(OLTChkFunctions.EncryptString(strWsInputString));
+                            objCheckPrintServiceClient.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintServiceClient.Abort();
+                            throw;
+                        }
                     }
                     else
                     {

@@ -92,6 +92,7 @@ namespace NorsaVo.LanraNix
                                                                          dgvRetPrintSummary.SelectedRows[0].Cells["unqid"].Value.ToString() + "#" +
                                                                          dgvRetPrintSummary.SelectedRows[0].Cells["dbserver"].Value.ToString(),"RCBCANCEL");
 				frmChkstatus.ShowDialog();
+				frmChkstatus.Dispose();
 				// Reloads with the search option and parameters already held in mstrSearchOption
 				// and mstrParams, so the list reflects any change made in the dialog. The current
 				// entries in the search controls are not read again.
@@ -442,8 +443,9 @@ namespace NorsaVo.LanraNix
 			{
 				jalriFenApplicationBusyDesignPrint ApplicationBusy = new jalriFenApplicationBusyDesignPrint("Gathering required information..");
 				ApplicationBusy.ShowDialog();
-				if (ApplicationBusyThread.ThreadState == System.Threading.ThreadState.Running )
-					ApplicationBusyThread.Abort();
+				ApplicationBusy.Dispose();
+				if (System.Threading.Thread.CurrentThread.ThreadState == System.Threading.ThreadState.Running )
+					System.Threading.Thread.CurrentThread.Abort();
 			}
 		}
 
@@ -718,10 +720,18 @@ namespace NorsaVo.LanraNix
                         // paths send the XML encrypted with EncryptString and return a string that
                         // is decrypted just below.
                         CheckPrintServiceClient objCheckPrintWebService = new CheckPrintServiceClient(OLTChkFunctions.OLTPROChkBinding, new System.ServiceModel.EndpointAddress(OLTChkFunctions.gstrWebServiceURL));
-                        objCheckPrintWebService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
-                        objCheckPrintWebService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
-                        strOutput = objCheckPrintWebService.GetCanceledMIMEMEXPrintInfo(OLTChkFunctions.EncryptString(strParams));
-                        objCheckPrintWebService.Close();
+                        try
+                        {
+                            objCheckPrintWebService.ClientCredentials.UserName.UserName = OLTChkFunctions.OLTPROWebServiceUN;
+                            objCheckPrintWebService.ClientCredentials.UserName.Password = OLTChkFunctions.OLTPROWebServicePW;
+                            strOutput = objCheckPrintWebService.GetCanceledMIMEMEXPrintInfo(OLTChkFunctions.EncryptString(strParams));
+                            objCheckPrintWebService.Close();
+                        }
+                        catch
+                        {
+                            objCheckPrintWebService.Abort();
+                            throw;
+                        }
                     }
                     else
                     {
