@@ -315,9 +315,9 @@ namespace NorsaVo.ZentaNex.CO
             // '#' in the tag lists several files, and each becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                     sCtlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sCtlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // Nothing is shown when neither Tag yields a file name.
@@ -336,9 +336,9 @@ namespace NorsaVo.ZentaNex.CO
                     else
                         dtt.Rows.Add(sCtlName);
 
-                    TalviRel.frmHelpShow JALVOTIXHelpControl = new TalviRel.frmHelpShow("CO", getAllFAQInfo(), "1001002");
-                    JALVOTIXHelpControl = new TalviRel.frmHelpShow("CO", dtt);
+                    TalviRel.frmHelpShow JALVOTIXHelpControl = new TalviRel.frmHelpShow("CO", dtt);
                     JALVOTIXHelpControl.ShowDialog();
+                    JALVOTIXHelpControl.Dispose();
                 }
             }
         }
@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.CO
             // whatever control has focus.
             TalviRel.frmHelpShow JALVOTIXHelpControl = new TalviRel.frmHelpShow("CO", getAllFAQInfo(), "FAQCOFRM104CRLN9");
             JALVOTIXHelpControl.ShowDialog();
+            JALVOTIXHelpControl.Dispose();
 
         }
         /// <summary>
@@ -428,16 +429,17 @@ namespace NorsaVo.ZentaNex.CO
         /// <summary>
         /// Disposing doubles as the leave-screen hook. On a tab change, a navigation link or the
         /// return closing, the entry is saved first. The navigation flag is cleared during that
-        /// save and set again after.
+        /// save and restored to its earlier value after.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
