@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.CO
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                         BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -238,7 +239,8 @@ namespace NorsaVo.ZentaNex.CO
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
         {
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-            (cmdJALVOTIXBack).Focus();
+            if (cmdJALVOTIXBack != null)
+                (cmdJALVOTIXBack).Focus();
             cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
 
