@@ -44,13 +44,13 @@ namespace NorsaVo.ZentaNex.CO
         public OLTCOCrtsPass(string Action, decimal CdtsPassId, Double Cocrdamt)
         {
 
-            BraneNo.gstrControlName = this.Name;
             gstrAction = Action;
             gdecCdtsPassId = CdtsPassId;
             CoTotcrdamt = Cocrdamt;
 
             // Required for Windows Form Designer support
             InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
             ApplyTheme();
 
             this.Icon = PribeNia.ShowIcon;
@@ -296,6 +296,14 @@ namespace NorsaVo.ZentaNex.CO
                         totaltransamt -= FormatAmount(xmlQryId.Rows[0]["co_elrevan_of_cdt_trasd_p2"].ToString());
 
                     }
+                }
+                totaltransamt += FormatAmount(txtCoElrevanCdtDisP3.JALVOTIXText);
+                if (totaltransamt > CoTotcrdamt)
+                {
+                    errProvShareCredit.SetError(txtCoElrevanCdtDisP3, BraneNo.getErrorMessage("MoneyErr"));
+                    txtCoElrevanCdtDisP3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCoElrevanCdtDisP3.JALVOTIXErrorFlag = 1;
+                    blnErrFlag = true;
                 }
 
             }
