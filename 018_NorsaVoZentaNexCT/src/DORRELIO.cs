@@ -1218,6 +1218,7 @@ namespace NorsaVo.ZentaNex.CT
             #region actions to be taken when state header tab is being changed on back event
             if (TalviRel.BraneNo.gblnIsStateTabChangedOnBack)
             {
+                TalviRel.BraneNo.gblnIsStateTabChangedOnBack = false;
                 #region force control to land at the last place where we left last time we left
                 string[] strTmp = TalviRel.XMLConnect.manageSessionHistory("RETRIEVE", this.Name, this.Name.Substring(5));
                 if (TalviRel.BraneNo.gblnIsStartFromLastVisit)
