@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.CT
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "CT");
@@ -243,13 +244,13 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string FAQName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     FAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     FAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
