@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.CT
         #region Global_Variables
 
         /// <summary>
-        /// Nothing in this class sets this flag, so saving and navigation always go ahead here.
+        /// Set when saving fails, so navigation does not go ahead after a failed save.
         /// </summary>
         bool blnErrFlag;
 
@@ -89,6 +89,7 @@ namespace NorsaVo.ZentaNex.CT
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -140,6 +141,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
