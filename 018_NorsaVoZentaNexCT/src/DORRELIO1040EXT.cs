@@ -256,8 +256,8 @@ namespace NorsaVo.ZentaNex.CT
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by ValidateInputs. A failure inside the update is caught and
-            // logged, so the screen still moves on after a failed write.
+            // blnErrFlag is set by ValidateInputs and by a failure inside the update, so the
+            // screen stays in place after a failed write.
             if (!blnErrFlag)
             {
                 // The 1127 payment-extension screen comes next only when its box is checked.
@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.CT
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                     // CalculateRefundMeter and the history insert run even when the update above
                     // threw, because the inner catch swallows the error.
