@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (System.Exception Exc)
                 {
+                    mblnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Exc.Message.ToString());
                 }
 
