@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.CT
           catch (Exception Ex)
           {
             CoreStateFunctionality.BraneNo.JALVOTIXStoreException(CoreStateFunctionality.BraneNo.gstrRegionName, CoreStateFunctionality.BraneNo.gstrControlName, Ex.Message.ToString());
+            blnErrFlag = true;
           }
           // The inner catch swallows update failures, so the refund meter and the session history
           // still run after a failed update.
