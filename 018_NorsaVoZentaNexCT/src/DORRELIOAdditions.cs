@@ -188,9 +188,11 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     catch (Exception ex)
                     {
-                        // A failed update is logged and the steps after it still run.
+                        // A failed update is logged and flags an error, so the steps after it are skipped.
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                             BraneNo.gstrControlName, ex.Message);
+                        blnErrFlag = true;
+                        return;
                     }
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", Name, "CT");
@@ -318,11 +320,12 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared while saving and set again afterwards, because the
+                // The nav-link flag is cleared while saving and restored afterwards, because the
                 // warning step below depends on it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
