@@ -124,8 +124,8 @@ namespace NorsaVo.ZentaNex.CT
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);                
             } else
             {
-                pnlStCtElrevanSchA.Visible = false;
-                pnlCdtElrevanPaidOthStInd.Visible = false;
+                pnlStCtElrevanSchA.Visible = true;
+                pnlCdtElrevanPaidOthStInd.Visible = true;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);
             }
 
@@ -470,10 +470,11 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // Turn off the navigation-link flag while saving so the save runs as a plain save.
-                // It is set back to true afterwards because the warning step below depends on it.
+                // Its earlier value is restored afterwards because the warning step below depends on it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
