@@ -769,8 +769,8 @@ namespace NorsaVo.ZentaNex.CT
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo. Navigation
-            // happens only after a save attempt that passes validation.
+            // blnErrFlag is set by ValidateInputs or a failed save inside VerifyAndSaveCustomerInfo.
+            // Navigation happens only after a save that passes validation and succeeds.
             if (blnErrFlag == false)
             {
                 // Full access with type 1 goes to the old-values screen. Every other combination
@@ -879,6 +879,7 @@ namespace NorsaVo.ZentaNex.CT
                     //Refund Meter
                     queryclause = "update state_amended_org set";
                     queryclause += " after_paid_elrevan='" + Convert.ToString(txtAfterPaidElrevan.JALVOTIXText).Replace("'", "''") + "'";
+                    queryclause += " where state_abbr='CT'";
 
                     XMLConnect.XMLQuery(queryclause);
                     CalculateRefundMeter();
@@ -889,6 +890,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
