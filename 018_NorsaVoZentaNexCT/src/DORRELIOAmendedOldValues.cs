@@ -168,60 +168,7 @@ namespace NorsaVo.ZentaNex.CT
                 this.txtCtAmdOverpaidOld.JALVOTIXText = dtResData.Rows[0]["ct_amd_overpaid_old"].ToString();
             }
 
-            ct_add_fed_addincomes_old = BraneNo.FormatAmount(this.txtCtFedAdGrossOld.JALVOTIXText) + BraneNo.FormatAmount(this.txtCtAddIncomesOld.JALVOTIXText);
-            ct_adj_income_old = ct_add_fed_addincomes_old - BraneNo.FormatAmount(this.txtCtSubIncomeOld.JALVOTIXText);
-            if (state_filing_ind == 1)
-            {
-
-                if (ct_adj_income_old < BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText))
-                {
-                    ct_nr_great_ln5_6_old = BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText);
-                }
-                else
-                {
-                    ct_nr_great_ln5_6_old = ct_adj_income_old;
-                }
-                if (BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText) >= ct_adj_income_old)
-                {
-                    ct_nr_div_ln6_5_old = 1;
-                }
-                else
-                {
-                    ct_nr_div_ln6_5_old = fnDivide(BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText), ct_adj_income_old);
-                }
-                ct_nr_mul_ln9_8_old = ct_nr_div_ln6_5_old * BraneNo.FormatAmount(this.txtCtIncomeTacalOld1.JALVOTIXText);
-                ct_sub_lines76_old = ct_nr_mul_ln9_8_old - BraneNo.FormatAmount(this.txtCtCreditIntaxOld.JALVOTIXText);
-                if (ct_sub_lines76_old < 0)
-                {
-                    ct_sub_lines76_old = 0;
-                }
-            }
-            else
-            {
-                ct_nr_great_ln5_6_old = 0;
-                ct_nr_div_ln6_5_old = 0;
-                ct_nr_mul_ln9_8_old = 0;
-                ct_income_tacal_old = BraneNo.FormatAmount(this.txtCtIncomeTacalOld.JALVOTIXText);
-                ct_sub_lines76_old = BraneNo.FormatAmount(this.txtCtIncomeTacalOld.JALVOTIXText) - BraneNo.FormatAmount(this.txtCtCreditIntaxOld.JALVOTIXText);
-                if (ct_sub_lines76_old < 0)
-                {
-                    ct_sub_lines76_old = 0;
-                }
-            }
-
-            ct_add_lines89_old = ct_sub_lines76_old + BraneNo.FormatAmount(this.txtCtMinTaxOld.JALVOTIXText);
-            ct_sub_lines12_old = ct_add_lines89_old - BraneNo.FormatAmount(this.txtCtCreditPropertyTaxOld.JALVOTIXText);
-            if (ct_sub_lines12_old < 0)
-            {
-                ct_sub_lines12_old = 0;
-            }
-            ct_income_tax_old = ct_sub_lines12_old - BraneNo.FormatAmount(this.txtCtAdjNetMintaxcreditOld.JALVOTIXText);
-            if (ct_income_tax_old < 0)
-            {
-                ct_income_tax_old = 0;
-            }
-
-            ct_total_taxes_old = ct_income_tax_old + BraneNo.FormatAmount(this.txtCtIndividualUstaxOld.JALVOTIXText);
+            CalculateOldTotals();
 
             //Build Back Button
             if (BraneNo.canShowBackButton("CT"))
@@ -275,6 +222,7 @@ namespace NorsaVo.ZentaNex.CT
 
                 try
                 {
+                    CalculateOldTotals();
                     //write update query
                     string queryString = "update ct_amended set";
                     queryString = queryString + " ct_fed_ad_gross_old='" + this.txtCtFedAdGrossOld.JALVOTIXText + "'";
@@ -329,6 +277,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -344,6 +293,64 @@ namespace NorsaVo.ZentaNex.CT
             {
                 return fstNum / secNum;
             }
+        }
+
+        private void CalculateOldTotals()
+        {
+            ct_add_fed_addincomes_old = BraneNo.FormatAmount(this.txtCtFedAdGrossOld.JALVOTIXText) + BraneNo.FormatAmount(this.txtCtAddIncomesOld.JALVOTIXText);
+            ct_adj_income_old = ct_add_fed_addincomes_old - BraneNo.FormatAmount(this.txtCtSubIncomeOld.JALVOTIXText);
+            if (state_filing_ind == 1)
+            {
+
+                if (ct_adj_income_old < BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText))
+                {
+                    ct_nr_great_ln5_6_old = BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText);
+                }
+                else
+                {
+                    ct_nr_great_ln5_6_old = ct_adj_income_old;
+                }
+                if (BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText) >= ct_adj_income_old)
+                {
+                    ct_nr_div_ln6_5_old = 1;
+                }
+                else
+                {
+                    ct_nr_div_ln6_5_old = fnDivide(BraneNo.FormatAmount(this.txtIncFrmCtSourceOld.JALVOTIXText), ct_adj_income_old);
+                }
+                ct_nr_mul_ln9_8_old = ct_nr_div_ln6_5_old * BraneNo.FormatAmount(this.txtCtIncomeTacalOld1.JALVOTIXText);
+                ct_sub_lines76_old = ct_nr_mul_ln9_8_old - BraneNo.FormatAmount(this.txtCtCreditIntaxOld.JALVOTIXText);
+                if (ct_sub_lines76_old < 0)
+                {
+                    ct_sub_lines76_old = 0;
+                }
+            }
+            else
+            {
+                ct_nr_great_ln5_6_old = 0;
+                ct_nr_div_ln6_5_old = 0;
+                ct_nr_mul_ln9_8_old = 0;
+                ct_income_tacal_old = BraneNo.FormatAmount(this.txtCtIncomeTacalOld.JALVOTIXText);
+                ct_sub_lines76_old = BraneNo.FormatAmount(this.txtCtIncomeTacalOld.JALVOTIXText) - BraneNo.FormatAmount(this.txtCtCreditIntaxOld.JALVOTIXText);
+                if (ct_sub_lines76_old < 0)
+                {
+                    ct_sub_lines76_old = 0;
+                }
+            }
+
+            ct_add_lines89_old = ct_sub_lines76_old + BraneNo.FormatAmount(this.txtCtMinTaxOld.JALVOTIXText);
+            ct_sub_lines12_old = ct_add_lines89_old - BraneNo.FormatAmount(this.txtCtCreditPropertyTaxOld.JALVOTIXText);
+            if (ct_sub_lines12_old < 0)
+            {
+                ct_sub_lines12_old = 0;
+            }
+            ct_income_tax_old = ct_sub_lines12_old - BraneNo.FormatAmount(this.txtCtAdjNetMintaxcreditOld.JALVOTIXText);
+            if (ct_income_tax_old < 0)
+            {
+                ct_income_tax_old = 0;
+            }
+
+            ct_total_taxes_old = ct_income_tax_old + BraneNo.FormatAmount(this.txtCtIndividualUstaxOld.JALVOTIXText);
         }
 
         private void ValidateInputs(string strCheckName)
