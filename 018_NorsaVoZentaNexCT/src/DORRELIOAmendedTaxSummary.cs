@@ -95,10 +95,8 @@ namespace NorsaVo.ZentaNex.CT
 			ApplyTheme();
 			TalviRel.BraneNo.gstrControlName = Name;
 			// Each visit to this screen resets the completed indicator for this state.
-			// Name.Substring(5, 2) takes characters 5 and 6 of the control name, which gives "CT"
-			// for "DORRELIOAmendedTaxSummary". Renaming the control changes the state key used here
-			// and in the help lookup.
-			TalviRel.XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + Name.Substring(5, 2) + "'");
+			// The state key used here is "CT", as in the other queries on this screen.
+			TalviRel.XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='CT'");
 			ContextMenuStrip contextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
 			base.ContextMenuStrip = contextMenuStrip;
 			ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -305,8 +303,7 @@ namespace NorsaVo.ZentaNex.CT
 					{
 						dataTable.Rows.Add(text);
 					}
-					// The two-letter state code is taken from the control name, as in the
-					// constructor.
+					// The two-letter code is taken from the control name.
 					new TalviRel.frmHelpShow(Name.Substring(5, 2), dataTable).ShowDialog();
 				}
 			}
