@@ -377,6 +377,7 @@ namespace NorsaVo.ZentaNex.CT
             if (!(FormatAmount(lblStSelfEmpSIMSEPDed.Text) > 0)) { txtSelfEmpSIMSEPDedColD.JALVOTIXText = "0"; }
             if (!(FormatAmount(lblStEarlyWithPen.Text) > 0)) { txtEarlyWithPenColD.JALVOTIXText = "0"; }
             if (FormatAmount(lblStAlimonyPaid.Text) == 0) { txtAlimonyPaidColD.JALVOTIXText = "0"; }
+            if (!(FormatAmount(lblStHSADed.Text) > 0)) { txtHSADedColD.JALVOTIXText = "0"; }
             if (!(FormatAmount(lblStBusiExpReserArtist.Text) > 0)) { txtBusiExpReserArtistColD.JALVOTIXText = "0"; }
         }
 
@@ -395,7 +396,7 @@ namespace NorsaVo.ZentaNex.CT
             gstrSqlquery = gstrSqlquery + " AMSA_ded_col_d='" + txtAMSADedColD.JALVOTIXText + "'";
             gstrSqlquery = gstrSqlquery + ",ira_deduction_col_d='" + txtIraDeductionColD.JALVOTIXText + "'";
             gstrSqlquery = gstrSqlquery + ",std_loan_int_ded_col_d='" + txtStdLoanIntDedColD.JALVOTIXText + "'";
-            gstrSqlquery = gstrSqlquery + ",tution_fee_ded_col_d='" + txtJuryDutyPayElrevanColD.JALVOTIXText + "'";
+            gstrSqlquery = gstrSqlquery + ",jury_duty_pay_elrevan_col_d='" + txtJuryDutyPayElrevanColD.JALVOTIXText + "'";
             gstrSqlquery = gstrSqlquery + ",ex_mov_exp_col_d='" + txtExMovExpColD.JALVOTIXText + "'";
             gstrSqlquery = gstrSqlquery + ",self_emp_50per_col_d='" + txtSelfEmp50perColD.JALVOTIXText + "'";
             gstrSqlquery = gstrSqlquery + ",self_emp_health_ded_col_d='" + txtSelfEmpHealthDedColD.JALVOTIXText + "'";
@@ -645,11 +646,11 @@ namespace NorsaVo.ZentaNex.CT
             string strhelpID = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strhelpID = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strhelpID = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
