@@ -637,8 +637,9 @@ namespace NorsaVo.ZentaNex.CT
 
         private void JalneViartyearIncome_Load(object sender, EventArgs e)
         {
-            // txtSetFocus stays null when no row is shown, and then this call would throw.
-            txtSetFocus.Focus();
+            // txtSetFocus stays null when no row is shown, and then no box gets the focus.
+            if (txtSetFocus != null)
+                txtSetFocus.Focus();
         }
 
         /// <summary>
