@@ -88,10 +88,10 @@ namespace NorsaVo.ZentaNex.CT
                 {
                     pnlUnderpay.Visible = true;
 					// With the refund panel hidden, the underpayment and late-filing panels are
-					// moved to the top. The underpayment panel is 90 tall, so late filing starts
-					// at 64 directly under it.
+					// moved to the top. Late filing starts at the bottom edge of the underpayment
+					// panel, directly under it.
 					pnlUnderpay.Location = new Point(6, 4);
-					pnlLatefiling.Location = new Point(6, 64);
+					pnlLatefiling.Location = new Point(6, pnlUnderpay.Bottom);
 					cmdJALVOTIXSaveandContinue.Location = new Point(415, 405);
 					rdoCt2210Ind.Value = intCt2210Ind;
                 }
