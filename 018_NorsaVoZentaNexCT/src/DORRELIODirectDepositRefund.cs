@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnWarningConfirmInd == true)
             {
 
-                XMLConnect.XMLQuery("update ct_1040 set " + "ct_types_accounts=''" + ",ct_routing_nb=''" + ",ewmonth=''" + ",ewday=''" + ",ewyear=''" + ",ct_refund_dd_ind='0'" + ",bank_info_ind='0'" + ",ct_bank_outside_us_ind=0" + ",ct_fed_bankdetail_use_ind='0'");
+                XMLConnect.XMLQuery("update ct_1040 set " + "ct_types_accounts=''" + ",ct_routing_nb=''" + ",ct_account_nb=''" + ",ewmonth=''" + ",ewday=''" + ",ewyear=''" + ",ct_refund_dd_ind='0'" + ",bank_info_ind='0'" + ",ct_bank_outside_us_ind=0" + ",ct_fed_bankdetail_use_ind='0'");
             }
             CalculateRefundMeter();
             ShowBankInfo();
@@ -531,6 +531,8 @@ namespace NorsaVo.ZentaNex.CT
                         queryclause = queryclause + " ct_routing_nb='" + txtCtRoutingNb.JALVOTIXText + "'";
                     if (rdoCtTypesAccounts.CheckedIndex!=-1 && txtCtAccountNb.JALVOTIXText.Length > 0)
                         queryclause = queryclause + ",ct_account_nb='" + txtCtAccountNb.JALVOTIXText + "'";
+                    else
+                        queryclause = queryclause + ",ct_account_nb=''";
                     if (rdoCtTypesAccounts.CheckedIndex!=-1)
                         queryclause = queryclause + ",ct_types_accounts='" + rdoCtTypesAccounts.Value + "'";
                     else
