@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.CT
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // Navigation happens only if the flag is still false after saving.
             if (blnErrFlag == false)
@@ -218,6 +219,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
@@ -230,11 +232,11 @@ namespace NorsaVo.ZentaNex.CT
             string strHelpControlName = "";
             if (((this.ActiveControl.Tag != null)) || ((this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
