@@ -33,10 +33,9 @@ namespace NorsaVo.ZentaNex.CT
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
-            // The handler is attached to the federal ID box, which is read-only, while
-            // ValidateInputs only checks txtCtEitcStIdNum, so this validation has no effect on the
-            // state ID.
-            txtCtEitcFedIdNum.txtData.LostFocus += new System.EventHandler(ValidateTextOnLostFocus);
+            // The handler is attached to the state ID box, which is the field ValidateInputs
+            // checks.
+            txtCtEitcStIdNum.txtData.LostFocus += new System.EventHandler(ValidateTextOnLostFocus);
 
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
