@@ -218,6 +218,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -239,7 +240,7 @@ namespace NorsaVo.ZentaNex.CT
     {
         string strFileNameList = "";
         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null){
-            if (this.ActiveControl.Name != ""){
+            if (Convert.ToString(this.ActiveControl.Tag).Trim() != ""){
                 strFileNameList = (Convert.ToString(this.ActiveControl.Tag)).Trim();
             }else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "") {            
                 strFileNameList = (Convert.ToString(this.ActiveControl.Parent.Tag)).Trim();
