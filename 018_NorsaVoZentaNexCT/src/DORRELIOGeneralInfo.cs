@@ -424,11 +424,11 @@ namespace NorsaVo.ZentaNex.CT
             // strTag stays empty and no help opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
