@@ -429,14 +429,14 @@ namespace NorsaVo.ZentaNex.CT
             // Runs only when the control or its parent has a Tag. Otherwise no window opens.
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A named control always uses its own Tag, even when the parent also has one.
-                // Convert.ToString turns a null Tag into an empty string, so no help is shown in
-                // that case.
-                if (!(this.ActiveControl.Name == ""))
+                // The control's own Tag is used when it is not blank, even when the parent also
+                // has one; otherwise the parent's Tag is used. Convert.ToString turns a null Tag
+                // into an empty string.
+                if (!(Convert.ToString(this.ActiveControl.Tag).Trim() == ""))
                 {
                     TagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+                else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
                 {
                     TagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
