@@ -107,6 +107,7 @@ namespace NorsaVo.ZentaNex.CT
                     st_alimony_paid = BraneNo.FormatAmount(dtResData.Rows[0]["st_alimony_paid"].ToString());
                     st_HSA_ded = BraneNo.FormatAmount(dtResData.Rows[0]["st_HSA_ded"].ToString());
                     st_busi_exp_reser_artist = BraneNo.FormatAmount(dtResData.Rows[0]["st_busi_exp_reser_artist"].ToString());
+                    st_other_adj = BraneNo.FormatAmount(dtResData.Rows[0]["st_other_adj"].ToString());
                 }
 
                 //Getting income data from ct_inc_alloc_sep
@@ -338,8 +339,7 @@ namespace NorsaVo.ZentaNex.CT
                 //Check and enable Other state adjustments and its related textboxes
                 if (st_other_adj > 0)
                 {
-                    // st_other_adj is not assigned from the ind_state_info row above, so this
-                    // block depends on the field's current value.
+                    // st_other_adj is assigned from the ind_state_info row above.
                     lblStOtherAdj.Text = "$" + st_other_adj.ToString();
                     txtCtOtherAdj.JALVOTIXText = ct_other_adj.ToString();
                     pnlCtOtherAdj.Enabled = true;
