@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.CT
             // and each one becomes its own row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
