@@ -469,13 +469,14 @@ namespace NorsaVo.ZentaNex.CT
             // method is not itself blocked by the calculation flag.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving through a tab change, a navigation link or return closing still saves the
-            // amounts. The link flag is cleared around the save and set again afterwards, so the
+            // amounts. The link flag is cleared around the save and restored afterwards, so the
             // branch below still sees that the exit came from a link.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 //if the save validation fails due to invalid entered data the tab change will be cancelled
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
