@@ -926,7 +926,7 @@ namespace NorsaVo.ZentaNex.CT
             // topics can be packed into one Tag, separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
