@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.CT
                     // are "CT". A Name shorter than 7 characters would throw here.
                     NorsaVo.TalviRel.frmHelpShow objTitle = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
                     objTitle.ShowDialog();
+                    objTitle.Dispose();
                }
             }
 
@@ -301,12 +302,11 @@ namespace NorsaVo.ZentaNex.CT
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
-                // NaviLinkClicked is cleared for the duration of the save and then set true again.
-                // The later check therefore treats every save made here as a navigation-link
-                // close.
+                // NaviLinkClicked is cleared for the duration of the save and then restored.
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
