@@ -94,8 +94,8 @@ namespace NorsaVo.ZentaNex.CT
         {
 
             VerifyAndSaveCustomerInfo();
-            // Navigation happens only when validation passed; a save exception is logged but
-            // leaves blnErrFlag false, so the screen still moves on.
+            // Navigation happens only when validation and the save passed; a save exception is
+            // logged and sets blnErrFlag, so the screen stays with the entries kept.
             if (blnErrFlag == false)
             {
                 DORRELIOPayments oltspayments = new DORRELIOPayments();
@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
