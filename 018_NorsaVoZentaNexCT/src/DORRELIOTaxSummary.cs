@@ -290,9 +290,10 @@ namespace NorsaVo.ZentaNex.CT
             {
                 // The navigation flag is cleared while saving and restored afterwards, so the
                 // check that follows still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
