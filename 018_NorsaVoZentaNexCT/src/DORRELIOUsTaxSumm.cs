@@ -367,10 +367,9 @@ namespace NorsaVo.ZentaNex.CT
                 dt.Rows.Add(new object[] { lblLvwUsetaxDesc.Text, lblLvwElrevanNetTaxPaid.Text, "" });
                 for (int iList = 0; iList < lvwUsTaxSumm.Items.Count; iList++)
                 {
-                    // The picker shows the section letter (SubItems 1) and the description
-                    // (SubItems 2) next to the hidden ID (SubItems 0). The header row's second
-                    // caption is "Tax Paid" even though that column holds the description.
-                    dt.Rows.Add(new object[] { lvwUsTaxSumm.Items[iList].SubItems[1].Text.Trim(), lvwUsTaxSumm.Items[iList].SubItems[2].Text.Trim(), lvwUsTaxSumm.Items[iList].SubItems[0].Text.Trim() });
+                    // The picker shows the description (SubItems 2) and the tax paid
+                    // (SubItems 4) next to the hidden ID (SubItems 0), matching the header captions.
+                    dt.Rows.Add(new object[] { lvwUsTaxSumm.Items[iList].SubItems[2].Text.Trim(), lvwUsTaxSumm.Items[iList].SubItems[4].Text.Trim(), lvwUsTaxSumm.Items[iList].SubItems[0].Text.Trim() });
                 }
                 frmMultiEntryDelete frmdelSel = new frmMultiEntryDelete("CT", "CT Use tax summary", false, dt);
                 frmdelSel.ShowDialog();
@@ -422,11 +421,11 @@ namespace NorsaVo.ZentaNex.CT
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //get the tag from child
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strCntrlTagDet = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCntrlTagDet = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
