@@ -589,6 +589,7 @@ namespace NorsaVo.ZentaNex.DC
                 {
                     oPDFProcess.Dispose();
                 }
+                oPDFProcess.Dispose();
             }
             catch (Exception exc)
             {
