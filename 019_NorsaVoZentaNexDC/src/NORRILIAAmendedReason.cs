@@ -71,9 +71,11 @@ namespace NorsaVo.ZentaNex.DC
                 txtExplanation.Text = dtblSTate.Rows[0]["state_amd_expln"].ToString().Trim();
             }
             else
+            {
                 TalviRel.BraneNo.gstrRegionName = "DC AMD REA0002";
 
-            TalviRel.XMLConnect.XMLQuery("insert into state_amend_expln where state_abbr='DC'");
+                TalviRel.XMLConnect.XMLQuery("insert into state_amend_expln where state_abbr='DC'");
+            }
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             if (TalviRel.BraneNo.canShowBackButton("DC"))
             {
