@@ -959,8 +959,9 @@ namespace NorsaVo.ZentaNex.DC {
                 }
                 catch (System.Exception exc) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // This runs even when the update threw, because the exception is only logged.
+                // This runs even when the update threw, because the exception is caught above.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
         }
@@ -1258,9 +1259,10 @@ namespace NorsaVo.ZentaNex.DC {
                 // The navigation flag is cleared during the save and then restored, so that the
                 // save runs as an ordinary save. The restored flag is used below to decide on the
                 // warning.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
