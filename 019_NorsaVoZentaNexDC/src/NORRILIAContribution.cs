@@ -498,11 +498,12 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange | BraneNo.gblnIsNaviLinkClicked | BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and then set again. The warning check
+                // The link flag is cleared during the save and then restored. The warning check
                 // further down reads it to decide whether to warn about a failed validation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
