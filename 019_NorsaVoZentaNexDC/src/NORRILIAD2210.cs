@@ -294,10 +294,12 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     // On a failed update the user gets the error report dialog and this control is
-                    // disposed. The refund meter call below still runs.
+                    // disposed. The refund meter call below and the navigation are skipped.
                     draveLia sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this); 
             }
