@@ -209,7 +209,9 @@ namespace NorsaVo.ZentaNex.DC
                     // so a failure points to "JALVOTIXUpdate".
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     frmError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
 
                 // The refund estimate is recalculated after the save attempt, so it reflects the
@@ -240,7 +242,7 @@ namespace NorsaVo.ZentaNex.DC
             // parent.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FAQScreenID = this.ActiveControl.Tag.ToString().Trim();
                 }
