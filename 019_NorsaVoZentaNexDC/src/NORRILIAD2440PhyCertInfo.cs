@@ -335,7 +335,9 @@ namespace NorsaVo.ZentaNex.DC
                     // The error report dialog is modal, and this control is disposed once the
                     // dialog closes.
                     ofrmSendErrorRpt.ShowDialog();
+                    this.blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }// end of update
 
                 //Calculate the meter
@@ -355,6 +357,8 @@ namespace NorsaVo.ZentaNex.DC
 
             if (strCheckName == "ALL" || strCheckName == "cboDcD2440RetDateDd")
             {
+                this.errproCALDELOR.SetError(cboDcD2440RetDateDd, "");
+                this.cboDcD2440RetDateDd.Appearance.BackColor = Color.White;
                 // -1 means no list item is selected, for example typed text that matches no item.
                 // 0 is the blank entry.
                 if ((cboDcD2440RetDateDd.SelectedIndex == -1) || (cboDcD2440RetDateDd.SelectedIndex == 0))
@@ -367,6 +371,8 @@ namespace NorsaVo.ZentaNex.DC
 
             if (strCheckName == "ALL" || strCheckName == "cboDcD2440RetDateMm")
             {
+                this.errproCALDELOR.SetError(cboDcD2440RetDateMm, "");
+                this.cboDcD2440RetDateMm.Appearance.BackColor = Color.White;
                 if ((cboDcD2440RetDateMm.SelectedIndex == -1) || (cboDcD2440RetDateMm.SelectedIndex == 0))
                 {
                     this.errproCALDELOR.SetError(cboDcD2440RetDateMm, BraneNo.getErrorMessage("MonthErr"));
@@ -377,6 +383,8 @@ namespace NorsaVo.ZentaNex.DC
 
             if (strCheckName == "ALL" || strCheckName == "cboDcD2440RetDateYy")
             {
+                this.errproCALDELOR.SetError(cboDcD2440RetDateYy, "");
+                this.cboDcD2440RetDateYy.Appearance.BackColor = Color.White;
                 if ((cboDcD2440RetDateYy.SelectedIndex == -1) || (cboDcD2440RetDateYy.SelectedIndex == 0))
                 {
                     this.errproCALDELOR.SetError(cboDcD2440RetDateYy, BraneNo.getErrorMessage("YearErr"));
@@ -533,8 +541,8 @@ namespace NorsaVo.ZentaNex.DC
                 this.txtDcD2440Zip.txtData.BackColor = Color.White;
                 this.errproCALDELOR.SetError(txtDcD2440Zip, "");
                 txtDcD2440Zip.JALVOTIXErrorFlag = 0;
-                // The zip must be exactly 5 characters.
-                if ((txtDcD2440Zip.JALVOTIXText == "") || (txtDcD2440Zip.JALVOTIXText.Length == 0) || (txtDcD2440Zip.JALVOTIXText.Length != 5))
+                // Unless the foreign state is selected, the zip must be exactly 5 characters.
+                if ((txtDcD2440Zip.JALVOTIXText == "") || (txtDcD2440Zip.JALVOTIXText.Length == 0) || (cboDcD2440State.SelectedIndex != 1 && txtDcD2440Zip.JALVOTIXText.Length != 5))
                 {
                     this.errproCALDELOR.SetError(txtDcD2440Zip, BraneNo.getErrorMessage("ZipErr"));
                     this.txtDcD2440Zip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -602,11 +610,11 @@ namespace NorsaVo.ZentaNex.DC
             var strFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFilename = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -633,9 +641,9 @@ namespace NorsaVo.ZentaNex.DC
                     } // if only one file is listed
 
                     //Add Fed Non Common Files
-                    var Fedform = new frmHelpShow(Convert.ToString("DC"), getAllFAQInfo(), "2401086");
                     var frmFedFAQForm = new frmHelpShow(Convert.ToString("DC"), fileList);
                     frmFedFAQForm.ShowDialog();
+                    frmFedFAQForm.Dispose();
 
                 } // if any file is listed
 
