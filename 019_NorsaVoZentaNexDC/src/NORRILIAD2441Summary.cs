@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.DC
             {
                 dc_d2441_qual_dep_ssn = dtPowerAttMemberInfo.Rows[intRow]["dc_d2441_qual_dep_ssn"].ToString();
 
+                mstrSpW7AppliedInd = "";
                 DataTable dtW7IndInfo = XMLConnect.XMLQuery("select w7_itin_not_updated_ind from customer where ssn=" + dc_d2441_qual_dep_ssn);
                 if (dtW7IndInfo.Rows.Count > 0)
                 {
@@ -175,7 +176,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtPowerAttMemberInfo.Rows.Count > 4)
             {
                 int intScrollBarIndex = this.lvwDCD2441QualDepSummary.Columns.Count - 1;
-                this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width = this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width - 18;
+                this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width = 230 - 18;
             }
         }
         private void ReloadCareProvExpSummary()
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 ZentaNex.DC.NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -297,7 +299,7 @@ namespace NorsaVo.ZentaNex.DC
            
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null )
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                   {
                       strMappedPDFNames = this.ActiveControl.Tag.ToString().Trim();
                   }
