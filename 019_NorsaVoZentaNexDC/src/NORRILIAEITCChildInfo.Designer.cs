@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.DC
                     BraneNo.gstrRegionName = "DC CHD INFO0007";
                     XMLConnect.XMLQuery(_strSql);
                 }
-                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
+                catch (Exception Ex) { blnErrFlag = true; BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
 
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
