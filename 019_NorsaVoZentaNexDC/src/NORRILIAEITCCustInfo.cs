@@ -232,12 +232,12 @@ namespace NorsaVo.ZentaNex.DC
                     strSQLUpd = strSQLUpd + ",dc_custodian_month='" + cboCustBirthMM.SelectedItem + "'";
                     strSQLUpd = strSQLUpd + ",dc_custodian_date='" + cboCustBirthDD.SelectedItem + "'";
                     strSQLUpd = strSQLUpd + ",dc_custodian_year='" + cboCustBirthYY.SelectedItem + "'";
-                    strSQLUpd = strSQLUpd + ",dc_custodian_aptno=" + txtCustAptNo.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_addr=" + txtCustAddr.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_city=" + txtCustCity.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_state=" + cboCustState.Value;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_zip=" + txtCustZip.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_zipext=" + txtCustZipExt.JALVOTIXText;
+                    strSQLUpd = strSQLUpd + ",dc_custodian_aptno='" + txtCustAptNo.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_addr='" + txtCustAddr.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_city='" + txtCustCity.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_state='" + cboCustState.Value + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_zip='" + txtCustZip.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_zipext='" + txtCustZipExt.JALVOTIXText + "'";
 
                     BraneNo.gstrRegionName = "DC CUST INFO0005";
                     XMLConnect.XMLQuery(strSQLUpd);
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.DC
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
