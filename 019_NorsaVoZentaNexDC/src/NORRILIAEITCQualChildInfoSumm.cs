@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.DC {
                 System.Data.DataTable tblSearchResult = NorsaVo.TalviRel.XMLConnect.XMLQuery(SrchQry);
                 for (int iCtr = 0; iCtr < tblSearchResult.Rows.Count; iCtr++) {
                     dc_child_ssn = tblSearchResult.Rows[iCtr]["dc_child_ssn"].ToString();
+                    mstrSpW7AppliedInd = "";
                     // Each child's SSN is looked up in the customer table to read its W7
                     // indicator. Apostrophes are doubled so the SSN stays inside the quoted
                     // literal.
@@ -249,7 +250,7 @@ namespace NorsaVo.ZentaNex.DC {
                     dtbPickRecForDel.Rows.Add(new object[] { this.lvwQualChildInfoSumm.Items[intindx].SubItems[1].Text.Trim(), this.lvwQualChildInfoSumm.Items[intindx].SubItems[2].Text.Trim(), this.lvwQualChildInfoSumm.Items[intindx].SubItems[0].Text.Trim() });
                 }
                 NorsaVo.TalviRel.frmMultiEntryDelete objMltEntryDel;
-                objMltEntryDel = new NorsaVo.TalviRel.frmMultiEntryDelete("AZ", "Schedule N - Qualifying Child Information", false, dtbPickRecForDel);
+                objMltEntryDel = new NorsaVo.TalviRel.frmMultiEntryDelete("DC", "Schedule N - Qualifying Child Information", false, dtbPickRecForDel);
                 objMltEntryDel.ShowDialog();
                 if (objMltEntryDel.gstrcolSelectedRecID.Count > 0) {
                     ActionOnDeleteRecord(objMltEntryDel.gstrcolSelectedRecID);
@@ -287,7 +288,7 @@ namespace NorsaVo.ZentaNex.DC {
             // The help topic comes from the active control's Tag, or else from its parent's Tag. A
             // '#' in the tag separates several help files, one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "" && this.ActiveControl.Name != "") {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpName = this.ActiveControl.Parent.Tag.ToString().Trim();
