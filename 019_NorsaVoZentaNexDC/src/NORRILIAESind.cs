@@ -785,7 +785,7 @@ namespace NorsaVo.ZentaNex.DC
             // is used otherwise.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFAQfileName = ActiveControl.Tag.ToString().Trim();
                 }
