@@ -283,9 +283,11 @@ namespace NorsaVo.ZentaNex.DC
                 {
                     draveLia fSendErrObj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     fSendErrObj.ShowDialog();
-                    // After a save error is reported, the control disposes itself, but
-                    // CalculateRefundMeter below still runs with this disposed instance.
+                    // After a save error is reported, the error flag is set and the control
+                    // disposes itself; the refund meter is not recalculated.
+                    blnErrFlag = true;
                     Dispose();
+                    return;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
 
@@ -342,7 +344,7 @@ namespace NorsaVo.ZentaNex.DC
             // The help topic comes from the active control's Tag, falling back to its parent's
             // Tag. A Tag with several topics is separated by '#', and each topic becomes one row
             // of FileName.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Tag != null && ((string)this.ActiveControl.Tag).Trim() != "")
                     strControlTag = ((string)this.ActiveControl.Tag).Trim();
