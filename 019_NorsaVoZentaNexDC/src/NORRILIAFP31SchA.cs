@@ -127,12 +127,12 @@ namespace NorsaVo.ZentaNex.DC
                 }
 
                 // Past eight rows a vertical scrollbar appears, so the last column is narrowed by
-                // 18 pixels to avoid a horizontal scrollbar. The width shrinks again on every
-                // reload while the count stays above eight.
+                // 18 pixels to avoid a horizontal scrollbar. The width is set from the designer
+                // width, so repeated reloads do not shrink it further.
                 if (dtSchAData.Rows.Count > 8)
                 {
                     int intLastColIndex = lvwFP31SchASumm.Columns.Count - 1;
-                    lvwFP31SchASumm.Columns[intLastColIndex].Width = lvwFP31SchASumm.Columns[intLastColIndex].Width - 18;
+                    lvwFP31SchASumm.Columns[intLastColIndex].Width = 140 - 18;
                 }
             }
             catch(Exception ex)
@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.DC
 
                 // The first row is a header built from the column caption labels. Its empty
                 // UniqueID tells it apart from the data rows.
-                dtRecDel.Rows.Add(new object[] { lblLvwChildFName.Text,lblLvwChildSSN.Text,""});
+                dtRecDel.Rows.Add(new object[] { lblLvwChildFName.Text,label1.Text,""});
 
                 for (int intCounter = 0; intCounter < lvwFP31SchASumm.Items.Count; intCounter++)
                 {
@@ -329,11 +329,11 @@ namespace NorsaVo.ZentaNex.DC
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strTag = "";
-            // The tag branch below runs whenever the name is non-empty, so a control with a parent
-            // tag but no own tag throws on Tag.ToString().
+            // The own tag is used when the name is non-empty and the tag is set; otherwise the
+            // parent tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
