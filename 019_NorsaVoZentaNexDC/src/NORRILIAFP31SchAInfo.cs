@@ -108,7 +108,7 @@ namespace NorsaVo.ZentaNex.DC
                     txtDcFp31SchaAccDeprec.JALVOTIXText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(xmlAdp.Rows[0]["dc_fp31scha_acc_deprec"].ToString());
                     txtDcFp31SchaRemainCost.JALVOTIXText = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(xmlAdp.Rows[0]["dc_fp31scha_remain_cost"].ToString());
 
-                    if (rdoDcFp31SchaProptypeInd.Value.ToString() == null)
+                    if (rdoDcFp31SchaProptypeInd.Value == null)
                     {
                         rdoDcFp31SchaProptypeInd.Value = 0;
                     }
@@ -203,6 +203,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -300,13 +301,13 @@ namespace NorsaVo.ZentaNex.DC
         {
 
             string strFileName = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.DC
 
                     NorsaVo.TalviRel.frmHelpShow oFrmHelpPage = new NorsaVo.TalviRel.frmHelpShow("DC", jalvotixFileNames);
                     oFrmHelpPage.ShowDialog();
+                    oFrmHelpPage.Dispose();
                 }
             }
         }
@@ -356,6 +358,7 @@ namespace NorsaVo.ZentaNex.DC
             //Added code for the Purpose of Help button to display all the FAQ Information related to the current page
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHADE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
