@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.DC
                     // Columns are 310 and 250 wide, filling the 560px list exactly. Beyond 8 rows
                     // a vertical scroll bar appears, so the cost column gives up 18px for it (250
                     // becomes 232) and no horizontal bar is forced.
-                    lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width = lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width - 18; // Reduce by 18px
+                    lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width = 250 - 18; // Reduce by 18px
                 }
             }
             catch (Exception ex)
