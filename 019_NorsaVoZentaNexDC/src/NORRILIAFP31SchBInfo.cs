@@ -169,6 +169,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception error)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, error.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -205,7 +206,7 @@ namespace NorsaVo.ZentaNex.DC
             string strFAQName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow oneHelpFrm = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHBDE1");
             oneHelpFrm.ShowDialog();
+            oneHelpFrm.Dispose();
 
         }
         #endregion
