@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.DC
 				if (rsFP31SchC.Rows.Count > 8)
 				{
 					int i = lvwFP31SchCSumm.Columns.Count - 1;
-					lvwFP31SchCSumm.Columns[i].Width = lvwFP31SchCSumm.Columns[i].Width - 18;
+					lvwFP31SchCSumm.Columns[i].Width = 140 - 18;
 				}
 			}
 			catch (Exception exc)
@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.DC
 				dttRecToDel.Columns.Add("UniqueID");
 				// The first picker row repeats the column header labels and has an empty UniqueID,
 				// so it acts as a caption row, not a record.
-				dttRecToDel.Rows.Add(this.lblLvwChildFName.Text, this.lblLvwChildSSN.Text, "");
+				dttRecToDel.Rows.Add(this.lblLvwChildFName.Text, this.label1.Text, "");
 				for (int intItem = 0; intItem < lvwFP31SchCSumm.Items.Count; intItem++)
 				{
 					// The picker columns map as RecDesc to property type, AddiInfo to original
@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.DC
 			// The help topic comes from the active control's Tag, or else from its parent's Tag.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
+				if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "" && this.ActiveControl.Name != "")
 				{
 					strTextBoxName = this.ActiveControl.Tag.ToString().Trim();
 				}
