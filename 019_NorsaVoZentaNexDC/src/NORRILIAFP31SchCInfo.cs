@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.DC
         private void cboDcFp31SchcPurState_ValueChanged(object sender, EventArgs e)
         {
             //*******When purchase state and zip code are blank, we allow International Zip
-            if (cboDcFp31SchcPurState.SelectedIndex == 1)
+            if (cboDcFp31SchcPurState.SelectedIndex == 0)
             {
                 txtDcFp31SchcPurZip.JALVOTIXTextBoxType = TextBoxType.ZipOrInternational;
                 txtDcFp31SchcPurZip.txtData.MaxLength = 12;
@@ -340,6 +340,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception eX)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, eX.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The refund meter is recalculated after every save that passed validation, even
@@ -404,9 +405,9 @@ namespace NorsaVo.ZentaNex.DC
                 txtDcFp31SchcPurZip.txtData.BackColor = System.Drawing.Color.White;
                 errproCALDELOR.SetError(txtDcFp31SchcPurZip, "");
                 txtDcFp31SchcPurZip.JALVOTIXErrorFlag = 0;
-                // The zip must be exactly 5 characters, so a longer international entry allowed by
-                // ZipOrInternational fails on a full save.
-                if (txtDcFp31SchcPurZip.JALVOTIXText == "" || txtDcFp31SchcPurZip.JALVOTIXText.Length == 0 || txtDcFp31SchcPurZip.JALVOTIXText.Length != 5) //NOT GIVEN 
+                // A US zip must be exactly 5 characters; an international entry allowed by
+                // ZipOrInternational only has to be given.
+                if (txtDcFp31SchcPurZip.JALVOTIXText == "" || txtDcFp31SchcPurZip.JALVOTIXText.Length == 0 || (txtDcFp31SchcPurZip.JALVOTIXTextBoxType == TextBoxType.Zip && txtDcFp31SchcPurZip.JALVOTIXText.Length != 5)) //NOT GIVEN 
                 {
                     errproCALDELOR.SetError(txtDcFp31SchcPurZip, BraneNo.getErrorMessage("ZipErr"));
                     txtDcFp31SchcPurZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -578,7 +579,7 @@ namespace NorsaVo.ZentaNex.DC
             // names are joined with '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null)
                     pdfName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     pdfName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -599,9 +600,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtbl.Rows.Add(pdfName);
 
 
-                    new TalviRel.frmHelpShow("DC", getAllFAQInfo(),"3801124");
                     TalviRel.frmHelpShow fHelp = new TalviRel.frmHelpShow("DC", dtbl);
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
                 }
             }
         }
