@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.DC
 				{
 					// This is the index of the last column, not a width.
 					int colWidth = lvwFP31SchD2Summ.Columns.Count - 1; 
-					lvwFP31SchD2Summ.Columns[colWidth].Width = lvwFP31SchD2Summ.Columns[colWidth].Width - 18;
+					lvwFP31SchD2Summ.Columns[colWidth].Width = 140 - 18;
 				}
 			}
 			catch(Exception oltex)
@@ -347,7 +347,6 @@ namespace NorsaVo.ZentaNex.DC
 				//Set the labels which will be shown in the frm according to the screen name
 				dtCntrlDetails.Rows.Add(new object[] {lblPropType.Text.ToString(),
 							lblOrigCost.Text.ToString(),
-							lblAnnRent.Text.ToString(),
 							""});
 
 				for(int list=0; list < lvwFP31SchD2Summ.Items.Count; list ++)
@@ -357,7 +356,7 @@ namespace NorsaVo.ZentaNex.DC
 								lvwFP31SchD2Summ.Items[list].SubItems[0].Text.Trim()});
 				}
 
-				frmMultiEntryDelete frm=new frmMultiEntryDelete("DC","FP31 Schedule D1",false,dtCntrlDetails);
+				frmMultiEntryDelete frm=new frmMultiEntryDelete("DC","FP31 Schedule D2",false,dtCntrlDetails);
 				frm.ShowDialog();
 
 				//Delete from DataBase the selected records
@@ -413,15 +412,15 @@ namespace NorsaVo.ZentaNex.DC
 
 			/*To activate the Help based on all controls. 
 			 * Check the presence of tags to avoid the crash*/
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if(this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{   
 				//if the active control has a name get its tag help
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{strHlp   = this.ActiveControl.Tag.ToString().Trim();}
 				else
 				{
 					//otherwise extract tag from the parent
-					if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if(this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					{strHlp   = this.ActiveControl.Parent.Tag.ToString().Trim();}
 				}
 				//If Help is available for the control show the help
