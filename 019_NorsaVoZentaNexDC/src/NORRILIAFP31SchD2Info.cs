@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -262,7 +263,7 @@ namespace NorsaVo.ZentaNex.DC
                     errproCALDELOR.SetError(txtDcFp31Schd2OwnZip, "");
                     txtDcFp31Schd2OwnZip.JALVOTIXErrorFlag = 0;
                     if (txtDcFp31Schd2OwnZip.JALVOTIXText == "" || txtDcFp31Schd2OwnZip.JALVOTIXText.Length == 0
-                        || txtDcFp31Schd2OwnZip.JALVOTIXText.Length != 5)
+                        || (cboDcFp31Schd2OwnState.SelectedIndex != 1 && txtDcFp31Schd2OwnZip.JALVOTIXText.Length != 5))
                     {
                         errproCALDELOR.SetError(txtDcFp31Schd2OwnZip, BraneNo.getErrorMessage("ZipErr"));
                         txtDcFp31Schd2OwnZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -284,6 +285,16 @@ namespace NorsaVo.ZentaNex.DC
                         errproCALDELOR.SetError(cboDcFp31Schd2OwnState, "");
                     }
                 }
+            }
+            if (strCheckName == "ALL")
+            {
+                errproCALDELOR.SetError(cboDcFp31Schd2LeaseDd, "");
+                cboDcFp31Schd2LeaseDd.Appearance.BackColor = System.Drawing.Color.White;
+                errproCALDELOR.SetError(cboDcFp31Schd2LeaseMm, "");
+                cboDcFp31Schd2LeaseMm.Appearance.BackColor = System.Drawing.Color.White;
+                errproCALDELOR.SetError(cboDcFp31Schd2LeaseYy, "");
+                cboDcFp31Schd2LeaseYy.Appearance.BackColor = System.Drawing.Color.White;
+            }
                 // validate for Incomplete Date
                 if (cboDcFp31Schd2LeaseDd.SelectedIndex > 0 || cboDcFp31Schd2LeaseMm.SelectedIndex > 0 || cboDcFp31Schd2LeaseYy.SelectedIndex > 0)
                 {
@@ -343,7 +354,6 @@ namespace NorsaVo.ZentaNex.DC
                         }
                     }
                 }
-            }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
@@ -374,9 +384,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtLocation.Rows.Add(strPages);
                     }
-                    frmHelpShow oHelp = new frmHelpShow("DC", getAllFAQInfo(), "3801126");
                     frmHelpShow ohelp = new frmHelpShow("DC", dtLocation);
                     ohelp.ShowDialog();
+                    ohelp.Dispose();
                 }
             }
         }
@@ -399,6 +409,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow oHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSHD2DE1");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
