@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DC
 					// constructor uses.
 					this.DCFilingStatus = "single";
 				}
-				else if (this.DCFilingStatus != "")
+				else if (this.DCFilingStatus != "" && this.DCFilingStatus != "dep_claimed")
 				{
 					this.DCFilingStatus = this.FedFilingStatus;
 				}
