@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.DC
             string chkParentTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null)
                 {
                     chkParentTag = this.ActiveControl.Tag.ToString().Trim();
                 }
