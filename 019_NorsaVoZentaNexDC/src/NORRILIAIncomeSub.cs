@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.DC
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                DataTable dtResData = XMLConnect.XMLQuery("select birthyear from customer");
+                DataTable dtResData = XMLConnect.XMLQuery("select birthyear from customer where relation='P'");
 
                 int intAge = 0;
                 int intBirthYear = 0;
