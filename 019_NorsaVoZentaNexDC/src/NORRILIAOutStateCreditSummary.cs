@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtbl.Rows.Count > 8)
             {
                 int BlankColumn = this.lvwOutStateCdtSummary.Columns.Count - 1;
-                this.lvwOutStateCdtSummary.Columns[BlankColumn].Width = this.lvwOutStateCdtSummary.Columns[BlankColumn].Width - 18;
+                this.lvwOutStateCdtSummary.Columns[BlankColumn].Width = 280 - 18;
             }
         }
 
