@@ -272,9 +272,9 @@ namespace NorsaVo.ZentaNex.DC
 					else
 						theContentList.Rows.Add(new object[] { theControlTagAttr });
 
-					new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1001001"); //For Empty 
 					NorsaVo.TalviRel.frmHelpShow olthelp = new NorsaVo.TalviRel.frmHelpShow("DC", theContentList);
 					olthelp.ShowDialog(); //Call the Help form with the required info
+					olthelp.Dispose();
 				}
 
 			}
