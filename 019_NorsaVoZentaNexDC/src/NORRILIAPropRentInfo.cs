@@ -311,9 +311,10 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 catch (Exception jalvotixErr)
                 {
-                    // The exception is stored and not rethrown, so the caller still treats the
-                    // save as successful.
+                    // The exception is stored and not rethrown. The error flag is set so the
+                    // caller does not treat the save as successful.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, jalvotixErr.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs whenever validation passed, including after a failed update.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
@@ -474,8 +475,9 @@ namespace NorsaVo.ZentaNex.DC
                 txtZip.txtData.BackColor = Color.White;
                 errproCALDELORPropRent.SetError(txtZip, "");
                 txtZip.JALVOTIXErrorFlag = 0;
-                // Exactly 5 characters. "12345" passes, while "1234" and "123456" fail.
-                if (txtZip.JALVOTIXText == "" || txtZip.JALVOTIXText.Length == 0 || txtZip.JALVOTIXText.Length != 5)
+                // Exactly 5 characters, or up to 12 when the state at index 1 is selected. For
+                // other states "12345" passes, while "1234" and "123456" fail.
+                if (txtZip.JALVOTIXText == "" || txtZip.JALVOTIXText.Length == 0 || (cboState.SelectedIndex == 1 ? txtZip.JALVOTIXText.Length > 12 : txtZip.JALVOTIXText.Length != 5))
                 {
                     errproCALDELORPropRent.SetError(txtZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
                     txtZip.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -660,15 +662,16 @@ namespace NorsaVo.ZentaNex.DC
                 (BraneNo.gblnIsNaviLinkClicked) ||
                 (BraneNo.gblnIsReturnClosing))
             {
-                // The navigation flag is lowered while the save runs and raised again right after.
-                // The warning block below then still sees a navigation in progress and lowers the
-                // flag once it is done.
+                // The navigation flag is lowered while the save runs and restored to its earlier
+                // value right after. The warning block below then still sees a navigation in
+                // progress and lowers the flag once it is done.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                 {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // Runs the schedule verification when the state tab changes, whether or not this
             // screen had errors.
