@@ -217,6 +217,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception exc1)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc1.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -345,7 +346,7 @@ namespace NorsaVo.ZentaNex.DC
             string strHelpForm = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpForm = this.ActiveControl.Tag.ToString().Trim();
                 }
