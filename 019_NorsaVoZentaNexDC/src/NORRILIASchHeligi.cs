@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.DC
                         txtZip.txtData.BackColor = System.Drawing.Color.White;
                         errproCALDELORCustodInfo.SetError(txtZip, "");
                         txtZip.JALVOTIXErrorFlag = 0;
-                        if (txtZip.JALVOTIXText == "" || txtZip.JALVOTIXText.Length == 0 || txtZip.JALVOTIXText.Length != 5)
+                        if (txtZip.JALVOTIXText == "" || txtZip.JALVOTIXText.Length == 0 || (cboState.SelectedIndex != 1 && txtZip.JALVOTIXText.Length != 5))
                         {
                             errproCALDELORCustodInfo.SetError(txtZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ZipErr"));
                             txtZip.txtData.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -445,9 +445,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtFAQNames.Rows.Add(strFAQInfoAll);
                     }
 
-                    frmHelpShow toshow = new frmHelpShow("DC", getAllFAQInfo(), "1401049");
                     frmHelpShow JALVOTIXHelp = new frmHelpShow("DC", dtFAQNames);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
