@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.DC
 
                     // In the separate filing statuses each spouse must claim at least one
                     // exemption, so a zero in either field is an error of its own.
-                    if (BraneNo.FormatInt(txtDcCaljNoExemptPri.JALVOTIXText) == 0)
+                    if (BraneNo.FormatInt(lblDcNoOfExemptions.Text) > 0 && BraneNo.FormatInt(txtDcCaljNoExemptPri.JALVOTIXText) == 0)
                     {
                         txtDcCaljNoExemptPri.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         errproCALDELORScheduleS.SetError(txtDcCaljNoExemptPri, "Please, enter the number of exemptions belongs to primary.");
@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.DC
                         blnErrFlag = true;
                     }
 
-                    if (BraneNo.FormatInt(txtDcCaljNoExemptSp.JALVOTIXText) == 0)
+                    if (BraneNo.FormatInt(lblDcNoOfExemptions.Text) > 0 && BraneNo.FormatInt(txtDcCaljNoExemptSp.JALVOTIXText) == 0)
                     {
                         txtDcCaljNoExemptSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                         errproCALDELORScheduleS.SetError(txtDcCaljNoExemptSp, "Please, enter the number of exemptions belongs to spouse.");
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.DC
             string strFAQName = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strFAQName = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQName = ActiveControl.Parent.Tag.ToString().Trim();
@@ -583,6 +583,7 @@ namespace NorsaVo.ZentaNex.DC
             {
                 frmNORRILIASchSEIN objfrmDCSchSEIN = new frmNORRILIASchSEIN("Edit", ((lvwDCSchSEINSummary.FocusedItem.SubItems[0].Text)));
                 objfrmDCSchSEIN.ShowDialog();
+                objfrmDCSchSEIN.Dispose();
 
                 ReloadSChSEINSummary();
             }
@@ -621,6 +622,7 @@ namespace NorsaVo.ZentaNex.DC
             {
                 frmNORRILIASchSEIN objfrmDCSchSEIN = new frmNORRILIASchSEIN("Edit", ((lvwDCSchSEINSummary.FocusedItem.SubItems[0].Text)));
                 objfrmDCSchSEIN.ShowDialog();
+                objfrmDCSchSEIN.Dispose();
 
                 ReloadSChSEINSummary();
             }
