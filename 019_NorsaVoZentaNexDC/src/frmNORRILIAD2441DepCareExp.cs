@@ -190,8 +190,8 @@ namespace NorsaVo.ZentaNex.DC
 			this.Dispose();
 		}
 		/// <summary>
-		/// The form closes only when validation passed. A failure inside the update is logged but
-		/// does not set blnErrFlag, so the form still closes.
+		/// The form closes only when validation passed. A failure inside the update is logged and
+		/// sets blnErrFlag, so the form stays open.
 		/// </summary>
 		private void JALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
 		{
@@ -227,6 +227,7 @@ namespace NorsaVo.ZentaNex.DC
 				catch (Exception exception)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+					this.blnErrFlag = true;
 					return;
 				}
 			}
