@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.DC
 			    		this.cboDcQualDepHhToDD.Value=dtDepDetails.Rows[0]["dc_d2441_qual_dep_hh_to_dd"].ToString();
 			    		this.cboDcQualDepHhToYY.Value=dtDepDetails.Rows[0]["dc_d2441_qual_dep_hh_to_yy"].ToString();
 		    		}
-                DataTable dtCustDetail = XMLConnect.XMLQuery("select w7_itin_not_updated_ind from customer where ssn=" + dc_d2441_qual_dep_ssn);
+                DataTable dtCustDetail = XMLConnect.XMLQuery("select w7_itin_not_updated_ind from customer where ssn='" + dc_d2441_qual_dep_ssn.Replace("'", "''") + "'");
                 if (dtCustDetail.Rows.Count > 0)
                 {
                     mstrSpW7AppliedInd = dtCustDetail.Rows[0]["w7_itin_not_updated_ind"].ToString();
