@@ -188,7 +188,10 @@ namespace NorsaVo.ZentaNex.DC
         private void JALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            this.Close();
+            if (!blnErrFlag)
+            {
+                this.Close();
+            }
         }
         /************************************************************
          *  Purpose     - Function to validate and save the credit     *
@@ -229,6 +232,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -264,7 +268,7 @@ namespace NorsaVo.ZentaNex.DC
             string strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -290,6 +294,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     frmHelpShow frmHLP = new frmHelpShow("AZ", dtblfiles);
                     frmHLP.ShowDialog();
+                    frmHLP.Dispose();
                 }
             }
         }
