@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             VerifyAndSaveCustomerInfo();
             // The dialog stays open while validation fails so the user can correct the flagged
-            // fields. A failure inside the save is only logged, so the dialog still closes.
+            // fields. A failure inside the save is logged and also keeps the dialog open.
             if (!blnErrFlag) 
             {
                 Close();
@@ -158,6 +158,7 @@ namespace NorsaVo.ZentaNex.DC
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
