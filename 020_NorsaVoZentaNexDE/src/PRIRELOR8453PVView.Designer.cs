@@ -149,6 +149,10 @@ namespace NorsaVo.ZentaNex.DE
 			{
 				MessageBox.Show("Print"+ Ex.Message);
 			}
+			finally
+			{
+				PrintProcess.Dispose();
+			}
 		}
 		
 		private void cmdClose_Click(Object sender, System.EventArgs e)
@@ -167,7 +171,7 @@ namespace NorsaVo.ZentaNex.DE
 			{
 				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 				{
-					if (this.ActiveControl.Name != "")
+					if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					{
 						lstrTag = this.ActiveControl.Tag.ToString().Trim();
 					}
@@ -260,6 +264,10 @@ namespace NorsaVo.ZentaNex.DE
 				if (disposing && components != null)
 				{
 					components.Dispose();
+				}
+				if (disposing && objPdfProcess != null)
+				{
+					objPdfProcess.Dispose();
 				}
 				
 				base.Dispose(disposing);
