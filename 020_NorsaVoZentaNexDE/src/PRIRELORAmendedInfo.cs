@@ -224,11 +224,11 @@ namespace NorsaVo.ZentaNex.DE
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
                     // A named active control uses its own Tag. Otherwise the parent's Tag is used.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -331,11 +331,12 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is held false during the save and then set back to true, so
-                // the later warning check still sees the nav-link state.
+                // The nav-link flag is held false during the save and then set back to its earlier
+                // value, so the later warning check still sees the nav-link state.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
