@@ -198,7 +198,7 @@ namespace NorsaVo.ZentaNex.DE
                 // Help is shown only when the active control or its parent carries a Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     {
                         lstrFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -311,10 +311,11 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is off only while the save runs, then set back so the
-                // warning logic below still sees that a navigation link was clicked.
+                // warning logic below still sees whether a navigation link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
