@@ -582,11 +582,12 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared during the save, then set true again so the warning branch below still
+                // Cleared during the save, then restored so the warning branch below still
                 // sees the navigation-link case.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -768,6 +769,7 @@ namespace NorsaVo.ZentaNex.DE
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 617;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // pnlDE200XFedAmdExp
             // 
