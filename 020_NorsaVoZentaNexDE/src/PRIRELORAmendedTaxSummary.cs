@@ -73,6 +73,8 @@ namespace NorsaVo.ZentaNex.DE
                 NorsaVo.TalviRel.draveLia dlgErrorReport = new draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLFormConnect.gstrFileName, Ex.Message.ToString());
                 dlgErrorReport.ShowDialog();
                 this.Dispose();
+                BraneNo.gblnIsApplicationBusy = false;
+                return;
             }
             BraneNo.gblnIsApplicationBusy = false;
             // loadToLabels switches XMLConnect.gstrFileName and restores it. Nothing else may use
@@ -556,7 +558,7 @@ namespace NorsaVo.ZentaNex.DE
                     // A named active control supplies its own Tag, otherwise its parent's Tag is
                     // used. A '#' in the tag separates several help topics, each one becoming a
                     // row.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelpTopics = this.ActiveControl.Tag.ToString().Trim();
                     }
