@@ -473,9 +473,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control supplies its own Tag, otherwise the parent's Tag is
-                    // used. A Tag that contains '#' lists several help files, one row each.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a Tag supplies its own Tag, otherwise the parent's
+                    // Tag is used. A Tag that contains '#' lists several help files, one row each.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
