@@ -369,9 +369,10 @@ namespace NorsaVo.ZentaNex.DE
                 // Turns the navigation flag off while saving and then restores it. The save runs
                 // under the same conditions as an ordinary save, and the check below still sees
                 // the navigation as pending.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -716,11 +717,11 @@ namespace NorsaVo.ZentaNex.DE
             string strToolTip = "";
             if (this.ActiveControl != null)
             {
-                // When the control's own Tag is null but its parent's is set, this still reads
-                // ActiveControl.Tag whenever Name is not empty.
+                // When the control's own Tag is null but its parent's is set, the parent's Tag is
+                // used instead.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     {
                         strToolTip = this.ActiveControl.Tag.ToString().Trim();
                     }
