@@ -316,12 +316,13 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared for the duration of the save and then set
-                // again. That way the save runs under the same conditions as a normal one, and the
-                // error check further down still sees a link navigation.
+                // The navigation-link flag is cleared for the duration of the save and then
+                // restored to its earlier value. That way the save runs under the same conditions
+                // as a normal one, and the error check further down still sees a link navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
