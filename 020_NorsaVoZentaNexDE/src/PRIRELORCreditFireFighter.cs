@@ -184,8 +184,8 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Passes a value into SQL only if it reads as a plain invariant-culture number with
-        /// optional sign and decimal point. Anything else becomes 0: "12.5" and "-3" pass
-        /// unchanged, while "1,000" and "$40" become "0".
+        /// optional sign and decimal point, or is blank (stored empty). Anything else becomes 0:
+        /// "12.5" and "-3" pass unchanged, while "1,000" and "$40" become "0".
         /// </summary>
         private static string ToSqlNumber(string strValue)
         {
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// A control's Tag may list several help files separated by '#'. For example, "a#b" gives
-        /// two rows, "a" and "b"; the parent's Tag is used only when the control has no name.
+        /// two rows, "a" and "b"; the parent's Tag is used when the control has no name or no Tag.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.DE
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
 
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strHelpFiles = ActiveControl.Tag.ToString().Trim();
                     }
