@@ -137,16 +137,17 @@ namespace NorsaVo.ZentaNex.DE
         }
 
         /// <summary>
-        /// Returns the trimmed text when it parses as an invariant-culture decimal, and "0" for
-        /// null or unparsable input. So " 500 " gives "500", and "solmeren" or null gives "0". The
-        /// result is joined straight into the update statement, so it must never be empty.
+        /// Returns the amount without group separators when the text parses as an invariant-culture
+        /// decimal, and "0" for null or unparsable input. So " 1,500 " gives "1500", and "solmeren"
+        /// or null gives "0". The result is joined straight into the update statement, so it must
+        /// never be empty or hold a comma.
         /// </summary>
         private static string ToSqlAmount(string value)
         {
             decimal amount;
             if (value != null && decimal.TryParse(value.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
             {
-                return value.Trim();
+                return amount.ToString(CultureInfo.InvariantCulture);
             }
             return "0";
         }
