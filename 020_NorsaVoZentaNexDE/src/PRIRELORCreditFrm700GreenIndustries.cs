@@ -481,9 +481,10 @@ namespace NorsaVo.ZentaNex.DE
             {
                 // The navigation flag is cleared only for the duration of the validation call and
                 // then restored, so the checks after it still see the link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;            
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;            
             }
 
 
