@@ -282,11 +282,11 @@ namespace NorsaVo.ZentaNex.DE
             {
 
                 // The guard passes when either the active control or its parent has a Tag. The
-                // branch then reads ActiveControl.Tag whenever the control has a name, even if
-                // only the parent's Tag is set.
+                // branch then reads ActiveControl.Tag when the control has a name and a Tag,
+                // and otherwise the parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFaqIds = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strFaqIds = this.ActiveControl.Parent.Tag.ToString().Trim();
