@@ -425,13 +425,14 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //start - local property added to check Navi link clicked
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //end - local property added to check Navi link clicked
                 VerifyAndSaveCustomerInfo();
                 // The navigation-link flag is cleared only while VerifyAndSaveCustomerInfo runs,
-                // then set back to true so the warning check below still sees that a link was
+                // then restored so the warning check below still sees whether a link was
                 // clicked.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //end
             if (BraneNo.gblnVerifySTCalOnTabChange)
