@@ -280,9 +280,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
-                    // A control with a non-empty Name supplies help from its own Tag. A control
-                    // without one falls back to its parent's Tag.
-                    if (ActiveControl.Name != "")
+                    // A control with a non-empty Name and a Tag supplies help from its own Tag.
+                    // Otherwise it falls back to its parent's Tag.
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strFileName = ActiveControl.Tag.ToString().Trim();
                     }
