@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// The help id comes from the active control's Tag. When the control has no name, as for
-        /// the PDF browser control, the parent's Tag is used instead.
+        /// the PDF browser control, or no Tag, the parent's Tag is used instead.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFAQId = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -362,9 +362,10 @@ namespace NorsaVo.ZentaNex.DE
             {
                 // The navigation flag is dropped while verification runs and then set back, so the
                 // checks below still see the navigation that caused this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
