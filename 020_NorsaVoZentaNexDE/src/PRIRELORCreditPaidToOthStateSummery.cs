@@ -103,8 +103,9 @@ namespace NorsaVo.ZentaNex.DE
                 cmdOutOfStCrdtAdd.Enabled = true;
             }
             #region Event Handlers
-            // The designer also wires DoubleClick to cmdOutOfStCrdtEdit_Click, so one double-click
-            // reaches both handlers.
+            // The designer also wires DoubleClick to cmdOutOfStCrdtEdit_Click; that wiring is taken
+            // off here, since this handler opens the edit screen itself.
+            lvwOutOfStCrdtSummary.DoubleClick -= new EventHandler(cmdOutOfStCrdtEdit_Click);
             lvwOutOfStCrdtSummary.DoubleClick += new EventHandler(lvwOutOfStCrdtSummary_DoubleClick);
             lvwOutOfStCrdtSummary.ItemCheck += new ItemCheckEventHandler(lvwOutOfStCrdtSummary_ItemCheck);
             #endregion
@@ -327,11 +328,11 @@ namespace NorsaVo.ZentaNex.DE
                     "$ " + dtResData.Rows[i]["de_inc_ot_st"].ToString(),
                     "$ " + dtResData.Rows[i]["de_tot_inc_ot_st"].ToString(),
                     "$ " + dtResData.Rows[i]["de_tax_liability_ot_st"].ToString()};
-                    // This copy takes the first six entries, which drops the seventh value (tax
-                    // liability) from each row.
+                    // This copy keeps all seven entries, including the tax liability, matching the
+                    // seven columns.
                     if (blnIsColWidthSet || filedFilingStatus != "sep_combined")
                     {
-                        arrRecord = new string[] { arrRecord[0], arrRecord[1], arrRecord[2], arrRecord[3], arrRecord[4], arrRecord[5] };
+                        arrRecord = new string[] { arrRecord[0], arrRecord[1], arrRecord[2], arrRecord[3], arrRecord[4], arrRecord[5], arrRecord[6] };
                     }
                     ListViewItem lvItem = new ListViewItem(arrRecord);
 
@@ -649,9 +650,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
