@@ -74,6 +74,13 @@ namespace NorsaVo.ZentaNex.DE
                 ocontrol.Location = new Point(ocontrol.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add(oTmpBtn);
             }
+            ContextMenuStrip oContMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
+            this.ContextMenuStrip = oContMenu;
+            enableDisableMenuStrip();
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -296,7 +303,7 @@ namespace NorsaVo.ZentaNex.DE
                     mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" && txtSchWOutsideZip.JALVOTIXErrorFlag == 0)
             {
                 txtSchWOutsideZip.txtData.BackColor = Color.White;
                 errproSTDE.SetError(txtSchWOutsideZip, "");
@@ -350,7 +357,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                         strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
