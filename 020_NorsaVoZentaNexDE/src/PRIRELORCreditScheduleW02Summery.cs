@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.DE
 							this.lvwSchWSummary.Items[i].SubItems[0].Text.Trim()
 						});
 					}
-					frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("AL", "Alabama Out of State Credit", false, dataTable);
+					frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("DE", "Schedule W - Days Worked Outside Delaware", false, dataTable);
 					frmMultiEntryDelete.ShowDialog();
 					// Only the IDs chosen in the picker are deleted. An empty choice does nothing.
 					if (frmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
@@ -429,9 +429,10 @@ namespace NorsaVo.ZentaNex.DE
 			{
 				// The navigation flag is cleared around the verify call and then set back, so the
 				// check below still sees the link click.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{
