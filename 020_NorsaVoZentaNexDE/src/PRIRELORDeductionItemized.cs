@@ -270,9 +270,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    // A control with a name uses its own Tag. The parent Tag is used only for a
-                    // control without a name.
-                    if (this.ActiveControl.Name != "") strFAQs = this.ActiveControl.Tag.ToString().Trim();
+                    // A control with a name and a Tag uses its own Tag. Otherwise the parent Tag is
+                    // used.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFAQs = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQs = this.ActiveControl.Parent.Tag.ToString().Trim();
                     // An empty tag opens no help window.
                     if (strFAQs != "")
@@ -389,11 +389,12 @@ namespace NorsaVo.ZentaNex.DE
             // values first, without the Save button.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The shared flag is cleared for the save call, then set to true again so the
+                // The shared flag is cleared for the save call, then restored so the
                 // warning check below still sees a link navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false; //make it false as its a common variable
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)    //calls on state changes or population validattion
             {
