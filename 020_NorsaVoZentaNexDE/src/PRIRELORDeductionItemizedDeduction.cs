@@ -369,10 +369,10 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // The help file names come from the active control's Tag, or from its parent's Tag
-                // when the control has no Name. Several names are separated by '#'.
+                // when the control has no Name or no Tag. Several names are separated by '#'.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFileNm = this.ActiveControl.Tag.ToString().Trim();
                     else
                         if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -463,13 +463,14 @@ namespace NorsaVo.ZentaNex.DE
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Tab changes, navigation links and closing the return all validate before leaving.
-            // The link flag is cleared around the call and then set again so the later branch
+            // The link flag is cleared around the call and then restored so the later branch
             // still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
