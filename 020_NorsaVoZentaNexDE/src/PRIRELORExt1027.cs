@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     draveLia rptFrm = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     rptFrm.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
