@@ -243,9 +243,9 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     draveLia errorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, excep.Message.ToString());
                     errorReport.ShowDialog();
-                    // On a failed save the error report is shown and this control is disposed, but
-                    // blnErrFlag stays false. The caller still goes on to the contributions
-                    // screen.
+                    // On a failed save the error report is shown, blnErrFlag is set and this control
+                    // is disposed, so the caller does not go on to the contributions screen.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -307,16 +307,15 @@ namespace NorsaVo.ZentaNex.DE
             string strTag = "";
             if (this.ActiveControl != null)
             {
-                // Either tag being non-null gets past this check, but the next branch calls
-                // ToString on the one that may be null. A named active control with only a parent
-                // tag throws here.
+                // Either tag being non-null gets past this check, and the next branch reads only
+                // a tag that is present.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strTag = this.ActiveControl.Tag.ToString().Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
