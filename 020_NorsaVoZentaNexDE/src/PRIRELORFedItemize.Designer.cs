@@ -19,9 +19,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -1307,7 +1308,7 @@ namespace NorsaVo.ZentaNex.DE
             decimal ldecValue;
             if (decimal.TryParse(lstrValue, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out ldecValue))
             {
-                return lstrValue;
+                return ldecValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             return "0";
         }
