@@ -99,9 +99,9 @@ namespace NorsaVo.ZentaNex.DE
             if (!mblnErrFlag)
             {
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
-                // After the save, the stored indicator is always reset to 0, so the Yes answer
-                // only lasts until the next page is shown and re-entering this page starts on No.
-                updateQuery = "update de_pri_200_01 set de_force_item_ind='0'";
+                // After the save, the stored indicator is written again with the selected answer,
+                // so the next page and a later visit to this page both see it.
+                updateQuery = "update de_pri_200_01 set de_force_item_ind='" + rdoDeFschaItemizeDedInd.Value.ToString() + "'";
 
                 XMLConnect.XMLQuery(updateQuery);
                 
