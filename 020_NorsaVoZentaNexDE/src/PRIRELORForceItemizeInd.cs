@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "") faqTagValue = this.ActiveControl.Tag.ToString().Trim();
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) faqTagValue = this.ActiveControl.Tag.ToString().Trim();
                         else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") faqTagValue = this.ActiveControl.Parent.Tag.ToString().Trim();
 
                         // An empty tag shows no help window.
@@ -79,6 +79,7 @@ namespace NorsaVo.ZentaNex.DE
                             TalviRel.frmHelpShow helpFrmShow = new TalviRel.frmHelpShow("DE", dtFAQ);
                             // The help window is modal, so this handler blocks until it is closed.
                             helpFrmShow.ShowDialog();
+                            helpFrmShow.Dispose();
                         }
                     }
                     
