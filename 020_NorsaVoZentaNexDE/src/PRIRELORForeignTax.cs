@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.DE
                 // "a#b" becomes the two rows "a" and "b".
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         lstrFNname = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -336,16 +336,17 @@ namespace NorsaVo.ZentaNex.DE
         /// <summary>
         /// Disposing is also how this screen is left, so it saves the entries first when the user
         /// switches tabs, follows a navigation link or closes the return. The navigation flag is
-        /// cleared only around the save and then set again, so the checks below still see it.
+        /// cleared only around the save and then restored, so the checks below still see it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
