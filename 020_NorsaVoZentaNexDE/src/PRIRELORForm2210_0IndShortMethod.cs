@@ -158,7 +158,7 @@ namespace NorsaVo.ZentaNex.DE
                     // The date goes in as MMDDYYYY, which is the 8-character layout
                     // displayTextValues splits back into the three combo boxes. For example, month
                     // "04", day "15" and year "2023" give "04152023".
-                    updateQuery = updateQuery + "de_tax_date_paid=" + datePaid;
+                    updateQuery = updateQuery + "de_tax_date_paid='" + datePaid + "'";
                     updateQuery = updateQuery + ",de_frm2210_last_yr_bal=" + BraneNo.FormatAmount(txtDeFrm2210LastYrBal.JALVOTIXText.ToString()).ToString();
                 }
                 else
