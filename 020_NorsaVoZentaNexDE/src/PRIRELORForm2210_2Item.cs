@@ -40,11 +40,12 @@ namespace NorsaVo.ZentaNex.DE
                 || (BraneNo.gblnIsNaviLinkClicked == true)
                 || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The nav-link flag is cleared around the save and set again afterwards. The check
-                // further down relies on seeing it still set.
+                // The nav-link flag is cleared around the save and restored afterwards. The check
+                // further down relies on seeing its original value.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
@@ -66,6 +67,7 @@ namespace NorsaVo.ZentaNex.DE
                     NorsaVo.TalviRel.talsaNorNew otalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     otalsaNorNew.ShowDialog();
+                    otalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         // The error stays in place unless the warning dialog lets the user bypass
@@ -249,7 +251,7 @@ namespace NorsaVo.ZentaNex.DE
                 // names may be joined with '#', and each one becomes a row in the help table.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelpFileNames = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -277,6 +279,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         TalviRel.frmHelpShow solmeren = new TalviRel.frmHelpShow("DE", dtFAQData);
                         solmeren.ShowDialog();
+                        solmeren.Dispose();
                     }
                 }
             }
@@ -309,6 +312,7 @@ namespace NorsaVo.ZentaNex.DE
             // entry.
             NorsaVo.TalviRel.frmHelpShow solmeren = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             solmeren.ShowDialog();
+            solmeren.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
