@@ -377,13 +377,14 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;  
 
             // Leaving by tab change, navigation link or closing the return still saves the four
-            // amounts. The link flag is held false only while saving, then set back to true for
-            // the warning check below.
+            // amounts. The link flag is held false only while saving, then restored to its prior
+            // value for the warning check below.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
