@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.DE
             // the current culture. Under en-US, "$1,250.50" parses to 1250.5.
             if (double.TryParse(strAmount, NumberStyles.Any, CultureInfo.CurrentCulture, out dblAmount))
             {
-                return dblAmount.ToString();
+                return dblAmount.ToString(CultureInfo.InvariantCulture);
             }
             return "0";
         }
@@ -211,9 +211,9 @@ namespace NorsaVo.ZentaNex.DE
 				// holding '#' names several help files, one row each.
 				if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 				{
-					if (this.ActiveControl.Name != "")
+					if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
 					{ strToolTip = this.ActiveControl.Tag.ToString().Trim(); }
-					else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					{ strToolTip = this.ActiveControl.Parent.Tag.ToString().Trim(); }
 					if (strToolTip != "")
 					{
@@ -297,11 +297,12 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				// The navigation flag is false during the save and set back to true afterwards, so
-				// the check below still sees that a link was used.
+				// The navigation flag is false during the save and set back to its earlier value
+				// afterwards, so the check below still sees whether a link was used.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false; //Restting the value
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true; //Restting the value
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked; //Restting the value
 			}
 
 			if (BraneNo.gblnVerifySTCalOnTabChange)
