@@ -219,12 +219,12 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 		ValidateInputs("ALL");
 		updateQuery = "update de_2210_underpayment set ";
 		// Each date is written as month, day and year joined with no separators, the same
-		// 8-character MMDDYYYY form that getDataForDesign reads back. This assumes every combo has
-		// a value; an empty combo's Value would be null here.
-		updateQuery = updateQuery + "de_april_taxdatepaid=" + cboMnth1Paid.Value.ToString() + cboDay1Paid.Value.ToString() + cboYr1Paid.Value.ToString();
-		updateQuery = updateQuery + ",de_june_taxdatepaid=" + cboMnth2Paid.Value.ToString() + cboDay2Paid.Value.ToString() + cboYr2Paid.Value.ToString();
-		updateQuery = updateQuery + ",de_sept_taxdatepaid=" + cboMnth3Paid.Value.ToString() + cboDay3Paid.Value.ToString() + cboYr3Paid.Value.ToString();
-		updateQuery = updateQuery + ",de_jan_taxdatepaid=" + cboMnth4Paid.Value.ToString() + cboDay4Paid.Value.ToString() + cboYr4Paid.Value.ToString();
+		// 8-character MMDDYYYY form that getDataForDesign reads back. An empty combo contributes
+		// an empty string.
+		updateQuery = updateQuery + "de_april_taxdatepaid=" + Convert.ToString(cboMnth1Paid.Value) + Convert.ToString(cboDay1Paid.Value) + Convert.ToString(cboYr1Paid.Value);
+		updateQuery = updateQuery + ",de_june_taxdatepaid=" + Convert.ToString(cboMnth2Paid.Value) + Convert.ToString(cboDay2Paid.Value) + Convert.ToString(cboYr2Paid.Value);
+		updateQuery = updateQuery + ",de_sept_taxdatepaid=" + Convert.ToString(cboMnth3Paid.Value) + Convert.ToString(cboDay3Paid.Value) + Convert.ToString(cboYr3Paid.Value);
+		updateQuery = updateQuery + ",de_jan_taxdatepaid=" + Convert.ToString(cboMnth4Paid.Value) + Convert.ToString(cboDay4Paid.Value) + Convert.ToString(cboYr4Paid.Value);
 		XMLConnect.XMLQuery(updateQuery);
 	}
 
@@ -313,10 +313,11 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 			{
 				de_net_balance_due = 0;
 			}
-			updateQuery = "update de_pri_200_01 set";
+			updateQuery = "update de_pri_200_01 set ";
 			updateQuery = updateQuery + "de_penalties_due=" +  de_penalties_due.ToString();
 			updateQuery = updateQuery + ",de_net_balance_due=" + de_net_balance_due.ToString();
 			updateQuery = updateQuery + ",de_net_refund=" + de_net_refund.ToString();
+			XMLConnect.XMLQuery(updateQuery);
 
 			selectQuery = "select de_pay_credit_ind from de_pri_200_01";
 			dtResData = XMLConnect.XMLQuery(selectQuery);
@@ -532,11 +533,13 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 		BraneNo.gblnVerifySTCalBlockEvent = false;
 		if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
 		{
-			// The navigation flag is lowered around the save and raised again afterwards, so the
-			// save runs as a plain save while the flag still reaches the warning check below.
+			// The navigation flag is lowered around the save and restored to its previous value
+			// afterwards, so the save runs as a plain save while the flag still reaches the warning
+			// check below.
+			bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 			BraneNo.gblnIsNaviLinkClicked = false;
 			VerifyAndSaveCustomerInfo();
-			BraneNo.gblnIsNaviLinkClicked = true;
+			BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 		}
 		if (BraneNo.gblnVerifySTCalOnTabChange == true)
 		{
