@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.DE
                                               if (r1099ids_array[r1099i] == r1099_ID)
                                               {
                                                   pen_exempt =  1;
+                                                  break;
                                               }
                                               else
                                               {
@@ -547,6 +548,7 @@ namespace NorsaVo.ZentaNex.DE
                                               if (r1099ids_array[r1099i] == r1099_ID)
                                               {
                                                   pen_exempt = 1;
+                                                  break;
                                               }
                                               else
                                               {
