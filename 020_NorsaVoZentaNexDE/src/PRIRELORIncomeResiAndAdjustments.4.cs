@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.DE
 			}
 			// The adjustment panel is shown only if at least one of these adjustment amounts is
 			// positive. A zero or negative amount counts as not applying.
-			if (edu_exp > 0.0 || busi_exp_reser_artist > 0.0 || HSA_ded > 0.0 || moving_exp > 0.0 || self_emp_50per > 0.0 || self_emp_SIM_SEP_ded > 0.0 || self_emp_health_ded > 0.0 || early_with_pen > 0.0 || alimony_paid > 0.0 || std_loan_int_ded > 0.0 || tution_fee_ded > 0.0 || dom_prod_act_deduction > 0.0)
+			if (edu_exp > 0.0 || busi_exp_reser_artist > 0.0 || HSA_ded > 0.0 || moving_exp > 0.0 || self_emp_50per > 0.0 || self_emp_SIM_SEP_ded > 0.0 || self_emp_health_ded > 0.0 || early_with_pen > 0.0 || alimony_paid > 0.0 || ira_deduction > 0.0 || std_loan_int_ded > 0.0 || tution_fee_ded > 0.0 || dom_prod_act_deduction > 0.0 || other_adj > 0.0)
 			{
 				// The counters restart for the adjustment panel, because its rows are positioned
 				// relative to that panel and not to the income rows.
