@@ -40,9 +40,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
                 {
-                    // A named control supplies its own Tag as the help file list; an unnamed one
-                    // falls back to its parent's Tag.
-                    if (ActiveControl.Name != "")
+                    // A named control supplies its own Tag as the help file list; an unnamed one,
+                    // or one without a Tag, falls back to its parent's Tag.
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strFileName = ActiveControl.Tag.ToString().Trim();
                     }
