@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.DE
                 // topics are separated by '#', and each piece becomes one row.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                     {
                         strHelp = this.ActiveControl.Tag.ToString().Trim();
                     }
