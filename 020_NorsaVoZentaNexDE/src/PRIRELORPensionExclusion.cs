@@ -264,9 +264,9 @@ namespace NorsaVo.ZentaNex.DE
             {
 
           
-                    // Both caps are always added together, even though only the primary amount is
-                    // counted. A filer under 60 with a spouse aged 60 or over gets a cap of 2000 +
-                    // 12500 = 14500.
+                    // With a spouse row both caps are added together, even though only the primary
+                    // amount is counted. A filer under 60 with a spouse aged 60 or over gets a cap of
+                    // 2000 + 12500 = 14500.
                     if (age_pri < 60)
                     {
                         tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
@@ -276,15 +276,17 @@ namespace NorsaVo.ZentaNex.DE
                         tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
                     }
 
-                    // When no spouse row exists, age_sp stays 0, which counts as under 60 and adds
-                    // 2000.
-                    if (age_sp < 60)
+                    // When no spouse row exists, no spouse cap is added.
+                    if (XMLConnect.XMLQuery("select birthyear from customer where relation='S'").Rows.Count > 0)
                     {
-                        tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
-                    }
-                    else
-                    {
-                        tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
+                        if (age_sp < 60)
+                        {
+                            tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
+                        }
+                        else
+                        {
+                            tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
+                        }
                     }
 
                     if (tot_exclsn_elrevan > tot_exclsn_elrevan_to_comp)
