@@ -154,6 +154,8 @@ namespace NorsaVo.ZentaNex.DE
                 PRIRELORGenJointFillingStatus PRIRELORGenJointFillingStatus = null;
                 PRIRELORCreditAdditions PRIRELORCreditAdditions = null;
 
+                de_resident_ind = rdoDEPYResInd.Value.ToString();
+
                 // Only joint or sep_combined filers with resident indicator "R" go through the
                 // income check. All others go straight to the credits and additions screen.
                 if ((de_filing_status == "joint" || de_filing_status == "sep_combined") && de_resident_ind == "R")
@@ -381,11 +383,12 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
-                // The link flag is cleared while VerifyAndSaveCustomerInfo runs and set again
+                // The link flag is cleared while VerifyAndSaveCustomerInfo runs and restored
                 // afterwards, so that call sees a non-link state.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
