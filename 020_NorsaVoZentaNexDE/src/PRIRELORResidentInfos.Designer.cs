@@ -36,6 +36,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         mblnErrFlag = false;
