@@ -292,9 +292,9 @@ namespace NorsaVo.ZentaNex.DE
                     lstrOLScreenSts = "1";
                 else
                     lstrOLScreenSts = "0";
-                if (XMLConnect.XMLQuery("select st_partyear_state from ind_state_info where st_partyear_state=" + gstrStateAbbr).Rows.Count == 0)
+                if (XMLConnect.XMLQuery("select st_partyear_state from ind_state_info where st_partyear_state='" + gstrStateAbbr + "'").Rows.Count == 0)
                 {
-                    DataTable xmlDT1 = XMLConnect.XMLQuery("insert into ind_state_info where st_partyear_state=" + gstrStateAbbr);
+                    DataTable xmlDT1 = XMLConnect.XMLQuery("insert into ind_state_info where st_partyear_state='" + gstrStateAbbr + "'");
                     if (xmlDT1.Rows.Count > 0)
                     {
                         Convert.ToDecimal(xmlDT1.Rows[0]["ind_state_infoID"]);
@@ -455,11 +455,11 @@ namespace NorsaVo.ZentaNex.DE
         {
             ValidateInputs("ALL");
             fnSaveControls();
-            string lstrOLScreenSts1 = "update de_pri_200_01 set de_resident_ind_ind=" + rdoResidentType.Value.ToString();
+            string lstrOLScreenSts1 = "update de_pri_200_01 set de_resident_ind='" + rdoResidentType.Value.ToString() + "'";
             // The part-year sub-choice is written only for "P". Other types store null so a later
             // load does not select a PR/PN option.
             if (rdoResidentType.Value.ToString() == "P")
-                lstrOLScreenSts1 = lstrOLScreenSts1 + ",de_partyear_res_ind=" + rdoDEPYResInd.Value.ToString();
+                lstrOLScreenSts1 = lstrOLScreenSts1 + ",de_partyear_res_ind='" + rdoDEPYResInd.Value.ToString() + "'";
             else
                 lstrOLScreenSts1 = lstrOLScreenSts1 + ",de_partyear_res_ind=null";
             XMLConnect.XMLQuery(lstrOLScreenSts1);
@@ -480,9 +480,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control must have a non-null Tag here. The outer test passes
-                    // if only the parent has a Tag, but this branch reads the control's own Tag.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a Tag uses its own Tag; otherwise the parent's
+                    // Tag is used.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         sHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         sHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -505,6 +505,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objfrmHelpShow = new frmHelpShow("DE", dtFiles);
                         objfrmHelpShow.ShowDialog();
+                        objfrmHelpShow.Dispose();
                     }
 
                 }
