@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.DE
 				pnlPayOption.Visible = true;
 				// The payment panel moves up into the carry-forward panel's place, which is hidden
 				// at the same time.
-				pnlPayOption.Location = new Point(28, 285);
+				pnlPayOption.Location = new Point(91, 285);
 			} else {
 				pnlPayOption.Visible = false;
 			}
