@@ -84,9 +84,9 @@ namespace NorsaVo.ZentaNex.DE
                     lTable = NorsaVo.TalviRel.XMLConnect.XMLQuery("select de_agi_pri,de_net_balance_due,de_net_refund from de_pri_200_01");
                     if (lTable.Rows.Count > 0)
                     {
-                        lSTRefundAmount = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_net_refund"].ToString());
-                        lSTBalanceDue = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_net_balance_due"].ToString());
-                        lSTGrossIncome = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_agi_pri"].ToString());
+                        lSTRefundAmountAftTabChange = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_net_refund"].ToString());
+                        lSTBalanceDueAftTabChange = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_net_balance_due"].ToString());
+                        lSTGrossIncomeAftTabChange = NorsaVo.TalviRel.BraneNo.FormatAmount(lTable.Rows[0]["de_agi_pri"].ToString());
                     }
                     #endregion
 
