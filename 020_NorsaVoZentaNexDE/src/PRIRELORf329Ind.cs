@@ -439,9 +439,10 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     // The navigation flag is cleared while the inputs are validated and then set
                     // back. Validation code that reads it sees this screen as not navigating away.
+                    bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                     BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                    BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 }
                 if (BraneNo.gblnVerifySTCalOnTabChange)
                 {
