@@ -102,6 +102,21 @@ namespace NorsaVo.ZentaNex.DE
 
                 this.Controls.Add(btnBack);
             }
+
+            //Adding the context menu.
+            //Creating context menu
+            ContextMenuStrip tempStrip = new TalviRel.JALVOTIXFedContextMenu().GenerateIndivContextMenu();
+            this.ContextMenuStrip = tempStrip;
+
+            //Enabling the options of Menustrip as per the flow
+            this.enableDisableMenuStrip();
+
+            //Registering the event required for the events in context menu.
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXBackButton_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(this.JALVOTIXProcess_ContextMenu);
+            //End of code to add context menu.
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -160,9 +175,9 @@ namespace NorsaVo.ZentaNex.DE
         private void updateSheW(String de_f329ID)
         {
             string query2 = "update de_f329 set " +
-                       "de_box3=" + this.txtDeBox3.JALVOTIXText + ",de_box2a=" + this.txtDeBox2A.JALVOTIXText + ",de_death_benfit=" + this.txtDeDeathBenfit.JALVOTIXText +
+                       "de_box3=" + BraneNo.FormatAmount(this.txtDeBox3.JALVOTIXText) + ",de_box2a=" + BraneNo.FormatAmount(this.txtDeBox2A.JALVOTIXText) + ",de_death_benfit=" + BraneNo.FormatAmount(this.txtDeDeathBenfit.JALVOTIXText) +
                         ",de_taxpayer='" + this.rdoDeTaxpayer.Value + "'" +
-                       ",de_curr_actu=" + this.txtDeCurrActu.JALVOTIXText +
+                       ",de_curr_actu=" + BraneNo.FormatAmount(this.txtDeCurrActu.JALVOTIXText) +
                        " where de_f329ID=" + de_f329ID;
             BraneNo.gstrRegionName = "PRIRELOR 81115789";
             XMLConnect.XMLQuery(query2);
@@ -178,9 +193,9 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gstrRegionName = "PRIRELOR 81115790";
             DataTable insertDT = XMLConnect.XMLQuery("insert into de_f329");
             string query2 = "update de_f329 set " +
-                        "de_box3=" + this.txtDeBox3.JALVOTIXText + ",de_box2a=" + this.txtDeBox2A.JALVOTIXText + ",de_death_benfit=" + this.txtDeDeathBenfit.JALVOTIXText +
+                        "de_box3=" + BraneNo.FormatAmount(this.txtDeBox3.JALVOTIXText) + ",de_box2a=" + BraneNo.FormatAmount(this.txtDeBox2A.JALVOTIXText) + ",de_death_benfit=" + BraneNo.FormatAmount(this.txtDeDeathBenfit.JALVOTIXText) +
                         ",de_taxpayer='" + this.rdoDeTaxpayer.Value + "'" +
-                       ",de_curr_actu=" + this.txtDeCurrActu.JALVOTIXText +
+                       ",de_curr_actu=" + BraneNo.FormatAmount(this.txtDeCurrActu.JALVOTIXText) +
                         " where de_f329ID=" + insertDT.Rows[0]["de_f329ID"].ToString(); ;
             BraneNo.gstrRegionName = "PRIRELOR 81115791";
             XMLConnect.XMLQuery(query2);
@@ -227,7 +242,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if ((ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
                 {
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strFileName = ActiveControl.Tag.ToString().Trim();
                     }
