@@ -236,11 +236,12 @@ namespace NorsaVo.ZentaNex.DE
 				|| BraneNo.gblnIsNaviLinkClicked 
 				|| BraneNo.gblnIsReturnClosing )
 			{
-				// The navigation flag is cleared while validating and set again afterwards, so the
-				// check runs with the flag off and the later warning step still sees it set.
+				// The navigation flag is cleared while validating and restored afterwards, so the
+				// check runs with the flag off and the later warning step still sees its prior value.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			
 			if(BraneNo.gblnVerifySTCalOnTabChange)
