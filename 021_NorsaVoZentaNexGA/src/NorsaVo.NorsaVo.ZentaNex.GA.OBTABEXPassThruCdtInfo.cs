@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -575,6 +576,7 @@ namespace NorsaVo.ZentaNex.GA
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 851;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // txtGaNonIndcrCertificate
             // 
