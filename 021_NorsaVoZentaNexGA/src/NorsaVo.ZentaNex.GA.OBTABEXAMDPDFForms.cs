@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 strHowToPayMsg = "Please send Form GA500X with " +
                                       "a check or money order for the full amount payable " +
-                                      "to \"United States Treasury\" Do Not " +
+                                      "to \"Georgia Department of Revenue\" Do Not " +
                                       "send cash.";
             }
             else if (ga_new_refund > 0)
