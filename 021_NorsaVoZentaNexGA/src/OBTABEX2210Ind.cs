@@ -260,12 +260,13 @@ namespace NorsaVo.ZentaNex.GA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared only for the duration of the save, then set
-                // again. The warning block below still sees that a link was clicked and resets it
+                // The navigation flag is cleared only for the duration of the save, then
+                // restored. The warning block below still sees that a link was clicked and resets it
                 // itself.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
