@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.GA
         /// </summary> 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
