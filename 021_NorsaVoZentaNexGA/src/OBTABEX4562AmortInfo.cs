@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -399,7 +400,8 @@ namespace NorsaVo.ZentaNex.GA
 
                 txtAmortizePercent.txtData.BackColor = System.Drawing.Color.White; errproIncomeSec.SetError(txtAmortizePercent, ""); txtAmortizePercent.JALVOTIXErrorFlag = 0;
                 
-                if ((txtAmortizePercent.JALVOTIXText == "" || txtAmortizePercent.JALVOTIXText.Length == 0) || (rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(txtAmortizePercent.JALVOTIXText) > 100))
+                if ((txtAmortizePercent.JALVOTIXText == "" || txtAmortizePercent.JALVOTIXText.Length == 0) || (rdoAmortTypeInd.Value.ToString() == "0" && BraneNo.FormatAmount(txtAmortizePercent.JALVOTIXText) > 100)
+                    || ((rdoAmortTypeInd.Value.ToString() == "1" || rdoAmortTypeInd.Value.ToString() == "2") && BraneNo.FormatDouble(txtAmortizePercent.JALVOTIXText) == 0))
                 {
                     errproIncomeSec.SetError(txtAmortizePercent, BraneNo.getErrorMessage("PercentageErr"));
                     txtAmortizePercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -445,6 +447,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             var Helpform = new frmHelpShow("GA", getAllFAQInfo(), "1001015");
             Helpform.ShowDialog();
+            Helpform.Dispose();
         }
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
@@ -477,6 +480,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     var Helpform = new frmHelpShow(this.Name.Substring(5, 2), dtblTag);
                     Helpform.ShowDialog();
+                    Helpform.Dispose();
                 }
             }
         }
