@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.CO
                 }
                 // This runs after CheckedIndex is set so the stored code is not overwritten by the
                 // handler's reset to the first item.
-                cboCoSDCUcode.Text = tbl.Rows[0]["co_SDCU_code"].ToString();
+                cboCoSDCUcode.Value = tbl.Rows[0]["co_SDCU_code"].ToString();
                 
             }
 
