@@ -770,12 +770,13 @@ namespace NorsaVo.ZentaNex.GA
               if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true ||
                    BraneNo.gblnIsReturnClosing == true)
               {
-                  // The navigation flag is cleared for the duration of the save and then set back
-                  // to true. It is restored as true even if it was false before, because only the
-                  // first condition may have been the one that held.
+                  // The navigation flag is cleared for the duration of the save and then restored
+                  // to its earlier value, as only the first condition may have been the one that
+                  // held.
+                  bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                   BraneNo.gblnIsNaviLinkClicked = false;
                   VerifyAndSaveCustomerInfo();
-                  BraneNo.gblnIsNaviLinkClicked = true;
+                  BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
               }
               if (BraneNo.gblnVerifySTCalOnTabChange == true)
               {
