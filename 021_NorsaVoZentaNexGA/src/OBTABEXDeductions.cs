@@ -267,9 +267,10 @@ namespace NorsaVo.ZentaNex.GA
 			{
 				// Cleared around the save and set back afterwards, so the save runs without the
 				// nav-link flag and the warning check at 250 still sees it.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange == true)
 			{
