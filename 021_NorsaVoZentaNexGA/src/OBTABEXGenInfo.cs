@@ -306,12 +306,13 @@ namespace NorsaVo.ZentaNex.GA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // Unsaved answers are written when the screen is torn down by a tab change, a
             // navigation link or the return closing; the navigation flag is cleared around the
-            // save and then set again, so it stays true for the warning check below.
+            // save and then restored, so the warning check below still sees a link navigation.
             if ((((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked) || (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing))))
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if ((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange))
             {
