@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.GA
         /// <summary>
         /// Dispose doubles as the save hook for navigation: when a tab change, nav link or return
         /// close removes this page, the data is verified and saved here first. The nav-link flag is
-        /// cleared around the save and then set again so the assessment block below still sees it.
+        /// cleared around the save and then restored so the assessment block below still sees it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -392,9 +392,10 @@ namespace NorsaVo.ZentaNex.GA
             //flow moving from PnlStates to State Tab
             if (Common.gblnVerifySTCalOnTabChange || Common.gblnIsNaviLinkClicked || Common.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = Common.gblnIsNaviLinkClicked;
                 Common.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                Common.gblnIsNaviLinkClicked = true;
+                Common.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (Common.gblnVerifySTCalOnTabChange)
