@@ -449,11 +449,11 @@ namespace NorsaVo.ZentaNex.GA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //Added the below lines to validate the input's only at the time validation all stuff declared in this section
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                //Need to reassign to true as the value will be switched off at the time of calling the method above
-                //if the value was true.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                //Need to restore the earlier value as it is switched off at the time of calling the method above
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
