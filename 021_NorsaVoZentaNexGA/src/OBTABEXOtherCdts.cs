@@ -338,11 +338,12 @@ namespace NorsaVo.ZentaNex.GA
             {
                 // The screen is saved whenever it is left by tab change, navigation link or
                 // closing the return, so values typed here are not lost.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                // This is set to true even when the save was reached through a tab change or
-                // closing. The check below then treats the exit as link navigation.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                // The earlier value is restored, so the check below treats the exit as link
+                // navigation only when a link was clicked.
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
