@@ -507,13 +507,14 @@ namespace NorsaVo.ZentaNex.GA
           {
 
                BraneNo.gblnVerifySTCalBlockEvent = false;
-               // The link flag is cleared around the save and set again afterwards, so the
+               // The link flag is cleared around the save and restored afterwards, so the
                // link-click branch below still sees it as set.
                if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
                {
+                    bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                     BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                    BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                }
 
                if (BraneNo.gblnVerifySTCalOnTabChange)
