@@ -18,11 +18,12 @@ namespace NorsaVo.ZentaNex.GA
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // Lowered while saving, then raised even if it was false on entry, so the check
-                // below treats any of the three triggers as a link click.
+                // Lowered while saving, then restored to its value on entry, so the check below
+                // still sees whether a link was clicked.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
