@@ -527,16 +527,17 @@ label8.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
 #region "Managing State based on Global Flags"
 /// <summary>
 /// Disposing doubles as leaving the screen. On tab change, navigation link or return close, the
-/// data is saved first. gblnIsNaviLinkClicked is cleared during that save and set again afterwards.
+/// data is saved first. gblnIsNaviLinkClicked is cleared during that save and restored afterwards.
 /// </summary>
 protected override void Dispose( bool disposing )
 {
 NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent =false;
 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ==true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing ==true)
 {
+bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 VerifyAndSaveCustomerInfo();
-NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 }
 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
 {
