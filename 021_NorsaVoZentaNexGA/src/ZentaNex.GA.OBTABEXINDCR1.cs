@@ -401,13 +401,14 @@ namespace NorsaVo.ZentaNex.GA
             //VERIFY THE CURRENT PAGE DATA AND UPDATE THE DATA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves the page whenever it is left by tab change, navigation link or closing the
-            // return. gblnIsNaviLinkClicked is cleared during the save and set again afterwards,
+            // return. gblnIsNaviLinkClicked is cleared during the save and restored afterwards,
             // so the warning block below still sees the navigation.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
 
