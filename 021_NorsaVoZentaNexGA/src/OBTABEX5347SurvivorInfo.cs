@@ -533,6 +533,7 @@ namespace NorsaVo.ZentaNex.GA
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 854;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // lblGeneralInfoHR
             // 
