@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.CO
             NorsaVo.TalviRel.frmHelpShow ObjFAQInfo = new NorsaVo.TalviRel.frmHelpShow("CO",
                 getAllFAQInfo(), "1001011");
             ObjFAQInfo.ShowDialog();
+            ObjFAQInfo.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -204,9 +205,9 @@ namespace NorsaVo.ZentaNex.CO
             string strtag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != null && ActiveControl.Name != "")
+                if (ActiveControl.Name != null && ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strtag = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else
                     strtag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strtag.Trim() != "")
                 {
@@ -222,10 +223,9 @@ namespace NorsaVo.ZentaNex.CO
                     }
                     else
                         dtbList.Rows.Add(strtag);
-                    NorsaVo.TalviRel.frmHelpShow ObjFAQInfo = new NorsaVo.TalviRel.frmHelpShow("CO",
-                        getAllFAQInfo(), "1001011");
-                    ObjFAQInfo = new NorsaVo.TalviRel.frmHelpShow("CO", dtbList);
+                    NorsaVo.TalviRel.frmHelpShow ObjFAQInfo = new NorsaVo.TalviRel.frmHelpShow("CO", dtbList);
                     ObjFAQInfo.ShowDialog();
+                    ObjFAQInfo.Dispose();
                 }
             }
         }
