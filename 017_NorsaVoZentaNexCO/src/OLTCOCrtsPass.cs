@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             frmHelpShow frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001010");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
