@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.CO
                 }
                 catch (Exception errExpn)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errExpn.Message.ToString());
                 }
             }
