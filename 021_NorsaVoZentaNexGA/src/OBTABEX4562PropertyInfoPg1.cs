@@ -411,6 +411,7 @@ namespace NorsaVo.ZentaNex.GA {
                     NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
 
                 } catch (Exception ex) {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
