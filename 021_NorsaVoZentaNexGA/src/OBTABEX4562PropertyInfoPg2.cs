@@ -432,6 +432,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception oErr)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, oErr.Message.ToString());
                 }
 
