@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
                 }
