@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
