@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     catch (Exception ex)
                     {
+                        blnErrFlag = true;
                         BraneNo.JALVOTIXStoreException(OLTg.gstrRegionName, OLTg.gstrControlName,ex.Message.ToString());
                    
                     }
