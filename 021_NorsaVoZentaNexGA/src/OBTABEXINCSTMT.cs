@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                                                  NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
                 }
