@@ -551,6 +551,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
