@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Error)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Error.Message.ToString());
                 }
             }
