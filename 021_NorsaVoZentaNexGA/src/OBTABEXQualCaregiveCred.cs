@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.GA
 				}
 				catch(Exception err)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,err.Message.ToString());
 				}
 			}
