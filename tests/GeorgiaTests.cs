@@ -761,5 +761,30 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLFormConnect.XMLQuery("select ga_pass_thru_cdtID from ga_pass_thru_cdt").Rows.Count);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form4562AmortizationOverYearsRefusesAPeriodOfZeroAndTakesTheYearsShare()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'");
+            Form frmMain = new Form();
+            Control ucAmort = new NorsaVo.ZentaNex.GA.OBTABEX4562AmortInfo("Add", 0, "Add", 1001);
+            frmMain.Controls.Add(ucAmort);
+            frmMain.Show();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucAmort, "txtDescripOfCost").JALVOTIXText = "Start-up costs";
+            foreach (string strCombo in new[] { "cboAmortYear", "cboAmortMonth", "cboAmortDay", "cboAmortSecCodes" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucAmort, strCombo).SelectedIndex = 1;
+            }
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucAmort, "txtAmortizeElrevan").JALVOTIXText = "6000";
+            // Over years, with the period left at its 0.
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucAmort, "rdoAmortTypeInd").Value = "1";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucAmort, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Assert.Null(Stored("ga_amort_this_yr_elrevan", "ga_frm4562_amort"));
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucAmort, "txtAmortizePercent").JALVOTIXText = "5";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucAmort, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            // 6,000 over 5 years is 100 a month, for the 12 months from January.
+            Assert.Equal("1200", Stored("ga_amort_this_yr_elrevan", "ga_frm4562_amort"));
+            frmMain.Dispose();
+        }
     }
 }
