@@ -122,6 +122,10 @@ namespace NorsaVo.ZentaNex.CT
             {
                 MessageBox.Show("Print" + err.Message);
             }
+            finally
+            {
+                myprocess.Dispose();
+            }
 
         }
 
