@@ -142,5 +142,68 @@ namespace NorsaVo.Tests
             using (PdfDocument objPdf = PdfDocument.Open(lblForms[0].Tag.ToString().Replace('\\', Path.DirectorySeparatorChar)))
                 Assert.Contains("5,250", objPdf.GetPage(1).GetWords().Select(objWord => objWord.Text));
         }
+
+        /// <summary>A copy of the sample return, opened as the program opens it, with one interview page hosted.</summary>
+        private static Form OpenPageOfTheSample(string strPage)
+        {
+            string strReturn = "CTSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "CTSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT." + strPage, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static Form ReopenPage(Form frmMain, string strPage)
+        {
+            string strReturn = Path.GetFileNameWithoutExtension(XMLConnect.gstrFileName);
+            frmMain.Dispose();
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT." + strPage, strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            return frmMain;
+        }
+
+        private static void SaveAndContinue(Form frmMain)
+        {
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void AnsweringYesToTheAlternativeMinimumTaxShowsItsScheduleAAndCreditQuestionWhenThePageIsOpenedAgain()
+        {
+            Form frmMain = OpenPageOfTheSample("DORRELIOAlternativeMinTax");
+            Assert.False(Find<Panel>(frmMain, "pnlCdtElrevanPaidOthStInd").Visible);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoCtAltTaxmin").CheckedIndex = 1;
+            SaveAndContinue(frmMain);
+            frmMain = ReopenPage(frmMain, "DORRELIOAlternativeMinTax");
+            Assert.Equal(1, Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoCtAltTaxmin").CheckedIndex);
+            Assert.True(Find<Panel>(frmMain, "pnlCdtElrevanPaidOthStInd").Visible);
+            Assert.True(Find<Panel>(frmMain, "pnlStCtElrevanSchA").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SwitchingTheRefundFromDirectDepositToACheckClearsTheStoredBankAccount()
+        {
+            Form frmMain = OpenPageOfTheSample("DORRELIODirectDepositRefund");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoCtRefundDdInd").CheckedIndex = 0;
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoCtTypesAccounts").CheckedIndex = 0;
+            foreach (string strBox in new[] { "txtCtRoutingNb", "txtCtRetypeRoutingNb" })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, strBox).JALVOTIXText = "011000015";
+            foreach (string strBox in new[] { "txtCtAccountNb", "txtCtRetypeAccountNb" })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, strBox).JALVOTIXText = "123456789";
+            SaveAndContinue(frmMain);
+            Assert.Equal("011000015|123456789", string.Join("|", XMLFormConnect.XMLQuery("select ct_routing_nb,ct_account_nb from ct_1040").Rows[0].ItemArray));
+            frmMain = ReopenPage(frmMain, "DORRELIODirectDepositRefund");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoCtRefundDdInd").CheckedIndex = 1;
+            Application.DoEvents();
+            SaveAndContinue(frmMain);
+            Assert.Equal("|", string.Join("|", XMLFormConnect.XMLQuery("select ct_routing_nb,ct_account_nb from ct_1040").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
