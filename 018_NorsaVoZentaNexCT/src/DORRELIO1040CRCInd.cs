@@ -150,14 +150,14 @@ namespace NorsaVo.ZentaNex.CT
         {
             string xPath = "";
             // Help paths come from the Tag of the focused control, or its parent's Tag when the
-            // control has no name; several paths are split on '#'.
+            // control has no tag; several paths are split on '#'.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     xPath = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     xPath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
