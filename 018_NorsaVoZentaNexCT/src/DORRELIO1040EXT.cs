@@ -794,14 +794,13 @@ namespace NorsaVo.ZentaNex.CT
             string fileTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. When that Tag is null, Convert.ToString
-                // gives an empty string and no help opens. The parent's Tag is used only for a
-                // control with no name.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used; the parent's Tag is used when the control
+                // has no Tag.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
