@@ -810,24 +810,22 @@ namespace NorsaVo.ZentaNex.CT
         #region Context Menu and Control Invocation Event Handlers.
 
         /// <summary>
-        /// The help code comes from the Tag of the active control. If the control has no Name, the
+        /// The help code comes from the Tag of the active control. If the control has no Tag, the
         /// help code comes from its parent's Tag instead.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpCode = "";
-            // Only Tag is tested for null here. When the parent has a Tag but the control does
-            // not, Convert.ToString gives "" and no help is shown.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpCode = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpCode = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
