@@ -517,15 +517,15 @@ namespace NorsaVo.ZentaNex.CT
       string str = "";
 
       // Help text comes from the Tag of the focused control, or from its parent's Tag when the
-      // focused control has no name. A Tag may list several help files separated by '#', and each
+      // focused control has no Tag. A Tag may list several help files separated by '#', and each
       // becomes one row.
       if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
       {
-        if (this.ActiveControl.Name != "")
+        if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
         {
           str = Convert.ToString(this.ActiveControl.Tag).Trim();
         }
-        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
         {
           str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
         }
