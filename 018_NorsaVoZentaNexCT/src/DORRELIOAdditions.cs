@@ -226,17 +226,17 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strTempHelpText = "";
-            // When the focused control has no name (an inner part of a composite field), the help
+            // When the focused control has no Tag (an inner part of a composite field), the help
             // key comes from its parent's Tag. A Tag may list several help files separated by '#'.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strTempHelpText = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strTempHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
             }
