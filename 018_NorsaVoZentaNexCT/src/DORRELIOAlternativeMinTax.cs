@@ -332,14 +332,14 @@ namespace NorsaVo.ZentaNex.CT
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //last active control was a text box - hence tags are present in text box
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
-                    // A named active control carries its own help tags. Otherwise the tags are
+                    // An active control with help tags carries its own. Otherwise the tags are
                     // read from its parent, as with combo boxes and option sets.
                     strFAQTags = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 //last active control was combo box or check boxes  - hence tags are present in the parent control
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
