@@ -908,13 +908,12 @@ namespace NorsaVo.ZentaNex.CT
             string strFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag even if that Tag is null. This gives an
-                // empty file name and no help window.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used, else its parent's.
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
