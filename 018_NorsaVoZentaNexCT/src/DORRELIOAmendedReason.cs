@@ -122,9 +122,9 @@ namespace NorsaVo.ZentaNex.CT
             string tempStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 { tempStr = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { tempStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (tempStr != "")
                 {
