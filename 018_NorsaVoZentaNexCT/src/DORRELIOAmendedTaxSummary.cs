@@ -279,11 +279,11 @@ namespace NorsaVo.ZentaNex.CT
 			// several help file names, and each becomes one row, e.g. "a#b" gives two rows.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (Convert.ToString(ActiveControl.Tag).Trim() != "")
 				{
 					text = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
