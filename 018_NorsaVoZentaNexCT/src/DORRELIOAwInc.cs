@@ -958,16 +958,16 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            // The help topic is the active control's Tag. If the control has no name, as with an
+            // The help topic is the active control's Tag. If the control has no Tag, as with an
             // inner box, its parent's Tag is used instead. Topics separated by '#' become separate
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
