@@ -703,10 +703,10 @@ namespace NorsaVo.ZentaNex.CT
             String strFilename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFilename != "")
