@@ -724,12 +724,13 @@ namespace NorsaVo.ZentaNex.CT
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 // The navi-link flag is cleared around the save so that ValidateInputs and the
-                // save run as a plain save. It is then set back so the warning block below can see
-                // that navigation was requested.
+                // save run as a plain save. Its earlier value is then restored so the warning block below
+                // can see whether navigation was requested.
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
