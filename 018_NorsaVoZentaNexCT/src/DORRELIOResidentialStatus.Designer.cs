@@ -7,9 +7,10 @@ namespace NorsaVo.ZentaNex.CT
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false; //1.0.12.0
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing) //1.0.10.3//1.0.11.9
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false; //1.0.10
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true; //1.0.10
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked; //1.0.10
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)//1.0.4.0
             {
