@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }  // End: VerifyAndSaveCustomerInfo
