@@ -462,6 +462,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "CT");
