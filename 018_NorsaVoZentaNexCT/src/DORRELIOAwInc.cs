@@ -723,6 +723,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
