@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.CT
 				catch (Exception exc)
 				{
 					TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
             // The page is recorded in session history even when validation fails or the save
