@@ -308,9 +308,10 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception evt)
                 {
-                    // Only the message text is stored. The exception is not rethrown, so the
-                    // caller gets no sign that the save failed.
+                    // Only the message text is stored. The exception is not rethrown; the error
+                    // flag tells the caller that the save failed.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, evt.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
