@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 BraneNo.gstrRegionName = "JALVOTIXUpdateCt_Ss_Wksheet";
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
