@@ -526,13 +526,14 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // A navigation link, tab change or closing return saves the screen first. The link
-            // flag is cleared around the save and set again afterwards, so the checks below still
+            // flag is cleared around the save and restored afterwards, so the checks below still
             // see it.
             if ((BraneNo.gblnVerifySTCalOnTabChange ||  TalviRel.BraneNo.gblnIsNaviLinkClicked) || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
