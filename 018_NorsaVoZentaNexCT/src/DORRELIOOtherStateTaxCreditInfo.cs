@@ -464,11 +464,12 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared around the save and then set true again, so
-                // the warning check below sees it as set.
+                // The navigation-link flag is cleared around the save and then restored, so the
+                // warning check below sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
