@@ -510,11 +510,12 @@ namespace NorsaVo.ZentaNex.CT
             //when called by return-yourself screen
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared around the save and then set back to true, so
-                // the error check below still sees a navigation-link exit.
+                // gblnIsNaviLinkClicked is cleared around the save and then restored, so the
+                // error check below still sees a navigation-link exit.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //show the alert when closing by calc events
