@@ -205,5 +205,23 @@ namespace NorsaVo.Tests
             Assert.Equal("|", string.Join("|", XMLFormConnect.XMLQuery("select ct_routing_nb,ct_account_nb from ct_1040").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void IncomeAllocationOffersTheOtherAdjustmentsOfThePartYearStateInfoAndSavesTheCTShare()
+        {
+            NewReturn("044567895");
+            XMLFormConnect.XMLQuery("insert into ind_state_info where st_partyear_state='CT' & st_other_adj='500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.CT.DORRELIOIncAllocPr", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Find<Control>(frmMain, "DORRELIOIncAllocPr");
+            Assert.Equal("$500", Find<Label>(ucPage, "lblStOtherAdj").Text);
+            Assert.True(Find<Panel>(ucPage, "pnlCtOtherAdj").Enabled);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtCtOtherAdj").JALVOTIXText = "300";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("300", XMLFormConnect.XMLQuery("select ct_other_adj from ct_inc_alloc_sep").Rows[0][0]);
+            frmMain.Dispose();
+        }
     }
 }
