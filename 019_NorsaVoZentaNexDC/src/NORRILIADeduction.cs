@@ -394,8 +394,9 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     // A failed save is logged under the current region and control name and is not
-                    // shown to the user. The refund meter is recalculated even then.
+                    // shown to the user; it sets the error flag. The refund meter is recalculated even then.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -458,11 +459,11 @@ namespace NorsaVo.ZentaNex.DC
         {
             string strControlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
-            // the control has no name. A Tag holding several topics separated by '#' adds one row
+            // the control has no name or no Tag. A Tag holding several topics separated by '#' adds one row
             // per topic.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
