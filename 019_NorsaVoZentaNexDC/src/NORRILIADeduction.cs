@@ -577,11 +577,12 @@ namespace NorsaVo.ZentaNex.DC
             //This condition is used for Verification of Screens and JALVOTIX Status       
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared while the save runs and set again afterwards,
-                // because the checks below rely on it still being true.
+                // gblnIsNaviLinkClicked is cleared while the save runs and restored afterwards,
+                // because the checks below read its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //To navigate to Verification page.
