@@ -336,15 +336,16 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked == true)
                 {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
 
                 VerifyAndSaveCustomerInfo();
-                // The flag is raised again after the save, so the error check below can show the
+                // The flag is restored after the save, so the error check below can show the
                 // warning for a navigation-link exit.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
