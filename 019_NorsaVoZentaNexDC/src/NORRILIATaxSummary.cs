@@ -576,9 +576,10 @@ namespace NorsaVo.ZentaNex.DC
             {
                 // The navigation flag is cleared only while saving and is restored afterwards, so
                 // the checks below still see that a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
