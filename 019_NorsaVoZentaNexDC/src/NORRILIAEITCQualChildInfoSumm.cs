@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.DC {
                 //To reduce the width of last column when there are more than 8 records because of the vertical scroll bar
                 if (tblSearchResult.Rows.Count > 8) {
                     int intLastColVal = lvwQualChildInfoSumm.Columns.Count - 1;
-                    lvwQualChildInfoSumm.Columns[intLastColVal].Width = lvwQualChildInfoSumm.Columns[intLastColVal].Width - 18;
+                    lvwQualChildInfoSumm.Columns[intLastColVal].Width = 200 - 18;
                 }
             } catch (System.Exception exc) {
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
