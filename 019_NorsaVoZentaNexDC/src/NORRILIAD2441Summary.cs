@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtBeneficMemberInfo.Rows.Count > 4)
             {
                 int intScrollBarIndex = this.lvwDCD2441DepExpSummary.Columns.Count - 1;
-                this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width = this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width - 18;
+                this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width = 150 - 18;
             }
         }       
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
