@@ -322,9 +322,10 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter is recalculated even when the update threw, because the
-                // exception is only logged here.
+                // exception is caught here.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
 
