@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
