@@ -353,9 +353,10 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // This runs after any valid save, even when a query failed and was only logged by
+                // This runs after any valid save, even when a query failed and was caught by
                 // the catch above.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             } 
