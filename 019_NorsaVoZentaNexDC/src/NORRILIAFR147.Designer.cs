@@ -345,8 +345,10 @@ namespace NorsaVo.ZentaNex.DC
                 {
                     NorsaVo.TalviRel.draveLia sndError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     sndError.ShowDialog();
+                    blnErrFlag = true;
                     // Removed this control from memory
                     this.Dispose();
+                    return;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
