@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.DC
 				catch (Exception ex)
 				{
 				    BraneNo.JALVOTIXStoreException( NorsaVo.TalviRel.BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+				    blnErrFlag = true;
 				}		 		
 
                 NORRILIAFlowNav.CalculateRefundMeter(this);                
