@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
