@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.DC
 
                     TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow("DC", dtbl);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
 
                 }
             }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.DC
             // row of the list.
             TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "3001083");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
