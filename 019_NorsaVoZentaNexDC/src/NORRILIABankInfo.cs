@@ -1189,9 +1189,9 @@ namespace NorsaVo.ZentaNex.DC {
                     {
                         dtHelp.Rows.Add(new object[] { strFileName });
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "1001107");
                     frmHelpShow helpWindow = new frmHelpShow("DC", dtHelp);
                     helpWindow.ShowDialog();
+                    helpWindow.Dispose();
                 }
             }
         }
@@ -1213,6 +1213,7 @@ namespace NorsaVo.ZentaNex.DC {
         {
             frmHelpShow faqWindow = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMBIDE1");
             faqWindow.ShowDialog();
+            faqWindow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
