@@ -407,9 +407,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtfileinfo.Rows.Add(strsql);
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "1001001");
                     frmHelpShow frm = new frmHelpShow("DC", dtfileinfo);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -440,6 +440,7 @@ namespace NorsaVo.ZentaNex.DC
             // alongside.
             frmHelpShow objhelp = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN43a");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
