@@ -375,9 +375,9 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     else
                         dtData.Rows.Add(strFileName);
-                    frmHelpShow ofrmHelpShow = new frmHelpShow("DC", getAllFAQInfo(),"2201072");
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("DC",dtData);
                     ofrmHelpShow1.ShowDialog();
+                    ofrmHelpShow1.Dispose();
                 }
             }
         }
@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow ofrmHelpShow = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2210DE2");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         /// <summary>
