@@ -269,9 +269,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtScope.Rows.Add(new object[] { FAQScreenID });
                     }
 
-                    frmHelpShow Old = new frmHelpShow("DC", getAllFAQInfo(), "2401086");
                     frmHelpShow frmScreen = new frmHelpShow("DC", dtScope);
                     frmScreen.ShowDialog();
+                    frmScreen.Dispose();
                 }
             }
         }
@@ -297,6 +297,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow frmQuickFAQ = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2440LN1");
             frmQuickFAQ.ShowDialog();
+            frmQuickFAQ.Dispose();
         }
         /// <summary>
         /// Help scope for the help button is a single page, "2401086".
