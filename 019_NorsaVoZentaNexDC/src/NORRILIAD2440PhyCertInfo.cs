@@ -676,6 +676,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             var frmFedFAQForm = new frmHelpShow(Convert.ToString("DC"), getAllFAQInfo(), "FAQDCFRM2440DE3");
             frmFedFAQForm.ShowDialog();
+            frmFedFAQForm.Dispose();
         }
 
         /// <summary>
