@@ -325,10 +325,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtFileNames.Rows.Add(strMappedPDFNames);
                     }
-                    DataTable sourceData = getAllFAQInfo();
-                    new frmHelpShow("DC", sourceData, "2601093");
                     frmHelpShow objfrmHelpShow = new frmHelpShow("DC", dtFileNames);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -431,6 +430,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2441DE1");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
