@@ -488,9 +488,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtFaq.Rows.Add(strControlTag);
                     }
-                    frmHelpShow hlpFAQ = new frmHelpShow("DC", this.getAllFAQInfo(), "1001001");
-                    hlpFAQ = new frmHelpShow("DC", dtFaq);
+                    frmHelpShow hlpFAQ = new frmHelpShow("DC", dtFaq);
                     hlpFAQ.ShowDialog();
+                    hlpFAQ.Dispose();
                 }
 
             }
@@ -535,6 +535,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow fHP = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN16");
             fHP.ShowDialog();
+            fHP.Dispose();
         }
 
         /// <summary>
