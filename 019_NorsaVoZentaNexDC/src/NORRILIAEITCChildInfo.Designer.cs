@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.DC
                     frmHelpShow fHelp = new frmHelpShow("DC", _tmptable);
 
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
                 }
             }
 
