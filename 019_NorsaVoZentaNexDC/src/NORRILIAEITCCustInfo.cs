@@ -534,6 +534,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     frmHelpShow objHelp = new frmHelpShow("DC", dtble1);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
