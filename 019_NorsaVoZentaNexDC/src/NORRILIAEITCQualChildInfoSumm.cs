@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.DC {
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("DC", tblHelpDet);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
