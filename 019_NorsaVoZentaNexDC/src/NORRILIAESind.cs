@@ -817,10 +817,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtFAQ.Rows.Add(strFAQfileName);
                     }
 
-                    //default display FAQ  i.e;All
-                    frmHelpShow FAQ = new frmHelpShow("DC", getAllFAQInfo(), "3001096");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -854,6 +853,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             NorsaVo.TalviRel.frmHelpShow FAQ = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM40ESDE1");
             FAQ.ShowDialog();
+            FAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
