@@ -367,9 +367,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         tblslctedItems.Rows.Add(new object[] { strControlTag });
                     }
-                    frmHelpShow JalvotixFAQ = new frmHelpShow("DC", getAllFAQInfo(), "3601103");
                     frmHelpShow fobj = new frmHelpShow("DC", tblslctedItems);
                     fobj.ShowDialog();
+                    fobj.Dispose();
                 }
             }
         }
@@ -397,6 +397,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow JalvotixFAQ = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM127DE1");
             JalvotixFAQ.ShowDialog();
+            JalvotixFAQ.Dispose();
         }
 
         /// <summary>
