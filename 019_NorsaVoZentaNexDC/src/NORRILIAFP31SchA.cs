@@ -361,9 +361,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtFAQFileName.Rows.Add(new object[] { strTag});
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "3801119");
                     var objHelpFrm = new frmHelpShow("DC", dtFAQFileName);
                     objHelpFrm.ShowDialog();
+                    objHelpFrm.Dispose();
                 }
             }
 
@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             var objHelpFrm = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCSCHSCHADE1");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
