@@ -331,7 +331,6 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         jalvotixFileNames.Rows.Add(strFileName);
                     }
-                    NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "3801119");
 
                     NorsaVo.TalviRel.frmHelpShow oFrmHelpPage = new NorsaVo.TalviRel.frmHelpShow("DC", jalvotixFileNames);
                     oFrmHelpPage.ShowDialog();
