@@ -371,10 +371,9 @@ namespace NorsaVo.ZentaNex.DC
 					else{
 						dtbHelpRefIDs.Rows.Add(new object[] { strContHelpRefID});
 					}
-                   //Variable declaration not to be removed below, that enables frmHelpShow to work completely.
-                    frmHelpShow frmHS = new frmHelpShow("DC", getAllFAQInfo(), "3801123");//INFO9-14
-				    frmHS = new frmHelpShow("DC", dtbHelpRefIDs);
+				    frmHelpShow frmHS = new frmHelpShow("DC", dtbHelpRefIDs);
 					frmHS.ShowDialog();
+					frmHS.Dispose();
 				}
 			}
 		}
@@ -382,6 +381,7 @@ namespace NorsaVo.ZentaNex.DC
 		private void cmdHelp_Click(object sender, System.EventArgs e){
             frmHelpShow frmHS = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHBDE1");//INFO9-14
 			frmHS.ShowDialog();
+			frmHS.Dispose();
 		}
         /// <summary>
         /// Builds the single-row FAQ table used by both help paths.
