@@ -224,9 +224,9 @@ namespace NorsaVo.ZentaNex.DC
                     else
                         dtFileName.Rows.Add(strFAQName);
 
-                    new frmHelpShow("DC", getAllFAQInfo(), "3801123");
                     frmHelpShow oneHelp = new frmHelpShow("DC", dtFileName);
                     oneHelp.ShowDialog();
+                    oneHelp.Dispose();
                 }
             }
         }
