@@ -580,9 +580,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dt.Rows.Add(new object[] { strHelpFileName });
                     }
-                    new frmHelpShow("DC", this.getAllFAQInfo(), "3201098");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -609,6 +609,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow frmHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM147DE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
