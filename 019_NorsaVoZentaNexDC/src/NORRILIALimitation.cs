@@ -268,9 +268,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         _dt.Rows.Add(new object[] { _strHelp });
                     }
-                    new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(),"2801094");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", _dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.DC
              DataTable _dt = getAllFAQInfo();
              NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", _dt,"FAQDCFRMD40BDE1");
              frmHelp.ShowDialog();
+             frmHelp.Dispose();
          }
          #endregion "Help"  
         /// <summary>
