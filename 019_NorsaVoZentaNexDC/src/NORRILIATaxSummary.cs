@@ -500,9 +500,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dt.Rows.Add(new Object[] { strTag });
                     }
-                    new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1001001");
                     TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("DC", dt);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -535,6 +535,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN35");
             obj.ShowDialog();
+            obj.Dispose();
         }
 
         /// <summary>
