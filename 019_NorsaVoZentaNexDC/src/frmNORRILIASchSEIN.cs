@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.DC
 
                 NorsaVo.TalviRel.frmHelpShow HELPInstance = new NorsaVo.TalviRel.frmHelpShow("AZ", dtHelpfiles);
                 HELPInstance.ShowDialog();
+                HELPInstance.Dispose();
 
             }
         }
