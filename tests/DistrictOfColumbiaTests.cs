@@ -850,5 +850,52 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "12000", "20" }, new[] { Stored("dc_rent_paid", "dc_schedule_h"), Stored("dc_llacode", "dc_schedule_h") });
             frmHub.Dispose();
         }
+
+        [Fact]
+        public void InterviewsCustodianPageSavesAnAddressThatHoldsAComma()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateCredits"]).DropDownItems["llblPropTaxCdtNav"].PerformClick();
+            Application.DoEvents();
+            SaveAndContinue(frmShell);
+            SaveAndContinue(frmShell);
+            Control ctlCustodian = SaveAndContinue(frmShell);
+            Assert.Equal("NORRILIAEITCCustInfo", ctlCustodian.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustSSN").JALVOTIXText = "212-34-5678";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustFName").JALVOTIXText = "MARY";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustLName").JALVOTIXText = "CUSTODIAN";
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthMM").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthDD").SelectedIndex = 4;
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthYY").SelectedIndex = 40;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustAddr").JALVOTIXText = "1200 FIRST ST NW, REAR";
+            Assert.NotEqual("NORRILIAEITCCustInfo", SaveAndContinue(frmShell).Name);
+            Assert.Equal("1200 FIRST ST NW, REAR", Stored("dc_custodian_addr", "dc_EITC_eligible"));
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void PhysiciansCertificatePageClearsTheRetirementDateMarksOnceTheDateIsChosen()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Control ctlPage = (Control)Activator.CreateInstance(Type.GetType("NorsaVo.ZentaNex.DC.NORRILIAD2440PhyCertInfo, NorsaVo.ZentaNex.DC", true));
+            Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            Application.DoEvents();
+            string[] strDateParts = { "cboDcD2440RetDateDd", "cboDcD2440RetDateMm", "cboDcD2440RetDateYy" };
+            // Nothing entered: the save marks the three parts of the date.
+            Assert.Same(ctlPage, SaveAndContinue(frmShell));
+            Assert.All(strDateParts, strPart => Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, strPart).Appearance.BackColor));
+            foreach (string strPart in strDateParts)
+            {
+                Find<UltraComboEditor>(ctlPage, strPart).SelectedIndex = 5;
+            }
+            // The date is now whole; the page stays for the other empty fields, the date parts unmarked.
+            Assert.Same(ctlPage, SaveAndContinue(frmShell));
+            Assert.All(strDateParts, strPart => Assert.Equal(System.Drawing.Color.White, Find<UltraComboEditor>(ctlPage, strPart).Appearance.BackColor));
+            frmShell.Dispose();
+        }
     }
 }
