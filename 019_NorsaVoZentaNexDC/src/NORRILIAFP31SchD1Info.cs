@@ -490,10 +490,9 @@ namespace NorsaVo.ZentaNex.DC
                     dt.Rows.Add(strTag);
                 }
                
-                new frmHelpShow("DC", getAllFAQInfo(),"3801125");
-
                 frmHelpShow hlpObj = new frmHelpShow("DC", dt);
                 hlpObj.ShowDialog();
+                hlpObj.Dispose();
                                
             }
         }
