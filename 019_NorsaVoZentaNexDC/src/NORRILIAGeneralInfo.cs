@@ -466,10 +466,9 @@ namespace NorsaVo.ZentaNex.DC
 						text
 					});
 				}
-				// This help form is built and never shown; only the dialog on the next line is
-				// displayed.
-				new frmHelpShow("DC", this.getAllFAQInfo(), "1001001");
-				new frmHelpShow("DC", dataTable).ShowDialog();
+				frmHelpShow frmHelp = new frmHelpShow("DC", dataTable);
+				frmHelp.ShowDialog();
+				frmHelp.Dispose();
 			}
 		}
 
