@@ -245,9 +245,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtHelpData.Rows.Add(chkParentTag);
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "2001101");
                     frmHelpShow frmHelpObj = new frmHelpShow("DC", dtHelpData);
                     frmHelpObj.ShowDialog();
+                    frmHelpObj.Dispose();
                 }
             }
         }
