@@ -505,10 +505,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtExec.Rows.Add(strTag);
                     }
-                    // Initialize FAQ Search
-                    frmHelpShow frmHelpSearch = new frmHelpShow("DC", getAllFAQInfo(), "2001101");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dtExec);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
