@@ -407,10 +407,9 @@ namespace NorsaVo.ZentaNex.DC
                         dataTbl.Rows.Add(new String[] { strfilename });
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1601071");
-
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", dataTbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
