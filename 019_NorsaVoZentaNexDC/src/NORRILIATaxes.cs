@@ -558,10 +558,9 @@ namespace NorsaVo.ZentaNex.DC
                         dt.Rows.Add(strFAQName);
                     }
 
-                    new frmHelpShow("DC", getAllFAQInfo(), "1201046");
-
                     frmHelpShow objtest = new frmHelpShow("DC", dt);
                     objtest.ShowDialog();
+                    objtest.Dispose();
                 }
             }
         }
