@@ -661,9 +661,9 @@ namespace NorsaVo.ZentaNex.DC
             var strFAQFilenames = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own Tag. Only an unnamed control falls back to
-                // its parent's Tag.
-                if (ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag. Any other control falls back
+                // to its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFAQFilenames = ActiveControl.Tag.ToString().Trim();
                 }
