@@ -425,13 +425,13 @@ namespace NorsaVo.ZentaNex.DC
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			// When the active control has a non-empty Name, its own Tag is used even if that Tag
-			// is null.
+			// When the active control has a non-empty Name and a Tag, its own Tag is used; else
+			// its parent's.
 			if (base.ActiveControl.Tag == null && base.ActiveControl.Parent.Tag == null)
 			{
 				return;
 			}
-			if (base.ActiveControl.Name != "")
+			if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 			{
 				text = base.ActiveControl.Tag.ToString().Trim();
 			}
