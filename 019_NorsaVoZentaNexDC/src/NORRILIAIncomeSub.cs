@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.DC
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
