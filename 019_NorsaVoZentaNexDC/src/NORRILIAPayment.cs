@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.DC
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				//Check for the value in the ActiveControl
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					theControlTagAttr = this.ActiveControl.Tag.ToString().Trim();
 				//If not manually attempt to use the Parent object
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
