@@ -563,7 +563,7 @@ namespace NorsaVo.ZentaNex.DC
             // box.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveControl = this.ActiveControl.Tag.ToString().Trim();
                 }
