@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.DC
             string strFAQInfoAll = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQInfoAll = this.ActiveControl.Tag.ToString().Trim();
                 }
