@@ -897,5 +897,70 @@ namespace NorsaVo.Tests
             Assert.All(strDateParts, strPart => Assert.Equal(System.Drawing.Color.White, Find<UltraComboEditor>(ctlPage, strPart).Appearance.BackColor));
             frmShell.Dispose();
         }
+
+        [Fact]
+        public void FP31ScheduleD2sMenuDeleteOffersItsTwoPropertiesInItsOwnPicker()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAFP31SchD2", SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            foreach (string strProperty in new[] { "WAREHOUSE", "OFFICE" })
+            {
+                Click(Find<Control>(frmScreen, "NORRILIAFP31SchD2"), "cmdFP31SchD2Add");
+                Control ctlInfo = Find<Control>(frmScreen, "NORRILIAFP31SchD2Info");
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlInfo, "txtDcFp31Schd2PropType").JALVOTIXText = strProperty;
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlInfo, "txtDcFp31Schd2OwnAddr").JALVOTIXText = "100 MAIN ST";
+                Click(ctlInfo, "cmdJALVOTIXSaveandContinue");
+            }
+            Control ctlList = Find<Control>(frmScreen, "NORRILIAFP31SchD2");
+            string strPicker = null;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPicker = Application.OpenForms.OfType<frmMultiEntryDelete>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPicker == null) return;
+                strPicker = frmPicker.Text + ": " + frmPicker.Controls.OfType<ListView>().First().Items.Count;
+                frmPicker.Close();
+            };
+            tmrDialog.Start();
+            ctlList.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Equal("Delete - FP31 Schedule D2: 2", strPicker);
+            frmScreen.Dispose();
+        }
+
+        [Fact]
+        public void OtherStatesCreditStaysOpenUntilItsStateIsChosen()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAOutStateCreditSummary", SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            Form frmCredit = null;
+            bool blnOpenAfterSave = false;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmNORRILIAOutStateCredit" && frmOpen.Visible);
+                if (frmTop == null) return;
+                if (frmCredit == null)
+                {
+                    frmCredit = frmTop;
+                    Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmTop, "txtTaxPaidToOthSt").JALVOTIXText = "250";
+                    Click(frmTop, "cmdJALVOTIXSaveandContinue");
+                    return;
+                }
+                // Still open after the save: the user sees the state's error and can choose one.
+                blnOpenAfterSave = true;
+                frmTop.Close();
+            };
+            tmrDialog.Start();
+            Click(Find<Control>(frmScreen, "NORRILIAOutStateCreditSummary"), "cmdOutStateCdtAdd");
+            tmrDialog.Dispose();
+            Assert.NotNull(frmCredit);
+            Assert.True(blnOpenAfterSave);
+            Assert.Null(Stored("dc_txe_otherstate", "dc_outstate_credit"));
+            frmScreen.Dispose();
+        }
     }
 }
