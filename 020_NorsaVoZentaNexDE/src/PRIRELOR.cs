@@ -688,8 +688,8 @@ namespace NorsaVo.ZentaNex.DE
                 proExecute.StartInfo.FileName = strOutPDFName;
                 proExecute.StartInfo.Arguments = "Acrobat";
                 proExecute.StartInfo.CreateNoWindow = false;
-                if (proExecute.Start() && proExecute.HasExited)
-                    proExecute.Dispose();
+                proExecute.Start();
+                proExecute.Dispose();
             }
             catch (Exception exp)
             {
@@ -1269,6 +1269,7 @@ namespace NorsaVo.ZentaNex.DE
             // page name passed to getEqualPageObject.
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
+                BraneNo.gblnIsStateTabChangedOnBack = false;
                 String[] strSessionRetrieveArr
                 = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "DE");
                 if (BraneNo.gblnIsStartFromLastVisit)
