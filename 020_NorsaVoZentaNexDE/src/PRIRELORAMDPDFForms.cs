@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.DE
             // text is shown.
             if (de_net_balance_due > 0.00)
             {
-                strHowToPay = "Please send Form DE200X with a check or money order for the full amount payable to \"United States Treasury\" Do Not send cash.";
+                strHowToPay = "Please send Form DE200X with a check or money order for the full amount payable to \"Delaware Division of Revenue\" Do Not send cash.";
             }
             else if (de_net_refund > 0.00)
             {
@@ -598,11 +598,11 @@ namespace NorsaVo.ZentaNex.DE
             string strTag = "";
             if (ActiveControl != null)
             {
-                // A control's own Tag wins when it has a name; otherwise the parent's Tag is used,
-                // and a '#' in the tag splits it into several help file names.
+                // A control's own Tag wins when it has a name and a Tag; otherwise the parent's Tag
+                // is used, and a '#' in the tag splits it into several help file names.
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                         strTag = ActiveControl.Tag.ToString().Trim();
                     else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strTag = ActiveControl.Parent.Tag.ToString().Trim();
