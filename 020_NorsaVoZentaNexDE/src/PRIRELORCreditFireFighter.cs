@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Teardown is bound up with navigation flags. NaviLinkClicked is cleared around
-        /// VerifyAndSaveCustomerInfo and set again afterwards, so the check runs without acting on
+        /// VerifyAndSaveCustomerInfo and restored afterwards, so the check runs without acting on
         /// a navigation in progress.
         /// </summary>
         protected override void Dispose(bool disposing)
@@ -440,9 +440,10 @@ namespace NorsaVo.ZentaNex.DE
             //2. user provided CHANGE IN DATA and clicked HOME'S SAVE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
