@@ -411,10 +411,11 @@ namespace NorsaVo.ZentaNex.DE
             {
 
                 // Lowered around validation so the verify step does not treat this as a navigation
-                // link. It is then forced back on for the checks below.
+                // link. It is then restored for the checks below.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
