@@ -381,13 +381,14 @@ namespace NorsaVo.ZentaNex.DE
             // The block-event flag is reset first. If the verify step sets it again, the tax
             // summary is pushed onto session history and the back flag is cleared further down.
             BraneNo.gblnVerifySTCalBlockEvent = false;
-            // gblnIsNaviLinkClicked is cleared around VerifyAndSaveCustomerInfo and then set back
-            // to true, so the check below still sees a navigation click.
+            // gblnIsNaviLinkClicked is cleared around VerifyAndSaveCustomerInfo and then restored,
+            // so the check below still sees a navigation click.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
