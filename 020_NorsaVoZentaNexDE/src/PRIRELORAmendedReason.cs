@@ -450,10 +450,10 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // Help topics come from the active control's Tag, or from its parent's Tag when
-                // the control has no name.
+                // the control has no name or no Tag.
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         CurrCntrl = this.ActiveControl.Tag.ToString().Trim();
                     }
