@@ -209,9 +209,9 @@ namespace NorsaVo.ZentaNex.DE
                 // FileName row, e.g. "a#b" gives the rows "a" and "b".
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control uses its own tag. An unnamed one falls back to its
-                    // parent's tag.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a tag uses its own tag. Any other falls back to
+                    // its parent's tag.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         helpTags = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         helpTags = this.ActiveControl.Parent.Tag.ToString().Trim();
