@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.DE
                 // and "b", for the help dialog.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
