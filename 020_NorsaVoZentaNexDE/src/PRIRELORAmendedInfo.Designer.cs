@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.DE
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 617;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // PRIRELORAmendedInfo
             // 
