@@ -129,25 +129,25 @@ public class PRIRELORCreditFrm700HistoricPreserv : System.Windows.Forms.UserCont
 		{
 			CalculateRefundMeter();
 			   XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
-			   string strsql = "update de_his_pri_cdt set pri_pvs_yr_cdt = " + this.txtDeHisPriPvsYrcdt.JALVOTIXText.ToString() +
-		           ",pri_ccorp_cdt = " +this.txtDeHisPriCcorp.JALVOTIXText.ToString() +
-		           ",pri_scorp_cdt = " +this.txtDeHisPriScorp.JALVOTIXText.ToString() +
-		           ",pri_partner_cdt = " +this.txtDeHisPriPartner.JALVOTIXText.ToString()+
-		           ",pri_sole_pptr_cdt = " +this.txtDeHisPriSolePptr.JALVOTIXText.ToString()+
-		           ",pri_est_cdt = " +this.txtDeHisPriEst.JALVOTIXText.ToString()+
-		           ",pri_dec_est_cdt = " +this.txtDeHisPriDecEst.JALVOTIXText.ToString();
+			   string strsql = "update de_his_pri_cdt set pri_pvs_yr_cdt = " + this.txtDeHisPriPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") +
+		           ",pri_ccorp_cdt = " +this.txtDeHisPriCcorp.JALVOTIXText.ToString().Replace(",", "") +
+		           ",pri_scorp_cdt = " +this.txtDeHisPriScorp.JALVOTIXText.ToString().Replace(",", "") +
+		           ",pri_partner_cdt = " +this.txtDeHisPriPartner.JALVOTIXText.ToString().Replace(",", "")+
+		           ",pri_sole_pptr_cdt = " +this.txtDeHisPriSolePptr.JALVOTIXText.ToString().Replace(",", "")+
+		           ",pri_est_cdt = " +this.txtDeHisPriEst.JALVOTIXText.ToString().Replace(",", "")+
+		           ",pri_dec_est_cdt = " +this.txtDeHisPriDecEst.JALVOTIXText.ToString().Replace(",", "");
 			   BraneNo.gstrRegionName = "PRIRELOR 81115727" ;
 	          XMLConnect.XMLQuery(strsql);
             
             if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
             {
-            	   strsql = "update de_his_sp_cdt set sp_pvs_yr_cdt = " + this.txtDeHisSpPvsYrcdt.JALVOTIXText.ToString() +
-			           ",sp_ccorp_cdt = " +this.txtDeHisSpCcorp.JALVOTIXText.ToString() +
-			           ",sp_scorp_cdt = " +this.txtDeHisSpScorp.JALVOTIXText.ToString()+
-			           ",sp_partner_cdt = " +this.txtDeHisSpPartner.JALVOTIXText.ToString()+
-			           ",sp_sole_pptr_cdt = " +this.txtDeHisSpSolePptr.JALVOTIXText.ToString()+
-			           ",sp_est_cdt = " +this.txtDeHisSpEst.JALVOTIXText.ToString()+
-			           ",sp_dec_est_cdt = " +this.txtDeHisSpDecEst.JALVOTIXText.ToString();
+            	   strsql = "update de_his_sp_cdt set sp_pvs_yr_cdt = " + this.txtDeHisSpPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") +
+			           ",sp_ccorp_cdt = " +this.txtDeHisSpCcorp.JALVOTIXText.ToString().Replace(",", "") +
+			           ",sp_scorp_cdt = " +this.txtDeHisSpScorp.JALVOTIXText.ToString().Replace(",", "")+
+			           ",sp_partner_cdt = " +this.txtDeHisSpPartner.JALVOTIXText.ToString().Replace(",", "")+
+			           ",sp_sole_pptr_cdt = " +this.txtDeHisSpSolePptr.JALVOTIXText.ToString().Replace(",", "")+
+			           ",sp_est_cdt = " +this.txtDeHisSpEst.JALVOTIXText.ToString().Replace(",", "")+
+			           ",sp_dec_est_cdt = " +this.txtDeHisSpDecEst.JALVOTIXText.ToString().Replace(",", "");
 			       BraneNo.gstrRegionName = "PRIRELOR 81115728" ;
 		          XMLConnect.XMLQuery(strsql); 
 			}
