@@ -202,12 +202,12 @@ namespace NorsaVo.ZentaNex.DE
                 //Inserts current page's name into session history table
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 //Saving the values entered into the file
-                string xmlquery = "update de_neighbor_pri_cdt set " + "pri_pvs_yr_cdt = " + txtDeNeighborPriPvsYrcdt.JALVOTIXText.ToString() + ",pri_ccorp_cdt = " + txtDeNeighborPriCcorp.JALVOTIXText.ToString() + "";
+                string xmlquery = "update de_neighbor_pri_cdt set " + "pri_pvs_yr_cdt = " + txtDeNeighborPriPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") + ",pri_ccorp_cdt = " + txtDeNeighborPriCcorp.JALVOTIXText.ToString().Replace(",", "") + "";
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "PRIRELOR 81115745";
                 XMLConnect.XMLQuery(xmlquery);
                 if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
                 {
-                    string xmlquerySpouse = "update de_neighbor_sp_cdt set " + "sp_pvs_yr_cdt = " + txtDeNeighborSpPvsYrcdt.JALVOTIXText.ToString() + ",sp_ccorp_cdt = " + txtDeNeighborSpCcorp.JALVOTIXText.ToString() + "";
+                    string xmlquerySpouse = "update de_neighbor_sp_cdt set " + "sp_pvs_yr_cdt = " + txtDeNeighborSpPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") + ",sp_ccorp_cdt = " + txtDeNeighborSpCcorp.JALVOTIXText.ToString().Replace(",", "") + "";
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "PRIRELOR 81115746";
                     XMLConnect.XMLQuery(xmlquerySpouse);
                 }
