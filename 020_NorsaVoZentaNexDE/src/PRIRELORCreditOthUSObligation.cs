@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.DE
                 //'Insert in XML store and go to the Next Screen. 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
 
-                string strXMLQuery = "update de_pri_200_01 set de_int_us_obl_pri = " + txtDeIntUsObl.JALVOTIXText.ToString();
+                string strXMLQuery = "update de_pri_200_01 set de_int_us_obl_pri = " + txtDeIntUsObl.JALVOTIXText.ToString().Replace(",", "");
                 BraneNo.gstrRegionName = "PRIRELOR 81115769";
                 XMLConnect.XMLQuery(strXMLQuery);
                 CalculateRefundMeter();
