@@ -368,5 +368,51 @@ namespace NorsaVo.Tests
             Assert.Equal("2 $ 793", XMLFormConnect.XMLQuery("select de_no_exmpts_pri from de_pri_200_01").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void EconomicDevelopmentCreditTypedWithAThousandsSeparatorIsSavedAsItsAmount()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditFrm700EconomicDev());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeEcoPriCcorp", true).First()).JALVOTIXText = "1,500";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("1500", XMLFormConnect.XMLQuery("select pri_ccorp_cdt from de_eco_pri_dpt_cdt").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedReturnsHowToPayNamesTheDelawareDivisionOfRevenueAsPayee()
+        {
+            Form frmMain = OpenSample("");
+            // 30,000 added to Delaware AGI turns the sample's refund into a balance due.
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditAdditions());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeFiduciaryAdjPri", true).First()).JALVOTIXText = "30000";
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORAmendedReason());
+            Application.DoEvents();
+            CurrentPage(frmMain).Controls.Find("txtStateAmdExpln", true).First().Text = "Corrected income";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("PRIRELORAMDPDFForms", CurrentPage(frmMain).Name);
+            string strHowToPay = "";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmInfo = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTOLTBlankForm");
+                if (frmInfo != null)
+                {
+                    tmrDialog.Stop();
+                    strHowToPay = frmInfo.Controls.OfType<TextBox>().First().Text;
+                    frmInfo.Close();
+                }
+            };
+            tmrDialog.Start();
+            Control ctlHowToPay = CurrentPage(frmMain).Controls.Find("linkLabel1", true).First();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctlHowToPay, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Contains("payable to \"Delaware Division of Revenue\"", strHowToPay);
+            frmMain.Dispose();
+        }
     }
 }
