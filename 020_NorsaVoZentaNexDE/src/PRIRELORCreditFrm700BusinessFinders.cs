@@ -304,11 +304,11 @@ namespace NorsaVo.ZentaNex.DE
             string strFileName = "";
             if (this.ActiveControl != null)
             {
-                // The help topic comes from the active control's Tag when that control has a name,
-                // and otherwise from its parent's Tag.
+                // The help topic comes from the active control's Tag when that control has a name
+                // and a Tag, and otherwise from its parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
