@@ -1324,7 +1324,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     { strHelpID = this.ActiveControl.Tag.ToString().Trim(); }
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     { strHelpID = this.ActiveControl.Parent.Tag.ToString().Trim(); }
