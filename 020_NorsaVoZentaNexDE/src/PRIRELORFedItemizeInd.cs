@@ -151,9 +151,9 @@ namespace NorsaVo.ZentaNex.DE
                 // row of the list passed to the help form.
                 if ((((ContainerControl)this).ActiveControl.Tag != null) || (((ContainerControl)this).ActiveControl.Parent.Tag != null))
                 {
-                    // A named control takes its own Tag; only a control with an empty Name falls
-                    // back to the parent's Tag.
-                    if (((ContainerControl)this).ActiveControl.Name != "")
+                    // A named control with a Tag takes its own Tag; otherwise the parent's Tag is
+                    // used.
+                    if (((ContainerControl)this).ActiveControl.Name != "" && ((ContainerControl)this).ActiveControl.Tag != null)
                         str = ((ContainerControl)this).ActiveControl.Tag.ToString().Trim();
                     else if (((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim() != "")
                         str= ((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim();
@@ -259,17 +259,17 @@ namespace NorsaVo.ZentaNex.DE
         /// <summary>
         /// Runs on every removal of the page, not only Save: when leaving by tab change, navigation
         /// link or closing the return, the answer is saved first. The navigation flag is cleared
-        /// around that save and then set back to true, so after this block it reads true even if it
-        /// was false on entry.
+        /// around that save and then set back to the value it had on entry.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;            
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }            
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {                
