@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.DE
                 if (pnlPenalCalShortMethod.Visible)
                 {
                     string datePaid = "";
-                    datePaid = cboMnthPaid.Value.ToString() + cboDayPaid.Value.ToString() + cboYrPaid.Value.ToString();
+                    datePaid = Convert.ToString(cboMnthPaid.Value) + Convert.ToString(cboDayPaid.Value) + Convert.ToString(cboYrPaid.Value);
                     //update de_2210_short_mtd
                     updateQuery = "update de_2210_short_mtd set ";
                     // The date goes in as MMDDYYYY, which is the 8-character layout
@@ -429,11 +429,12 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is lowered while the inputs are checked, then raised again.
-                // The error-warning branch below depends on it being true afterwards.
+                // The navigation flag is lowered while the inputs are checked, then restored, so
+                // the error-warning branch below sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
