@@ -263,11 +263,11 @@ namespace NorsaVo.ZentaNex.DE
             string tag = "";
             if (this.ActiveControl != null)
             {
-                // A control that has a name uses its own Tag. An unnamed control, such as an inner
-                // part of a composite control, falls back to its parent's Tag.
+                // A control that has a name and a Tag uses its own Tag. Any other control, such as
+                // an unnamed inner part of a composite control, falls back to its parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         tag = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -386,12 +386,12 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared around the save and then set to true again. This means
-                // the save runs with the flag off, and the warning check below always sees it as
-                // set after this branch.
+                // The link flag is cleared around the save and then restored. This means the save
+                // runs with the flag off, and the warning check below sees its value from before.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
