@@ -369,7 +369,7 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
    
 	/// <summary>
 	/// The help topic comes from the focused control's Tag, or from its parent's Tag when the
-	/// control has no name. Tags may list several topics separated by '#', and each becomes one
+	/// control has no name or no Tag. Tags may list several topics separated by '#', and each becomes one
 	/// row.
 	/// </summary>
 	private void JALVOTIXProcess_ContextMenu(System.Object eventSender, System.EventArgs eventArgs)
@@ -377,7 +377,7 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 		string strHelpName = "";
 		if (this.ActiveControl != null) {
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					strHelpName = this.ActiveControl.Tag.ToString().Trim();
 				} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
 					strHelpName = this.ActiveControl.Parent.Tag.ToString().Trim();
