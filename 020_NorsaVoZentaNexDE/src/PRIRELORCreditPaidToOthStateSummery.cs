@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.DE
         #region Context Menus
         /// <summary>
         /// Help file names come from the Tag of the active control, or of its parent when the
-        /// control has no name. A '#' in the tag lists several help files, one row each.
+        /// control has no name or no Tag. A '#' in the tag lists several help files, one row each.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
@@ -503,10 +503,8 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
-                        // This branch is reached when only the parent Tag is set and the control
-                        // has a name. ToString is then called on a null Tag.
                         strCtrlTag = this.ActiveControl.Tag.ToString().Trim();
                     }
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
