@@ -215,10 +215,10 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			string text = "";
 			// The help topic comes from the active control's Tag, or from its parent's Tag when
-			// the control has no Name.
+			// the control has no Name or no Tag.
 			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					text = base.ActiveControl.Tag.ToString().Trim();
 				}
