@@ -414,5 +414,32 @@ namespace NorsaVo.Tests
             Assert.Contains("payable to \"Delaware Division of Revenue\"", strHowToPay);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void Form2210PaymentDatesPageSavedWithNoDateChosenStoresThePenaltyAndNetAmountsAndGoesOn()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORForm2210_7PAyDate());
+            Application.DoEvents();
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.NotEqual("PRIRELORForm2210_7PAyDate", CurrentPage(frmMain).Name);
+            // No penalty on the sample: its $793 refund is the net refund and nothing is due.
+            Assert.Equal("0|0|793", string.Join("|", XMLFormConnect.XMLQuery("select de_penalties_due,de_net_balance_due,de_net_refund from de_pri_200_01").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ItemizeAnswerYesSavedIsShownWhenThePageIsOpenedAgain()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORFedItemizeInd());
+            Application.DoEvents();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDeFschaItemizeDedInd", true).First()).CheckedIndex = 0;
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORFedItemizeInd());
+            Application.DoEvents();
+            Assert.Equal("1", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDeFschaItemizeDedInd", true).First()).Value.ToString());
+            frmMain.Dispose();
+        }
     }
 }
