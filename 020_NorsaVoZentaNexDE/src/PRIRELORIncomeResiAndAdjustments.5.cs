@@ -77,6 +77,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow oHelpShow = new frmHelpShow("DE", dtDataTable);
                         oHelpShow.ShowDialog();
+                        oHelpShow.Dispose();
                     }
                 }
             }
@@ -106,6 +107,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
 
         }
         /// <summary>
@@ -145,12 +147,12 @@ namespace NorsaVo.ZentaNex.DE
             // Verify and save the entered values when navigating away or closing the return.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is false during the save and set back to true afterwards.
-                // This holds even when closing or a tab change, not a link, led here, so the
-                // warning check below sees it set.
+                // The navigation flag is false during the save and restored afterwards, so the
+                // warning check below sees whether a link led here.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // Verify the current screen
@@ -170,6 +172,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     NorsaVo.TalviRel.talsaNorNew oJALVOTIXWarningNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     oJALVOTIXWarningNew.ShowDialog();
+                    oJALVOTIXWarningNew.Dispose();
                     // The error flag clears only if the dialog left bypass allowed; otherwise it
                     // stays set and blocks disposal below.
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
