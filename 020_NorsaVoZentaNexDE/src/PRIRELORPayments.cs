@@ -190,24 +190,23 @@ namespace NorsaVo.ZentaNex.DE
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
 
 
-                    // Field text goes into the statement as written, so each box must hold plain
-                    // numeric text. The Amount_Text box type and the designer default of "0" keep
-                    // it non-empty.
+                    // Each box goes into the statement as a whole-dollar amount, so a thousands
+                    // separator typed in it cannot split the statement.
                     XMLConnect.XMLQuery("UPDATE de_pri_200_01 SET " +
-                                                                            "de_est_pay_cdt_lstyr_pri = " + txtDeEstPayCdtLstyrPri.JALVOTIXText +
-                                                                                ",de_pay_app_ext_pri = " + txtDePayAppExtPri.JALVOTIXText +
-                                                                                ",de_state_with_not_rep_pri = " + txtDeStateWithNotRepPri.JALVOTIXText +
-                                                                                ",de_real_estpayments_pri = " + txtDeRealEstatePaymentsPri.JALVOTIXText);
+                                                                            "de_est_pay_cdt_lstyr_pri = " + BraneNo.FormatAmount(txtDeEstPayCdtLstyrPri.JALVOTIXText) +
+                                                                                ",de_pay_app_ext_pri = " + BraneNo.FormatAmount(txtDePayAppExtPri.JALVOTIXText) +
+                                                                                ",de_state_with_not_rep_pri = " + BraneNo.FormatAmount(txtDeStateWithNotRepPri.JALVOTIXText) +
+                                                                                ",de_real_estpayments_pri = " + BraneNo.FormatAmount(txtDeRealEstatePaymentsPri.JALVOTIXText));
                      // Spouse values are kept only for a "sep_combined" status. Any other status
                      // blanks the spouse row, so earlier spouse entries are cleared when the
                      // status changes.
                      if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
                     {
                         XMLConnect.XMLQuery("UPDATE de_sp_200_01 SET " +
-                                                                                "de_est_pay_cdt_lstyr_sp = " + txtDeEstPayCdtLstyrSp.JALVOTIXText +
-                                                                                    ",de_pay_app_ext_sp = " + txtDePayAppExtSp.JALVOTIXText +
-                                                                                    ",de_state_with_not_rep_sp = " + txtDeStateWithNotRepSp.JALVOTIXText +
-                                                                                    ",de_real_estpayments_sp = " + txtDeRealEstatePaymentsSp.JALVOTIXText
+                                                                                "de_est_pay_cdt_lstyr_sp = " + BraneNo.FormatAmount(txtDeEstPayCdtLstyrSp.JALVOTIXText) +
+                                                                                    ",de_pay_app_ext_sp = " + BraneNo.FormatAmount(txtDePayAppExtSp.JALVOTIXText) +
+                                                                                    ",de_state_with_not_rep_sp = " + BraneNo.FormatAmount(txtDeStateWithNotRepSp.JALVOTIXText) +
+                                                                                    ",de_real_estpayments_sp = " + BraneNo.FormatAmount(txtDeRealEstatePaymentsSp.JALVOTIXText)
                             );
                     }
                     else
@@ -280,7 +279,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                     {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         {
                             processingTopic = this.ActiveControl.Tag.ToString().Trim();
                         }
@@ -312,6 +311,7 @@ namespace NorsaVo.ZentaNex.DE
                             frmHelpShow jalvotixHelp = new frmHelpShow("DE", dt);
 
                             jalvotixHelp.ShowDialog();
+                            jalvotixHelp.Dispose();
                         }
                     }
                 }
@@ -348,6 +348,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 frmHelpShow jalvotixHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001016");
                 jalvotixHelp.ShowDialog();
+                jalvotixHelp.Dispose();
             }
 
             private DataTable getAllFAQInfo()
@@ -404,10 +405,11 @@ namespace NorsaVo.ZentaNex.DE
                 if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
                 {
                     // The navigation-link flag is cleared around VerifyAndSaveCustomerInfo and
-                    // then set to true again, whatever its value was on entry.
+                    // then restored to its value on entry.
+                    bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                     BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                    BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 }
 
                 if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -429,6 +431,7 @@ namespace NorsaVo.ZentaNex.DE
                     {
                         talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         jalvotixWarning.ShowDialog();
+                        jalvotixWarning.Dispose();
                         // The error flag is cleared only if the warning dialog sets
                         // gblnCanBypassWarn.
                         if (BraneNo.gblnCanBypassWarn)
