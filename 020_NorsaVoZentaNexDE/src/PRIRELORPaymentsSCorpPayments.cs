@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objHelpShow = new frmHelpShow("DE", strLink);
                         objHelpShow.ShowDialog();
+                        objHelpShow.Dispose();
                     }
                 }
             }
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.DE
             // The FAQ list and the default topic both use the same single topic id.
             frmHelpShow objHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "1001017");
                         objHelpShow.ShowDialog();
+                        objHelpShow.Dispose();
 }
 
        
@@ -361,14 +363,14 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
 
             // Verification runs only when leaving by tab change, navigation link or closing the
-            // return. The navigation flag is cleared around the call and then set to true whatever
-            // its earlier value was, so the check at the next step treats every one of these three
-            // exits as a link exit.
+            // return. The navigation flag is cleared around the call and then restored to its
+            // earlier value, so the check at the next step sees whether a link was used.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -388,6 +390,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew frmBasicInfo = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmBasicInfo.ShowDialog();
+                    frmBasicInfo.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         mblnErrFlag = false;
