@@ -310,7 +310,7 @@ namespace NorsaVo.ZentaNex.DE
                 // containing '#' holds several topic names, one per help entry.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         controlTagName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelp = new frmHelpShow("DE", helpFilesName);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
 
                 }
@@ -367,6 +368,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001027");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
@@ -416,12 +418,13 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while validating and set back afterwards, so the
-                // check runs without that flag set and the later error branch still sees
-                // navigation as in progress.
+                // The navigation flag is cleared while validating and restored afterwards, so the
+                // check runs without that flag set and the later error branch still sees whether
+                // a link was used.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }           
             
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -439,6 +442,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew fJALVOTIXWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fJALVOTIXWarn.ShowDialog();
+                    fJALVOTIXWarn.Dispose();
                     // The warning dialog sets gblnCanBypassWarn; when it is true, the error flag
                     // is cleared, so the page can be left and disposed even though the entered
                     // amounts are over the cap.
