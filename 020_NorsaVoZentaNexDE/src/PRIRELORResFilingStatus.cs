@@ -251,11 +251,11 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // The help file list is taken from the active control's Tag, or from its parent's
-                // Tag when the control has no name.
+                // Tag when the control has no name or no Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
 
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFAQXML = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -291,6 +291,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objfrmHelpShow = new frmHelpShow("DE", dtHelp);
                         objfrmHelpShow.ShowDialog();
+                        objfrmHelpShow.Dispose();
 
                     }
 
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.DE
             // for this screen.
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -413,6 +415,7 @@ namespace NorsaVo.ZentaNex.DE
                     // confirm the data entry warning
                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
 
                     // The flag is cleared only if the user chose to bypass the warning; otherwise
                     // disposal below is skipped.
