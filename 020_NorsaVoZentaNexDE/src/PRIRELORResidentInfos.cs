@@ -538,6 +538,7 @@ namespace NorsaVo.ZentaNex.DE
             // "201044" is passed as the entry to open first; getAllFAQInfo supplies the full list.
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
