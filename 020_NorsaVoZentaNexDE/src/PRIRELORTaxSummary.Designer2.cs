@@ -621,9 +621,9 @@ namespace NorsaVo.ZentaNex.DE
 			string strHelpFile = "";
 			if (this.ActiveControl != null) {
 				// The help file comes from the active control's Tag, or from its parent's Tag when
-				// the control has no name. Several files are separated by '#'.
+				// the control has no name or no Tag. Several files are separated by '#'.
 				if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-					if (this.ActiveControl.Name != "") {
+					if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 						strHelpFile = (this.ActiveControl.Tag.ToString().Trim());
 					} else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
 						strHelpFile = (this.ActiveControl.Parent.Tag.ToString().Trim());
@@ -643,6 +643,7 @@ namespace NorsaVo.ZentaNex.DE
 
 						frmHelpShow objfrmHlp = new frmHelpShow("DE", dtFAQ);
 						objfrmHlp.ShowDialog();
+						objfrmHlp.Dispose();
 					}
 				}
 			}
@@ -673,6 +674,7 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			frmHelpShow objFrmHlp = new frmHelpShow("DE", getAllFAQInfo(), "1001019");
 			objFrmHlp.ShowDialog();
+			objFrmHlp.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
@@ -719,11 +721,12 @@ namespace NorsaVo.ZentaNex.DE
 			BraneNo.gblnVerifySTCalOnTabChange | //Click Tab Control 
 			BraneNo.gblnIsNaviLinkClicked | // Clicks on Navigation links
 				BraneNo.gblnIsReturnClosing) {
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				//-------------Verfies that this page is in progresss and then checks for Tax Summary here------------------------
 				this.VerifyAndSaveCustomerInfo();
-				//----------Reset to True because this return control needs it again!-----------------------------
-				BraneNo.gblnIsNaviLinkClicked = true;
+				//----------Restored because this return control needs it again!-----------------------------
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			//For Tabbed Client change
@@ -739,6 +742,7 @@ namespace NorsaVo.ZentaNex.DE
 				if (mblnErrFlag) {
 					talsaNorNew frmErrMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmErrMsg.ShowDialog();
+					frmErrMsg.Dispose();
 					if ((BraneNo.gblnCanBypassWarn == true)) {
 						mblnErrFlag = false;
 					}
