@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Builds a help list from the Tag of the focused control, or of its parent when the
-        /// control has no name. A Tag of "a#b" gives two rows, "a" and "b". A Tag without '#' gives
+        /// control has no name or no Tag. A Tag of "a#b" gives two rows, "a" and "b". A Tag without '#' gives
         /// one row. Nothing opens when the chosen Tag trims to an empty string.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frm = new frmHelpShow("DE", dtFAQs);
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }
@@ -238,6 +239,7 @@ namespace NorsaVo.ZentaNex.DE
             // listed by getAllFAQInfo.
             frmHelpShow frm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
