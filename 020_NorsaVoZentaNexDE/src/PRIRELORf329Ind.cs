@@ -212,8 +212,8 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control uses its own Tag. Otherwise the parent's Tag is used.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a Tag uses it. Otherwise the parent's Tag is used.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                        strOLTFAQID = this.ActiveControl.Tag.ToString().Trim();
                     else
                         if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelp = new frmHelpShow("DE", dtFAQ);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
                 }
             }
@@ -269,6 +270,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelp = new frmHelpShow("DE", this.getAllFAQInfo(), "1001006");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -460,6 +462,7 @@ namespace NorsaVo.ZentaNex.DE
                     {
                         talsaNorNew dlgResult = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         dlgResult.ShowDialog();
+                        dlgResult.Dispose();
                         // The error is dropped only if the warning allowed a bypass.
                         if (BraneNo.gblnCanBypassWarn)
                         {
