@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow JalvotixFrmShow = new frmHelpShow("DE", FaqDT);
                         JalvotixFrmShow.ShowDialog();
+                        JalvotixFrmShow.Dispose();
                     }
                 }
             }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow help = new frmHelpShow("DE", getAllFAQInfo(),"1001006");
             help.ShowDialog();
+            help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -365,9 +367,10 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -385,6 +388,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew mywarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg,2);
                     mywarn.ShowDialog();
+                    mywarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         mblnErrFlag = false;
