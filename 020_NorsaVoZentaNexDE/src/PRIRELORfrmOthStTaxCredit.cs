@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.DE
 				// rows.
 				if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 				{
-					if (this.ActiveControl.Name != "")
+					if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					{
 						_processName = this.ActiveControl.Tag.ToString().Trim();
 					}
@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.DE
 
 						frmHelpShow helpfrm = new frmHelpShow("DE", _dt);
 						helpfrm.ShowDialog();
+						helpfrm.Dispose();
 					}
 				}
 			}
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow helpfrm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             helpfrm.ShowDialog();
+            helpfrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -261,6 +263,7 @@ namespace NorsaVo.ZentaNex.DE
 				{
 					talsaNorNew WarnFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					WarnFrm.ShowDialog();
+					WarnFrm.Dispose();
 					// The error is cleared only if the warning dialog set the bypass flag;
 					// otherwise it stays set and the form is not disposed below.
 					if(BraneNo.gblnCanBypassWarn)
