@@ -112,10 +112,10 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // Help topics come from the active control's Tag, or from its parent's Tag when
-                // the control has no name.
+                // the control has no name or no Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strKeyfield = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow HelpShow = new frmHelpShow("DE", tblTemp);
                         HelpShow.ShowDialog();
+                        HelpShow.Dispose();
                     }
                 }
             }
@@ -177,6 +178,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow HelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }
 
         /// <summary>
@@ -241,6 +243,7 @@ namespace NorsaVo.ZentaNex.DE
                     var frmWarn = new talsaNorNew("Warning", (BraneNo.gstrErrWarnMsg), 2);
 
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
