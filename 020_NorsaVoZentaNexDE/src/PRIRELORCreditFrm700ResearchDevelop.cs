@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frmHelp = new frmHelpShow("DE", dtblHelpFaq);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
                 }
             }
@@ -400,6 +401,7 @@ namespace NorsaVo.ZentaNex.DE
             // The FAQ table and the initial topic use the same id.
             frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         //Jira Id: FEDSTATE 1055 - Help enablement
         private DataTable getAllFAQInfo()
@@ -470,12 +472,12 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true
                || BraneNo.gblnIsReturnClosing == true)
             {
-                // The navigation flag is cleared while the verify step runs and then set back to
-                // true, so the error check below still sees that a navigation link caused this
-                // dispose.
+                // The navigation flag is cleared while the verify step runs and then restored, so
+                // the error check below still sees whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -498,6 +500,7 @@ namespace NorsaVo.ZentaNex.DE
                     // Validation warning for any errors
                     talsaNorNew w = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     w.ShowDialog();
+                    w.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         mblnErrFlag = false;
