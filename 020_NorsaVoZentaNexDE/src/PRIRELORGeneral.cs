@@ -560,10 +560,10 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // Help topics come from the active control's Tag, or its parent's Tag when the
-                // control has no name. Several topic ids in a tag are separated by '#'.
+                // control has no name or no Tag. Several topic ids in a tag are separated by '#'.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         tagList = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -595,6 +595,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objfrmHelpShow = new frmHelpShow("DE", tblFAQ);
                         objfrmHelpShow.ShowDialog();
+                        objfrmHelpShow.Dispose();
                     }
                 }
             }
@@ -622,6 +623,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "1001123");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -658,14 +660,15 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             #region NavigationLinks SaveInfo
 
-            // The navigation-link flag is cleared around the save and then set again, so that code
-            // reading it during the save sees it as false. The warning block below depends on it
-            // being true afterwards.
+            // The navigation-link flag is cleared around the save and then restored, so that code
+            // reading it during the save sees it as false. The warning block below reads its
+            // earlier value afterwards.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -685,6 +688,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         mblnErrFlag = false;
