@@ -441,5 +441,47 @@ namespace NorsaVo.Tests
             Assert.Equal("1", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDeFschaItemizeDedInd", true).First()).Value.ToString());
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void PartYearJointFilerFilingAsResidentGoesOnToTheIncomeSplitPage()
+        {
+            Form frmMain = OpenSample("");
+            // The residency page marks the sample's joint filer as a part-year resident.
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoResidentType", true).First()).Value = "P";
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORResFilingStatus());
+            Application.DoEvents();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDEPYResInd", true).First()).CheckedIndex = 0;
+            SaveAndContinue(CurrentPage(frmMain));
+            // Filing as a resident with the sample's 800 of taxable interest: the income is split between the spouses.
+            Assert.Equal("PRIRELORIncomeResiAndAdjustments", CurrentPage(frmMain).Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form329AmountsTypedWithThousandsSeparatorsAreSaved()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORf329Info());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeBox3", true).First()).JALVOTIXText = "1,000";
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeCurrActu", true).First()).JALVOTIXText = "2,500";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("1000 2500", XMLFormConnect.XMLQuery("select de_box3 from de_f329").Rows[0][0] + " " + XMLFormConnect.XMLQuery("select de_curr_actu from de_f329").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PaymentsTypedWithAThousandsSeparatorMoveTheMeter()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPayments());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeEstPayCdtLstyrPri", true).First()).JALVOTIXText = "1,200";
+            SaveAndContinue(CurrentPage(frmMain));
+            // The sample's $793 refund, its 200 estimated raised to 1,200.
+            Assert.Equal("$1,793", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }
