@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.CO
                     frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001014");
                     frmHelpShow = new frmHelpShow("CO", dtHelp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
 
                 }
             }
