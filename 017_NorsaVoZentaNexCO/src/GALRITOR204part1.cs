@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.CO
                     frmHelpShow objhelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001017");
                     objhelpShow = new frmHelpShow("CO", dtHelp);
                     objhelpShow.ShowDialog();
+                    objhelpShow.Dispose();
                 }
             }
         }
