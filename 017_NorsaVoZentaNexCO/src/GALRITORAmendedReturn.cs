@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.CO
 					 // Only this second dialog, built from the Tag topics, is shown.
 					 loadHelp = new TalviRel.frmHelpShow("CO", dtblTopics);
 					loadHelp.ShowDialog();
+					loadHelp.Dispose();
 				}
 			}
 		}
