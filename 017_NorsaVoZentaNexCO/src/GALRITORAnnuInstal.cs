@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.CO
                         _dt.Rows.Add(__strControlTag);
                     frmHelpShow _frmHelpShow = new frmHelpShow("CO", _dt);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
