@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.CO
 
                     frmHelpShow obroRexHelpShow = new frmHelpShow("CO", dtHelpFiles);
                     obroRexHelpShow.ShowDialog();
+                    obroRexHelpShow.Dispose();
                 }
             }
         }
