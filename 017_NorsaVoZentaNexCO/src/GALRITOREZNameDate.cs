@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.CO
 
                     frmHelpShow helf = new frmHelpShow("CO", helpFiles);
                     helf.ShowDialog();
+                    helf.Dispose();
                 }
             }
         }
