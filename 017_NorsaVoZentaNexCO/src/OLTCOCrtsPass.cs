@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.CO
                     frmHelpShow frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001010");
                     frmHelpShow = new frmHelpShow("CO", obDataTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
