@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.CT
 
                     frmHelpShow ZentaNex = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     ZentaNex.ShowDialog();
+                    ZentaNex.Dispose();
                 }
             }
         }
@@ -323,6 +324,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow ZentaNex = new frmHelpShow("CT", getAllFAQInfo(), "1001009");
             ZentaNex.ShowDialog();
+            ZentaNex.Dispose();
         }
 
         public DataTable getAllFAQInfo()
