@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIO1040CRCInd" this is "CT".
                     var oItem = new frmHelpShow(Name.Substring(5, 2), dt);
                     oItem.ShowDialog();
+                    oItem.Dispose();
                 }
             }
         }
