@@ -825,6 +825,7 @@ namespace NorsaVo.ZentaNex.CT
                     // than 7 characters would throw.
                     TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), tagDataTable);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -873,6 +874,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("CT", getAllFAQInfo(),"1001009");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
