@@ -853,6 +853,7 @@ namespace NorsaVo.ZentaNex.CT
                     // Any new name must keep that prefix length.
                     frmHelpShow FaqHelp = new frmHelpShow((this.Name).Substring(5, 2), dtActiveControlHelp);
                     FaqHelp.ShowDialog();
+                    FaqHelp.Dispose();
                 }
 
 
@@ -913,6 +914,7 @@ namespace NorsaVo.ZentaNex.CT
             // getAllFAQInfo returns.
             frmHelpShow FaqHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001009");
             FaqHelp.ShowDialog();
+            FaqHelp.Dispose();
         }
 
         /// <summary>
