@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 frmHelpShow oHelpDialog = new frmHelpShow(this.Name.Substring(5, 2), helpTable);
                 oHelpDialog.ShowDialog();
+                oHelpDialog.Dispose();
             }
         }
         void cmdJALVOTIXBack_Click(Object sender, EventArgs e)
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow oHelpDialog = new frmHelpShow("CT", getAllFAQInfo(), "");
             oHelpDialog.ShowDialog();
+            oHelpDialog.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
