@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.CT
                 // form.
                 var frmHelpIndivShow = new frmHelpShow(Name.Substring(5, 2), dtHelpFiles);
                 frmHelpIndivShow.ShowDialog();
+                frmHelpIndivShow.Dispose();
             }
         }
 
@@ -287,6 +288,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelpScrShow = new frmHelpShow("CT", getAllFAQInfo(), @"1001009");
             frmHelpScrShow.ShowDialog();
+            frmHelpScrShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
