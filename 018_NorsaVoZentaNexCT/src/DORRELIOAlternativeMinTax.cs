@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOAlternativeMinTax".Substring(5, 2) is "CT".
                     frmHelpShow fAQ = new frmHelpShow(this.Name.Substring(5, 2), dtFAQTags);
                     fAQ.ShowDialog();
+                    fAQ.Dispose();
                 }
             }
         }
@@ -400,6 +401,7 @@ namespace NorsaVo.ZentaNex.CT
             // The dialog opens on topic 5001032 and lists every topic from getAllFAQInfo.
             frmHelpShow fAQ = new frmHelpShow("CT", getAllFAQInfo(), "5001032");
             fAQ.ShowDialog();
+            fAQ.Dispose();
         }
 
         /// <summary>
