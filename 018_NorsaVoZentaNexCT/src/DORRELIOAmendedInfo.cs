@@ -940,6 +940,7 @@ namespace NorsaVo.ZentaNex.CT
                     // passed as the state code.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -967,6 +968,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelp = new frmHelpShow("CT", getAllFAQInfo(), "6001035");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
