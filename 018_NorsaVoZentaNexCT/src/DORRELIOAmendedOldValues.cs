@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.CT
 
                     frmHelpShow frmHelpShowform = new frmHelpShow(this.Name.Substring(5, 2), dtContenttable);
                     frmHelpShowform.ShowDialog();
+                    frmHelpShowform.Dispose();
                 }
             }
         }
@@ -436,6 +437,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelpShowform = new frmHelpShow("CT", getAllFAQInfo(), "6001035");
             frmHelpShowform.ShowDialog();
+            frmHelpShowform.Dispose();
         }
 
         /// <summary>
