@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), tempDt);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
 
             }
@@ -166,6 +167,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("CT", getAllFAQInfo(), "6001035");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
