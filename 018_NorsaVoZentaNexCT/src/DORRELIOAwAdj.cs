@@ -676,6 +676,7 @@ namespace NorsaVo.ZentaNex.CT
                     NorsaVo.TalviRel.frmHelpShow jalriFenHelp;
                     jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), dtable);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
                 }
             }
         }
@@ -715,6 +716,7 @@ namespace NorsaVo.ZentaNex.CT
             NorsaVo.TalviRel.frmHelpShow frmHelp;
             frmHelp = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "3001028");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
