@@ -993,6 +993,7 @@ namespace NorsaVo.ZentaNex.CT
                     // name. For "DORRELIOAwInc" that is "CT".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -1024,6 +1025,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frm = new frmHelpShow("CT", getAllFAQInfo(), "3001028");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
