@@ -530,6 +530,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOContributions" this gives "CT".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), faqListDT);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -669,6 +670,7 @@ namespace NorsaVo.ZentaNex.CT
 		{
 			frmHelpShow frmHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001006");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
         /// <summary>
