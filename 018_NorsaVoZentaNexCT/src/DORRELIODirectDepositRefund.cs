@@ -728,6 +728,7 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     frmHelpShow ofrmShowHelps = new frmHelpShow(this.Name.Substring(5, 2), dtFilelist);
                     ofrmShowHelps.ShowDialog();
+                    ofrmShowHelps.Dispose();
                 }
             }
         }
