@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.CT
                     // help state, so the name format matters.
                     TalviRel.frmHelpShow jalvotixHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), toShowAsFAQ);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
 
             }
