@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.CT
                     // code; for "DORRELIOEITCInfo" that is "CT".
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
 
@@ -273,6 +274,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001014");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
