@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                         frmHelpShow formHelpId = new frmHelpShow(this.Name.Substring(5, 2), helpFileTab);
                 formHelpId.ShowDialog();
+                formHelpId.Dispose();
             }
         }
     }
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.CT
     {
         frmHelpShow formHelpId = new frmHelpShow("CT", getAllFAQInfo(), "7001040");
         formHelpId.ShowDialog();
+        formHelpId.Dispose();
     }
        public DataTable getAllFAQInfo() {
            DataTable dt = new DataTable();
