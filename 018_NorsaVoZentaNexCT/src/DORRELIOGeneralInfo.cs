@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOGeneralInfo" that is "CT".
                     frmHelpShow OFR = new frmHelpShow(this.Name.Substring(5, 2), DT);
                     OFR.ShowDialog();
+                    OFR.Dispose();
                 }
             }
         }
@@ -486,6 +487,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow OFR = new frmHelpShow("CT", getAllFAQInfo(), "1001039");
             OFR.ShowDialog();
+            OFR.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
