@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.CT
                     // throw.
                     frmHelpShow PopUp = new frmHelpShow(Name.Substring(5, 2), FAQInfo);
                     PopUp.ShowDialog();
+                    PopUp.Dispose();
                 }
             }
         }
@@ -505,6 +506,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow PopUp = new frmHelpShow("CT", getAllFAQInfo(), "1001039");
             PopUp.ShowDialog();
+            PopUp.Dispose();
         }
 
         /// <summary>
