@@ -377,6 +377,7 @@ namespace NorsaVo.ZentaNex.CT
                     // state for help. The name has to stay at least seven characters long.
                     NorsaVo.TalviRel.frmHelpShow frmshow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmshow.ShowDialog();
+                    frmshow.Dispose();
                 }
             }
         }
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             NorsaVo.TalviRel.frmHelpShow frmshow = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "8001055");
             frmshow.ShowDialog();
+            frmshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
