@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOOtherStateTaxCreditInfo" yields "CT".
                     frmHelpShow pr = new frmHelpShow((Name.Substring(5, 2)), dt);
                     pr.ShowDialog();
+                    pr.Dispose();
                 }
             }
         }
@@ -425,6 +426,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow pr = new frmHelpShow("CT", getAllFAQInfo(), "1001011");
             pr.ShowDialog();
+            pr.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
