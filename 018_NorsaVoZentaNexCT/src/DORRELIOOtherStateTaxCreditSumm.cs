@@ -439,6 +439,7 @@ namespace NorsaVo.ZentaNex.CT
                         dtFAQ.Rows.Add(new object[] { refFAQNum });
                     frmHelpShow frmHelpContext = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelpContext.ShowDialog();
+                    frmHelpContext.Dispose();
                 }
             }
         }
@@ -452,6 +453,7 @@ namespace NorsaVo.ZentaNex.CT
             // The help button always opens the single file listed by getAllFAQInfo.
             frmHelpShow frmHelpContext = new frmHelpShow("CT", getAllFAQInfo(), "1001011");
             frmHelpContext.ShowDialog();
+            frmHelpContext.Dispose();
         }
 
         public DataTable getAllFAQInfo()
