@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.CT
                     //Show the Screen Level Help
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
 
             }
@@ -359,6 +360,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelp = new frmHelpShow("CT", this.getAllFAQInfo(), "4001038");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         /// <summary>
         /// To Pass all the filenames under which the FAQ for this screen would be shown.
