@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOPayments".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelpShow = new frmHelpShow("CT", getAllFAQInfo(), "1001005");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         /// <summary>
