@@ -839,6 +839,7 @@ namespace NorsaVo.ZentaNex.CT
                     // Substring(5, 2) of "DORRELIOPropech" is "CT", the state code passed to help.
                     NorsaVo.TalviRel.frmHelpShow frmhp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmhp.ShowDialog();
+                    frmhp.Dispose();
                 }
 
             }
@@ -867,6 +868,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             NorsaVo.TalviRel.frmHelpShow frmhp = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "1001012");
             frmhp.ShowDialog();
+            frmhp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
