@@ -956,6 +956,7 @@ namespace NorsaVo.ZentaNex.CT
                     // would throw.
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -988,6 +989,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             NorsaVo.TalviRel.frmHelpShow helpInformation = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "1001039");
             helpInformation.ShowDialog();
+            helpInformation.Dispose();
         }
         public DataTable getAllFAQInfo() //10.0.4
         {
