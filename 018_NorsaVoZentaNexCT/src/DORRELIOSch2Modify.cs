@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.CT
             // The first FAQ entry is also passed as the topic to open.
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001015");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 
         }
 
