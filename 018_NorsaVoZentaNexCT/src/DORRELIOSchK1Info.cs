@@ -261,6 +261,7 @@ namespace NorsaVo.ZentaNex.CT
                     // gives "CT".
                     frmHelpShow offrHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     offrHelp.ShowDialog();
+                    offrHelp.Dispose();
                 }
             }
 
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow offrHelp = new frmHelpShow("CT", this.getAllFAQInfo(), "1001014");
             offrHelp.ShowDialog();
+            offrHelp.Dispose();
         }
         #endregion
 
