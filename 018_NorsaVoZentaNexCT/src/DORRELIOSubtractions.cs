@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.CT
 
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -361,6 +362,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow OFrmHelpShow = new frmHelpShow("CT", getAllFAQInfo(), "1001010");
             OFrmHelpShow.ShowDialog();
+            OFrmHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
