@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.CT
                     // as in the constructor.
                     NorsaVo.TalviRel.frmHelpShow modalView = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     modalView.ShowDialog();
+                    modalView.Dispose();
                 }
             }
         }
