@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.CT
                     //show faq for this control's tag or first child's tag
                     frmHelpShow frmcntrlHelp = new frmHelpShow(this.Name.Substring(5, 2), helpFiles);
                     frmcntrlHelp.ShowDialog();
+                    frmcntrlHelp.Dispose();
                 }
             }
 
@@ -461,6 +462,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow funcGenHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001014");
             funcGenHelp.ShowDialog();
+            funcGenHelp.Dispose();
         }
         #region "Help File Support"
 
