@@ -688,6 +688,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     var objFAq = new frmHelpShow("DC", dtFAQList);
                     objFAq.ShowDialog();
+                    objFAq.Dispose();
                 }
             }
         }
@@ -712,6 +713,7 @@ namespace NorsaVo.ZentaNex.DC
             // two-topic list.
             var objArrayList = new frmHelpShow("DC", getAllFAQInfo(), "3001083");
             objArrayList.ShowDialog();
+            objArrayList.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
