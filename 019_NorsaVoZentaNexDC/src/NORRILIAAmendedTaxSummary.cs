@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.DC
 					}	
 					frmHelpShow frmHelp = new frmHelpShow("DC",dtHelpFiles);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
