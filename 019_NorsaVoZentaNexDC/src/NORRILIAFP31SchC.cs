@@ -360,6 +360,7 @@ namespace NorsaVo.ZentaNex.DC
 					frmHelpShow frmhelpShow1 = new frmHelpShow("DC", getAllFAQInfo(), "3801124");
 					frmHelpShow frmHelpShow1 = new frmHelpShow("DC", dttFAQs);
 					frmHelpShow1.ShowDialog();
+					frmHelpShow1.Dispose();
 				}
 			}
 		}
@@ -368,6 +369,7 @@ namespace NorsaVo.ZentaNex.DC
 		{
 			frmHelpShow frmhelpShow1 = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHCDE1");
 			frmhelpShow1.ShowDialog();
+			frmhelpShow1.Dispose();
 		}
 
 		/// <summary>
