@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow fHelp = new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHCDE1");
             fHelp.ShowDialog();
+            fHelp.Dispose();
         }
         /// <summary>
         /// Returns the one-row FAQ list that the help dialogs take.
