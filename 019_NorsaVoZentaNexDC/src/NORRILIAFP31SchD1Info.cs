@@ -516,6 +516,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow hlpObj = new frmHelpShow("DC", getAllFAQInfo(),"FAQDCSCHSHD1DE1");
             hlpObj.ShowDialog();
+            hlpObj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
