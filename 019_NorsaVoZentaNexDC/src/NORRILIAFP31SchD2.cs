@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.DC
                     frmHelpShow _frmCntxtHelp = new frmHelpShow("DC", this.getAllFAQInfo(), "3801126");
                     frmHelpShow frm = new frmHelpShow("DC", dtHelp);
 					frm.ShowDialog();
+					frm.Dispose();
 				}
 			}
 			return;
@@ -458,6 +459,7 @@ namespace NorsaVo.ZentaNex.DC
             // The help button always opens this screen's FAQ entry, whatever control has focus.
             frmHelpShow _frmCntxtHelp = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCSCHSHD2DE1");
             _frmCntxtHelp.ShowDialog();
+            _frmCntxtHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
