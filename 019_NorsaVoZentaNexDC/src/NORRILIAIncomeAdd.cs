@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow frmObj = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN4");
             frmObj.ShowDialog();
+            frmObj.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
