@@ -540,6 +540,7 @@ namespace NorsaVo.ZentaNex.DC
             frmHelpShow frmHelpSearch = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN10");
            
             frmHelpSearch.ShowDialog();
+            frmHelpSearch.Dispose();
         }
 
         private DataTable getAllFAQInfo()
