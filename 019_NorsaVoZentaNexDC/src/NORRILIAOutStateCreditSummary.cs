@@ -423,6 +423,7 @@ namespace NorsaVo.ZentaNex.DC
             //pass all the displayed faq ids to frmhelpshow
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHUDE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         //this function will return all the ids which are displaying in this control, this way it will display all the related FAQs in floating Help screen.
