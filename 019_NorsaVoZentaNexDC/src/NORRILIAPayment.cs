@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.DC
 		{
 			frmHelpShow objJALVOTIXHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN31");
 			objJALVOTIXHelp.ShowDialog(); 
+			objJALVOTIXHelp.Dispose();
 		}
 
 		private System.Data.DataTable getAllFAQInfo()
