@@ -595,6 +595,7 @@ namespace NorsaVo.ZentaNex.DC
 
                     frmHelpShow HelpForm1 = new frmHelpShow("DC", FAQFileNames);
                     HelpForm1.ShowDialog();
+                    HelpForm1.Dispose();
                 }
             }
         }
@@ -623,6 +624,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow HelpForm = new frmHelpShow("DC", getAllFAQInfo(), "1401049");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         /// <summary>
