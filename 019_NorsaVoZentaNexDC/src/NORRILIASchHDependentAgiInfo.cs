@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     TalviRel.frmHelpShow help = new TalviRel.frmHelpShow("DC", dt);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
 
