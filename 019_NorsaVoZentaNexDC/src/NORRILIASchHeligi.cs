@@ -470,6 +470,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHHDE1");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
