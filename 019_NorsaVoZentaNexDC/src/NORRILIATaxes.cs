@@ -569,6 +569,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow objfrmHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHSDE1");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
         #endregion
 
