@@ -458,6 +458,7 @@ namespace NorsaVo.ZentaNex.DC
 					}
 					frmHelpShow objHelp=new frmHelpShow("AZ",dtTable1);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}
