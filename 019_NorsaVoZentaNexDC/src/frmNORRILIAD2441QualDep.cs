@@ -407,6 +407,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     NorsaVo.TalviRel.frmHelpShow f = new NorsaVo.TalviRel.frmHelpShow("AZ", dtTopics);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
         }
