@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     frmHelpShow frmHelp = new frmHelpShow("AZ", dtHelpFile);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
