@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         TalviRel.frmHelpShow objFrmHelp = new TalviRel.frmHelpShow("DE", dtabTagNames);
                         objFrmHelp.ShowDialog();
+                        objFrmHelp.Dispose();
                     }
                 }
             }
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.DE
             // getAllFAQInfo.
             TalviRel.frmHelpShow objFrmHelp = new TalviRel.frmHelpShow("DE", getAllFAQInfo(), "1001119");
             objFrmHelp.ShowDialog();
+            objFrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
