@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.DE
 						}
 						frmHelpShow objFrmHelp = new frmHelpShow("DE", ldtbl);
 						objFrmHelp.ShowDialog();
+						objFrmHelp.Dispose();
 					}
 				}
 			}
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			frmHelpShow objFrmHelp = new frmHelpShow("DE", getAllFAQInfo(), "201044");
 			objFrmHelp.ShowDialog();
+			objFrmHelp.Dispose();
 		}
 
 		
