@@ -625,6 +625,7 @@ namespace NorsaVo.ZentaNex.DE
                             dtHelptxts.Rows.Add(strTag);
                         NorsaVo.TalviRel.frmHelpShow fhpshow = new NorsaVo.TalviRel.frmHelpShow("DE", dtHelptxts);
                         fhpshow.ShowDialog();
+                        fhpshow.Dispose();
                     }
                 }
             }
@@ -642,6 +643,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow helpShow = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
