@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelpShows = new frmHelpShow("DE", dt);
                         frmHelpShows.ShowDialog();
+                        frmHelpShows.Dispose();
                     }
                 }
             }
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         //get FAQ Information
