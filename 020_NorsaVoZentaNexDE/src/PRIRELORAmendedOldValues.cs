@@ -226,6 +226,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow helpform = new frmHelpShow("DE", dtHelp);
                         helpform.ShowDialog();
+                        helpform.Dispose();
                     }
                 }
             }
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow helpForm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         /// <summary>
