@@ -491,6 +491,7 @@ namespace NorsaVo.ZentaNex.DE
                         frmHelpShow jalvotixHelps = new frmHelpShow("DE", dtTopicName);
 
                         jalvotixHelps.ShowDialog();
+                        jalvotixHelps.Dispose();
                     }
                 }
             }
@@ -528,6 +529,7 @@ namespace NorsaVo.ZentaNex.DE
             //Help Control
             frmHelpShow jalvotixHelps = new frmHelpShow("DE", this.getAllFAQInfo(), "201044");
             jalvotixHelps.ShowDialog();
+            jalvotixHelps.Dispose();
         }
 
         private DataTable getAllFAQInfo()
