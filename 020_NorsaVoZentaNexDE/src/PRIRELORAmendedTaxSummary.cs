@@ -585,6 +585,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         NorsaVo.TalviRel.frmHelpShow dlgHelpPopUp = new frmHelpShow("DE", dtHelp);
                         dlgHelpPopUp.ShowDialog();
+                        dlgHelpPopUp.Dispose();
                     }
                 }
             }
@@ -614,6 +615,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow dlgHelpPopUp = new frmHelpShow("DE", this.getAllFAQInfo(), "201044");
             dlgHelpPopUp.ShowDialog();
+            dlgHelpPopUp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
