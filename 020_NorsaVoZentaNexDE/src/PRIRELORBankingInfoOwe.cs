@@ -496,6 +496,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow objRefHlpForm = new frmHelpShow("DE", dtFileNames);
                         objRefHlpForm.ShowDialog();
+                        objRefHlpForm.Dispose();
                     }
                 }
             }
@@ -524,6 +525,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow objHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001120");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
