@@ -749,6 +749,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow objHelp = new frmHelpShow("DE", dtHelp);
                         objHelp.ShowDialog();
+                        objHelp.Dispose();
                         objHelp = null;
                     }
                 }
@@ -787,6 +788,7 @@ namespace NorsaVo.ZentaNex.DE
 
             frmHelpShow objHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001120");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
