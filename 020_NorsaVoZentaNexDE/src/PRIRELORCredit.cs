@@ -377,6 +377,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow oTempForm = new frmHelpShow("DE", oTable);
                         oTempForm.ShowDialog();
+                        oTempForm.Dispose();
                         oTempForm = null;
                     }
                 }
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.DE
             // The FAQ help uses the same id both as the file row and as the third argument.
             frmHelpShow oTempForm = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             oTempForm.ShowDialog();
+            oTempForm.Dispose();
             oTempForm = null;
         }
 
