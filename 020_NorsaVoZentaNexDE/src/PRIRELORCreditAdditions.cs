@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.DE
                         // Create an instance of the configured Help form.
                         frmHelpShow _help = new frmHelpShow("DE", dt);
                         _help.ShowDialog();
+                        _help.Dispose();
                     }
                 }
             }
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow _help = new frmHelpShow("DE", getAllFAQInfo(), "1001124");
             _help.ShowDialog();
+            _help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
