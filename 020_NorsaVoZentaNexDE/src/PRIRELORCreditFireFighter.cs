@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow ofrmTest = new frmHelpShow("DE", odt);
                         ofrmTest.ShowDialog();
+                        ofrmTest.Dispose();
                     }
                 }
 
@@ -383,6 +384,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow ofrmTest = new frmHelpShow("DE", getAllFAQInfo(), "1001010");
             ofrmTest.ShowDialog();
+            ofrmTest.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
