@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("DE", dtFileNames);
                         objHlpShw.ShowDialog();
+                        objHlpShw.Dispose();
                     }
                 }
             }
@@ -368,6 +369,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "2001110");
             objHlpShw.ShowDialog();
+            objHlpShw.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
