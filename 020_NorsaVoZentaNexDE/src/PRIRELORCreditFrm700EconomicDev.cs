@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow userHelp = new frmHelpShow("DE", dtFileLoad);
                         userHelp.ShowDialog();
+                        userHelp.Dispose();
                     }
                 }
             }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
