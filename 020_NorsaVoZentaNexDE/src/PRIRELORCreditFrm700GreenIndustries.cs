@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.DE
 						}
 						NorsaVo.TalviRel.frmHelpShow frmShowHelp=new NorsaVo.TalviRel.frmHelpShow("DE",dtHelpFiles);
 						frmShowHelp.ShowDialog();
+						frmShowHelp.Dispose();
  
 					}				
 				}
@@ -410,6 +411,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow ofrmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(),"2001110");
             ofrmHelp.ShowDialog();
+            ofrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
