@@ -259,6 +259,7 @@ public class PRIRELORCreditFrm700HistoricPreserv : System.Windows.Forms.UserCont
 					}
 					frmHelpShow ofrmhelp = new frmHelpShow("DE", dt_PdfNames);
 					ofrmhelp.ShowDialog();
+					ofrmhelp.Dispose();
 				}
 			}
 		}
@@ -284,6 +285,7 @@ public class PRIRELORCreditFrm700HistoricPreserv : System.Windows.Forms.UserCont
     {
 		frmHelpShow ofrmhelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
 		ofrmhelp.ShowDialog();
+		ofrmhelp.Dispose();
 	}
     
     private DataTable getAllFAQInfo()
