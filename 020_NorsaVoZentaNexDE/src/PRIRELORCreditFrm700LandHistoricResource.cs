@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frmHelp = new frmHelpShow("DE", dtHelp);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
                 }
             }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
