@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow JALVOTIXProcess1 = new frmHelpShow("DE", dtFileNames);
                         JALVOTIXProcess1.ShowDialog();
+                        JALVOTIXProcess1.Dispose();
                     }
                 }
             }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.DE
             // its table.
             frmHelpShow OLTmeterHelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             OLTmeterHelp.ShowDialog();
+            OLTmeterHelp.Dispose();
         }
 
         #endregion
