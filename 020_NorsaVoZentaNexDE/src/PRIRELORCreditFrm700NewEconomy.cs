@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         var jalvoTixHelpShow = new frmHelpShow("DE", dtbl);
                         jalvoTixHelpShow.ShowDialog();
+                        jalvoTixHelpShow.Dispose();
                     }
                 }
             }
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.DE
             // The FAQ table and the help key both use "2001110". Change them together.
             var jalvoTixHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             jalvoTixHelpShow.ShowDialog();
+            jalvoTixHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
