@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHS = new frmHelpShow("DE", dtFaq);
                         frmHS.ShowDialog();
+                        frmHS.Dispose();
                     }
                 }
             }
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.DE
             // Screen help always opens the single topic listed in getAllFAQInfo.
             frmHelpShow frmHS = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHS.ShowDialog();
+            frmHS.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
