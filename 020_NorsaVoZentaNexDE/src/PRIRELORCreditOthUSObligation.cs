@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow fhelp = new frmHelpShow("DE", faqData);
                         fhelp.ShowDialog();
+                        fhelp.Dispose();
                     };
                 };
             }
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.DE
             DataTable faqData = getAllFAQInfo();
             frmHelpShow fhelp = new frmHelpShow("DE", faqData, "1401053");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
