@@ -564,6 +564,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frmHS = new frmHelpShow("DE", dataTableHelpFAQ);
                         frmHS.ShowDialog();
+                        frmHS.Dispose();
                     }
                 }
             }
@@ -592,6 +593,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow olthelp = new frmHelpShow("DE", getAllFAQInfo(),"1001009");
             olthelp.ShowDialog();
+            olthelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
