@@ -533,6 +533,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objHelp = new frmHelpShow("DE", dtblHelp);
                         objHelp.ShowDialog();
+                        objHelp.Dispose();
 
                     }
                 }
@@ -561,6 +562,7 @@ namespace NorsaVo.ZentaNex.DE
 
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("DE", this.getAllFAQInfo(), strHelpAll);
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
