@@ -376,6 +376,7 @@ namespace NorsaVo.ZentaNex.DE
                             odtFileNames.Rows.Add(strHelpFileName);
                         frmHelpShow ofrmHelp = new frmHelpShow("DE", odtFileNames);
                         ofrmHelp.ShowDialog();
+                        ofrmHelp.Dispose();
                     }
                 }
             }
@@ -401,6 +402,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow ofrm = new frmHelpShow("DE", getAllFAQInfo(),"1401038");
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
