@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.DE
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("DE", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("DE", this.getAllFAQInfo(), "1001121");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
