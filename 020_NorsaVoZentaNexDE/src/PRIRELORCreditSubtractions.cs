@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelpShow1 = new frmHelpShow("DE",dtFAQ);
                         frmHelpShow1.ShowDialog();
+                        frmHelpShow1.Dispose();
                     }
                 }
             }
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.DE
             // Opens help with the single fixed entry built by getAllFAQInfo.
             frmHelpShow frmHelpShow1 = new frmHelpShow("DE",getAllFAQInfo(),"1001028");
             frmHelpShow1.ShowDialog();
+            frmHelpShow1.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
