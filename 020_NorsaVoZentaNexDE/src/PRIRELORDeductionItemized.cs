@@ -295,6 +295,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         NorsaVo.TalviRel.frmHelpShow newfrmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", dtHelp);
                         newfrmHelp.ShowDialog();
+                        newfrmHelp.Dispose();
                     }
                 }
             }
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.DE
             // argument.
             NorsaVo.TalviRel.frmHelpShow newfrmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(),"1001034");
             newfrmHelp.ShowDialog();
+            newfrmHelp.Dispose();
         }
         /// <summary>
         /// Builds the FAQ list for this screen
