@@ -397,6 +397,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelpShowDialogue = new frmHelpShow("DE", dt);
                         frmHelpShowDialogue.ShowDialog();
+                        frmHelpShowDialogue.Dispose();
                     }
                 }
             }
@@ -423,6 +424,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelpShowDialogue = new frmHelpShow("DE", getAllFAQInfo(), "1001032");
             frmHelpShowDialogue.ShowDialog();
+            frmHelpShowDialogue.Dispose();
 
         }
         private DataTable getAllFAQInfo()
