@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow helpShow = new frmHelpShow("DE", dtTable);
                         helpShow.ShowDialog();
+                        helpShow.Dispose();
                     }
                 }
             }
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.DE
             // The help form is given a one-row FAQ table together with the same entry id.
             frmHelpShow helpShow = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
