@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow help = new frmHelpShow("DE", dt);
                         help.ShowDialog();
+                        help.Dispose();
                     }
                 }
             }
@@ -376,6 +377,7 @@ namespace NorsaVo.ZentaNex.DE
             // The help topic passed here must match the single row returned by getAllFAQInfo.
             frmHelpShow help = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             help.ShowDialog();
+            help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
