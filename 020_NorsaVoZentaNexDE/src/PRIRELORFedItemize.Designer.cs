@@ -1346,6 +1346,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         NorsaVo.TalviRel.frmHelpShow lobjIndFAQ = new NorsaVo.TalviRel.frmHelpShow("DE", tableFAQ);
                         lobjIndFAQ.ShowDialog();
+                        lobjIndFAQ.Dispose();
                     }
                 }
             }
@@ -1370,6 +1371,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow frmFAQInst = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             frmFAQInst.ShowDialog();
+            frmFAQInst.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
