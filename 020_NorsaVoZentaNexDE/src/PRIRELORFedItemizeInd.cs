@@ -177,6 +177,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow jalvotixHelpForm = new frmHelpShow("DE", dtFAQFileNames);
                         jalvotixHelpForm.ShowDialog();
+                        jalvotixHelpForm.Dispose();
                     }
                 }
             }
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow jalvotixHelpForm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             jalvotixHelpForm.ShowDialog();
+            jalvotixHelpForm.Dispose();
         }
 
         /// <summary>
