@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("DE", dtHelpData);
                         objHelpShow.ShowDialog();
+                        objHelpShow.Dispose();
                     }
                 }
 
@@ -299,6 +300,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "1001033");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         /// <summary>
