@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow objForm = new frmHelpShow("DE", dtFilesOnScreen);
                         objForm.ShowDialog();
+                        objForm.Dispose();
                     }
                 }
             }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.DE
             // file listed.
             frmHelpShow formHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001125");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
