@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow helpForm = new frmHelpShow("DE", faqDt);
                         helpForm.ShowDialog();
+                        helpForm.Dispose();
                     }
                 }
             }
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow dgHelp = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             dgHelp.ShowDialog();
+            dgHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
