@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.DE
                         frmHelpShow frhelpshowObj;
                         frhelpshowObj = new frmHelpShow("DE", dtblFAQInfo);
                         frhelpshowObj.ShowDialog();
+                        frhelpshowObj.Dispose();
                     }
                 }
             }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.DE
             frmHelpShow frhHelpShow;
             frhHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             frhHelpShow.ShowDialog();
+            frhHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
