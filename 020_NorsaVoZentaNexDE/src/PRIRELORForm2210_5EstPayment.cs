@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.DE
 						}
 						frmHelpShow frmHelp = new frmHelpShow("DE", dt);
 						frmHelp.ShowDialog();
+						frmHelp.Dispose();
 					}
 				}
 			}
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(),"201044");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
         private DataTable getAllFAQInfo()
