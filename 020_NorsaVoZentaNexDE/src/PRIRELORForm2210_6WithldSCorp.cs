@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmhlp = new frmHelpShow("DE", faqTable);
                         frmhlp.ShowDialog();
+                        frmhlp.Dispose();
                     }
                 }
             }
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.DE
             //JALVOTIX-10544 - Help implementation.
             frmHelpShow frmhlp = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             frmhlp.ShowDialog();
+            frmhlp.Dispose();
         }
 
         //JALVOTIX-10544 - Help implementation.
