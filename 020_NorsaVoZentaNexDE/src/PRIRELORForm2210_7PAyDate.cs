@@ -399,6 +399,7 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 					}
 					frmHelpShow frmHelp = new frmHelpShow("DE", helpTab);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -430,6 +431,7 @@ public class PRIRELORForm2210_7PAyDate : System.Windows.Forms.UserControl
 	{
 		frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "201044");
 		frmHelp.ShowDialog();
+		frmHelp.Dispose();
 	}
    
 	/// <summary>
