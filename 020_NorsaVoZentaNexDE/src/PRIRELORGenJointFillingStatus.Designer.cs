@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         TalviRel.frmHelpShow HelpShow = new TalviRel.frmHelpShow("DE", dtLink);
                         HelpShow.ShowDialog();
+                        HelpShow.Dispose();
                     }
                 }
             }
@@ -270,6 +271,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
