@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow helpfrm = new frmHelpShow((this.Name).Substring(5, 2), dt);
                     helpfrm.ShowDialog();
+                    helpfrm.Dispose();
                 }
             }
         }
@@ -291,6 +292,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow pphelpshow = new frmHelpShow("GA", getAllFAQInfo(), "");
             pphelpshow.ShowDialog();
+            pphelpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
