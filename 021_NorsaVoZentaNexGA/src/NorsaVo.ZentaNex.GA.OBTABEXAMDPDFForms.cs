@@ -728,6 +728,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtTmp);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
