@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX2210Ind", that is "GA".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dataTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -224,6 +225,7 @@ namespace NorsaVo.ZentaNex.GA
             // returned by getAllFAQInfo.
             frmHelpShow frmHelpShow = new frmHelpShow("GA", getAllFAQInfo(), "8001102");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
