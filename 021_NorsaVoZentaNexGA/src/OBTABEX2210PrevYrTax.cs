@@ -608,6 +608,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow ohelp = new frmHelpShow(this.Name.Substring(5, 2), dtpFileNames);
                     ohelp.ShowDialog();
+                    ohelp.Dispose();
                 }
             }
         }
