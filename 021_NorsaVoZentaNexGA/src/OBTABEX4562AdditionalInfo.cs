@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001015");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
         #endregion
         #region JALVOTIXHelp_ContextMenu
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX4562AdditionalInfo".
                     NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
