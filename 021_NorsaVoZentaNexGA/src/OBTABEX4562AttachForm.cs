@@ -396,6 +396,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX4562AttachForm" that is "GA".
                     NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), Bfqns);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
@@ -424,6 +425,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow frmHelp = new frmHelpShow("GA", getAllFAQInfo(), "1001007");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
 
