@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow JALVOTIXHelpShow = new frmHelpShow("GA", this.getAllFAQInfo(), "1001015");
             JALVOTIXHelpShow.ShowDialog();
+            JALVOTIXHelpShow.Dispose();
         }
 
         /// <summary>
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "GA". Renaming the control changes this code.
                     frmHelpShow JALVOTIXHelpShow = new frmHelpShow(this.Name.Substring(5, 2), JALVOTIXFaqTable);
                     JALVOTIXHelpShow.ShowDialog();
+                    JALVOTIXHelpShow.Dispose();
                 }
             }
 
