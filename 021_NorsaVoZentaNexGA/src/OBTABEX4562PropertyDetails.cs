@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             TalviRel.frmHelpShow helpFrm = new TalviRel.frmHelpShow("GA", getAllFAQInfo(), "10301030");
             helpFrm.ShowDialog();
+            helpFrm.Dispose();
 
         }
         private void OLTEditButton_ContextMenu(object sender, EventArgs e)
@@ -514,6 +515,7 @@ namespace NorsaVo.ZentaNex.GA
             // "OBTABEX4562PropertyDetails" that is "GA".
             TalviRel.frmHelpShow helpFrm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), Data);
             helpFrm.ShowDialog();
+            helpFrm.Dispose();
         }
             }
 
