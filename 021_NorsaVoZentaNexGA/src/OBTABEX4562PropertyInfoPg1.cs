@@ -629,6 +629,7 @@ namespace NorsaVo.ZentaNex.GA {
                     }
                     NorsaVo.TalviRel.frmHelpShow frmShowhelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), tblFAQ);
                     frmShowhelp.ShowDialog();
+                    frmShowhelp.Dispose();
                 }
             }
         }
@@ -646,6 +647,7 @@ namespace NorsaVo.ZentaNex.GA {
         void cmdHelp_Click(object sender, EventArgs e) {
             NorsaVo.TalviRel.frmHelpShow frmShowhelp = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "10301030");
             frmShowhelp.ShowDialog();
+            frmShowhelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo() {
             DataTable tblFAQ = new DataTable();
