@@ -516,6 +516,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001015");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         /// <summary>
@@ -557,6 +558,7 @@ namespace NorsaVo.ZentaNex.GA
                     // passed to the help form; for this page's name they are "GA".
                     NorsaVo.TalviRel.frmHelpShow frmHP = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtShow);
                     frmHP.ShowDialog();
+                    frmHP.Dispose();
                 }
             }
         }
