@@ -539,6 +539,7 @@ namespace NorsaVo.ZentaNex.GA
             DataTable dtr = getAllFAQInfo();
             frmHelpShow tphlp = new frmHelpShow("GA", dtr, "1001015");
             tphlp.ShowDialog();
+            tphlp.Dispose();
         }
 
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
@@ -572,6 +573,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow serviceHelpView = new frmHelpShow(this.Name.Substring(5, 2), dtblHelpFile);
                     serviceHelpView.ShowDialog();
+                    serviceHelpView.Dispose();
                 }
             }
         }
