@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.GA
 			{
 			frmHelpShow objFrmHelpShow = new frmHelpShow("GA" , getAllFAQInfo() , "1001015");
 			objFrmHelpShow.ShowDialog();
+			objFrmHelpShow.Dispose();
 			}
 
 		private void JALVOTIXHelp_ContextMenu(object sender , EventArgs e)
@@ -399,6 +400,7 @@ namespace NorsaVo.ZentaNex.GA
 						}
 					frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5,2) , dtbl);
 					objFrmHelpShow.ShowDialog();
+					objFrmHelpShow.Dispose();
 					}
 				}
 			}
