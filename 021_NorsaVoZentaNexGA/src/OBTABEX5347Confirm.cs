@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX5347Confrm" gives "GA". A name shorter than seven characters throws.
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQList);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.GA
          {
              NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "8001102");
              frmHelp.ShowDialog();
+             frmHelp.Dispose();
          }
          public DataTable getAllFAQInfo()
          {
