@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow JALVOTIXHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtTemp);
                     JALVOTIXHelpShow.ShowDialog();
+                    JALVOTIXHelpShow.Dispose();
                 }
             }
         }
@@ -407,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow JALVOTIXHelpShow = new frmHelpShow("GA", getAllFAQInfo(), "");
             JALVOTIXHelpShow.ShowDialog();
+            JALVOTIXHelpShow.Dispose();
         }
 
         // Generic function for getting all FAQ Information
