@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.GA
                     // this control's name.
                     frmHelpShow DslipHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     DslipHelp.ShowDialog();
+                    DslipHelp.Dispose();
                 }
             }
         }
@@ -407,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow DslipHelp = new frmHelpShow("GA", getAllFAQInfo(), "3001045");
             DslipHelp.ShowDialog();
+            DslipHelp.Dispose();
         }
 
         /// <summary>
