@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXAmendedInfo" gives "GA". A name shorter than 7 characters throws.
                     NorsaVo.TalviRel.frmHelpShow ofrm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     ofrm.ShowDialog();
+                    ofrm.Dispose();
                 }
             }
         }
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.GA
             NorsaVo.TalviRel.frmHelpShow ofrm = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "3001045");
 
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
