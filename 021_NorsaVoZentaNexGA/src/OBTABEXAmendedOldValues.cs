@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.GA {
                     // "OBTABEXAmendedOldValues" that gives "GA".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), DT);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.GA {
             // changing the other.
             frmHelpShow frmHelp = new frmHelpShow("GA", getAllFAQInfo(), "3001045");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         /// <summary>
         /// This procedure is to get FAQ file info
