@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow formHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -206,6 +207,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow formHelp = new frmHelpShow("GA", getAllFAQInfo(),"3001045");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
