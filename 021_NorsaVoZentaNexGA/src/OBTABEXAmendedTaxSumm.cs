@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.GA
                     else { dt.Rows.Add(new object[] { strFilename }); }
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
