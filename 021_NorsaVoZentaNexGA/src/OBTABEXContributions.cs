@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow newHelpForm = new frmHelpShow("GA", faqInfo);
                     newHelpForm.ShowDialog();
+                    newHelpForm.Dispose();
                 }
             }
         }
@@ -444,6 +445,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow newHelpForm = new frmHelpShow("GA", getAllFAQInfo(), "1001024");
             newHelpForm.ShowDialog();
+            newHelpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
