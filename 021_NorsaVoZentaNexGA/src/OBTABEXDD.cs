@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.GA
                      // "OBTABEXDD", that gives "GA".
                      TalviRel.frmHelpShow fHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2),  dt);
                       fHelp.ShowDialog();
+                      fHelp.Dispose();
                   }
               }
           }
