@@ -583,6 +583,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow oHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFileList);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
