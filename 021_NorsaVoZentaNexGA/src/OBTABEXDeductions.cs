@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.GA
 					// is "GA", so the name must have at least 7 characters.
 					frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), helpData);
 					help.ShowDialog();
+					help.Dispose();
 				}
 			}
 		}
@@ -229,6 +230,7 @@ namespace NorsaVo.ZentaNex.GA
 		{
 			frmHelpShow helpFAQ = new frmHelpShow("GA", getAllFAQInfo(), "1001010");
 			helpFAQ.ShowDialog();
+			helpFAQ.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
