@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow frmHelpShowobj = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
                     frmHelpShowobj.ShowDialog();
+                    frmHelpShowobj.Dispose();
                 }
             }
         }
@@ -418,6 +419,7 @@ namespace NorsaVo.ZentaNex.GA
             System.Data.DataTable faqtopic = getAllFAQInfo();
             frmHelpShow frmHelpShowobj = new frmHelpShow("GA", faqtopic, "2001041");
             frmHelpShowobj.ShowDialog();
+            frmHelpShowobj.Dispose();
 
             //Help Click
         }
