@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.GA
                         dtFAQ.Rows.Add(strHlp);
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow fc = new frmHelpShow("GA", this.getAllFAQInfo(), "");
             fc.ShowDialog();
+            fc.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
