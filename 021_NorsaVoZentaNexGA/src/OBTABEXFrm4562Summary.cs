@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.GA
             frmHelpShow jalriFenHelpView;
             jalriFenHelpView = new frmHelpShow("GA", getAllFAQInfo(),"1001015");
             jalriFenHelpView.ShowDialog();
+            jalriFenHelpView.Dispose();
         }
 
         private void JALVOTIXEditButton_ContextMenu(object sender, EventArgs e)
@@ -438,6 +439,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXFrm4562Summary" yields "GA". Renaming the control changes this code.
                     jalriFenHelpView = new frmHelpShow(this.Name.Substring(5, 2), JALVOTIXHelpDT);
                     jalriFenHelpView.ShowDialog();
+                    jalriFenHelpView.Dispose();
                 }
             }
         }
