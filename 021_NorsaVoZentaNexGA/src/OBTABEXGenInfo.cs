@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXGenInfo" gives "GA".
                     NorsaVo.TalviRel.frmHelpShow objHelpData = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelpData.ShowDialog();
+                    objHelpData.Dispose();
                 }
             }
         }
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.GA
         {            
                 NorsaVo.TalviRel.frmHelpShow objHelpData = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(),"");
                 objHelpData.ShowDialog();
+                objHelpData.Dispose();
         }
         //Frequently asking question loading
         public DataTable getAllFAQInfo()
