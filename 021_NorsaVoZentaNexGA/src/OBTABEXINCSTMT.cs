@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpFile = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmHelpFile.ShowDialog();
+                    frmHelpFile.Dispose();
                 }
             }
         }
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow frmedcinfo = new NorsaVo.TalviRel.frmHelpShow("GA",getAllFAQInfo(), "1001015");
             frmedcinfo.ShowDialog();
+            frmedcinfo.Dispose();
         }
 
         public DataTable getAllFAQInfo()
