@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFileName);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "2001040");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         #endregion
 
