@@ -691,6 +691,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow hel = new frmHelpShow(this.Name.Substring(5, 2), dtFaq);
                     hel.ShowDialog();
+                    hel.Dispose();
                 }
             }
         }
@@ -701,6 +702,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow hel = new frmHelpShow("GA", getAllFAQInfo(),"2001042");
             hel.ShowDialog();
+            hel.Dispose();
         }
 
         public DataTable getAllFAQInfo()
