@@ -659,6 +659,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow formHelp = new frmHelpShow(Name.Substring(5, 2), strControlDesc);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -692,6 +693,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow oFAQ = new frmHelpShow("GA", getAllFAQInfo(), "2001044");
             oFAQ.ShowDialog();
+            oFAQ.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
