@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.GA
                     // OBTABEXINDCR4 that gives "GA".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow objfrmHelp = new frmHelpShow("GA", getAllFAQInfo(), "2001040");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
