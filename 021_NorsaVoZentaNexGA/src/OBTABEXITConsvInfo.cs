@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow newfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl_files);
                     newfrmHelp.ShowDialog();
+                    newfrmHelp.Dispose();
                 }
             }
         }
