@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow testfrm = new frmHelpShow(this.Name.Substring(5, 2), dtJALVOTIXHlp);
                     testfrm.ShowDialog();
+                    testfrm.Dispose();
                 }
             }
         }
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow objFrmInfo = new NorsaVo.TalviRel.frmHelpShow("GA" + "", getAllFAQInfo(), "");
             objFrmInfo.ShowDialog();
+            objFrmInfo.Dispose();
         }
 
         public DataTable getAllFAQInfo()
