@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow osHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     osHelp.ShowDialog();
+                    osHelp.Dispose();
                 }
             }
         }
