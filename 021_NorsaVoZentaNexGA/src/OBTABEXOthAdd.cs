@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXOthAdd" this is "GA".
                     frmHelpShow objHelpPage = new frmHelpShow(this.Name.Substring(5, 2), prmHelpMenuFileList);
                     objHelpPage.ShowDialog();
+                    objHelpPage.Dispose();
                 }
             }
         }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.GA
         {           
             frmHelpShow objHlp = new frmHelpShow("GA", this.getAllFAQInfo(), "1001007");
             objHlp.ShowDialog();
+            objHlp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
