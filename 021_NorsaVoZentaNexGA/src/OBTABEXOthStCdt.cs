@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow ObjFrm = new frmHelpShow(this.Name.Substring(5, 2), dtFileTable);
                     ObjFrm.ShowDialog();
+                    ObjFrm.Dispose();
                 }
             }
         }
@@ -417,6 +418,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow ObjFrm = new frmHelpShow("GA", getAllFAQInfo(), "1001015");
             ObjFrm.ShowDialog();
+            ObjFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
