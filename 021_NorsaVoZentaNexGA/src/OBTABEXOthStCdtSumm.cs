@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -416,6 +417,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow frmHelp = new frmHelpShow("GA", getAllFAQInfo(), "1001015");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
                public DataTable getAllFAQInfo()
