@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.GA
             // id as the topic.
             frmHelpShow help = new frmHelpShow("GA", getAllFAQInfo(), "1001007");
             help.ShowDialog();
+            help.Dispose();
         }  
 
         /// <summary>
@@ -498,6 +499,7 @@ namespace NorsaVo.ZentaNex.GA
                     // yields "GA".
                     frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), dtbl_FileNames);
                     help.ShowDialog();
+                    help.Dispose();
 
                 }
             }
