@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXOtherCdts" gives "GA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow objHelp = new frmHelpShow("GA", getAllFAQInfo(), "");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         //Function to get all FAQ Info corresponding to a tab
         public DataTable getAllFAQInfo()
