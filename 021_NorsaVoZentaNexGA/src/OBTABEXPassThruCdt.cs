@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow helpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
 
@@ -401,6 +402,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow helpshow = new frmHelpShow("GA", getAllFAQInfo(), "");
             helpshow.ShowDialog();
+            helpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
