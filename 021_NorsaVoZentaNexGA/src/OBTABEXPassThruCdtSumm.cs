@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.GA
                          // "OBTABEXPassThruCdtSumm" this is "GA".
                          frmHelpShow objfrmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpListInfo);
                          objfrmhelp.ShowDialog();
+                         objfrmhelp.Dispose();
                     }
 
                }
@@ -458,6 +459,7 @@ namespace NorsaVo.ZentaNex.GA
                // builds, which here has a FileName column and no rows.
                frmHelpShow objfrmhelp = new frmHelpShow("GA", getAllFAQInfo(), "");
                objfrmhelp.ShowDialog();
+               objfrmhelp.Dispose();
 
           }
           public DataTable getAllFAQInfo()
