@@ -696,6 +696,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 TalviRel.frmHelpShow oTmpRet = new TalviRel.frmHelpShow(this.Name.Substring(5, 2),dt);
                 oTmpRet.ShowDialog();
+                oTmpRet.Dispose();
             }
         }
 
@@ -719,6 +720,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             TalviRel.frmHelpShow oTmpRet = new TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001018");
             oTmpRet.ShowDialog();
+            oTmpRet.Dispose();
         }
 
         public DataTable getAllFAQInfo()
