@@ -462,6 +462,7 @@ namespace NorsaVo.ZentaNex.GA
 					
 					frmHelpShow objPopUpHelp= new frmHelpShow(this.Name.Substring(5,2),dtHelpTable);
 					objPopUpHelp.ShowDialog();
+					objPopUpHelp.Dispose();
 				}
 			}
 		}
@@ -487,6 +488,7 @@ namespace NorsaVo.ZentaNex.GA
 			//Opens up help window to search and read FAQs
 			frmHelpShow objHelpPopUp = new frmHelpShow("GA",getAllFAQInfo(),"2001041");
 			objHelpPopUp.ShowDialog();
+			objHelpPopUp.Dispose();
 		}
 		
 		public DataTable getAllFAQInfo()
