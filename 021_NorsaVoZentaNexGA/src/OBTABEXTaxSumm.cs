@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow oHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
