@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.GA
                     // state code for the help viewer.
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001025");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
