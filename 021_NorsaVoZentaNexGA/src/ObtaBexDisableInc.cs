@@ -476,6 +476,7 @@ jalvotixTable.Rows.Add(strFileName);
 // gives "GA".
 NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),jalvotixTable);
 objJALVOTIXHelpShow.ShowDialog();
+objJALVOTIXHelpShow.Dispose();
 }
 }
 }
@@ -500,6 +501,7 @@ private void cmdHelp_Click(object sender, System.EventArgs e)
 {
 NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelpShow = new NorsaVo.TalviRel.frmHelpShow("GA",getAllFAQInfo(),"4001053");
 objJALVOTIXHelpShow.ShowDialog();
+objJALVOTIXHelpShow.Dispose();
 }
 public System.Data.DataTable getAllFAQInfo()
 {
