@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.GA
                     // Characters 5 and 6 of "OBTABEXINDCR1" give the state code "GA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
 
@@ -370,6 +371,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow objHelp = new frmHelpShow("GA", getAllFAQInfo(), "2001039");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
