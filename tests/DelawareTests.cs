@@ -368,5 +368,120 @@ namespace NorsaVo.Tests
             Assert.Equal("2 $ 793", XMLFormConnect.XMLQuery("select de_no_exmpts_pri from de_pri_200_01").Rows[0][0] + " " + frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void EconomicDevelopmentCreditTypedWithAThousandsSeparatorIsSavedAsItsAmount()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditFrm700EconomicDev());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeEcoPriCcorp", true).First()).JALVOTIXText = "1,500";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("1500", XMLFormConnect.XMLQuery("select pri_ccorp_cdt from de_eco_pri_dpt_cdt").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void AmendedReturnsHowToPayNamesTheDelawareDivisionOfRevenueAsPayee()
+        {
+            Form frmMain = OpenSample("");
+            // 30,000 added to Delaware AGI turns the sample's refund into a balance due.
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORCreditAdditions());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeFiduciaryAdjPri", true).First()).JALVOTIXText = "30000";
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORAmendedReason());
+            Application.DoEvents();
+            CurrentPage(frmMain).Controls.Find("txtStateAmdExpln", true).First().Text = "Corrected income";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("PRIRELORAMDPDFForms", CurrentPage(frmMain).Name);
+            string strHowToPay = "";
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmInfo = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTOLTBlankForm");
+                if (frmInfo != null)
+                {
+                    tmrDialog.Stop();
+                    strHowToPay = frmInfo.Controls.OfType<TextBox>().First().Text;
+                    frmInfo.Close();
+                }
+            };
+            tmrDialog.Start();
+            Control ctlHowToPay = CurrentPage(frmMain).Controls.Find("linkLabel1", true).First();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctlHowToPay, new object[] { EventArgs.Empty });
+            tmrDialog.Dispose();
+            Assert.Contains("payable to \"Delaware Division of Revenue\"", strHowToPay);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form2210PaymentDatesPageSavedWithNoDateChosenStoresThePenaltyAndNetAmountsAndGoesOn()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORForm2210_7PAyDate());
+            Application.DoEvents();
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.NotEqual("PRIRELORForm2210_7PAyDate", CurrentPage(frmMain).Name);
+            // No penalty on the sample: its $793 refund is the net refund and nothing is due.
+            Assert.Equal("0|0|793", string.Join("|", XMLFormConnect.XMLQuery("select de_penalties_due,de_net_balance_due,de_net_refund from de_pri_200_01").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void ItemizeAnswerYesSavedIsShownWhenThePageIsOpenedAgain()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORFedItemizeInd());
+            Application.DoEvents();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDeFschaItemizeDedInd", true).First()).CheckedIndex = 0;
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORFedItemizeInd());
+            Application.DoEvents();
+            Assert.Equal("1", ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDeFschaItemizeDedInd", true).First()).Value.ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PartYearJointFilerFilingAsResidentGoesOnToTheIncomeSplitPage()
+        {
+            Form frmMain = OpenSample("");
+            // The residency page marks the sample's joint filer as a part-year resident.
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoResidentType", true).First()).Value = "P";
+            SaveAndContinue(CurrentPage(frmMain));
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORResFilingStatus());
+            Application.DoEvents();
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)CurrentPage(frmMain).Controls.Find("rdoDEPYResInd", true).First()).CheckedIndex = 0;
+            SaveAndContinue(CurrentPage(frmMain));
+            // Filing as a resident with the sample's 800 of taxable interest: the income is split between the spouses.
+            Assert.Equal("PRIRELORIncomeResiAndAdjustments", CurrentPage(frmMain).Name);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void Form329AmountsTypedWithThousandsSeparatorsAreSaved()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORf329Info());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeBox3", true).First()).JALVOTIXText = "1,000";
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeCurrActu", true).First()).JALVOTIXText = "2,500";
+            SaveAndContinue(CurrentPage(frmMain));
+            Assert.Equal("1000 2500", XMLFormConnect.XMLQuery("select de_box3 from de_f329").Rows[0][0] + " " + XMLFormConnect.XMLQuery("select de_curr_actu from de_f329").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void PaymentsTypedWithAThousandsSeparatorMoveTheMeter()
+        {
+            Form frmMain = OpenSample("");
+            CurrentPage(frmMain).Parent.Controls.Add(new NorsaVo.ZentaNex.DE.PRIRELORPayments());
+            Application.DoEvents();
+            ((JALVOTIXTextControl.JALVOTIXTxtBox)CurrentPage(frmMain).Controls.Find("txtDeEstPayCdtLstyrPri", true).First()).JALVOTIXText = "1,200";
+            SaveAndContinue(CurrentPage(frmMain));
+            // The sample's $793 refund, its 200 estimated raised to 1,200.
+            Assert.Equal("$1,793", frmMain.Controls.Find("lblRefundOweVal", true).First().Text);
+            frmMain.Dispose();
+        }
     }
 }

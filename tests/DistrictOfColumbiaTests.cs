@@ -850,5 +850,117 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "12000", "20" }, new[] { Stored("dc_rent_paid", "dc_schedule_h"), Stored("dc_llacode", "dc_schedule_h") });
             frmHub.Dispose();
         }
+
+        [Fact]
+        public void InterviewsCustodianPageSavesAnAddressThatHoldsAComma()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            ((ToolStripDropDownItem)Find<ToolStrip>(frmShell, "msStateHeader").Items["infrStateCredits"]).DropDownItems["llblPropTaxCdtNav"].PerformClick();
+            Application.DoEvents();
+            SaveAndContinue(frmShell);
+            SaveAndContinue(frmShell);
+            Control ctlCustodian = SaveAndContinue(frmShell);
+            Assert.Equal("NORRILIAEITCCustInfo", ctlCustodian.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustSSN").JALVOTIXText = "212-34-5678";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustFName").JALVOTIXText = "MARY";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustLName").JALVOTIXText = "CUSTODIAN";
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthMM").SelectedIndex = 3;
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthDD").SelectedIndex = 4;
+            Find<UltraComboEditor>(ctlCustodian, "cboCustBirthYY").SelectedIndex = 40;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlCustodian, "txtCustAddr").JALVOTIXText = "1200 FIRST ST NW, REAR";
+            Assert.NotEqual("NORRILIAEITCCustInfo", SaveAndContinue(frmShell).Name);
+            Assert.Equal("1200 FIRST ST NW, REAR", Stored("dc_custodian_addr", "dc_EITC_eligible"));
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void PhysiciansCertificatePageClearsTheRetirementDateMarksOnceTheDateIsChosen()
+        {
+            Form frmShell = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", SampleReturn());
+            frmShell.Show();
+            Application.DoEvents();
+            Control ctlPage = (Control)Activator.CreateInstance(Type.GetType("NorsaVo.ZentaNex.DC.NORRILIAD2440PhyCertInfo, NorsaVo.ZentaNex.DC", true));
+            Find<SplitContainer>(frmShell, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            Application.DoEvents();
+            string[] strDateParts = { "cboDcD2440RetDateDd", "cboDcD2440RetDateMm", "cboDcD2440RetDateYy" };
+            // Nothing entered: the save marks the three parts of the date.
+            Assert.Same(ctlPage, SaveAndContinue(frmShell));
+            Assert.All(strDateParts, strPart => Assert.Equal(BraneNo.JALVOTIXErrColor, Find<UltraComboEditor>(ctlPage, strPart).Appearance.BackColor));
+            foreach (string strPart in strDateParts)
+            {
+                Find<UltraComboEditor>(ctlPage, strPart).SelectedIndex = 5;
+            }
+            // The date is now whole; the page stays for the other empty fields, the date parts unmarked.
+            Assert.Same(ctlPage, SaveAndContinue(frmShell));
+            Assert.All(strDateParts, strPart => Assert.Equal(System.Drawing.Color.White, Find<UltraComboEditor>(ctlPage, strPart).Appearance.BackColor));
+            frmShell.Dispose();
+        }
+
+        [Fact]
+        public void FP31ScheduleD2sMenuDeleteOffersItsTwoPropertiesInItsOwnPicker()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAFP31SchD2", SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            foreach (string strProperty in new[] { "WAREHOUSE", "OFFICE" })
+            {
+                Click(Find<Control>(frmScreen, "NORRILIAFP31SchD2"), "cmdFP31SchD2Add");
+                Control ctlInfo = Find<Control>(frmScreen, "NORRILIAFP31SchD2Info");
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlInfo, "txtDcFp31Schd2PropType").JALVOTIXText = strProperty;
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlInfo, "txtDcFp31Schd2OwnAddr").JALVOTIXText = "100 MAIN ST";
+                Click(ctlInfo, "cmdJALVOTIXSaveandContinue");
+            }
+            Control ctlList = Find<Control>(frmScreen, "NORRILIAFP31SchD2");
+            string strPicker = null;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmPicker = Application.OpenForms.OfType<frmMultiEntryDelete>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmPicker == null) return;
+                strPicker = frmPicker.Text + ": " + frmPicker.Controls.OfType<ListView>().First().Items.Count;
+                frmPicker.Close();
+            };
+            tmrDialog.Start();
+            ctlList.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Equal("Delete - FP31 Schedule D2: 2", strPicker);
+            frmScreen.Dispose();
+        }
+
+        [Fact]
+        public void OtherStatesCreditStaysOpenUntilItsStateIsChosen()
+        {
+            Form frmScreen = Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIAOutStateCreditSummary", SampleReturn());
+            frmScreen.Show();
+            Application.DoEvents();
+            Form frmCredit = null;
+            bool blnOpenAfterSave = false;
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmTop = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Name == "frmNORRILIAOutStateCredit" && frmOpen.Visible);
+                if (frmTop == null) return;
+                if (frmCredit == null)
+                {
+                    frmCredit = frmTop;
+                    Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmTop, "txtTaxPaidToOthSt").JALVOTIXText = "250";
+                    Click(frmTop, "cmdJALVOTIXSaveandContinue");
+                    return;
+                }
+                // Still open after the save: the user sees the state's error and can choose one.
+                blnOpenAfterSave = true;
+                frmTop.Close();
+            };
+            tmrDialog.Start();
+            Click(Find<Control>(frmScreen, "NORRILIAOutStateCreditSummary"), "cmdOutStateCdtAdd");
+            tmrDialog.Dispose();
+            Assert.NotNull(frmCredit);
+            Assert.True(blnOpenAfterSave);
+            Assert.Null(Stored("dc_txe_otherstate", "dc_outstate_credit"));
+            frmScreen.Dispose();
+        }
     }
 }

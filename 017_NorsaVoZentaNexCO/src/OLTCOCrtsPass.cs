@@ -44,13 +44,13 @@ namespace NorsaVo.ZentaNex.CO
         public OLTCOCrtsPass(string Action, decimal CdtsPassId, Double Cocrdamt)
         {
 
-            BraneNo.gstrControlName = this.Name;
             gstrAction = Action;
             gdecCdtsPassId = CdtsPassId;
             CoTotcrdamt = Cocrdamt;
 
             // Required for Windows Form Designer support
             InitializeComponent();
+            BraneNo.gstrControlName = this.Name;
             ApplyTheme();
 
             this.Icon = PribeNia.ShowIcon;
@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.CO
                 }
                 catch (Exception errExpn)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, errExpn.Message.ToString());
                 }
             }
@@ -297,6 +298,14 @@ namespace NorsaVo.ZentaNex.CO
 
                     }
                 }
+                totaltransamt += FormatAmount(txtCoElrevanCdtDisP3.JALVOTIXText);
+                if (totaltransamt > CoTotcrdamt)
+                {
+                    errProvShareCredit.SetError(txtCoElrevanCdtDisP3, BraneNo.getErrorMessage("MoneyErr"));
+                    txtCoElrevanCdtDisP3.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtCoElrevanCdtDisP3.JALVOTIXErrorFlag = 1;
+                    blnErrFlag = true;
+                }
 
             }
         }
@@ -315,6 +324,7 @@ namespace NorsaVo.ZentaNex.CO
         {
             frmHelpShow frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001010");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -352,6 +362,7 @@ namespace NorsaVo.ZentaNex.CO
                     frmHelpShow frmHelpShow = new frmHelpShow("CO", getAllFAQInfo(), "1001010");
                     frmHelpShow = new frmHelpShow("CO", obDataTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -399,9 +410,10 @@ namespace NorsaVo.ZentaNex.CO
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

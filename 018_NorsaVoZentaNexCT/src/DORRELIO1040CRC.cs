@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.CT
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "CT");
@@ -243,13 +244,13 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string FAQName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     FAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     FAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -276,6 +277,7 @@ namespace NorsaVo.ZentaNex.CT
 
                     frmHelpShow ZentaNex = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     ZentaNex.ShowDialog();
+                    ZentaNex.Dispose();
                 }
             }
         }
@@ -322,6 +324,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow ZentaNex = new frmHelpShow("CT", getAllFAQInfo(), "1001009");
             ZentaNex.ShowDialog();
+            ZentaNex.Dispose();
         }
 
         public DataTable getAllFAQInfo()

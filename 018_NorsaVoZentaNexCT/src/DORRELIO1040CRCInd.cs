@@ -13,7 +13,7 @@ namespace NorsaVo.ZentaNex.CT
         #region Global_Variables
 
         /// <summary>
-        /// Nothing in this class sets this flag, so saving and navigation always go ahead here.
+        /// Set when saving fails, so navigation does not go ahead after a failed save.
         /// </summary>
         bool blnErrFlag;
 
@@ -89,6 +89,7 @@ namespace NorsaVo.ZentaNex.CT
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -140,6 +141,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -148,14 +150,14 @@ namespace NorsaVo.ZentaNex.CT
         {
             string xPath = "";
             // Help paths come from the Tag of the focused control, or its parent's Tag when the
-            // control has no name; several paths are split on '#'.
+            // control has no tag; several paths are split on '#'.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     xPath = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     xPath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -180,6 +182,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIO1040CRCInd" this is "CT".
                     var oItem = new frmHelpShow(Name.Substring(5, 2), dt);
                     oItem.ShowDialog();
+                    oItem.Dispose();
                 }
             }
         }

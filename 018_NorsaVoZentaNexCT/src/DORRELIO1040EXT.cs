@@ -256,8 +256,8 @@ namespace NorsaVo.ZentaNex.CT
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set only by ValidateInputs. A failure inside the update is caught and
-            // logged, so the screen still moves on after a failed write.
+            // blnErrFlag is set by ValidateInputs and by a failure inside the update, so the
+            // screen stays in place after a failed write.
             if (!blnErrFlag)
             {
                 // The 1127 payment-extension screen comes next only when its box is checked.
@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.CT
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                     // CalculateRefundMeter and the history insert run even when the update above
                     // threw, because the inner catch swallows the error.
@@ -793,14 +794,13 @@ namespace NorsaVo.ZentaNex.CT
             string fileTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. When that Tag is null, Convert.ToString
-                // gives an empty string and no help opens. The parent's Tag is used only for a
-                // control with no name.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used; the parent's Tag is used when the control
+                // has no Tag.
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -825,6 +825,7 @@ namespace NorsaVo.ZentaNex.CT
                     // than 7 characters would throw.
                     TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), tagDataTable);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -873,6 +874,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("CT", getAllFAQInfo(),"1001009");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

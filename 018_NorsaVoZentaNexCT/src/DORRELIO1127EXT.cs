@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (System.Exception Exc)
                 {
+                    mblnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Exc.Message.ToString());
                 }
 
@@ -809,24 +810,22 @@ namespace NorsaVo.ZentaNex.CT
         #region Context Menu and Control Invocation Event Handlers.
 
         /// <summary>
-        /// The help code comes from the Tag of the active control. If the control has no Name, the
+        /// The help code comes from the Tag of the active control. If the control has no Tag, the
         /// help code comes from its parent's Tag instead.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpCode = "";
-            // Only Tag is tested for null here. When the parent has a Tag but the control does
-            // not, Convert.ToString gives "" and no help is shown.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpCode = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpCode = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -854,6 +853,7 @@ namespace NorsaVo.ZentaNex.CT
                     // Any new name must keep that prefix length.
                     frmHelpShow FaqHelp = new frmHelpShow((this.Name).Substring(5, 2), dtActiveControlHelp);
                     FaqHelp.ShowDialog();
+                    FaqHelp.Dispose();
                 }
 
 
@@ -914,6 +914,7 @@ namespace NorsaVo.ZentaNex.CT
             // getAllFAQInfo returns.
             frmHelpShow FaqHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001009");
             FaqHelp.ShowDialog();
+            FaqHelp.Dispose();
         }
 
         /// <summary>

@@ -188,9 +188,11 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     catch (Exception ex)
                     {
-                        // A failed update is logged and the steps after it still run.
+                        // A failed update is logged and flags an error, so the steps after it are skipped.
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                             BraneNo.gstrControlName, ex.Message);
+                        blnErrFlag = true;
+                        return;
                     }
                     CalculateRefundMeter();
                     XMLConnect.manageSessionHistory("INSERT", Name, "CT");
@@ -224,17 +226,17 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var strTempHelpText = "";
-            // When the focused control has no name (an inner part of a composite field), the help
+            // When the focused control has no Tag (an inner part of a composite field), the help
             // key comes from its parent's Tag. A Tag may list several help files separated by '#'.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (Convert.ToString(ActiveControl.Tag).Trim() != "")
                 {
                     strTempHelpText = Convert.ToString(ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                         strTempHelpText = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
             }
@@ -258,6 +260,7 @@ namespace NorsaVo.ZentaNex.CT
                 // form.
                 var frmHelpIndivShow = new frmHelpShow(Name.Substring(5, 2), dtHelpFiles);
                 frmHelpIndivShow.ShowDialog();
+                frmHelpIndivShow.Dispose();
             }
         }
 
@@ -285,6 +288,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelpScrShow = new frmHelpShow("CT", getAllFAQInfo(), @"1001009");
             frmHelpScrShow.ShowDialog();
+            frmHelpScrShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -318,11 +322,12 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared while saving and set again afterwards, because the
+                // The nav-link flag is cleared while saving and restored afterwards, because the
                 // warning step below depends on it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -124,8 +124,8 @@ namespace NorsaVo.ZentaNex.CT
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);                
             } else
             {
-                pnlStCtElrevanSchA.Visible = false;
-                pnlCdtElrevanPaidOthStInd.Visible = false;
+                pnlStCtElrevanSchA.Visible = true;
+                pnlCdtElrevanPaidOthStInd.Visible = true;
                 cmdJALVOTIXSaveandContinue.Location = new Point(414, 406);
             }
 
@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }  // End: VerifyAndSaveCustomerInfo
@@ -332,14 +333,14 @@ namespace NorsaVo.ZentaNex.CT
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //last active control was a text box - hence tags are present in text box
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
-                    // A named active control carries its own help tags. Otherwise the tags are
+                    // An active control with help tags carries its own. Otherwise the tags are
                     // read from its parent, as with combo boxes and option sets.
                     strFAQTags = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 //last active control was combo box or check boxes  - hence tags are present in the parent control
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQTags = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -366,6 +367,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOAlternativeMinTax".Substring(5, 2) is "CT".
                     frmHelpShow fAQ = new frmHelpShow(this.Name.Substring(5, 2), dtFAQTags);
                     fAQ.ShowDialog();
+                    fAQ.Dispose();
                 }
             }
         }
@@ -399,6 +401,7 @@ namespace NorsaVo.ZentaNex.CT
             // The dialog opens on topic 5001032 and lists every topic from getAllFAQInfo.
             frmHelpShow fAQ = new frmHelpShow("CT", getAllFAQInfo(), "5001032");
             fAQ.ShowDialog();
+            fAQ.Dispose();
         }
 
         /// <summary>
@@ -470,10 +473,11 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // Turn off the navigation-link flag while saving so the save runs as a plain save.
-                // It is set back to true afterwards because the warning step below depends on it.
+                // Its earlier value is restored afterwards because the warning step below depends on it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

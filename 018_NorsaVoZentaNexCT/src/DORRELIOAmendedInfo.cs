@@ -769,8 +769,8 @@ namespace NorsaVo.ZentaNex.CT
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo. Navigation
-            // happens only after a save attempt that passes validation.
+            // blnErrFlag is set by ValidateInputs or a failed save inside VerifyAndSaveCustomerInfo.
+            // Navigation happens only after a save that passes validation and succeeds.
             if (blnErrFlag == false)
             {
                 // Full access with type 1 goes to the old-values screen. Every other combination
@@ -879,6 +879,7 @@ namespace NorsaVo.ZentaNex.CT
                     //Refund Meter
                     queryclause = "update state_amended_org set";
                     queryclause += " after_paid_elrevan='" + Convert.ToString(txtAfterPaidElrevan.JALVOTIXText).Replace("'", "''") + "'";
+                    queryclause += " where state_abbr='CT'";
 
                     XMLConnect.XMLQuery(queryclause);
                     CalculateRefundMeter();
@@ -889,6 +890,7 @@ namespace NorsaVo.ZentaNex.CT
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -906,13 +908,12 @@ namespace NorsaVo.ZentaNex.CT
             string strFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag even if that Tag is null. This gives an
-                // empty file name and no help window.
-                if (this.ActiveControl.Name != "")
+                // The active control's own Tag is used, else its parent's.
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFilename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -939,6 +940,7 @@ namespace NorsaVo.ZentaNex.CT
                     // passed as the state code.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -966,6 +968,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelp = new frmHelpShow("CT", getAllFAQInfo(), "6001035");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

@@ -122,9 +122,9 @@ namespace NorsaVo.ZentaNex.CT
             string tempStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 { tempStr = Convert.ToString(this.ActiveControl.Tag).Trim(); }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 { tempStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim(); }
                 if (tempStr != "")
                 {
@@ -144,6 +144,7 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), tempDt);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
 
             }
@@ -166,6 +167,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("CT", getAllFAQInfo(), "6001035");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -194,9 +196,10 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

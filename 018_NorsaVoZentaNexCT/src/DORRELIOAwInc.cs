@@ -637,8 +637,9 @@ namespace NorsaVo.ZentaNex.CT
 
         private void JalneViartyearIncome_Load(object sender, EventArgs e)
         {
-            // txtSetFocus stays null when no row is shown, and then this call would throw.
-            txtSetFocus.Focus();
+            // txtSetFocus stays null when no row is shown, and then no box gets the focus.
+            if (txtSetFocus != null)
+                txtSetFocus.Focus();
         }
 
         /// <summary>
@@ -722,6 +723,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -957,16 +959,16 @@ namespace NorsaVo.ZentaNex.CT
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strHelpFileName = "";
-            // The help topic is the active control's Tag. If the control has no name, as with an
+            // The help topic is the active control's Tag. If the control has no Tag, as with an
             // inner box, its parent's Tag is used instead. Topics separated by '#' become separate
             // rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -991,6 +993,7 @@ namespace NorsaVo.ZentaNex.CT
                     // name. For "DORRELIOAwInc" that is "CT".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -1022,6 +1025,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frm = new frmHelpShow("CT", getAllFAQInfo(), "3001028");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()

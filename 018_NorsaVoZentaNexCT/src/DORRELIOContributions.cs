@@ -88,10 +88,10 @@ namespace NorsaVo.ZentaNex.CT
                 {
                     pnlUnderpay.Visible = true;
 					// With the refund panel hidden, the underpayment and late-filing panels are
-					// moved to the top. The underpayment panel is 90 tall, so late filing starts
-					// at 64 directly under it.
+					// moved to the top. Late filing starts at the bottom edge of the underpayment
+					// panel, directly under it.
 					pnlUnderpay.Location = new Point(6, 4);
-					pnlLatefiling.Location = new Point(6, 64);
+					pnlLatefiling.Location = new Point(6, pnlUnderpay.Bottom);
 					cmdJALVOTIXSaveandContinue.Location = new Point(415, 405);
 					rdoCt2210Ind.Value = intCt2210Ind;
                 }
@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.CT
 				catch (Exception exc)
 				{
 					TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
             // The page is recorded in session history even when validation fails or the save
@@ -498,11 +499,11 @@ namespace NorsaVo.ZentaNex.CT
             string strFaqId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFaqId = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFaqId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -529,6 +530,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOContributions" this gives "CT".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), faqListDT);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -668,6 +670,7 @@ namespace NorsaVo.ZentaNex.CT
 		{
 			frmHelpShow frmHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001006");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
         /// <summary>
@@ -724,12 +727,13 @@ namespace NorsaVo.ZentaNex.CT
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 // The navi-link flag is cleared around the save so that ValidateInputs and the
-                // save run as a plain save. It is then set back so the warning block below can see
-                // that navigation was requested.
+                // save run as a plain save. Its earlier value is then restored so the warning block below
+                // can see whether navigation was requested.
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)

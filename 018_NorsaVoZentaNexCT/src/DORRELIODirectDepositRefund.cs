@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.gblnWarningConfirmInd == true)
             {
 
-                XMLConnect.XMLQuery("update ct_1040 set " + "ct_types_accounts=''" + ",ct_routing_nb=''" + ",ewmonth=''" + ",ewday=''" + ",ewyear=''" + ",ct_refund_dd_ind='0'" + ",bank_info_ind='0'" + ",ct_bank_outside_us_ind=0" + ",ct_fed_bankdetail_use_ind='0'");
+                XMLConnect.XMLQuery("update ct_1040 set " + "ct_types_accounts=''" + ",ct_routing_nb=''" + ",ct_account_nb=''" + ",ewmonth=''" + ",ewday=''" + ",ewyear=''" + ",ct_refund_dd_ind='0'" + ",bank_info_ind='0'" + ",ct_bank_outside_us_ind=0" + ",ct_fed_bankdetail_use_ind='0'");
             }
             CalculateRefundMeter();
             ShowBankInfo();
@@ -531,6 +531,8 @@ namespace NorsaVo.ZentaNex.CT
                         queryclause = queryclause + " ct_routing_nb='" + txtCtRoutingNb.JALVOTIXText + "'";
                     if (rdoCtTypesAccounts.CheckedIndex!=-1 && txtCtAccountNb.JALVOTIXText.Length > 0)
                         queryclause = queryclause + ",ct_account_nb='" + txtCtAccountNb.JALVOTIXText + "'";
+                    else
+                        queryclause = queryclause + ",ct_account_nb=''";
                     if (rdoCtTypesAccounts.CheckedIndex!=-1)
                         queryclause = queryclause + ",ct_types_accounts='" + rdoCtTypesAccounts.Value + "'";
                     else
@@ -701,10 +703,10 @@ namespace NorsaVo.ZentaNex.CT
             String strFilename = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                     strFilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFilename != "")
@@ -726,6 +728,7 @@ namespace NorsaVo.ZentaNex.CT
                     }
                     frmHelpShow ofrmShowHelps = new frmHelpShow(this.Name.Substring(5, 2), dtFilelist);
                     ofrmShowHelps.ShowDialog();
+                    ofrmShowHelps.Dispose();
                 }
             }
         }
@@ -766,9 +769,10 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -33,10 +33,9 @@ namespace NorsaVo.ZentaNex.CT
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
 
-            // The handler is attached to the federal ID box, which is read-only, while
-            // ValidateInputs only checks txtCtEitcStIdNum, so this validation has no effect on the
-            // state ID.
-            txtCtEitcFedIdNum.txtData.LostFocus += new System.EventHandler(ValidateTextOnLostFocus);
+            // The handler is attached to the state ID box, which is the field ValidateInputs
+            // checks.
+            txtCtEitcStIdNum.txtData.LostFocus += new System.EventHandler(ValidateTextOnLostFocus);
 
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
@@ -242,6 +241,7 @@ namespace NorsaVo.ZentaNex.CT
                     // code; for "DORRELIOEITCInfo" that is "CT".
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
 
@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("CT", getAllFAQInfo(), "1001014");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

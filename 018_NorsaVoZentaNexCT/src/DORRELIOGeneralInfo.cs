@@ -424,11 +424,11 @@ namespace NorsaVo.ZentaNex.CT
             // strTag stays empty and no help opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOGeneralInfo" that is "CT".
                     frmHelpShow OFR = new frmHelpShow(this.Name.Substring(5, 2), DT);
                     OFR.ShowDialog();
+                    OFR.Dispose();
                 }
             }
         }
@@ -486,6 +487,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow OFR = new frmHelpShow("CT", getAllFAQInfo(), "1001039");
             OFR.ShowDialog();
+            OFR.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -526,13 +528,14 @@ namespace NorsaVo.ZentaNex.CT
         {
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // A navigation link, tab change or closing return saves the screen first. The link
-            // flag is cleared around the save and set again afterwards, so the checks below still
+            // flag is cleared around the save and restored afterwards, so the checks below still
             // see it.
             if ((BraneNo.gblnVerifySTCalOnTabChange ||  TalviRel.BraneNo.gblnIsNaviLinkClicked) || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -429,14 +429,14 @@ namespace NorsaVo.ZentaNex.CT
             // Runs only when the control or its parent has a Tag. Otherwise no window opens.
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A named control always uses its own Tag, even when the parent also has one.
-                // Convert.ToString turns a null Tag into an empty string, so no help is shown in
-                // that case.
-                if (!(this.ActiveControl.Name == ""))
+                // The control's own Tag is used when it is not blank, even when the parent also
+                // has one; otherwise the parent's Tag is used. Convert.ToString turns a null Tag
+                // into an empty string.
+                if (!(Convert.ToString(this.ActiveControl.Tag).Trim() == ""))
                 {
                     TagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+                else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
                 {
                     TagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.CT
                     // throw.
                     frmHelpShow PopUp = new frmHelpShow(Name.Substring(5, 2), FAQInfo);
                     PopUp.ShowDialog();
+                    PopUp.Dispose();
                 }
             }
         }
@@ -505,6 +506,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow PopUp = new frmHelpShow("CT", getAllFAQInfo(), "1001039");
             PopUp.ShowDialog();
+            PopUp.Dispose();
         }
 
         /// <summary>

@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOOtherStateTaxCreditInfo" yields "CT".
                     frmHelpShow pr = new frmHelpShow((Name.Substring(5, 2)), dt);
                     pr.ShowDialog();
+                    pr.Dispose();
                 }
             }
         }
@@ -425,6 +426,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow pr = new frmHelpShow("CT", getAllFAQInfo(), "1001011");
             pr.ShowDialog();
+            pr.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -464,11 +466,12 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared around the save and then set true again, so
-                // the warning check below sees it as set.
+                // The navigation-link flag is cleared around the save and then restored, so the
+                // warning check below sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

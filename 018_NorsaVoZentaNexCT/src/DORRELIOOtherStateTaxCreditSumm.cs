@@ -439,6 +439,7 @@ namespace NorsaVo.ZentaNex.CT
                         dtFAQ.Rows.Add(new object[] { refFAQNum });
                     frmHelpShow frmHelpContext = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelpContext.ShowDialog();
+                    frmHelpContext.Dispose();
                 }
             }
         }
@@ -452,6 +453,7 @@ namespace NorsaVo.ZentaNex.CT
             // The help button always opens the single file listed by getAllFAQInfo.
             frmHelpShow frmHelpContext = new frmHelpShow("CT", getAllFAQInfo(), "1001011");
             frmHelpContext.ShowDialog();
+            frmHelpContext.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -502,9 +504,10 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

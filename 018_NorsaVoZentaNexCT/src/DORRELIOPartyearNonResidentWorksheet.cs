@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.CT
                     //Show the Screen Level Help
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
 
             }
@@ -359,6 +360,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelp = new frmHelpShow("CT", this.getAllFAQInfo(), "4001038");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         /// <summary>
         /// To Pass all the filenames under which the FAQ for this screen would be shown.
@@ -404,11 +406,12 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
-                // error check below still sees that a navigation link was clicked.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // error check below still sees whether a navigation link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.CT
                     // "DORRELIOPayments".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow frmHelpShow = new frmHelpShow("CT", getAllFAQInfo(), "1001005");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -469,13 +471,14 @@ namespace NorsaVo.ZentaNex.CT
             // method is not itself blocked by the calculation flag.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Leaving through a tab change, a navigation link or return closing still saves the
-            // amounts. The link flag is cleared around the save and set again afterwards, so the
+            // amounts. The link flag is cleared around the save and restored afterwards, so the
             // branch below still sees that the exit came from a link.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 //if the save validation fails due to invalid entered data the tab change will be cancelled
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)

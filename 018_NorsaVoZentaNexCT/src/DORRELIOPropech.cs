@@ -839,6 +839,7 @@ namespace NorsaVo.ZentaNex.CT
                     // Substring(5, 2) of "DORRELIOPropech" is "CT", the state code passed to help.
                     NorsaVo.TalviRel.frmHelpShow frmhp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmhp.ShowDialog();
+                    frmhp.Dispose();
                 }
 
             }
@@ -867,6 +868,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             NorsaVo.TalviRel.frmHelpShow frmhp = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "1001012");
             frmhp.ShowDialog();
+            frmhp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -908,11 +910,12 @@ namespace NorsaVo.ZentaNex.CT
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and then set again. This lets the
-                // check below know a navigation link is still pending.
+                // The navigation flag is cleared during the save and then restored. This lets the
+                // check below know whether a navigation link is still pending.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -926,7 +926,7 @@ namespace NorsaVo.ZentaNex.CT
             // topics can be packed into one Tag, separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -956,6 +956,7 @@ namespace NorsaVo.ZentaNex.CT
                     // would throw.
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -988,6 +989,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             NorsaVo.TalviRel.frmHelpShow helpInformation = new NorsaVo.TalviRel.frmHelpShow("CT", getAllFAQInfo(), "1001039");
             helpInformation.ShowDialog();
+            helpInformation.Dispose();
         }
         public DataTable getAllFAQInfo() //10.0.4
         {

@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 BraneNo.gstrRegionName = "JALVOTIXUpdateCt_Ss_Wksheet";
@@ -265,6 +266,7 @@ namespace NorsaVo.ZentaNex.CT
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -309,11 +311,11 @@ namespace NorsaVo.ZentaNex.CT
             string strFaqId = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (System.Convert.ToString(this.ActiveControl.Tag).Trim() != "")
                 {
                     strFaqId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFaqId = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -337,6 +339,7 @@ namespace NorsaVo.ZentaNex.CT
 
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -359,6 +362,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             frmHelpShow OFrmHelpShow = new frmHelpShow("CT", getAllFAQInfo(), "1001010");
             OFrmHelpShow.ShowDialog();
+            OFrmHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -392,9 +396,10 @@ namespace NorsaVo.ZentaNex.CT
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
 

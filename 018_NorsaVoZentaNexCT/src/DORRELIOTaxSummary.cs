@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.CT
                     // as in the constructor.
                     NorsaVo.TalviRel.frmHelpShow modalView = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     modalView.ShowDialog();
+                    modalView.Dispose();
                 }
             }
         }
@@ -290,9 +291,10 @@ namespace NorsaVo.ZentaNex.CT
             {
                 // The navigation flag is cleared while saving and restored afterwards, so the
                 // check that follows still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

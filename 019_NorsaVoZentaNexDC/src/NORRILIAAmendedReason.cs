@@ -71,9 +71,11 @@ namespace NorsaVo.ZentaNex.DC
                 txtExplanation.Text = dtblSTate.Rows[0]["state_amd_expln"].ToString().Trim();
             }
             else
+            {
                 TalviRel.BraneNo.gstrRegionName = "DC AMD REA0002";
 
-            TalviRel.XMLConnect.XMLQuery("insert into state_amend_expln where state_abbr='DC'");
+                TalviRel.XMLConnect.XMLQuery("insert into state_amend_expln where state_abbr='DC'");
+            }
             cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
             if (TalviRel.BraneNo.canShowBackButton("DC"))
             {
@@ -236,6 +238,7 @@ namespace NorsaVo.ZentaNex.DC
 
                     TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow("DC", dtbl);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
 
                 }
             }
@@ -265,6 +268,7 @@ namespace NorsaVo.ZentaNex.DC
             // row of the list.
             TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "3001083");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {

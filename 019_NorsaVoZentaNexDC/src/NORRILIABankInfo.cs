@@ -959,8 +959,9 @@ namespace NorsaVo.ZentaNex.DC {
                 }
                 catch (System.Exception exc) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // This runs even when the update threw, because the exception is only logged.
+                // This runs even when the update threw, because the exception is caught above.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
         }
@@ -1188,9 +1189,9 @@ namespace NorsaVo.ZentaNex.DC {
                     {
                         dtHelp.Rows.Add(new object[] { strFileName });
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "1001107");
                     frmHelpShow helpWindow = new frmHelpShow("DC", dtHelp);
                     helpWindow.ShowDialog();
+                    helpWindow.Dispose();
                 }
             }
         }
@@ -1212,6 +1213,7 @@ namespace NorsaVo.ZentaNex.DC {
         {
             frmHelpShow faqWindow = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMBIDE1");
             faqWindow.ShowDialog();
+            faqWindow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -1258,9 +1260,10 @@ namespace NorsaVo.ZentaNex.DC {
                 // The navigation flag is cleared during the save and then restored, so that the
                 // save runs as an ordinary save. The restored flag is used below to decide on the
                 // warning.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

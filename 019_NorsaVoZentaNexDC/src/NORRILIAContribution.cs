@@ -322,9 +322,10 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter is recalculated even when the update threw, because the
-                // exception is only logged here.
+                // exception is caught here.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
 
@@ -406,9 +407,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtfileinfo.Rows.Add(strsql);
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "1001001");
                     frmHelpShow frm = new frmHelpShow("DC", dtfileinfo);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -439,6 +440,7 @@ namespace NorsaVo.ZentaNex.DC
             // alongside.
             frmHelpShow objhelp = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN43a");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -498,11 +500,12 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange | BraneNo.gblnIsNaviLinkClicked | BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and then set again. The warning check
+                // The link flag is cleared during the save and then restored. The warning check
                 // further down reads it to decide whether to warn about a failed validation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -294,10 +294,12 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     // On a failed update the user gets the error report dialog and this control is
-                    // disposed. The refund meter call below still runs.
+                    // disposed. The refund meter call below and the navigation are skipped.
                     draveLia sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     sendError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this); 
             }
@@ -373,9 +375,9 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     else
                         dtData.Rows.Add(strFileName);
-                    frmHelpShow ofrmHelpShow = new frmHelpShow("DC", getAllFAQInfo(),"2201072");
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("DC",dtData);
                     ofrmHelpShow1.ShowDialog();
+                    ofrmHelpShow1.Dispose();
                 }
             }
         }
@@ -412,6 +414,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow ofrmHelpShow = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2210DE2");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         /// <summary>

@@ -209,7 +209,9 @@ namespace NorsaVo.ZentaNex.DC
                     // so a failure points to "JALVOTIXUpdate".
                     draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, err.Message.ToString());
                     frmError.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
+                    return;
                 }
 
                 // The refund estimate is recalculated after the save attempt, so it reflects the
@@ -240,7 +242,7 @@ namespace NorsaVo.ZentaNex.DC
             // parent.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FAQScreenID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -267,9 +269,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtScope.Rows.Add(new object[] { FAQScreenID });
                     }
 
-                    frmHelpShow Old = new frmHelpShow("DC", getAllFAQInfo(), "2401086");
                     frmHelpShow frmScreen = new frmHelpShow("DC", dtScope);
                     frmScreen.ShowDialog();
+                    frmScreen.Dispose();
                 }
             }
         }
@@ -295,6 +297,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow frmQuickFAQ = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2440LN1");
             frmQuickFAQ.ShowDialog();
+            frmQuickFAQ.Dispose();
         }
         /// <summary>
         /// Help scope for the help button is a single page, "2401086".

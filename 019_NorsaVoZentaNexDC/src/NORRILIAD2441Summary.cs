@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.DC
             {
                 dc_d2441_qual_dep_ssn = dtPowerAttMemberInfo.Rows[intRow]["dc_d2441_qual_dep_ssn"].ToString();
 
+                mstrSpW7AppliedInd = "";
                 DataTable dtW7IndInfo = XMLConnect.XMLQuery("select w7_itin_not_updated_ind from customer where ssn=" + dc_d2441_qual_dep_ssn);
                 if (dtW7IndInfo.Rows.Count > 0)
                 {
@@ -175,7 +176,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtPowerAttMemberInfo.Rows.Count > 4)
             {
                 int intScrollBarIndex = this.lvwDCD2441QualDepSummary.Columns.Count - 1;
-                this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width = this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width - 18;
+                this.lvwDCD2441QualDepSummary.Columns[intScrollBarIndex].Width = 230 - 18;
             }
         }
         private void ReloadCareProvExpSummary()
@@ -205,7 +206,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtBeneficMemberInfo.Rows.Count > 4)
             {
                 int intScrollBarIndex = this.lvwDCD2441DepExpSummary.Columns.Count - 1;
-                this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width = this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width - 18;
+                this.lvwDCD2441DepExpSummary.Columns[intScrollBarIndex].Width = 150 - 18;
             }
         }       
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 ZentaNex.DC.NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -297,7 +299,7 @@ namespace NorsaVo.ZentaNex.DC
            
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null )
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                   {
                       strMappedPDFNames = this.ActiveControl.Tag.ToString().Trim();
                   }
@@ -323,10 +325,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtFileNames.Rows.Add(strMappedPDFNames);
                     }
-                    DataTable sourceData = getAllFAQInfo();
-                    new frmHelpShow("DC", sourceData, "2601093");
                     frmHelpShow objfrmHelpShow = new frmHelpShow("DC", dtFileNames);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -429,6 +430,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM2441DE1");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

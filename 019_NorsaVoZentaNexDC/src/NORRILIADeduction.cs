@@ -394,8 +394,9 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     // A failed save is logged under the current region and control name and is not
-                    // shown to the user. The refund meter is recalculated even then.
+                    // shown to the user; it sets the error flag. The refund meter is recalculated even then.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -458,11 +459,11 @@ namespace NorsaVo.ZentaNex.DC
         {
             string strControlTag = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
-            // the control has no name. A Tag holding several topics separated by '#' adds one row
+            // the control has no name or no Tag. A Tag holding several topics separated by '#' adds one row
             // per topic.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -487,9 +488,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtFaq.Rows.Add(strControlTag);
                     }
-                    frmHelpShow hlpFAQ = new frmHelpShow("DC", this.getAllFAQInfo(), "1001001");
-                    hlpFAQ = new frmHelpShow("DC", dtFaq);
+                    frmHelpShow hlpFAQ = new frmHelpShow("DC", dtFaq);
                     hlpFAQ.ShowDialog();
+                    hlpFAQ.Dispose();
                 }
 
             }
@@ -534,6 +535,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow fHP = new frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN16");
             fHP.ShowDialog();
+            fHP.Dispose();
         }
 
         /// <summary>
@@ -576,11 +578,12 @@ namespace NorsaVo.ZentaNex.DC
             //This condition is used for Verification of Screens and JALVOTIX Status       
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared while the save runs and set again afterwards,
-                // because the checks below rely on it still being true.
+                // gblnIsNaviLinkClicked is cleared while the save runs and restored afterwards,
+                // because the checks below read its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //To navigate to Verification page.

@@ -328,7 +328,7 @@ namespace NorsaVo.ZentaNex.DC
                     BraneNo.gstrRegionName = "DC CHD INFO0007";
                     XMLConnect.XMLQuery(_strSql);
                 }
-                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
+                catch (Exception Ex) { blnErrFlag = true; BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
 
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.DC
                     frmHelpShow fHelp = new frmHelpShow("DC", _tmptable);
 
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
                 }
             }
 
@@ -507,10 +508,11 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

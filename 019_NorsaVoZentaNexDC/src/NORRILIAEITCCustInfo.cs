@@ -232,12 +232,12 @@ namespace NorsaVo.ZentaNex.DC
                     strSQLUpd = strSQLUpd + ",dc_custodian_month='" + cboCustBirthMM.SelectedItem + "'";
                     strSQLUpd = strSQLUpd + ",dc_custodian_date='" + cboCustBirthDD.SelectedItem + "'";
                     strSQLUpd = strSQLUpd + ",dc_custodian_year='" + cboCustBirthYY.SelectedItem + "'";
-                    strSQLUpd = strSQLUpd + ",dc_custodian_aptno=" + txtCustAptNo.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_addr=" + txtCustAddr.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_city=" + txtCustCity.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_state=" + cboCustState.Value;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_zip=" + txtCustZip.JALVOTIXText;
-                    strSQLUpd = strSQLUpd + ",dc_custodian_zipext=" + txtCustZipExt.JALVOTIXText;
+                    strSQLUpd = strSQLUpd + ",dc_custodian_aptno='" + txtCustAptNo.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_addr='" + txtCustAddr.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_city='" + txtCustCity.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_state='" + cboCustState.Value + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_zip='" + txtCustZip.JALVOTIXText + "'";
+                    strSQLUpd = strSQLUpd + ",dc_custodian_zipext='" + txtCustZipExt.JALVOTIXText + "'";
 
                     BraneNo.gstrRegionName = "DC CUST INFO0005";
                     XMLConnect.XMLQuery(strSQLUpd);
@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -507,7 +508,7 @@ namespace NorsaVo.ZentaNex.DC
             string strHelpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -533,6 +534,7 @@ namespace NorsaVo.ZentaNex.DC
                     }
                     frmHelpShow objHelp = new frmHelpShow("DC", dtble1);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -571,9 +573,10 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.DC {
                 System.Data.DataTable tblSearchResult = NorsaVo.TalviRel.XMLConnect.XMLQuery(SrchQry);
                 for (int iCtr = 0; iCtr < tblSearchResult.Rows.Count; iCtr++) {
                     dc_child_ssn = tblSearchResult.Rows[iCtr]["dc_child_ssn"].ToString();
+                    mstrSpW7AppliedInd = "";
                     // Each child's SSN is looked up in the customer table to read its W7
                     // indicator. Apostrophes are doubled so the SSN stays inside the quoted
                     // literal.
@@ -105,7 +106,7 @@ namespace NorsaVo.ZentaNex.DC {
                 //To reduce the width of last column when there are more than 8 records because of the vertical scroll bar
                 if (tblSearchResult.Rows.Count > 8) {
                     int intLastColVal = lvwQualChildInfoSumm.Columns.Count - 1;
-                    lvwQualChildInfoSumm.Columns[intLastColVal].Width = lvwQualChildInfoSumm.Columns[intLastColVal].Width - 18;
+                    lvwQualChildInfoSumm.Columns[intLastColVal].Width = 200 - 18;
                 }
             } catch (System.Exception exc) {
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
@@ -249,7 +250,7 @@ namespace NorsaVo.ZentaNex.DC {
                     dtbPickRecForDel.Rows.Add(new object[] { this.lvwQualChildInfoSumm.Items[intindx].SubItems[1].Text.Trim(), this.lvwQualChildInfoSumm.Items[intindx].SubItems[2].Text.Trim(), this.lvwQualChildInfoSumm.Items[intindx].SubItems[0].Text.Trim() });
                 }
                 NorsaVo.TalviRel.frmMultiEntryDelete objMltEntryDel;
-                objMltEntryDel = new NorsaVo.TalviRel.frmMultiEntryDelete("AZ", "Schedule N - Qualifying Child Information", false, dtbPickRecForDel);
+                objMltEntryDel = new NorsaVo.TalviRel.frmMultiEntryDelete("DC", "Schedule N - Qualifying Child Information", false, dtbPickRecForDel);
                 objMltEntryDel.ShowDialog();
                 if (objMltEntryDel.gstrcolSelectedRecID.Count > 0) {
                     ActionOnDeleteRecord(objMltEntryDel.gstrcolSelectedRecID);
@@ -287,7 +288,7 @@ namespace NorsaVo.ZentaNex.DC {
             // The help topic comes from the active control's Tag, or else from its parent's Tag. A
             // '#' in the tag separates several help files, one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "" && this.ActiveControl.Name != "") {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.DC {
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new NorsaVo.TalviRel.frmHelpShow("DC", tblHelpDet);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -326,9 +328,10 @@ namespace NorsaVo.ZentaNex.DC {
             // When leaving through a tab change, a navigation link or closing the return, the step
             // is saved first. The link flag is cleared during the save and then restored.
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true) {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true) {
                 NORRILIAVerifyDet.CALDELORVerifyDet();

@@ -353,9 +353,10 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // This runs after any valid save, even when a query failed and was only logged by
+                // This runs after any valid save, even when a query failed and was caught by
                 // the catch above.
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             } 
@@ -785,7 +786,7 @@ namespace NorsaVo.ZentaNex.DC
             // is used otherwise.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFAQfileName = ActiveControl.Tag.ToString().Trim();
                 }
@@ -816,10 +817,9 @@ namespace NorsaVo.ZentaNex.DC
                         dtFAQ.Rows.Add(strFAQfileName);
                     }
 
-                    //default display FAQ  i.e;All
-                    frmHelpShow FAQ = new frmHelpShow("DC", getAllFAQInfo(), "3001096");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -853,6 +853,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             NorsaVo.TalviRel.frmHelpShow FAQ = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM40ESDE1");
             FAQ.ShowDialog();
+            FAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()

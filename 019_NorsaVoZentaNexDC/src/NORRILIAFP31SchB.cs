@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.DC
                     // Columns are 310 and 250 wide, filling the 560px list exactly. Beyond 8 rows
                     // a vertical scroll bar appears, so the cost column gives up 18px for it (250
                     // becomes 232) and no horizontal bar is forced.
-                    lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width = lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width - 18; // Reduce by 18px
+                    lvwFP31SchBSumm.Columns[lvwFP31SchBSumm.Columns.Count - 1].Width = 250 - 18; // Reduce by 18px
                 }
             }
             catch (Exception ex)
@@ -371,10 +371,9 @@ namespace NorsaVo.ZentaNex.DC
 					else{
 						dtbHelpRefIDs.Rows.Add(new object[] { strContHelpRefID});
 					}
-                   //Variable declaration not to be removed below, that enables frmHelpShow to work completely.
-                    frmHelpShow frmHS = new frmHelpShow("DC", getAllFAQInfo(), "3801123");//INFO9-14
-				    frmHS = new frmHelpShow("DC", dtbHelpRefIDs);
+				    frmHelpShow frmHS = new frmHelpShow("DC", dtbHelpRefIDs);
 					frmHS.ShowDialog();
+					frmHS.Dispose();
 				}
 			}
 		}
@@ -382,6 +381,7 @@ namespace NorsaVo.ZentaNex.DC
 		private void cmdHelp_Click(object sender, System.EventArgs e){
             frmHelpShow frmHS = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHBDE1");//INFO9-14
 			frmHS.ShowDialog();
+			frmHS.Dispose();
 		}
         /// <summary>
         /// Builds the single-row FAQ table used by both help paths.

@@ -466,7 +466,7 @@ namespace NorsaVo.ZentaNex.DC
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -490,10 +490,9 @@ namespace NorsaVo.ZentaNex.DC
                     dt.Rows.Add(strTag);
                 }
                
-                new frmHelpShow("DC", getAllFAQInfo(),"3801125");
-
                 frmHelpShow hlpObj = new frmHelpShow("DC", dt);
                 hlpObj.ShowDialog();
+                hlpObj.Dispose();
                                
             }
         }
@@ -517,6 +516,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow hlpObj = new frmHelpShow("DC", getAllFAQInfo(),"FAQDCSCHSHD1DE1");
             hlpObj.ShowDialog();
+            hlpObj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

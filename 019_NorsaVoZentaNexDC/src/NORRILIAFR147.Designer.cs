@@ -345,8 +345,10 @@ namespace NorsaVo.ZentaNex.DC
                 {
                     NorsaVo.TalviRel.draveLia sndError = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, Ex.Message.ToString());
                     sndError.ShowDialog();
+                    blnErrFlag = true;
                     // Removed this control from memory
                     this.Dispose();
+                    return;
                 }
                 NORRILIAFlowNav.CalculateRefundMeter(this);
             }
@@ -578,9 +580,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dt.Rows.Add(new object[] { strHelpFileName });
                     }
-                    new frmHelpShow("DC", this.getAllFAQInfo(), "3201098");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -607,6 +609,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             frmHelpShow frmHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRM147DE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DC
 					// constructor uses.
 					this.DCFilingStatus = "single";
 				}
-				else if (this.DCFilingStatus != "")
+				else if (this.DCFilingStatus != "" && this.DCFilingStatus != "dep_claimed")
 				{
 					this.DCFilingStatus = this.FedFilingStatus;
 				}
@@ -425,13 +425,13 @@ namespace NorsaVo.ZentaNex.DC
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			// When the active control has a non-empty Name, its own Tag is used even if that Tag
-			// is null.
+			// When the active control has a non-empty Name and a Tag, its own Tag is used; else
+			// its parent's.
 			if (base.ActiveControl.Tag == null && base.ActiveControl.Parent.Tag == null)
 			{
 				return;
 			}
-			if (base.ActiveControl.Name != "")
+			if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 			{
 				text = base.ActiveControl.Tag.ToString().Trim();
 			}
@@ -466,10 +466,9 @@ namespace NorsaVo.ZentaNex.DC
 						text
 					});
 				}
-				// This help form is built and never shown; only the dialog on the next line is
-				// displayed.
-				new frmHelpShow("DC", this.getAllFAQInfo(), "1001001");
-				new frmHelpShow("DC", dataTable).ShowDialog();
+				frmHelpShow frmHelp = new frmHelpShow("DC", dataTable);
+				frmHelp.ShowDialog();
+				frmHelp.Dispose();
 			}
 		}
 

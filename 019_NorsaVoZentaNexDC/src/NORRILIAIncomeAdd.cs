@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.DC
             string chkParentTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null)
                 {
                     chkParentTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -245,9 +245,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtHelpData.Rows.Add(chkParentTag);
                     }
-                    new frmHelpShow("DC", getAllFAQInfo(), "2001101");
                     frmHelpShow frmHelpObj = new frmHelpShow("DC", dtHelpData);
                     frmHelpObj.ShowDialog();
+                    frmHelpObj.Dispose();
                 }
             }
         }
@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow frmObj = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN4");
             frmObj.ShowDialog();
+            frmObj.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.DC
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
-                DataTable dtResData = XMLConnect.XMLQuery("select birthyear from customer");
+                DataTable dtResData = XMLConnect.XMLQuery("select birthyear from customer where relation='P'");
 
                 int intAge = 0;
                 int intBirthYear = 0;
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.DC
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -505,10 +505,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dtExec.Rows.Add(strTag);
                     }
-                    // Initialize FAQ Search
-                    frmHelpShow frmHelpSearch = new frmHelpShow("DC", getAllFAQInfo(), "2001101");
                     frmHelpShow frmHelp = new frmHelpShow("DC", dtExec);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
@@ -541,6 +540,7 @@ namespace NorsaVo.ZentaNex.DC
             frmHelpShow frmHelpSearch = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN10");
            
             frmHelpSearch.ShowDialog();
+            frmHelpSearch.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -268,9 +268,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         _dt.Rows.Add(new object[] { _strHelp });
                     }
-                    new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(),"2801094");
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", _dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.DC
              DataTable _dt = getAllFAQInfo();
              NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", _dt,"FAQDCFRMD40BDE1");
              frmHelp.ShowDialog();
+             frmHelp.Dispose();
          }
          #endregion "Help"  
         /// <summary>
@@ -336,15 +337,16 @@ namespace NorsaVo.ZentaNex.DC
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked == true)
                 {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
 
                 VerifyAndSaveCustomerInfo();
-                // The flag is raised again after the save, so the error check below can show the
+                // The flag is restored after the save, so the error check below can show the
                 // warning for a navigation-link exit.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

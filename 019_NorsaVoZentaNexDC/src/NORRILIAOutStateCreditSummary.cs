@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.DC
             if (dtbl.Rows.Count > 8)
             {
                 int BlankColumn = this.lvwOutStateCdtSummary.Columns.Count - 1;
-                this.lvwOutStateCdtSummary.Columns[BlankColumn].Width = this.lvwOutStateCdtSummary.Columns[BlankColumn].Width - 18;
+                this.lvwOutStateCdtSummary.Columns[BlankColumn].Width = 280 - 18;
             }
         }
 
@@ -407,10 +407,9 @@ namespace NorsaVo.ZentaNex.DC
                         dataTbl.Rows.Add(new String[] { strfilename });
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1601071");
-
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", dataTbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -424,6 +423,7 @@ namespace NorsaVo.ZentaNex.DC
             //pass all the displayed faq ids to frmhelpshow
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "FAQDCSCHSCHUDE1");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         //this function will return all the ids which are displaying in this control, this way it will display all the related FAQs in floating Help screen.

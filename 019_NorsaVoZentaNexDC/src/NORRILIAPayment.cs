@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.DC
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				//Check for the value in the ActiveControl
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					theControlTagAttr = this.ActiveControl.Tag.ToString().Trim();
 				//If not manually attempt to use the Parent object
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -272,9 +272,9 @@ namespace NorsaVo.ZentaNex.DC
 					else
 						theContentList.Rows.Add(new object[] { theControlTagAttr });
 
-					new NorsaVo.TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1001001"); //For Empty 
 					NorsaVo.TalviRel.frmHelpShow olthelp = new NorsaVo.TalviRel.frmHelpShow("DC", theContentList);
 					olthelp.ShowDialog(); //Call the Help form with the required info
+					olthelp.Dispose();
 				}
 
 			}
@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.DC
 		{
 			frmHelpShow objJALVOTIXHelp = new frmHelpShow("DC", getAllFAQInfo(), "FAQDCFRMD40LN31");
 			objJALVOTIXHelp.ShowDialog(); 
+			objJALVOTIXHelp.Dispose();
 		}
 
 		private System.Data.DataTable getAllFAQInfo()

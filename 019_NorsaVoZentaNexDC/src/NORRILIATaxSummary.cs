@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.DC
 				catch (Exception ex)
 				{
 				    BraneNo.JALVOTIXStoreException( NorsaVo.TalviRel.BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+				    blnErrFlag = true;
 				}		 		
 
                 NORRILIAFlowNav.CalculateRefundMeter(this);                
@@ -499,9 +500,9 @@ namespace NorsaVo.ZentaNex.DC
                     {
                         dt.Rows.Add(new Object[] { strTag });
                     }
-                    new TalviRel.frmHelpShow("DC", getAllFAQInfo(), "1001001");
                     TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("DC", dt);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -534,6 +535,7 @@ namespace NorsaVo.ZentaNex.DC
         {
             TalviRel.frmHelpShow obj = new TalviRel.frmHelpShow("DC", this.getAllFAQInfo(), "FAQDCFRMD40LN35");
             obj.ShowDialog();
+            obj.Dispose();
         }
 
         /// <summary>
@@ -576,9 +578,10 @@ namespace NorsaVo.ZentaNex.DC
             {
                 // The navigation flag is cleared only while saving and is restored afterwards, so
                 // the checks below still see that a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.DC
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -252,6 +253,7 @@ namespace NorsaVo.ZentaNex.DC
 
                 NorsaVo.TalviRel.frmHelpShow HELPInstance = new NorsaVo.TalviRel.frmHelpShow("AZ", dtHelpfiles);
                 HELPInstance.ShowDialog();
+                HELPInstance.Dispose();
 
             }
         }

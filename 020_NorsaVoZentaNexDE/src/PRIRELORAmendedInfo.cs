@@ -224,11 +224,11 @@ namespace NorsaVo.ZentaNex.DE
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
                     // A named active control uses its own Tag. Otherwise the parent's Tag is used.
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
-                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                     }
@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelpShows = new frmHelpShow("DE", dt);
                         frmHelpShows.ShowDialog();
+                        frmHelpShows.Dispose();
                     }
                 }
             }
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         //get FAQ Information
@@ -331,11 +333,12 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is held false during the save and then set back to true, so
-                // the later warning check still sees the nav-link state.
+                // The nav-link flag is held false during the save and then set back to its earlier
+                // value, so the later warning check still sees the nav-link state.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -450,10 +450,10 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // Help topics come from the active control's Tag, or from its parent's Tag when
-                // the control has no name.
+                // the control has no name or no Tag.
                 if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         CurrCntrl = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -491,6 +491,7 @@ namespace NorsaVo.ZentaNex.DE
                         frmHelpShow jalvotixHelps = new frmHelpShow("DE", dtTopicName);
 
                         jalvotixHelps.ShowDialog();
+                        jalvotixHelps.Dispose();
                     }
                 }
             }
@@ -528,6 +529,7 @@ namespace NorsaVo.ZentaNex.DE
             //Help Control
             frmHelpShow jalvotixHelps = new frmHelpShow("DE", this.getAllFAQInfo(), "201044");
             jalvotixHelps.ShowDialog();
+            jalvotixHelps.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -582,11 +584,12 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared during the save, then set true again so the warning branch below still
+                // Cleared during the save, then restored so the warning branch below still
                 // sees the navigation-link case.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -768,6 +771,7 @@ namespace NorsaVo.ZentaNex.DE
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 617;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // pnlDE200XFedAmdExp
             // 

@@ -473,9 +473,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control supplies its own Tag, otherwise the parent's Tag is
-                    // used. A Tag that contains '#' lists several help files, one row each.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a Tag supplies its own Tag, otherwise the parent's
+                    // Tag is used. A Tag that contains '#' lists several help files, one row each.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -496,6 +496,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow objRefHlpForm = new frmHelpShow("DE", dtFileNames);
                         objRefHlpForm.ShowDialog();
+                        objRefHlpForm.Dispose();
                     }
                 }
             }
@@ -524,6 +525,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow objHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001120");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -575,11 +577,12 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is cleared around the save and then set back to true. The error check
-                // below relies on it being true after the save.
+                // The flag is cleared around the save and then set back to its earlier value. The
+                // error check below relies on it being true after the save of a link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -209,9 +209,9 @@ namespace NorsaVo.ZentaNex.DE
                 // FileName row, e.g. "a#b" gives the rows "a" and "b".
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    // A named active control uses its own tag. An unnamed one falls back to its
-                    // parent's tag.
-                    if (this.ActiveControl.Name != "")
+                    // A named active control with a tag uses its own tag. Any other falls back to
+                    // its parent's tag.
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         helpTags = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         helpTags = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.DE
                         // Create an instance of the configured Help form.
                         frmHelpShow _help = new frmHelpShow("DE", dt);
                         _help.ShowDialog();
+                        _help.Dispose();
                     }
                 }
             }
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow _help = new frmHelpShow("DE", getAllFAQInfo(), "1001124");
             _help.ShowDialog();
+            _help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -316,12 +318,13 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared for the duration of the save and then set
-                // again. That way the save runs under the same conditions as a normal one, and the
-                // error check further down still sees a link navigation.
+                // The navigation-link flag is cleared for the duration of the save and then
+                // restored to its earlier value. That way the save runs under the same conditions
+                // as a normal one, and the error check further down still sees a link navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -184,8 +184,8 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Passes a value into SQL only if it reads as a plain invariant-culture number with
-        /// optional sign and decimal point. Anything else becomes 0: "12.5" and "-3" pass
-        /// unchanged, while "1,000" and "$40" become "0".
+        /// optional sign and decimal point, or is blank (stored empty). Anything else becomes 0:
+        /// "12.5" and "-3" pass unchanged, while "1,000" and "$40" become "0".
         /// </summary>
         private static string ToSqlNumber(string strValue)
         {
@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// A control's Tag may list several help files separated by '#'. For example, "a#b" gives
-        /// two rows, "a" and "b"; the parent's Tag is used only when the control has no name.
+        /// two rows, "a" and "b"; the parent's Tag is used when the control has no name or no Tag.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.DE
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
 
-                    if (ActiveControl.Name != "")
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strHelpFiles = ActiveControl.Tag.ToString().Trim();
                     }
@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow ofrmTest = new frmHelpShow("DE", odt);
                         ofrmTest.ShowDialog();
+                        ofrmTest.Dispose();
                     }
                 }
 
@@ -383,6 +384,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow ofrmTest = new frmHelpShow("DE", getAllFAQInfo(), "1001010");
             ofrmTest.ShowDialog();
+            ofrmTest.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -429,7 +431,7 @@ namespace NorsaVo.ZentaNex.DE
 
         /// <summary>
         /// Teardown is bound up with navigation flags. NaviLinkClicked is cleared around
-        /// VerifyAndSaveCustomerInfo and set again afterwards, so the check runs without acting on
+        /// VerifyAndSaveCustomerInfo and restored afterwards, so the check runs without acting on
         /// a navigation in progress.
         /// </summary>
         protected override void Dispose(bool disposing)
@@ -440,9 +442,10 @@ namespace NorsaVo.ZentaNex.DE
             //2. user provided CHANGE IN DATA and clicked HOME'S SAVE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -304,11 +304,11 @@ namespace NorsaVo.ZentaNex.DE
             string strFileName = "";
             if (this.ActiveControl != null)
             {
-                // The help topic comes from the active control's Tag when that control has a name,
-                // and otherwise from its parent's Tag.
+                // The help topic comes from the active control's Tag when that control has a name
+                // and a Tag, and otherwise from its parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("DE", dtFileNames);
                         objHlpShw.ShowDialog();
+                        objHlpShw.Dispose();
                     }
                 }
             }
@@ -368,6 +369,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "2001110");
             objHlpShw.ShowDialog();
+            objHlpShw.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

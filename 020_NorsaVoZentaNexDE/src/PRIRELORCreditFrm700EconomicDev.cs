@@ -137,16 +137,17 @@ namespace NorsaVo.ZentaNex.DE
         }
 
         /// <summary>
-        /// Returns the trimmed text when it parses as an invariant-culture decimal, and "0" for
-        /// null or unparsable input. So " 500 " gives "500", and "solmeren" or null gives "0". The
-        /// result is joined straight into the update statement, so it must never be empty.
+        /// Returns the amount without group separators when the text parses as an invariant-culture
+        /// decimal, and "0" for null or unparsable input. So " 1,500 " gives "1500", and "solmeren"
+        /// or null gives "0". The result is joined straight into the update statement, so it must
+        /// never be empty or hold a comma.
         /// </summary>
         private static string ToSqlAmount(string value)
         {
             decimal amount;
             if (value != null && decimal.TryParse(value.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount))
             {
-                return value.Trim();
+                return amount.ToString(CultureInfo.InvariantCulture);
             }
             return "0";
         }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow userHelp = new frmHelpShow("DE", dtFileLoad);
                         userHelp.ShowDialog();
+                        userHelp.Dispose();
                     }
                 }
             }
@@ -362,6 +364,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -410,10 +413,11 @@ namespace NorsaVo.ZentaNex.DE
             {
 
                 // Lowered around validation so the verify step does not treat this as a navigation
-                // link. It is then forced back on for the checks below.
+                // link. It is then restored for the checks below.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 

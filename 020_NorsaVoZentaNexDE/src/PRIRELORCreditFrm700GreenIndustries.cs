@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.DE
 						}
 						NorsaVo.TalviRel.frmHelpShow frmShowHelp=new NorsaVo.TalviRel.frmHelpShow("DE",dtHelpFiles);
 						frmShowHelp.ShowDialog();
+						frmShowHelp.Dispose();
  
 					}				
 				}
@@ -410,6 +411,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow ofrmHelp = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(),"2001110");
             ofrmHelp.ShowDialog();
+            ofrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -481,9 +483,10 @@ namespace NorsaVo.ZentaNex.DE
             {
                 // The navigation flag is cleared only for the duration of the validation call and
                 // then restored, so the checks after it still see the link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;            
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;            
             }
 
 

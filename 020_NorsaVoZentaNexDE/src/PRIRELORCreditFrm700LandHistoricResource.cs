@@ -282,11 +282,11 @@ namespace NorsaVo.ZentaNex.DE
             {
 
                 // The guard passes when either the active control or its parent has a Tag. The
-                // branch then reads ActiveControl.Tag whenever the control has a name, even if
-                // only the parent's Tag is set.
+                // branch then reads ActiveControl.Tag when the control has a name and a Tag,
+                // and otherwise the parent's Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strFaqIds = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strFaqIds = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frmHelp = new frmHelpShow("DE", dtHelp);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
                 }
             }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -381,13 +383,14 @@ namespace NorsaVo.ZentaNex.DE
             // The block-event flag is reset first. If the verify step sets it again, the tax
             // summary is pushed onto session history and the back flag is cleared further down.
             BraneNo.gblnVerifySTCalBlockEvent = false;
-            // gblnIsNaviLinkClicked is cleared around VerifyAndSaveCustomerInfo and then set back
-            // to true, so the check below still sees a navigation click.
+            // gblnIsNaviLinkClicked is cleared around VerifyAndSaveCustomerInfo and then restored,
+            // so the check below still sees a navigation click.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -202,12 +202,12 @@ namespace NorsaVo.ZentaNex.DE
                 //Inserts current page's name into session history table
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
                 //Saving the values entered into the file
-                string xmlquery = "update de_neighbor_pri_cdt set " + "pri_pvs_yr_cdt = " + txtDeNeighborPriPvsYrcdt.JALVOTIXText.ToString() + ",pri_ccorp_cdt = " + txtDeNeighborPriCcorp.JALVOTIXText.ToString() + "";
+                string xmlquery = "update de_neighbor_pri_cdt set " + "pri_pvs_yr_cdt = " + txtDeNeighborPriPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") + ",pri_ccorp_cdt = " + txtDeNeighborPriCcorp.JALVOTIXText.ToString().Replace(",", "") + "";
                 NorsaVo.TalviRel.BraneNo.gstrRegionName = "PRIRELOR 81115745";
                 XMLConnect.XMLQuery(xmlquery);
                 if (PRIRELORFuntion.getFilingStatus() == "sep_combined")
                 {
-                    string xmlquerySpouse = "update de_neighbor_sp_cdt set " + "sp_pvs_yr_cdt = " + txtDeNeighborSpPvsYrcdt.JALVOTIXText.ToString() + ",sp_ccorp_cdt = " + txtDeNeighborSpCcorp.JALVOTIXText.ToString() + "";
+                    string xmlquerySpouse = "update de_neighbor_sp_cdt set " + "sp_pvs_yr_cdt = " + txtDeNeighborSpPvsYrcdt.JALVOTIXText.ToString().Replace(",", "") + ",sp_ccorp_cdt = " + txtDeNeighborSpCcorp.JALVOTIXText.ToString().Replace(",", "") + "";
                     NorsaVo.TalviRel.BraneNo.gstrRegionName = "PRIRELOR 81115746";
                     XMLConnect.XMLQuery(xmlquerySpouse);
                 }
@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.DE
                 // and "b", for the help dialog.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                         strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strHelpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow JALVOTIXProcess1 = new frmHelpShow("DE", dtFileNames);
                         JALVOTIXProcess1.ShowDialog();
+                        JALVOTIXProcess1.Dispose();
                     }
                 }
             }
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.DE
             // its table.
             frmHelpShow OLTmeterHelp = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             OLTmeterHelp.ShowDialog();
+            OLTmeterHelp.Dispose();
         }
 
         #endregion
@@ -425,13 +427,14 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //start - local property added to check Navi link clicked
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //end - local property added to check Navi link clicked
                 VerifyAndSaveCustomerInfo();
                 // The navigation-link flag is cleared only while VerifyAndSaveCustomerInfo runs,
-                // then set back to true so the warning check below still sees that a link was
+                // then restored so the warning check below still sees whether a link was
                 // clicked.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //end
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -280,9 +280,9 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
                 {
-                    // A control with a non-empty Name supplies help from its own Tag. A control
-                    // without one falls back to its parent's Tag.
-                    if (ActiveControl.Name != "")
+                    // A control with a non-empty Name and a Tag supplies help from its own Tag.
+                    // Otherwise it falls back to its parent's Tag.
+                    if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     {
                         strFileName = ActiveControl.Tag.ToString().Trim();
                     }
@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         var jalvoTixHelpShow = new frmHelpShow("DE", dtbl);
                         jalvoTixHelpShow.ShowDialog();
+                        jalvoTixHelpShow.Dispose();
                     }
                 }
             }
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.DE
             // The FAQ table and the help key both use "2001110". Change them together.
             var jalvoTixHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "2001110");
             jalvoTixHelpShow.ShowDialog();
+            jalvoTixHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

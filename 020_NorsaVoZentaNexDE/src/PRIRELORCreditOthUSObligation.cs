@@ -118,7 +118,7 @@ namespace NorsaVo.ZentaNex.DE
                 //'Insert in XML store and go to the Next Screen. 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
 
-                string strXMLQuery = "update de_pri_200_01 set de_int_us_obl_pri = " + txtDeIntUsObl.JALVOTIXText.ToString();
+                string strXMLQuery = "update de_pri_200_01 set de_int_us_obl_pri = " + txtDeIntUsObl.JALVOTIXText.ToString().Replace(",", "");
                 BraneNo.gstrRegionName = "PRIRELOR 81115769";
                 XMLConnect.XMLQuery(strXMLQuery);
                 CalculateRefundMeter();
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow fhelp = new frmHelpShow("DE", faqData);
                         fhelp.ShowDialog();
+                        fhelp.Dispose();
                     };
                 };
             }
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.DE
             DataTable faqData = getAllFAQInfo();
             frmHelpShow fhelp = new frmHelpShow("DE", faqData, "1401053");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -243,9 +245,10 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         filenames = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -564,6 +564,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow frmHS = new frmHelpShow("DE", dataTableHelpFAQ);
                         frmHS.ShowDialog();
+                        frmHS.Dispose();
                     }
                 }
             }
@@ -592,6 +593,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow olthelp = new frmHelpShow("DE", getAllFAQInfo(),"1001009");
             olthelp.ShowDialog();
+            olthelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -641,9 +643,10 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -103,8 +103,9 @@ namespace NorsaVo.ZentaNex.DE
                 cmdOutOfStCrdtAdd.Enabled = true;
             }
             #region Event Handlers
-            // The designer also wires DoubleClick to cmdOutOfStCrdtEdit_Click, so one double-click
-            // reaches both handlers.
+            // The designer also wires DoubleClick to cmdOutOfStCrdtEdit_Click; that wiring is taken
+            // off here, since this handler opens the edit screen itself.
+            lvwOutOfStCrdtSummary.DoubleClick -= new EventHandler(cmdOutOfStCrdtEdit_Click);
             lvwOutOfStCrdtSummary.DoubleClick += new EventHandler(lvwOutOfStCrdtSummary_DoubleClick);
             lvwOutOfStCrdtSummary.ItemCheck += new ItemCheckEventHandler(lvwOutOfStCrdtSummary_ItemCheck);
             #endregion
@@ -327,11 +328,11 @@ namespace NorsaVo.ZentaNex.DE
                     "$ " + dtResData.Rows[i]["de_inc_ot_st"].ToString(),
                     "$ " + dtResData.Rows[i]["de_tot_inc_ot_st"].ToString(),
                     "$ " + dtResData.Rows[i]["de_tax_liability_ot_st"].ToString()};
-                    // This copy takes the first six entries, which drops the seventh value (tax
-                    // liability) from each row.
+                    // This copy keeps all seven entries, including the tax liability, matching the
+                    // seven columns.
                     if (blnIsColWidthSet || filedFilingStatus != "sep_combined")
                     {
-                        arrRecord = new string[] { arrRecord[0], arrRecord[1], arrRecord[2], arrRecord[3], arrRecord[4], arrRecord[5] };
+                        arrRecord = new string[] { arrRecord[0], arrRecord[1], arrRecord[2], arrRecord[3], arrRecord[4], arrRecord[5], arrRecord[6] };
                     }
                     ListViewItem lvItem = new ListViewItem(arrRecord);
 
@@ -492,7 +493,7 @@ namespace NorsaVo.ZentaNex.DE
         #region Context Menus
         /// <summary>
         /// Help file names come from the Tag of the active control, or of its parent when the
-        /// control has no name. A '#' in the tag lists several help files, one row each.
+        /// control has no name or no Tag. A '#' in the tag lists several help files, one row each.
         /// </summary>
         private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
         {
@@ -502,10 +503,8 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
-                        // This branch is reached when only the parent Tag is set and the control
-                        // has a name. ToString is then called on a null Tag.
                         strCtrlTag = this.ActiveControl.Tag.ToString().Trim();
                     }
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -534,6 +533,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objHelp = new frmHelpShow("DE", dtblHelp);
                         objHelp.ShowDialog();
+                        objHelp.Dispose();
 
                     }
                 }
@@ -562,6 +562,7 @@ namespace NorsaVo.ZentaNex.DE
 
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("DE", this.getAllFAQInfo(), strHelpAll);
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
@@ -649,9 +650,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -74,6 +74,13 @@ namespace NorsaVo.ZentaNex.DE
                 ocontrol.Location = new Point(ocontrol.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add(oTmpBtn);
             }
+            ContextMenuStrip oContMenu = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
+            this.ContextMenuStrip = oContMenu;
+            enableDisableMenuStrip();
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXProcess_ContextMenu);
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -296,7 +303,7 @@ namespace NorsaVo.ZentaNex.DE
                     mblnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL")
+            if (strCheckName == "ALL" && txtSchWOutsideZip.JALVOTIXErrorFlag == 0)
             {
                 txtSchWOutsideZip.txtData.BackColor = Color.White;
                 errproSTDE.SetError(txtSchWOutsideZip, "");
@@ -350,7 +357,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                         strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                         strHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -369,6 +376,7 @@ namespace NorsaVo.ZentaNex.DE
                             odtFileNames.Rows.Add(strHelpFileName);
                         frmHelpShow ofrmHelp = new frmHelpShow("DE", odtFileNames);
                         ofrmHelp.ShowDialog();
+                        ofrmHelp.Dispose();
                     }
                 }
             }
@@ -394,6 +402,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow ofrm = new frmHelpShow("DE", getAllFAQInfo(),"1401038");
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -447,9 +456,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -215,10 +215,10 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			string text = "";
 			// The help topic comes from the active control's Tag, or from its parent's Tag when
-			// the control has no Name.
+			// the control has no Name or no Tag.
 			if (base.ActiveControl != null && (base.ActiveControl.Tag != null || base.ActiveControl.Parent.Tag != null))
 			{
-				if (base.ActiveControl.Name != "")
+				if (base.ActiveControl.Name != "" && base.ActiveControl.Tag != null)
 				{
 					text = base.ActiveControl.Tag.ToString().Trim();
 				}
@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.DE
 					}
 					frmHelpShow frmHelpShow = new frmHelpShow("DE", dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.DE
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("DE", this.getAllFAQInfo(), "1001121");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
@@ -367,7 +369,7 @@ namespace NorsaVo.ZentaNex.DE
 							this.lvwSchWSummary.Items[i].SubItems[0].Text.Trim()
 						});
 					}
-					frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("AL", "Alabama Out of State Credit", false, dataTable);
+					frmMultiEntryDelete frmMultiEntryDelete = new frmMultiEntryDelete("DE", "Schedule W - Days Worked Outside Delaware", false, dataTable);
 					frmMultiEntryDelete.ShowDialog();
 					// Only the IDs chosen in the picker are deleted. An empty choice does nothing.
 					if (frmMultiEntryDelete.gstrcolSelectedRecID.Count > 0)
@@ -429,9 +431,10 @@ namespace NorsaVo.ZentaNex.DE
 			{
 				// The navigation flag is cleared around the verify call and then set back, so the
 				// check below still sees the link click.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange)
 			{

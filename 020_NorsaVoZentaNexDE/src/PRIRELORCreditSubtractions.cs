@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelpShow1 = new frmHelpShow("DE",dtFAQ);
                         frmHelpShow1.ShowDialog();
+                        frmHelpShow1.Dispose();
                     }
                 }
             }
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.DE
             // Opens help with the single fixed entry built by getAllFAQInfo.
             frmHelpShow frmHelpShow1 = new frmHelpShow("DE",getAllFAQInfo(),"1001028");
             frmHelpShow1.ShowDialog();
+            frmHelpShow1.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

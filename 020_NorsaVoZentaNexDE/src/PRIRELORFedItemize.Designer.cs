@@ -19,9 +19,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -1307,7 +1308,7 @@ namespace NorsaVo.ZentaNex.DE
             decimal ldecValue;
             if (decimal.TryParse(lstrValue, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out ldecValue))
             {
-                return lstrValue;
+                return ldecValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             return "0";
         }
@@ -1323,7 +1324,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     { strHelpID = this.ActiveControl.Tag.ToString().Trim(); }
                     else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     { strHelpID = this.ActiveControl.Parent.Tag.ToString().Trim(); }
@@ -1345,6 +1346,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         NorsaVo.TalviRel.frmHelpShow lobjIndFAQ = new NorsaVo.TalviRel.frmHelpShow("DE", tableFAQ);
                         lobjIndFAQ.ShowDialog();
+                        lobjIndFAQ.Dispose();
                     }
                 }
             }
@@ -1369,6 +1371,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow frmFAQInst = new NorsaVo.TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             frmFAQInst.ShowDialog();
+            frmFAQInst.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

@@ -99,9 +99,9 @@ namespace NorsaVo.ZentaNex.DE
             if (!mblnErrFlag)
             {
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "DE");
-                // After the save, the stored indicator is always reset to 0, so the Yes answer
-                // only lasts until the next page is shown and re-entering this page starts on No.
-                updateQuery = "update de_pri_200_01 set de_force_item_ind='0'";
+                // After the save, the stored indicator is written again with the selected answer,
+                // so the next page and a later visit to this page both see it.
+                updateQuery = "update de_pri_200_01 set de_force_item_ind='" + rdoDeFschaItemizeDedInd.Value.ToString() + "'";
 
                 XMLConnect.XMLQuery(updateQuery);
                 
@@ -151,9 +151,9 @@ namespace NorsaVo.ZentaNex.DE
                 // row of the list passed to the help form.
                 if ((((ContainerControl)this).ActiveControl.Tag != null) || (((ContainerControl)this).ActiveControl.Parent.Tag != null))
                 {
-                    // A named control takes its own Tag; only a control with an empty Name falls
-                    // back to the parent's Tag.
-                    if (((ContainerControl)this).ActiveControl.Name != "")
+                    // A named control with a Tag takes its own Tag; otherwise the parent's Tag is
+                    // used.
+                    if (((ContainerControl)this).ActiveControl.Name != "" && ((ContainerControl)this).ActiveControl.Tag != null)
                         str = ((ContainerControl)this).ActiveControl.Tag.ToString().Trim();
                     else if (((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim() != "")
                         str= ((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim();
@@ -177,6 +177,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow jalvotixHelpForm = new frmHelpShow("DE", dtFAQFileNames);
                         jalvotixHelpForm.ShowDialog();
+                        jalvotixHelpForm.Dispose();
                     }
                 }
             }
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow jalvotixHelpForm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             jalvotixHelpForm.ShowDialog();
+            jalvotixHelpForm.Dispose();
         }
 
         /// <summary>
@@ -259,17 +261,17 @@ namespace NorsaVo.ZentaNex.DE
         /// <summary>
         /// Runs on every removal of the page, not only Save: when leaving by tab change, navigation
         /// link or closing the return, the answer is saved first. The navigation flag is cleared
-        /// around that save and then set back to true, so after this block it reads true even if it
-        /// was false on entry.
+        /// around that save and then set back to the value it had on entry.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;            
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }            
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {                

@@ -152,13 +152,13 @@ namespace NorsaVo.ZentaNex.DE
                 if (pnlPenalCalShortMethod.Visible)
                 {
                     string datePaid = "";
-                    datePaid = cboMnthPaid.Value.ToString() + cboDayPaid.Value.ToString() + cboYrPaid.Value.ToString();
+                    datePaid = Convert.ToString(cboMnthPaid.Value) + Convert.ToString(cboDayPaid.Value) + Convert.ToString(cboYrPaid.Value);
                     //update de_2210_short_mtd
                     updateQuery = "update de_2210_short_mtd set ";
                     // The date goes in as MMDDYYYY, which is the 8-character layout
                     // displayTextValues splits back into the three combo boxes. For example, month
                     // "04", day "15" and year "2023" give "04152023".
-                    updateQuery = updateQuery + "de_tax_date_paid=" + datePaid;
+                    updateQuery = updateQuery + "de_tax_date_paid='" + datePaid + "'";
                     updateQuery = updateQuery + ",de_frm2210_last_yr_bal=" + BraneNo.FormatAmount(txtDeFrm2210LastYrBal.JALVOTIXText.ToString()).ToString();
                 }
                 else
@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow objForm = new frmHelpShow("DE", dtFilesOnScreen);
                         objForm.ShowDialog();
+                        objForm.Dispose();
                     }
                 }
             }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.DE
             // file listed.
             frmHelpShow formHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001125");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -429,11 +431,12 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is lowered while the inputs are checked, then raised again.
-                // The error-warning branch below depends on it being true afterwards.
+                // The navigation flag is lowered while the inputs are checked, then restored, so
+                // the error-warning branch below sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

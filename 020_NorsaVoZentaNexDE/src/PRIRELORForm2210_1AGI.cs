@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow helpForm = new frmHelpShow("DE", faqDt);
                         helpForm.ShowDialog();
+                        helpForm.Dispose();
                     }
                 }
             }
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow dgHelp = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             dgHelp.ShowDialog();
+            dgHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -343,9 +345,10 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //Calling STState based Audit functions

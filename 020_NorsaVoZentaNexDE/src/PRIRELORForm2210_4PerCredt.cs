@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.DE
                         frmHelpShow frhelpshowObj;
                         frhelpshowObj = new frmHelpShow("DE", dtblFAQInfo);
                         frhelpshowObj.ShowDialog();
+                        frhelpshowObj.Dispose();
                     }
                 }
             }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.DE
             frmHelpShow frhHelpShow;
             frhHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             frhHelpShow.ShowDialog();
+            frhHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -377,13 +379,14 @@ namespace NorsaVo.ZentaNex.DE
             BraneNo.gblnVerifySTCalBlockEvent = false;  
 
             // Leaving by tab change, navigation link or closing the return still saves the four
-            // amounts. The link flag is held false only while saving, then set back to true for
-            // the warning check below.
+            // amounts. The link flag is held false only while saving, then restored to its prior
+            // value for the warning check below.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.DE
             {
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         lstrAssetKey = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         TalviRel.frmHelpShow HelpShow = new TalviRel.frmHelpShow("DE", dtLink);
                         HelpShow.ShowDialog();
+                        HelpShow.Dispose();
                     }
                 }
             }
@@ -270,6 +271,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("DE", getAllFAQInfo(), "201044");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -352,9 +354,10 @@ namespace NorsaVo.ZentaNex.DE
                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
                    NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
                 {
+                    bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 
                 }
 

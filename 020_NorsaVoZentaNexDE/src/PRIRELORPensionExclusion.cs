@@ -264,9 +264,9 @@ namespace NorsaVo.ZentaNex.DE
             {
 
           
-                    // Both caps are always added together, even though only the primary amount is
-                    // counted. A filer under 60 with a spouse aged 60 or over gets a cap of 2000 +
-                    // 12500 = 14500.
+                    // With a spouse row both caps are added together, even though only the primary
+                    // amount is counted. A filer under 60 with a spouse aged 60 or over gets a cap of
+                    // 2000 + 12500 = 14500.
                     if (age_pri < 60)
                     {
                         tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
@@ -276,15 +276,17 @@ namespace NorsaVo.ZentaNex.DE
                         tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
                     }
 
-                    // When no spouse row exists, age_sp stays 0, which counts as under 60 and adds
-                    // 2000.
-                    if (age_sp < 60)
+                    // When no spouse row exists, no spouse cap is added.
+                    if (XMLConnect.XMLQuery("select birthyear from customer where relation='S'").Rows.Count > 0)
                     {
-                        tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
-                    }
-                    else
-                    {
-                        tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
+                        if (age_sp < 60)
+                        {
+                            tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitLess60;
+                        }
+                        else
+                        {
+                            tot_exclsn_elrevan_to_comp = tot_exclsn_elrevan_to_comp + pensionLimitGreat60;
+                        }
                     }
 
                     if (tot_exclsn_elrevan > tot_exclsn_elrevan_to_comp)
@@ -308,7 +310,7 @@ namespace NorsaVo.ZentaNex.DE
                 // containing '#' holds several topic names, one per help entry.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         controlTagName = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -337,6 +339,7 @@ namespace NorsaVo.ZentaNex.DE
                         }
                         frmHelpShow frmHelp = new frmHelpShow("DE", helpFilesName);
                         frmHelp.ShowDialog();
+                        frmHelp.Dispose();
                     }
 
                 }
@@ -365,6 +368,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow frmHelp = new frmHelpShow("DE", getAllFAQInfo(), "1001027");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
@@ -414,12 +418,13 @@ namespace NorsaVo.ZentaNex.DE
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while validating and set back afterwards, so the
-                // check runs without that flag set and the later error branch still sees
-                // navigation as in progress.
+                // The navigation flag is cleared while validating and restored afterwards, so the
+                // check runs without that flag set and the later error branch still sees whether
+                // a link was used.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }           
             
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -437,6 +442,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     talsaNorNew fJALVOTIXWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fJALVOTIXWarn.ShowDialog();
+                    fJALVOTIXWarn.Dispose();
                     // The warning dialog sets gblnCanBypassWarn; when it is true, the error flag
                     // is cleared, so the page can be left and disposed even though the entered
                     // amounts are over the cap.

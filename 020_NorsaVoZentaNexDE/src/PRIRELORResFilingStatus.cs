@@ -154,6 +154,8 @@ namespace NorsaVo.ZentaNex.DE
                 PRIRELORGenJointFillingStatus PRIRELORGenJointFillingStatus = null;
                 PRIRELORCreditAdditions PRIRELORCreditAdditions = null;
 
+                de_resident_ind = rdoDEPYResInd.Value.ToString();
+
                 // Only joint or sep_combined filers with resident indicator "R" go through the
                 // income check. All others go straight to the credits and additions screen.
                 if ((de_filing_status == "joint" || de_filing_status == "sep_combined") && de_resident_ind == "R")
@@ -249,11 +251,11 @@ namespace NorsaVo.ZentaNex.DE
             if (this.ActiveControl != null)
             {
                 // The help file list is taken from the active control's Tag, or from its parent's
-                // Tag when the control has no name.
+                // Tag when the control has no name or no Tag.
                 if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                 {
 
-                    if (this.ActiveControl.Name != "")
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     {
                         strFAQXML = this.ActiveControl.Tag.ToString().Trim();
                     }
@@ -289,6 +291,7 @@ namespace NorsaVo.ZentaNex.DE
 
                         frmHelpShow objfrmHelpShow = new frmHelpShow("DE", dtHelp);
                         objfrmHelpShow.ShowDialog();
+                        objfrmHelpShow.Dispose();
 
                     }
 
@@ -329,6 +332,7 @@ namespace NorsaVo.ZentaNex.DE
             // for this screen.
             frmHelpShow objfrmHelpShow = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -381,11 +385,12 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
-                // The link flag is cleared while VerifyAndSaveCustomerInfo runs and set again
+                // The link flag is cleared while VerifyAndSaveCustomerInfo runs and restored
                 // afterwards, so that call sees a non-link state.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -410,6 +415,7 @@ namespace NorsaVo.ZentaNex.DE
                     // confirm the data entry warning
                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
 
                     // The flag is cleared only if the user chose to bypass the warning; otherwise
                     // disposal below is skipped.

@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.DE
 				// rows.
 				if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 				{
-					if (this.ActiveControl.Name != "")
+					if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					{
 						_processName = this.ActiveControl.Tag.ToString().Trim();
 					}
@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.DE
 
 						frmHelpShow helpfrm = new frmHelpShow("DE", _dt);
 						helpfrm.ShowDialog();
+						helpfrm.Dispose();
 					}
 				}
 			}
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             frmHelpShow helpfrm = new frmHelpShow("DE", getAllFAQInfo(), "201044");
             helpfrm.ShowDialog();
+            helpfrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -236,11 +238,12 @@ namespace NorsaVo.ZentaNex.DE
 				|| BraneNo.gblnIsNaviLinkClicked 
 				|| BraneNo.gblnIsReturnClosing )
 			{
-				// The navigation flag is cleared while validating and set again afterwards, so the
-				// check runs with the flag off and the later warning step still sees it set.
+				// The navigation flag is cleared while validating and restored afterwards, so the
+				// check runs with the flag off and the later warning step still sees its prior value.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			
 			if(BraneNo.gblnVerifySTCalOnTabChange)
@@ -260,6 +263,7 @@ namespace NorsaVo.ZentaNex.DE
 				{
 					talsaNorNew WarnFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					WarnFrm.ShowDialog();
+					WarnFrm.Dispose();
 					// The error is cleared only if the warning dialog set the bypass flag;
 					// otherwise it stays set and the form is not disposed below.
 					if(BraneNo.gblnCanBypassWarn)

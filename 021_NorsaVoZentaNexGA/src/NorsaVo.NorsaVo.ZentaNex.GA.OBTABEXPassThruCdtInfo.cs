@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow helpfrm = new frmHelpShow((this.Name).Substring(5, 2), dt);
                     helpfrm.ShowDialog();
+                    helpfrm.Dispose();
                 }
             }
         }
@@ -290,6 +292,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow pphelpshow = new frmHelpShow("GA", getAllFAQInfo(), "");
             pphelpshow.ShowDialog();
+            pphelpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -323,9 +326,10 @@ namespace NorsaVo.ZentaNex.GA
              || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -575,6 +579,7 @@ namespace NorsaVo.ZentaNex.GA
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 851;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // txtGaNonIndcrCertificate
             // 

@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX2210Ind", that is "GA".
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dataTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -224,6 +225,7 @@ namespace NorsaVo.ZentaNex.GA
             // returned by getAllFAQInfo.
             frmHelpShow frmHelpShow = new frmHelpShow("GA", getAllFAQInfo(), "8001102");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -260,12 +262,13 @@ namespace NorsaVo.ZentaNex.GA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared only for the duration of the save, then set
-                // again. The warning block below still sees that a link was clicked and resets it
+                // The navigation flag is cleared only for the duration of the save, then
+                // restored. The warning block below still sees that a link was clicked and resets it
                 // itself.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.GA
         /// </summary> 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -261,6 +263,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001015");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
         #endregion
         #region JALVOTIXHelp_ContextMenu
@@ -304,6 +307,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEX4562AdditionalInfo".
                     NorsaVo.TalviRel.frmHelpShow helpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }

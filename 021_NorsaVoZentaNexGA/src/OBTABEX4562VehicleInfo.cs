@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.GA
 					}
 				catch(Exception ex)
 					{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName , BraneNo.gstrControlName , ex.Message.ToString());	
 					}
 				}
@@ -367,6 +368,7 @@ namespace NorsaVo.ZentaNex.GA
 			{
 			frmHelpShow objFrmHelpShow = new frmHelpShow("GA" , getAllFAQInfo() , "1001015");
 			objFrmHelpShow.ShowDialog();
+			objFrmHelpShow.Dispose();
 			}
 
 		private void JALVOTIXHelp_ContextMenu(object sender , EventArgs e)
@@ -398,6 +400,7 @@ namespace NorsaVo.ZentaNex.GA
 						}
 					frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5,2) , dtbl);
 					objFrmHelpShow.ShowDialog();
+					objFrmHelpShow.Dispose();
 					}
 				}
 			}

@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
@@ -382,6 +383,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow JALVOTIXHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtTemp);
                     JALVOTIXHelpShow.ShowDialog();
+                    JALVOTIXHelpShow.Dispose();
                 }
             }
         }
@@ -406,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow JALVOTIXHelpShow = new frmHelpShow("GA", getAllFAQInfo(), "");
             JALVOTIXHelpShow.ShowDialog();
+            JALVOTIXHelpShow.Dispose();
         }
 
         // Generic function for getting all FAQ Information
@@ -533,6 +536,7 @@ namespace NorsaVo.ZentaNex.GA
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 854;
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             // 
             // lblGeneralInfoHR
             // 

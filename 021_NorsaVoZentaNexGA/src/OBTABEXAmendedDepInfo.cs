@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.GA
                     // this control's name.
                     frmHelpShow DslipHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     DslipHelp.ShowDialog();
+                    DslipHelp.Dispose();
                 }
             }
         }
@@ -406,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow DslipHelp = new frmHelpShow("GA", getAllFAQInfo(), "3001045");
             DslipHelp.ShowDialog();
+            DslipHelp.Dispose();
         }
 
         /// <summary>

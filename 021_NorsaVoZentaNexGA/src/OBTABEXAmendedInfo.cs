@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     catch (Exception ex)
                     {
+                        blnErrFlag = true;
                         BraneNo.JALVOTIXStoreException(OLTg.gstrRegionName, OLTg.gstrControlName,ex.Message.ToString());
                    
                     }
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXAmendedInfo" gives "GA". A name shorter than 7 characters throws.
                     NorsaVo.TalviRel.frmHelpShow ofrm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     ofrm.ShowDialog();
+                    ofrm.Dispose();
                 }
             }
         }
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.GA
             NorsaVo.TalviRel.frmHelpShow ofrm = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(), "3001045");
 
             ofrm.ShowDialog();
+            ofrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -302,11 +305,12 @@ namespace NorsaVo.ZentaNex.GA
             OLTg.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The link flag is cleared for the duration of the save and then set again, so the
+                // The link flag is cleared for the duration of the save and then restored, so the
                 // warning logic below still sees a link navigation.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

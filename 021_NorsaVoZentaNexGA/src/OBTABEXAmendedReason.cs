@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow formHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -206,6 +207,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow formHelp = new frmHelpShow("GA", getAllFAQInfo(),"3001045");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -233,9 +235,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {

@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.GA
                      // "OBTABEXDD", that gives "GA".
                      TalviRel.frmHelpShow fHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2),  dt);
                       fHelp.ShowDialog();
+                      fHelp.Dispose();
                   }
               }
           }
@@ -770,12 +771,13 @@ namespace NorsaVo.ZentaNex.GA
               if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true ||
                    BraneNo.gblnIsReturnClosing == true)
               {
-                  // The navigation flag is cleared for the duration of the save and then set back
-                  // to true. It is restored as true even if it was false before, because only the
-                  // first condition may have been the one that held.
+                  // The navigation flag is cleared for the duration of the save and then restored
+                  // to its earlier value, as only the first condition may have been the one that
+                  // held.
+                  bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                   BraneNo.gblnIsNaviLinkClicked = false;
                   VerifyAndSaveCustomerInfo();
-                  BraneNo.gblnIsNaviLinkClicked = true;
+                  BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
               }
               if (BraneNo.gblnVerifySTCalOnTabChange == true)
               {

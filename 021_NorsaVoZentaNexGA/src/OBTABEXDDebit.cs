@@ -366,6 +366,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow oHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFileList);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
@@ -630,9 +632,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 

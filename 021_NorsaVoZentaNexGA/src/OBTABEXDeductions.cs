@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.GA
 					// is "GA", so the name must have at least 7 characters.
 					frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), helpData);
 					help.ShowDialog();
+					help.Dispose();
 				}
 			}
 		}
@@ -229,6 +230,7 @@ namespace NorsaVo.ZentaNex.GA
 		{
 			frmHelpShow helpFAQ = new frmHelpShow("GA", getAllFAQInfo(), "1001010");
 			helpFAQ.ShowDialog();
+			helpFAQ.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
@@ -267,9 +269,10 @@ namespace NorsaVo.ZentaNex.GA
 			{
 				// Cleared around the save and set back afterwards, so the save runs without the
 				// nav-link flag and the warning check at 250 still sees it.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (BraneNo.gblnVerifySTCalOnTabChange == true)
 			{

@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.GA
                     // "OBTABEXGenInfo" gives "GA".
                     NorsaVo.TalviRel.frmHelpShow objHelpData = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelpData.ShowDialog();
+                    objHelpData.Dispose();
                 }
             }
         }
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.GA
         {            
                 NorsaVo.TalviRel.frmHelpShow objHelpData = new NorsaVo.TalviRel.frmHelpShow("GA", getAllFAQInfo(),"");
                 objHelpData.ShowDialog();
+                objHelpData.Dispose();
         }
         //Frequently asking question loading
         public DataTable getAllFAQInfo()
@@ -306,12 +308,13 @@ namespace NorsaVo.ZentaNex.GA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // Unsaved answers are written when the screen is torn down by a tab change, a
             // navigation link or the return closing; the navigation flag is cleared around the
-            // save and then set again, so it stays true for the warning check below.
+            // save and then restored, so the warning check below still sees a link navigation.
             if ((((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked) || (NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing))))
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if ((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange))
             {

@@ -551,6 +551,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
@@ -690,6 +691,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow hel = new frmHelpShow(this.Name.Substring(5, 2), dtFaq);
                     hel.ShowDialog();
+                    hel.Dispose();
                 }
             }
         }
@@ -700,6 +702,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow hel = new frmHelpShow("GA", getAllFAQInfo(),"2001042");
             hel.ShowDialog();
+            hel.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -746,9 +749,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

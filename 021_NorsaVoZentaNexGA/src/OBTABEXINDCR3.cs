@@ -325,6 +325,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -658,6 +659,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow formHelp = new frmHelpShow(Name.Substring(5, 2), strControlDesc);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -691,6 +693,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow oFAQ = new frmHelpShow("GA", getAllFAQInfo(), "2001044");
             oFAQ.ShowDialog();
+            oFAQ.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -728,9 +731,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.GA
                     // OBTABEXINDCR4 that gives "GA".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow objfrmHelp = new frmHelpShow("GA", getAllFAQInfo(), "2001040");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -384,7 +386,7 @@ namespace NorsaVo.ZentaNex.GA
         /// <summary>
         /// Dispose doubles as the save hook for navigation: when a tab change, nav link or return
         /// close removes this page, the data is verified and saved here first. The nav-link flag is
-        /// cleared around the save and then set again so the assessment block below still sees it.
+        /// cleared around the save and then restored so the assessment block below still sees it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -392,9 +394,10 @@ namespace NorsaVo.ZentaNex.GA
             //flow moving from PnlStates to State Tab
             if (Common.gblnVerifySTCalOnTabChange || Common.gblnIsNaviLinkClicked || Common.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = Common.gblnIsNaviLinkClicked;
                 Common.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                Common.gblnIsNaviLinkClicked = true;
+                Common.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (Common.gblnVerifySTCalOnTabChange)

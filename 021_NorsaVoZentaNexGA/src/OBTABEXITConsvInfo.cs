@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -340,6 +341,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow newfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl_files);
                     newfrmHelp.ShowDialog();
+                    newfrmHelp.Dispose();
                 }
             }
         }

@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow osHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     osHelp.ShowDialog();
+                    osHelp.Dispose();
                 }
             }
         }
@@ -417,9 +419,10 @@ namespace NorsaVo.ZentaNex.GA
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow ObjFrm = new frmHelpShow(this.Name.Substring(5, 2), dtFileTable);
                     ObjFrm.ShowDialog();
+                    ObjFrm.Dispose();
                 }
             }
         }
@@ -416,6 +418,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow ObjFrm = new frmHelpShow("GA", getAllFAQInfo(), "1001015");
             ObjFrm.ShowDialog();
+            ObjFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -449,11 +452,11 @@ namespace NorsaVo.ZentaNex.GA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //Added the below lines to validate the input's only at the time validation all stuff declared in this section
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                //Need to reassign to true as the value will be switched off at the time of calling the method above
-                //if the value was true.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                //Need to restore the earlier value as it is switched off at the time of calling the method above
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }                
             }
@@ -407,6 +408,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -415,6 +417,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow frmHelp = new frmHelpShow("GA", getAllFAQInfo(), "1001015");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
                public DataTable getAllFAQInfo()
@@ -457,9 +460,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.GA
             }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -374,6 +375,7 @@ namespace NorsaVo.ZentaNex.GA
 
                     frmHelpShow helpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
 
@@ -400,6 +402,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow helpshow = new frmHelpShow("GA", getAllFAQInfo(), "");
             helpshow.ShowDialog();
+            helpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -436,9 +439,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.GA
                          // "OBTABEXPassThruCdtSumm" this is "GA".
                          frmHelpShow objfrmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpListInfo);
                          objfrmhelp.ShowDialog();
+                         objfrmhelp.Dispose();
                     }
 
                }
@@ -458,6 +459,7 @@ namespace NorsaVo.ZentaNex.GA
                // builds, which here has a FileName column and no rows.
                frmHelpShow objfrmhelp = new frmHelpShow("GA", getAllFAQInfo(), "");
                objfrmhelp.ShowDialog();
+               objfrmhelp.Dispose();
 
           }
           public DataTable getAllFAQInfo()
@@ -507,13 +509,14 @@ namespace NorsaVo.ZentaNex.GA
           {
 
                BraneNo.gblnVerifySTCalBlockEvent = false;
-               // The link flag is cleared around the save and set again afterwards, so the
+               // The link flag is cleared around the save and restored afterwards, so the
                // link-click branch below still sees it as set.
                if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
                {
+                    bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                     BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                    BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                }
 
                if (BraneNo.gblnVerifySTCalOnTabChange)

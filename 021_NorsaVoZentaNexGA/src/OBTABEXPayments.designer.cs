@@ -627,6 +627,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Error)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Error.Message.ToString());
                 }
             }
@@ -695,6 +696,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 TalviRel.frmHelpShow oTmpRet = new TalviRel.frmHelpShow(this.Name.Substring(5, 2),dt);
                 oTmpRet.ShowDialog();
+                oTmpRet.Dispose();
             }
         }
 
@@ -718,6 +720,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             TalviRel.frmHelpShow oTmpRet = new TalviRel.frmHelpShow("GA", getAllFAQInfo(), "1001018");
             oTmpRet.ShowDialog();
+            oTmpRet.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -744,9 +747,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.GA
 				}
 				catch(Exception err)
 				{
+					blnErrFlag = true;
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,err.Message.ToString());
 				}
 			}
@@ -461,6 +462,7 @@ namespace NorsaVo.ZentaNex.GA
 					
 					frmHelpShow objPopUpHelp= new frmHelpShow(this.Name.Substring(5,2),dtHelpTable);
 					objPopUpHelp.ShowDialog();
+					objPopUpHelp.Dispose();
 				}
 			}
 		}
@@ -486,6 +488,7 @@ namespace NorsaVo.ZentaNex.GA
 			//Opens up help window to search and read FAQs
 			frmHelpShow objHelpPopUp = new frmHelpShow("GA",getAllFAQInfo(),"2001041");
 			objHelpPopUp.ShowDialog();
+			objHelpPopUp.Dispose();
 		}
 		
 		public DataTable getAllFAQInfo()
@@ -520,9 +523,10 @@ namespace NorsaVo.ZentaNex.GA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {

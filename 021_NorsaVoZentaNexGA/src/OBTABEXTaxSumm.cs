@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     frmHelpShow oHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
@@ -472,9 +473,10 @@ namespace NorsaVo.ZentaNex.GA
             // sees the navigation.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -476,6 +476,7 @@ jalvotixTable.Rows.Add(strFileName);
 // gives "GA".
 NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),jalvotixTable);
 objJALVOTIXHelpShow.ShowDialog();
+objJALVOTIXHelpShow.Dispose();
 }
 }
 }
@@ -500,6 +501,7 @@ private void cmdHelp_Click(object sender, System.EventArgs e)
 {
 NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelpShow = new NorsaVo.TalviRel.frmHelpShow("GA",getAllFAQInfo(),"4001053");
 objJALVOTIXHelpShow.ShowDialog();
+objJALVOTIXHelpShow.Dispose();
 }
 public System.Data.DataTable getAllFAQInfo()
 {
@@ -527,16 +529,17 @@ label8.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
 #region "Managing State based on Global Flags"
 /// <summary>
 /// Disposing doubles as leaving the screen. On tab change, navigation link or return close, the
-/// data is saved first. gblnIsNaviLinkClicked is cleared during that save and set again afterwards.
+/// data is saved first. gblnIsNaviLinkClicked is cleared during that save and restored afterwards.
 /// </summary>
 protected override void Dispose( bool disposing )
 {
 NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent =false;
 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ==true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing ==true)
 {
+bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 VerifyAndSaveCustomerInfo();
-NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 }
 if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
 {

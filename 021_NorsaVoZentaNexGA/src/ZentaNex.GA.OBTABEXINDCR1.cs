@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.GA
                     // Characters 5 and 6 of "OBTABEXINDCR1" give the state code "GA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
 
@@ -370,6 +371,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             frmHelpShow objHelp = new frmHelpShow("GA", getAllFAQInfo(), "2001039");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -401,13 +403,14 @@ namespace NorsaVo.ZentaNex.GA
             //VERIFY THE CURRENT PAGE DATA AND UPDATE THE DATA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves the page whenever it is left by tab change, navigation link or closing the
-            // return. gblnIsNaviLinkClicked is cleared during the save and set again afterwards,
+            // return. gblnIsNaviLinkClicked is cleared during the save and restored afterwards,
             // so the warning block below still sees the navigation.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
 
