@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.GA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
 
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
 
             if (blnErrFlag == false)
@@ -136,6 +137,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
