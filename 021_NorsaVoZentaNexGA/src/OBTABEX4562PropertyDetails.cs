@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.GA
 
                 try
                 {
+                    blnErrFlag = true;
                     string strUpSql = "update ga_main_frm4562 set ";
                     // The name is cut to 50 characters to match the text box's maximum length, and
                     // single quotes are doubled so the SQL string literal stays intact. For
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.GA
                     strUpSql = strUpSql + " where ga_4562_fed_id=" + mdecRecordID.ToString();
 
                     TalviRel.XMLConnect.XMLQuery(strUpSql);
+                    blnErrFlag = false;
                     // The page is added to session history only after a save, so Back can return
                     // to it.
                     TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "GA");
