@@ -189,8 +189,8 @@ namespace NorsaVo.ZentaNex.GA {
             
             VerifyAndSaveCustomerInfo();
 
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo; only when it
-            // is false does the screen change.
+            // blnErrFlag is set by ValidateInputs or a failed update inside VerifyAndSaveCustomerInfo;
+            // only when it is false does the screen change.
             if (!blnErrFlag)
             {
                 OBTABEXAmendedReason objOLTGAAmendedReason = new OBTABEXAmendedReason();
@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.GA {
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
 
                     // The visit is recorded even if the updates above threw, because their
@@ -301,8 +302,7 @@ namespace NorsaVo.ZentaNex.GA {
         /// <param name="strCheckName"></param>
         private void ValidateInputs(string strCheckName)
         {
-            // Validation always clears the error flag, so the save path and the move to the next
-            // screen are always taken.
+            // Validation always clears the error flag, so the save path is always taken.
             blnErrFlag = false;
          }
 
