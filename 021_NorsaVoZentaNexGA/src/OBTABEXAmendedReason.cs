@@ -154,7 +154,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             //  Check for the Control Selection is on the UserControl as no sub control is chosen.
             String strCurrJALVOTIXHelpfile = "";
-            bool flag = this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null;
+            bool flag = this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null);
 
             if (flag == true)
             {
