@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
 
 
-                if (BraneNo.FormatAmount(dtResData.Rows[0]["ga_amount_owe"].ToString()) > 0 && rdoGaOweDdInd.Value.ToString() == "1" && mintPmtdays > 0)
+                if (BraneNo.FormatAmount(dtResData.Rows[0]["ga_amount_owe"].ToString()) > 0 && rdoGaOweDdInd.Value.ToString() == "1" && mintPmtdays >= 0)
                 {
                     cboGaEwyear.Appearance.BackColor = Color.White;
                     errproDDebit.SetError(this.cboGaEwyear, "");
@@ -552,7 +552,7 @@ namespace NorsaVo.ZentaNex.GA
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
