@@ -110,10 +110,9 @@ namespace NorsaVo.ZentaNex.GA
                 gbx5347Sur.Visible = false;
             }
 
-            // Name is "OBTABEX5347Form", so Substring(5, 2) reads characters 5 and 6, giving "GA".
-            // Renaming the control changes this state code here, in the back context menu and in
-            // help.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            // The session history is kept under the state code "GA"; the back context menu
+            // asks with the same code.
+            if (BraneNo.canShowBackButton("GA"))
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -202,6 +201,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, e.Message.ToString());
                 }
 
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             // Same "GA" state code as the constructor. The button is found by its control name,
             // which must match the one given by buildJALVOTIXBackButton.
-            if (BraneNo.canShowBackButton(this.Name.Substring(5, 2)))
+            if (BraneNo.canShowBackButton("GA"))
             {
                 UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
