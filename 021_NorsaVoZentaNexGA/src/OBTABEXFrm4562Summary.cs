@@ -96,6 +96,7 @@ namespace NorsaVo.ZentaNex.GA
             // The handler goes on the inner txtData box, not on the wrapper.
             // ValidateTextOnLostFocus depends on this because it reads sender.Parent.Name.
             txtPropPlacedSepSp.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
+            txtSepBusiInvestUse.txtData.LostFocus += new EventHandler(ValidateTextOnLostFocus);
 
             // The list is filled before the stored values are loaded. Neither step depends on the
             // other.
