@@ -285,11 +285,15 @@ namespace NorsaVo.ZentaNex.GA
         {
             if (lvwGADriverEduCred.SelectedItems.Count == 1)
             {
-                OBTABEXDriverEduCred DrivEdu = new OBTABEXDriverEduCred("Edit", lvwGADriverEduCred.SelectedItems[0].Text.ToString());
-                DrivEdu.Location = new Point(0, 1);
-                this.Parent.Controls.Add(DrivEdu);
-                this.Parent.Controls["OBTABEXINDCR2"].Dispose();
-                ReloadDriverSummary();
+                this.VerifyAndSaveCustomerInfo();
+                if (!blnErrFlag)
+                {
+                    OBTABEXDriverEduCred DrivEdu = new OBTABEXDriverEduCred("Edit", lvwGADriverEduCred.SelectedItems[0].Text.ToString());
+                    DrivEdu.Location = new Point(0, 1);
+                    this.Parent.Controls.Add(DrivEdu);
+                    this.Parent.Controls["OBTABEXINDCR2"].Dispose();
+                    ReloadDriverSummary();
+                }
             }
         }
         #endregion
