@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.GA
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             ga_itqeetp2_ind = rdoGAQEE.Value.ToString();
             if (chkGAQEEDedElrevan.Checked)
             {
@@ -310,6 +311,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
