@@ -183,6 +183,10 @@ namespace NorsaVo.ZentaNex.GA
                     {
                         strQry = strQry + ",ga_new_zipext='" + txtZipExt.JALVOTIXText + "'";
                     }
+                    else
+                    {
+                        strQry = strQry + ",ga_new_zipext=''";
+                    }
 
                     XMLConnect.XMLQuery(strQry);
 
@@ -280,7 +284,7 @@ namespace NorsaVo.ZentaNex.GA
             {
                 cboState.Appearance.BackColor = System.Drawing.Color.White;
                 errproGeneralSec.SetError(cboState, "");
-                if (cboState.SelectedIndex == -1 || cboState.SelectedIndex == 0)
+                if (cboState.SelectedIndex == -1)
                 {
                     errproGeneralSec.SetError(cboState, BraneNo.getErrorMessage("StateErr"));
                     cboState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -289,10 +293,7 @@ namespace NorsaVo.ZentaNex.GA
             }
             if (strCheckName == "ALL")
             {
-                txtZipExt.txtData.BackColor = System.Drawing.Color.White;
-                errproGeneralSec.SetError(txtZipExt, "");
-                errproGeneralSec.SetError(txtZip, "");
-                if (cboState.SelectedIndex != -1 && cboState.SelectedIndex != 0)
+                if (cboState.SelectedIndex != -1)
                 {
                     if (BraneNo.IsValidZip(cboState.Value.ToString(), txtZip.JALVOTIXText) == 0)
                     {
@@ -391,11 +392,11 @@ namespace NorsaVo.ZentaNex.GA
                 if (dtCityInfo.Rows.Count > 0)
                 {
                     txtCity.JALVOTIXText = dtCityInfo.Rows[0]["city"].ToString();
-                    txtCity.BackColor = System.Drawing.Color.White;
+                    txtCity.txtData.BackColor = System.Drawing.Color.White;
                     errproGeneralSec.SetError(txtCity, "");
 
                     cboState.Value = dtCityInfo.Rows[0]["state"].ToString();
-                    cboState.BackColor = System.Drawing.Color.White;
+                    cboState.Appearance.BackColor = System.Drawing.Color.White;
                     errproGeneralSec.SetError(cboState, "");
                 }
             }
