@@ -218,8 +218,8 @@ namespace NorsaVo.ZentaNex.GA
                             txtOthStTax.JALVOTIXReadOnly = false;
                         }
                         cboState.Value = dtResData.Rows[0]["st_abbr"].ToString();
-                        txtOthStIncome.JALVOTIXText = dtResData.Rows[0]["other_st_gross_inc"].ToString();
-                        txtOthStTax.JALVOTIXText = dtResData.Rows[0]["other_st_tax"].ToString();
+                        txtOthStIncome.JALVOTIXText = BraneNo.FormatDouble(dtResData.Rows[0]["other_st_gross_inc"].ToString()).ToString();
+                        txtOthStTax.JALVOTIXText = BraneNo.FormatDouble(dtResData.Rows[0]["other_st_tax"].ToString()).ToString();
                     }
                 }
                 catch (Exception ex)
