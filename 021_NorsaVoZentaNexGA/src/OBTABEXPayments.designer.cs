@@ -875,6 +875,10 @@ namespace NorsaVo.ZentaNex.GA
                     this.Parent.Controls.Add(OBTABEXINCSTMT);
                     this.Parent.Controls["OBTABEXPayments"].Dispose();
                 }
+                if (Action == "Delete")
+                {
+                    ReloadIncStmtSummary();
+                }
             }
         }
 
