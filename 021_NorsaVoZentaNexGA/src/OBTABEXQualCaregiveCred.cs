@@ -298,7 +298,7 @@ namespace NorsaVo.ZentaNex.GA
 					
 					strSQLQuery="update ga_indcr_caregive set";
 					//Store altogether First, Middle and Last name into 1 field
-					strSQLQuery=strSQLQuery + " ga_qual_name='" +  Name + "'";
+					strSQLQuery=strSQLQuery + " ga_qual_name='" +  Name.Replace("'", "''") + "'";
 					
 					strSQLQuery=strSQLQuery + ",ga_qual_ssn='" +BraneNo.FormatSSN( this.cboDepSSN.Value.ToString()) + "'";
 					strSQLQuery=strSQLQuery + ",ga_qual_rel='" + Det_rel  + "'";
