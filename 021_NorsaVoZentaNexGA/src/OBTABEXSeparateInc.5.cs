@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     talsaNorNew jalvotixWarningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarningForm.ShowDialog();
+                    jalvotixWarningForm.Dispose();
 
                     // Only a bypassable warning clears the error and lets disposal go ahead.
                     if (BraneNo.gblnCanBypassWarn)
