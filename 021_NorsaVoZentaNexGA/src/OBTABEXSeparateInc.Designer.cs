@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.GA
             this.cmdJALVOTIXSaveandContinue.Name = "cmdJALVOTIXSaveandContinue";
             this.cmdJALVOTIXSaveandContinue.Size = new System.Drawing.Size(168, 28);
             this.cmdJALVOTIXSaveandContinue.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
-            this.cmdJALVOTIXSaveandContinue.TabIndex = 20;
+            this.cmdJALVOTIXSaveandContinue.TabIndex = 26;
             this.cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
             // 
             // txtPriCapitalGains
@@ -1067,7 +1067,7 @@ namespace NorsaVo.ZentaNex.GA
             this.txtPriSelfEmpHealthDed.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.NumericDashNeg;
             this.txtPriSelfEmpHealthDed.JALVOTIXUpperCase = false;
             this.txtPriSelfEmpHealthDed.Size = new System.Drawing.Size(81, 19);
-            this.txtPriSelfEmpHealthDed.TabIndex = 40;
+            this.txtPriSelfEmpHealthDed.TabIndex = 41;
             // 
             // txtPriSelfEmpHealthDedD
             // 
