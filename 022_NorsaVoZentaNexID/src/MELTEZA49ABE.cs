@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
 			}
 			catch (Exception ex)
 			{
+				this.blnErrFlag = true;
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 			// This runs after the catch, so the session history entry and the refund meter update
