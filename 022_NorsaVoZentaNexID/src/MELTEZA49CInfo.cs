@@ -969,9 +969,9 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception exc)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,exc.Message.ToString());
+					blnErrFlag = true;
 				}
-                // The refund meter is moved even when saving threw, since the catch swallows the
-                // error.
+                // The refund meter is moved even when saving threw.
                 CalculateRefundMeter();
             }
 		}
@@ -1101,12 +1101,13 @@ namespace NorsaVo.ZentaNex.ID
             // pressed.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is lowered while saving and raised again afterwards. Code
+                // The navigation flag is lowered while saving and restored afterwards. Code
                 // reached from the save path therefore does not see a link navigation in progress.
                 // The warning check below still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
