@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
 
                     strSqlQuery = "update id_49E set";
-                    strSqlQuery = strSqlQuery + " id_assetdesc='" + txtIdAssetDesc.JALVOTIXText + "'";
+                    strSqlQuery = strSqlQuery + " id_assetdesc='" + txtIdAssetDesc.JALVOTIXText.Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",id_assetno1='" + txtIdAssetNo.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",id_assetcountry='" + cboIdAssetCounty.Value + "'";
                     strSqlQuery = strSqlQuery + ",id_placemonth='" + cboIdPlaceMonth.Value + "'";
@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                     exp.Message.ToString());
                 }
@@ -432,9 +433,9 @@ namespace NorsaVo.ZentaNex.ID
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
