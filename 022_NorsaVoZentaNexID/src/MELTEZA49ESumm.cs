@@ -407,11 +407,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set back afterwards, so the
-                // save runs with it off while the checks below still see it on.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // save runs with it off while the checks below still see its earlier value.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs only on a tab change, and it runs after this screen's
             // own save.
