@@ -590,11 +590,12 @@ namespace NorsaVo.ZentaNex.ID
 
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
+                // The navigation flag is cleared during the save and restored afterwards, so the
                 // error check below still sees navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
