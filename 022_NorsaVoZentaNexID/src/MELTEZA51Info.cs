@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     catch (Exception ex)
                     {
+                        blnErrFlag = true;
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     }
                 }
@@ -207,9 +209,9 @@ namespace NorsaVo.ZentaNex.ID
             //@046 (0029991) - Starts
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFinder = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFinder = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 
