@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.ID
                 // After ShowDialog returns, the user's answer is read from gblnWarningConfirmInd.
                 talsaNorNew ID529Confm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 ID529Confm.ShowDialog();
+                ID529Confm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Doubling single quotes keeps an id that contains ' inside the quoted literal
@@ -234,6 +235,7 @@ namespace NorsaVo.ZentaNex.ID
             {
                 talsaNorNew ID529Confm = new talsaNorNew("Confirmation", "Are you sure you want to delete this record?", 2);
                 ID529Confm.ShowDialog();
+                ID529Confm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -264,6 +266,7 @@ namespace NorsaVo.ZentaNex.ID
                 {
                     ActionOnDeleteRecord(frmMulEntryDel.gstrcolSelectedRecID);
                 }
+                frmMulEntryDel.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
@@ -293,7 +296,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagDetail = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null))
             {
                 // When the active control has a name, only its own Tag is used, and a null Tag
                 // becomes "" through Convert.ToString. The parent's Tag is read only when the
@@ -316,6 +319,7 @@ namespace NorsaVo.ZentaNex.ID
                     // seven characters makes Substring throw.
                     frmHelpShow frmHlp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHlp.ShowDialog();
+                    frmHlp.Dispose();
                 }
             }
         }
@@ -323,6 +327,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHlp = new frmHelpShow("ID", getAllFAQInfo(),"10001335");
             frmHlp.ShowDialog();
+            frmHlp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
