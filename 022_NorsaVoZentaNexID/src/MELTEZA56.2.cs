@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.ID
                 // used only for unnamed controls.
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 // An empty or whitespace-only Tag shows nothing.
                 if (strFileName != "")
