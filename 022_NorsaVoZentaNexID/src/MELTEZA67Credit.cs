@@ -338,14 +338,15 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
 
-                // The navigation-link flag is cleared before saving and set again afterwards. The
+                // The navigation-link flag is cleared before saving and restored afterwards. The
                 // later checks read it as "a link caused this dispose", so removing the reset
                 // changes which warning path runs.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
