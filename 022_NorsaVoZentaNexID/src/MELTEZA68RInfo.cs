@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow oHelp = new frmHelpShow("ID", getAllFAQInfo(),"15001269");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         /// <summary>
@@ -547,11 +548,12 @@ namespace NorsaVo.ZentaNex.ID
             // typed, as Save & Continue does.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared around the save, then set again, so the checks below still see that a
+                // Cleared around the save, then restored, so the checks below still see whether a
                 // navigation link caused the dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
