@@ -338,10 +338,10 @@ namespace NorsaVo.ZentaNex.ID
                     id_68Rqualifyyear = TalviRel.BraneNo.FormatAmount(dtResData.Rows[i]["id_68Rqualifyyear"].ToString());
 
                     // Counts full years from the date fields to the qualify fields, taking one
-                    // year off unless both the day and the month of the first date are on or
-                    // before those of the second. For example, 15/3/2018 to 20/4/2020 gives 2, but
-                    // 25/3/2018 to 20/4/2020 gives 1.
-                    if ((id_68Rdateday <= id_68Rqualifyday) && (id_68Rdatemonth <= id_68Rqualifymonth))
+                    // year off when the month and day of the first date fall after those of the
+                    // second. For example, 25/3/2018 to 20/4/2020 gives 2, but
+                    // 25/4/2018 to 20/4/2020 gives 1.
+                    if ((id_68Rdatemonth < id_68Rqualifymonth) || ((id_68Rdatemonth == id_68Rqualifymonth) && (id_68Rdateday <= id_68Rqualifyday)))
                         id_68Rnofull = id_68Rqualifyyear - id_68Rdateyear;
                     else
                         id_68Rnofull = id_68Rqualifyyear - id_68Rdateyear - 1;
