@@ -366,9 +366,10 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception ex)
                 {
-                    // A failed save is only logged. The refund meter and history steps still run
-                    // after it.
+                    // A failed save is logged and keeps the user on this page. The refund meter
+                    // and history steps still run after it.
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
