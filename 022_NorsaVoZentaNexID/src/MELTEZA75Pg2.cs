@@ -658,11 +658,12 @@ namespace NorsaVo.ZentaNex.ID
 				(NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true) ||
 				NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)				
 			{
-				// The navigation-link flag is cleared around the save and set again afterwards, so
-				// the save runs without the flag and the error handling below still sees it set.
+				// The navigation-link flag is cleared around the save and restored afterwards, so
+				// the save runs without the flag and the error handling below still sees it as before.
+				bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
