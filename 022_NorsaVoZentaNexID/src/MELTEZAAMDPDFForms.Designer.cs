@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.ID
                 {
                     NorsaVo.TalviRel.talsaNorNew objfrmWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarn.ShowDialog();
+                    objfrmWarn.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
