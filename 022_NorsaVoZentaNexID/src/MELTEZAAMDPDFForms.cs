@@ -171,7 +171,8 @@ namespace NorsaVo.ZentaNex.ID
                     else
                     {
                         llblIDAmdExp.Visible = false;
-                        llblIDFormAmd.Location = new Point(llblIDFormAmd.Location.X + 30, llblIDFormAmd.Location.Y);
+                        if (i == 0)
+                            llblIDFormAmd.Location = new Point(llblIDFormAmd.Location.X + 30, llblIDFormAmd.Location.Y);
                     }
                 }
                 this.NewFormsGenerateLinkLabel();
@@ -227,9 +228,7 @@ namespace NorsaVo.ZentaNex.ID
 
             if (strAction.ToUpper().Trim() == "FLOW")
             {
-                // The state code comes from the control name: "MELTEZAAMDPDFForms".Substring(5, 2)
-                // is "ID", so renaming the control changes which row is updated.
-                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='" + this.Name.ToString().Substring(5, 2) + "'");
+                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='ID'");
             }
         }
 
