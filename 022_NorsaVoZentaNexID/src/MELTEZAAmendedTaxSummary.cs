@@ -763,10 +763,11 @@ namespace NorsaVo.ZentaNex.ID
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is cleared so that save and validation run as a normal save.
-                // It is set again afterwards because the checks below still read it.
+                // Its earlier value is restored afterwards because the checks below still read it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // State verification runs only when this screen is left by changing tabs.
