@@ -84,6 +84,7 @@ namespace NorsaVo.ZentaNex.ID
             dtResData = XMLConnect.XMLQuery(strQueryClause);
             intCapitalGainRows = dtResData.Rows.Count;
             capital_gainID = new string[intCapitalGainRows];
+            rdoCapitalGain = new Infragistics.Win.UltraWinEditors.UltraOptionSet[intCapitalGainRows];
             for (int i = 0; i < intCapitalGainRows; i++)
             {
                 lblDynDesc = new System.Windows.Forms.Label();
@@ -278,7 +279,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpId = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpId = System.Convert.ToString(this.ActiveControl.Tag).Trim();
