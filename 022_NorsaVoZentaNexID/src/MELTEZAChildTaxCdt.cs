@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_child_tax_cdtID_Max = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                                 strSubQueryClause = "update id_child_tax_cdt set";
-                                strSubQueryClause = strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_tot_resi_months='0'";
                                 strSubQueryClause = strSubQueryClause + " where id_child_tax_cdtID = '" + id_child_tax_cdtID_Max + "'"; //update the row you recently inserted.  
@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.ID
                         {
                             id_child_tax_cdtID_Max = dtSubResData.Rows[0]["id_child_tax_cdtID"].ToString();
                             strSubQueryClause = "update id_child_tax_cdt set";
-                            strSubQueryClause = strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString() + "'";
+                            strSubQueryClause = strSubQueryClause + " id_dep_name='" + dtResData.Rows[i]["first_name"].ToString().Replace("'", "''") + "'";
                             strSubQueryClause = strSubQueryClause + ",id_dep_ssn='" + dtResData.Rows[i]["ssn"].ToString() + "'";
                             strSubQueryClause = strSubQueryClause + " where id_child_tax_cdtID =  '" + id_child_tax_cdtID_Max + "'";
                             XMLConnect.XMLQuery(strSubQueryClause);
@@ -125,11 +125,13 @@ namespace NorsaVo.ZentaNex.ID
             {
                 // Display "Filing Form W7/SELNONO" while the ITIN is not updated, else display the ssn - Start
                 string strDepSsnDisplay =  dtResData.Rows[i]["id_dep_ssn"].ToString();
-                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_dep_ssn'");
+                iscustWMfg = "";
+                iscustInfo = "";
+                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + dtResData.Rows[i]["id_dep_ssn"].ToString() + "'");
                 if (dtResData1.Rows.Count > 0)
                 {
-                    iscustWMfg = dtResData1.Rows[i]["w7_itin_not_updated_ind"].ToString();
-                    iscustInfo = dtResData1.Rows[i]["selnono_itin_not_updated_ind"].ToString();
+                    iscustWMfg = dtResData1.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                    iscustInfo = dtResData1.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                  }
                 if (iscustWMfg == "1" || iscustInfo == "1")
                     strDepSsnDisplay = "Filing Form W7/SELNONO";
