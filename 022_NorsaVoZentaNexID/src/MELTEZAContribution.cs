@@ -150,8 +150,8 @@ namespace NorsaVo.ZentaNex.ID
         }
 
         /// <summary>
-        /// A failed update is only logged. Session history and the refund meter still run, and the
-        /// caller still moves on.
+        /// A failed update is logged and sets blnErrFlag, so the caller stays on this page. Session
+        /// history and the refund meter still run.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excp)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
