@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excp.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
