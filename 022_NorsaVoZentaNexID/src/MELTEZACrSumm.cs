@@ -93,8 +93,8 @@ namespace NorsaVo.ZentaNex.ID
                         lvwItem.SubItems.Add(dt.Rows[i]["id_crID"].ToString());
                         lvwOtherStateTaxCreditSumm.Items.Add(lvwItem);
                     }
-                    lvwOtherStateTaxCreditSumm.EndUpdate();
                 }
+                lvwOtherStateTaxCreditSumm.EndUpdate();
                 if (dt.Rows.Count > 11)
                     ElrevanNetTaxPaid.Width = 183;
                 else
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strRef = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strRef = Convert.ToString(this.ActiveControl.Tag).Trim();
