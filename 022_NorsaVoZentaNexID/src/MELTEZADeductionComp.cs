@@ -367,12 +367,12 @@ namespace NorsaVo.ZentaNex.ID
             // Either the focused control or its parent must carry a help tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control takes its own tag, even when only the parent's tag is
-                // set.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a tag takes its own tag, else the parent's tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     healpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    healpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    healpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (healpFileName != "")
                 {
                     DataTable metaData = new DataTable();
@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.ID
                         metaData.Rows.Add(healpFileName);
                     frmHelpShow fdhelp = new frmHelpShow("ID", metaData);
                     fdhelp.ShowDialog();
+                    fdhelp.Dispose();
                 }
             }
 
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.ID
             // The last argument picks which of the rows from getAllFAQInfo is opened first.
             frmHelpShow fdhelp = new frmHelpShow("ID", getAllFAQInfo(), "1001027");
             fdhelp.ShowDialog();
+            fdhelp.Dispose();
         }
         /// <summary>
         /// To get FAQ info.
