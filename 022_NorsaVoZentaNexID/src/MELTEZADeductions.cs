@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.ID
 					this.txtId43OvertmeIdamt.Enabled = false;
 					this.lbl43sch1aln6.Enabled = false;
 					this.lbl43sch1aln14c.Enabled = false;
-					this.pnlIDIra.Visible = false;
+					this.pnlIDIra.Visible = true;
 					this.pnlpartYearPrSpInfo.Visible = false;
 				}
 				this.cmdJALVOTIXSaveandContinue.Location = new Point(this.cmdJALVOTIXSaveandContinue.Location.X, this.mintYpos + 290);
@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					this.blnErrFlag = true;
 				}
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
 				this.CalculateRefundMeter();
