@@ -231,9 +231,9 @@ namespace NorsaVo.ZentaNex.ID
             string faqStr = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     faqStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     faqStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (faqStr != "")
                 {
@@ -412,6 +412,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excep)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT", Name,"ID");
@@ -503,6 +504,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "3001115");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion
 
