@@ -141,8 +141,8 @@ namespace NorsaVo.ZentaNex.ID
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
-            // Saving must finish before the flag is checked; ValidateInputs always clears
-            // blnErrFlag, so the forms screen always follows.
+            // Saving must finish before the flag is checked; a failed update sets blnErrFlag,
+            // so the forms screen follows only when the save succeeded.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -190,9 +190,10 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception exc)
                 {
-                    // A failed update is only logged; the refund meter and session history below
+                    // A failed update is logged and flagged; the refund meter and session history below
                     // still run.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 // Recording this screen in session history lets the back button on a later screen
