@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
@@ -181,11 +181,12 @@ namespace NorsaVo.ZentaNex.ID
             for (int intGrossIndex = 0; intGrossIndex < intGrossRows; intGrossIndex++)
             {
                 string strDispSSN = dtResData.Rows[intGrossIndex]["id_gross_ssn"].ToString();
-                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_gross_ssn'");
+                strW7ITIN = ""; strNRAITIN = "";
+                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strDispSSN + "'");
                 if (dtResData1.Rows.Count > 0)
                 {
-                    strW7ITIN = dtResData1.Rows[intGrossIndex]["w7_itin_not_updated_ind"].ToString();
-                    strNRAITIN = dtResData1.Rows[intGrossIndex]["selnono_itin_not_updated_ind"].ToString();
+                    strW7ITIN = dtResData1.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                    strNRAITIN = dtResData1.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                 }
                 if (strW7ITIN == "1" || strNRAITIN == "1")
                     strDispSSN = "Filing Form W7/SELNONO";
@@ -366,9 +367,9 @@ namespace NorsaVo.ZentaNex.ID
             string strHelpName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpName != "")
                 {
