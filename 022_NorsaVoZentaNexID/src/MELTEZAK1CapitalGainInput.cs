@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }                
                 CalculateRefundMeter();
