@@ -235,11 +235,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The link flag is cleared for the nested save and then set again, so the checks
-                // below still see that a link click started this dispose.
+                // The link flag is cleared for the nested save and then restored, so the checks
+                // below still see whether a link click started this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -409,8 +410,8 @@ namespace NorsaVo.ZentaNex.ID
         }
 
         /// <summary>
-        /// Deletes each chosen ID one by one, then reloads the list once. The refund meter is not
-        /// recalculated on this path.
+        /// Deletes each chosen ID one by one, recalculates the refund meter, then reloads the list
+        /// once.
         /// </summary>
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
         {
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.ID
                 {
                     TalviRel.XMLConnect.XMLQuery("delete from id_k1_cg_deduction where id_k1_cg_deductionID='" + EscapeSqlValue(strcolRecIDtoDel[i]) + "'");
                 }
+                CalculateRefundMeter();
                 ReloadIDK1Capitalgain();
             }
         }
