@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
