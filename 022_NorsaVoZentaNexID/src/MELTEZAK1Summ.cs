@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.ID
                 for (int intLoopCnt = 0; intLoopCnt < strcolRecIDtoDel.Count; intLoopCnt++)
                 {
                     string strRecID = strcolRecIDtoDel[intLoopCnt].Replace("'", "''");
-                    XMLConnect.XMLQuery("delete from id_K1 where id_K1ID='" + strRecID + "'");
+                    XMLConnect.XMLQuery("delete from id_k1 where id_k1ID='" + strRecID + "'");
                     XMLConnect.XMLQuery("delete from id_k1_cg_deduction where id_k1_cg_parent_id='" + strRecID + "'");
                     XMLConnect.XMLQuery("delete from id_k1_inc_paid_otherst where id_k1_inc_parent_id='" + strRecID + "'");
                 }
@@ -447,15 +447,14 @@ namespace NorsaVo.ZentaNex.ID
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared while the save runs, then forced back to
-                // true. The warning check below still sees that a link click started this
-                // disposal.
+                // The navigation-link flag is cleared while the save runs, then restored. The
+                // warning check below still sees whether a link click started this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
-                if (BraneNo.gblnIsNaviLinkClicked == false)
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
