@@ -581,18 +581,18 @@ namespace NorsaVo.ZentaNex.ID
 
         /// <summary>
         /// Forces state amounts to "0" for lines that cannot apply. Positive-only lines are reset
-        /// when federal is negative; lines allowing negatives are reset when federal is zero. A
-        /// zero federal amount on a positive-only line keeps any state text already entered.
+        /// when federal is zero or negative; lines allowing negatives are reset when federal is
+        /// zero.
         /// </summary>
         private void fnValidateControls()
         {
-            if (FormatAmount(lblFedWages.Text) < 0)  //Wages
+            if (FormatAmount(lblFedWages.Text) <= 0)  //Wages
                 txtStateWages.JALVOTIXText = "0";
-            if (FormatAmount(lblFedTaxableInt.Text) < 0)
+            if (FormatAmount(lblFedTaxableInt.Text) <= 0)
                 txtStateTaxableInt.JALVOTIXText = "0";
-            if (FormatAmount(lblFedOrdDiv.Text) < 0)
+            if (FormatAmount(lblFedOrdDiv.Text) <= 0)
                 txtStateOrdDiv.JALVOTIXText = "0";
-            if (FormatAmount(lblFedAlimonyRec.Text) < 0)
+            if (FormatAmount(lblFedAlimonyRec.Text) <= 0)
                 txtStateAllimonyRec.JALVOTIXText = "0";
             if (FormatAmount(lblFedBusiIncome.Text) == 0)
                 txtStateBusiIncome.JALVOTIXText = "0";
@@ -600,19 +600,19 @@ namespace NorsaVo.ZentaNex.ID
                 txtStateCapGain.JALVOTIXText = "0";
             if (FormatAmount(lblFedOtherGain.Text) == 0)
                 txtStateOtherGain.JALVOTIXText = "0";
-            if (FormatAmount(lblFedIRADist.Text) < 0)
+            if (FormatAmount(lblFedIRADist.Text) <= 0)
                 txtStateIRADist.JALVOTIXText = "0";
-            if (FormatAmount(lblFedTaxPen.Text) < 0)
+            if (FormatAmount(lblFedTaxPen.Text) <= 0)
                 txtStateTaxPen.JALVOTIXText = "0";
             if (FormatAmount(lblFedSuppIncome.Text) == 0)
                 txtStateSuppIncome.JALVOTIXText = "0";
             if (FormatAmount(lblFedFarmLoss.Text) == 0)
                 txtStateFormLoss.JALVOTIXText = "0";
-            if (FormatAmount(lblFedUnempComp.Text) < 0)
+            if (FormatAmount(lblFedUnempComp.Text) <= 0)
                 txtStateUnempComp.JALVOTIXText = "0";
             if (FormatAmount(lblFedOtherIncome.Text) == 0)
                 txtStateOtherIncome.JALVOTIXText = "0";
-            if (FormatAmount(lblFedEarlyWith.Text) < 0)
+            if (FormatAmount(lblFedEarlyWith.Text) <= 0)
                 txtStateEarlyWith.JALVOTIXText = "0";
         }
 
