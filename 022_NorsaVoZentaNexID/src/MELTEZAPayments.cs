@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception x)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, x.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
@@ -200,7 +201,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strJALVOTIXHelp = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strJALVOTIXHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
