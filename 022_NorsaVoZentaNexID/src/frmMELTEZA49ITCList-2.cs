@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
@@ -226,7 +227,7 @@ namespace NorsaVo.ZentaNex.ID
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strPath = this.ActiveControl.Parent.Tag.ToString().Trim();
