@@ -124,13 +124,14 @@ namespace NorsaVo.ZentaNex.KS
                       ",orig_elrevan_refund='" + txtOrigElrevanRefund.JALVOTIXText + "'");
 
                     XMLConnect.XMLQuery("update state_amended_org set" +
-                      " after_paid_elrevan='" + txtAfterPaidElrevan.JALVOTIXText + "'");
+                      " after_paid_elrevan='" + txtAfterPaidElrevan.JALVOTIXText + "' where state_abbr='KS'");
 
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "KS");
 
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
