@@ -258,7 +258,7 @@ namespace NorsaVo.ZentaNex.KS
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
 
-            DataTable data = XMLConnect.XMLQuery("select ch_chk_off,sr_meals_cnt,br_can_res,mil_emr_rlf,ks_home_town_hero_fnd,ks_creative_arts_fund from ks_40");
+            DataTable data = XMLConnect.XMLQuery("select ch_chk_off,sr_meals_cnt,br_can_res,mil_emr_rlf,ks_home_town_hero_fnd,ks_creative_arts_fund,overpay from ks_40");
 
             if (data.Rows.Count > 0)
             {
@@ -268,15 +268,15 @@ namespace NorsaVo.ZentaNex.KS
                 mil_emr_rlf = BraneNo.FormatAmount(data.Rows[0]["mil_emr_rlf"].ToString());
                 ks_home_town_hero_fnd = BraneNo.FormatAmount(data.Rows[0]["ks_home_town_hero_fnd"].ToString());
                 ks_creative_arts_fund = BraneNo.FormatAmount(data.Rows[0]["ks_creative_arts_fund"].ToString());
+                ks_overpaid = FormatAmount(data.Rows[0]["overpay"].ToString());
             }
             // The credit carried forward is forced to zero before the refund is worked out, and
             // that zero is also written back to ks_40.
             crd_forward=0;
-            // ks_overpaid is never re-read here, so it holds whatever the constructor loaded last.
-            // Only the six contributions are re-read. The refund is the overpayment left after
-            // credit forward and contributions, with a floor of zero. For example, 500 overpaid
-            // with 60 in contributions gives a refund of 440, while 600 in contributions gives a
-            // refund of 0.
+            // ks_overpaid is re-read here with the six contributions. The refund is the
+            // overpayment left after credit forward and contributions, with a floor of zero. For
+            // example, 500 overpaid with 60 in contributions gives a refund of 440, while 600 in
+            // contributions gives a refund of 0.
             if(ks_overpaid<(crd_forward+ch_chk_off+sr_meals_cnt+br_can_res+mil_emr_rlf+ks_home_town_hero_fnd+ks_creative_arts_fund))
                 ks_refund=0;
             else
