@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.KS
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //컨트롤의 이름이 null이 아닌 즉 이름이 있다면...
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScreenUID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow ofrmHP = new frmHelpShow("KS", getAllFAQInfo(), "1401039");
             ofrmHP.ShowDialog();
+            ofrmHP.Dispose();
         }
 
         /// <summary>
