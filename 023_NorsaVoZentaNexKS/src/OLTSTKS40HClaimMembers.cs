@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.KS
                 // statement built from the hidden ID.
                 jalriFenDeleteConfirm frmDeleteConfirm = new jalriFenDeleteConfirm(lvwK40HClaimMemSummary.SelectedItems[0].SubItems[1].Text, "delete from ks_40h_members where ks_40h_membersID=" + lvwK40HClaimMemSummary.SelectedItems[0].Text);
                 frmDeleteConfirm.ShowDialog();
+                frmDeleteConfirm.Dispose();
                 // The list is reloaded after the dialog whatever the user chose, so it shows what
                 // is left in the table.
                 K40HMembersSummary();
@@ -267,7 +268,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help key comes from the focused control's Tag or from its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
