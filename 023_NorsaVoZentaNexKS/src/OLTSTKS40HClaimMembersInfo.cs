@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -388,7 +389,7 @@ namespace NorsaVo.ZentaNex.KS
             // parent's Tag. Several names can be joined with '#', and each name becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") 
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
                 { 
                     fileName = this.ActiveControl.Tag.ToString().Trim(); 
                 }
