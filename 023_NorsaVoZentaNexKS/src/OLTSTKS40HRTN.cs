@@ -190,9 +190,9 @@ namespace NorsaVo.ZentaNex.KS
             string helpFiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control supplies its own Tag. An unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag supplies its own Tag. Any other falls back to
+                // its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
