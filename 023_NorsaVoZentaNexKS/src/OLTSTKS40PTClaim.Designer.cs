@@ -1544,7 +1544,7 @@ namespace NorsaVo.ZentaNex.KS
                 if (strCheckName == "ALL" || strCheckName == "cboks_k40pt_deces_yy")
                 {
                     errTaxSec.SetError(cboks_k40pt_deces_yy, "");
-                    if (cboks_k40pt_deces_yy.SelectedIndex == -1)
+                    if (cboks_k40pt_deces_yy.SelectedIndex == -1 || cboks_k40pt_deces_yy.SelectedIndex == 0)
                     {
                         errTaxSec.SetError(cboks_k40pt_deces_yy, BraneNo.getErrorMessage("YearErr"));
                         cboks_k40pt_deces_yy.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -1572,13 +1572,13 @@ namespace NorsaVo.ZentaNex.KS
         {
             string tagvalue = "";
             // Get Tag from current Object.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || (this.ActiveControl.Parent != null && this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagvalue = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent != null && this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     tagvalue = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
