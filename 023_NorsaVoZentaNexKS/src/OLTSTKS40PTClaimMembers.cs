@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.KS
             // several help names separated by '#' becomes one row per name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }
