@@ -310,6 +310,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception excep)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -347,9 +348,9 @@ namespace NorsaVo.ZentaNex.KS
 
                 // An SSN entry shorter than 10 characters, empty, or the listed all-zero pattern
                 // is rejected.
-                if ((txtKsK47ChildSsn.JALVOTIXText == "") || (txtKsK47ChildSsn.JALVOTIXText == "00-0000000")   || ( txtKsK47ChildSsn.JALVOTIXText.Length < 10))
+                if ((txtKsK47ChildSsn.JALVOTIXText == "") || (txtKsK47ChildSsn.JALVOTIXText == "000-00-0000")   || ( txtKsK47ChildSsn.JALVOTIXText.Length < 10))
                 {
-                    errCreditSec.SetError(txtKsK47ChildSsn, BraneNo.getErrorMessage("EinErr"));
+                    errCreditSec.SetError(txtKsK47ChildSsn, BraneNo.getErrorMessage("SsnErr"));
                     txtKsK47ChildSsn.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtKsK47ChildSsn.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
@@ -390,8 +391,8 @@ namespace NorsaVo.ZentaNex.KS
              }
         }
         /// <summary>
-        /// Only the name and SSN fields are reset here. The year combo is reset inside its own
-        /// validation block.
+        /// The name, SSN and year combo fields are reset here. The year combo is also reset
+        /// inside its own validation block.
         /// </summary>
         private void ClearAllErrorFlags()
         {
@@ -402,7 +403,8 @@ namespace NorsaVo.ZentaNex.KS
             txtKsK47ChildSsn.txtData.BackColor = System.Drawing.Color.White;
             errCreditSec.SetError(txtKsK47ChildSsn, "");
             
-            
+            cboKSK47ChildFinalYr.Appearance.BackColor = System.Drawing.Color.White;
+            errCreditSec.SetError(cboKSK47ChildFinalYr, "");
            
         }
         public double FormatAmount(string strAmountVal)
