@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     JALVOTIXDsk.TalviRel.BraneNo.JALVOTIXStoreException(JALVOTIXDsk.TalviRel.BraneNo.gstrRegionName, JALVOTIXDsk.TalviRel.BraneNo.gstrControlName, err.Message.ToString());
                 }
             }
@@ -277,7 +278,7 @@ namespace NorsaVo.ZentaNex.KS
                 cboKsk62s3ServiceYr.Appearance.BackColor = System.Drawing.Color.White;
                 errCreditSec.SetError(cboKsk62s3ServiceYr, "");
 
-                if (cboKsk62s3ServiceYr.SelectedIndex == -1)
+                if (cboKsk62s3ServiceYr.SelectedIndex == -1 || cboKsk62s3ServiceYr.SelectedIndex == 0)
                 {
                     errCreditSec.SetError(cboKsk62s3ServiceYr, JALVOTIXDsk.TalviRel.BraneNo.getErrorMessage("YearErr"));
                     cboKsk62s3ServiceYr.Appearance.BackColor = JALVOTIXDsk.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -290,7 +291,7 @@ namespace NorsaVo.ZentaNex.KS
             String strFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
 
