@@ -397,10 +397,10 @@ namespace NorsaVo.ZentaNex.KS
             dtName.Columns.Add("FileName");
 
             // Help file names come from the Tag of the focused control, or from its parent's Tag
-            // when the control has an empty Name.
+            // when the control has an empty Name or no Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagVal = this.ActiveControl.Tag.ToString().Trim();
                 }
