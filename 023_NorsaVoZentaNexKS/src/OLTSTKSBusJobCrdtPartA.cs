@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -403,7 +404,7 @@ namespace NorsaVo.ZentaNex.KS
             //Get the FAQ id from the active control from TLS,tag property
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQID = this.ActiveControl.Tag.ToString().Trim();
                 }
