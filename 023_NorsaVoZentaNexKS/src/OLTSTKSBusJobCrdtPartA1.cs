@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -419,9 +420,9 @@ namespace NorsaVo.ZentaNex.KS
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
 
 
-                // When the control has a Name, the control's own Tag is used even if only the
-                // parent has a Tag.
-                if (this.ActiveControl.Name != "") {
+                // When the control has a Name and its own Tag, that Tag is used; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     TagName = this.ActiveControl.Tag.ToString().Trim();
 
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
