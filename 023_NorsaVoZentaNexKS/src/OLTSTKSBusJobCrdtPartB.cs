@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException((TalviRel.BraneNo.gstrRegionName),
                         (TalviRel.BraneNo.gstrControlName), ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -251,7 +252,7 @@ namespace NorsaVo.ZentaNex.KS
             string strDisplayMsg = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strDisplayMsg = this.ActiveControl.Tag.ToString().Trim();
                 }
