@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -219,7 +220,7 @@ namespace NorsaVo.ZentaNex.KS
             string helpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
