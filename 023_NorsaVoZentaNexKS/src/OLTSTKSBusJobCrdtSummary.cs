@@ -323,7 +323,7 @@ namespace NorsaVo.ZentaNex.KS
             string helpTag = "";
             //this.ActiveControl will return null if there is no active control on the screen.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)){
-                if (this.ActiveControl.Name != ""){
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null){
                     helpTag = this.ActiveControl.Tag.ToString().Trim();
                 }else if(this.ActiveControl.Parent.Tag.ToString().Trim() != ""){
                    helpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
