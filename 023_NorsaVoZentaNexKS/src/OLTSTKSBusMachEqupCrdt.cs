@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.KS
         #region "Context Menu/Help Methods"
         /// <summary>
         /// Help files come from the Tag of the focused control, or from its parent's Tag when the
-        /// control has no Name. Tags may list several IDs separated by '#', and each piece becomes
+        /// control has no Name or no Tag. Tags may list several IDs separated by '#', and each piece becomes
         /// one row.
         /// </summary>
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
@@ -359,9 +359,7 @@ namespace NorsaVo.ZentaNex.KS
             string bufHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // This reads ActiveControl.Tag whenever the control has a Name, even when only the
-                // parent's Tag is set.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     bufHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     bufHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
