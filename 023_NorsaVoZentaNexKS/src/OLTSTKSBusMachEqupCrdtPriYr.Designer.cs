@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception hdrEx)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, (String)hdrEx.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
