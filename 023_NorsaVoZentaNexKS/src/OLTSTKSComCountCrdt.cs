@@ -206,12 +206,12 @@ namespace NorsaVo.ZentaNex.KS
                         }
                     }
                     string s = "update ks_k60 set";
-                    s = s + " ks_k60_part_name='" + txtKsk60PartName.JALVOTIXText + "'";
+                    s = s + " ks_k60_part_name='" + txtKsk60PartName.JALVOTIXText.Replace("'", "''") + "'";
                     s = s + ",ks_k60_ein='" + txtKsk60Ein.JALVOTIXText + "'";
                     s = s + ",ks_k60_cer_number='" + txtKsK60CerNumber.JALVOTIXText + "'";
-                    s = s + ",ks_k60_org_name='" + txtKsk60OrgName.JALVOTIXText + "'";
-                    s = s + ",ks_k60_street='" + txtKsk60Street.JALVOTIXText + "'";
-                    s = s + ",ks_k60_city='" + txtKsk60City.JALVOTIXText + "'";
+                    s = s + ",ks_k60_org_name='" + txtKsk60OrgName.JALVOTIXText.Replace("'", "''") + "'";
+                    s = s + ",ks_k60_street='" + txtKsk60Street.JALVOTIXText.Replace("'", "''") + "'";
+                    s = s + ",ks_k60_city='" + txtKsk60City.JALVOTIXText.Replace("'", "''") + "'";
                     s = s + ",ks_k60_state='" + cboKsk60State.SelectedItem + "'";
                     s = s + ",ks_k60_zip_code='" + txtKsk60ZipCode.JALVOTIXText + "'";
                     s = s + ",ks_k60_tot_cont='" + txtKsk60TotCont.JALVOTIXText + "'";
@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -407,11 +408,11 @@ namespace NorsaVo.ZentaNex.KS
             string sHelpFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     sHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 {
                     sHelpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
