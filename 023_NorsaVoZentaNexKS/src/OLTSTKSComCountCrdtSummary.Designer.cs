@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k60 where ks_k60ID='" + recID + "'");
                 }
                 ComCountCrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
@@ -254,7 +255,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpID = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpID = this.ActiveControl.Tag.ToString().Trim();
                 }
