@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow frm2 = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     frm2.ShowDialog();
+                    frm2.Dispose();
                 }
             }
         }
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
             // supplies as the only row.
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001015");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
