@@ -493,6 +493,7 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			frmHelpShow InformationScreen = new frmHelpShow("KS", getAllFAQInfo(),"1801111");
 			InformationScreen.ShowDialog();
+			InformationScreen.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
@@ -824,7 +825,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr1.JALVOTIXShowAsLabel = false;
 			this.txtKsk37BCryFwdPriYr1.JALVOTIXText = "";
 			this.txtKsk37BCryFwdPriYr1.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr1.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
 			this.txtKsk37BCryFwdPriYr1.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr1.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr1.TabIndex = 11;
@@ -842,7 +843,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr2.JALVOTIXShowAsLabel = false;
 			this.txtKsk37BCryFwdPriYr2.JALVOTIXText = "";
 			this.txtKsk37BCryFwdPriYr2.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr2.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
 			this.txtKsk37BCryFwdPriYr2.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr2.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr2.TabIndex = 17;
@@ -860,7 +861,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.txtKsk37BCryFwdPriYr3.JALVOTIXShowAsLabel = false;
 			this.txtKsk37BCryFwdPriYr3.JALVOTIXText = "";
 			this.txtKsk37BCryFwdPriYr3.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-			this.txtKsk37BCryFwdPriYr3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Default;
+			this.txtKsk37BCryFwdPriYr3.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Amount;
 			this.txtKsk37BCryFwdPriYr3.JALVOTIXUpperCase = true;
 			this.txtKsk37BCryFwdPriYr3.Size = new System.Drawing.Size(138, 19);
 			this.txtKsk37BCryFwdPriYr3.TabIndex = 22;
