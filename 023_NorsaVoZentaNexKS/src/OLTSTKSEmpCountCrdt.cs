@@ -149,7 +149,7 @@ namespace NorsaVo.ZentaNex.KS
       #region CboYearCheckedChange Function
       private void CboYearCheckedChange()
       {
-         if (BraneNo.FormatAmount(this.cboKsk57PrtYr.SelectedItem.ToString()) >= 2005)
+         if (BraneNo.FormatAmount(Convert.ToString(this.cboKsk57PrtYr.SelectedItem)) >= 2005)
          {
             lblKsk57EmpContInd.Visible = true;
             rdoKsk57EmpContInd.Visible = true;
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.KS
                   }
                   // Query Statment to Update Data. //
                   JALVOTIXSqlText = "update ks_k57 set";
-                  JALVOTIXSqlText = JALVOTIXSqlText + " ks_k57_part_name='" + this.txtKsk57PartName.JALVOTIXText + "'";
+                  JALVOTIXSqlText = JALVOTIXSqlText + " ks_k57_part_name='" + this.txtKsk57PartName.JALVOTIXText.Replace("'", "''") + "'";
                   JALVOTIXSqlText = JALVOTIXSqlText + ",ks_k57_ein='" + this.txtKsk57Ein.JALVOTIXText + "'";
                   JALVOTIXSqlText = JALVOTIXSqlText + ",ks_k57_prt_day='" + this.cboKsk57PrtDay.SelectedItem + "'";
                   JALVOTIXSqlText = JALVOTIXSqlText + ",ks_k57_prt_mon='" + this.cboKsk57PrtMon.SelectedItem + "'";
@@ -371,11 +371,11 @@ namespace NorsaVo.ZentaNex.KS
          string helpFiles = "";
          if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
          {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
             {
                helpFiles = this.ActiveControl.Tag.ToString().Trim();
             }
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
             {
                helpFiles = this.ActiveControl.Parent.Tag.ToString().Trim();
             }
