@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.KS
             // row for the help window.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HlpFileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HlpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
