@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.KS
                 draveLia sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,ex.Message.ToString());
                 sendError.ShowDialog();
                 this.Dispose();
+                return;
             }
           
              //For showing the refund meter icon 
@@ -259,12 +260,12 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name supplies its own tag. Otherwise the parent's tag is used.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag supplies its own tag. Otherwise the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
