@@ -290,8 +290,11 @@ namespace NorsaVo.ZentaNex.KS
             {
                 cboSchoolDist.Items.Add(CountyTable.Rows[intRow]["sch_name"].ToString().ToUpper());
             }
-            // This throws if the county has no school districts, because index 0 would not exist.
-            cboSchoolDist.SelectedIndex = 0;
+            // If the county has no school districts, nothing is selected.
+            if (cboSchoolDist.Items.Count > 0)
+            {
+                cboSchoolDist.SelectedIndex = 0;
+            }
 
         }
         /// <summary>
@@ -432,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
                  catch (Exception ex)
                 {
                  BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                 blnErrFlag = true;
                 }
             }
 
