@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.KS
 
         /// <summary>
         /// Validates every field first and writes the row only when no error was found; a failed
-        /// write is logged, not rethrown, so callers still continue as if saved.
+        /// write is logged and sets the error flag, so callers do not continue as if saved.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -297,11 +298,11 @@ namespace NorsaVo.ZentaNex.KS
             //load the help from here
             string FileName = "";
 
-            // If the active control has no Tag but its parent does, the Name check below still
-            // reads the control's own Tag, which is then null and makes ToString throw.
+            // If the active control has no Tag but its parent does, the parent's Tag is used
+            // below.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     FileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.KS
             // builds.
             frmHelpShow frmHelpshw = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             frmHelpshw.ShowDialog();
+            frmHelpshw.Dispose();
         }
 
         //Help Method
