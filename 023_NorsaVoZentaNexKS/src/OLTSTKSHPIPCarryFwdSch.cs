@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
@@ -339,7 +340,7 @@ namespace NorsaVo.ZentaNex.KS
             //assigning the tag name to the latest helpfileTag variable based on activecontrol
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = this.ActiveControl.Parent.Tag.ToString().Trim();
