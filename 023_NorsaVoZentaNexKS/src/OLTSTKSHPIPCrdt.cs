@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
          }
@@ -255,6 +256,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginMM
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_MM")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginMM, "");
+                cboKsHPIPCerBeginMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginMM, BraneNo.getErrorMessage("MonthErr"));
@@ -267,6 +270,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginDD
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_DD")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginDD, "");
+                cboKsHPIPCerBeginDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginDD, BraneNo.getErrorMessage("DateErr"));
@@ -279,6 +284,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginYYYY
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_YYYY")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginYYYY, "");
+                cboKsHPIPCerBeginYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginYYYY, BraneNo.getErrorMessage("YearErr"));
@@ -291,6 +298,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughMM
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_MM")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughMM, "");
+                cboKsHPIPCerThroughMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughMM, BraneNo.getErrorMessage("MonthErr"));
@@ -303,6 +312,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughDD
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_DD")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughDD, "");
+                cboKsHPIPCerThroughDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughDD, BraneNo.getErrorMessage("DateErr"));
@@ -315,6 +326,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughYYYY
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_YYYY")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughYYYY, "");
+                cboKsHPIPCerThroughYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughYYYY, BraneNo.getErrorMessage("YearErr"));
@@ -554,7 +567,7 @@ namespace NorsaVo.ZentaNex.KS
             string strFaqXML = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqXML = this.ActiveControl.Tag.ToString().Trim();
                 }
