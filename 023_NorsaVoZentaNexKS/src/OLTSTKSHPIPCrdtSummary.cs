@@ -297,11 +297,12 @@ namespace NorsaVo.ZentaNex.KS
                     // A null ID becomes an empty string before the quotes are doubled.
                     String pstrRecID = (strcolRecIDtoDel[arrayidx] ?? "").Replace("'", "''");
                     XMLConnect.XMLQuery("delete from ks_form59 where ks_form59ID='" + pstrRecID + "'");
-                    XMLConnect.XMLQuery("delete from ks_form59_partC where ks_form59ID='" + pstrRecID + "'");
-                    XMLConnect.XMLQuery("delete from ks_form59_partD where ks_form59ID='" + pstrRecID + "'");
+                    XMLConnect.XMLQuery("delete from ks_form59_partC where ks_k59_main_id='" + pstrRecID + "'");
+                    XMLConnect.XMLQuery("delete from ks_form59_partD where ks_k59_main_id='" + pstrRecID + "'");
                 }
                 // The list is reloaded once, after all deletes have run.
                 HighPerfIncCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
