@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.KS
 				}
 				catch (Exception errSrc)
 				{
+					blnErrFlag = true;
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, errSrc.Message.ToString());
 				}
 				//End of Error Handling
@@ -457,12 +458,12 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			//see if active control has a TAG property
 			string strTag = "";
-			// The tag from the active control is preferred when it has a name, otherwise its
-			// parent's tag is used. A '#' in the tag opens several help topics at once.
+			// The tag from the active control is preferred when it has a name and a tag, otherwise
+			// its parent's tag is used. A '#' in the tag opens several help topics at once.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				//determine whether it is control or parent tag that is needed
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strTag = this.ActiveControl.Tag.ToString().Trim();
 				}
