@@ -227,6 +227,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -422,6 +423,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow objs = new NorsaVo.TalviRel.frmHelpShow("KS", tmpHelp);
                     objs.ShowDialog();
+                    objs.Dispose();
 
                 }
             }
@@ -446,6 +448,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow faqHelp = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1401103");
             faqHelp.ShowDialog();
+            faqHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
