@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
 
                     strQuery = "update ks_k120ex set";
-                    strQuery = strQuery + " ks_k120ex_part_name='" + txtKsk120exPartName.JALVOTIXText + "'";
+                    strQuery = strQuery + " ks_k120ex_part_name='" + txtKsk120exPartName.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",ks_k120ex_ein='" + txtKsk120exEin.JALVOTIXText + "'";
                     strQuery = strQuery + ",ks_k120ex_own_per='" + txtKsk120exOwnPer.JALVOTIXText + "'";
                     strQuery = strQuery + ",ks_k120ex_pri_sp_ind='" + rdoKsK120exPriSp.Value + "'";
@@ -356,6 +356,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception err)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -405,7 +406,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpFiles = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
