@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.KS
             // A Tag may hold several help file names separated by '#'. Each name becomes one row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     str = this.ActiveControl.Tag.ToString().Trim();
                 }
