@@ -157,6 +157,10 @@ namespace NorsaVo.ZentaNex.KS
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
+            {
+                return;
+            }
             // "0" is the data value of the TC-100 telecommunication option. Any other value,
             // including the railroad option's 1, opens the railroad screen, and both screens get
             // the same action and record ID.
