@@ -278,7 +278,7 @@ namespace NorsaVo.ZentaNex.KS
             String tagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") { tagValue = this.ActiveControl.Tag.ToString().Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { tagValue = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { tagValue = this.ActiveControl.Parent.Tag.ToString().Trim(); }
                 if (tagValue != "")
                 {
