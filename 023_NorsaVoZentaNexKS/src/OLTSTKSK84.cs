@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -297,12 +298,12 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpPath = "";
-            // A control with a non-empty Name uses its own Tag. Otherwise the parent's Tag is
-            // used.
+            // A control with a non-empty Name and a Tag uses its own Tag. Otherwise the parent's
+            // Tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpPath = this.ActiveControl.Parent.Tag.ToString().Trim();
