@@ -166,7 +166,14 @@ namespace NorsaVo.ZentaNex.GA {
                 this.cboF4797DateSoldDay.Items.Add(Day.ToString("0#"));
             }
 
-
+            DataTable _Table;
+            _Table = XMLConnect.XMLQuery("select ga_attached_with from ga_main_frm4562 where ga_4562_fed_id=" + mdecParentRecordID);
+            if (_Table.Rows.Count > 0) {
+                strAttachedWith = _Table.Rows[0]["ga_attached_with"].ToString();
+                if (_Table.Rows[0]["ga_attached_with"].ToString() == "F2106") {
+                    this.mblnIsF2106 = true;
+                }
+            }
             if (!mblnIsF2106) {
                 for (int RelIndex = 0; RelIndex < strarrVehicleTypes.Length; RelIndex++) {
                     this.cboVehicleTypeInd.Items.Add(strarrVehicleTypesValue[RelIndex].ToString(), strarrVehicleTypes[RelIndex].ToString());
@@ -193,14 +200,6 @@ namespace NorsaVo.ZentaNex.GA {
             lblSlash2.Visible = false;
             cboF4797DateSoldYear.Visible = false;
 
-            DataTable _Table;
-            _Table = XMLConnect.XMLQuery("select ga_attached_with from ga_main_frm4562 where ga_4562_fed_id=" + mdecParentRecordID);
-            if (_Table.Rows.Count > 0) {
-                strAttachedWith = _Table.Rows[0]["ga_attached_with"].ToString();
-                if (_Table.Rows[0]["ga_attached_with"].ToString() == "F2106") {
-                    this.mblnIsF2106 = true;
-                }
-            }
             if (strAttachedWith == "SEPG2") {
                 this.pnlPropType.Enabled = false;
             } else {
