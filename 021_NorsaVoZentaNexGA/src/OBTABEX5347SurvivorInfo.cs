@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.GA
                 {
                     cboGa5347SurState.Appearance.BackColor = Color.White;
                     errproSTGA.SetError(cboGa5347SurState, "");
-                    if (cboGa5347SurState.SelectedIndex == -1 || cboGa5347SurState.SelectedIndex == 0)
+                    if (cboGa5347SurState.SelectedIndex == -1)
                     {
                         errproSTGA.SetError(cboGa5347SurState, BraneNo.getErrorMessage("StateErr"));
                         cboGa5347SurState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -306,7 +306,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 if (strCheckName == "ALL")
                 {
-                    if (cboGa5347SurState.SelectedIndex != -1 && cboGa5347SurState.SelectedIndex != 0 && BraneNo.IsNumeric(txtGa5347SurZip.JALVOTIXText) == 1)
+                    if (cboGa5347SurState.SelectedIndex != -1 && BraneNo.IsNumeric(txtGa5347SurZip.JALVOTIXText) == 1)
                     {
                         if (BraneNo.IsValidZip(cboGa5347SurState.Value.ToString(), txtGa5347SurZip.JALVOTIXText) == 0)
                         {
