@@ -141,9 +141,8 @@ namespace NorsaVo.ZentaNex.GA
                     lblDepRel.BorderStyle = BorderStyle.FixedSingle;
                     lblDepRel.Margin = new Padding(1);
 
-                    // Maps the stored relation code to display text. An unmatched code keeps the
-                    // previous row's text because strrelation is declared outside the loop, and it
-                    // stays empty only for the first row.
+                    // Maps the stored relation code to display text; an unmatched code shows none.
+                    strrelation = "";
                     if (dtResData.Rows[d]["det_relation"].ToString() == "SO")
                     {
                         strrelation = "SON";
@@ -300,7 +299,7 @@ namespace NorsaVo.ZentaNex.GA
                 try
                 {
                     ga_cust_key = "";
-                    for (int d = 0; d < chkItem.Length; d++)
+                    for (int d = 0; chkItem != null && d < chkItem.Length; d++)
                     {
 
                         if (chkItem[d].Checked)
