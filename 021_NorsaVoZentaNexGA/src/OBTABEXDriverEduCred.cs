@@ -72,12 +72,14 @@ namespace NorsaVo.ZentaNex.GA
 
             DataTable dtTemp = new DataTable();
             int intTaxYear = BraneNo.TaxYear;
+            cboGaCompMonth.Items.Clear();
             cboGaCompMonth.Items.Add("");
             for (int intDataListRow = 1; intDataListRow < 13; intDataListRow++)
             {
                 cboGaCompMonth.Items.Add(intDataListRow.ToString("0#"));
             }
 
+            cboGaCompDay.Items.Clear();
             cboGaCompDay.Items.Add("");
             for (int intDataListRow = 1; intDataListRow < 32; intDataListRow++)
             {
@@ -227,7 +229,7 @@ namespace NorsaVo.ZentaNex.GA
                             if (dtResData.Rows[0]["middle_initial"].ToString().Trim() != "")
                             {
                                 strName = dtResData.Rows[0]["first_name"].ToString().Trim();
-                                strName += dtResData.Rows[0]["middle_initial"].ToString().Trim();
+                                strName += " " + dtResData.Rows[0]["middle_initial"].ToString().Trim() + " ";
                                 strName += dtResData.Rows[0]["last_name"].ToString().Trim();
                             }
                             else
