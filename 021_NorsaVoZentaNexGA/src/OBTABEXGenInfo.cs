@@ -47,9 +47,10 @@ namespace NorsaVo.ZentaNex.GA
             }
             NorsaVo.TalviRel.BraneNo.gstrRegionName = "JALVOTIXRetrive";            
             dtind_label = NorsaVo.TalviRel.XMLConnect.XMLQuery("select filing_status from ind_filing_status");
-            // Rows[0] is read without a row count check, so an empty ind_filing_status table
-            // throws here, outside the try block.
-            this.strFilingStatus = dtind_label.Rows[0]["filing_status"].ToString();
+            if (dtind_label.Rows.Count > 0)
+            {
+                this.strFilingStatus = dtind_label.Rows[0]["filing_status"].ToString();
+            }
             try
             {
                 dtind_label = NorsaVo.TalviRel.XMLConnect.XMLQuery("select ga_addr_change,ga_spl_program_code,ga_food_stamp_ind,ga_booklet,ga_authorize_DOR from ga_500");
