@@ -132,7 +132,7 @@ namespace NorsaVo.ZentaNex.GA
                     strInsert = strInsert + " ga_inc_stmt_with_type='" + rdoGaIncStmtWithType.Value + "'";
                     strInsert = strInsert + ",ga_inc_stmt_ssn_fein_ind='" + rdoGaIncStmtSsnFeinInd.Value + "'";
                     strInsert = strInsert + ",ga_inc_stmt_ssn_fein='" + txtGaIncStmtSsnFein.JALVOTIXText + "'";
-                    strInsert = strInsert + ",ga_inc_stmt_st_with_id='" + txtGaIncStmtStWithId.JALVOTIXText + "'";
+                    strInsert = strInsert + ",ga_inc_stmt_st_with_id='" + txtGaIncStmtStWithId.JALVOTIXText.Replace("'", "''") + "'";
                     strInsert = strInsert + ",ga_inc_stmt_wages='" + txtGaIncStmtWages.JALVOTIXText + "'";
                     strInsert = strInsert + ",ga_inc_stmt_withheld='" + txtGaIncStmtWithheld.JALVOTIXText + "'";
                     strInsert = strInsert + ",ga_inc_stmt_complete_ind='1'";
