@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.GA
             string FAQName = "";
             // The help topic comes from the focused control's Tag. If the control has an empty
             // name, the parent's Tag is used instead.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
