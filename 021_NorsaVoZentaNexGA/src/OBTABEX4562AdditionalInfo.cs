@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             string strHelp = "";
             // grab the active control's tag; if it has no name, grab its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
