@@ -368,7 +368,7 @@ namespace NorsaVo.ZentaNex.GA
             string strFiles = "";
             // The help files come from the active control's Tag, or from its parent's Tag when the
             // control has no name.
-            if (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
