@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.GA
             string[] Str;
             string FaqNum = "";
             //Check whether the ActiveControl has Tag value
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control supplies its own tag. Otherwise the parent's tag is used,
                 // provided it is not blank.
