@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.GA
             String HelpContent = "";
             // The active control's own Tag is used when it has a name. Otherwise the parent's Tag
             // is used, and that parent Tag must be non-null or ToString throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
