@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.GA {
         #region HelpMenu setup
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string strJALVOTIXHelpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "") {
                     strJALVOTIXHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
