@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.GA
             string strHelpLink = "";
             // The help link comes from the active control's Tag, or its parent's Tag for unnamed
             // inner controls. Several help files are separated by '#', giving one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
