@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.GA
 		private void JALVOTIXHelp_ContextMenu(object sender , EventArgs e)
 			{
 			string strFileName = string.Empty;
-			if (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 				{
 				if (this.ActiveControl.Name!="")
 					strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
