@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.GA
 
             // Help is shown only if the active control or its parent has a Tag; a control with a
             // non-empty Name uses its own Tag even when that Tag is null.
-            if ((!(this.ActiveControl.Tag == null)) || (!(this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl != null && ((!(this.ActiveControl.Tag == null)) || (!(this.ActiveControl.Parent.Tag == null))))
             {
                 if (this.ActiveControl.Name != "")
                 {
