@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.GA
             string strTag = "";
             // Help topics come from the focused control's Tag, or from its parent's Tag when the
             // control has no Name. A '#'-separated Tag opens several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
