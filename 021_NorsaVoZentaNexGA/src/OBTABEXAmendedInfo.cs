@@ -205,7 +205,7 @@ namespace NorsaVo.ZentaNex.GA
         void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // A named active control supplies its own Tag. An unnamed one falls back to its
