@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.GA {
             string fileName = "";
             // Help needs a non-empty tag on the active control or its parent; '#' separates
             // several help file names into one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control takes its own Tag even when that Tag is null, which yields an
                 // empty file name and shows nothing.
