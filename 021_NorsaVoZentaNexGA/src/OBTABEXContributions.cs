@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.GA
             string tag = "";
             // Help uses the active control's tag, or its parent's tag when the control has no
             // name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     tag = ActiveControl.Tag.ToString().Trim();
