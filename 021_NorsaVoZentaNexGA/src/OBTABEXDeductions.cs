@@ -173,7 +173,7 @@ namespace NorsaVo.ZentaNex.GA
 			string helpScreenIds = "";
 			// Help ids are read from the focused control's tag, or from its parent's tag when the
 			// control has no name. Several ids are separated by '#'.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
