@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.GA
             string strHlp = "";
             // Help files come from the active control's Tag, or its parent's. Several files are
             // separated by '#', for example "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
