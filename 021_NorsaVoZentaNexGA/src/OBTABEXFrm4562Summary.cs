@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.GA
             string fileNameToShowInHelp = "";
             // A control with a non-empty name uses its own Tag. Otherwise the parent's Tag is
             // used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
