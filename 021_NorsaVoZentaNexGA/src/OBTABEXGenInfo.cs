@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.GA
             string strFileName = "";
             // The control's own Tag is used when it has a name, otherwise the parent's Tag;
             // several help files can be listed in one Tag separated by '#'.
-            if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != ""))
                 {
