@@ -630,7 +630,7 @@ namespace NorsaVo.ZentaNex.GA
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strPageDesc = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
