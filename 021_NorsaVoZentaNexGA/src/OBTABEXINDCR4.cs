@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.GA
             
             // Help topics come from the focused control's Tag, or from its parent's Tag when the
             // control has no name. Topics separated by '#' become one row each.
-            if (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
