@@ -786,5 +786,64 @@ namespace NorsaVo.Tests
             Assert.Equal("1200", Stored("ga_amort_this_yr_elrevan", "ga_frm4562_amort"));
             frmMain.Dispose();
         }
+
+        /// <summary>On a single filer's return without dependants, the 500X dependants page's Save &amp; Continue goes on to the amendment reason page.</summary>
+        [Fact]
+        public void AmendedDependantsPageOfAReturnWithoutDependantsGoesOnToTheReasonPage()
+        {
+            NewSingleReturn("50000");
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXAmendedDepInfo", XMLConnect.gstrFileName);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "OBTABEXAmendedReason" }, Descendants(frmMain).Where(c => c.GetType().Name.StartsWith("OBTABEXAmended")).Select(c => c.GetType().Name));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, a Form 5347 survivor living in Alaska, the first state of the page's list, is saved with that state.</summary>
+        [Fact]
+        public void Form5347SurvivorInTheListsFirstStateAlaskaIsSaved()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEX5347Confirm", SampleCopy());
+            // Form 5347's Add puts the survivor page in its place.
+            Control ucForm5347 = Find<Control>(frmMain, "OBTABEX5347Confrm");
+            Control ucSurvivor = new NorsaVo.ZentaNex.GA.OBTABEX5347SurvivorInfo("Add", 0, 1001, "1001");
+            ucForm5347.Parent.Controls.Add(ucSurvivor);
+            ucForm5347.Dispose();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucSurvivor, "cboGa5347SurRel").Value = "SP";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucSurvivor, "txtGa5347SurName").JALVOTIXText = "ANN MACON";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucSurvivor, "txtGa5347SurAge").JALVOTIXText = "60";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucSurvivor, "txtGa5347SurAddr").JALVOTIXText = "12 BIRCH ST";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucSurvivor, "txtGa5347SurCity").JALVOTIXText = "ANCHORAGE";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucSurvivor, "cboGa5347SurState").Value = "AK";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucSurvivor, "txtGa5347SurZip").JALVOTIXText = "99501";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucSurvivor, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("AK 99501", Stored("ga_5347_sur_state", "ga_5347_sur") + " " + Stored("ga_5347_sur_zip", "ga_5347_sur"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, IND-CR's driver education credit: the course amount typed before the dependant's row is double-clicked is saved, as with Edit.</summary>
+        [Fact]
+        public void IndCrDriverEducationRowDoubleClickedSavesTheCourseAmountTyped()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXINDCR2", SampleCopy());
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdDriverAdd")).PerformClick();
+            Application.DoEvents();
+            Control ucDriver = Find<Control>(frmMain, "OBTABEXDriverEduCred");
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucDriver, "cboGaDepSsn").Value = "258147371";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucDriver, "txtGaTrainingSchoolName").JALVOTIXText = "SAFE DRIVING SCHOOL";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucDriver, "cboGaCompMonth").SelectedIndex = 6;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucDriver, "cboGaCompDay").SelectedIndex = 15;
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucDriver, "cboGaCompYear").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucDriver, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtGaCourseElrevan").JALVOTIXText = "120";
+            ListView lvwDrivers = Find<ListView>(frmMain, "lvwGADriverEduCred");
+            lvwDrivers.Items[0].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lvwDrivers, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("120", Stored("ga_course_elrevan", "ga_IND_CR"));
+            frmMain.Dispose();
+        }
     }
 }
