@@ -435,7 +435,7 @@ namespace NorsaVo.ZentaNex.ID
 			string strXMLTagName = "";
 			// Help is keyed by the Tag of the focused control, or by its parent's Tag when the
 			// focused control has no Name. The amount boxes all carry the same tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
