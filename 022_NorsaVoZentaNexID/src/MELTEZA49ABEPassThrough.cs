@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help text comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. A '#' in the tag splits it into several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
