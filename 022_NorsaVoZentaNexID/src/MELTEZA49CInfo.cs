@@ -992,7 +992,7 @@ namespace NorsaVo.ZentaNex.ID
             String strCheckHelpValue = "";
             
             // For active control help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCheckHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();
