@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.ID
             // The active control's Tag is used when that control has a name. Otherwise the
             // parent's Tag is used. A '#' separates several FAQ file names, so "a#b" yields two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
