@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.ID
             string strFAQ = "";
             // The control's Tag is used when the control has a name, otherwise the parent's Tag. A
             // Tag may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
