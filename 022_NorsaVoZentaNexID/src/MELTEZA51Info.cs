@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strHelpFinder = "";
             //@046 (0029991) - Starts
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFinder = Convert.ToString(ActiveControl.Tag).Trim();
