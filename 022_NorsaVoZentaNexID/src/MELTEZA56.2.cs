@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.ID
             //Get the name and page name of the help file from the active controls Tag property
             string strFileName = "";
             // Either the active control or its parent must carry a Tag for help to open.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag even if that Tag is empty. The parent Tag is
                 // used only for unnamed controls.
