@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelpPage = "";
             // The active control's own Tag is used when it has a name, otherwise its parent's Tag;
             // several help pages can be listed in one Tag, split by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
