@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.ID
             // The help tag comes from the focused control. If that control has no name, the tag is
             // read from its parent. A '#'-separated tag gives one help entry per part, so "a#b"
             // becomes two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
