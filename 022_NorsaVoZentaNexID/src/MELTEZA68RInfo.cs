@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help topics come from the focused control's Tag, or from its parent's Tag for
             // unnamed inner controls. Several topics are joined with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
