@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelp = "";
             // Help comes from the focused control's Tag, or from its parent's Tag when the control
             // has no name. Tags may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//For control General property specified in design
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))//For control General property specified in design
             {
                 if (this.ActiveControl.Name != "")//For control specific help
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
