@@ -390,7 +390,7 @@ namespace NorsaVo.ZentaNex.ID
             string strData = "";
             // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
             // used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strData = Convert.ToString(ActiveControl.Tag).Trim();
