@@ -484,11 +484,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared only for the duration of the save and then set
-                // again. The error-warning block below relies on it still being true.
+                // gblnIsNaviLinkClicked is cleared only for the duration of the save and then
+                // restored. The error-warning block below relies on its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
