@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.ID
                     // Every field, the cost too, is written as a quoted string. Dates are kept as
                     // the separate day, month and year combo texts.
                     this.strQueryClause = "update id_68R set";
-                    this.strQueryClause = this.strQueryClause + " id_68Rdesc='" + this.txtId68Rdesc.JALVOTIXText + "'";
+                    this.strQueryClause = this.strQueryClause + " id_68Rdesc='" + this.txtId68Rdesc.JALVOTIXText.Replace("'", "''") + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdateday='" + this.cboId68Rdateday.Value.ToString() + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdatemonth='" + this.cboId68Rdatemonth.Value.ToString() + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdateyear='" + this.cboId68Rdateyear.Value.ToString() + "'";
