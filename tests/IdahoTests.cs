@@ -898,5 +898,71 @@ namespace NorsaVo.Tests
             Assert.Contains("IAT direct deposit", strShown);
             frmMain.Dispose();
         }
+
+        /// <summary>The interview on a copy of the sample: a Form 49E asset whose description holds an apostrophe is saved, and its summary lists it under that description.</summary>
+        [Fact]
+        public void Form49EAssetDescribedWithAnApostropheIsSavedAndListed()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStCredits"]).DropDownItems["llbl49ENav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdForm49ESummAdd").PerformClick();
+            Application.DoEvents();
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ucPage, "txtIdAssetDesc").Text = "OWNER'S TRUCK";
+            Find<Control>(ucPage, "txtIdAssetNo").Text = "12";
+            string strYear = (BraneNo.TaxYear - 1).ToString();
+            foreach (string strDate in new[] { "Place", "LossBeg", "LossEnd" })
+            {
+                foreach (string[] strChoice in new[] { new[] { "Month", "03" }, new[] { "Day", "15" }, new[] { "Year", strYear } })
+                {
+                    var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId" + strDate + strChoice[0]);
+                    cboPart.SelectedIndex = cboPart.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strChoice[1]);
+                }
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboIdUserStatus").SelectedIndex = 0;
+            Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("OWNER'S TRUCK", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvwForm49E").Items[0].SubItems[2].Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview on a copy of the sample: a Form 68R property whose description holds an apostrophe is saved, and its summary lists it under that description.</summary>
+        [Fact]
+        public void Form68RPropertyDescribedWithAnApostropheIsSavedAndListed()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmd68RAdd").PerformClick();
+            Application.DoEvents();
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ucPage, "txtId68Rdesc").Text = "OWNER'S VAN";
+            string strYear = (BraneNo.TaxYear - 1).ToString();
+            foreach (string strDate in new[] { "date", "qualify" })
+            {
+                foreach (string[] strChoice in new[] { new[] { "month", "03" }, new[] { "day", "15" }, new[] { "year", strYear } })
+                {
+                    var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId68R" + strDate + strChoice[0]);
+                    cboPart.SelectedIndex = cboPart.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strChoice[1]);
+                }
+            }
+            Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("OWNER'S VAN", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvw68RSumm").Items[0].SubItems[1].Text);
+            frmMain.Dispose();
+        }
     }
 }
