@@ -646,13 +646,14 @@ namespace NorsaVo.ZentaNex.ID
             if ((TalviRel.BraneNo.gblnVerifySTCalOnTabChange || (TalviRel.BraneNo.gblnIsNaviLinkClicked))
                 || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and then set to true, whatever
-                // its value was before, so the warning check below sees navigation.
+                // The navigation flag is cleared around the save and then restored, so the warning
+                // check below sees it as before.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
