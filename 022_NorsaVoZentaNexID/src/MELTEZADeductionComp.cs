@@ -484,11 +484,11 @@ namespace NorsaVo.ZentaNex.ID
             // Given how the operators group, this is true when any of the three flags is set.
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) && !BraneNo.gblnIsReturnClosing || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and then set to true again, even
-                // if it was false before.
+                // The navigation flag is cleared during the save and then restored.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
