@@ -724,9 +724,10 @@ namespace NorsaVo.ZentaNex.ID
 			bool flag = BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing;
 			if (flag)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			bool gblnVerifySTCalOnTabChange = BraneNo.gblnVerifySTCalOnTabChange;
 			if (gblnVerifySTCalOnTabChange)
