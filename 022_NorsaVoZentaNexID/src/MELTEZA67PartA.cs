@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.ID
 		private void OLTHelp_ContextMenu(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			string FileName = "";
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if (ActiveControl.Name != "")
 				{
