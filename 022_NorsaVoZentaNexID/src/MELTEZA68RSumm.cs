@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Uses the active control's Tag when the control has a name, otherwise the parent's
             // Tag. Several help keys can be joined with '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strKeyHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
