@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.ID
             string txtCtrlValue = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     txtCtrlValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
