@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			string strTagValue = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
