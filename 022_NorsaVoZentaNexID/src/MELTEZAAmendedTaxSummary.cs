@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help uses the Tag of the focused control, or of its parent when the control has no
             // name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCtrlName = this.ActiveControl.Tag.ToString().Trim();
