@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.ID
             string tag = "";
             // At least one tag must exist, either on the focused control or on its parent.
             // Otherwise nothing is shown.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name always uses its own tag, even if that tag is empty. The
                 // parent's tag is used only for an unnamed control.
