@@ -314,7 +314,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             string sFileName = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     sFileName = Convert.ToString(ActiveControl.Tag).Trim();
