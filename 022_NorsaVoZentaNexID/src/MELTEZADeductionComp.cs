@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             string healpFileName = "";
             // Either the focused control or its parent must carry a help tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control with a tag takes its own tag, else the parent's tag is
                 // used.
