@@ -943,6 +943,13 @@ namespace NorsaVo.Tests
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
             frmMain.Show();
             Application.DoEvents();
+    
+
+        /// <summary>Form 68R in the interview: equipment in service 25 March 2018 that stopped qualifying 20 April 2020 was held two full years, so 60% of its 3% credit is recaptured.</summary>
+        [Fact]
+        public void Form68RCountsAFullYearWhoseDayOfMonthIsEarlierInALaterMonth()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
             ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
             Application.DoEvents();
@@ -963,6 +970,39 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal("OWNER'S VAN", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvw68RSumm").Items[0].SubItems[1].Text);
             frmMain.Dispose();
+            Control ucInfo = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rdesc").JALVOTIXText = "TOWER";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rcost").JALVOTIXText = "10000";
+            foreach (string[] strDate in new[] { new[] { "cboId68Rdateday", "25" }, new[] { "cboId68Rdatemonth", "03" }, new[] { "cboId68Rdateyear", "2018" },
+                new[] { "cboId68Rqualifyday", "20" }, new[] { "cboId68Rqualifymonth", "04" }, new[] { "cboId68Rqualifyyear", "2020" } })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucInfo, strDate[0]).Value = strDate[1];
+            }
+            Find<Button>(ucInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZA68RSumm", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtForm68R = XMLFormConnect.XMLQuery("select id_68Rnofull,id_68Rtentative from id_68R");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "2", "180" }, new[] { dtForm68R.Rows[0]["id_68Rnofull"].ToString(), dtForm68R.Rows[0]["id_68Rtentative"].ToString() });
+        }
+
+        /// <summary>The interview's amended forms page, reached from the amended tax summary, marks Idaho's return complete.</summary>
+        [Fact]
+        public void TheAmendedFormsPageMarksIdahosReturnComplete()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            // The amended tax summary, as Back brings it, goes on to the amended forms page.
+            ctlPages.Add((Control)Find<Control>(frmMain, "OLTSTID").GetType().Assembly.GetType("NorsaVo.ZentaNex.ID.MELTEZAFlowNav").GetMethod("getEqualPageObject").Invoke(null, new object[] { "MELTEZAAmendedTaxSummary" }));
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZAAMDPDFForms", ctlPages[ctlPages.Count - 1].Name);
+            DataTable dtStates = XMLFormConnect.XMLQuery("select state,st_incomplete_ind from ind_label_state");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "ID 0" }, dtStates.Rows.Cast<DataRow>().Select(dr => dr["state"] + " " + dr["st_incomplete_ind"]).ToArray());
         }
     }
 }
