@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_relation='D'";
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.ID
                     {
                         id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                         strSubQueryClause = "update id_grosscdt_wrksht set";
-                        strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                        strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                         strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                         strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                         strSubQueryClause = strSubQueryClause + " where id_grosscdt_wrkshtID =  '" + id_grosscdt_wrkshtID_Max + "'";
