@@ -978,10 +978,11 @@ namespace NorsaVo.ZentaNex.ID
             // save the user-input only when user has tried to exit program or has clicked another tab on Control
             if ((BraneNo.gblnVerifySTCalOnTabChange == true && BraneNo.gblnIsNaviLinkClicked == false) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
