@@ -416,7 +416,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelpFilenames = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFilenames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFilenames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
