@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.ID
 			string strHelpID = "";
 			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 				{
