@@ -211,11 +211,10 @@ namespace NorsaVo.ZentaNex.ID
         {
             string keys = "";
 
-            // If the active control has no tag but its parent does, this still enters; a named
-            // control with a null tag then yields an empty key and no help opens.
+            // A control with no name or no tag takes its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     keys = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     keys = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
