@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.ID
             string hlpfilenames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     hlpfilenames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     hlpfilenames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
