@@ -440,11 +440,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpTagVal = "";
-            // If the focused control has an empty Name, the parent's Tag is used. A '#' in the tag
-            // separates several help file names.
+            // If the focused control has an empty Name or no Tag, the parent's Tag is used. A '#'
+            // in the tag separates several help file names.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
