@@ -359,11 +359,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {            
             String FAQFile = "";
-            // The tag of the active control is used if that control has a name. Otherwise the
-            // parent's tag is used.
+            // The tag of the active control is used if that control has a name and a tag.
+            // Otherwise the parent's tag is used.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
             {              
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     FAQFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
