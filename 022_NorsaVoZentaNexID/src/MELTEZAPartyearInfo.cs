@@ -552,8 +552,8 @@ namespace NorsaVo.ZentaNex.ID
             // table. For example, "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // Controls with no name fall back to their parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // Controls with no name or no Tag fall back to their parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strLinks = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
