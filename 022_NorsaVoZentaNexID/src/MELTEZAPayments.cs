@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.ID
             string strJALVOTIXHelp = "";
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strJALVOTIXHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
