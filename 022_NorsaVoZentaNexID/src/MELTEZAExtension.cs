@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.ID
             string keys = "";
 
             // A control with no name or no tag takes its parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     keys = Convert.ToString(this.ActiveControl.Tag).Trim();
