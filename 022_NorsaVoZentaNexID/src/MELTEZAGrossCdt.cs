@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
