@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelpTagVal = "";
             // If the focused control has an empty Name or no Tag, the parent's Tag is used. A '#'
             // in the tag separates several help file names.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
