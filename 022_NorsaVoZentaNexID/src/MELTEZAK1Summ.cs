@@ -361,7 +361,7 @@ namespace NorsaVo.ZentaNex.ID
             String FAQFile = "";
             // The tag of the active control is used if that control has a name and a tag.
             // Otherwise the parent's tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
             {              
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQFile = Convert.ToString(this.ActiveControl.Tag).Trim();
