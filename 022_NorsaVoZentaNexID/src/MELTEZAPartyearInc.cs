@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.ID
             string sContorlName = "";
             // Help text files come from the focused control's Tag, or from its parent's Tag when
             // the control has no Tag or is a text box's inner box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sContorlName = Convert.ToString(this.ActiveControl.Tag).Trim();
