@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.ID
             string strLinks = "";
             // The Tag holds help file names separated by '#'; each becomes one row of the help
             // table. For example, "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // Controls with no name or no Tag fall back to their parent's Tag.
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
