@@ -397,6 +397,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception ex1)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex1.Message.ToString());
+                    blnErrFlag = true;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
 
