@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 			}
