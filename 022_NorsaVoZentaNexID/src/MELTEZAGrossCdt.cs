@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception exRetrieve)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exRetrieve.Message.ToString());
+                    blnErrFlag = true;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
                 CalculateRefundMeter();
