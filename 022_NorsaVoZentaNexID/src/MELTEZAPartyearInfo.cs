@@ -444,9 +444,9 @@ namespace NorsaVo.ZentaNex.ID
                         BraneNo.gstrControlName,
                         ex.Message.ToString()
                        );
+                    blnErrFlag = true;
                 }
-                // Recorded in session history even when the database update threw, because the
-                // catch only logs the exception.
+                // Recorded in session history even when the database update threw.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
                 CalculateRefundMeter();
             }
