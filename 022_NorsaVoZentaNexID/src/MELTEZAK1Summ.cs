@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.ID
                     XMLConnect.XMLQuery("delete from id_k1_cg_deduction where id_k1_cg_parent_id='" + strRecID + "'");
                     XMLConnect.XMLQuery("delete from id_k1_inc_paid_otherst where id_k1_inc_parent_id='" + strRecID + "'");
                 }
+                CalculateRefundMeter();
                 ReloadFormK1CreditSumm();                
             }
         }
