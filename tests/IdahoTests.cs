@@ -943,13 +943,6 @@ namespace NorsaVo.Tests
             Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
             frmMain.Show();
             Application.DoEvents();
-    
-
-        /// <summary>Form 68R in the interview: equipment in service 25 March 2018 that stopped qualifying 20 April 2020 was held two full years, so 60% of its 3% credit is recaptured.</summary>
-        [Fact]
-        public void Form68RCountsAFullYearWhoseDayOfMonthIsEarlierInALaterMonth()
-        {
-            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
             Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
             ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
             Application.DoEvents();
@@ -970,6 +963,19 @@ namespace NorsaVo.Tests
             Application.DoEvents();
             Assert.Equal("OWNER'S VAN", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvw68RSumm").Items[0].SubItems[1].Text);
             frmMain.Dispose();
+        }
+    
+
+        /// <summary>Form 68R in the interview: equipment in service 25 March 2018 that stopped qualifying 20 April 2020 was held two full years, so 60% of its 3% credit is recaptured.</summary>
+        [Fact]
+        public void Form68RCountsAFullYearWhoseDayOfMonthIsEarlierInALaterMonth()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmd68RAdd").PerformClick();
+            Application.DoEvents();
             Control ucInfo = ctlPages[ctlPages.Count - 1];
             Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rdesc").JALVOTIXText = "TOWER";
             Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rcost").JALVOTIXText = "10000";
@@ -1003,6 +1009,61 @@ namespace NorsaVo.Tests
             DataTable dtStates = XMLFormConnect.XMLQuery("select state,st_incomplete_ind from ind_label_state");
             frmMain.Dispose();
             Assert.Equal(new[] { "ID 0" }, dtStates.Rows.Cast<DataRow>().Select(dr => dr["state"] + " " + dr["st_incomplete_ind"]).ToArray());
+        }
+
+        /// <summary>A part-year return whose federal wages, 40,000 when the interview's part-year income page saved 5,000 of them to Idaho, are now nil: that line is hidden and saved again as nil, out of the Idaho total.</summary>
+        [Fact]
+        public void APartYearLineWhoseFederalAmountIsNowNilIsSavedAsNil()
+        {
+            string strReturn = NewReturn("518567899");
+            XMLFormConnect.XMLQuery("insert into ind_income where line7_WagesSalTip='40000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Control ucPage = Find<Control>(ucShell, "MELTEZAPartyearInfo");
+            foreach (string strBox in new[] { "rdoId43Resstatus", "rdoId43Resstatussp" })
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, strBox).Value = "4";
+            foreach (string strList in new[] { "cboId43Currentstate", "cboId43Fullmonths", "cboId43Currentstatesp", "cboId43Fullmonthssp" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strList).SelectedIndex = 6;
+            foreach (string strWages in new[] { "5000", null })
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+                ucPage = Find<Control>(ucShell, "MELTEZAPartyearInc");
+                if (strWages != null)
+                    Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtStateWages").JALVOTIXText = strWages;
+                Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(strWages ?? "0", XMLFormConnect.XMLQuery("select id_43wages from id_43").Rows[0][0]);
+                // The federal wages are taken back, and the residency page opened again.
+                XMLFormConnect.XMLQuery("update ind_income set line7_WagesSalTip='0'");
+                ucShell.GetType().GetMethod("llblResidentialInfoNav_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select id_43totalincome from id_43").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview's gross credit page, opened on a return with a dependent whose first name holds an apostrophe, writes and lists that dependent's worksheet row.</summary>
+        [Fact]
+        public void TheGrossCreditPageListsADependentWhoseNameHoldsAnApostrophe()
+        {
+            string strReturn = NewReturn("518567900");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & dep_dependent='1' & first_name='D''ARCY' & last_name='BOISE' & ssn='518567901'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            ucShell.GetType().GetMethod("llblID68Nav_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Find<Button>(Find<Control>(ucShell, "MELTEZA68Credit"), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ucPage = Find<Control>(ucShell, "MELTEZAGrossCdt");
+            Assert.Equal(new object[] { "D'ARCY", "518567901" }, XMLFormConnect.XMLQuery("select id_gross_name,id_gross_ssn from id_grosscdt_wrksht where id_gross_relation='D'").Rows[0].ItemArray);
+            Assert.Contains("D'ARCY", ucPage.Controls.OfType<Label>().Where(lbl => lbl.Name == "lblIdgrossname").Select(lbl => lbl.Text));
+            frmMain.Dispose();
         }
     }
 }
