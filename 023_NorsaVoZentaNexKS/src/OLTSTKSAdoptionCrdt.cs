@@ -426,7 +426,7 @@ namespace NorsaVo.ZentaNex.KS
             string helpFileName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
