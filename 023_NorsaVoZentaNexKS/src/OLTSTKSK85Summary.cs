@@ -251,10 +251,10 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpFiles = "";
             // Either the active control or its parent must carry a Tag. The control's own Tag is
-            // used whenever its Name is non-empty, which assumes that Tag is set.
+            // used when its Name is non-empty and it has one.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
