@@ -339,11 +339,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             var sFilesToShow = "";
-            // If only the parent has a Tag but the active control has a name, ActiveControl.Tag is
-            // still read and is null.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     sFilesToShow = ActiveControl.Tag.ToString().Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sFilesToShow = ActiveControl.Parent.Tag.ToString().Trim();
