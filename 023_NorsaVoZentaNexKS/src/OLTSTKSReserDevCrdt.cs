@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.KS
             string tempString = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempString = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tempString = this.ActiveControl.Parent.Tag.ToString().Trim();
