@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.KS
     }
 
     /// <summary>
-    /// The active control's own Tag is used when it has a name; otherwise the parent's Tag is used.
+    /// The active control's own Tag is used when it has a name and a Tag; otherwise the parent's Tag is used.
     /// Several topics are separated by '#'.
     /// </summary>
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.KS
       string str1 = "";
       if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
         return;
-      if (this.ActiveControl.Name != "")
+      if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         str1 = this.ActiveControl.Tag.ToString().Trim();
       else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
         str1 = this.ActiveControl.Parent.Tag.ToString().Trim();
