@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.KS
             // Verify if the Active Control on current Screen is Initialised with Unique id for the Help
 
             //여기서는 컨트롤의 tag값이 null이 아니거나 컨트롤의 부모가 가진 tag값이 null이 아니면...
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //컨트롤의 이름이 null이 아닌 즉 이름이 있다면...
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
