@@ -266,7 +266,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpFile = "";
             // The help key comes from the focused control's Tag or from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = this.ActiveControl.Tag.ToString().Trim();
