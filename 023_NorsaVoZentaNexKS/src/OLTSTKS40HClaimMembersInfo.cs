@@ -387,7 +387,7 @@ namespace NorsaVo.ZentaNex.KS
             String fileName = "";
             // Help file names come from the Tag of the focused control or, failing that, its
             // parent's Tag. Several names can be joined with '#', and each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
                 { 
