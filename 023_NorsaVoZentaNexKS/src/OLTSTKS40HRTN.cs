@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control with a Tag supplies its own Tag. Any other falls back to
                 // its parent's Tag.
