@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpName = "";
             // Help uses the active control's Tag, falling back to its parent's Tag. A Tag holding
             // several help names separated by '#' becomes one row per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
