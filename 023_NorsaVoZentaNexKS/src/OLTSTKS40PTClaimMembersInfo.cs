@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //Dont't open Help if Tag is blank
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
