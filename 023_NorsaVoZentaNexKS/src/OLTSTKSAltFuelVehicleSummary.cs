@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // Help file names come from the Tag of the focused control, or from its parent's Tag
             // when the control has an empty Name or no Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
