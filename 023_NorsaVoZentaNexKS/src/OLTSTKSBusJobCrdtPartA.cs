@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.KS
             string strFAQID = "";
 
             //Get the FAQ id from the active control from TLS,tag property
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
