@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // A help tag on the active control, or on its parent, may list several help file names
             // separated by '#'. Each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 
 
                 // When the control has a Name and its own Tag, that Tag is used; otherwise the
