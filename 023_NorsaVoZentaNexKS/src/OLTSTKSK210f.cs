@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string HLPFile = "";
-            if (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if ((ActiveControl.Tag != null && ActiveControl.Tag.ToString().Trim() != ""))
                 {
