@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpFiles = "";
             // Either the active control or its parent must carry a Tag. The control's own Tag is
             // used when its Name is non-empty and it has one.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
