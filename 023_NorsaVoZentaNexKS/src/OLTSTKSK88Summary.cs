@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The control's own Tag is preferred; the parent's Tag is used only when the control
             // has none, which covers controls nested inside a container.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
