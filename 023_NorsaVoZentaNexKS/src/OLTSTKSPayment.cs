@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.KS
     private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
     {
       string str1 = "";
-      if (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null)
+      if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
         return;
       if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         str1 = this.ActiveControl.Tag.ToString().Trim();
