@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
