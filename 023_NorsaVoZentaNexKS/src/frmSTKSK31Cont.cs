@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.KS
             // A control counts as having help when it has a non-empty Name, and its own Tag is
             // used then. A control with no Name falls back to its parent's Tag. A Tag containing
             // '#' lists several help files, and each one becomes a row for frmHelpShow.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
