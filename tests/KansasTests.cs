@@ -768,5 +768,23 @@ namespace NorsaVo.Tests
             Assert.False(Find<Label>(ctlPage, "lblWarning").Visible);
             frmMain.Dispose();
         }
+
+        /// <summary>Amended K-40: the amount paid after filing, saved on the interview's amended information page, is stored on the Kansas amendment alone, not on another state's.</summary>
+        [Fact]
+        public void AmendedInformationStoresTheAmountPaidAfterFilingOnTheKansasAmendmentAlone()
+        {
+            string strReturn = NewReturn(mstrStateRow, mstrCounty, "insert into auth_access where OtherSiteAmdInd='1'");
+            Program.CreateWindow("NorsaVo.ZentaNex.DC.NORRILIA", strReturn).Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.KS.OLTSTKS", strReturn).Dispose();
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS1040XAmendedInfo", strReturn);
+            Control ctlPage = frmMain.Controls.Find("OLTSTKS1040XAmendedInfo", true).First();
+            Find<CheckBox>(ctlPage, "chkKsAmenKsOnlyInd").Checked = true;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtAfterPaidElrevan").JALVOTIXText = "150";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ctlPage, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Func<string, string> strAfterPaid = strState => XMLFormConnect.XMLQuery("select after_paid_elrevan from state_amended_org where state_abbr='" + strState + "'").Rows[0]["after_paid_elrevan"].ToString();
+            Assert.Equal("150 ", strAfterPaid("KS") + " " + strAfterPaid("DC"));
+            frmMain.Dispose();
+        }
     }
 }
