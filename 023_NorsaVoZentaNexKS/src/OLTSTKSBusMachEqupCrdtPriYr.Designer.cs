@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.KS
             String strFAQStr = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQStr = this.ActiveControl.Tag.ToString().Trim();
                 }
