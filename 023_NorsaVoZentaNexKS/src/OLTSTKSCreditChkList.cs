@@ -239,10 +239,10 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpText = "";
             // Help ids come from the Tag of the focused control, or of its parent when the control
-            // has no name.
+            // has no name or no tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpText = this.ActiveControl.Tag.ToString().Trim();
                 }
