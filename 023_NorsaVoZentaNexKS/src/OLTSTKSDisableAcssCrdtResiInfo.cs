@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.KS
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				//Get Help File Number...
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFile = this.ActiveControl.Tag.ToString().Trim();				
 				}
