@@ -339,9 +339,7 @@ namespace NorsaVo.ZentaNex.KS
             // gives two rows.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                // A named control is assumed to carry its own Tag here; ToString is called on it
-                // directly.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
