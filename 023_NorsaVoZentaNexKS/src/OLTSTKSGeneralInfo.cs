@@ -504,14 +504,12 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string jalvotixHelpTag = "";
-            // Help text comes from the active control's Tag. If the control has no name, its
+            // Help text comes from the active control's Tag. If the control has no name or no tag, its
             // parent's Tag is used instead. A '#' in the tag separates several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // This branch runs even when only the parent has a Tag. In that case
-                    // ActiveControl.Tag may be null here.
                     jalvotixHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
