@@ -238,11 +238,11 @@ namespace NorsaVo.ZentaNex.KS
             string strCurrentHelpFiles = "";
 
             // The help file names come from the Tag of the focused control, or from its parent's
-            // Tag when the control has no name (controls inside a group box).
+            // Tag when the control has no name or no tag (controls inside a group box).
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //This case mostly applies for the all the control that are not in group box
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCurrentHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
