@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.KS
             string controlname = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlname = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     controlname = this.ActiveControl.Parent.Tag.ToString().Trim();
