@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.KS
             string currentTag = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     currentTag = ActiveControl.Tag.ToString().Trim();
                 }
