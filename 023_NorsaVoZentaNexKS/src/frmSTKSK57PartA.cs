@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.KS
             string strControlName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
