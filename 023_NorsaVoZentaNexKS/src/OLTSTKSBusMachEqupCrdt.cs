@@ -235,8 +235,8 @@ namespace NorsaVo.ZentaNex.KS
         #region "Verify Customer Info"
         /// <summary>
         /// Validates every field. Only when all pass does it save, inserting a row first in Add
-        /// mode and then updating that row. Errors are logged through OLTStoreException and never
-        /// rethrown, so the caller cannot tell a failed save from a good one.
+        /// mode and then updating that row. Errors are logged through OLTStoreException and set
+        /// blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception Ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
