@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
