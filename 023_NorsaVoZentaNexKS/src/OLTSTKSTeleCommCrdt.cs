@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.KS
         #region Save Related Code
         /// <summary>
         /// Validates everything first and writes only when no error was found. A failed query is
-        /// logged and does not set blnErrFlag, so the caller still moves on.
+        /// logged and sets blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                     BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
