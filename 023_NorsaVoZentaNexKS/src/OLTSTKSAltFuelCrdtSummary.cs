@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k62_sec3 where ks_k62_s3_main_id='" + strRecID + "'");
                 }
                 ReloadAltFuelCrdtSummary();
+                CalculateRefundMeter();
             }
         }
         /// <summary>
