@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.KS
 				}
 				// The list is reloaded once, after every selected ID has been deleted.
 				ReloadBusJobCrdtSummary();
+				CalculateRefundMeter();
 			}
 		}
 
