@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
 
                 BusMechEqupCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
