@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.KS
                 // The list is reloaded only when something was deleted, so an empty selection
                 // leaves the view untouched.
                 DisableAcssCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
