@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k57 where ks_k57ID='" + (strcolRecIDtoDel[j] ?? "").Replace("'", "''") + "'");
                 }
                 this.EmpCountCrdtSummary();
+                CalculateRefundMeter();
             }
 
         }
