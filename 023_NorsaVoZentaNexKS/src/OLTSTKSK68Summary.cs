@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k68_cont where ks_k68_id='" + strcolRecIDtoDel[i] + "'");
                 }
                 ReloadK68CrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
