@@ -143,8 +143,8 @@ namespace NorsaVo.ZentaNex.KS
                     latestupdateqry += ",ks_k62_s2_service_mon='" + this.cboKsk62s2ServiceMon.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_day='" + this.cboKsk62s2ServiceDay.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_yr='" + this.cboKsk62s2ServiceYr.SelectedItem + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.JALVOTIXText + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.JALVOTIXText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.JALVOTIXText.Replace("'", "''") + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.JALVOTIXText.Replace("'", "''") + "'";
                     latestupdateqry += ",ks_k62_s2_vec_ident_no='" + this.txtKsk62s2VecIdentNo.JALVOTIXText + "'";
                     latestupdateqry += ",ks_k62_s2_alt_fuel_ind='" + this.rdoKsk62s2AltFuelInd.Value + "'";
                     latestupdateqry += ",ks_k62_s2_alt_ded_ind='" + this.rdoKsk62s2AltDedInd.Value + "'";
