@@ -784,6 +784,72 @@ namespace NorsaVo.Tests
             Settle();
             Func<string, string> strAfterPaid = strState => XMLFormConnect.XMLQuery("select after_paid_elrevan from state_amended_org where state_abbr='" + strState + "'").Rows[0]["after_paid_elrevan"].ToString();
             Assert.Equal("150 ", strAfterPaid("KS") + " " + strAfterPaid("DC"));
+        /// <summary>K-60 in the interview, on a copy of the sample: Save & Continue through the pages to the credits, K-60 claimed, a contribution added; returns the pages shown.</summary>
+        private static Control.ControlCollection AddK60InTheInterview(Form frmMain, string strOrgName)
+        {
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            for (int intPage = 0; intPage < 20 && ctlPages[ctlPages.Count - 1].Name != "OLTSTKSCreditChkList"; intPage++)
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Find<CheckBox>(ctlPages[ctlPages.Count - 1], "chkKsCommCdtInd").Checked = true;
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdComCountCdtAdd").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            foreach (string strEntry in new[] { "txtKsk60Ein=48-1234567", "txtKsK60CerNumber=60123", "txtKsk60OrgName=" + strOrgName, "txtKsk60Street=1 MAIN ST", "txtKsk60City=TOPEKA", "txtKsk60ZipCode=66603", "txtKsk60TotCont=1000" })
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, strEntry.Split('=')[0]).JALVOTIXText = strEntry.Split('=')[1];
+            }
+            Find<UltraComboEditor>(ctlPage, "cboKsk60State").Value = "KS";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            return ctlPages;
+        }
+
+        private static string OpenSampleCopy()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "KSSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            return strReturn;
+        }
+
+        /// <summary>K-60 in the interview: an organization whose name holds a quote is saved, and the list of contributions follows.</summary>
+        [Fact]
+        public void InterviewK60SavesAnOrganizationWhoseNameHoldsAQuote()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", OpenSampleCopy());
+            Control.ControlCollection ctlPages = AddK60InTheInterview(frmMain, "O'BRIEN FUND");
+            Assert.Equal("OLTSTKSComCountCrdtSummary", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal("O'BRIEN FUND", Stored("ks_k60_org_name", "ks_k60"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-60 in the interview: a contribution deleted through the context menu's Delete Screen takes its credit off the refund shown.</summary>
+        [Fact]
+        public void InterviewK60DeletedFromTheContextMenuTakesItsCreditOffTheRefund()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", OpenSampleCopy());
+            Label lblRefund = Find<Label>(frmMain, "lblRefundOweVal");
+            string strRefundBefore = lblRefund.Text;
+            Control.ControlCollection ctlPages = AddK60InTheInterview(frmMain, "PRAIRIE FUND");
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.NotEqual(strRefundBefore, lblRefund.Text);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXBack").PerformClick();
+            Settle();
+            using (var tmrConfirm = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrConfirm.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList().ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrConfirm.Start();
+                ctlPages[ctlPages.Count - 1].ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+                Settle();
+            }
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ks_k60ID from ks_k60").Rows.Count);
+            Assert.Equal(strRefundBefore, lblRefund.Text);
             frmMain.Dispose();
         }
     }
