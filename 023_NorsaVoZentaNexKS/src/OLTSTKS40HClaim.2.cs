@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has none, which covers editors that are nested inside a container.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Tag != null)
                 {
