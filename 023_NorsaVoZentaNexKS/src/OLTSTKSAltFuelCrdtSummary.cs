@@ -182,7 +182,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpTag = "";
             // The help tag comes from the focused control, or else from its parent. A tag may list
             // several topics joined by '#', and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
