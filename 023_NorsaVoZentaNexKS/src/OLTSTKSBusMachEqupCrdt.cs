@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.KS
             // Define web help based on the object name that has focus
             // user controls always Tag in the form of #id#id#id
             string bufHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     bufHelpFile = this.ActiveControl.Tag.ToString().Trim();
