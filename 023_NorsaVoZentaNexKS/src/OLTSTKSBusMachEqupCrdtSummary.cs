@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // when the control has none. This assumes a control has focus and that it has a
             // parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
