@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpText = "";
             // Help ids come from the Tag of the focused control, or of its parent when the control
             // has no name or no tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
