@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			string strHelpFile = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//Get Help File Number...
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
