@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.KS
             // The parent's Tag is the fallback when the focused control has none. A Tag holding
             // several topics separated by '#' becomes one help row per topic; for example, "A#B"
             // gives two rows.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
