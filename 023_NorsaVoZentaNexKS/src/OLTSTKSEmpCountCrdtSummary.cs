@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help file name comes from the Tag of the active control, or else its parent's
             // Tag. A Tag may list several help files separated by '#', and each part becomes one
             // row for the help window.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HlpFileName = this.ActiveControl.Tag.ToString().Trim();
