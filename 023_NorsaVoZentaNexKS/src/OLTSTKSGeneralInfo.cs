@@ -506,7 +506,7 @@ namespace NorsaVo.ZentaNex.KS
             string jalvotixHelpTag = "";
             // Help text comes from the active control's Tag. If the control has no name or no tag, its
             // parent's Tag is used instead. A '#' in the tag separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
