@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // If the active control has no Tag but its parent does, the parent's Tag is used
             // below.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
