@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The help file names come from the Tag of the focused control, or from its parent's
             // Tag when the control has no name or no tag (controls inside a group box).
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //This case mostly applies for the all the control that are not in group box
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
