@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.KS
             String titleName = "";
             // The help topic comes from the focused control's Tag, or else its parent's Tag. Blank
             // tags show no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() !="")
                 {
