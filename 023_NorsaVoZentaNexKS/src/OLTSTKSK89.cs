@@ -471,7 +471,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpTag = "";
             // The help tag comes from the focused control, or from its parent when the focused
             // control has no name or no tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
