@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // when the control has no name or no tag; several names may be joined with '#', each becoming
             // its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
