@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The help topics come from the Tag of the active control, or from its parent's Tag
             // when the control has none. Blank tags show no help.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
