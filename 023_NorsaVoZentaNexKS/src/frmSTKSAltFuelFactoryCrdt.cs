@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpStr = "";
-            if ((!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl != null && (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
             {
                 if (this.ActiveControl.Tag != null)
                     helpStr = this.ActiveControl.Tag.ToString().Trim();
