@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             #region displayHelpFile\ShowHelp
             string strControlName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
