@@ -570,7 +570,7 @@ namespace NorsaVo.ZentaNex.KS
             string strTagValue = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 }
