@@ -633,7 +633,7 @@ namespace NorsaVo.ZentaNex.KS
 			// holding '#' lists several files, so "a#b" gives two rows.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if(ActiveControl.Name != "")
+				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					HelpText=ActiveControl.Tag.ToString().Trim();
 				}
