@@ -782,7 +782,7 @@ namespace NorsaVo.ZentaNex.KS
             // of a custom control.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagname = this.ActiveControl.Tag.ToString().Trim();
                 }
