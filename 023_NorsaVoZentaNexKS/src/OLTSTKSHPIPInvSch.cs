@@ -272,7 +272,7 @@ namespace NorsaVo.ZentaNex.KS
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqName = this.ActiveControl.Tag.ToString().Trim();
                 }
