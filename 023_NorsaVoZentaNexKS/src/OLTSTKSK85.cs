@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.KS
             string help = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     help = this.ActiveControl.Tag.ToString().Trim();
                 }
