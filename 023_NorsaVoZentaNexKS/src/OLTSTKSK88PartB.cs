@@ -470,9 +470,9 @@ namespace NorsaVo.ZentaNex.KS
             {
 
 
-                // Reads the Tag of the active control itself whenever it has a name; a Tag found
-                // only on the parent is used just when the active control has no name.
-                if (this.ActiveControl.Name != "")
+                // Reads the Tag of the active control itself when it has a name and a Tag;
+                // otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqID = this.ActiveControl.Tag.ToString().Trim();
                 }
