@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.KS
 			// list several topics separated by '#', and each becomes one row.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 				}
