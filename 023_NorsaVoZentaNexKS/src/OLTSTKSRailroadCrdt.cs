@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.KS {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string[] strHelpID = { "" };
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpID[0] = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpID[0] = this.ActiveControl.Parent.Tag.ToString().Trim();
