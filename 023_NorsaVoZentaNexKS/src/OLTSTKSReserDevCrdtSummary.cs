@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.KS
             // window opens.
             if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
                 return;
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 str = ActiveControl.Tag.ToString().Trim();
             else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                 str = ActiveControl.Parent.Tag.ToString().Trim();
