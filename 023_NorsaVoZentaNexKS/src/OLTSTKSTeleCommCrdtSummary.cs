@@ -262,9 +262,7 @@ namespace NorsaVo.ZentaNex.KS {
             // Help comes from the Tag of the focused control or of its parent; a Tag holding
             // several names separated by '#' opens each as its own row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-                // A named control reads its own Tag even if only the parent's Tag was set, and
-                // ToString on a null Tag throws.
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpfileName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpfileName = this.ActiveControl.Parent.Tag.ToString().Trim();
