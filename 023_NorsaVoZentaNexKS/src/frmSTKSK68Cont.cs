@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.KS
             string strFiles = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFiles = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFiles = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
