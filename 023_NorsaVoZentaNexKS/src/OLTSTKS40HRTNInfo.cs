@@ -313,9 +313,7 @@ namespace NorsaVo.ZentaNex.KS
         private void cmdOLTSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Navigation happens only when validation passed. A database exception is logged
-            // inside the save and does not set the error flag, so the screen still moves on in
-            // that case.
+            // Navigation happens only when validation and the save passed.
             if (this.blnErrFlag == false)
             {
                 OLTSTKS40HRTN x = new OLTSTKS40HRTN();
@@ -413,6 +411,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
 
             }
