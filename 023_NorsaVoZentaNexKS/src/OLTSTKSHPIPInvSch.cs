@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (System.Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
