@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception eP)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, eP.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
