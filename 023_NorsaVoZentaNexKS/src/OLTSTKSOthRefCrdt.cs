@@ -129,9 +129,8 @@ namespace NorsaVo.ZentaNex.KS
             // must be hosted at that depth or this throws.
             CalculateRefundMeter();
 
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo, so the save
-            // and validation must run first. A save that throws is only logged and does not set
-            // the flag, so the page still moves on.
+            // blnErrFlag is set by ValidateInputs or a failed save inside
+            // VerifyAndSaveCustomerInfo, so the save and validation must run first.
             if (!blnErrFlag)
             {
                 // 155 selects which credit page follows this one in the navigation order.
@@ -225,6 +224,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception oExp)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, oExp.Message.ToString());
+                    blnErrFlag = true;
                 }
       }
       }
