@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.KS {
                 } catch (Exception exc) {
                     //Store the Exceptions in the Exceptions Table
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
