@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.KS
                     strQry = strQry + " where ks_k62_sec1ID='" + gdecAltFuelGasCrdtID.ToString() + "'";
                     XMLConnect.XMLQuery(strQry);
                 }
-                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
+                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); blnErrFlag = true; }
             }
         }
 
