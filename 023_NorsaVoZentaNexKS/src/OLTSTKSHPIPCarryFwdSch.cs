@@ -275,6 +275,8 @@ namespace NorsaVo.ZentaNex.KS
             #region SectionValidation[Information]
             if ((strCheckName == "ALL") || (strCheckName == "ks_fwd_tax_year"))
             {
+                errCreditSec.SetError(cboKsFwdTaxYear, "");
+                cboKsFwdTaxYear.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsFwdTaxYear.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsFwdTaxYear, BraneNo.getErrorMessage("YearErr"));
@@ -285,6 +287,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_MM"))
             {
+                errCreditSec.SetError(cboKsDateofCerMM, "");
+                cboKsDateofCerMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerMM, BraneNo.getErrorMessage("MonthErr"));
@@ -295,6 +299,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_DD"))
             {
+                errCreditSec.SetError(cboKsDateofCerDD, "");
+                cboKsDateofCerDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerDD, BraneNo.getErrorMessage("DateErr"));
@@ -305,6 +311,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_YYYY"))
             {
+                errCreditSec.SetError(cboKsDateofCerYYYY, "");
+                cboKsDateofCerYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerYYYY, BraneNo.getErrorMessage("YearErr"));
