@@ -260,6 +260,8 @@ namespace NorsaVo.ZentaNex.KS
             blnErrFlag = false;
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiMonth")
             {
+                cboKsK88BBusiMonth.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiMonth, "");
                 // Index 0 of the month list is the blank " " item, so anything below 1 means no
                 // real month was picked; the day combo below follows the same rule.
                 if (cboKsK88BBusiMonth.SelectedIndex < 1)
@@ -271,6 +273,8 @@ namespace NorsaVo.ZentaNex.KS
             }
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiDay")
             {
+                cboKsK88BBusiDay.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiDay, "");
                 if (cboKsK88BBusiDay.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsK88BBusiDay, BraneNo.getErrorMessage("DayErr"));
@@ -280,6 +284,8 @@ namespace NorsaVo.ZentaNex.KS
             }
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiYear")
             {
+                cboKsK88BBusiYear.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiYear, "");
                 // The year list has no blank entry and runs from the tax year down to 1890, so
                 // only -1 (nothing selected) counts as missing here.
                 if (cboKsK88BBusiYear.SelectedIndex < 0)
