@@ -251,6 +251,14 @@ namespace NorsaVo.ZentaNex.KS {
             blnErrFlag = false;
             if ((strCheckName.Equals("ALL"))) {
                 //Validating the Combobox and DateTime Values
+                errCreditSec.SetError(cboKsk36RRProPriYrYear, "");
+                errCreditSec.SetError(cboKsk36RRProCurYrYear, "");
+                cboKsk36RRProPriYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProPriYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProPriYrYear.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrYear.Appearance.BackColor = System.Drawing.Color.White;
                 int intPriDay = 0;
                 int intPriMonth = 0;
                 int intPriYear = 0;
