@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     // Update ks_form59 Table
                     strUpdateCommand = "update ks_form59 set";
-                    strUpdateCommand = strUpdateCommand + " ks_name_partnership='" + txtKsNamePartnership.JALVOTIXText + "'";
+                    strUpdateCommand = strUpdateCommand + " ks_name_partnership='" + txtKsNamePartnership.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_EIN='" + txtKsEIN.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_HPIP_cer_begin_MM='" + cboKsHPIPCerBeginMM.SelectedItem + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_HPIP_cer_begin_DD='" + cboKsHPIPCerBeginDD.SelectedItem + "'";
@@ -216,8 +216,8 @@ namespace NorsaVo.ZentaNex.KS
                     strUpdateCommand = strUpdateCommand + ",ks_Total_amount_expend='" + txtKsTotElrevanExp.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_Owenership_B_percentage='" + txtKsOwnBPer.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_k59_train_edu_cdt='" + txtKsTraintEduCrdt.JALVOTIXText + "'";
-                    strUpdateCommand = strUpdateCommand + ",ks_busi_Address='" + txtKsBusiAddress.JALVOTIXText + "'";
-                    strUpdateCommand = strUpdateCommand + ",ks_busi_City='" + txtKsBusiCity.JALVOTIXText + "'";
+                    strUpdateCommand = strUpdateCommand + ",ks_busi_Address='" + txtKsBusiAddress.JALVOTIXText.Replace("'", "''") + "'";
+                    strUpdateCommand = strUpdateCommand + ",ks_busi_City='" + txtKsBusiCity.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_min_inv_allo_ind='" + rdoKsk59MinInvAlloInd.Value + "'";
                    strUpdateCommand = strUpdateCommand + " where ks_form59ID='" + gdecHighPerfIncCrdtID.ToString() + "'";
                     XMLConnect.XMLQuery(strUpdateCommand);
