@@ -163,9 +163,9 @@ namespace NorsaVo.ZentaNex.KS
                     string UpdtStr = "update ks_k85 set";
 
                     //Part A - Computation of credit 
-                    UpdtStr = UpdtStr + " ks_k85_part_name='" + txtKsk85PartName.JALVOTIXText + "'";
+                    UpdtStr = UpdtStr + " ks_k85_part_name='" + txtKsk85PartName.JALVOTIXText.Replace("'", "''") + "'";
                     UpdtStr = UpdtStr + ",ks_k85_ein='" + txtKsk85Ein.JALVOTIXText + "'";
-                    UpdtStr = UpdtStr + ",ks_k85_univ_name='" + txtKsk85UnivName.JALVOTIXText + "'";
+                    UpdtStr = UpdtStr + ",ks_k85_univ_name='" + txtKsk85UnivName.JALVOTIXText.Replace("'", "''") + "'";
                     UpdtStr = UpdtStr + ",ks_k85_acq_cdt_ind='" + rdoKsk85AcqCdt.CheckedIndex + "'";
                     UpdtStr = UpdtStr + ",ks_k85_prior_year='" + txtKsK85PriorYear.JALVOTIXText + "'";
 
