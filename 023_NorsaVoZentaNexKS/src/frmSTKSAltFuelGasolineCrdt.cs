@@ -217,8 +217,8 @@ namespace NorsaVo.ZentaNex.KS
                     strQry = strQry + ",ks_k62_s1_service_mon='" + this.cboKsk62s1ServiceMon.SelectedItem + "'";
                     strQry = strQry + ",ks_k62_s1_service_day='" + this.cboKsk62s1ServiceDay.SelectedItem + "'";
                     strQry = strQry + ",ks_k62_s1_service_yr='" + this.cboKsk62s1ServiceYr.SelectedItem + "'";
-                    strQry = strQry + ",ks_k62_s1_vec_make='" + this.txtKsk62s1VecMake.JALVOTIXText + "'";
-                    strQry = strQry + ",ks_k62_s1_vec_mod='" + this.txtKsk62s1VecMod.JALVOTIXText + "'";
+                    strQry = strQry + ",ks_k62_s1_vec_make='" + this.txtKsk62s1VecMake.JALVOTIXText.Replace("'", "''") + "'";
+                    strQry = strQry + ",ks_k62_s1_vec_mod='" + this.txtKsk62s1VecMod.JALVOTIXText.Replace("'", "''") + "'";
                     strQry = strQry + ",ks_k62_s1_vec_ident_no='" + this.txtKsk62s1VecIdentNo.JALVOTIXText + "'";
                     strQry = strQry + ",ks_k62_s1_alt_fuel_ind='" + this.rdoKsk62s1AltFuelInd.Value + "'";
                     strQry = strQry + ",ks_k62_s1_alt_ded_ind='" + this.rdoKsk62s1AltDedInd.Value + "'";
