@@ -316,9 +316,8 @@ namespace NorsaVo.ZentaNex.KS
                     // apostrophe cannot end the literal early. A null entry becomes an empty ID.
                     XMLConnect.XMLQuery("delete from ks_k35 where ks_k35ID='" + (strcolRecIDtoDel[i] ?? "").Replace("'", "''") + "'");
                 }
-                // Unlike the button delete path, this path reloads the list but does not move the
-                // refund meter.
                 HistoricPrevCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
