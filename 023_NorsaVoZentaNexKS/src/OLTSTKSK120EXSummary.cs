@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 // Reloads the list once, after all deletes, rather than once per record.
                 this.Ksk120exSummary();
+                this.CalculateRefundMeter();
             }
         }
 
