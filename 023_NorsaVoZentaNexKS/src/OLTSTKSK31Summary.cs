@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k31_cont where ks_k31_id='" + strRecID + "'");
                 }
                 ReloadK31CrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
