@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k84 where ks_k84ID='" + (strcolRecIDtoDel[rowIdx] ?? "").Replace("'", "''") + "'");
                 }
                 ReloadK84CrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
