@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.KS
 					NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ks_k89 where ks_k89ID='" + (strcolRecIDtoDel[delCnt] ?? "").Replace("'", "''") + "'");
 				}
 				ReloadK89CrdtSummary();
+				CalculateRefundMeter();
 			}
 		}
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
