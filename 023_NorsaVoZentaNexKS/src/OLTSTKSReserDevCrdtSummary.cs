@@ -252,9 +252,8 @@ namespace NorsaVo.ZentaNex.KS
                 XMLConnect.XMLQuery("delete from ks_k53_prt1 where ks_k53_prt1ID='" + recID + "'");
                 XMLConnect.XMLQuery("delete from ks_k53_prt2 where ks_k53_p2_id_frm_p1='" + recID + "'");
             }
-            // Unlike the Delete button, this path reloads the list without moving the refund
-            // meter.
             ReserDevCrdtSummary();
+            CalculateRefundMeter();
         }
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
