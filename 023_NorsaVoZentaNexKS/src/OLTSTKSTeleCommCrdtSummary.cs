@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.KS {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ks_k36 where ks_k36ID='" + strRecId + "'");
                 }
                 TeleCommCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
