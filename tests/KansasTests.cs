@@ -784,6 +784,9 @@ namespace NorsaVo.Tests
             Settle();
             Func<string, string> strAfterPaid = strState => XMLFormConnect.XMLQuery("select after_paid_elrevan from state_amended_org where state_abbr='" + strState + "'").Rows[0]["after_paid_elrevan"].ToString();
             Assert.Equal("150 ", strAfterPaid("KS") + " " + strAfterPaid("DC"));
+            frmMain.Dispose();
+        }
+
         /// <summary>K-60 in the interview, on a copy of the sample: Save & Continue through the pages to the credits, K-60 claimed, a contribution added; returns the pages shown.</summary>
         private static Control.ControlCollection AddK60InTheInterview(Form frmMain, string strOrgName)
         {
@@ -850,6 +853,87 @@ namespace NorsaVo.Tests
             }
             Assert.Equal(0, XMLFormConnect.XMLQuery("select ks_k60ID from ks_k60").Rows.Count);
             Assert.Equal(strRefundBefore, lblRefund.Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-120EX in the interview, on a copy of the sample: a partner name with an apostrophe is saved as typed.</summary>
+        [Fact]
+        public void K120EXSavesAPartnerNameWithAnApostrophe()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", SampleReturn());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSK120EXSummary { Location = new System.Drawing.Point(0, 1) });
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdKsk120exAdd").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtKsk120exPartName").JALVOTIXText = "O'NEIL FARMS";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("O'NEIL FARMS", Stored("ks_k120ex_part_name", "ks_k120ex"));
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-36 in the interview: Save &amp; Continue without the partnership name keeps its question page, with nothing stored.</summary>
+        [Fact]
+        public void K36StaysOnItsQuestionPageWhileThePartnershipNameIsMissing()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", SampleReturn());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSTeleCommCrdtSummary { Location = new System.Drawing.Point(0, 1) });
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdTeleCommCrdtAdd").PerformClick();
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("OLTSTKSK36Ques", ctlPages[ctlPages.Count - 1].Name);
+            Assert.Equal(0, XMLFormConnect.XMLQuery("select ks_k36ID from ks_k36").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>K-59 in the interview: a credit deleted from the context menu takes its Part C investment schedule with it.</summary>
+        [Fact]
+        public void K59DeletedFromTheContextMenuTakesItsInvestmentSchedule()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", SampleReturn());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSHPIPCrdtSummary { Location = new System.Drawing.Point(168, 2) });
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdHighPerfIncCdtAdd").PerformClick();
+            Settle();
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            foreach (string strEntry in new[] { "txtKsNamePartnership=PRAIRIE WORKS", "txtKsHPIPCerNumber=59123", "txtKsBusiAddress=1 MAIN ST", "txtKsBusiCity=TOPEKA" })
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, strEntry.Split('=')[0]).JALVOTIXText = strEntry.Split('=')[1];
+            }
+            foreach (string strDate in new[] { "cboKsHPIPCerBeginMM=1", "cboKsHPIPCerBeginDD=1", "cboKsHPIPCerBeginYYYY=2", "cboKsHPIPCerThroughMM=1", "cboKsHPIPCerThroughDD=1", "cboKsHPIPCerThroughYYYY=1" })
+            {
+                Find<UltraComboEditor>(ctlPage, strDate.Split('=')[0]).SelectedIndex = int.Parse(strDate.Split('=')[1]);
+            }
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdHPIPInvSchCdtAdd").PerformClick();
+            Settle();
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            foreach (string strCombo in new[] { "cboKsCol1FillingPeriod", "cboKsCol2BaseYYYY", "cboKsCol3QlfyYYYY" })
+            {
+                Find<UltraComboEditor>(ctlPage, strCombo).SelectedIndex = 1;
+            }
+            Find<Button>(ctlPage, "cmdOLTSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ks_form59_partCID from ks_form59_partC").Rows.Count);
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSHPIPCrdtSummary { Location = new System.Drawing.Point(168, 2) });
+            Settle();
+            ctlPage = ctlPages[ctlPages.Count - 1];
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "talsaNorNew").ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                ctlPage.GetType().GetMethod("JALVOTIXDeleteScreen_ContextMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctlPage, new object[] { null, EventArgs.Empty });
+                Settle();
+            }
+            Assert.Equal("0 0", XMLFormConnect.XMLQuery("select ks_form59ID from ks_form59").Rows.Count + " " + XMLFormConnect.XMLQuery("select ks_form59_partCID from ks_form59_partC").Rows.Count);
             frmMain.Dispose();
         }
     }
