@@ -567,7 +567,7 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
