@@ -631,7 +631,7 @@ namespace NorsaVo.ZentaNex.KS
 			String HelpText = "";
 			// Help file names come from the Tag of the focused control, or of its parent. A Tag
 			// holding '#' lists several files, so "a#b" gives two rows.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
 				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
