@@ -781,7 +781,7 @@ namespace NorsaVo.ZentaNex.KS
             string tagname = "";
             // Help comes from the active control's tag, or from its parent's tag for the inner box
             // of a custom control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
