@@ -346,7 +346,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             string tag = "";
             //assigning the tag name to the latest helpfileTag variable based on activecontrol
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = this.ActiveControl.Tag.ToString().Trim();
