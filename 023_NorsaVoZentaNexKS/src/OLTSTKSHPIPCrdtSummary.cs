@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             // Get Help Page ID
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 String pstrHelpPgID = "";
                 if (this.ActiveControl.Tag != null)
