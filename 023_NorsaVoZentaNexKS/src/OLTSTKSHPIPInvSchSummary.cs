@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help topic comes from the focused control's Tag, or else from its parent's Tag.
             // Topic names separated by '#' become separate rows in the list given to the help
             // dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                 {
