@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.KS
 			string strTag = "";
 			// The tag from the active control is preferred when it has a name and a tag, otherwise
 			// its parent's tag is used. A '#' in the tag opens several help topics at once.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				//determine whether it is control or parent tag that is needed
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
