@@ -325,7 +325,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             String gstrHelpIdent = "";
             //first try to obtain the tag of the control that is currently in keyboard focus.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Obtaining the HelpId  (from Tag) of the control that is currently in keyboard focus, or its parent
                 if (ActiveControl.Tag != null)
