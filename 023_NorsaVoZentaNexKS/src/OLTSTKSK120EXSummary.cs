@@ -514,7 +514,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             string str = "";
             // A Tag may hold several help file names separated by '#'. Each name becomes one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
