@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.KS
         {
 
             string strShowWarningMsg = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
