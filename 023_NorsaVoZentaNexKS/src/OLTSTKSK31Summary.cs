@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpFiles = "";
             // Help tags are looked up on the focused control first, then on its parent; a
             // non-empty tag on the control wins.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
