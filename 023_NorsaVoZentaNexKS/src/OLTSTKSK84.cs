@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.KS
             string helpPath = "";
             // A control with a non-empty Name and a Tag uses its own Tag. Otherwise the parent's
             // Tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
