@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.KS
             // Help comes from the Tag of the active control, or from its parent when the control
             // has no Name or no Tag. Several help files may be joined with '#': "a#b" gives two
             // rows, "a" and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
