@@ -473,7 +473,7 @@ namespace NorsaVo.ZentaNex.KS
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFaqID = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
 
