@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.KS
 			string strHelpFileName = "";
 			// Help topics come from the Tag of the active control, or of its parent. A Tag may
 			// list several topics separated by '#', and each becomes one row.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
