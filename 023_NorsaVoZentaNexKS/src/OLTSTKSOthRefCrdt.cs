@@ -243,9 +243,8 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpFAQIds = "";
 
-            // The active control's own Tag takes priority over its parent's Tag. ActiveControl
-            // must be non-null when the menu is used.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // The active control's own Tag takes priority over its parent's Tag.
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
