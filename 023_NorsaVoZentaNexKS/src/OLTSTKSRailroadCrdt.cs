@@ -335,7 +335,7 @@ namespace NorsaVo.ZentaNex.KS {
         //To Render the context sensitive help based on the active control
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string[] strHelpID = { "" };
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpID[0] = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
