@@ -260,7 +260,7 @@ namespace NorsaVo.ZentaNex.KS
             string str = "";
             // Help needs a Tag on either the focused control or its parent. With neither, no help
             // window opens.
-            if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+            if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
                 return;
             if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 str = ActiveControl.Tag.ToString().Trim();
