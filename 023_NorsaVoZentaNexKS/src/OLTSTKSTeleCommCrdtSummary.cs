@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.KS {
             String strHelpfileName = "";
             // Help comes from the Tag of the focused control or of its parent; a Tag holding
             // several names separated by '#' opens each as its own row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpfileName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
