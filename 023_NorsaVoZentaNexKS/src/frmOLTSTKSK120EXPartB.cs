@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpfiles = "";
             //if the active control is having a tag value, then that value will be used to show the help file
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (Convert.ToString(this.ActiveControl.Tag).Trim() != "")
