@@ -25,10 +25,8 @@ namespace NorsaVo.ZentaNex.GA
             //get the users function colors
             ApplyTheme();
             BraneNo.gstrControlName = this.Name;
-            // The state code is taken from characters 5 and 6 of the control name ("GA" in
-            // "OBTABEXTaxSumm"). Renaming the control changes which state row is marked
-            // incomplete. The flag is set to '0' only on the forms path of Save & Continue.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + this.Name.Substring(5, 2) + "'");
+            // The flag is set to '0' only on the forms path of Save & Continue.
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='GA'");
             ContextMenuStrip jalvotixContextMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = jalvotixContextMenuStrip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
@@ -135,8 +133,6 @@ namespace NorsaVo.ZentaNex.GA
         /// <param name="e"></param>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // blnErrFlag is set by ValidateInputs inside this call, which currently always clears
-            // it.
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -307,8 +303,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception Ex)
                 {
-                    // Errors are only logged. blnErrFlag stays false, so Save & Continue still
-                    // navigates away after a failed save.
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
