@@ -238,13 +238,13 @@ namespace NorsaVo.ZentaNex.GA
             if (strAction.ToUpper().Trim() == "FLOW")
             {
                 //Setting state status to nonblue in ind_label table for all states flow
-                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='" + this.Name.Substring(5, 2) + "'");
+                XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='0' where state ='GA'");
 
                 //Setting the status to blue in state_amended_org to list the state in return complete screen
-                dtTmp = XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                dtTmp = XMLConnect.XMLQuery("select state_amended_orgID from state_amended_org where state_abbr='GA'");
                 if (dtTmp.Rows.Count > 0)
                 {
-                    XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+                    XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='1' where state_abbr='GA'");
                 }
             }
 
