@@ -23,10 +23,8 @@ namespace NorsaVo.ZentaNex.GA
             ApplyTheme();
 
             BraneNo.gstrControlName = this.Name;
-            // Each time this screen is built, the amended-completed flag for the state taken from
-            // characters 5–6 of the control name is reset. The later queries, by contrast, use the
-            // fixed value 'GA'.
-            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='" + this.Name.Substring(5, 2) + "'");
+            // Each time this screen is built, Georgia's amended-completed flag is reset.
+            XMLConnect.XMLQuery("update state_amended_org set st_amd_completed_ind='0' where state_abbr='GA'");
 
             JALVOTIXFedContextMenu jalvotixContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip jalvotixIndivContextMenu = jalvotixContextMenu.GenerateIndivContextMenu();
