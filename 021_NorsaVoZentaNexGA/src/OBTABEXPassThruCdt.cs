@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
 
                     string strCrdCode = null;
-                    DataTable passCode = XMLConnect.XMLQuery("select code from ref_passthrucredit_ga_stga where cdtdescription='" + cboPassthruCdt.SelectedItem + "'");
+                    DataTable passCode = XMLConnect.XMLQuery("select code from ref_passthrucredit_ga_stga where cdtdescription='" + cboPassthruCdt.SelectedItem.ToString().Replace("'", "''") + "'");
                     if (passCode.Rows.Count > 0)
                     {
                         strCrdCode = passCode.Rows[0]["code"].ToString();
