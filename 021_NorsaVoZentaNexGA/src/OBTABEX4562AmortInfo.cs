@@ -452,7 +452,7 @@ namespace NorsaVo.ZentaNex.GA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string sTagVal = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
