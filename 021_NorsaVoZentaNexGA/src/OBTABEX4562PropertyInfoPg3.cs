@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.GA
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string HelpTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
