@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.GA
               string strFileName = "";
               // A help tag may list several help files separated by '#'. Each one becomes a row of
               // the table.
-              if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+              if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
               {
                   if (this.ActiveControl.Name != "")
                   {
