@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.GA
 
             /*if the Tag is null it is assumed that the control is a CheckBox or a group box
              so the find the tag of the parent of the control*/
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
