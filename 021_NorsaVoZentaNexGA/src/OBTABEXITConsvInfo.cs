@@ -320,7 +320,7 @@ namespace NorsaVo.ZentaNex.GA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 strTagValue = (this.ActiveControl.Name != "") ? Convert.ToString(this.ActiveControl.Tag).Trim() : this.ActiveControl.Parent.Tag.ToString().Trim();
                 if (strTagValue != "")
