@@ -275,7 +275,7 @@ namespace NorsaVo.ZentaNex.GA
             string prmStrHelpScreenTag = "";
              // Controls without a name fall back to their parent's tag, which covers inner parts
              // of composite fields.
-             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
