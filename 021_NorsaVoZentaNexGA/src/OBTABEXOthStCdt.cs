@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.GA
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string helpfilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
