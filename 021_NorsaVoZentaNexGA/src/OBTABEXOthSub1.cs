@@ -474,7 +474,7 @@ namespace NorsaVo.ZentaNex.GA
             string filename = "";
             // A composite text box's inner part has no Name, so the parent's Tag supplies the help
             // file in that case.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     filename = Convert.ToString(this.ActiveControl.Tag).Trim();
