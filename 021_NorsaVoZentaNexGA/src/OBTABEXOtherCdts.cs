@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.GA
 
             // Help files come from the active control's Tag when it has a name, otherwise from its
             // parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
