@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.GA
         void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
