@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.GA
                string strhelpFileName = "";
                // The help file name is taken from the active control's Tag. When the control has
                // no name, the parent's Tag is used.
-               if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+               if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
                {
                     if (ActiveControl.Name != "")
                     { strhelpFileName = Convert.ToString(ActiveControl.Tag).Trim(); }
