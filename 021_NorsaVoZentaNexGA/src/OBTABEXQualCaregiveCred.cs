@@ -431,7 +431,7 @@ namespace NorsaVo.ZentaNex.GA
 		private void JALVOTIXHelp_ContextMenu(object sender,EventArgs e)
 		{
 			string StrHelpFileName="";
-			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if(this.ActiveControl.Name!="")
 				{
