@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.GA
             // The active control's own Tag is used when it has a name, and otherwise its parent's
             // Tag. A '#' separates several help file names. With no active control this throws
             // NullReferenceException.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
