@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.GA
             string strFileNames = "";
             // Help topics come from the Tag of the active control or of its parent. Several topics
             // are separated by '#'.
-            if ((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null)
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag) != null || (this.ActiveControl.Parent.Tag) != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
