@@ -447,7 +447,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 string strFileName="";
 // Help file names come from the active control's Tag, or its parent's Tag for composite controls.
 // Several names are separated by '#'.
-if ((!(this.ActiveControl.Tag==null) ||(!(this.ActiveControl.Parent.Tag==null))))
+if (this.ActiveControl != null && (!(this.ActiveControl.Tag==null) ||(!(this.ActiveControl.Parent.Tag==null))))
 {
 if (this.ActiveControl.Name != "")
 {
