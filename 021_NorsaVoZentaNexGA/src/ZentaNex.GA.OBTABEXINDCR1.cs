@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.GA
             string tagObj = "";
             // The active control's own tag is used when it has a name; otherwise the parent's tag
             // is used. Tags with '#' list several help files, one row each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
