@@ -845,5 +845,49 @@ namespace NorsaVo.Tests
             Assert.Equal("120", Stored("ga_course_elrevan", "ga_IND_CR"));
             frmMain.Dispose();
         }
+
+        /// <summary>The interview's tax summary, opened on a copy of the sample, marks Georgia's state row incomplete until the forms page is reached.</summary>
+        [Fact]
+        public void InterviewTaxSummaryMarksTheGeorgiaReturnIncomplete()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXTaxSumm", SampleCopy());
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select st_incomplete_ind from ind_label_state where state='GA'").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview's pass-through credit whose description holds an apostrophe saves with its code and the summary lists it.</summary>
+        [Fact]
+        public void InterviewPassThroughCreditOfAnEmployersCreditSavesWithItsCode()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXPassThruCdtSumm", SampleCopy());
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdPassThruCdtAdd")).PerformClick();
+            Application.DoEvents();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboPassthruCdt").Value = "Employer's Credit for Basic Skills Education";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtGaNonIndcrCrdtPryr").JALVOTIXText = "300";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtGaNonIndcrCrdtCuryr").JALVOTIXText = "200";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("101", Stored("cdtcode", "ga_pass_thru_cdt"));
+            Assert.Equal("101", Find<ListView>(frmMain, "lvwPassThruCdtSumm").Items[0].SubItems[2].Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview's new address takes Alaska, the first state of its list, and saves it.</summary>
+        [Fact]
+        public void InterviewNewAddressInAlaskaTheFirstStateOfTheListSaves()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.GA.OBTABEXNewAddr", SampleCopy());
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtAddress1").JALVOTIXText = "12 HARBOR WAY";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtCity").JALVOTIXText = "JUNEAU";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtZip").JALVOTIXText = "99801";
+            var cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboState");
+            cboState.SelectedIndex = 0;
+            Assert.Equal("AK", cboState.Text);
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("AK", Stored("ga_new_state", "ga_500"));
+            Assert.Empty(frmMain.Controls.Find("OBTABEXNewAddr", true));
+            frmMain.Dispose();
+        }
     }
 }
