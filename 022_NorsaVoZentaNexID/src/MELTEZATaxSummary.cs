@@ -76,9 +76,7 @@ namespace NorsaVo.ZentaNex.ID
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrControlName = Name;
-            // Name.Substring(5, 2) takes the state code from the control name. "MELTEZATaxSummary"
-            // gives "ID". Renaming the control changes this value.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + Name.Substring(5, 2) + "'");
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='ID'");
 
             JALVOTIXFedContextMenu jalvotixConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = jalvotixConMenu.GenerateIndivContextMenu();
