@@ -21,10 +21,8 @@ namespace NorsaVo.ZentaNex.CT
             ApplyTheme();
             System.Data.DataTable objITable;
             BraneNo.gstrControlName = this.Name;
-            // Characters 5 and 6 of the control name give the state code, which is "CT" for
-            // "DORRELIOTaxSummary". Renaming the control changes the row this update touches. Every
-            // time this screen opens, the CT return is flagged incomplete.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + this.Name.Substring(5, 2) + "'");
+            // Every time this screen opens, the CT return is flagged incomplete.
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='CT'");
             ContextMenuStrip objControlMenuStrip = new JALVOTIXFedContextMenu().GenerateIndivContextMenu(); ;
             this.ContextMenuStrip = objControlMenuStrip;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
