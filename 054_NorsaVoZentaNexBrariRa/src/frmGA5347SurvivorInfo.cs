@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                     this.cboGa5347SurState.Appearance.BackColor = Color.White;
                     errproSTGA.SetError(this.cboGa5347SurState, "");
 
-                    if (this.cboGa5347SurState.SelectedIndex == -1 || this.cboGa5347SurState.SelectedIndex == 0)
+                    if (this.cboGa5347SurState.SelectedIndex == -1)
                     {
                         errproSTGA.SetError(this.cboGa5347SurState, BraneNo.getErrorMessage("StateErr"));
                         this.cboGa5347SurState.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 
                 if (strCheckName == "ALL")
                 {
-                    if (this.cboGa5347SurState.SelectedIndex != -1 && this.cboGa5347SurState.SelectedIndex != 0 && BraneNo.IsNumeric(this.txtGa5347SurZip.Text) == 1)
+                    if (this.cboGa5347SurState.SelectedIndex != -1 && BraneNo.IsNumeric(this.txtGa5347SurZip.Text) == 1)
                     {
                         if (BraneNo.IsValidZip(this.cboGa5347SurState.Value.ToString(), this.txtGa5347SurZip.Text) == 0)
                         {
