@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.ID
 					// "MELTEZA49ABE", Substring(5, 2) gives "ID".
 					frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -504,6 +505,7 @@ namespace NorsaVo.ZentaNex.ID
 			// The FAQ help opens on 8001186, the first of the five entries from getAllFAQInfo.
 			frmHelpShow frmHelpShow = new frmHelpShow("ID", this.getAllFAQInfo(), "8001186");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
