@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49ABEPassThrough" gives "ID".
                     frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dthelp);
                     ofrmHelp.ShowDialog();
+                    ofrmHelp.Dispose();
 
                 }
             }
@@ -291,6 +292,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow ofrmHelp = new frmHelpShow("ID", getAllFAQInfo(), "9001191");
             ofrmHelp.ShowDialog();
+            ofrmHelp.Dispose();
 
         }
 
