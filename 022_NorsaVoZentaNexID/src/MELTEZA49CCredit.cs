@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), FAQDetails);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("ID", getAllFAQInfo(), "8001186");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
