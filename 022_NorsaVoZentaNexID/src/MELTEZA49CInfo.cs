@@ -1019,6 +1019,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49CInfo" that gives "ID".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpData);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -1051,6 +1052,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm = new frmHelpShow("ID", getAllFAQInfo(), "8001186");
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// To store the help FAQ links for the FAQ help button.
