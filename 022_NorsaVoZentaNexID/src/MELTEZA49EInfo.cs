@@ -458,6 +458,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), HtmFilesTable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -482,6 +483,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
