@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.ID
                     // yields "ID".
                     TalviRel.frmHelpShow objJALVOTIXHelpMsg = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dttabFAQ);
                     objJALVOTIXHelpMsg.ShowDialog();
+                    objJALVOTIXHelpMsg.Dispose();
                 }
             }
         }
@@ -361,6 +362,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow objJALVOTIXHelpMsg = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objJALVOTIXHelpMsg.ShowDialog();
+            objJALVOTIXHelpMsg.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
