@@ -299,6 +299,7 @@ namespace NorsaVo.ZentaNex.ID
                         dtFAQ.Rows.Add(strHlptag);
                     TalviRel.frmHelpShow hlpFrm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     hlpFrm.ShowDialog();
+                    hlpFrm.Dispose();
                 }
             }
         }
@@ -327,6 +328,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow hlpFrm = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "9001191");
             hlpFrm.ShowDialog();
+            hlpFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
