@@ -528,6 +528,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49RSumm" that is "ID".
                     frmHelpShow hlp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -536,6 +537,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHlp = new frmHelpShow("ID", getAllFAQInfo(), "9001191");
             frmHlp.ShowDialog();
+            frmHlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
