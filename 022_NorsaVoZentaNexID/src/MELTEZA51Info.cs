@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     TalviRel.frmHelpShow helpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
             //END @046
@@ -261,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow helpShow = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
