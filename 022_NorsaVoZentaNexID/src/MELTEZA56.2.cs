@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.ID
                     frmHelpShow oHelpShow = new frmHelpShow(this.Name.Substring(5, 2), oTable);
                     // Modal: input returns to this screen only after the help window closes.
                     oHelpShow.ShowDialog();
+                    oHelpShow.Dispose();
                 }
             }
         }
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.ID
             // Modal. The FAQ window opens on the file passed above, which is also the first row of
             // getAllFAQInfo.
             oHelpShow.ShowDialog();
+            oHelpShow.Dispose();
         }
 
         /// <summary>
