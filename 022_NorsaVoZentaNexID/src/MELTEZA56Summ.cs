@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA56Summ" gives "ID".
                     frmHelpShow objFrmHHelp = new frmHelpShow(this.Name.Substring(5, 2), dtDocDisplay);
                     objFrmHHelp.ShowDialog();
+                    objFrmHHelp.Dispose();
                 }
             }
         }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.ID
             // The FAQ list opens on its first page, which is also the first row of getAllFAQInfo.
             frmHelpShow objFrmMasterHelp = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objFrmMasterHelp.ShowDialog();
+            objFrmMasterHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
