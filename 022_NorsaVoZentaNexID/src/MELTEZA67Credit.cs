@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA67Credit" that gives "ID".
                     frmHelpShow helpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow showHelp = new frmHelpShow("ID", getAllFAQInfo(), "13001217");
             showHelp.ShowDialog();
+            showHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
