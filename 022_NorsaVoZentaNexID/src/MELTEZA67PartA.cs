@@ -647,6 +647,7 @@ namespace NorsaVo.ZentaNex.ID
 					// MELTEZA67PartA.
 					var q = new frmHelpShow(this.Name.Substring(5, 2), dt);
 					q.ShowDialog();
+					q.Dispose();
 				}
 				
 			}
@@ -683,6 +684,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             var frm = new frmHelpShow("ID", getAllFAQInfo(), "13001217");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
