@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.ID
                     // changes this state code, and a name under 7 characters throws.
                     oHelp = new frmHelpShow(this.Name.Substring(5,2), dt);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
 
             }
