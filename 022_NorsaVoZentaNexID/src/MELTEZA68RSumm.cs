@@ -574,6 +574,7 @@ namespace NorsaVo.ZentaNex.ID
                 // control's name.
                 TalviRel.frmHelpShow helpDocFileView = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblResult);
                 helpDocFileView.ShowDialog();
+                helpDocFileView.Dispose();
             }
         }
 
@@ -583,6 +584,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow helpDocFileView = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "15001269");
             helpDocFileView.ShowDialog();
+            helpDocFileView.Dispose();
         }
 
         public DataTable getAllFAQInfo()
