@@ -579,6 +579,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA75Pg1" this is "ID".
                     NorsaVo.TalviRel.frmHelpShow exitHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     exitHelp.ShowDialog();
+                    exitHelp.Dispose();
                 }
             }
         }
@@ -610,6 +611,7 @@ namespace NorsaVo.ZentaNex.ID
 
             NorsaVo.TalviRel.frmHelpShow userhelp = new NorsaVo.TalviRel.frmHelpShow("ID", dtHelp, "18001322");
             userhelp.ShowDialog();
+            userhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
