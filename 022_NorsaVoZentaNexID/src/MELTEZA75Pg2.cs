@@ -558,6 +558,7 @@ namespace NorsaVo.ZentaNex.ID
 					// This needs a name at least 7 characters long.
 					frmHelpShow JalvotixHelpform = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
 					JalvotixHelpform.ShowDialog();
+					JalvotixHelpform.Dispose();
 				}
 			}
 		}
@@ -595,6 +596,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow JalvotixHelpform = new frmHelpShow("ID", getAllFAQInfo(), "18001322");
 			JalvotixHelpform.ShowDialog();
+			JalvotixHelpform.Dispose();
 		}
         /// <summary>
         /// Lists every help topic of this page, in display order.
