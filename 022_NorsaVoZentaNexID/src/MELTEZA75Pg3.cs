@@ -438,6 +438,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow frmHelp1 = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmHelp1.ShowDialog();
+                    frmHelp1.Dispose();
                 }
             }
         }
@@ -469,6 +470,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelp = new frmHelpShow("ID", getAllFAQInfo(), "18001322");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
