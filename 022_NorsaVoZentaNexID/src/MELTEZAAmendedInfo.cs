@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow frmHelpShowDialog = new frmHelpShow(this.Name.Substring(5, 2), dtScript);
                     frmHelpShowDialog.ShowDialog();
+                    frmHelpShowDialog.Dispose();
                 }
 
             }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelpShowDialog = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             frmHelpShowDialog.ShowDialog();
+            frmHelpShowDialog.Dispose();
         }
 
         public DataTable getAllFAQInfo()
