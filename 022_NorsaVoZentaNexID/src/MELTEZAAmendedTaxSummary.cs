@@ -673,6 +673,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelpDet = new frmHelpShow("ID", dtFaqDet);
                     JALVOTIXHelpDet.ShowDialog();
+                    JALVOTIXHelpDet.Dispose();
                 }
             }
         }
@@ -705,6 +706,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow JALVOTIXHelpDet = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             JALVOTIXHelpDet.ShowDialog();
+            JALVOTIXHelpDet.Dispose();
         }
 
         /// <summary>
