@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow frmFormHelp = new frmHelpShow(this.Name.Substring(5,2), dtFAQInfo);
                     frmFormHelp.ShowDialog();
+                    frmFormHelp.Dispose();
                 }
             }
         }
@@ -325,6 +326,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmFormHelp = new frmHelpShow("ID", getAllFAQInfo(), "5001342");
             frmFormHelp.ShowDialog();
+            frmFormHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
