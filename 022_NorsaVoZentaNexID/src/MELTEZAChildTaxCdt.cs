@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), FAQRefFiles);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
 
 
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow ofrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "1001026");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
