@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.ID
                     // least seven characters long.
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), table);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -291,6 +292,7 @@ namespace NorsaVo.ZentaNex.ID
             // This shows the whole FAQ list from getAllFAQInfo and opens it at topic "1001022".
             frmHelpShow objfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "1001022");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
