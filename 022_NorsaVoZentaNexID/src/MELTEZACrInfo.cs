@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(Name.Substring(5, 2), dt1);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelpFAQ = new frmHelpShow("ID", getAllFAQInfo(), "1001012");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
