@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.ID
 					frmHelpShow objREc = new frmHelpShow(this.Name.Substring(5, 2), FAQTable);
 
 					objREc.ShowDialog();
+					objREc.Dispose();
 				}
 			}	
 		}
@@ -397,6 +398,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow dfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "2001068");
 			dfrmHelpShow.ShowDialog();
+			dfrmHelpShow.Dispose();
 		}
 		/* Function Name : getAllFAQInfo
 		 * Parameters : none
