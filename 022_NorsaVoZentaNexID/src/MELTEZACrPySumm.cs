@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
                     // the help form.
                     pfrmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2), dtable);
                     pfrmHelpShow1.ShowDialog();
+                    pfrmHelpShow1.Dispose();
                 }
             }
         }
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.ID
             // FAQ row and the topic argument.
             frmHelpShow pJALVOTIXHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "2001068");
             pJALVOTIXHelpShow.ShowDialog();
+            pJALVOTIXHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
