@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbSource);
                     objHlpShw.ShowDialog();
+                    objHlpShw.Dispose();
                 }
             }
         }
@@ -393,6 +394,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             objHlpShw.ShowDialog();
+            objHlpShw.Dispose();
         }
 
         public DataTable getAllFAQInfo()
