@@ -576,6 +576,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("ID", this.getAllFAQInfo(), "3001098");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
