@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.ID
                         dtFAQData.Rows.Add(faqStr);
                     frmHelpShow _frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQData);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
