@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZAExtension" that is "ID".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dTable);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm = new frmHelpShow("ID", getAllFAQInfo(), "");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
