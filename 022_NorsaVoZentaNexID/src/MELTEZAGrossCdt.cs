@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.ID
                         dtHelp.Rows.Add(new object[] { strHelpName });
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -426,6 +427,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow objHelpFrm = new frmHelpShow("ID", getAllFAQInfo(), "1001026");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
