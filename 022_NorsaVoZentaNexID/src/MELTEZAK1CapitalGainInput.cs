@@ -287,6 +287,7 @@ namespace NorsaVo.ZentaNex.ID
                         hlpnames.Rows.Add(hlpfilenames);
                     TalviRel.frmHelpShow hlp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), hlpnames);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow hlp = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             hlp.ShowDialog();
+            hlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
