@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "ID" in "MELTEZAK1...".
                     TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblFaq);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -474,6 +475,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         #region    -   Help Mapping  -
