@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow objfrmHelpshow = new frmHelpShow(this.Name.Substring(5, 2), _dtHelpDetails);
                     objfrmHelpshow.ShowDialog();
+                    objfrmHelpshow.Dispose();
 
                 }
             }
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmGeneralHelp = new frmHelpShow("ID", getAllFAQInfo(), "1001012");
             frmGeneralHelp.ShowDialog();
+            frmGeneralHelp.Dispose();
         }
 
         /// <summary>
