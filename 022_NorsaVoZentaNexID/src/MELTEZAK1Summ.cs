@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.ID
                     // gives "ID".
                     frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -400,6 +401,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow helpFrm = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             helpFrm.ShowDialog();
+            helpFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
