@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.ID
                     // throws.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.ID
             // Opens the full help list with the wages entry preselected.
             frmHelpShow oFrm = new frmHelpShow("ID", getAllFAQInfo(), "2001257");
             oFrm.ShowDialog();
+            oFrm.Dispose();
         }
 
         /// <summary>
