@@ -578,6 +578,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZAPartyearInfo" gives "ID".
                     frmHelpShow frm1 = new frmHelpShow(this.Name.Substring(5, 2),reqInfo);
                     frm1.ShowDialog();
+                    frm1.Dispose();
                 }
             }
         }
@@ -607,6 +608,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm1 = new frmHelpShow("ID", this.getAllFAQInfo(),"2001038");
             frm1.ShowDialog();
+            frm1.Dispose();
         }
 
         public DataTable getAllFAQInfo()
