@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.ID
                         dt.Rows.Add(strJALVOTIXHelp);
                     frmHelpShow formHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     formHelpShow.ShowDialog();
+                    formHelpShow.Dispose();
                 }
             }
 
@@ -249,6 +250,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow formHelp = new frmHelpShow("ID", this.getAllFAQInfo(), "1001031");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
