@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow jalvotixHelp = new frmHelpShow(Name.Substring(5, 2), dt);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
                 }
               
@@ -446,6 +447,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelp = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
