@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow openHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     openHelp.ShowDialog();
+                    openHelp.Dispose();
                 }
             }
         }
@@ -231,6 +232,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow f = new frmHelpShow("ID",getAllFAQInfo(),"1001018");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
