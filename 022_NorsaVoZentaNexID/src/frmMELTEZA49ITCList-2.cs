@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.ID
                         helpFilename.Rows.Add(strPath);
                     ohelp = new frmHelpShow("FED", helpFilename);                   
                   ohelp.ShowDialog();
+                  ohelp.Dispose();
                 }
             }
         }
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.ID
             ohelp = new frmHelpShow("FED", getAllFAQInfo(), "5101001");
             
             ohelp.ShowDialog();
+            ohelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
