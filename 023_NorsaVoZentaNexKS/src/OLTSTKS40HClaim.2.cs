@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow cHelp = new frmHelpShow("KS", dtFAQList);
                     cHelp.ShowDialog();
+                    cHelp.Dispose();
                 }
             }
         }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.KS
             // getAllFAQInfo.
             frmHelpShow cHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301040");
             cHelp.ShowDialog();
+            cHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
