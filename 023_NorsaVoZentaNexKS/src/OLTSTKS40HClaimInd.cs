@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow ofrmHP = new frmHelpShow("KS", dt);
                     ofrmHP.ShowDialog();
+                    ofrmHP.Dispose();
                 }
             }
         }
