@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelpShow = new frmHelpShow("KS", dtTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -320,6 +321,7 @@ namespace NorsaVo.ZentaNex.KS
             // selected item and as the table's only row.
             frmHelpShow frmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "1301044");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
