@@ -414,6 +414,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow showhelpscreen = new TalviRel.frmHelpShow("KS", dtHelp);
                     showhelpscreen.ShowDialog();
+                    showhelpscreen.Dispose();
                 }
             }
         }
@@ -442,6 +443,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help button always opens entry "1301044", whichever control has focus.
             TalviRel.frmHelpShow showhelpscreen = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1301044");
             showhelpscreen.ShowDialog();
+            showhelpscreen.Dispose();
         }
 
         private DataTable getAllFAQInfo()
