@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var frmHelp = new TalviRel.frmHelpShow("KS", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
