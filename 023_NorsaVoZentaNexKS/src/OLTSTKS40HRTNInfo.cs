@@ -597,6 +597,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", dtFAQDetails);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
@@ -629,6 +630,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens the general help with an empty file list and a fixed topic id.
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #endregion
         #region Get All FAQ Info
