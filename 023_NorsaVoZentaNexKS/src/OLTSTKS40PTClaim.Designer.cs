@@ -1602,6 +1602,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpForm = new frmHelpShow("KS", dt_HelpFileName);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
@@ -1627,6 +1628,7 @@ namespace NorsaVo.ZentaNex.KS
                , getAllFAQInfo()
                , "1401040");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
