@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtFAQResult);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens help with the same FAQ id as the one listed in getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301044");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()                                                        
