@@ -270,6 +270,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objHelp = new frmHelpShow("KS", dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
             return;
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301044");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
