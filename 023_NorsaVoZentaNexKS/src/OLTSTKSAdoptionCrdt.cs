@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     TalviRel.frmHelpShow target = new TalviRel.frmHelpShow("KS", dt);
                     target.ShowDialog();
+                    target.Dispose();
                 }
             }
         }
@@ -484,6 +485,7 @@ namespace NorsaVo.ZentaNex.KS
             // help page for this screen.
             NorsaVo.TalviRel.frmHelpShow target = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2001148");
             target.ShowDialog();
+            target.Dispose();
         }
 
         //This method returns the list of all the other help file in the particular screen
