@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objfrmHelpShow = new frmHelpShow("KS", dtblHelpFiles);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
 
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(),"2001148");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
 
         }
 
