@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objForm = new frmHelpShow("KS", HelpFiles);
                     objForm.ShowDialog();
+                    objForm.Dispose();
                 }
             }
         }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objForm = new frmHelpShow("KS", this.getAllFAQInfo(), "3001235");
             objForm.ShowDialog();
+            objForm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
