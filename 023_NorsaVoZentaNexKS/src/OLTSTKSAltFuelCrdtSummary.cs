@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow oFrmHelp = new frmHelpShow("KS", dtHelpFileNames);
                     oFrmHelp.ShowDialog();
+                    oFrmHelp.Dispose();
                 }
             }
         }
@@ -244,6 +245,7 @@ namespace NorsaVo.ZentaNex.KS
             // The full FAQ topic list is passed along with the first topic as the one to open.
             frmHelpShow oFrmHelp = new frmHelpShow("KS", dtHelpFileNames, "3001235");
             oFrmHelp.ShowDialog();
+            oFrmHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
