@@ -321,6 +321,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     JALVOTIXDsk.TalviRel.frmHelpShow helpShow = new JALVOTIXDsk.TalviRel.frmHelpShow("KS", dtHelpTable);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             JALVOTIXDsk.TalviRel.frmHelpShow helpShow = new JALVOTIXDsk.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "3001235");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
