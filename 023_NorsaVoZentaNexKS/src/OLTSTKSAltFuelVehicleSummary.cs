@@ -429,6 +429,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow help = new frmHelpShow("KS", dtName);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -477,6 +478,7 @@ namespace NorsaVo.ZentaNex.KS
             // The third argument is the first entry in the FAQ list.
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "3001235");
             help.ShowDialog();
+            help.Dispose();
         }
 
         /// <summary>
