@@ -660,6 +660,7 @@ namespace NorsaVo.ZentaNex.KS
 					}
 					frmHelpShow frmHelp = new frmHelpShow("KS",dtHelpText);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -687,6 +688,7 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			frmHelpShow frmHelp = new frmHelpShow("KS",getAllFAQInfo(),"1101050");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 		//To get all FAQ Information
 		private DataTable getAllFAQInfo()
