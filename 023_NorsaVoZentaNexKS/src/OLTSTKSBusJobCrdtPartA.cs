@@ -435,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow helpScreen = new TalviRel.frmHelpShow("KS", dtFAQFiles);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.KS
             //--To show the FAQ questions and make the help button clickable.
             TalviRel.frmHelpShow helpScreen = new TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1201041");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
 
         private DataTable getAllFAQInfo()
