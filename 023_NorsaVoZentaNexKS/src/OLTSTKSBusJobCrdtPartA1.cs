@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow _frmHlpShw = new NorsaVo.TalviRel.frmHelpShow("KS", tbl_txpyr_nm);
                     _frmHlpShw.ShowDialog();
+                    _frmHlpShw.Dispose();
                 }
 
             }
@@ -475,6 +476,7 @@ namespace NorsaVo.ZentaNex.KS
             // The full list of help topics is passed, and "1201051" is the topic opened first.
             NorsaVo.TalviRel.frmHelpShow frmHlpShw = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201051");
             frmHlpShw.ShowDialog();
+            frmHlpShw.Dispose();
         }
 
         private DataTable getAllFAQInfo()
