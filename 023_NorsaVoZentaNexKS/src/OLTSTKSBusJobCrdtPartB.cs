@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.KS
                     
                     TalviRel.frmHelpShow helpmsg = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     helpmsg.ShowDialog();
+                    helpmsg.Dispose();
                 }
             }
         }
@@ -300,6 +301,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow helpmsg = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201061");
             helpmsg.ShowDialog();
+            helpmsg.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
