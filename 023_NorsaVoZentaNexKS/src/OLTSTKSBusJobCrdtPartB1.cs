@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelpShowScreen = new frmHelpShow("KS", dtblFileName);
                     frmHelpShowScreen.ShowDialog();
+                    frmHelpShowScreen.Dispose();
                 }
             }
         }
@@ -269,6 +270,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpShowScreen = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201071");
             frmHelpShowScreen.ShowDialog();
+            frmHelpShowScreen.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
