@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objFrmHelpShow = new frmHelpShow("KS", dt);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -371,6 +372,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objFrmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "1201041");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
