@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtbleTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -423,6 +424,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2401172");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
