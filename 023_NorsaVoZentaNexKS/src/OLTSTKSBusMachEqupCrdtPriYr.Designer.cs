@@ -435,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow glkFAQShow = new frmHelpShow("KS", dtbl);
                     glkFAQShow.ShowDialog();
+                    glkFAQShow.Dispose();
                 }
             }
         }
@@ -459,6 +460,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow glkFAQShow = new frmHelpShow("KS", this.getAllFAQInfo(), "2401172");
             glkFAQShow.ShowDialog();
+            glkFAQShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
