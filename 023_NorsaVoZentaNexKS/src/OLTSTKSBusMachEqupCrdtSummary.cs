@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow fHelp = new frmHelpShow("KS", dtblHelp);
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
                 }
             }
         }
@@ -351,6 +352,7 @@ namespace NorsaVo.ZentaNex.KS
             // returned by getAllFAQInfo.
             frmHelpShow objfrmHelp = new frmHelpShow("KS", getAllFAQInfo ( ) , "2401172");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo ( )
