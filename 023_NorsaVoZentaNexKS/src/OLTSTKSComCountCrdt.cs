@@ -435,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objhelp = new frmHelpShow("KS", dt1);
                     objhelp.ShowDialog();
+                    objhelp.Dispose();
                 }
             }
 
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objhelp = new frmHelpShow("KS", getAllFAQInfo(), "2801231");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
