@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow jalvotixContextHelp = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     jalvotixContextHelp.ShowDialog();
+                    jalvotixContextHelp.Dispose();
                 }
             }
         }
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frmContextHelp = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(), "2801231");
             frmContextHelp.ShowDialog();
+            frmContextHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
