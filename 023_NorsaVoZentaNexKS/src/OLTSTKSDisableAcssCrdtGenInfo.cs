@@ -430,6 +430,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelp = new frmHelpShow("KS", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -467,6 +468,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelp = new frmHelpShow("KS", this.getAllFAQInfo(), "1801111");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #endregion
 
