@@ -447,6 +447,7 @@ namespace NorsaVo.ZentaNex.KS
 					//This is for FAQ Screen...
 					frmHelpShow FAQ = new frmHelpShow("KS",dtblFAQFileNames);
 					FAQ.ShowDialog();
+					FAQ.Dispose();
 				}
 			}
 		}
