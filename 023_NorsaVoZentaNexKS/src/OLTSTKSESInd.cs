@@ -814,6 +814,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow("KS", dtHelpContent);
                     frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj.Dispose();
                 }
             }
         }
@@ -842,6 +843,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1101080");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
 
         private DataTable getAllFAQInfo()
