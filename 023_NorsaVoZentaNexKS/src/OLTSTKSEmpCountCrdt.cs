@@ -398,6 +398,7 @@ namespace NorsaVo.ZentaNex.KS
 
                frmHelpShow helpFrm = new frmHelpShow("KS", dtFAQ);
                helpFrm.ShowDialog();
+               helpFrm.Dispose();
             }
          }
       }
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.KS
       {
          frmHelpShow helpFrm = new frmHelpShow("KS", getAllFAQInfo(), "2401179");
          helpFrm.ShowDialog();
+         helpFrm.Dispose();
       }
       private DataTable getAllFAQInfo()
       {
