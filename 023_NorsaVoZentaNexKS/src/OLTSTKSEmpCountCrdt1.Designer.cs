@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 frmHelpShow fhlpShw = new frmHelpShow("KS", FaqTable);
                 fhlpShw.ShowDialog();
+                fhlpShw.Dispose();
             }
         }
         #endregion
@@ -353,6 +354,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow fhlpShw = new frmHelpShow("KS", getAllFAQInfo(), "2401179");
             fhlpShw.ShowDialog();
+            fhlpShw.Dispose();
         }
         #endregion
 
