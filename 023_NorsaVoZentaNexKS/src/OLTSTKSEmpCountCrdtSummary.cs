@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpscreen = new frmHelpShow("KS", dtblFileName); ;
                     helpscreen.ShowDialog();
+                    helpscreen.Dispose();
                 }
             }
         }
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.KS
             // page.
             frmHelpShow helpscreen = new frmHelpShow("KS", getAllFAQInfo(), "2401179");          ;
             helpscreen.ShowDialog();
+            helpscreen.Dispose();
 
 
         }
