@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelpWindow = new frmHelpShow("KS", dtbl);
                     frmHelpWindow.ShowDialog();
+                    frmHelpWindow.Dispose();
                 }
             }
         }
@@ -333,6 +334,7 @@ namespace NorsaVo.ZentaNex.KS
             // The screen-specific FAQ uses the same file name that getAllFAQInfo lists.
             frmHelpShow frmHelpWindow = new frmHelpShow("KS", getAllFAQInfo(), "1101040");
             frmHelpWindow.ShowDialog();
+            frmHelpWindow.Dispose();
         }
 
         /// <summary>
