@@ -543,6 +543,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelpForm = new frmHelpShow("KS", dtblFileName);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
 
 
                 }
@@ -574,6 +575,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelpForm = new frmHelpShow("KS", getAllFAQInfo(), "1001002");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
         }
 
         /// <summary>
