@@ -337,6 +337,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmHelpshw = new frmHelpShow("KS",dtHlpFileName);
                     frmHelpshw.ShowDialog();
+                    frmHelpshw.Dispose();
                 }
 
 
