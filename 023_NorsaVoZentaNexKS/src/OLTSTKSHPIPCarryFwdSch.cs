@@ -373,6 +373,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objJALVOTIXHelp = new frmHelpShow("KS", dt1);
                     objJALVOTIXHelp.ShowDialog();
+                    objJALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -394,6 +395,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var objHelp = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 
         }
 
