@@ -594,6 +594,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow help = new frmHelpShow("KS", faqtable);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -619,6 +620,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             help.ShowDialog();
+            help.Dispose();
         }
 
         //Get the Help Info for This current control
