@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow pfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", pshtHelpShowData);
                     pfrmHelpShow.ShowDialog();
+                    pfrmHelpShow.Dispose();
                 }
             }
         }
@@ -374,6 +375,7 @@ namespace NorsaVo.ZentaNex.KS
             // Help Page
             NorsaVo.TalviRel.frmHelpShow pfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2601193");
             pfrmHelpShow.ShowDialog();
+            pfrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
