@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow jalriFenHelpForCurrentTabPage = new frmHelpShow("KS", dtbFilterHelpFile);
                     jalriFenHelpForCurrentTabPage.ShowDialog();
+                    jalriFenHelpForCurrentTabPage.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS
             // with it.
             frmHelpShow frmHelpJALVOTIX = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             frmHelpJALVOTIX.ShowDialog();
+            frmHelpJALVOTIX.Dispose();
         }
 
         private DataTable getAllFAQInfo()
