@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow FAQ = new frmHelpShow("KS", dt);
                     FAQ.ShowDialog();
+                    FAQ.Dispose();
                 }
             }
         }
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.KS
             faqList = getAllFAQInfo();
             frmHelpShow FAQ = new frmHelpShow("KS", faqList, "2601193");
             FAQ.ShowDialog(); 
+            FAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
