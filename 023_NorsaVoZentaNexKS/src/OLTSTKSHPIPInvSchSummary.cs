@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpScreen = new frmHelpShow("KS", dt);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
             // The first topic in the list is passed as the one to open initially.
             frmHelpShow helpScreen = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
