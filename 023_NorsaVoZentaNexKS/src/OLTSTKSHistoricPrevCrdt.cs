@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.KS
 					}
 					NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("KS", objHelpTab);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}
@@ -531,6 +532,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help form gets all three topic codes and opens on the first.
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(), "1401103");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
