@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow HelpForm = new frmHelpShow("KS", dt);
                     HelpForm.ShowDialog();
+                    HelpForm.Dispose();
                 }
             }
         }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.KS
             // of FAQ files.
             frmHelpShow HelpForm = new frmHelpShow("KS", getAllFAQInfo(), "1401103");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         System.Data.DataTable getAllFAQInfo()
