@@ -432,6 +432,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow myFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtblHelpFiles);
                     myFrmHelpShow.ShowDialog();
+                    myFrmHelpShow.Dispose();
                 }
             }
         }
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow myFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001041");
             myFrmHelpShow.ShowDialog();
+            myFrmHelpShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
