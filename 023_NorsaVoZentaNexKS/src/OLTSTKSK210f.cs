@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelp = new frmHelpShow("KS", helpDatatable);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
 
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1101070");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
