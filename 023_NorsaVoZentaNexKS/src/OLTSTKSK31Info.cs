@@ -295,6 +295,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frm = new frmHelpShow("KS", dtFAQCol);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelpShow_Renamed = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             frmHelpShow_Renamed.ShowDialog();
+            frmHelpShow_Renamed.Dispose();
         }
 
         private DataTable getAllFAQInfo()
