@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
