@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow oHelp = new frmHelpShow("KS", dtHelpInfo);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
@@ -394,6 +395,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow oHelp = new frmHelpShow("KS", getAllFAQInfo(), "1601108");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         /// <summary>
