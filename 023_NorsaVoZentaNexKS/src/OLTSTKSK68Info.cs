@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpInstance = new NorsaVo.TalviRel.frmHelpShow("KS", dtFaq);
                     frmHelpInstance.ShowDialog();
+                    frmHelpInstance.Dispose();
                 }
             }
         }
@@ -326,6 +327,7 @@ namespace NorsaVo.ZentaNex.KS
             // The dialog opens on topic 1501040 and lists every topic returned by getAllFAQInfo.
             frmHelpShow helpDialog = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             helpDialog.ShowDialog();
+            helpDialog.Dispose();
         }
 
         private DataTable getAllFAQInfo()
