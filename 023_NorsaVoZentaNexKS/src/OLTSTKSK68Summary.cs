@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.KS
                     else { dt.Rows.Add(titleName); }
                     frmHelpShow helpShow = new frmHelpShow("KS", dt);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow helpShow = new frmHelpShow("KS", getAllFAQInfo(),"1501040");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
