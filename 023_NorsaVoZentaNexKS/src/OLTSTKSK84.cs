@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow help = new frmHelpShow("KS", dt_FAQ);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "3001083");
             help.ShowDialog();
+            help.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
