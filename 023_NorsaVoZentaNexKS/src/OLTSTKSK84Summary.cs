@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtRecFAQFile);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS
             // content.
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "2001148");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
