@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmhs = new frmHelpShow("KS", dt);
                     frmhs.ShowDialog();
+                    frmhs.Dispose();
                 }
             }
 
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1001045");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
