@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow _objHelp = new frmHelpShow("KS", dtHelpFiles);
                     _objHelp.ShowDialog();
+                    _objHelp.Dispose();
                 }
             }
         }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.KS
             // FAQ list.
             frmHelpShow _objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1001045");
             _objHelp.ShowDialog();
+            _objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
