@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.KS
                         dt.Rows.Add(controlname);
                     TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("KS", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001050");
             frm.ShowDialog();
+            frm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
