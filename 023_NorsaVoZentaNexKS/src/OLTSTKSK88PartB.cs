@@ -511,6 +511,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow help = new frmHelpShow("KS", dtrFAQs);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -542,6 +543,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens with the whole list of help IDs for this page, starting at the first one.
             frmHelpShow frmShow = new frmHelpShow("KS", getAllFAQInfo(), "1001052");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         #region "GETFAQIDS"
