@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpobj = new frmHelpShow("KS", dtFAQ);
                     helpobj.ShowDialog();
+                    helpobj.Dispose();
                 }
             }
         }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.KS
             //Floating Help code to display all FAQ
             frmHelpShow helpobjAllFAQ = new frmHelpShow("KS", getAllFAQInfo(), "1001050");
             helpobjAllFAQ.ShowDialog();
+            helpobjAllFAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
