@@ -501,6 +501,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow("KS", dtHelpFiles);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -529,6 +530,7 @@ namespace NorsaVo.ZentaNex.KS
             // The toolbar help shows all four FAQ entries, starting with the first one.
             frmHelpShow ofrmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "1001070");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
