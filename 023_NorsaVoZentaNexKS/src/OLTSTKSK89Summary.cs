@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.KS
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("KS", dtHelpInfo);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -299,6 +300,7 @@ namespace NorsaVo.ZentaNex.KS
 			// Opens help on the first of the four topics listed in getAllFAQInfo.
 			NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1001070");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
