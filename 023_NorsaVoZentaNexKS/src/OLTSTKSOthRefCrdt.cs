@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow fhpHelpWindow = new TalviRel.frmHelpShow("KS", dtHelpFAQIds);
                     fhpHelpWindow.ShowDialog();
+                    fhpHelpWindow.Dispose();
                 }
             }
         }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.KS
             // getAllFAQInfo.
             TalviRel.frmHelpShow fhpHelpWindow = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001015");
             fhpHelpWindow.ShowDialog();
+            fhpHelpWindow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
