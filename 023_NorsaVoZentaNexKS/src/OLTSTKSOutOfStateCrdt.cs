@@ -364,6 +364,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var frmHelp = new frmHelpShow("KS", FAQInfo);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         //provide all the FAQ relevant to this User Control
