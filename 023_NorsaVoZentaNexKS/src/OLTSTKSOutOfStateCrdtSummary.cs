@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow oFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtFileName);
                     oFormHelpShow.ShowDialog();
+                    oFormHelpShow.Dispose();
 
                 }
             }
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.KS
             // one to show.
             NorsaVo.TalviRel.frmHelpShow oFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS",getAllFAQInfo(), "1101040");
             oFormHelpShow.ShowDialog();
+            oFormHelpShow.Dispose();
 
         }
 
