@@ -356,6 +356,7 @@ namespace NorsaVo.ZentaNex.KS {
                     }
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", FaqIdList);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
 
@@ -386,6 +387,7 @@ namespace NorsaVo.ZentaNex.KS {
             // The form-level help opens on the first ID of getAllFAQInfo.
             NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1601108");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         //Gets all the Faq Info for Individual Details
