@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var help = new NorsaVo.TalviRel.frmHelpShow("KS", helpTable);
                     help.ShowDialog();
+                    help.Dispose();
 
                 }
             }
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var help = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2201156");
             help.ShowDialog();
+            help.Dispose();
         }
 
         /// <summary>
