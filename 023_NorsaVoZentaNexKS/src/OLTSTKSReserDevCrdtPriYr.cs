@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.KS
                     frmHelpShow helpShow = new frmHelpShow("KS", mainTbl);
 
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -369,6 +370,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "2201156");
             help.ShowDialog();
+            help.Dispose();
         }
 
         private DataTable getAllFAQInfo()
