@@ -280,6 +280,7 @@ namespace NorsaVo.ZentaNex.KS
                 dataTable.Rows.Add(str);
             var frmHelpShow = new frmHelpShow("KS", dataTable);
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e) {
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
             // The third argument names the first topic of the list built below.
             var frmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "2201156");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo() {
