@@ -444,6 +444,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmtesthelp = new frmHelpShow("KS", dtHTMLList);
                     frmtesthelp.ShowDialog();
+                    frmtesthelp.Dispose();
 
                 }
 
@@ -482,6 +483,7 @@ namespace NorsaVo.ZentaNex.KS
             // The main help button always lists the same three topics and opens the first one.
             frmHelpShow frmtesthelp = new frmHelpShow("KS", getAllFAQInfo(), "1601108");
             frmtesthelp.ShowDialog();
+            frmtesthelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
