@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.KS {
                     }
                     NorsaVo.TalviRel.frmHelpShow jalvotixBackCls = new NorsaVo.TalviRel.frmHelpShow("KS", oltdtHelpFN);
                     jalvotixBackCls.ShowDialog();
+                    jalvotixBackCls.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS {
             // The third argument names which of the rows from getAllFAQInfo opens first.
             NorsaVo.TalviRel.frmHelpShow jalvotixHelpCls = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1601108");
             jalvotixHelpCls.ShowDialog();
+            jalvotixHelpCls.Dispose();
         }
 
         private DataTable getAllFAQInfo() {
