@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", dtblhelp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1001018");
             frm.ShowDialog();
+            frm.Dispose();
         }       
        
         private DataTable getAllFAQInfo()
