@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     TalviRel.frmHelpShow objHelpForm = new TalviRel.frmHelpShow("KS", dtHelpFiles);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
             }
         }
