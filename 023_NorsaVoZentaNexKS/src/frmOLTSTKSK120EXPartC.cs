@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow JALVOTIXHelpFrom = new frmHelpShow("KS", dtTagName);
                     JALVOTIXHelpFrom.ShowDialog();
+                    JALVOTIXHelpFrom.Dispose();
                 }
             }
         }
