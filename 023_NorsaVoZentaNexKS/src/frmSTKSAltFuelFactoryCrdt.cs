@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow OLTHelpForm = new frmHelpShow("KS", helpidsDt);
                     OLTHelpForm.ShowDialog();
+                    OLTHelpForm.Dispose();
                 }
             }
         }
@@ -302,6 +303,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow OLTHelpForm = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(), "3001235");
             OLTHelpForm.ShowDialog();
+            OLTHelpForm.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
