@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelpShow = new frmHelpShow("KS", dtable);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -432,6 +433,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "3001235");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
