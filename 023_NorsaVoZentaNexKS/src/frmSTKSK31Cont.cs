@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objHelp = new frmHelpShow("KS", dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
