@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtblHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
