@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.KS
                         dtblFilter.Rows.Add(strFiles);
                     frmHelpShow frmHelpShow1 = new frmHelpShow("KS", dtblFilter);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
             }
         }
