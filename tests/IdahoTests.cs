@@ -898,5 +898,172 @@ namespace NorsaVo.Tests
             Assert.Contains("IAT direct deposit", strShown);
             frmMain.Dispose();
         }
+
+        /// <summary>The interview on a copy of the sample: a Form 49E asset whose description holds an apostrophe is saved, and its summary lists it under that description.</summary>
+        [Fact]
+        public void Form49EAssetDescribedWithAnApostropheIsSavedAndListed()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStCredits"]).DropDownItems["llbl49ENav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdForm49ESummAdd").PerformClick();
+            Application.DoEvents();
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ucPage, "txtIdAssetDesc").Text = "OWNER'S TRUCK";
+            Find<Control>(ucPage, "txtIdAssetNo").Text = "12";
+            string strYear = (BraneNo.TaxYear - 1).ToString();
+            foreach (string strDate in new[] { "Place", "LossBeg", "LossEnd" })
+            {
+                foreach (string[] strChoice in new[] { new[] { "Month", "03" }, new[] { "Day", "15" }, new[] { "Year", strYear } })
+                {
+                    var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId" + strDate + strChoice[0]);
+                    cboPart.SelectedIndex = cboPart.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strChoice[1]);
+                }
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboIdUserStatus").SelectedIndex = 0;
+            Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("OWNER'S TRUCK", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvwForm49E").Items[0].SubItems[2].Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview on a copy of the sample: a Form 68R property whose description holds an apostrophe is saved, and its summary lists it under that description.</summary>
+        [Fact]
+        public void Form68RPropertyDescribedWithAnApostropheIsSavedAndListed()
+        {
+            string strReturn = "IdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "IDSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmd68RAdd").PerformClick();
+            Application.DoEvents();
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Find<Control>(ucPage, "txtId68Rdesc").Text = "OWNER'S VAN";
+            string strYear = (BraneNo.TaxYear - 1).ToString();
+            foreach (string strDate in new[] { "date", "qualify" })
+            {
+                foreach (string[] strChoice in new[] { new[] { "month", "03" }, new[] { "day", "15" }, new[] { "year", strYear } })
+                {
+                    var cboPart = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboId68R" + strDate + strChoice[0]);
+                    cboPart.SelectedIndex = cboPart.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == strChoice[1]);
+                }
+            }
+            Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("OWNER'S VAN", Find<ListView>(ctlPages[ctlPages.Count - 1], "lvw68RSumm").Items[0].SubItems[1].Text);
+            frmMain.Dispose();
+        }
+    
+
+        /// <summary>Form 68R in the interview: equipment in service 25 March 2018 that stopped qualifying 20 April 2020 was held two full years, so 60% of its 3% credit is recaptured.</summary>
+        [Fact]
+        public void Form68RCountsAFullYearWhoseDayOfMonthIsEarlierInALaterMonth()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStTaxes"]).DropDownItems["llblForm68RNav"].PerformClick();
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmd68RAdd").PerformClick();
+            Application.DoEvents();
+            Control ucInfo = ctlPages[ctlPages.Count - 1];
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rdesc").JALVOTIXText = "TOWER";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucInfo, "txtId68Rcost").JALVOTIXText = "10000";
+            foreach (string[] strDate in new[] { new[] { "cboId68Rdateday", "25" }, new[] { "cboId68Rdatemonth", "03" }, new[] { "cboId68Rdateyear", "2018" },
+                new[] { "cboId68Rqualifyday", "20" }, new[] { "cboId68Rqualifymonth", "04" }, new[] { "cboId68Rqualifyyear", "2020" } })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucInfo, strDate[0]).Value = strDate[1];
+            }
+            Find<Button>(ucInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZA68RSumm", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtForm68R = XMLFormConnect.XMLQuery("select id_68Rnofull,id_68Rtentative from id_68R");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "2", "180" }, new[] { dtForm68R.Rows[0]["id_68Rnofull"].ToString(), dtForm68R.Rows[0]["id_68Rtentative"].ToString() });
+        }
+
+        /// <summary>The interview's amended forms page, reached from the amended tax summary, marks Idaho's return complete.</summary>
+        [Fact]
+        public void TheAmendedFormsPageMarksIdahosReturnComplete()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ID.MELTEZA");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            // The amended tax summary, as Back brings it, goes on to the amended forms page.
+            ctlPages.Add((Control)Find<Control>(frmMain, "OLTSTID").GetType().Assembly.GetType("NorsaVo.ZentaNex.ID.MELTEZAFlowNav").GetMethod("getEqualPageObject").Invoke(null, new object[] { "MELTEZAAmendedTaxSummary" }));
+            Application.DoEvents();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("MELTEZAAMDPDFForms", ctlPages[ctlPages.Count - 1].Name);
+            DataTable dtStates = XMLFormConnect.XMLQuery("select state,st_incomplete_ind from ind_label_state");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "ID 0" }, dtStates.Rows.Cast<DataRow>().Select(dr => dr["state"] + " " + dr["st_incomplete_ind"]).ToArray());
+        }
+
+        /// <summary>A part-year return whose federal wages, 40,000 when the interview's part-year income page saved 5,000 of them to Idaho, are now nil: that line is hidden and saved again as nil, out of the Idaho total.</summary>
+        [Fact]
+        public void APartYearLineWhoseFederalAmountIsNowNilIsSavedAsNil()
+        {
+            string strReturn = NewReturn("518567899");
+            XMLFormConnect.XMLQuery("insert into ind_income where line7_WagesSalTip='40000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Control ucPage = Find<Control>(ucShell, "MELTEZAPartyearInfo");
+            foreach (string strBox in new[] { "rdoId43Resstatus", "rdoId43Resstatussp" })
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, strBox).Value = "4";
+            foreach (string strList in new[] { "cboId43Currentstate", "cboId43Fullmonths", "cboId43Currentstatesp", "cboId43Fullmonthssp" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, strList).SelectedIndex = 6;
+            foreach (string strWages in new[] { "5000", null })
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+                ucPage = Find<Control>(ucShell, "MELTEZAPartyearInc");
+                if (strWages != null)
+                    Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucPage, "txtStateWages").JALVOTIXText = strWages;
+                Find<Button>(ucPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(strWages ?? "0", XMLFormConnect.XMLQuery("select id_43wages from id_43").Rows[0][0]);
+                // The federal wages are taken back, and the residency page opened again.
+                XMLFormConnect.XMLQuery("update ind_income set line7_WagesSalTip='0'");
+                ucShell.GetType().GetMethod("llblResidentialInfoNav_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+            }
+            Assert.Equal("0", XMLFormConnect.XMLQuery("select id_43totalincome from id_43").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The interview's gross credit page, opened on a return with a dependent whose first name holds an apostrophe, writes and lists that dependent's worksheet row.</summary>
+        [Fact]
+        public void TheGrossCreditPageListsADependentWhoseNameHoldsAnApostrophe()
+        {
+            string strReturn = NewReturn("518567900");
+            XMLFormConnect.XMLQuery("insert into customer where relation='D' & dep_dependent='1' & first_name='D''ARCY' & last_name='BOISE' & ssn='518567901'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ID.MELTEZA", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTID");
+            ucShell.GetType().GetMethod("llblID68Nav_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            Find<Button>(Find<Control>(ucShell, "MELTEZA68Credit"), "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ucPage = Find<Control>(ucShell, "MELTEZAGrossCdt");
+            Assert.Equal(new object[] { "D'ARCY", "518567901" }, XMLFormConnect.XMLQuery("select id_gross_name,id_gross_ssn from id_grosscdt_wrksht where id_gross_relation='D'").Rows[0].ItemArray);
+            Assert.Contains("D'ARCY", ucPage.Controls.OfType<Label>().Where(lbl => lbl.Name == "lblIdgrossname").Select(lbl => lbl.Text));
+            frmMain.Dispose();
+        }
     }
 }

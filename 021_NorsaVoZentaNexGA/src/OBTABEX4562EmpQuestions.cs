@@ -83,6 +83,7 @@ namespace NorsaVo.ZentaNex.GA
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
 
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
 
             if (blnErrFlag == false)
@@ -136,6 +137,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -197,7 +199,7 @@ namespace NorsaVo.ZentaNex.GA
             string[] Str;
             string FaqNum = "";
             //Check whether the ActiveControl has Tag value
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A named active control supplies its own tag. Otherwise the parent's tag is used,
                 // provided it is not blank.

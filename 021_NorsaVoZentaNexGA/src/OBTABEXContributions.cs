@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -392,7 +393,7 @@ namespace NorsaVo.ZentaNex.GA
             string tag = "";
             // Help uses the active control's tag, or its parent's tag when the control has no
             // name.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     tag = ActiveControl.Tag.ToString().Trim();

@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.GA
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             ga_itqeetp2_ind = rdoGAQEE.Value.ToString();
             if (chkGAQEEDedElrevan.Checked)
             {
@@ -310,6 +311,7 @@ namespace NorsaVo.ZentaNex.GA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -325,7 +327,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             string strCntrlName = "";
 
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

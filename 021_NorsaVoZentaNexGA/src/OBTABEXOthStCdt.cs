@@ -218,8 +218,8 @@ namespace NorsaVo.ZentaNex.GA
                             txtOthStTax.JALVOTIXReadOnly = false;
                         }
                         cboState.Value = dtResData.Rows[0]["st_abbr"].ToString();
-                        txtOthStIncome.JALVOTIXText = dtResData.Rows[0]["other_st_gross_inc"].ToString();
-                        txtOthStTax.JALVOTIXText = dtResData.Rows[0]["other_st_tax"].ToString();
+                        txtOthStIncome.JALVOTIXText = BraneNo.FormatDouble(dtResData.Rows[0]["other_st_gross_inc"].ToString()).ToString();
+                        txtOthStTax.JALVOTIXText = BraneNo.FormatDouble(dtResData.Rows[0]["other_st_tax"].ToString()).ToString();
                     }
                 }
                 catch (Exception ex)
@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.GA
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string helpfilename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {

@@ -665,7 +665,7 @@ namespace NorsaVo.ZentaNex.GA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTagName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -874,6 +874,10 @@ namespace NorsaVo.ZentaNex.GA
                     OBTABEXINCSTMT.Location = new Point(0, 1);
                     this.Parent.Controls.Add(OBTABEXINCSTMT);
                     this.Parent.Controls["OBTABEXPayments"].Dispose();
+                }
+                if (Action == "Delete")
+                {
+                    ReloadIncStmtSummary();
                 }
             }
         }

@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
 			}
 			catch (Exception ex)
 			{
+				this.blnErrFlag = true;
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 			// This runs after the catch, so the session history entry and the refund meter update
@@ -434,7 +435,7 @@ namespace NorsaVo.ZentaNex.ID
 			string strXMLTagName = "";
 			// Help is keyed by the Tag of the focused control, or by its parent's Tag when the
 			// focused control has no Name. The amount boxes all carry the same tag.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 				{
@@ -475,6 +476,7 @@ namespace NorsaVo.ZentaNex.ID
 					// "MELTEZA49ABE", Substring(5, 2) gives "ID".
 					frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dataTable);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
@@ -503,6 +505,7 @@ namespace NorsaVo.ZentaNex.ID
 			// The FAQ help opens on 8001186, the first of the five entries from getAllFAQInfo.
 			frmHelpShow frmHelpShow = new frmHelpShow("ID", this.getAllFAQInfo(), "8001186");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()

@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help text comes from the active control's Tag, or from its parent's Tag when the
             // control has no name. A '#' in the tag splits it into several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49ABEPassThrough" gives "ID".
                     frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dthelp);
                     ofrmHelp.ShowDialog();
+                    ofrmHelp.Dispose();
 
                 }
             }
@@ -291,6 +292,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow ofrmHelp = new frmHelpShow("ID", getAllFAQInfo(), "9001191");
             ofrmHelp.ShowDialog();
+            ofrmHelp.Dispose();
 
         }
 

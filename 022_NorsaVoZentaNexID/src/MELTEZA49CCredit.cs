@@ -141,11 +141,11 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strHelpFile = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), FAQDetails);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("ID", getAllFAQInfo(), "8001186");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -245,9 +247,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || (BraneNo.gblnIsNaviLinkClicked)) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

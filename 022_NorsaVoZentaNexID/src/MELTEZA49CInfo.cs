@@ -969,9 +969,9 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception exc)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,exc.Message.ToString());
+					blnErrFlag = true;
 				}
-                // The refund meter is moved even when saving threw, since the catch swallows the
-                // error.
+                // The refund meter is moved even when saving threw.
                 CalculateRefundMeter();
             }
 		}
@@ -992,7 +992,7 @@ namespace NorsaVo.ZentaNex.ID
             String strCheckHelpValue = "";
             
             // For active control help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCheckHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -1019,6 +1019,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49CInfo" that gives "ID".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpData);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -1051,6 +1052,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm = new frmHelpShow("ID", getAllFAQInfo(), "8001186");
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// To store the help FAQ links for the FAQ help button.
@@ -1101,12 +1103,13 @@ namespace NorsaVo.ZentaNex.ID
             // pressed.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is lowered while saving and raised again afterwards. Code
+                // The navigation flag is lowered while saving and restored afterwards. Code
                 // reached from the save path therefore does not see a link navigation in progress.
                 // The warning check below still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
 
                     strSqlQuery = "update id_49E set";
-                    strSqlQuery = strSqlQuery + " id_assetdesc='" + txtIdAssetDesc.JALVOTIXText + "'";
+                    strSqlQuery = strSqlQuery + " id_assetdesc='" + txtIdAssetDesc.JALVOTIXText.Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",id_assetno1='" + txtIdAssetNo.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",id_assetcountry='" + cboIdAssetCounty.Value + "'";
                     strSqlQuery = strSqlQuery + ",id_placemonth='" + cboIdPlaceMonth.Value + "'";
@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                     exp.Message.ToString());
                 }
@@ -430,11 +431,11 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -457,6 +458,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), HtmFilesTable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -481,6 +483,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -521,9 +524,10 @@ namespace NorsaVo.ZentaNex.ID
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.ID
             // The active control's Tag is used when that control has a name. Otherwise the
             // parent's Tag is used. A '#' separates several FAQ file names, so "a#b" yields two
             // rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.ID
                     // yields "ID".
                     TalviRel.frmHelpShow objJALVOTIXHelpMsg = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dttabFAQ);
                     objJALVOTIXHelpMsg.ShowDialog();
+                    objJALVOTIXHelpMsg.Dispose();
                 }
             }
         }
@@ -361,6 +362,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow objJALVOTIXHelpMsg = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objJALVOTIXHelpMsg.ShowDialog();
+            objJALVOTIXHelpMsg.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -407,11 +409,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and set back afterwards, so the
-                // save runs with it off while the checks below still see it on.
+                // The navigation flag is cleared during the save and restored afterwards, so the
+                // save runs with it off while the checks below still see its earlier value.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs only on a tab change, and it runs after this screen's
             // own save.

@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.ID
             string strFAQ = "";
             // The control's Tag is used when the control has a name, otherwise the parent's Tag. A
             // Tag may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -528,6 +528,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA49RSumm" that is "ID".
                     frmHelpShow hlp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -536,6 +537,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHlp = new frmHelpShow("ID", getAllFAQInfo(), "9001191");
             frmHlp.ShowDialog();
+            frmHlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -590,11 +592,12 @@ namespace NorsaVo.ZentaNex.ID
 
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
+                // The navigation flag is cleared during the save and restored afterwards, so the
                 // error check below still sees navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

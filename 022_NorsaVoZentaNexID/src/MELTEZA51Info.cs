@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
                 
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     catch (Exception ex)
                     {
+                        blnErrFlag = true;
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                     }
                 }
@@ -205,11 +207,11 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strHelpFinder = "";
             //@046 (0029991) - Starts
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFinder = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFinder = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 
@@ -230,6 +232,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     TalviRel.frmHelpShow helpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
             //END @046
@@ -259,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow helpShow = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()

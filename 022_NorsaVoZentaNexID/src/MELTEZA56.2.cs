@@ -300,13 +300,13 @@ namespace NorsaVo.ZentaNex.ID
             //Get the name and page name of the help file from the active controls Tag property
             string strFileName = "";
             // Either the active control or its parent must carry a Tag for help to open.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named control uses its own Tag even if that Tag is empty. The parent Tag is
                 // used only for unnamed controls.
                 if (this.ActiveControl.Name != "")
                     strFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 // An empty or whitespace-only Tag shows nothing.
                 if (strFileName != "")
@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.ID
                     frmHelpShow oHelpShow = new frmHelpShow(this.Name.Substring(5, 2), oTable);
                     // Modal: input returns to this screen only after the help window closes.
                     oHelpShow.ShowDialog();
+                    oHelpShow.Dispose();
                 }
             }
         }
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.ID
             // Modal. The FAQ window opens on the file passed above, which is also the first row of
             // getAllFAQInfo.
             oHelpShow.ShowDialog();
+            oHelpShow.Dispose();
         }
 
         /// <summary>

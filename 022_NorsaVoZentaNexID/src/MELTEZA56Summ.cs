@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelpPage = "";
             // The active control's own Tag is used when it has a name, otherwise its parent's Tag;
             // several help pages can be listed in one Tag, split by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelpPage = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA56Summ" gives "ID".
                     frmHelpShow objFrmHHelp = new frmHelpShow(this.Name.Substring(5, 2), dtDocDisplay);
                     objFrmHHelp.ShowDialog();
+                    objFrmHHelp.Dispose();
                 }
             }
         }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.ID
             // The FAQ list opens on its first page, which is also the first row of getAllFAQInfo.
             frmHelpShow objFrmMasterHelp = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             objFrmMasterHelp.ShowDialog();
+            objFrmMasterHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -425,11 +427,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared around the save and set again afterwards, so the
+                // The navigation flag is cleared around the save and restored afterwards, so the
                 // save runs as a plain save and the checks below still see the navigation.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -229,7 +229,7 @@ namespace NorsaVo.ZentaNex.ID
             // The help tag comes from the focused control. If that control has no name, the tag is
             // read from its parent. A '#'-separated tag gives one help entry per part, so "a#b"
             // becomes two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA67Credit" that gives "ID".
                     frmHelpShow helpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow showHelp = new frmHelpShow("ID", getAllFAQInfo(), "13001217");
             showHelp.ShowDialog();
+            showHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -338,14 +340,15 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
 
-                // The navigation-link flag is cleared before saving and set again afterwards. The
+                // The navigation-link flag is cleared before saving and restored afterwards. The
                 // later checks read it as "a link caused this dispose", so removing the reset
                 // changes which warning path runs.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help topics come from the focused control's Tag, or from its parent's Tag for
             // unnamed inner controls. Several topics are joined with '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.ID
                     // changes this state code, and a name under 7 characters throws.
                     oHelp = new frmHelpShow(this.Name.Substring(5,2), dt);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
 
             }
@@ -326,7 +327,7 @@ namespace NorsaVo.ZentaNex.ID
                     // Every field, the cost too, is written as a quoted string. Dates are kept as
                     // the separate day, month and year combo texts.
                     this.strQueryClause = "update id_68R set";
-                    this.strQueryClause = this.strQueryClause + " id_68Rdesc='" + this.txtId68Rdesc.JALVOTIXText + "'";
+                    this.strQueryClause = this.strQueryClause + " id_68Rdesc='" + this.txtId68Rdesc.JALVOTIXText.Replace("'", "''") + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdateday='" + this.cboId68Rdateday.Value.ToString() + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdatemonth='" + this.cboId68Rdatemonth.Value.ToString() + "'";
                     this.strQueryClause = this.strQueryClause + ",id_68Rdateyear='" + this.cboId68Rdateyear.Value.ToString() + "'";
@@ -476,6 +477,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow oHelp = new frmHelpShow("ID", getAllFAQInfo(),"15001269");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         /// <summary>
@@ -547,11 +549,12 @@ namespace NorsaVo.ZentaNex.ID
             // typed, as Save & Continue does.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared around the save, then set again, so the checks below still see that a
+                // Cleared around the save, then restored, so the checks below still see whether a
                 // navigation link caused the dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

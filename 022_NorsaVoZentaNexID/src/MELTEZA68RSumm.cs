@@ -338,10 +338,10 @@ namespace NorsaVo.ZentaNex.ID
                     id_68Rqualifyyear = TalviRel.BraneNo.FormatAmount(dtResData.Rows[i]["id_68Rqualifyyear"].ToString());
 
                     // Counts full years from the date fields to the qualify fields, taking one
-                    // year off unless both the day and the month of the first date are on or
-                    // before those of the second. For example, 15/3/2018 to 20/4/2020 gives 2, but
-                    // 25/3/2018 to 20/4/2020 gives 1.
-                    if ((id_68Rdateday <= id_68Rqualifyday) && (id_68Rdatemonth <= id_68Rqualifymonth))
+                    // year off when the month and day of the first date fall after those of the
+                    // second. For example, 25/3/2018 to 20/4/2020 gives 2, but
+                    // 25/4/2018 to 20/4/2020 gives 1.
+                    if ((id_68Rdatemonth < id_68Rqualifymonth) || ((id_68Rdatemonth == id_68Rqualifymonth) && (id_68Rdateday <= id_68Rqualifyday)))
                         id_68Rnofull = id_68Rqualifyyear - id_68Rdateyear;
                     else
                         id_68Rnofull = id_68Rqualifyyear - id_68Rdateyear - 1;
@@ -543,7 +543,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Uses the active control's Tag when the control has a name, otherwise the parent's
             // Tag. Several help keys can be joined with '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                     strKeyHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -574,6 +574,7 @@ namespace NorsaVo.ZentaNex.ID
                 // control's name.
                 TalviRel.frmHelpShow helpDocFileView = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblResult);
                 helpDocFileView.ShowDialog();
+                helpDocFileView.Dispose();
             }
         }
 
@@ -583,6 +584,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow helpDocFileView = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "15001269");
             helpDocFileView.ShowDialog();
+            helpDocFileView.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -646,13 +648,14 @@ namespace NorsaVo.ZentaNex.ID
             if ((TalviRel.BraneNo.gblnVerifySTCalOnTabChange || (TalviRel.BraneNo.gblnIsNaviLinkClicked))
                 || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and then set to true, whatever
-                // its value was before, so the warning check below sees navigation.
+                // The navigation flag is cleared around the save and then restored, so the warning
+                // check below sees it as before.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)

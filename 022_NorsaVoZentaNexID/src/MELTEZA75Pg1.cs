@@ -366,9 +366,10 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception ex)
                 {
-                    // A failed save is only logged. The refund meter and history steps still run
-                    // after it.
+                    // A failed save is logged and keeps the user on this page. The refund meter
+                    // and history steps still run after it.
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -549,7 +550,7 @@ namespace NorsaVo.ZentaNex.ID
             string txtCtrlValue = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     txtCtrlValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -578,6 +579,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZA75Pg1" this is "ID".
                     NorsaVo.TalviRel.frmHelpShow exitHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     exitHelp.ShowDialog();
+                    exitHelp.Dispose();
                 }
             }
         }
@@ -609,6 +611,7 @@ namespace NorsaVo.ZentaNex.ID
 
             NorsaVo.TalviRel.frmHelpShow userhelp = new NorsaVo.TalviRel.frmHelpShow("ID", dtHelp, "18001322");
             userhelp.ShowDialog();
+            userhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -664,13 +667,14 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The navigation flag is lowered while saving and raised again afterwards, so the
-                // save runs as an ordinary save. Later checks in this method still see the
-                // navigation as in progress.
+                // The navigation flag is lowered while saving and restored afterwards, so the
+                // save runs as an ordinary save. Later checks in this method still see it as
+                // before.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {

@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			string strTagValue = "";
 
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
 				if (this.ActiveControl.Name != "")
 					strTagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -558,6 +558,7 @@ namespace NorsaVo.ZentaNex.ID
 					// This needs a name at least 7 characters long.
 					frmHelpShow JalvotixHelpform = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
 					JalvotixHelpform.ShowDialog();
+					JalvotixHelpform.Dispose();
 				}
 			}
 		}
@@ -595,6 +596,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow JalvotixHelpform = new frmHelpShow("ID", getAllFAQInfo(), "18001322");
 			JalvotixHelpform.ShowDialog();
+			JalvotixHelpform.Dispose();
 		}
         /// <summary>
         /// Lists every help topic of this page, in display order.
@@ -658,11 +660,12 @@ namespace NorsaVo.ZentaNex.ID
 				(NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true) ||
 				NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)				
 			{
-				// The navigation-link flag is cleared around the save and set again afterwards, so
-				// the save runs without the flag and the error handling below still sees it set.
+				// The navigation-link flag is cleared around the save and restored afterwards, so
+				// the save runs without the flag and the error handling below still sees it as before.
+				bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+				NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)

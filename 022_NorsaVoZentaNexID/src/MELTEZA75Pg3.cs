@@ -397,6 +397,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception ex1)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex1.Message.ToString());
+                    blnErrFlag = true;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
 
@@ -414,9 +415,9 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpFilenames = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFilenames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFilenames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -437,6 +438,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow frmHelp1 = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmHelp1.ShowDialog();
+                    frmHelp1.Dispose();
                 }
             }
         }
@@ -468,6 +470,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelp = new frmHelpShow("ID", getAllFAQInfo(), "18001322");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -521,9 +524,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strScript = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "")
@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow frmHelpShowDialog = new frmHelpShow(this.Name.Substring(5, 2), dtScript);
                     frmHelpShowDialog.ShowDialog();
+                    frmHelpShowDialog.Dispose();
                 }
 
             }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelpShowDialog = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             frmHelpShowDialog.ShowDialog();
+            frmHelpShowDialog.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -300,9 +302,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

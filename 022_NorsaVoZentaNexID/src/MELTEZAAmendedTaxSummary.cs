@@ -641,7 +641,7 @@ namespace NorsaVo.ZentaNex.ID
 
             // Help uses the Tag of the focused control, or of its parent when the control has no
             // name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strCtrlName = this.ActiveControl.Tag.ToString().Trim();
@@ -673,6 +673,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelpDet = new frmHelpShow("ID", dtFaqDet);
                     JALVOTIXHelpDet.ShowDialog();
+                    JALVOTIXHelpDet.Dispose();
                 }
             }
         }
@@ -705,6 +706,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow JALVOTIXHelpDet = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             JALVOTIXHelpDet.ShowDialog();
+            JALVOTIXHelpDet.Dispose();
         }
 
         /// <summary>
@@ -763,10 +765,11 @@ namespace NorsaVo.ZentaNex.ID
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is cleared so that save and validation run as a normal save.
-                // It is set again afterwards because the checks below still read it.
+                // Its earlier value is restored afterwards because the checks below still read it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // State verification runs only when this screen is left by changing tabs.

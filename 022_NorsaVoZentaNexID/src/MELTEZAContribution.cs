@@ -150,8 +150,8 @@ namespace NorsaVo.ZentaNex.ID
         }
 
         /// <summary>
-        /// A failed update is only logged. Session history and the refund meter still run, and the
-        /// caller still moves on.
+        /// A failed update is logged and sets blnErrFlag, so the caller stays on this page. Session
+        /// history and the refund meter still run.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excp)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
@@ -239,7 +240,7 @@ namespace NorsaVo.ZentaNex.ID
             string tag = "";
             // At least one tag must exist, either on the focused control or on its parent.
             // Otherwise nothing is shown.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // A control with a name always uses its own tag, even if that tag is empty. The
                 // parent's tag is used only for an unnamed control.
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.ID
                     // least seven characters long.
                     frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), table);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -290,6 +292,7 @@ namespace NorsaVo.ZentaNex.ID
             // This shows the whole FAQ list from getAllFAQInfo and opens it at topic "1001022".
             frmHelpShow objfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "1001022");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()

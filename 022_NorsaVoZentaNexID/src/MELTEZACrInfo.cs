@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excp.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -251,9 +252,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -312,7 +314,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             string sFileName = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     sFileName = Convert.ToString(ActiveControl.Tag).Trim();
@@ -336,6 +338,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(Name.Substring(5, 2), dt1);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -363,6 +366,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelpFAQ = new frmHelpShow("ID", getAllFAQInfo(), "1001012");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 			}
@@ -333,9 +334,9 @@ namespace NorsaVo.ZentaNex.ID
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string strHelpID = "";
-			if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+			if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 				{
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.ID
 					frmHelpShow objREc = new frmHelpShow(this.Name.Substring(5, 2), FAQTable);
 
 					objREc.ShowDialog();
+					objREc.Dispose();
 				}
 			}	
 		}
@@ -396,6 +398,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow dfrmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "2001068");
 			dfrmHelpShow.ShowDialog();
+			dfrmHelpShow.Dispose();
 		}
 		/* Function Name : getAllFAQInfo
 		 * Parameters : none
@@ -444,9 +447,10 @@ namespace NorsaVo.ZentaNex.ID
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

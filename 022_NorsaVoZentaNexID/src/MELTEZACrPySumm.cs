@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.ID
             string strHelp = "";
             // Help comes from the focused control's Tag, or from its parent's Tag when the control
             // has no name. Tags may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)//For control General property specified in design
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))//For control General property specified in design
             {
                 if (this.ActiveControl.Name != "")//For control specific help
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
                     // the help form.
                     pfrmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2), dtable);
                     pfrmHelpShow1.ShowDialog();
+                    pfrmHelpShow1.Dispose();
                 }
             }
         }
@@ -427,6 +428,7 @@ namespace NorsaVo.ZentaNex.ID
             // FAQ row and the topic argument.
             frmHelpShow pJALVOTIXHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "2001068");
             pJALVOTIXHelpShow.ShowDialog();
+            pJALVOTIXHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -478,9 +480,10 @@ namespace NorsaVo.ZentaNex.ID
             // link flag is cleared during the save and then restored.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();  
-                BraneNo.gblnIsNaviLinkClicked = true;//Again making it to true to determine that this is the tab click
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

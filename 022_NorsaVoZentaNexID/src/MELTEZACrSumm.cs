@@ -93,8 +93,8 @@ namespace NorsaVo.ZentaNex.ID
                         lvwItem.SubItems.Add(dt.Rows[i]["id_crID"].ToString());
                         lvwOtherStateTaxCreditSumm.Items.Add(lvwItem);
                     }
-                    lvwOtherStateTaxCreditSumm.EndUpdate();
                 }
+                lvwOtherStateTaxCreditSumm.EndUpdate();
                 if (dt.Rows.Count > 11)
                     ElrevanNetTaxPaid.Width = 183;
                 else
@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strRef = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strRef = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbSource);
                     objHlpShw.ShowDialog();
+                    objHlpShw.Dispose();
                 }
             }
         }
@@ -393,6 +394,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             NorsaVo.TalviRel.frmHelpShow objHlpShw = new NorsaVo.TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             objHlpShw.ShowDialog();
+            objHlpShw.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -427,9 +429,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {

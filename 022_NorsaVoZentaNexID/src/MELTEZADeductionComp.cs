@@ -365,14 +365,14 @@ namespace NorsaVo.ZentaNex.ID
         {
             string healpFileName = "";
             // Either the focused control or its parent must carry a help tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A named active control takes its own tag, even when only the parent's tag is
-                // set.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a tag takes its own tag, else the parent's tag is
+                // used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     healpFileName = this.ActiveControl.Tag.ToString().Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
-                    healpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                    healpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (healpFileName != "")
                 {
                     DataTable metaData = new DataTable();
@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.ID
                         metaData.Rows.Add(healpFileName);
                     frmHelpShow fdhelp = new frmHelpShow("ID", metaData);
                     fdhelp.ShowDialog();
+                    fdhelp.Dispose();
                 }
             }
 
@@ -430,6 +431,7 @@ namespace NorsaVo.ZentaNex.ID
             // The last argument picks which of the rows from getAllFAQInfo is opened first.
             frmHelpShow fdhelp = new frmHelpShow("ID", getAllFAQInfo(), "1001027");
             fdhelp.ShowDialog();
+            fdhelp.Dispose();
         }
         /// <summary>
         /// To get FAQ info.
@@ -482,11 +484,11 @@ namespace NorsaVo.ZentaNex.ID
             // Given how the operators group, this is true when any of the three flags is set.
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) && !BraneNo.gblnIsReturnClosing || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared during the save and then set to true again, even
-                // if it was false before.
+                // The navigation flag is cleared during the save and then restored.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -206,7 +206,7 @@ namespace NorsaVo.ZentaNex.ID
 					this.txtId43OvertmeIdamt.Enabled = false;
 					this.lbl43sch1aln6.Enabled = false;
 					this.lbl43sch1aln14c.Enabled = false;
-					this.pnlIDIra.Visible = false;
+					this.pnlIDIra.Visible = true;
 					this.pnlpartYearPrSpInfo.Visible = false;
 				}
 				this.cmdJALVOTIXSaveandContinue.Location = new Point(this.cmdJALVOTIXSaveandContinue.Location.X, this.mintYpos + 290);
@@ -428,6 +428,7 @@ namespace NorsaVo.ZentaNex.ID
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					this.blnErrFlag = true;
 				}
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
 				this.CalculateRefundMeter();
@@ -506,7 +507,7 @@ namespace NorsaVo.ZentaNex.ID
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string text = "";
-			bool flag = this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null;
+			bool flag = this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null);
 			if (flag)
 			{
 				bool flag2 = this.ActiveControl.Name != "";
@@ -575,6 +576,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			frmHelpShow frmHelpShow = new frmHelpShow("ID", this.getAllFAQInfo(), "3001098");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
@@ -723,9 +725,10 @@ namespace NorsaVo.ZentaNex.ID
 			bool flag = BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing;
 			if (flag)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				this.VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			bool gblnVerifySTCalOnTabChange = BraneNo.gblnVerifySTCalOnTabChange;
 			if (gblnVerifySTCalOnTabChange)

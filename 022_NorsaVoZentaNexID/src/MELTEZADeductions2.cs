@@ -229,11 +229,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string faqStr = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     faqStr = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     faqStr = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (faqStr != "")
                 {
@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.ID
                         dtFAQData.Rows.Add(faqStr);
                     frmHelpShow _frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQData);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
@@ -412,6 +413,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception excep)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT", Name,"ID");
@@ -503,6 +505,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("ID", getAllFAQInfo(), "3001115");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion
 

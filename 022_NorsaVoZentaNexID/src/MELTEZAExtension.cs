@@ -141,8 +141,8 @@ namespace NorsaVo.ZentaNex.ID
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
-            // Saving must finish before the flag is checked; ValidateInputs always clears
-            // blnErrFlag, so the forms screen always follows.
+            // Saving must finish before the flag is checked; a failed update sets blnErrFlag,
+            // so the forms screen follows only when the save succeeded.
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -190,9 +190,10 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception exc)
                 {
-                    // A failed update is only logged; the refund meter and session history below
+                    // A failed update is logged and flagged; the refund meter and session history below
                     // still run.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 // Recording this screen in session history lets the back button on a later screen
@@ -210,11 +211,10 @@ namespace NorsaVo.ZentaNex.ID
         {
             string keys = "";
 
-            // If the active control has no tag but its parent does, this still enters; a named
-            // control with a null tag then yields an empty key and no help opens.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // A control with no name or no tag takes its parent's tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     keys = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     keys = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZAExtension" that is "ID".
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dTable);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm = new frmHelpShow("ID", getAllFAQInfo(), "");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
@@ -130,7 +130,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.ID
                             {
                                 id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                                 strSubQueryClause = "update id_grosscdt_wrksht set";
-                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                                strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_months='12'";
                                 strSubQueryClause = strSubQueryClause + ",id_gross_relation='D'";
@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.ID
                     {
                         id_grosscdt_wrkshtID_Max = dtSubResData.Rows[0]["id_grosscdt_wrkshtID"].ToString();
                         strSubQueryClause = "update id_grosscdt_wrksht set";
-                        strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString() + "'";
+                        strSubQueryClause = strSubQueryClause + " id_gross_name='" + dtResData.Rows[intRowIndex]["first_name"].ToString().Replace("'", "''") + "'";
                         strSubQueryClause = strSubQueryClause + ",id_gross_ssn='" + dtResData.Rows[intRowIndex]["ssn"].ToString() + "'";
                         strSubQueryClause = strSubQueryClause + ",id_gross_exempt_ind='Y'";
                         strSubQueryClause = strSubQueryClause + " where id_grosscdt_wrkshtID =  '" + id_grosscdt_wrkshtID_Max + "'";
@@ -181,11 +181,12 @@ namespace NorsaVo.ZentaNex.ID
             for (int intGrossIndex = 0; intGrossIndex < intGrossRows; intGrossIndex++)
             {
                 string strDispSSN = dtResData.Rows[intGrossIndex]["id_gross_ssn"].ToString();
-                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer and ssn='id_gross_ssn'");
+                strW7ITIN = ""; strNRAITIN = "";
+                dtResData1 = XMLConnect.XMLQuery("select w7_itin_not_updated_ind,selnono_itin_not_updated_ind from customer where ssn='" + strDispSSN + "'");
                 if (dtResData1.Rows.Count > 0)
                 {
-                    strW7ITIN = dtResData1.Rows[intGrossIndex]["w7_itin_not_updated_ind"].ToString();
-                    strNRAITIN = dtResData1.Rows[intGrossIndex]["selnono_itin_not_updated_ind"].ToString();
+                    strW7ITIN = dtResData1.Rows[0]["w7_itin_not_updated_ind"].ToString();
+                    strNRAITIN = dtResData1.Rows[0]["selnono_itin_not_updated_ind"].ToString();
                 }
                 if (strW7ITIN == "1" || strNRAITIN == "1")
                     strDispSSN = "Filing Form W7/SELNONO";
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception exRetrieve)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exRetrieve.Message.ToString());
+                    blnErrFlag = true;
                 }
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
                 CalculateRefundMeter();
@@ -364,11 +366,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpName != "")
                 {
@@ -387,6 +389,7 @@ namespace NorsaVo.ZentaNex.ID
                         dtHelp.Rows.Add(new object[] { strHelpName });
                     frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -424,6 +427,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow objHelpFrm = new frmHelpShow("ID", getAllFAQInfo(), "1001026");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

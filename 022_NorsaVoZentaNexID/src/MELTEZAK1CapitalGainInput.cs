@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }                
                 CalculateRefundMeter();
@@ -263,9 +264,9 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string hlpfilenames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     hlpfilenames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     hlpfilenames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.ID
                         hlpnames.Rows.Add(hlpfilenames);
                     TalviRel.frmHelpShow hlp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), hlpnames);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -307,6 +309,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow hlp = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             hlp.ShowDialog();
+            hlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -337,11 +340,12 @@ namespace NorsaVo.ZentaNex.ID
             #region "For_ClosingEvent_SaveOnErrWarnYesNo"
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

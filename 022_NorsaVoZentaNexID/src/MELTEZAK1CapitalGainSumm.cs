@@ -235,11 +235,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The link flag is cleared for the nested save and then set again, so the checks
-                // below still see that a link click started this dispose.
+                // The link flag is cleared for the nested save and then restored, so the checks
+                // below still see whether a link click started this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -409,8 +410,8 @@ namespace NorsaVo.ZentaNex.ID
         }
 
         /// <summary>
-        /// Deletes each chosen ID one by one, then reloads the list once. The refund meter is not
-        /// recalculated on this path.
+        /// Deletes each chosen ID one by one, recalculates the refund meter, then reloads the list
+        /// once.
         /// </summary>
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
         {
@@ -420,6 +421,7 @@ namespace NorsaVo.ZentaNex.ID
                 {
                     TalviRel.XMLConnect.XMLQuery("delete from id_k1_cg_deduction where id_k1_cg_deductionID='" + EscapeSqlValue(strcolRecIDtoDel[i]) + "'");
                 }
+                CalculateRefundMeter();
                 ReloadIDK1Capitalgain();
             }
         }
@@ -438,11 +440,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpTagVal = "";
-            // If the focused control has an empty Name, the parent's Tag is used. A '#' in the tag
-            // separates several help file names.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // If the focused control has an empty Name or no Tag, the parent's Tag is used. A '#'
+            // in the tag separates several help file names.
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -464,6 +466,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "ID" in "MELTEZAK1...".
                     TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblFaq);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -472,6 +475,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("ID", getAllFAQInfo(), "1001012");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         #region    -   Help Mapping  -

@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -238,9 +239,9 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -261,6 +262,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow objfrmHelpshow = new frmHelpShow(this.Name.Substring(5, 2), _dtHelpDetails);
                     objfrmHelpshow.ShowDialog();
+                    objfrmHelpshow.Dispose();
 
                 }
             }
@@ -288,6 +290,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmGeneralHelp = new frmHelpShow("ID", getAllFAQInfo(), "1001012");
             frmGeneralHelp.ShowDialog();
+            frmGeneralHelp.Dispose();
         }
 
         /// <summary>
@@ -325,9 +328,10 @@ namespace NorsaVo.ZentaNex.ID
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked)
             || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

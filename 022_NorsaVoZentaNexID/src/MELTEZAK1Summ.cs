@@ -335,10 +335,11 @@ namespace NorsaVo.ZentaNex.ID
                 for (int intLoopCnt = 0; intLoopCnt < strcolRecIDtoDel.Count; intLoopCnt++)
                 {
                     string strRecID = strcolRecIDtoDel[intLoopCnt].Replace("'", "''");
-                    XMLConnect.XMLQuery("delete from id_K1 where id_K1ID='" + strRecID + "'");
+                    XMLConnect.XMLQuery("delete from id_k1 where id_k1ID='" + strRecID + "'");
                     XMLConnect.XMLQuery("delete from id_k1_cg_deduction where id_k1_cg_parent_id='" + strRecID + "'");
                     XMLConnect.XMLQuery("delete from id_k1_inc_paid_otherst where id_k1_inc_parent_id='" + strRecID + "'");
                 }
+                CalculateRefundMeter();
                 ReloadFormK1CreditSumm();                
             }
         }
@@ -359,11 +360,11 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {            
             String FAQFile = "";
-            // The tag of the active control is used if that control has a name. Otherwise the
-            // parent's tag is used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null)
+            // The tag of the active control is used if that control has a name and a tag.
+            // Otherwise the parent's tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag !=null))
             {              
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     FAQFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.ID
                     // gives "ID".
                     frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -399,6 +401,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow helpFrm = new frmHelpShow("ID", getAllFAQInfo(), "10001335");
             helpFrm.ShowDialog();
+            helpFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -447,15 +450,14 @@ namespace NorsaVo.ZentaNex.ID
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared while the save runs, then forced back to
-                // true. The warning check below still sees that a link click started this
-                // disposal.
+                // The navigation-link flag is cleared while the save runs, then restored. The
+                // warning check below still sees whether a link click started this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                     BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
-                if (BraneNo.gblnIsNaviLinkClicked == false)
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -159,10 +159,10 @@ namespace NorsaVo.ZentaNex.ID
         {
             string sContorlName = "";
             // Help text files come from the focused control's Tag, or from its parent's Tag when
-            // the control is a text box's inner box.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no Tag or is a text box's inner box.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sContorlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     sContorlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -190,6 +190,7 @@ namespace NorsaVo.ZentaNex.ID
                     // throws.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.ID
             // Opens the full help list with the wages entry preselected.
             frmHelpShow oFrm = new frmHelpShow("ID", getAllFAQInfo(), "2001257");
             oFrm.ShowDialog();
+            oFrm.Dispose();
         }
 
         /// <summary>
@@ -581,18 +583,18 @@ namespace NorsaVo.ZentaNex.ID
 
         /// <summary>
         /// Forces state amounts to "0" for lines that cannot apply. Positive-only lines are reset
-        /// when federal is negative; lines allowing negatives are reset when federal is zero. A
-        /// zero federal amount on a positive-only line keeps any state text already entered.
+        /// when federal is zero or negative; lines allowing negatives are reset when federal is
+        /// zero.
         /// </summary>
         private void fnValidateControls()
         {
-            if (FormatAmount(lblFedWages.Text) < 0)  //Wages
+            if (FormatAmount(lblFedWages.Text) <= 0)  //Wages
                 txtStateWages.JALVOTIXText = "0";
-            if (FormatAmount(lblFedTaxableInt.Text) < 0)
+            if (FormatAmount(lblFedTaxableInt.Text) <= 0)
                 txtStateTaxableInt.JALVOTIXText = "0";
-            if (FormatAmount(lblFedOrdDiv.Text) < 0)
+            if (FormatAmount(lblFedOrdDiv.Text) <= 0)
                 txtStateOrdDiv.JALVOTIXText = "0";
-            if (FormatAmount(lblFedAlimonyRec.Text) < 0)
+            if (FormatAmount(lblFedAlimonyRec.Text) <= 0)
                 txtStateAllimonyRec.JALVOTIXText = "0";
             if (FormatAmount(lblFedBusiIncome.Text) == 0)
                 txtStateBusiIncome.JALVOTIXText = "0";
@@ -600,19 +602,19 @@ namespace NorsaVo.ZentaNex.ID
                 txtStateCapGain.JALVOTIXText = "0";
             if (FormatAmount(lblFedOtherGain.Text) == 0)
                 txtStateOtherGain.JALVOTIXText = "0";
-            if (FormatAmount(lblFedIRADist.Text) < 0)
+            if (FormatAmount(lblFedIRADist.Text) <= 0)
                 txtStateIRADist.JALVOTIXText = "0";
-            if (FormatAmount(lblFedTaxPen.Text) < 0)
+            if (FormatAmount(lblFedTaxPen.Text) <= 0)
                 txtStateTaxPen.JALVOTIXText = "0";
             if (FormatAmount(lblFedSuppIncome.Text) == 0)
                 txtStateSuppIncome.JALVOTIXText = "0";
             if (FormatAmount(lblFedFarmLoss.Text) == 0)
                 txtStateFormLoss.JALVOTIXText = "0";
-            if (FormatAmount(lblFedUnempComp.Text) < 0)
+            if (FormatAmount(lblFedUnempComp.Text) <= 0)
                 txtStateUnempComp.JALVOTIXText = "0";
             if (FormatAmount(lblFedOtherIncome.Text) == 0)
                 txtStateOtherIncome.JALVOTIXText = "0";
-            if (FormatAmount(lblFedEarlyWith.Text) < 0)
+            if (FormatAmount(lblFedEarlyWith.Text) <= 0)
                 txtStateEarlyWith.JALVOTIXText = "0";
         }
 
@@ -978,10 +980,11 @@ namespace NorsaVo.ZentaNex.ID
             // save the user-input only when user has tried to exit program or has clicked another tab on Control
             if ((BraneNo.gblnVerifySTCalOnTabChange == true && BraneNo.gblnIsNaviLinkClicked == false) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -444,9 +444,9 @@ namespace NorsaVo.ZentaNex.ID
                         BraneNo.gstrControlName,
                         ex.Message.ToString()
                        );
+                    blnErrFlag = true;
                 }
-                // Recorded in session history even when the database update threw, because the
-                // catch only logs the exception.
+                // Recorded in session history even when the database update threw.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
                 CalculateRefundMeter();
             }
@@ -550,10 +550,10 @@ namespace NorsaVo.ZentaNex.ID
             string strLinks = "";
             // The Tag holds help file names separated by '#'; each becomes one row of the help
             // table. For example, "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // Controls with no name fall back to their parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // Controls with no name or no Tag fall back to their parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strLinks = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -578,6 +578,7 @@ namespace NorsaVo.ZentaNex.ID
                     // "MELTEZAPartyearInfo" gives "ID".
                     frmHelpShow frm1 = new frmHelpShow(this.Name.Substring(5, 2),reqInfo);
                     frm1.ShowDialog();
+                    frm1.Dispose();
                 }
             }
         }
@@ -607,6 +608,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frm1 = new frmHelpShow("ID", this.getAllFAQInfo(),"2001038");
             frm1.ShowDialog();
+            frm1.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -648,11 +650,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared around the save and set again afterwards, so the warning block below
-                // still sees that a navigation link was used.
+                // Cleared around the save and restored afterwards, so the warning block below
+                // still sees whether a navigation link was used.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -183,6 +183,7 @@ namespace NorsaVo.ZentaNex.ID
                 catch (Exception x)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, x.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "ID");
@@ -200,9 +201,9 @@ namespace NorsaVo.ZentaNex.ID
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strJALVOTIXHelp = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strJALVOTIXHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
@@ -223,6 +224,7 @@ namespace NorsaVo.ZentaNex.ID
                         dt.Rows.Add(strJALVOTIXHelp);
                     frmHelpShow formHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     formHelpShow.ShowDialog();
+                    formHelpShow.Dispose();
                 }
             }
 
@@ -248,6 +250,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow formHelp = new frmHelpShow("ID", this.getAllFAQInfo(), "1001031");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -280,9 +283,10 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -76,9 +76,7 @@ namespace NorsaVo.ZentaNex.ID
             InitializeComponent();
             ApplyTheme();
             BraneNo.gstrControlName = Name;
-            // Name.Substring(5, 2) takes the state code from the control name. "MELTEZATaxSummary"
-            // gives "ID". Renaming the control changes this value.
-            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + Name.Substring(5, 2) + "'");
+            XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='ID'");
 
             JALVOTIXFedContextMenu jalvotixConMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cms = jalvotixConMenu.GenerateIndivContextMenu();
@@ -390,7 +388,7 @@ namespace NorsaVo.ZentaNex.ID
             string strData = "";
             // The control's own Tag is used when it has a name. Otherwise the parent's Tag is
             // used.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                     strData = Convert.ToString(ActiveControl.Tag).Trim();
@@ -418,6 +416,7 @@ namespace NorsaVo.ZentaNex.ID
                     }
                     frmHelpShow jalvotixHelp = new frmHelpShow(Name.Substring(5, 2), dt);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
                 }
               
@@ -448,6 +447,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow frmHelp = new frmHelpShow("ID", getAllFAQInfo(), "1001021");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -484,11 +484,12 @@ namespace NorsaVo.ZentaNex.ID
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared only for the duration of the save and then set
-                // again. The error-warning block below relies on it still being true.
+                // gblnIsNaviLinkClicked is cleared only for the duration of the save and then
+                // restored. The error-warning block below relies on its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)

@@ -167,6 +167,7 @@ namespace NorsaVo.ZentaNex.ID
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -184,9 +185,9 @@ namespace NorsaVo.ZentaNex.ID
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -208,6 +209,7 @@ namespace NorsaVo.ZentaNex.ID
 
                     frmHelpShow openHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     openHelp.ShowDialog();
+                    openHelp.Dispose();
                 }
             }
         }
@@ -230,6 +232,7 @@ namespace NorsaVo.ZentaNex.ID
         {
             frmHelpShow f = new frmHelpShow("ID",getAllFAQInfo(),"1001018");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -263,9 +266,10 @@ namespace NorsaVo.ZentaNex.ID
             //Save when moving to another state page(not in  another tab in the same state)
             if ((BraneNo.gblnVerifySTCalOnTabChange == false && BraneNo.gblnIsNaviLinkClicked == false) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //Save when switching to another tab in the same state 

@@ -287,7 +287,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has none, which covers editors that are nested inside a container.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Tag != null)
                 {
@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow cHelp = new frmHelpShow("KS", dtFAQList);
                     cHelp.ShowDialog();
+                    cHelp.Dispose();
                 }
             }
         }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.KS
             // getAllFAQInfo.
             frmHelpShow cHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301040");
             cHelp.ShowDialog();
+            cHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

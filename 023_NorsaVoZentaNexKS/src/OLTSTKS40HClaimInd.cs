@@ -234,10 +234,10 @@ namespace NorsaVo.ZentaNex.KS
             // Verify if the Active Control on current Screen is Initialised with Unique id for the Help
 
             //여기서는 컨트롤의 tag값이 null이 아니거나 컨트롤의 부모가 가진 tag값이 null이 아니면...
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //컨트롤의 이름이 null이 아닌 즉 이름이 있다면...
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScreenUID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -268,6 +268,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow ofrmHP = new frmHelpShow("KS", dt);
                     ofrmHP.ShowDialog();
+                    ofrmHP.Dispose();
                 }
             }
         }
@@ -315,6 +316,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow ofrmHP = new frmHelpShow("KS", getAllFAQInfo(), "1401039");
             ofrmHP.ShowDialog();
+            ofrmHP.Dispose();
         }
 
         /// <summary>

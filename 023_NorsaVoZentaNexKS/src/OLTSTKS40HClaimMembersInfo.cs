@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -386,9 +387,9 @@ namespace NorsaVo.ZentaNex.KS
             String fileName = "";
             // Help file names come from the Tag of the focused control or, failing that, its
             // parent's Tag. Several names can be joined with '#', and each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") 
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
                 { 
                     fileName = this.ActiveControl.Tag.ToString().Trim(); 
                 }
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow showhelpscreen = new TalviRel.frmHelpShow("KS", dtHelp);
                     showhelpscreen.ShowDialog();
+                    showhelpscreen.Dispose();
                 }
             }
         }
@@ -441,6 +443,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help button always opens entry "1301044", whichever control has focus.
             TalviRel.frmHelpShow showhelpscreen = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1301044");
             showhelpscreen.ShowDialog();
+            showhelpscreen.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -188,11 +188,11 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control supplies its own Tag. An unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag supplies its own Tag. Any other falls back to
+                // its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var frmHelp = new TalviRel.frmHelpShow("KS", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

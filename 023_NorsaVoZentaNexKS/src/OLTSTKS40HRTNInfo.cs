@@ -313,9 +313,7 @@ namespace NorsaVo.ZentaNex.KS
         private void cmdOLTSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // Navigation happens only when validation passed. A database exception is logged
-            // inside the save and does not set the error flag, so the screen still moves on in
-            // that case.
+            // Navigation happens only when validation and the save passed.
             if (this.blnErrFlag == false)
             {
                 OLTSTKS40HRTN x = new OLTSTKS40HRTN();
@@ -413,6 +411,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
 
             }
@@ -568,9 +567,9 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTagValue = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -598,6 +597,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", dtFAQDetails);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
 
@@ -630,6 +630,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens the general help with an empty file list and a fixed topic id.
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #endregion
         #region Get All FAQ Info

@@ -283,9 +283,9 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpName = "";
             // Help uses the active control's Tag, falling back to its parent's Tag. A Tag holding
             // several help names separated by '#' becomes one row per name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
                     strHelpName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtFAQResult);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens help with the same FAQ id as the one listed in getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301044");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()                                                        

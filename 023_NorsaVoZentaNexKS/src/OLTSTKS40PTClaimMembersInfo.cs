@@ -240,10 +240,10 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 //Dont't open Help if Tag is blank
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -270,6 +270,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objHelp = new frmHelpShow("KS", dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
             return;
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1301044");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -238,10 +238,10 @@ namespace NorsaVo.ZentaNex.KS
 
             string strHelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objfrmHelpShow = new frmHelpShow("KS", dtblHelpFiles);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
 
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(),"2001148");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
 
         }
 

@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }//for update operation
                 #endregion
             }
@@ -277,9 +278,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = ActiveControl.Tag.ToString().Trim();
                 }
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objForm = new frmHelpShow("KS", HelpFiles);
                     objForm.ShowDialog();
+                    objForm.Dispose();
                 }
             }
         }
@@ -333,6 +335,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objForm = new frmHelpShow("KS", this.getAllFAQInfo(), "3001235");
             objForm.ShowDialog();
+            objForm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k62_sec3 where ks_k62_s3_main_id='" + strRecID + "'");
                 }
                 ReloadAltFuelCrdtSummary();
+                CalculateRefundMeter();
             }
         }
         /// <summary>
@@ -181,7 +182,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpTag = "";
             // The help tag comes from the focused control, or else from its parent. A tag may list
             // several topics joined by '#', and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -210,6 +211,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow oFrmHelp = new frmHelpShow("KS", dtHelpFileNames);
                     oFrmHelp.ShowDialog();
+                    oFrmHelp.Dispose();
                 }
             }
         }
@@ -243,6 +245,7 @@ namespace NorsaVo.ZentaNex.KS
             // The full FAQ topic list is passed along with the first topic as the one to open.
             frmHelpShow oFrmHelp = new frmHelpShow("KS", dtHelpFileNames, "3001235");
             oFrmHelp.ShowDialog();
+            oFrmHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

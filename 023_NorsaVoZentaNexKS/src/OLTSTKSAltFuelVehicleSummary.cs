@@ -397,10 +397,10 @@ namespace NorsaVo.ZentaNex.KS
             dtName.Columns.Add("FileName");
 
             // Help file names come from the Tag of the focused control, or from its parent's Tag
-            // when the control has an empty Name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // when the control has an empty Name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagVal = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -429,6 +429,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow help = new frmHelpShow("KS", dtName);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -477,6 +478,7 @@ namespace NorsaVo.ZentaNex.KS
             // The third argument is the first entry in the FAQ list.
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "3001235");
             help.ShowDialog();
+            help.Dispose();
         }
 
         /// <summary>

@@ -631,9 +631,9 @@ namespace NorsaVo.ZentaNex.KS
 			String HelpText = "";
 			// Help file names come from the Tag of the focused control, or of its parent. A Tag
 			// holding '#' lists several files, so "a#b" gives two rows.
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
-				if(ActiveControl.Name != "")
+				if(ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					HelpText=ActiveControl.Tag.ToString().Trim();
 				}
@@ -660,6 +660,7 @@ namespace NorsaVo.ZentaNex.KS
 					}
 					frmHelpShow frmHelp = new frmHelpShow("KS",dtHelpText);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -687,6 +688,7 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			frmHelpShow frmHelp = new frmHelpShow("KS",getAllFAQInfo(),"1101050");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 		//To get all FAQ Information
 		private DataTable getAllFAQInfo()

@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception exc)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -401,9 +402,9 @@ namespace NorsaVo.ZentaNex.KS
             string strFAQID = "";
 
             //Get the FAQ id from the active control from TLS,tag property
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -434,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow helpScreen = new TalviRel.frmHelpShow("KS", dtFAQFiles);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -463,6 +465,7 @@ namespace NorsaVo.ZentaNex.KS
             //--To show the FAQ questions and make the help button clickable.
             TalviRel.frmHelpShow helpScreen = new TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1201041");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
 
         private DataTable getAllFAQInfo()

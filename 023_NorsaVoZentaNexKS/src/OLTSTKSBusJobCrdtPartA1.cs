@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -416,12 +417,12 @@ namespace NorsaVo.ZentaNex.KS
 
             // A help tag on the active control, or on its parent, may list several help file names
             // separated by '#'. Each name becomes one row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
 
 
-                // When the control has a Name, the control's own Tag is used even if only the
-                // parent has a Tag.
-                if (this.ActiveControl.Name != "") {
+                // When the control has a Name and its own Tag, that Tag is used; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     TagName = this.ActiveControl.Tag.ToString().Trim();
 
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow _frmHlpShw = new NorsaVo.TalviRel.frmHelpShow("KS", tbl_txpyr_nm);
                     _frmHlpShw.ShowDialog();
+                    _frmHlpShw.Dispose();
                 }
 
             }
@@ -474,6 +476,7 @@ namespace NorsaVo.ZentaNex.KS
             // The full list of help topics is passed, and "1201051" is the topic opened first.
             NorsaVo.TalviRel.frmHelpShow frmHlpShw = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201051");
             frmHlpShw.ShowDialog();
+            frmHlpShw.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException((TalviRel.BraneNo.gstrRegionName),
                         (TalviRel.BraneNo.gstrControlName), ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -249,9 +250,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strDisplayMsg = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strDisplayMsg = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -278,6 +279,7 @@ namespace NorsaVo.ZentaNex.KS
                     
                     TalviRel.frmHelpShow helpmsg = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     helpmsg.ShowDialog();
+                    helpmsg.Dispose();
                 }
             }
         }
@@ -299,6 +301,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow helpmsg = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201061");
             helpmsg.ShowDialog();
+            helpmsg.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {

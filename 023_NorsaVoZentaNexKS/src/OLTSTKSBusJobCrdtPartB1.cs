@@ -181,6 +181,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -217,9 +218,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelpShowScreen = new frmHelpShow("KS", dtblFileName);
                     frmHelpShowScreen.ShowDialog();
+                    frmHelpShowScreen.Dispose();
                 }
             }
         }
@@ -268,6 +270,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpShowScreen = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1201071");
             frmHelpShowScreen.ShowDialog();
+            frmHelpShowScreen.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.KS
 				}
 				// The list is reloaded once, after every selected ID has been deleted.
 				ReloadBusJobCrdtSummary();
+				CalculateRefundMeter();
 			}
 		}
 
@@ -323,7 +324,7 @@ namespace NorsaVo.ZentaNex.KS
             string helpTag = "";
             //this.ActiveControl will return null if there is no active control on the screen.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)){
-                if (this.ActiveControl.Name != ""){
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null){
                     helpTag = this.ActiveControl.Tag.ToString().Trim();
                 }else if(this.ActiveControl.Parent.Tag.ToString().Trim() != ""){
                    helpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objFrmHelpShow = new frmHelpShow("KS", dt);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
@@ -370,6 +372,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objFrmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "1201041");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -235,8 +235,8 @@ namespace NorsaVo.ZentaNex.KS
         #region "Verify Customer Info"
         /// <summary>
         /// Validates every field. Only when all pass does it save, inserting a row first in Add
-        /// mode and then updating that row. Errors are logged through OLTStoreException and never
-        /// rethrown, so the caller cannot tell a failed save from a good one.
+        /// mode and then updating that row. Errors are logged through OLTStoreException and set
+        /// blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception Ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -349,7 +350,7 @@ namespace NorsaVo.ZentaNex.KS
         #region "Context Menu/Help Methods"
         /// <summary>
         /// Help files come from the Tag of the focused control, or from its parent's Tag when the
-        /// control has no Name. Tags may list several IDs separated by '#', and each piece becomes
+        /// control has no Name or no Tag. Tags may list several IDs separated by '#', and each piece becomes
         /// one row.
         /// </summary>
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
@@ -357,11 +358,9 @@ namespace NorsaVo.ZentaNex.KS
             // Define web help based on the object name that has focus
             // user controls always Tag in the form of #id#id#id
             string bufHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // This reads ActiveControl.Tag whenever the control has a Name, even when only the
-                // parent's Tag is set.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     bufHelpFile = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     bufHelpFile = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -389,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtbleTable);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -424,6 +424,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2401172");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception hdrEx)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, (String)hdrEx.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -405,9 +406,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             String strFAQStr = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQStr = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -434,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow glkFAQShow = new frmHelpShow("KS", dtbl);
                     glkFAQShow.ShowDialog();
+                    glkFAQShow.Dispose();
                 }
             }
         }
@@ -458,6 +460,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow glkFAQShow = new frmHelpShow("KS", this.getAllFAQInfo(), "2401172");
             glkFAQShow.ShowDialog();
+            glkFAQShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
 
                 BusMechEqupCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -288,7 +289,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help file name comes from the focused control's Tag, or from its parent's Tag
             // when the control has none. This assumes a control has focus and that it has a
             // parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Name != "")
                 {
@@ -319,6 +320,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow fHelp = new frmHelpShow("KS", dtblHelp);
                     fHelp.ShowDialog();
+                    fHelp.Dispose();
                 }
             }
         }
@@ -350,6 +352,7 @@ namespace NorsaVo.ZentaNex.KS
             // returned by getAllFAQInfo.
             frmHelpShow objfrmHelp = new frmHelpShow("KS", getAllFAQInfo ( ) , "2401172");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo ( )

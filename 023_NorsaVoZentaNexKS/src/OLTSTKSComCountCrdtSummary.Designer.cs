@@ -247,14 +247,15 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k60 where ks_k60ID='" + recID + "'");
                 }
                 ComCountCrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strHelpID = "";
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow jalvotixContextHelp = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     jalvotixContextHelp.ShowDialog();
+                    jalvotixContextHelp.Dispose();
                 }
             }
         }
@@ -302,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frmContextHelp = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(), "2801231");
             frmContextHelp.ShowDialog();
+            frmContextHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

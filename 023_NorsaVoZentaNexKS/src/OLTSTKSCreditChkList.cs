@@ -239,10 +239,10 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpText = "";
             // Help ids come from the Tag of the focused control, or of its parent when the control
-            // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // has no name or no tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpText = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -271,6 +271,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow frm2 = new NorsaVo.TalviRel.frmHelpShow("KS", dt);
                     frm2.ShowDialog();
+                    frm2.Dispose();
                 }
             }
         }
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
             // supplies as the only row.
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001015");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()

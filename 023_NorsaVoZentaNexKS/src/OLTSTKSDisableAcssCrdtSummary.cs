@@ -328,6 +328,7 @@ namespace NorsaVo.ZentaNex.KS
                 // The list is reloaded only when something was deleted, so an empty selection
                 // leaves the view untouched.
                 DisableAcssCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -337,11 +338,9 @@ namespace NorsaVo.ZentaNex.KS
             // The parent's Tag is the fallback when the focused control has none. A Tag holding
             // several topics separated by '#' becomes one help row per topic; for example, "A#B"
             // gives two rows.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                // A named control is assumed to carry its own Tag here; ToString is called on it
-                // directly.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -513,6 +513,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -780,9 +781,9 @@ namespace NorsaVo.ZentaNex.KS
             string tagname = "";
             // Help comes from the active control's tag, or from its parent's tag for the inner box
             // of a custom control.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagname = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -813,6 +814,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow("KS", dtHelpContent);
                     frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj.Dispose();
                 }
             }
         }
@@ -841,6 +843,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1101080");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -296,9 +297,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -322,6 +323,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 frmHelpShow fhlpShw = new frmHelpShow("KS", FaqTable);
                 fhlpShw.ShowDialog();
+                fhlpShw.Dispose();
             }
         }
         #endregion
@@ -352,6 +354,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow fhlpShw = new frmHelpShow("KS", getAllFAQInfo(), "2401179");
             fhlpShw.ShowDialog();
+            fhlpShw.Dispose();
         }
         #endregion
 

@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k57 where ks_k57ID='" + (strcolRecIDtoDel[j] ?? "").Replace("'", "''") + "'");
                 }
                 this.EmpCountCrdtSummary();
+                CalculateRefundMeter();
             }
 
         }
@@ -343,9 +344,9 @@ namespace NorsaVo.ZentaNex.KS
             // The help file name comes from the Tag of the active control, or else its parent's
             // Tag. A Tag may list several help files separated by '#', and each part becomes one
             // row for the help window.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HlpFileName = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HlpFileName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -368,6 +369,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpscreen = new frmHelpShow("KS", dtblFileName); ;
                     helpscreen.ShowDialog();
+                    helpscreen.Dispose();
                 }
             }
         }
@@ -407,6 +409,7 @@ namespace NorsaVo.ZentaNex.KS
             // page.
             frmHelpShow helpscreen = new frmHelpShow("KS", getAllFAQInfo(), "2401179");          ;
             helpscreen.ShowDialog();
+            helpscreen.Dispose();
 
 
         }

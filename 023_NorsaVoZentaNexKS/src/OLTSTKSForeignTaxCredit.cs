@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.KS
                 draveLia sendError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName,ex.Message.ToString());
                 sendError.ShowDialog();
                 this.Dispose();
+                return;
             }
           
              //For showing the refund meter icon 
@@ -257,14 +258,14 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name supplies its own tag. Otherwise the parent's tag is used.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a tag supplies its own tag. Otherwise the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpTag = this.ActiveControl.Parent.Tag.ToString().Trim();
                 }
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelpWindow = new frmHelpShow("KS", dtbl);
                     frmHelpWindow.ShowDialog();
+                    frmHelpWindow.Dispose();
                 }
             }
         }
@@ -332,6 +334,7 @@ namespace NorsaVo.ZentaNex.KS
             // The screen-specific FAQ uses the same file name that getAllFAQInfo lists.
             frmHelpShow frmHelpWindow = new frmHelpShow("KS", getAllFAQInfo(), "1101040");
             frmHelpWindow.ShowDialog();
+            frmHelpWindow.Dispose();
         }
 
         /// <summary>

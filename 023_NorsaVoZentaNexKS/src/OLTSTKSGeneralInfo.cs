@@ -290,8 +290,11 @@ namespace NorsaVo.ZentaNex.KS
             {
                 cboSchoolDist.Items.Add(CountyTable.Rows[intRow]["sch_name"].ToString().ToUpper());
             }
-            // This throws if the county has no school districts, because index 0 would not exist.
-            cboSchoolDist.SelectedIndex = 0;
+            // If the county has no school districts, nothing is selected.
+            if (cboSchoolDist.Items.Count > 0)
+            {
+                cboSchoolDist.SelectedIndex = 0;
+            }
 
         }
         /// <summary>
@@ -432,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS
                  catch (Exception ex)
                 {
                  BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                 blnErrFlag = true;
                 }
             }
 
@@ -500,14 +504,12 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string jalvotixHelpTag = "";
-            // Help text comes from the active control's Tag. If the control has no name, its
+            // Help text comes from the active control's Tag. If the control has no name or no tag, its
             // parent's Tag is used instead. A '#' in the tag separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // This branch runs even when only the parent has a Tag. In that case
-                    // ActiveControl.Tag may be null here.
                     jalvotixHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
                 else
@@ -541,6 +543,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelpForm = new frmHelpShow("KS", dtblFileName);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
 
 
                 }
@@ -572,6 +575,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelpForm = new frmHelpShow("KS", getAllFAQInfo(), "1001002");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
         }
 
         /// <summary>

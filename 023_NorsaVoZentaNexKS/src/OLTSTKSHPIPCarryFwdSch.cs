@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
@@ -274,6 +275,8 @@ namespace NorsaVo.ZentaNex.KS
             #region SectionValidation[Information]
             if ((strCheckName == "ALL") || (strCheckName == "ks_fwd_tax_year"))
             {
+                errCreditSec.SetError(cboKsFwdTaxYear, "");
+                cboKsFwdTaxYear.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsFwdTaxYear.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsFwdTaxYear, BraneNo.getErrorMessage("YearErr"));
@@ -284,6 +287,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_MM"))
             {
+                errCreditSec.SetError(cboKsDateofCerMM, "");
+                cboKsDateofCerMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerMM, BraneNo.getErrorMessage("MonthErr"));
@@ -294,6 +299,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_DD"))
             {
+                errCreditSec.SetError(cboKsDateofCerDD, "");
+                cboKsDateofCerDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerDD, BraneNo.getErrorMessage("DateErr"));
@@ -304,6 +311,8 @@ namespace NorsaVo.ZentaNex.KS
 
             if ((strCheckName == "ALL") || (strCheckName == "ks_date_of_cer_YYYY"))
             {
+                errCreditSec.SetError(cboKsDateofCerYYYY, "");
+                cboKsDateofCerYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsDateofCerYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsDateofCerYYYY, BraneNo.getErrorMessage("YearErr"));
@@ -337,9 +346,9 @@ namespace NorsaVo.ZentaNex.KS
         {
             string tag = "";
             //assigning the tag name to the latest helpfileTag variable based on activecontrol
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -364,6 +373,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow objJALVOTIXHelp = new frmHelpShow("KS", dt1);
                     objJALVOTIXHelp.ShowDialog();
+                    objJALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -385,6 +395,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var objHelp = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 
         }
 

@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     // Update ks_form59 Table
                     strUpdateCommand = "update ks_form59 set";
-                    strUpdateCommand = strUpdateCommand + " ks_name_partnership='" + txtKsNamePartnership.JALVOTIXText + "'";
+                    strUpdateCommand = strUpdateCommand + " ks_name_partnership='" + txtKsNamePartnership.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_EIN='" + txtKsEIN.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_HPIP_cer_begin_MM='" + cboKsHPIPCerBeginMM.SelectedItem + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_HPIP_cer_begin_DD='" + cboKsHPIPCerBeginDD.SelectedItem + "'";
@@ -216,8 +216,8 @@ namespace NorsaVo.ZentaNex.KS
                     strUpdateCommand = strUpdateCommand + ",ks_Total_amount_expend='" + txtKsTotElrevanExp.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_Owenership_B_percentage='" + txtKsOwnBPer.JALVOTIXText + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_k59_train_edu_cdt='" + txtKsTraintEduCrdt.JALVOTIXText + "'";
-                    strUpdateCommand = strUpdateCommand + ",ks_busi_Address='" + txtKsBusiAddress.JALVOTIXText + "'";
-                    strUpdateCommand = strUpdateCommand + ",ks_busi_City='" + txtKsBusiCity.JALVOTIXText + "'";
+                    strUpdateCommand = strUpdateCommand + ",ks_busi_Address='" + txtKsBusiAddress.JALVOTIXText.Replace("'", "''") + "'";
+                    strUpdateCommand = strUpdateCommand + ",ks_busi_City='" + txtKsBusiCity.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateCommand = strUpdateCommand + ",ks_min_inv_allo_ind='" + rdoKsk59MinInvAlloInd.Value + "'";
                    strUpdateCommand = strUpdateCommand + " where ks_form59ID='" + gdecHighPerfIncCrdtID.ToString() + "'";
                     XMLConnect.XMLQuery(strUpdateCommand);
@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
          }
@@ -255,6 +256,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginMM
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_MM")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginMM, "");
+                cboKsHPIPCerBeginMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginMM, BraneNo.getErrorMessage("MonthErr"));
@@ -267,6 +270,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginDD
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_DD")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginDD, "");
+                cboKsHPIPCerBeginDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginDD, BraneNo.getErrorMessage("DateErr"));
@@ -279,6 +284,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerBeginYYYY
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_begin_YYYY")
             {
+                errCreditSec.SetError(cboKsHPIPCerBeginYYYY, "");
+                cboKsHPIPCerBeginYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerBeginYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerBeginYYYY, BraneNo.getErrorMessage("YearErr"));
@@ -291,6 +298,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughMM
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_MM")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughMM, "");
+                cboKsHPIPCerThroughMM.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughMM.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughMM, BraneNo.getErrorMessage("MonthErr"));
@@ -303,6 +312,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughDD
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_DD")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughDD, "");
+                cboKsHPIPCerThroughDD.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughDD.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughDD, BraneNo.getErrorMessage("DateErr"));
@@ -315,6 +326,8 @@ namespace NorsaVo.ZentaNex.KS
             #region Verify cboKsHPIPCerThroughYYYY
             if (strCheckName == "ALL" || strCheckName == "ks_HPIP_cer_through_YYYY")
             {
+                errCreditSec.SetError(cboKsHPIPCerThroughYYYY, "");
+                cboKsHPIPCerThroughYYYY.Appearance.BackColor = System.Drawing.Color.White;
                 if (cboKsHPIPCerThroughYYYY.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsHPIPCerThroughYYYY, BraneNo.getErrorMessage("YearErr"));
@@ -552,9 +565,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFaqXML = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqXML = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -581,6 +594,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow help = new frmHelpShow("KS", faqtable);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -606,6 +620,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             help.ShowDialog();
+            help.Dispose();
         }
 
         //Get the Help Info for This current control

@@ -297,18 +297,19 @@ namespace NorsaVo.ZentaNex.KS
                     // A null ID becomes an empty string before the quotes are doubled.
                     String pstrRecID = (strcolRecIDtoDel[arrayidx] ?? "").Replace("'", "''");
                     XMLConnect.XMLQuery("delete from ks_form59 where ks_form59ID='" + pstrRecID + "'");
-                    XMLConnect.XMLQuery("delete from ks_form59_partC where ks_form59ID='" + pstrRecID + "'");
-                    XMLConnect.XMLQuery("delete from ks_form59_partD where ks_form59ID='" + pstrRecID + "'");
+                    XMLConnect.XMLQuery("delete from ks_form59_partC where ks_k59_main_id='" + pstrRecID + "'");
+                    XMLConnect.XMLQuery("delete from ks_form59_partD where ks_k59_main_id='" + pstrRecID + "'");
                 }
                 // The list is reloaded once, after all deletes have run.
                 HighPerfIncCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             // Get Help Page ID
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 String pstrHelpPgID = "";
                 if (this.ActiveControl.Tag != null)
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow pfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", pshtHelpShowData);
                     pfrmHelpShow.ShowDialog();
+                    pfrmHelpShow.Dispose();
                 }
             }
         }
@@ -373,6 +375,7 @@ namespace NorsaVo.ZentaNex.KS
             // Help Page
             NorsaVo.TalviRel.frmHelpShow pfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2601193");
             pfrmHelpShow.ShowDialog();
+            pfrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

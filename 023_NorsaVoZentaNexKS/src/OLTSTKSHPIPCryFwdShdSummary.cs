@@ -238,11 +238,11 @@ namespace NorsaVo.ZentaNex.KS
             string strCurrentHelpFiles = "";
 
             // The help file names come from the Tag of the focused control, or from its parent's
-            // Tag when the control has no name (controls inside a group box).
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Tag when the control has no name or no tag (controls inside a group box).
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //This case mostly applies for the all the control that are not in group box
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCurrentHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow jalriFenHelpForCurrentTabPage = new frmHelpShow("KS", dtbFilterHelpFile);
                     jalriFenHelpForCurrentTabPage.ShowDialog();
+                    jalriFenHelpForCurrentTabPage.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS
             // with it.
             frmHelpShow frmHelpJALVOTIX = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             frmHelpJALVOTIX.ShowDialog();
+            frmHelpJALVOTIX.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (System.Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -270,9 +271,9 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strFaqName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow FAQ = new frmHelpShow("KS", dt);
                     FAQ.ShowDialog();
+                    FAQ.Dispose();
                 }
             }
         }
@@ -323,6 +325,7 @@ namespace NorsaVo.ZentaNex.KS
             faqList = getAllFAQInfo();
             frmHelpShow FAQ = new frmHelpShow("KS", faqList, "2601193");
             FAQ.ShowDialog(); 
+            FAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()

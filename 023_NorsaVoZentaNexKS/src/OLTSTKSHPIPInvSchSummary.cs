@@ -225,7 +225,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help topic comes from the focused control's Tag, or else from its parent's Tag.
             // Topic names separated by '#' become separate rows in the list given to the help
             // dialog.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null)
                 {
@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpScreen = new frmHelpShow("KS", dt);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
             // The first topic in the list is passed as the one to open initially.
             frmHelpShow helpScreen = new frmHelpShow("KS", getAllFAQInfo(), "2601193");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -316,9 +316,8 @@ namespace NorsaVo.ZentaNex.KS
                     // apostrophe cannot end the literal early. A null entry becomes an empty ID.
                     XMLConnect.XMLQuery("delete from ks_k35 where ks_k35ID='" + (strcolRecIDtoDel[i] ?? "").Replace("'", "''") + "'");
                 }
-                // Unlike the button delete path, this path reloads the list but does not move the
-                // refund meter.
                 HistoricPrevCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -326,7 +325,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             String gstrHelpIdent = "";
             //first try to obtain the tag of the control that is currently in keyboard focus.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Obtaining the HelpId  (from Tag) of the control that is currently in keyboard focus, or its parent
                 if (ActiveControl.Tag != null)
@@ -363,6 +362,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow HelpForm = new frmHelpShow("KS", dt);
                     HelpForm.ShowDialog();
+                    HelpForm.Dispose();
                 }
             }
         }
@@ -397,6 +397,7 @@ namespace NorsaVo.ZentaNex.KS
             // of FAQ files.
             frmHelpShow HelpForm = new frmHelpShow("KS", getAllFAQInfo(), "1401103");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         System.Data.DataTable getAllFAQInfo()

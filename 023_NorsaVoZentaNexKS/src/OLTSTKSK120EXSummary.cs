@@ -127,6 +127,7 @@ namespace NorsaVo.ZentaNex.KS
                 }
                 // Reloads the list once, after all deletes, rather than once per record.
                 this.Ksk120exSummary();
+                this.CalculateRefundMeter();
             }
         }
 
@@ -513,9 +514,9 @@ namespace NorsaVo.ZentaNex.KS
         {
             string str = "";
             // A Tag may hold several help file names separated by '#'. Each name becomes one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null))
                 {
                     str = this.ActiveControl.Tag.ToString().Trim();
                 }

@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string HLPFile = "";
-            if (((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
                 if ((ActiveControl.Tag != null && ActiveControl.Tag.ToString().Trim() != ""))
                 {
@@ -362,6 +362,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelp = new frmHelpShow("KS", helpDatatable);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
 
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1101070");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -214,6 +214,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -260,10 +261,10 @@ namespace NorsaVo.ZentaNex.KS
         {
 
             string strShowWarningMsg = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strShowWarningMsg = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -294,6 +295,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frm = new frmHelpShow("KS", dtFAQCol);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -323,6 +325,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelpShow_Renamed = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             frmHelpShow_Renamed.ShowDialog();
+            frmHelpShow_Renamed.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k31_cont where ks_k31_id='" + strRecID + "'");
                 }
                 ReloadK31CrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -227,7 +228,7 @@ namespace NorsaVo.ZentaNex.KS
             string strHelpFiles = "";
             // Help tags are looked up on the focused control first, then on its parent; a
             // non-empty tag on the control wins.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtHelpFiles);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -279,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

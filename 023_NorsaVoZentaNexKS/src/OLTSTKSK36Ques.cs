@@ -157,6 +157,10 @@ namespace NorsaVo.ZentaNex.KS
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
+            if (blnErrFlag)
+            {
+                return;
+            }
             // "0" is the data value of the TC-100 telecommunication option. Any other value,
             // including the railroad option's 1, opens the railroad screen, and both screens get
             // the same action and record ID.
@@ -280,6 +284,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -359,6 +364,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow oHelp = new frmHelpShow("KS", dtHelpInfo);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
             }
         }
@@ -389,6 +395,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow oHelp = new frmHelpShow("KS", getAllFAQInfo(), "1601108");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         /// <summary>

@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -276,9 +277,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String tagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") { tagValue = this.ActiveControl.Tag.ToString().Trim(); }
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) { tagValue = this.ActiveControl.Tag.ToString().Trim(); }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") { tagValue = this.ActiveControl.Parent.Tag.ToString().Trim(); }
                 if (tagValue != "")
                 {
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     NorsaVo.TalviRel.frmHelpShow frmHelpInstance = new NorsaVo.TalviRel.frmHelpShow("KS", dtFaq);
                     frmHelpInstance.ShowDialog();
+                    frmHelpInstance.Dispose();
                 }
             }
         }
@@ -325,6 +327,7 @@ namespace NorsaVo.ZentaNex.KS
             // The dialog opens on topic 1501040 and lists every topic returned by getAllFAQInfo.
             frmHelpShow helpDialog = new frmHelpShow("KS", getAllFAQInfo(), "1501040");
             helpDialog.ShowDialog();
+            helpDialog.Dispose();
         }
 
         private DataTable getAllFAQInfo()

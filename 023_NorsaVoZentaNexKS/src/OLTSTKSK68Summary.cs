@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k68_cont where ks_k68_id='" + strcolRecIDtoDel[i] + "'");
                 }
                 ReloadK68CrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
@@ -237,7 +238,7 @@ namespace NorsaVo.ZentaNex.KS
             String titleName = "";
             // The help topic comes from the focused control's Tag, or else its parent's Tag. Blank
             // tags show no help.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() !="")
                 {
@@ -264,6 +265,7 @@ namespace NorsaVo.ZentaNex.KS
                     else { dt.Rows.Add(titleName); }
                     frmHelpShow helpShow = new frmHelpShow("KS", dt);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -289,6 +291,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow helpShow = new frmHelpShow("KS", getAllFAQInfo(),"1501040");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

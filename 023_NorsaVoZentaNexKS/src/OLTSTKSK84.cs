@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -297,12 +298,12 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpPath = "";
-            // A control with a non-empty Name uses its own Tag. Otherwise the parent's Tag is
-            // used.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // A control with a non-empty Name and a Tag uses its own Tag. Otherwise the parent's
+            // Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpPath = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpPath = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -329,6 +330,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow help = new frmHelpShow("KS", dt_FAQ);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -357,6 +359,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "3001083");
             help.ShowDialog();
+            help.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k84 where ks_k84ID='" + (strcolRecIDtoDel[rowIdx] ?? "").Replace("'", "''") + "'");
                 }
                 ReloadK84CrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -244,11 +245,11 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strActiveCntrlTag = "";
             // Help comes from the Tag of the active control, or from its parent when the control
-            // has no Name. Several help files may be joined with '#': "a#b" gives two rows, "a"
-            // and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // has no Name or no Tag. Several help files may be joined with '#': "a#b" gives two
+            // rows, "a" and "b".
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strActiveCntrlTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtRecFAQFile);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -305,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS
             // content.
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "2001148");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -163,9 +163,9 @@ namespace NorsaVo.ZentaNex.KS
                     string UpdtStr = "update ks_k85 set";
 
                     //Part A - Computation of credit 
-                    UpdtStr = UpdtStr + " ks_k85_part_name='" + txtKsk85PartName.JALVOTIXText + "'";
+                    UpdtStr = UpdtStr + " ks_k85_part_name='" + txtKsk85PartName.JALVOTIXText.Replace("'", "''") + "'";
                     UpdtStr = UpdtStr + ",ks_k85_ein='" + txtKsk85Ein.JALVOTIXText + "'";
-                    UpdtStr = UpdtStr + ",ks_k85_univ_name='" + txtKsk85UnivName.JALVOTIXText + "'";
+                    UpdtStr = UpdtStr + ",ks_k85_univ_name='" + txtKsk85UnivName.JALVOTIXText.Replace("'", "''") + "'";
                     UpdtStr = UpdtStr + ",ks_k85_acq_cdt_ind='" + rdoKsk85AcqCdt.CheckedIndex + "'";
                     UpdtStr = UpdtStr + ",ks_k85_prior_year='" + txtKsK85PriorYear.JALVOTIXText + "'";
 
@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception eP)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, eP.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -214,9 +215,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string help = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     help = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -242,6 +243,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow frmhs = new frmHelpShow("KS", dt);
                     frmhs.ShowDialog();
+                    frmhs.Dispose();
                 }
             }
 
@@ -266,6 +268,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow frmHelp = new frmHelpShow("KS", getAllFAQInfo(), "1001045");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

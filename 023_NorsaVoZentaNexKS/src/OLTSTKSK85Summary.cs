@@ -251,10 +251,10 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpFiles = "";
             // Either the active control or its parent must carry a Tag. The control's own Tag is
-            // used whenever its Name is non-empty, which assumes that Tag is set.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // used when its Name is non-empty and it has one.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFiles = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow _objHelp = new frmHelpShow("KS", dtHelpFiles);
                     _objHelp.ShowDialog();
+                    _objHelp.Dispose();
                 }
             }
         }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.KS
             // FAQ list.
             frmHelpShow _objHelp = new frmHelpShow("KS", getAllFAQInfo(), "1001045");
             _objHelp.ShowDialog();
+            _objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

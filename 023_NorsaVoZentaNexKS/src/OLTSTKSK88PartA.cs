@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -236,9 +237,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string controlname = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlname = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     controlname = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.KS
                         dt.Rows.Add(controlname);
                     TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("KS", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -279,6 +281,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001050");
             frm.ShowDialog();
+            frm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -259,6 +260,8 @@ namespace NorsaVo.ZentaNex.KS
             blnErrFlag = false;
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiMonth")
             {
+                cboKsK88BBusiMonth.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiMonth, "");
                 // Index 0 of the month list is the blank " " item, so anything below 1 means no
                 // real month was picked; the day combo below follows the same rule.
                 if (cboKsK88BBusiMonth.SelectedIndex < 1)
@@ -270,6 +273,8 @@ namespace NorsaVo.ZentaNex.KS
             }
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiDay")
             {
+                cboKsK88BBusiDay.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiDay, "");
                 if (cboKsK88BBusiDay.SelectedIndex < 1)
                 {
                     errCreditSec.SetError(cboKsK88BBusiDay, BraneNo.getErrorMessage("DayErr"));
@@ -279,6 +284,8 @@ namespace NorsaVo.ZentaNex.KS
             }
             if (strCheckName == "ALL" || strCheckName == "cboKsK88BBusiYear")
             {
+                cboKsK88BBusiYear.Appearance.BackColor = System.Drawing.Color.White;
+                errCreditSec.SetError(cboKsK88BBusiYear, "");
                 // The year list has no blank entry and runs from the tax year down to 1890, so
                 // only -1 (nothing selected) counts as missing here.
                 if (cboKsK88BBusiYear.SelectedIndex < 0)
@@ -466,13 +473,13 @@ namespace NorsaVo.ZentaNex.KS
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFaqID = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
 
-                // Reads the Tag of the active control itself whenever it has a name; a Tag found
-                // only on the parent is used just when the active control has no name.
-                if (this.ActiveControl.Name != "")
+                // Reads the Tag of the active control itself when it has a name and a Tag;
+                // otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFaqID = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -504,6 +511,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow help = new frmHelpShow("KS", dtrFAQs);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -535,6 +543,7 @@ namespace NorsaVo.ZentaNex.KS
             // Opens with the whole list of help IDs for this page, starting at the first one.
             frmHelpShow frmShow = new frmHelpShow("KS", getAllFAQInfo(), "1001052");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         #region "GETFAQIDS"

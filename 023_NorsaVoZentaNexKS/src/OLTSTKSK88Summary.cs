@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The control's own Tag is preferred; the parent's Tag is used only when the control
             // has none, which covers controls nested inside a container.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -302,6 +302,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow helpobj = new frmHelpShow("KS", dtFAQ);
                     helpobj.ShowDialog();
+                    helpobj.Dispose();
                 }
             }
         }
@@ -334,6 +335,7 @@ namespace NorsaVo.ZentaNex.KS
             //Floating Help code to display all FAQ
             frmHelpShow helpobjAllFAQ = new frmHelpShow("KS", getAllFAQInfo(), "1001050");
             helpobjAllFAQ.ShowDialog();
+            helpobjAllFAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()

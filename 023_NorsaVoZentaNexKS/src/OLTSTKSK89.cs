@@ -470,10 +470,10 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpTag = "";
             // The help tag comes from the focused control, or from its parent when the focused
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -501,6 +501,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow("KS", dtHelpFiles);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -529,6 +530,7 @@ namespace NorsaVo.ZentaNex.KS
             // The toolbar help shows all four FAQ entries, starting with the first one.
             frmHelpShow ofrmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "1001070");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

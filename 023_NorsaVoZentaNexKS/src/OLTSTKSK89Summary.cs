@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.KS
 					NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ks_k89 where ks_k89ID='" + (strcolRecIDtoDel[delCnt] ?? "").Replace("'", "''") + "'");
 				}
 				ReloadK89CrdtSummary();
+				CalculateRefundMeter();
 			}
 		}
 		private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
@@ -247,9 +248,9 @@ namespace NorsaVo.ZentaNex.KS
 			string strHelpFileName = "";
 			// Help topics come from the Tag of the active control, or of its parent. A Tag may
 			// list several topics separated by '#', and each becomes one row.
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpFileName = this.ActiveControl.Tag.ToString().Trim();
 				}
@@ -273,6 +274,7 @@ namespace NorsaVo.ZentaNex.KS
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("KS", dtHelpInfo);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -298,6 +300,7 @@ namespace NorsaVo.ZentaNex.KS
 			// Opens help on the first of the four topics listed in getAllFAQInfo.
 			NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1001070");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()

@@ -129,9 +129,8 @@ namespace NorsaVo.ZentaNex.KS
             // must be hosted at that depth or this throws.
             CalculateRefundMeter();
 
-            // blnErrFlag is set by ValidateInputs inside VerifyAndSaveCustomerInfo, so the save
-            // and validation must run first. A save that throws is only logged and does not set
-            // the flag, so the page still moves on.
+            // blnErrFlag is set by ValidateInputs or a failed save inside
+            // VerifyAndSaveCustomerInfo, so the save and validation must run first.
             if (!blnErrFlag)
             {
                 // 155 selects which credit page follows this one in the navigation order.
@@ -225,6 +224,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception oExp)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, oExp.Message.ToString());
+                    blnErrFlag = true;
                 }
       }
       }
@@ -243,9 +243,8 @@ namespace NorsaVo.ZentaNex.KS
         {
             string strHelpFAQIds = "";
 
-            // The active control's own Tag takes priority over its parent's Tag. ActiveControl
-            // must be non-null when the menu is used.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // The active control's own Tag takes priority over its parent's Tag.
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -278,6 +277,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     TalviRel.frmHelpShow fhpHelpWindow = new TalviRel.frmHelpShow("KS", dtHelpFAQIds);
                     fhpHelpWindow.ShowDialog();
+                    fhpHelpWindow.Dispose();
                 }
             }
         }
@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.KS
             // getAllFAQInfo.
             TalviRel.frmHelpShow fhpHelpWindow = new TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1001015");
             fhpHelpWindow.ShowDialog();
+            fhpHelpWindow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -283,11 +283,11 @@ namespace NorsaVo.ZentaNex.KS
         {
             string helpFileName = "";
             // The help file name comes from the focused control's Tag, or from its parent's Tag
-            // when the control has no name; several names may be joined with '#', each becoming
+            // when the control has no name or no tag; several names may be joined with '#', each becoming
             // its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = this.ActiveControl.Tag.ToString().Trim();
                 }
@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow oFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", dtFileName);
                     oFormHelpShow.ShowDialog();
+                    oFormHelpShow.Dispose();
 
                 }
             }
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.KS
             // one to show.
             NorsaVo.TalviRel.frmHelpShow oFormHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS",getAllFAQInfo(), "1101040");
             oFormHelpShow.ShowDialog();
+            oFormHelpShow.Dispose();
 
         }
 

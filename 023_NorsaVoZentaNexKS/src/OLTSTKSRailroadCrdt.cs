@@ -229,6 +229,7 @@ namespace NorsaVo.ZentaNex.KS {
                 } catch (Exception exc) {
                     //Store the Exceptions in the Exceptions Table
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -250,6 +251,14 @@ namespace NorsaVo.ZentaNex.KS {
             blnErrFlag = false;
             if ((strCheckName.Equals("ALL"))) {
                 //Validating the Combobox and DateTime Values
+                errCreditSec.SetError(cboKsk36RRProPriYrYear, "");
+                errCreditSec.SetError(cboKsk36RRProCurYrYear, "");
+                cboKsk36RRProPriYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProPriYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProPriYrYear.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36RRProCurYrYear.Appearance.BackColor = System.Drawing.Color.White;
                 int intPriDay = 0;
                 int intPriMonth = 0;
                 int intPriYear = 0;
@@ -326,8 +335,8 @@ namespace NorsaVo.ZentaNex.KS {
         //To Render the context sensitive help based on the active control
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string[] strHelpID = { "" };
-            if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") {
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpID[0] = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpID[0] = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -347,6 +356,7 @@ namespace NorsaVo.ZentaNex.KS {
                     }
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", FaqIdList);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
 
@@ -377,6 +387,7 @@ namespace NorsaVo.ZentaNex.KS {
             // The form-level help opens on the first ID of getAllFAQInfo.
             NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1601108");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         //Gets all the Faq Info for Individual Details

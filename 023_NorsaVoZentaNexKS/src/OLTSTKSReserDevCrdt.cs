@@ -408,9 +408,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tempString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempString = this.ActiveControl.Tag.ToString().Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tempString = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     var help = new NorsaVo.TalviRel.frmHelpShow("KS", helpTable);
                     help.ShowDialog();
+                    help.Dispose();
 
                 }
             }
@@ -460,6 +461,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             var help = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "2201156");
             help.ShowDialog();
+            help.Dispose();
         }
 
         /// <summary>

@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -313,9 +314,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string currentTag = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     currentTag = ActiveControl.Tag.ToString().Trim();
                 }
@@ -344,6 +345,7 @@ namespace NorsaVo.ZentaNex.KS
                     frmHelpShow helpShow = new frmHelpShow("KS", mainTbl);
 
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -368,6 +370,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow help = new frmHelpShow("KS", getAllFAQInfo(), "2201156");
             help.ShowDialog();
+            help.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -252,18 +252,17 @@ namespace NorsaVo.ZentaNex.KS
                 XMLConnect.XMLQuery("delete from ks_k53_prt1 where ks_k53_prt1ID='" + recID + "'");
                 XMLConnect.XMLQuery("delete from ks_k53_prt2 where ks_k53_p2_id_frm_p1='" + recID + "'");
             }
-            // Unlike the Delete button, this path reloads the list without moving the refund
-            // meter.
             ReserDevCrdtSummary();
+            CalculateRefundMeter();
         }
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string str = "";
             // Help needs a Tag on either the focused control or its parent. With neither, no help
             // window opens.
-            if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+            if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
                 return;
-            if (ActiveControl.Name != "")
+            if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 str = ActiveControl.Tag.ToString().Trim();
             else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                 str = ActiveControl.Parent.Tag.ToString().Trim();
@@ -281,6 +280,7 @@ namespace NorsaVo.ZentaNex.KS
                 dataTable.Rows.Add(str);
             var frmHelpShow = new frmHelpShow("KS", dataTable);
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e) {
@@ -304,6 +304,7 @@ namespace NorsaVo.ZentaNex.KS
             // The third argument names the first topic of the list built below.
             var frmHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "2201156");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo() {

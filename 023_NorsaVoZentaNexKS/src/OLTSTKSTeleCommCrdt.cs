@@ -235,7 +235,7 @@ namespace NorsaVo.ZentaNex.KS
         #region Save Related Code
         /// <summary>
         /// Validates everything first and writes only when no error was found. A failed query is
-        /// logged and does not set blnErrFlag, so the caller still moves on.
+        /// logged and sets blnErrFlag, so the caller stays on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                     BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -407,7 +408,7 @@ namespace NorsaVo.ZentaNex.KS
 
             // The help topics come from the Tag of the active control, or from its parent's Tag
             // when the control has none. Blank tags show no help.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
                 if (this.ActiveControl.Tag != null && this.ActiveControl.Tag.ToString().Trim() != "")
@@ -443,6 +444,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmtesthelp = new frmHelpShow("KS", dtHTMLList);
                     frmtesthelp.ShowDialog();
+                    frmtesthelp.Dispose();
 
                 }
 
@@ -481,6 +483,7 @@ namespace NorsaVo.ZentaNex.KS
             // The main help button always lists the same three topics and opens the first one.
             frmHelpShow frmtesthelp = new frmHelpShow("KS", getAllFAQInfo(), "1601108");
             frmtesthelp.ShowDialog();
+            frmtesthelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

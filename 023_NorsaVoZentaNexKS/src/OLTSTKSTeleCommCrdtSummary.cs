@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.KS {
                     NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ks_k36 where ks_k36ID='" + strRecId + "'");
                 }
                 TeleCommCrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
@@ -261,10 +262,8 @@ namespace NorsaVo.ZentaNex.KS {
             String strHelpfileName = "";
             // Help comes from the Tag of the focused control or of its parent; a Tag holding
             // several names separated by '#' opens each as its own row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-                // A named control reads its own Tag even if only the parent's Tag was set, and
-                // ToString on a null Tag throws.
-                if (this.ActiveControl.Name != "") {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strHelpfileName = this.ActiveControl.Tag.ToString().Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strHelpfileName = this.ActiveControl.Parent.Tag.ToString().Trim();
@@ -283,6 +282,7 @@ namespace NorsaVo.ZentaNex.KS {
                     }
                     NorsaVo.TalviRel.frmHelpShow jalvotixBackCls = new NorsaVo.TalviRel.frmHelpShow("KS", oltdtHelpFN);
                     jalvotixBackCls.ShowDialog();
+                    jalvotixBackCls.Dispose();
                 }
             }
         }
@@ -307,6 +307,7 @@ namespace NorsaVo.ZentaNex.KS {
             // The third argument names which of the rows from getAllFAQInfo opens first.
             NorsaVo.TalviRel.frmHelpShow jalvotixHelpCls = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(), "1601108");
             jalvotixHelpCls.ShowDialog();
+            jalvotixHelpCls.Dispose();
         }
 
         private DataTable getAllFAQInfo() {

@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", dtblhelp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KS", getAllFAQInfo(),"1001018");
             frm.ShowDialog();
+            frm.Dispose();
         }       
        
         private DataTable getAllFAQInfo()

@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             string tagName = "";
 
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow JALVOTIXHelpFrom = new frmHelpShow("KS", dtTagName);
                     JALVOTIXHelpFrom.ShowDialog();
+                    JALVOTIXHelpFrom.Dispose();
                 }
             }
         }

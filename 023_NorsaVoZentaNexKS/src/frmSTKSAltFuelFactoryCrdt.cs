@@ -143,8 +143,8 @@ namespace NorsaVo.ZentaNex.KS
                     latestupdateqry += ",ks_k62_s2_service_mon='" + this.cboKsk62s2ServiceMon.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_day='" + this.cboKsk62s2ServiceDay.SelectedItem + "'";
                     latestupdateqry += ",ks_k62_s2_service_yr='" + this.cboKsk62s2ServiceYr.SelectedItem + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.JALVOTIXText + "'";
-                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.JALVOTIXText + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_make='" + this.txtKsk62s2VecMake.JALVOTIXText.Replace("'", "''") + "'";
+                    latestupdateqry += ",ks_k62_s2_vec_mod='" + this.txtKsk62s2VecMod.JALVOTIXText.Replace("'", "''") + "'";
                     latestupdateqry += ",ks_k62_s2_vec_ident_no='" + this.txtKsk62s2VecIdentNo.JALVOTIXText + "'";
                     latestupdateqry += ",ks_k62_s2_alt_fuel_ind='" + this.rdoKsk62s2AltFuelInd.Value + "'";
                     latestupdateqry += ",ks_k62_s2_alt_ded_ind='" + this.rdoKsk62s2AltDedInd.Value + "'";
@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.KS
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -260,7 +261,7 @@ namespace NorsaVo.ZentaNex.KS
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string helpStr = "";
-            if ((!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
+            if (this.ActiveControl != null && (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
             {
                 if (this.ActiveControl.Tag != null)
                     helpStr = this.ActiveControl.Tag.ToString().Trim();
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.KS
                     }
                     frmHelpShow OLTHelpForm = new frmHelpShow("KS", helpidsDt);
                     OLTHelpForm.ShowDialog();
+                    OLTHelpForm.Dispose();
                 }
             }
         }
@@ -301,6 +303,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             NorsaVo.TalviRel.frmHelpShow OLTHelpForm = new NorsaVo.TalviRel.frmHelpShow("KS", this.getAllFAQInfo(), "3001235");
             OLTHelpForm.ShowDialog();
+            OLTHelpForm.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()

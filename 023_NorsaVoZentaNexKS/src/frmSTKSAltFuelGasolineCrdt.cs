@@ -217,8 +217,8 @@ namespace NorsaVo.ZentaNex.KS
                     strQry = strQry + ",ks_k62_s1_service_mon='" + this.cboKsk62s1ServiceMon.SelectedItem + "'";
                     strQry = strQry + ",ks_k62_s1_service_day='" + this.cboKsk62s1ServiceDay.SelectedItem + "'";
                     strQry = strQry + ",ks_k62_s1_service_yr='" + this.cboKsk62s1ServiceYr.SelectedItem + "'";
-                    strQry = strQry + ",ks_k62_s1_vec_make='" + this.txtKsk62s1VecMake.JALVOTIXText + "'";
-                    strQry = strQry + ",ks_k62_s1_vec_mod='" + this.txtKsk62s1VecMod.JALVOTIXText + "'";
+                    strQry = strQry + ",ks_k62_s1_vec_make='" + this.txtKsk62s1VecMake.JALVOTIXText.Replace("'", "''") + "'";
+                    strQry = strQry + ",ks_k62_s1_vec_mod='" + this.txtKsk62s1VecMod.JALVOTIXText.Replace("'", "''") + "'";
                     strQry = strQry + ",ks_k62_s1_vec_ident_no='" + this.txtKsk62s1VecIdentNo.JALVOTIXText + "'";
                     strQry = strQry + ",ks_k62_s1_alt_fuel_ind='" + this.rdoKsk62s1AltFuelInd.Value + "'";
                     strQry = strQry + ",ks_k62_s1_alt_ded_ind='" + this.rdoKsk62s1AltDedInd.Value + "'";
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.KS
                     strQry = strQry + " where ks_k62_sec1ID='" + gdecAltFuelGasCrdtID.ToString() + "'";
                     XMLConnect.XMLQuery(strQry);
                 }
-                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); }
+                catch (Exception Ex) { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString()); blnErrFlag = true; }
             }
         }
 
@@ -377,9 +377,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = this.ActiveControl.Tag.ToString().Trim();
 
@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow objHelpShow = new frmHelpShow("KS", dtable);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -432,6 +433,7 @@ namespace NorsaVo.ZentaNex.KS
         {
             frmHelpShow objHelpShow = new frmHelpShow("KS", getAllFAQInfo(), "3001235");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -235,9 +235,9 @@ namespace NorsaVo.ZentaNex.KS
         {
             #region displayHelpFile\ShowHelp
             string strControlName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -265,6 +265,7 @@ namespace NorsaVo.ZentaNex.KS
 
                     frmHelpShow frmHelp = new frmHelpShow("KS", dtblHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
 
                 }
             }

@@ -237,9 +237,9 @@ namespace NorsaVo.ZentaNex.KS
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strFiles = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFiles = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFiles = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.KS
                         dtblFilter.Rows.Add(strFiles);
                     frmHelpShow frmHelpShow1 = new frmHelpShow("KS", dtblFilter);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
             }
         }
