@@ -316,7 +316,7 @@ namespace NorsaVo.ZentaNex.KS
             this.lblKsk60OrgName.Name = "lblKsk60OrgName";
             this.lblKsk60OrgName.Size = new System.Drawing.Size(160, 15);
             this.lblKsk60OrgName.TabIndex = 3;
-            this.lblKsk60OrgName.Text = "Name of Historic Property";
+            this.lblKsk60OrgName.Text = "Name of qualified business";
             this.lblKsk60OrgName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // cboKsK88BBusiDay
