@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k88 where ks_k88ID='" + recID + "'");
                 }
                 ReloadK88CrdtSummary();
+                CalculateRefundMeter();
             }
         }
 
