@@ -23,8 +23,8 @@ namespace NorsaVo.ZentaNex.KS
     public class OLTSTKSK89 : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// Set by ValidateInputs. It is reset to false at the start of every call, so it only
-        /// reflects the most recent validation, which may have been a single field.
+        /// Set by ValidateInputs and by a failed save. It is reset to false at the start of every
+        /// validation, so it only reflects the most recent validation, which may have been a single field.
         /// </summary>
         private bool blnErrFlag;
         private string gstrAction;
@@ -244,6 +244,10 @@ namespace NorsaVo.ZentaNex.KS
             if (!blnErrFlag)
             {
                 VerifyAndSaveCustomerInfo();
+                if (blnErrFlag)
+                {
+                    return;
+                }
                 CalculateRefundMeter();
                 OLTSTKSK89Summary oSummary = new OLTSTKSK89Summary();
                 oSummary.Location = new Point(168, 2);
@@ -327,6 +331,7 @@ namespace NorsaVo.ZentaNex.KS
             catch (Exception exp)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
