@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.KS
                     TalviRel.draveLia objSendErrorReport =
                         new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     objSendErrorReport.ShowDialog();
+                    blnErrFlag = true;
                     Dispose();
 
 
