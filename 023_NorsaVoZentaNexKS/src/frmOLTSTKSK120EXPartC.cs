@@ -181,7 +181,7 @@ namespace NorsaVo.ZentaNex.KS
 
             if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
