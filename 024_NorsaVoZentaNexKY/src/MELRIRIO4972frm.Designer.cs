@@ -39,6 +39,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     NorsaVo.TalviRel.talsaNorNew frmobj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmobj.ShowDialog();
+                    frmobj.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
