@@ -111,8 +111,8 @@ namespace NorsaVo.ZentaNex.KY
         }
 
         /// <summary>
-        /// Saves only while blnErrFlag is false; nothing on this screen sets it true, so a save
-        /// failure is logged and does not stop navigation.
+        /// Saves only while blnErrFlag is false; a save failure is logged and sets blnErrFlag, so
+        /// navigation stops.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -147,6 +147,8 @@ namespace NorsaVo.ZentaNex.KY
                 this.Parent.Controls.Add(ds);
                 this.Parent.Controls[this.Name].Dispose();
             }
+            else
+                blnErrFlag = false;
         }
 
         /// <summary>
@@ -189,6 +191,7 @@ namespace NorsaVo.ZentaNex.KY
             catch (Exception exSave)
             {
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exSave.Message.ToString());
+                blnErrFlag = true;
             }
         }
         
@@ -200,11 +203,11 @@ namespace NorsaVo.ZentaNex.KY
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string strContextHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strContextHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strContextHelpFile = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strContextHelpFile != "")
                 {
@@ -250,6 +253,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow frmobj = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM4972KLN9");
             frmobj.ShowDialog();
+            frmobj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
