@@ -216,9 +216,9 @@ namespace NorsaVo.ZentaNex.KY
             // shown.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQ != "")
@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.KY
                         dt.Rows.Add(strFAQ);
                     frmHelpShow OBJfrmHelpShow = new frmHelpShow("KY", dt);
                     OBJfrmHelpShow.ShowDialog();
+                    OBJfrmHelpShow.Dispose();
                 }
             }
         }
@@ -270,6 +271,7 @@ namespace NorsaVo.ZentaNex.KY
             // Help file "1001013" is passed both as the table's row and as the starting entry.
             frmHelpShow OBJfrmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
             OBJfrmHelpShow.ShowDialog();
+            OBJfrmHelpShow.Dispose();
         }
         /// <summary>
         /// Function to list data for Retrieval and FAQ.
