@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.KY
 
         #region "Global Variables"
         /// <summary>
-        /// This flag is never set to true in this class, so the save handler always proceeds.
+        /// This flag is set when SaveData fails; the save handler then clears it and stops before navigating.
         /// </summary>
         private bool blnErrFlag = false;
         private System.ComponentModel.IContainer components = null;
@@ -119,6 +119,11 @@ namespace NorsaVo.ZentaNex.KY
             if (!blnErrFlag)
             {
                 SaveData();
+                if (blnErrFlag)
+                {
+                    blnErrFlag = false;
+                    return;
+                }
 
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", Name, "KY");
 
@@ -180,6 +185,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
