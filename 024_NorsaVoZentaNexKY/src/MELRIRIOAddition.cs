@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // The next screen is added before this one is disposed, so the parent is never left
             // empty. If blnErrFlag is set, the user stays on this screen.
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -336,6 +338,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow fhs = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001012");
             fhs.ShowDialog();
+            fhs.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
