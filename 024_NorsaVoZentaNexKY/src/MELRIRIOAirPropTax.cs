@@ -214,9 +214,10 @@ namespace NorsaVo.ZentaNex.KY
         #region "Save and Continue"
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            this.blnErrFlag = false;
             this.VerifyAndSaveCustomerInfo();
-            // blnErrFlag is never set to true in this class, so navigation always runs after the
-            // save attempt.
+            // blnErrFlag is set to true when the save fails, so navigation runs only after a
+            // successful save.
             if (!this.blnErrFlag)
             {
                 // 60 is the item ID passed to MELRIRIOTaxesNav.nextcall to pick the page that
@@ -265,13 +266,14 @@ namespace NorsaVo.ZentaNex.KY
                 strQueryClause = strQueryClause + ",ky_air_final_return='" + Convert.ToInt16(ChkKyAirFinalReturn.Checked) + "'";
                 strQueryClause = strQueryClause + ",ky_prop_tax_air_ind='" + rdoKyPropTaxAirInd.Value + "'";
                 XMLConnect.XMLQuery(strQueryClause);
-                // Errors from any step, including the session-history insert, are only stored and
-                // not rethrown. The caller goes on as if the save succeeded.
+                // Errors from any step, including the session-history insert, are stored and not
+                // rethrown. blnErrFlag is set so the caller does not go on as if the save succeeded.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "KY");
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -390,12 +392,12 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 #region
                 // Once there are more than 4 rows the list shows a vertical scrollbar, so the last
-                // column is narrowed by 18 pixels to avoid a horizontal one. The width is reduced
-                // on every reload with more than 4 rows, so repeated reloads keep shrinking it.
+                // column is narrowed by 18 pixels to avoid a horizontal one. The width is taken
+                // from the designer width of 187, so repeated reloads do not keep shrinking it.
                 if (objdt.Rows.Count > 4)
                 {
                     int LastCol = lvwKyPropTaxAir.Columns.Count - 1;
-                    lvwKyPropTaxAir.Columns[LastCol].Width = lvwKyPropTaxAir.Columns[LastCol].Width - 18;
+                    lvwKyPropTaxAir.Columns[LastCol].Width = 187 - 18;
                 }
                 #endregion
             }
