@@ -273,9 +273,9 @@ namespace NorsaVo.ZentaNex.KY
             string strHelpFileNumbers = string.Empty;
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != string.Empty)
+                if (this.ActiveControl.Name != string.Empty && this.ActiveControl.Tag != null)
                     strHelpFileNumbers = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != string.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != string.Empty)
                     strHelpFileNumbers = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileNumbers != string.Empty)
                 {
@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmHelpShow1 = new frmHelpShow("KY", getAllFAQInfo(), "1001014");
             frmHelpShow1.ShowDialog();
+            frmHelpShow1.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
