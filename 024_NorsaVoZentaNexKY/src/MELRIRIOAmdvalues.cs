@@ -131,6 +131,7 @@ namespace NorsaVo.ZentaNex.KY
         }
         private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (blnErrFlag == false)
             {
@@ -191,6 +192,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (System.Exception excep)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excep.Message.ToString());
                 }
             }
@@ -232,6 +234,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow objHelpFrm = new NorsaVo.TalviRel.frmHelpShow("KY", this.getAllFAQInfo(), "FAQKYFRM740XLN6");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
