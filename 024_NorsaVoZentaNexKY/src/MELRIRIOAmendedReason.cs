@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.KY
 		{
             frmHelpShow frmHelpShow = new frmHelpShow("KY", this.getAllFAQInfo(), "FAQKYFRM740XPARTIDE1");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
 		}
 
         public DataTable getAllFAQInfo()
@@ -267,9 +268,10 @@ namespace NorsaVo.ZentaNex.KY
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if (BraneNo.gblnIsReturnClosing || (this.blnErrFlag && BraneNo.gblnIsNaviLinkClicked))
