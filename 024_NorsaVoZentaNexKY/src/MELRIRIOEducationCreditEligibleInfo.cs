@@ -278,8 +278,10 @@ namespace NorsaVo.ZentaNex.KY
                         fileDT.Rows.Add(new object[] { helpStr });
 
                     NorsaVo.TalviRel.frmHelpShow _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001008");
+                    _frmHelpShow.Dispose();
                     _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", fileDT);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
@@ -365,11 +367,12 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked  || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared only while SaveData runs and is then set back to true,
+                // The link flag is cleared only while SaveData runs and is then restored,
                 // so later checks in this method still see the link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
