@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.KY
             catch (Exception ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }
         }
 
@@ -299,9 +300,8 @@ namespace NorsaVo.ZentaNex.KY
             strQuery += "ky_8863_stssn='" + Convert.ToString(this.cboStudentSSN.Value).Replace("'", "''") + "'";
             strQuery += ",ky_8863_stname='" + strName.Replace("'", "''") + "'";
             // The expense text is converted to a double before rounding. A value that will not
-            // convert throws, and the catch in VerifyAndSaveCustomerInfo only records the
-            // exception. The navigation step after it is still allowed, because blnErrFlag stays
-            // false.
+            // convert throws, and the catch in VerifyAndSaveCustomerInfo records the exception
+            // and sets blnErrFlag, so the navigation step after it is skipped.
             strQuery += ",ky_8863_qua_exp_inp='" + BraneNo.JALVOTIXRound(Convert.ToDouble(txtKYStudentQualifiedExpense.JALVOTIXText)) + "'";
             strQuery += ",ky_8863_insti_name='" + txtKYNameOfInstitution.JALVOTIXText.Replace("'", "''") + "'";
             strQuery += ",ky_8863_insti_addr='" + txtKYAddressOfInstitution.JALVOTIXText.Replace("'", "''") + "'";
@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.KY
            
             frmHelpShow objFAQ = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
             objFAQ.ShowDialog();
+            objFAQ.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -496,13 +497,14 @@ namespace NorsaVo.ZentaNex.KY
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // A tab change, a navigation link or a closing return saves the entry before disposal.
-            // The link flag is cleared for the save and set again afterwards, so the checks below
-            // still see that a link was clicked.
+            // The link flag is cleared for the save and restored afterwards, so the checks below
+            // still see whether a link was clicked.
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }           
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
