@@ -203,9 +203,9 @@ namespace NorsaVo.ZentaNex.KY
             // topics, each added as its own row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -227,9 +227,9 @@ namespace NorsaVo.ZentaNex.KY
                         dtFAQInfo.Rows.Add(new object[] { strFileName });
                     }
 
-                    frmDisp = new frmHelpShow("KY", getAllFAQInfo(), "1001014");
                     frmDisp = new frmHelpShow("KY", dtFAQInfo);
                     frmDisp.ShowDialog();
+                    frmDisp.Dispose();
                 }
             }
         }
@@ -292,13 +292,14 @@ namespace NorsaVo.ZentaNex.KY
 
                 // A tab change, a navigation link or closing the return triggers disposal without
                 // the Save button, so the entries are validated and saved here. The link flag is
-                // cleared around the call and then set back to true so the block below still sees
-                // the link click.
+                // cleared around the call and then restored so the block below still sees
+                // a link click.
                 if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true) || BraneNo.gblnIsReturnClosing)
                 {
+                    bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                     BraneNo.gblnIsNaviLinkClicked = false;
                     VerifyAndSaveCustomerInfo();
-                    BraneNo.gblnIsNaviLinkClicked = true;
+                    BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                 }
 
                 // A warning dialog appears only when the return is closing or a link click left
