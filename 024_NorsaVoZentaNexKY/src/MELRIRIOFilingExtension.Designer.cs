@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.KY
             this.txtKYExtAccNumRetype.JALVOTIXShowAsLabel = false;
             this.txtKYExtAccNumRetype.JALVOTIXText = "";
             this.txtKYExtAccNumRetype.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtKYExtAccNumRetype.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Numeric;
+            this.txtKYExtAccNumRetype.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.AlphaNumeric;
             this.txtKYExtAccNumRetype.JALVOTIXUpperCase = true;
             this.txtKYExtAccNumRetype.Size = new System.Drawing.Size(149, 18);
             this.txtKYExtAccNumRetype.TabIndex = 9;
