@@ -250,8 +250,8 @@ namespace NorsaVo.ZentaNex.KY
                     label5.Location = new System.Drawing.Point(414, 505);
                 }
                 // Both panels are disabled first and then re-enabled only from the stored
-                // indicators below. This later state replaces the enabled state set from st_filed
-                // near the top of the constructor.
+                // indicators below. A filing status that locks the screen disables the extension
+                // panel again after the radios are set.
                 pnlFilingExtension.Enabled = false;
                 pnlKYExtBankInfo.Enabled = false;
 
@@ -283,6 +283,9 @@ namespace NorsaVo.ZentaNex.KY
                     rdoKYFilExtQues.CheckedIndex = 0;
                 else
                     rdoKYFilExtQues.CheckedIndex = 1;
+
+                if (strFiledInd != "" && strFiledInd != "REJECTED" && strFiledInd != "READY")
+                    pnlFilingExtension.Enabled = false;
 
                 if (rdoKYFilExtQues.Value.ToString() == "1")
                 {
