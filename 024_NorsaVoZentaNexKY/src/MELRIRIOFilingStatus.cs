@@ -246,11 +246,12 @@ namespace NorsaVo.ZentaNex.KY {
             //validation on lost focus
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared around the save and set to true again afterwards,
-                // so later checks in this method see it set even if it was false on entry.
+                // The nav-link flag is cleared around the save and restored afterwards to its
+                // value on entry.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //End            
 
