@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.KY {
         }
         /// <summary>
         /// Validates every field and saves only when validation passes. Exceptions are logged, not
-        /// rethrown, so a failed save leaves blnErrFlag as validation set it.
+        /// rethrown, and they set blnErrFlag so that navigation stops on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.KY {
             catch (Exception e)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                this.blnErrFlag = true;
                 return;
             }
         }
