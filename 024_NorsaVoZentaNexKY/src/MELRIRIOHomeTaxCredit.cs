@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.KY
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (!blnErrFlag)
                     SaveData();
                 BraneNo.gblnIsNaviLinkClicked = true;
