@@ -369,11 +369,11 @@ namespace NorsaVo.ZentaNex.KY
 
             string strHelpVal = "";
             // Help text comes from the active control's Tag, or its parent's Tag when the control
-            // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
 
 
