@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.KY
 		//JALVOTIX Save and Continue
 		private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
 		{	
+			blnErrFlag = false;
 			VerifyAndSaveCustomerInfo();
 			if (!blnErrFlag)
 			{
@@ -177,6 +178,7 @@ namespace NorsaVo.ZentaNex.KY
 			}
 			catch (Exception e)
 			{
+				blnErrFlag = true;
 				NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, e.Message.ToString());
 			}
 		}
@@ -187,6 +189,7 @@ namespace NorsaVo.ZentaNex.KY
 			SaveData();
 			frmMELRIRIOLessee frm=new frmMELRIRIOLessee("Add","0");
 			frm.ShowDialog();
+			frm.Dispose();
 			ReloadLesseeSummary();
 			CalculateRefundMeter();
 		}
@@ -199,6 +202,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				frmMELRIRIOLessee frmselk=new frmMELRIRIOLessee("Edit",Convert.ToString(lvwKyPropTaxLessee.SelectedItems[0].Text));
 				frmselk.ShowDialog();
+				frmselk.Dispose();
 				ReloadLesseeSummary();
 				CalculateRefundMeter();		
 			}
@@ -211,6 +215,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew frmWarningScreen=new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				frmWarningScreen.ShowDialog();
+				frmWarningScreen.Dispose();
 					if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 					{
 						NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ky_form_lessee where ky_form_lesseeID="+lvwKyPropTaxLessee.SelectedItems[0].Text);
@@ -250,7 +255,7 @@ namespace NorsaVo.ZentaNex.KY
 				if(dtblReload.Rows.Count > 4)
 				{
 					int index = lvwKyPropTaxLessee.Columns.Count-1; 
-					lvwKyPropTaxLessee.Columns[index].Width = lvwKyPropTaxLessee.Columns[index].Width-18;
+					lvwKyPropTaxLessee.Columns[index].Width = 186-18;
 				}
 			}
 			catch (Exception eDataException)
@@ -336,11 +341,11 @@ namespace NorsaVo.ZentaNex.KY
 		{
 			string strHelpFiles = "";
 
-			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+			if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 					strHelpFiles = Convert.ToString(ActiveControl.Tag).Trim();
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
 				if (strHelpFiles != "")
@@ -389,6 +394,7 @@ namespace NorsaVo.ZentaNex.KY
 		{
 			NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("KY",getAllFAQInfo(),"1751666");
 			frm.ShowDialog();
+			frm.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
