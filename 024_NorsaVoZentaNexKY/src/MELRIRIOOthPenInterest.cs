@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void VerifyAndSaveCustomerInfo()
         {
+            this.blnErrFlag = false;
             try
             {
                 string strSQL = "update ky_740 set ";
@@ -147,6 +148,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception exception)
             {
+                this.blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
             }
         }
@@ -205,8 +207,10 @@ namespace NorsaVo.ZentaNex.KY
                     // The first instance is replaced at once by the one built from the tag table,
                     // and only that one is shown.
                     frmHelpShow show = new frmHelpShow("KY", this.getAllFAQInfo(), "1001001");
+                    show.Dispose();
                     show = new frmHelpShow("KY", table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
@@ -234,6 +238,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow show = new frmHelpShow("KY", this.getAllFAQInfo(), "FAQKYFRM740LN38b");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -263,8 +268,8 @@ namespace NorsaVo.ZentaNex.KY
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             this.VerifyAndSaveCustomerInfo();
-            // blnErrFlag is cleared by ValidateInputs and is not set elsewhere in this class, so
-            // the bank-information screen opens even when the save logged an exception.
+            // blnErrFlag is set when the save logs an exception, so the bank-information screen
+            // opens only after a save that did not fail.
             if (!this.blnErrFlag)
             {
                 MELRIRIOBankInfo info = new MELRIRIOBankInfo
