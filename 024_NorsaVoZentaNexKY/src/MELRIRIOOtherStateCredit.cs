@@ -487,14 +487,15 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false) // no errors exist then continue with the flow which was there on tab click
                 {
                     SaveData();
                 }
-                // gblnIsNaviLinkClicked is cleared around SaveData and set again afterwards, so
+                // gblnIsNaviLinkClicked is cleared around SaveData and restored afterwards, so
                 // the warning check below still sees the link click.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //check condition for script calculation verification
