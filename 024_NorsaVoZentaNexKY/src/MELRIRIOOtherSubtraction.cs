@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dtKYOtherSubtract.Rows.Count > 8) // to adjust the width while scroll bar appear
                 {
                     int i = lvwKYOtherAdd.Columns.Count - 1;
-                    lvwKYOtherAdd.Columns[i].Width = lvwKYOtherAdd.Columns[i].Width - 18;
+                    lvwKYOtherAdd.Columns[i].Width = 100 - 18;
                 }
                 // Caps the screen at 14 rows. With 13 rows Add stays enabled; with 14 it is
                 // disabled. The context-menu Add follows the same state.
@@ -488,11 +488,12 @@ namespace NorsaVo.ZentaNex.KY
             // To perform save and calc while tab change
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and set again afterwards, so the
-                // checks that follow still see that a navigation link caused this dispose.
+                // The navigation flag is cleared while saving and restored afterwards, so the
+                // checks that follow still see whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
