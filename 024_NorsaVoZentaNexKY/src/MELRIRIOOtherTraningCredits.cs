@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -402,6 +403,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (System.Exception ex)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
         }
@@ -411,11 +413,11 @@ namespace NorsaVo.ZentaNex.KY
         {
             string getVal = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     getVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     getVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (getVal != "")
@@ -463,6 +465,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740SECALN2");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
