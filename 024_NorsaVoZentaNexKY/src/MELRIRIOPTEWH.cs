@@ -97,9 +97,9 @@ namespace NorsaVo.ZentaNex.KY {
                 }
 
                 string strQuery = "update ky_withholding_info set ";
-                strQuery += "ky_pass_entity_name='" + txtKyValtavoName.JALVOTIXText + "'";
-                strQuery += ",ky_pass_entity_addr='" + txtKyValtavoAddress.JALVOTIXText + "'";
-                strQuery += ",ky_pass_entity_city='" + txtKyValtavoCity.JALVOTIXText + "'";
+                strQuery += "ky_pass_entity_name='" + txtKyValtavoName.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery += ",ky_pass_entity_addr='" + txtKyValtavoAddress.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery += ",ky_pass_entity_city='" + txtKyValtavoCity.JALVOTIXText.Replace("'", "''") + "'";
                 strQuery += ",ky_pass_entity_state='" + CboKyValtavoState.Value + "'";
                 strQuery += ",ky_pass_entity_zip='" + txtKyValtavoZip.JALVOTIXText + "'";
                 strQuery += ",ky_pass_entity_FEIN='" + txtKyValtavoFein.JALVOTIXText + "'";
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.KY {
 					txtKyValtavoZip.JALVOTIXErrorFlag = 1;
 					blnErrFlag = true;
 				}
-                else if (txtKyValtavoZip.JALVOTIXText.Trim().Length >= 5 && CboKyValtavoState.SelectedIndex > 0 && BraneNo.IsValidZip(CboKyValtavoState.Value.ToString().Trim(), txtKyValtavoZip.JALVOTIXText.Substring(0,5)) == 0) {
+                else if (txtKyValtavoZip.JALVOTIXText.Trim().Length >= 5 && CboKyValtavoState.SelectedIndex >= 0 && BraneNo.IsValidZip(CboKyValtavoState.Value.ToString().Trim(), txtKyValtavoZip.JALVOTIXText.Substring(0,5)) == 0) {
 					errproSTKY.SetError(txtKyValtavoZip, "Your Zipcode must have 5 digits");
 					txtKyValtavoZip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 					txtKyValtavoZip.JALVOTIXErrorFlag = 1;
@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.KY {
 
             showHelp = new frmHelpShow("KY", getAllFAQInfo(), "1001017");
             showHelp.ShowDialog();
+            showHelp.Dispose();
         }
 
 
