@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.KY
 					// Only this second form, built from the per-field file list, is shown.
 					objhelpfrm = new frmHelpShow("KY", dtFileName);
 					objhelpfrm.ShowDialog();
+					objhelpfrm.Dispose();
                 }
             }
         }
@@ -293,6 +294,7 @@ namespace NorsaVo.ZentaNex.KY
         { 
             frmHelpShow HelpForm = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740LN30b");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
