@@ -242,9 +242,9 @@ namespace NorsaVo.ZentaNex.KY
             String HelpURLLink = "";
             if (this.ActiveControl.Tag != null||this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpURLLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpURLLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (HelpURLLink != "")
                 {
