@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dt.Rows.Count > 8)
                 {
                     var columnIndex = (lvwKyPropTaxSchA.Columns.Count) - 1;
-                    lvwKyPropTaxSchA.Columns[columnIndex].Width = lvwKyPropTaxSchA.Columns[columnIndex].Width - 18;
+                    lvwKyPropTaxSchA.Columns[columnIndex].Width = 208 - 18;
                 }
             }
             catch (Exception ex)
