@@ -546,7 +546,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dtblData.Rows.Count > 8)
                 {
                     int intSubTract = this.lvwKyPropTaxSchB.Columns.Count - 1;
-                    this.lvwKyPropTaxSchB.Columns[intSubTract].Width = this.lvwKyPropTaxSchB.Columns[intSubTract].Width - 18;
+                    this.lvwKyPropTaxSchB.Columns[intSubTract].Width = 208 - 18;
                 }
             }
 			catch (Exception error_variable)
