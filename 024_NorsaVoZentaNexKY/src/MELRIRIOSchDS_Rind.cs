@@ -92,6 +92,7 @@ namespace NorsaVo.ZentaNex.KY
                 // limit is recomputed.
                 jalriFenDeleteConfirm frmDel = new jalriFenDeleteConfirm(lvwKyschDSR.SelectedItems[0].SubItems[1].Text, "delete from ky_sch_dsr where ky_sch_dsrID='" + lvwKyschDSR.SelectedItems[0].Text.Replace("'", "''") + "'");
                 frmDel.ShowDialog();
+                frmDel.Dispose();
                 ReloadValues();
             }
 
@@ -227,6 +228,7 @@ namespace NorsaVo.ZentaNex.KY
                 talsaNorNew frmwarn;
                 frmwarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmwarn.ShowDialog();
+                frmwarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolRecId = new StringCollection();
@@ -262,6 +264,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         ActionOnDeleteRecord(frmMult.gstrcolSelectedRecID);
                     }
+                    frmMult.Dispose();
 
 
                 }
@@ -329,7 +332,7 @@ namespace NorsaVo.ZentaNex.KY
             // Help comes from the active control's Tag when that control has a name. Otherwise it
             // comes from its parent's Tag. Several files are separated by '#' and each becomes one
             // row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
@@ -353,6 +356,7 @@ namespace NorsaVo.ZentaNex.KY
                     // file list from the Tag is shown.
                     frmhlp = new frmHelpShow("KY", dtblFileList);
                     frmhlp.ShowDialog();
+                    frmhlp.Dispose();
                 }
             }
 
@@ -375,6 +379,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmhlp = new frmHelpShow("KY", getAllFAQInfo(), "1001003");
             frmhlp.ShowDialog();
+            frmhlp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
