@@ -443,7 +443,7 @@ namespace  NorsaVo.ZentaNex.KY
                     txtkydsrzip.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
-                else if (txtkydsrzip.JALVOTIXText.Trim().Length >= 5 && cbokydsrstate.SelectedIndex>0 && BraneNo.IsValidZip(cbokydsrstate.Value.ToString().Trim(), txtkydsrzip.JALVOTIXText.Substring(0, 5)) == 0)
+                else if (txtkydsrzip.JALVOTIXText.Trim().Length >= 5 && cbokydsrstate.SelectedIndex>=0 && BraneNo.IsValidZip(cbokydsrstate.Value.ToString().Trim(), txtkydsrzip.JALVOTIXText.Substring(0, 5)) == 0)
                 {
                     errproSTKY.SetError(txtkydsrzip, "Your Zipcode must have 5 digits");
                     txtkydsrzip.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -545,9 +545,9 @@ namespace  NorsaVo.ZentaNex.KY
                     else
                         dt.Rows.Add(new object[] { strFileToDisplay });
 
-                    TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001003");
-                    objHelpShow = new TalviRel.frmHelpShow("KY", dt);
+                    TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("KY", dt);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
