@@ -13,8 +13,8 @@ namespace NorsaVo.ZentaNex.KY
     public partial class MELRIRIOSchFD : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// This flag is true while validation has found an error. It blocks saving and moving to
-        /// the next screen.
+        /// This flag is true while validation or saving has found an error. It blocks saving and
+        /// moving to the next screen.
         /// </summary>
         bool blnErrFlag = false;
 
@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.KY
                 catch (Exception ee)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ee.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -369,8 +370,8 @@ namespace NorsaVo.ZentaNex.KY
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
             VerifyAndSaveCustomerInfo();
-            // The flag is set only by validation. If the save itself throws, the exception is
-            // logged and navigation still goes ahead.
+            // The flag is set by validation, or when the save itself throws. In either case
+            // navigation does not go ahead.
             if (!blnErrFlag)
             {
                 string fileType = "";
