@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception iError)
                 {
+                    blnErrFlag = true;
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, iError.Message.ToString());
                 }
             }
@@ -247,9 +248,9 @@ namespace NorsaVo.ZentaNex.KY
             // becomes a row in the help table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpFileName != "")
                 {
@@ -270,6 +271,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmhelp = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001005");
                     frmhelp = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelpFile);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -279,6 +281,7 @@ namespace NorsaVo.ZentaNex.KY
             NorsaVo.TalviRel.frmHelpShow iDisplayForm;
             iDisplayForm = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001005");
             iDisplayForm.ShowDialog();
+            iDisplayForm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
