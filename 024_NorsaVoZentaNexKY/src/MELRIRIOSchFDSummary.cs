@@ -214,7 +214,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (prevSchFLDInfo.Rows.Count > 8)
                 {
                     int loc = lvwKySchFD.Columns.Count - 1;
-                    lvwKySchFD.Columns[loc].Width = lvwKySchFD.Columns[loc].Width - 18;
+                    lvwKySchFD.Columns[loc].Width = 235 - 18;
                 }
             }
             catch (Exception ex)
