@@ -518,6 +518,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception Ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
                 }
             }
@@ -570,7 +571,7 @@ namespace NorsaVo.ZentaNex.KY
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strFAQS = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "") strFAQS = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQS = Convert.ToString((this.ActiveControl.Parent.Tag)).Trim();
@@ -589,8 +590,10 @@ namespace NorsaVo.ZentaNex.KY
                     else dtbFAQ.Rows.Add(strFAQS);
 
                     NorsaVo.TalviRel.frmHelpShow frmFAQHelpSec = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(),"1001005");
+                    frmFAQHelpSec.Dispose();
                     frmFAQHelpSec = new NorsaVo.TalviRel.frmHelpShow("KY", dtbFAQ);
                     frmFAQHelpSec.ShowDialog();
+                    frmFAQHelpSec.Dispose();
                 }
             }
         }
