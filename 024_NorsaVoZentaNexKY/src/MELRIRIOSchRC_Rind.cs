@@ -188,13 +188,12 @@ namespace NorsaVo.ZentaNex.KY
             }
 
             // Above 8 rows the list shows a vertical scrollbar, so the last column is narrowed by
-            // 18 pixels to avoid a horizontal one. The width is reduced on every reload while the
-            // count stays above 8, so repeated reloads keep shrinking it, e.g. 144 becomes 126,
-            // then 108.
+            // 18 pixels to avoid a horizontal one. It starts from the designer width each time, so
+            // repeated reloads narrow it only once, e.g. 144 becomes 126.
             if (ds.Rows.Count > 8)
             {
                 int count = lvwKyschRCR.Columns.Count - 1;
-                lvwKyschRCR.Columns[count].Width = lvwKyschRCR.Columns[count].Width - 18;
+                lvwKyschRCR.Columns[count].Width = 144 - 18;
             }
 
             string colFilingStatus = "";
@@ -331,9 +330,8 @@ namespace NorsaVo.ZentaNex.KY
         {
             var strName = "";
             // The Tag of the focused control, or of its parent, names the help file or files,
-            // separated by '#'. ActiveControl is dereferenced without a null check, so focus must
-            // be inside this control when the menu is used.
-            if(ActiveControl.Tag != null ||  ActiveControl.Parent.Tag != null)
+            // separated by '#'. When no child control has focus, no help is shown.
+            if(ActiveControl != null && (ActiveControl.Tag != null ||  ActiveControl.Parent.Tag != null))
             {
                 // This tests Name, not Tag: a named control whose Tag is null gives an empty
                 // strName, and no help is shown.
