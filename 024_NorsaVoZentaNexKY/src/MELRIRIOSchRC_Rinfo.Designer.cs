@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.KY
             this.txtkytaxcrellet.JALVOTIXUpperCase = true;
             this.txtkytaxcrellet.Size = new System.Drawing.Size(105, 19);
             this.txtkytaxcrellet.TabIndex = 14;
-            this.txtkytaxcrellet.Tag = "FAQKYSCHRC-RSECBLN6";
+            this.txtkytaxcrellet.Tag = "FAQKYSCHRC-RSECBLN8";
             // 
             // label6
             // 
