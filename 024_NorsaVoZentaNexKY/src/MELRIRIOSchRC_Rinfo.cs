@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.KY
             Infragistics.Win.Misc.UltraButton OLTbtnCustSaveandFinish;
             if (gstrAction == "Edit")
             {
-                string strXMLQuery = "select ky_rcr_pr_sp_ind,ky_seca_typ_equ,ky_rev_code_less_ind,ky_rev_code_more_ind,ky_equ_pur_mm,ky_equ_pur_dd,ky_equ_pur_yy,ky_equ_dis_mm,ky_equ_dis_dd,ky_equ_dis_yy,ky_apr_crdt_mm,ky_apr_crdt_yy,ky_tax_crdt_app_rc,ky_tax_crdt_llet,ky_tax_crdt_inc from ky_sch_rcr_items";
+                string strXMLQuery = "select ky_rcr_pr_sp_ind,ky_seca_typ_equ,ky_rev_code_less_ind,ky_rev_code_more_ind,ky_equ_pur_mm,ky_equ_pur_dd,ky_equ_pur_yy,ky_equ_dis_mm,ky_equ_dis_dd,ky_equ_dis_yy,ky_apr_crdt_mm,ky_apr_crdt_yy,ky_tax_crdt_app_rc,ky_tax_crdt_llet,ky_tax_crdt_inc";
                 strXMLQuery = strXMLQuery + " from ky_sch_rcr_items where ky_sch_rcr_itemsID='" + KyValtavoWhRecordId + "'";
                 dtXMLData = NorsaVo.TalviRel.XMLConnect.XMLQuery(strXMLQuery);
                 if (dtXMLData.Rows.Count > 0)
@@ -130,6 +130,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow frmFAQ = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001004");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -371,9 +372,9 @@ namespace NorsaVo.ZentaNex.KY
             String FAQName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (FAQName != "")
                 {
@@ -391,8 +392,10 @@ namespace NorsaVo.ZentaNex.KY
                         dtHelp.Rows.Add(new object[] { FAQName });
 
                     NorsaVo.TalviRel.frmHelpShow frmFAQ = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001004");
+                    frmFAQ.Dispose();
                     frmFAQ = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelp);
                     frmFAQ.ShowDialog();
+                    frmFAQ.Dispose();
                 }
             }
         }
