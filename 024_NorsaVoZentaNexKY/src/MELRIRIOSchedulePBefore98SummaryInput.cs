@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.KY
             catch (Exception ex)
             {
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }            
 		}
 
