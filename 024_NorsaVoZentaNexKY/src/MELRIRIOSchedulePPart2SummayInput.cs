@@ -194,6 +194,9 @@ namespace NorsaVo.ZentaNex.KY {
             {
                 if (strCheckName == "ALL" || strCheckName == "txtOwenershipPer")
                 {
+                    txtExePer.txtData.BackColor = System.Drawing.Color.White;
+                    errproSTKY.SetError(txtExePer, "");
+                    txtExePer.JALVOTIXErrorFlag = 0;
                     if (BraneNo.FormatAmount(txtExePer.JALVOTIXText) > 100)
                     {
                         errproSTKY.SetError(txtExePer, "Percentage should not greater than 100");
@@ -280,6 +283,7 @@ namespace NorsaVo.ZentaNex.KY {
                  this.CalculateRefundMeter();
 			}
 			catch (Exception ex) {
+				blnErrFlag = true;
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 		}
