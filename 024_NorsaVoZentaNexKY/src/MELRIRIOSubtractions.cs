@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.KY
         private void VerifyAndSaveCustomerInfo()
         {
 
+            blnErrFlag = false;
             if (blnErrFlag == false)
             {
                 //to set the query tag 
@@ -221,6 +222,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                     Exc.Message.ToString());
+                blnErrFlag = true;
             }
         }
         #region "Context Menu Click Event section"
@@ -265,9 +267,11 @@ namespace NorsaVo.ZentaNex.KY
                         dtHelp.Rows.Add(strNavigation);
 
                     help = new frmHelpShow("KY", getAllFAQInfo(), "1001012");
+                    help.Dispose();
                     // Pass the variable Navigation, First Time there is only one Filename
                     help = new frmHelpShow("KY", dtHelp);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -308,6 +312,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow tmphelp = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYSCHMLN13");
             tmphelp.ShowDialog();
+            tmphelp.Dispose();
         }
 
         /// <summary> This function will load all informations ragarding this screen into a datatable.        
