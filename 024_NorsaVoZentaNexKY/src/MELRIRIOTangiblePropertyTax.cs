@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY
                 txtKyTangNaics.JALVOTIXText = _jalriFenBusinessCodeInfo.SelectCode;
                 txtKyPropNaicsBusiType.JALVOTIXText = _jalriFenBusinessCodeInfo.SelectMainBusi.Replace("[:COMMA:]", ",");
             }
+            _jalriFenBusinessCodeInfo.Dispose();
         }
 
 
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.KY
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
 
             if (!blnErrFlag)
@@ -297,6 +299,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception Error)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Error.Message.ToString());
             }
         }
@@ -306,9 +309,9 @@ namespace NorsaVo.ZentaNex.KY
             string gstrRegionName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gstrRegionName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     gstrRegionName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (gstrRegionName != "")
                 {
@@ -327,6 +330,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow hs = new frmHelpShow("KY", HelpFAQ);
                     hs.ShowDialog();
+                    hs.Dispose();
 
                 }
             }
@@ -351,6 +355,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow hs = new frmHelpShow("KY", getAllFAQInfo(), "1001223");
             hs.ShowDialog();
+            hs.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
