@@ -109,6 +109,7 @@ namespace NorsaVo.ZentaNex.KY
         }
         private void VerifyAndSaveCustomerInfo()
         {
+            blnErrFlag = false;
             if (!blnErrFlag)
             {
                 BraneNo.gstrRegionName = "JALVOTIXUpdate";
@@ -192,6 +193,7 @@ namespace NorsaVo.ZentaNex.KY
 
            catch (Exception ex)
            {
+              blnErrFlag = true;
               BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
            }
         }
@@ -203,9 +205,9 @@ namespace NorsaVo.ZentaNex.KY
             string sHelpfilePath = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     sHelpfilePath = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     sHelpfilePath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (sHelpfilePath != "")
                 {
