@@ -304,12 +304,12 @@ namespace NorsaVo.ZentaNex.KY
                     lvwOTPComments.Items.Add(new System.Windows.Forms.ListViewItem(SubItems));
                 }
                 // Past 8 rows the list shows a vertical scroll bar. The last column is narrowed by
-                // 18 each time this runs with more than 8 rows, so repeated reloads keep shrinking
-                // it, e.g. 327 becomes 309 and then 291.
+                // 18 from its designer width each time this runs with more than 8 rows, so repeated
+                // reloads leave it at 309.
                 if (a_record.Rows.Count > 8)
                 {
                     int intPos = lvwOTPComments.Columns.Count - 1;
-                    lvwOTPComments.Columns[intPos].Width = lvwOTPComments.Columns[intPos].Width - 18;
+                    lvwOTPComments.Columns[intPos].Width = 327 - 18;
                 }
             }
             catch (System.Exception exc)
