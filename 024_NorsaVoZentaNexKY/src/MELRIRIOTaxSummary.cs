@@ -270,7 +270,7 @@ namespace NorsaVo.ZentaNex.KY
             {
 
                 gPriIntExa = loData.Rows[0]["ky_PEW_pri_amtexceed_ind"].ToString().Trim();
-                gSpoIntExa = loData.Rows[0]["ky_PEW_sp_amtexceed_ind"].ToString();
+                gSpoIntExa = loData.Rows[0]["ky_PEW_sp_amtexceed_ind"].ToString().Trim();
 
                 gPriIntExb = BraneNo.FormatAmount(loData.Rows[0]["ky_penexcluwk_ln4_p"].ToString());
                 gSpoIntExb = BraneNo.FormatAmount(loData.Rows[0]["ky_penexcluwk_ln4_s"].ToString());
@@ -551,9 +551,10 @@ namespace NorsaVo.ZentaNex.KY
             // method still see it.
             if ((BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs after the save, so it sees the values just written.
             if (BraneNo.gblnVerifySTCalOnTabChange)
