@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.KY
             SaveData();
             frmSTKYScheduleJInfo ScheduleJInfoForm = new frmSTKYScheduleJInfo("Add", "0");
             ScheduleJInfoForm.ShowDialog();
+            ScheduleJInfoForm.Dispose();
             ReloadKYSchJSummary();
             CalculateRefundMeter();
         }
@@ -172,6 +173,7 @@ namespace NorsaVo.ZentaNex.KY
                 SaveData();
                 frmSTKYScheduleJInfo ScheduleJInfoForm = new frmSTKYScheduleJInfo("Edit", Convert.ToString(lvwKYSchJAdd.SelectedItems[0].Text));
                 ScheduleJInfoForm.ShowDialog();
+                ScheduleJInfoForm.Dispose();
                 ReloadKYSchJSummary();
                 CalculateRefundMeter();
             }
@@ -182,6 +184,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew warn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warn.ShowDialog();
+                warn.Dispose();
                 // Deletion depends on the global confirmation flag that the warning dialog sets.
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -201,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 frmSTKYScheduleJInfo ScheduleJInfoForm = new frmSTKYScheduleJInfo("Edit", Convert.ToString(lvwKYSchJAdd.SelectedItems[0].Text));
                 ScheduleJInfoForm.ShowDialog();
+                ScheduleJInfoForm.Dispose();
                 ReloadKYSchJSummary();
                 CalculateRefundMeter();
             }
@@ -307,6 +311,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew warn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warn.ShowDialog();
+                warn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -340,6 +345,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     ActionOnDeleteRecord(multiDelete.gstrcolSelectedRecID);
                 }
+                multiDelete.Dispose();
             }
         }
         private void ActionOnDeleteRecord(System.Collections.Specialized.StringCollection strcolRecIDtoDel)
@@ -398,8 +404,10 @@ namespace NorsaVo.ZentaNex.KY
                     else
                         customDT.Rows.Add(new Object[] { strTag });
                     hp = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001002");
+                    hp.Dispose();
                     hp = new TalviRel.frmHelpShow("KY", customDT);
                     hp.ShowDialog();
+                    hp.Dispose();
                 }
             }
         }
@@ -411,6 +419,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow fhs = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740NPLN27");
             fhs.ShowDialog();
+            fhs.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -459,12 +468,13 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
-                // The navigation flag is cleared while saving and set again afterwards, so the
-                // save runs as a plain save and the check below still sees that a navigation link
+                // The navigation flag is cleared while saving and restored afterwards, so the
+                // save runs as a plain save and the check below still sees whether a navigation link
                 // was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
@@ -479,6 +489,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The error is dropped only when the warning dialog allowed it to be bypassed.
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
