@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.KY
         /// </summary>
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             //nextcall Switch cond
             if (!blnErrFlag)
@@ -297,6 +298,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception exJALVOTIXStoreEx1)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exJALVOTIXStoreEx1.Message.ToString());
             }
         }
@@ -416,13 +418,12 @@ namespace NorsaVo.ZentaNex.KY
                     lvwKyPropTaxWater.Items.Add(new ListViewItem(strLoad));
                 }
                 // With more than 4 rows a vertical scroll bar appears, so the last column is
-                // narrowed by 18 pixels to make room for it. The width is reduced on every reload
-                // that has more than 4 rows, so repeated reloads keep narrowing the column.
+                // narrowed by 18 pixels from its designer width to make room for it.
                 if (dtblpproptxcrft.Rows.Count > 4)
                 {
                     int intlstwatercraft_width = lvwKyPropTaxWater.Columns.Count - 1;
                     //FIX 19DEC TO ACCOMODATE SCROLL BAR
-                    lvwKyPropTaxWater.Columns[intlstwatercraft_width].Width = lvwKyPropTaxWater.Columns[intlstwatercraft_width].Width - 18;
+                    lvwKyPropTaxWater.Columns[intlstwatercraft_width].Width = 186 - 18;
                 }
             }
             catch (Exception exJALVOTIXStoreEx1)
