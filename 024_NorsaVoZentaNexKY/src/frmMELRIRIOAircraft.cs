@@ -85,8 +85,8 @@ namespace NorsaVo.ZentaNex.KY
                 // after it, so it is visible to whatever runs during disposal.
                 BraneNo.gblnIsReturnClosing = true;
                 this.Dispose();
-                // blnErrFlag is never set in this class, so this cancel only takes effect if the
-                // flag is set elsewhere.
+                // blnErrFlag is set in this class only when a save fails, so this cancel only
+                // takes effect after a failed save.
                 if (blnErrFlag) e.Cancel = true;
                 BraneNo.gblnIsReturnClosing = false;
                 BraneNo.gblnCanBypassWarn = false;
@@ -98,9 +98,10 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // The form closes only when no error flag is set; save failures are logged inside the
-            // save routine and do not raise this flag.
+            // save routine and raise this flag.
             if (!blnErrFlag)
             {
                 blnIsSaveClicked = true;
@@ -162,6 +163,7 @@ namespace NorsaVo.ZentaNex.KY
                 catch (Exception excep)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
