@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            this.blnErrFlag = false;
             this.VerifyAndSaveCustomerInfo();
             if (this.blnErrFlag == false)
             {
@@ -131,6 +132,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception exc)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -202,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow frmHelp = new frmHelpShow("KY", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
