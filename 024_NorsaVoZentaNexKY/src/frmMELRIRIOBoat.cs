@@ -87,6 +87,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -141,6 +142,7 @@ namespace NorsaVo.ZentaNex.KY
 
                 catch (Exception exp)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
                 }
             }
@@ -159,7 +161,7 @@ namespace NorsaVo.ZentaNex.KY
             // is null.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     ContextHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     ContextHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
