@@ -102,6 +102,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // The dialog closes only when the error flag is clear. The save flag is set before
             // Close so that the closing handler skips its return-closing branch.
@@ -154,6 +155,7 @@ namespace NorsaVo.ZentaNex.KY
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
