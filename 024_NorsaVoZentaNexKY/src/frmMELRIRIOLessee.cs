@@ -186,7 +186,9 @@ namespace NorsaVo.ZentaNex.KY
 
 			cboLessYear.Items.Add("");
 			cboLessYr.Items.Add("");
+			cboLessMon.Items.Clear();
 			cboLessMon.Items.Add("");
+			cboLessDay.Items.Clear();
 			cboLessDay.Items.Add("");
 
             for (int i = BraneNo.TaxYear; i > 1900; i--)
@@ -196,11 +198,11 @@ namespace NorsaVo.ZentaNex.KY
 			}
 			for (int i = 1; i < 13; i++)
 			{
-				cboLessMon.Items.Add(i.ToString());
+				cboLessMon.Items.Add(i.ToString("00"));
 			}
 			for (int i = 1; i < 32; i++)
 			{
-				cboLessDay.Items.Add(i.ToString());
+				cboLessDay.Items.Add(i.ToString("00"));
 			}
 		}
 		#endregion
