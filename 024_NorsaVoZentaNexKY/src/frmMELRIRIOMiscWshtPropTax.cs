@@ -141,6 +141,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -269,7 +270,7 @@ namespace NorsaVo.ZentaNex.KY
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     DocPath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     DocPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtblHelpFilesList.Rows.Add(new object[] { DocPath });
                     frmHelpShow jalriFenHelp = new frmHelpShow("KY", dtblHelpFilesList);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
                 }
             }
         }
