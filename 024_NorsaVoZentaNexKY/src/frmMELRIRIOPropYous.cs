@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
