@@ -116,8 +116,8 @@ namespace NorsaVo.ZentaNex.KY
 
         void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            VerifyAndSaveCustomerInfo();
             ValidateInputs("ALL");
+            VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
                 blnIsSaveClicked = true;
@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.KY
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -190,20 +191,10 @@ namespace NorsaVo.ZentaNex.KY
         private void IntializeControls()
         {
             cbokyFoodyear.Items.Add("");
-            cbokyFoodmonth.Items.Add("");
-            cbokyFoodday.Items.Add("");
 
             for (int Savyear = BraneNo.TaxYear; Savyear > 1940; Savyear--)
             {
                 cbokyFoodyear.Items.Add(Savyear.ToString());
-            }
-            for (int SavMonth = 1; SavMonth < 13; SavMonth++)
-            {
-                cbokyFoodmonth.Items.Add(SavMonth.ToString());
-            }
-            for (int SavDay = 1; SavDay < 32; SavDay++)
-            {
-                cbokyFoodday.Items.Add(SavDay.ToString());
             }
 
             string filing_status = "";
@@ -461,7 +452,7 @@ namespace NorsaVo.ZentaNex.KY
 
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpRtfFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpRtfFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -483,6 +474,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow oFrm = new frmHelpShow("KY", dtValue);
                     oFrm.ShowDialog();
+                    oFrm.Dispose();
                 }
             }
 
