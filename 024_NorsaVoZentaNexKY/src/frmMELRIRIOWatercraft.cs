@@ -92,6 +92,7 @@ namespace NorsaVo.ZentaNex.KY
 
     private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
     {
+      this.blnErrFlag = false;
       this.VerifyAndSaveCustomerInfo();
       if (this.blnErrFlag)
         return;
@@ -125,6 +126,7 @@ namespace NorsaVo.ZentaNex.KY
       }
       catch (Exception ex)
       {
+        this.blnErrFlag = true;
         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
       }
     }
