@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtResNotInSubQry = XMLConnect.XMLQuery("select fed_schC_id from ma_schd_C");
                         for (int intCnt = 0; intCnt < dtResNotInSubQry.Rows.Count; intCnt++)
                         {
-                            if (!MA_nr_MAschC_ids.Contains(dtResNotInSubQry.Rows[intCnt]["fed_schC_id"].ToString()))
+                            if (!("#" + MA_nr_MAschC_ids + "#").Contains("#" + dtResNotInSubQry.Rows[intCnt]["fed_schC_id"].ToString() + "#"))
                             {
                                 XMLConnect.XMLQuery("delete from ma_schd_C where fed_schC_id='" + dtResNotInSubQry.Rows[intCnt]["fed_schC_id"].ToString() + "'");
                             }
