@@ -253,8 +253,8 @@ namespace NorsaVo.ZentaNex.MA
 
                 // A net long-term gain allows a deduction of half of that gain minus half of the
                 // short-term losses, floored at zero. ST_capitol_losses holds only negative parts,
-                // so subtracting half of it raises the deduction. Example: long-term gain 1,000
-                // and losses -400 give 500 + 200 = 700.
+                // so adding half of it lowers the deduction. Example: long-term gain 1,000
+                // and losses -400 give 500 - 200 = 300.
                 if (schB_long_term_cap_gn == 0)
                 {
                     Ln32_B = 0;
@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     ST_capitol_losses = System.Math.Round(ST_capitol_losses);
 
-                    Ln32_B = (double).5 * (schB_long_term_cap_gn) - (double).5 * (ST_capitol_losses);
+                    Ln32_B = (double).5 * (schB_long_term_cap_gn) + (double).5 * (ST_capitol_losses);
                     Ln32_B = System.Math.Round(Ln32_B);
                     if (Ln32_B < 0)
                     {
