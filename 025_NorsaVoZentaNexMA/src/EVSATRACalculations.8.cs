@@ -360,14 +360,14 @@ namespace NorsaVo.ZentaNex.MA
 
             // When Line10 has the same sign as the short-term result, no offset applies. Lines 16
             // to 18 are cleared and Line19 takes Line10 unchanged.
-            if (schDIS_part1_Line10 < 0 && schB_avail_short_term_loss <= 0)
+            if (schDIS_part1_Line10 < 0 && schB_shrt_trm_gn_lg_trm_gn <= 0)
             {
                 schDIS_part1_Line16 = 0;
                 schDIS_part1_Line17 = 0;
                 schDIS_part1_Line18 = 0;
                 schDIS_part1_Line19 = schDIS_part1_Line10;
             }
-            else if (schDIS_part1_Line10 > 0 && schB_shrt_trm_gn_lg_trm_gn >= 0)
+            else if (schDIS_part1_Line10 > 0 && schB_avail_short_term_loss >= 0)
             {
                 schDIS_part1_Line16 = 0;
                 schDIS_part1_Line17 = 0;
@@ -452,11 +452,11 @@ namespace NorsaVo.ZentaNex.MA
                 schDIS_part1_Line22 = 0;
                 schDIS_part1_Line23 = 0;
             }
-            else if (schDIS_part1_Line10 < 0 && schB_avail_short_term_loss <= 0)
+            else if (schDIS_part1_Line10 < 0 && schB_shrt_trm_gn_lg_trm_gn <= 0)
             {
                 schDIS_part1_Line19 = schDIS_part1_Line10;
             }
-            else if (schDIS_part1_Line10 > 0 && schB_shrt_trm_gn_lg_trm_gn >= 0)
+            else if (schDIS_part1_Line10 > 0 && schB_avail_short_term_loss >= 0)
             {
                 schDIS_part1_Line19 = schDIS_part1_Line10;
             }
@@ -559,11 +559,11 @@ namespace NorsaVo.ZentaNex.MA
                 schDIS_part1_Line22 = 0;
                 schDIS_part1_Line23 = 0;
             }
-            else if (schDIS_part1_Line10 < 0 && schB_avail_short_term_loss <= 0)
+            else if (schDIS_part1_Line10 < 0 && schB_shrt_trm_gn_lg_trm_gn <= 0)
             {
                 schDIS_part1_Line19 = schDIS_part1_Line10;
             }
-            else if (schDIS_part1_Line10 > 0 && schB_shrt_trm_gn_lg_trm_gn >= 0)
+            else if (schDIS_part1_Line10 > 0 && schB_avail_short_term_loss >= 0)
             {
                 schDIS_part1_Line19 = schDIS_part1_Line10;
             }
