@@ -707,7 +707,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
 
                 //PYR Ln 5
-                double ss1_1 = ss1 - a3;
+                double ss1_1 = System.Math.Max(ss1 - a3, 0);
                 //PYR spouse Ln 16
                 double ss2_0 = 0;
                 // The spouse's amounts are added only on a joint return. Otherwise ss2_0 stays 0.
@@ -724,7 +724,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
 
                     //PYR spouse Ln 18
-                    ss2_0 = sp1 - a7;
+                    ss2_0 = System.Math.Max(sp1 - a7, 0);
                 }
                 //PYR Ln 19
                 a8 = ss1_1 + ss2_0;
