@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.MA
                             blnErrFlag = true;
                         }
                     }
-                    if (cboSchcbLandlordState.SelectedIndex != 1)
+                    if (cboSchcbLandlordState.SelectedIndex != -1)
                     {
                         if ((strCheckName == "ALL") || (strCheckName == "txtSchcbLandlordZip"))
                         {
@@ -574,6 +574,8 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow Helptestvali = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001013");
                     NorsaVo.TalviRel.frmHelpShow HelpMessageForm = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
                     HelpMessageForm.ShowDialog();
+                    HelpMessageForm.Dispose();
+                    Helptestvali.Dispose();
 
                 }
             }
@@ -669,12 +671,13 @@ namespace NorsaVo.ZentaNex.MA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // Clear the navigation-link flag during the save and set it again afterwards. The
-                // save's own code reads shared flags, and the later checks in this method still
-                // need to see that a link was clicked.
+                // Clear the navigation-link flag during the save and restore its earlier value
+                // afterwards. The save's own code reads shared flags, and the later checks in this
+                // method still need to see whether a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
