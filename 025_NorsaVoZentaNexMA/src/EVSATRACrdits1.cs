@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.MA
                     oltmessage.ShowDialog();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
-                        XMLConnect.XMLQuery("delete from ma_oth_st_tax_cred where ma_oth_st_tax_credID='" + lvwOthStTaxPaidCreditSumm.SelectedItems[0].Text.Replace("'", "''") + "'");
+                        XMLConnect.XMLQuery("delete from ma_oth_st_tax_cred where ma_oth_st_tax_credID='" + lvwOthStTaxPaidCreditSumm.SelectedItems[0].SubItems[3].Text.Replace("'", "''") + "'");
                         // The meter is refreshed before the list is reloaded, so both reflect the
                         // removed record.
                         CalculateRefundMeter();
@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 for (int lngCount = 0; lngCount < lvwOthStTaxPaidCreditSumm.Items.Count; lngCount++)
                 {
-                    dtbColDescrip.Rows.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[1].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[2].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.Trim());
+                    dtbColDescrip.Rows.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[2].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[3].Text.Trim());
                 }
                 frmMultiEntryDelete multiEntry = new frmMultiEntryDelete("MA", "Credit for Income Tax Paid to Another State Summary", false, dtbColDescrip);
                 multiEntry.ShowDialog();
