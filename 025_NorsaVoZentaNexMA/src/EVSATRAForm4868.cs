@@ -127,7 +127,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 mblnCanAllowtoFileFormma4868 = false;
             }
-            if (intCountDays >= 0 || (dtStateExt.Rows.Count > 0 && strStExtFiled.Trim() != "ACCEPTED" && strStExtFiled.Trim() != "QUEUED" && strStExtFiled.Trim().IndexOf("TRANS") == -1))
+            if ((intCountDays >= 0 || (dtStateExt.Rows.Count > 0 && strStExtFiled.Trim() != "ACCEPTED" && strStExtFiled.Trim() != "QUEUED" && strStExtFiled.Trim().IndexOf("TRANS") == -1)) && !(intOtherSiteAmdInd == 1 || intAmdInd == 1 || strStFiled == "ACCEPTED"))
             {
                 mblnCanAllowtoFileFormma4868 = true;
             }
@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.MA
                         lblMA4868Note.Visible = true;
                         gbxFormQueuedMsg.BringToFront();
                         gbxFormQueuedMsg.Location = new System.Drawing.Point(5, 30);
-                        lblMA4868Note.Text = BraneNo.JALVOTIXTaxYearLabel("Your extension to file your Massachusetts tax return has been " + tmpstrMsg + " to Massachusetts State.  You have to send any money owed by you to Massachusetts State on or before April 18, " + BraneNo.TaxYear + " to avoid any tax penalty.");
+                        lblMA4868Note.Text = BraneNo.JALVOTIXTaxYearLabel("Your extension to file your Massachusetts tax return has been " + tmpstrMsg + " to Massachusetts State.  You have to send any money owed by you to Massachusetts State on or before April 18, " + (BraneNo.TaxYear + 1) + " to avoid any tax penalty.");
                         cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(cmdJALVOTIXSaveandContinue.Location.X, 406);
                     }
                     else
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.MA
                     lblMA4868Note.Visible = true;
                     gbxFormQueuedMsg.BringToFront();
                     gbxFormQueuedMsg.Location = new System.Drawing.Point(5, 30);
-                    lblMA4868Note.Text = BraneNo.JALVOTIXTaxYearLabel("Your extension to file your Massachusetts tax return has been accepted by the Massachusetts State.  You have to send any money owed by you to the Massachusetts State on or before April 18, " + BraneNo.TaxYear + "  to avoid any tax penalty.");
+                    lblMA4868Note.Text = BraneNo.JALVOTIXTaxYearLabel("Your extension to file your Massachusetts tax return has been accepted by the Massachusetts State.  You have to send any money owed by you to the Massachusetts State on or before April 18, " + (BraneNo.TaxYear + 1) + "  to avoid any tax penalty.");
                     cmdJALVOTIXSaveandContinue.Location = new System.Drawing.Point(cmdJALVOTIXSaveandContinue.Location.X, 406);
                     this.AutoScroll = false;
                 }
@@ -698,7 +698,7 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             string filename = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -728,6 +728,8 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frm1 = new frmHelpShow("MA", this.getAllFAQInfo(), "1001006");
                     frmHelpShow frm = new frmHelpShow("MA", dtableFAQ);
                     frm.ShowDialog();
+                    frm.Dispose();
+                    frm1.Dispose();
                 }
             }
         }
@@ -752,6 +754,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", this.getAllFAQInfo(), "1001006");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
