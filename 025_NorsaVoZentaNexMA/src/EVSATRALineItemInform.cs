@@ -276,11 +276,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared around the save and set back after, so the save
-                // runs with the flag off while the checks below still see it set.
+                // gblnIsNaviLinkClicked is cleared around the save and restored after, so the save
+                // runs with the flag off while the checks below still see its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
