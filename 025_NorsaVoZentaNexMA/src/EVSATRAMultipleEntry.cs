@@ -220,11 +220,11 @@ namespace NorsaVo.ZentaNex.MA
             String strHelpFile = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -247,9 +247,10 @@ namespace NorsaVo.ZentaNex.MA
                         {
                             FileNames.Rows.Add(new object[] { strHelpFile });
                         }
-                         new frmHelpShow("MA", getAllFAQInfo(), "1001014");
+                         new frmHelpShow("MA", getAllFAQInfo(), "1001014").Dispose();
                         frmHelpShow _frmHelpShow = new frmHelpShow("MA", FileNames);
                         _frmHelpShow.ShowDialog();
+                        _frmHelpShow.Dispose();
                     }
                 }
             }
