@@ -199,6 +199,7 @@ private void VerifyAndSaveCustomerInfo()
         catch (Exception exc)
         {
             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+            blnErrFlag = true;
         }
         CalculateRefundMeter();       
     }
@@ -270,6 +271,7 @@ private void cmdHelp_Click(object sender, System.EventArgs e)
 {
      NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN6");
      frm_help.ShowDialog();
+     frm_help.Dispose();
 }
 public DataTable getAllFAQInfo()
 {
