@@ -241,9 +241,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // This still runs when the update threw, because the exception is only logged, so
-                // a failed save still moves on and is recorded in session history.
+                // This still runs when the update threw; the error flag set above keeps the caller
+                // on this screen.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
