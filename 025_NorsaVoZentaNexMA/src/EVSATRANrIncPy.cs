@@ -154,11 +154,13 @@ else
 dtbHelp.Rows.Add(new object[] { strJALVOTIXActiveControlTag });
 }
 
-// This dialog is replaced on the next line before it is shown, so only the tag-based topics
+// This dialog is disposed and replaced before it is shown, so only the tag-based topics
 // appear.
 frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001002");
+frmHelp.Dispose();
 frmHelp = new frmHelpShow("MA", dtbHelp);
 frmHelp.ShowDialog();
+frmHelp.Dispose();
 
 
 }
@@ -187,6 +189,7 @@ private void cmdHelp_Click(object sender, EventArgs e)
 frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001002");
 
 frmHelp.ShowDialog();
+frmHelp.Dispose();
 }
 
 public DataTable getAllFAQInfo()
