@@ -125,15 +125,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string faqFileName = "";
-            // Use the active control's own tag when it has a name, and otherwise fall back to its
-            // parent's tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Use the active control's own tag when it has a name and a tag, and otherwise fall back
+            // to its parent's tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     faqFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else
                 {
                     faqFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow cLinks = new frmHelpShow("MA", dtHelp);
                     cLinks.ShowDialog();
+                    cLinks.Dispose();
                 }
             }
         }
