@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.MA
                     strSqlQuery = strSqlQuery + ",schZ_farm_fish_cred='" + EscapeSql(txtSchzFarFishCred.JALVOTIXText) + "'";
 
 					// The two updates run one after the other inside a single try; if the first
-					// throws, the second is skipped and the error is only logged.
+					// throws, the second is skipped, the error is logged and the save is marked as failed.
 					XMLConnect.XMLQuery(strSqlQuery);
 
 					strSqlQuery = "update ma_sch_rf set ";
@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch(Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				// The refund meter and the session history are updated even when a save threw an
 				// exception, because they sit outside the try.
@@ -468,10 +469,10 @@ namespace NorsaVo.ZentaNex.MA
 				txtSchzHistRehabCredNo.JALVOTIXErrorFlag = 0;
 				if (BraneNo.FormatAmount(txtSchzHistoricRehab.JALVOTIXText) > 0)
 				{
-					// Exactly seven characters are required: "HRC", three numeric characters, and
-					// a final character that must not be numeric, for example "HRC123A". A
-					// six-character value with no letter fails this length test.
-					if (txtSchzHistRehabCredNo.JALVOTIXText.Trim().Length != 7)
+					// Six or seven characters are required: "HRC", three numeric characters, and
+					// an optional final character that must not be numeric, for example "HRC123A".
+					// A six-character value with no letter passes this length test.
+					if (txtSchzHistRehabCredNo.JALVOTIXText.Trim().Length < 6 || txtSchzHistRehabCredNo.JALVOTIXText.Trim().Length > 7)
 					{				
 						errproOthCreditSec.SetError(txtSchzHistRehabCredNo,"Enter Certification Number in the Format of HRC -> 3 digits -> Optional Alpha Character");
 						txtSchzHistRehabCredNo.txtData.BackColor =  BraneNo.JALVOTIXErrColor;
@@ -479,7 +480,7 @@ namespace NorsaVo.ZentaNex.MA
 						blnErrFlag = true;						
 					}
 
-					else if (txtSchzHistRehabCredNo.JALVOTIXText.Trim().Length == 7)
+					else if (txtSchzHistRehabCredNo.JALVOTIXText.Trim().Length >= 6)
 					{
 						string Alpha4;
 						string Num7;
@@ -490,7 +491,7 @@ namespace NorsaVo.ZentaNex.MA
 
 						// IsNumeric returns 1 for numeric text, so a digit in the last position is
 						// rejected.
-						if (Alpha4.ToUpper() != "HRC" || BraneNo.IsNumeric(Num7) == 0 || BraneNo.IsNumeric(Alpha5) == 1)
+						if (Alpha4.ToUpper() != "HRC" || BraneNo.IsNumeric(Num7) == 0 || (Alpha5.Length == 1 && BraneNo.IsNumeric(Alpha5) == 1))
 						{						
 							errproOthCreditSec.SetError(txtSchzHistRehabCredNo,"Enter Certification Number in the Format of HRC -> 3 digits -> Optional Alpha Character");
 							txtSchzHistRehabCredNo.txtData.BackColor =  BraneNo.JALVOTIXErrColor;
@@ -704,12 +705,13 @@ namespace NorsaVo.ZentaNex.MA
 			// through Save and Continue.
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				// The link flag is cleared around the save and set again afterwards so the save
-				// runs as a normal save, while the warning check below still sees that a link was
+				// The link flag is cleared around the save and restored afterwards so the save
+				// runs as a normal save, while the warning check below still sees whether a link was
 				// clicked.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if (BraneNo.gblnVerifySTCalOnTabChange)
