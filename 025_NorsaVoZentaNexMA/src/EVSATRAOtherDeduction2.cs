@@ -538,9 +538,11 @@ namespace NorsaVo.ZentaNex.MA
                     }
 
                      frmHelpShow ohelpFAQs = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001021");
+                     ohelpFAQs.Dispose();
                    
                     frmHelpShow ohelp = new NorsaVo.TalviRel.frmHelpShow("MA", fileNames);
                     ohelp.ShowDialog();
+                    ohelp.Dispose();
                 }
             }
         }
