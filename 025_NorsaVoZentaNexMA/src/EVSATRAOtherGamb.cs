@@ -76,12 +76,13 @@ namespace NorsaVo.ZentaNex.MA
 
                 DataTable dt1 = XMLConnect.XMLQuery("select ma_st_lot_win from maform1");
 
+                other_gamb_elrevan = dOldAmount;
                 if (dt1.Rows.Count > 0)
                 {
                     // The federal figure is total W-2G winnings less state lottery winnings, e.g.
                     // W-2G rows of 1200 and 300 make 1500, and a lottery amount of 400 leaves
                     // 1100. If maform1 has no row, this subtraction is skipped and the figure
-                    // stays 0, not the W-2G total.
+                    // stays the W-2G total.
                     other_gamb_elrevan = dOldAmount - BraneNo.FormatAmount(dt1.Rows[0]["ma_st_lot_win"].ToString());
                 }
                 // The figure is floored at zero, e.g. lottery winnings of 2000 against a W-2G
@@ -200,9 +201,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 catch (Exception Ex)
                 {
-                    // A failed update is only logged. Execution still falls through to the refund
-                    // meter and the history push, so navigation continues.
+                    // A failed update is logged and marked as an error, so the screen does not
+                    // move on as if saved.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The refund meter is repositioned and this screen is recorded in session history
@@ -358,12 +360,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // Leaving by tab change, navigation link or closing the return still saves the
-                // entry. The link flag is cleared for the save and then set again, so the warning
-                // block below still sees the navigation.
+                // entry. The link flag is cleared for the save and then put back as it was.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
