@@ -292,9 +292,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The refund meter and session history are updated even if an update failed,
-                // because the catch above only logs the error.
+                // The refund meter and session history are updated even if an update failed; the
+                // catch above flags the error, so the screen does not move on.
                 CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name,"MA");
             }
