@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MA
                 // Filing indicator "1" together with part-year indicator "0" goes to the
                 // apportionment worksheet. Every other combination goes to deductions and marks a
                 // state tab change.
-                if (dttbl0.Rows[0]["state_filing_ind"].ToString() == "1" && dttbl1.Rows[0]["st_partyear_res_ind"].ToString() == "0")
+                if (dttbl0.Rows.Count > 0 && dttbl1.Rows.Count > 0 && dttbl0.Rows[0]["state_filing_ind"].ToString() == "1" && dttbl1.Rows[0]["st_partyear_res_ind"].ToString() == "0")
                 {
                     EVSATRANrApportWkshInd oltcs1040nrApportion = new EVSATRANrApportWkshInd();
                     oltcs1040nrApportion.Location = new Point(168, 2);
@@ -442,11 +442,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // The navigation-link flag is cleared only for the save call and then set back, so
                 // the checks below still see that the exit came through a link.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
