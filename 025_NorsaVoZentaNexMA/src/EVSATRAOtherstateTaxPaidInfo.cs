@@ -418,10 +418,10 @@ namespace NorsaVo.ZentaNex.MA
         /// </summary>
         private void cboMaostState_ValueChanged(object sender, EventArgs e)
         {
-            lblMaostRegInc.Text = "Enter the total regular income taxed by the state of " + cboMaostState.SelectedItem.ToString();
-            lblMaostIntDivInc.Text = "Enter the total interest and dividend income taxed by the state of " + cboMaostState.SelectedItem.ToString();
-            lblMaostStCapgnInc.Text = "Enter the total short-term capital gains and capital gains on collectibles taxed by the state of " + cboMaostState.SelectedItem.ToString();
-            lblMaostLtCapgnInc.Text = "Enter the total long-term capital gains taxed by the state of " + cboMaostState.SelectedItem.ToString();
+            lblMaostRegInc.Text = "Enter the total regular income taxed by the state of " + cboMaostState.Text;
+            lblMaostIntDivInc.Text = "Enter the total interest and dividend income taxed by the state of " + cboMaostState.Text;
+            lblMaostStCapgnInc.Text = "Enter the total short-term capital gains and capital gains on collectibles taxed by the state of " + cboMaostState.Text;
+            lblMaostLtCapgnInc.Text = "Enter the total long-term capital gains taxed by the state of " + cboMaostState.Text;
         }
         #endregion cboMaostState
 
@@ -764,11 +764,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // Cleared around the save and then set again, so the save runs while the flag is
-                // off and the warning check below still sees the navigation.
+                // Cleared around the save and then put back as it was, so the save runs while the
+                // flag is off.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //to check the entries
             if (BraneNo.gblnVerifySTCalOnTabChange)
