@@ -75,6 +75,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", Name, "MA");
@@ -308,11 +309,11 @@ namespace NorsaVo.ZentaNex.MA
             string h = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     h = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     h = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -335,6 +336,8 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow objDHELP = new frmHelpShow("MA", this.getAllFAQInfo(), "1001008");
                     frmHelpShow jalvoTixHelp = new frmHelpShow("MA", dt);
                     jalvoTixHelp.ShowDialog();
+                    jalvoTixHelp.Dispose();
+                    objDHELP.Dispose();
                 }
             }
         }
