@@ -438,7 +438,7 @@ namespace NorsaVo.ZentaNex.MA
             // 
             this.lblMaValtavoWthHld.BackColor = System.Drawing.Color.WhiteSmoke;
             this.lblMaValtavoWthHld.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMaValtavoWthHld.Location = new System.Drawing.Point(12, 171);
+            this.lblMaValtavoWthHld.Location = new System.Drawing.Point(12, 148);
             this.lblMaValtavoWthHld.Name = "lblMaValtavoWthHld";
             this.lblMaValtavoWthHld.Size = new System.Drawing.Size(453, 14);
             this.lblMaValtavoWthHld.TabIndex = 431;
@@ -479,7 +479,7 @@ namespace NorsaVo.ZentaNex.MA
             // 
             this.lblMa1099BWithholding.BackColor = System.Drawing.Color.WhiteSmoke;
             this.lblMa1099BWithholding.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMa1099BWithholding.Location = new System.Drawing.Point(12, 148);
+            this.lblMa1099BWithholding.Location = new System.Drawing.Point(12, 171);
             this.lblMa1099BWithholding.Name = "lblMa1099BWithholding";
             this.lblMa1099BWithholding.Size = new System.Drawing.Size(453, 14);
             this.lblMa1099BWithholding.TabIndex = 451;
