@@ -357,6 +357,8 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ObjfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001001");
                     frmHelpShow frmHelpShow1 = new frmHelpShow("MA", dtFAQ);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
+                    ObjfrmHelpShow.Dispose();
                 }
             }
         }
@@ -431,11 +433,13 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is held false during the save and set back to true
-                // afterwards, so the later checks still know a link caused this dispose.
+                // The navigation-link flag is held false during the save and set back to its
+                // earlier value afterwards, so the later checks still know whether a link caused
+                // this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
