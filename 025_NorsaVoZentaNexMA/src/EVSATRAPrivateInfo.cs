@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -196,11 +197,11 @@ namespace NorsaVo.ZentaNex.MA
             string stHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     stHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     stHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
