@@ -211,16 +211,16 @@ namespace NorsaVo.ZentaNex.MA
                     strQuery = "update ma_schd_RFC set ";
                     strQuery = strQuery + "ma_rfc_beginyear='" + cboMaRfcBeginyear.Value.ToString() + "'";
                     strQuery = strQuery + ",ma_rfc_endingyear='" + cboMaRfcEndingyear.Value.ToString() + "'";
-                    strQuery = strQuery + ",ma_rfc_comp_name='" + txtMaRfcCompName.JALVOTIXText + "'";
+                    strQuery = strQuery + ",ma_rfc_comp_name='" + txtMaRfcCompName.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",ma_rfc_FIN_num='" + strMaRfcFinNum + "'";
-                    strQuery = strQuery + ",ma_rfc_mail_add='" + txtMaRfcMailAdd.JALVOTIXText + "'";
-                    strQuery = strQuery + ",ma_rfc_city_name='" + txtMaRfcCityName.JALVOTIXText + "'";
+                    strQuery = strQuery + ",ma_rfc_mail_add='" + txtMaRfcMailAdd.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery = strQuery + ",ma_rfc_city_name='" + txtMaRfcCityName.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",ma_rfc_state_name='" + cboMaRfcStateName.Value.ToString() + "'";
                     strQuery = strQuery + ",ma_rfc_zip='" + strMaRfcLastfournum + "'";
-                    strQuery = strQuery + ",ma_rfc_cmprep_name='" + txtMaRfcCmprepName.JALVOTIXText + "'";
+                    strQuery = strQuery + ",ma_rfc_cmprep_name='" + txtMaRfcCmprepName.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",ma_rfc_cmpphn_areacode='" + strMaRfcCmpPapn + "'";
                     strQuery = strQuery + ",ma_rfc_cmprep_phone='" + strMaRfcCmpPhn + "'";
-                    strQuery = strQuery + ",ma_rfc_cmprep_email='" + txtMaRfcCmprepEmail.JALVOTIXText + "'";
+                    strQuery = strQuery + ",ma_rfc_cmprep_email='" + txtMaRfcCmprepEmail.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery = strQuery + ",ma_rfc_startmonth='" + cboMaRfcStartmonth.Value.ToString() + "'";
                     strQuery = strQuery + ",ma_rfc_startday='" + cboMaRfcStartday.Value.ToString() + "'";
                     strQuery = strQuery + ",ma_rfc_startyear='" + cboMaRfcStartyear.Value.ToString() + "'";
@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT",this.Name,"MA");
@@ -610,9 +611,10 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dt.Rows.Add(strTagValues);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001019");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001019").Dispose();
                     frmHelpShow help = new frmHelpShow("MA", dt);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -634,6 +636,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow help = new frmHelpShow("MA", getAllFAQInfo(), "1001019");
             help.ShowDialog();
+            help.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
