@@ -604,6 +604,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow fHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN14");
 			fHelpShow.ShowDialog();
+			fHelpShow.Dispose();
 		}
 		#endregion
 
