@@ -189,15 +189,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strCntrlName = "";
-            // A control with a non-empty name uses its own tag, and a control with no name uses
-            // its parent's tag. A tag such as "A#B" is split into several help topics.
+            // A named control with a tag uses its own tag, and any other control uses its
+            // parent's tag. A tag such as "A#B" is split into several help topics.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCntrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCntrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -223,6 +223,8 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frm1 = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frmObj = new frmHelpShow("MA", faqtable);
                     frmObj.ShowDialog();
+                    frmObj.Dispose();
+                    frm1.Dispose();
 
                 }
             }
@@ -257,6 +259,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHCLN7");
             frm.ShowDialog();
+            frm.Dispose();
         }
         #endregion
         #region Method - getAllFAQInfo()
@@ -303,13 +306,14 @@ namespace NorsaVo.ZentaNex.MA
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
 
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 // The page is saved here as well when it is left by a tab change, a navigation
                 // link or closing the return. The link flag is cleared around the save and then
-                // set again, so the save runs with it false and the checks below still see it as
-                // true.
+                // restored, so the save runs with it false and the checks below see its earlier
+                // value.
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
