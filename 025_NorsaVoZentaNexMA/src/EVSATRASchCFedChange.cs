@@ -348,15 +348,16 @@ namespace NorsaVo.ZentaNex.MA
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // Cleared before saving and set again afterwards, so the save runs without the
-                // link flag. The later warning check then still sees that a link was used.
+                // Cleared before saving and restored afterwards, so the save runs without the
+                // link flag. The later warning check then still sees whether a link was used.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 if ((NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked))
                 {
                     NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 }
 
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
