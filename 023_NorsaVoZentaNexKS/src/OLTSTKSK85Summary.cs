@@ -242,9 +242,10 @@ namespace NorsaVo.ZentaNex.KS
                     string strQry = "delete from ks_k85 where ks_k85ID='" + strcolRecIDtoDel[i] + "'";                    
                     XMLConnect.XMLQuery(strQry);
                 }
-                // The list is reloaded only when something was deleted; unlike the Delete button,
-                // this path does not reposition the refund meter.
+                // The list is reloaded and the refund meter repositioned only when something was
+                // deleted, as with the Delete button.
                 ReloadK85CrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
