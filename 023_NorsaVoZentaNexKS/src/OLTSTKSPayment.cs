@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.KS
       }
       catch (Exception ex)
       {
+        this.blnErrFlag = true;
         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
       }
     }
