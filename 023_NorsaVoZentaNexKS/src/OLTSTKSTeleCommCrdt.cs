@@ -310,6 +310,10 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     chkYear = BraneNo.FormatInt(Convert.ToString(cboKsk36ProPriYrYear.Value));
                 }
+                errCreditSec.SetError(cboKsk36ProPriYrYear, "");
+                cboKsk36ProPriYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36ProPriYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36ProPriYrYear.Appearance.BackColor = System.Drawing.Color.White;
                 // Check whether the day, month, and year combination forms a valid date.
                 if (BraneNo.IsValidDate(chkYear, chkMonth, chkDay) == 0)
                 {
@@ -348,6 +352,10 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     chkYear = BraneNo.FormatInt(Convert.ToString(cboKsk36ProCurYrYear.Value));
                 }
+                errCreditSec.SetError(cboKsk36ProCurYrYear, "");
+                cboKsk36ProCurYrDay.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36ProCurYrMonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboKsk36ProCurYrYear.Appearance.BackColor = System.Drawing.Color.White;
                 // Check whether the day, month, and year combination forms a valid date.
                 if (BraneNo.IsValidDate(chkYear, chkMonth, chkDay) == 0)
                 {
