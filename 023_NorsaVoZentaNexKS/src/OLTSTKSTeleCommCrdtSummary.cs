@@ -244,8 +244,8 @@ namespace NorsaVo.ZentaNex.KS {
         }
         /// <summary>
         /// Ids are quoted as strings here, with single quotes doubled, unlike the numeric delete in
-        /// cmdTeleCommDelete_Click. An empty collection does nothing, and the refund meter is not
-        /// recalculated.
+        /// cmdTeleCommDelete_Click. An empty collection does nothing; otherwise the list and the
+        /// refund meter are refreshed.
         /// </summary>
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel) {
             if (strcolRecIDtoDel.Count > 0) {
