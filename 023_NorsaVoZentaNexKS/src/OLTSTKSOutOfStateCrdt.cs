@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName,
                         ex.Message);
+                    blnErrFlag = true;
                 }
             }
         }
