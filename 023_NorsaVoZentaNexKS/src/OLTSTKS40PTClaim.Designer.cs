@@ -1491,6 +1491,7 @@ namespace NorsaVo.ZentaNex.KS
                         catch (System.Exception ex)
                         {
                             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                            blnErrFlag = true;
                         }
                     }
                 
