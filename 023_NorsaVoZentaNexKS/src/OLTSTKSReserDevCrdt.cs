@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.KS
             }
 
             XMLConnect.XMLQuery("update ks_k53_prt1 set" +
-                                   " ks_k53_part_name='" + txtKsk53PartName.JALVOTIXText + "'" +
+                                   " ks_k53_part_name='" + txtKsk53PartName.JALVOTIXText.Replace("'", "''") + "'" +
                                    ",ks_k53_ein='" + txtKsk53Ein.JALVOTIXText + "'" +
                                    ",ks_k53_A_res_dev_exp='" + txtKsk53AResDevExp.JALVOTIXText + "'" +
                                    ",ks_k53_A_mac_ind=" + Convert.ToInt16(chkKsk53AMacInd.Checked) +
