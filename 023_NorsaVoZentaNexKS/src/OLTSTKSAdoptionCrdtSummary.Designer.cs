@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.KS
                     XMLConnect.XMLQuery("delete from ks_k47 where ks_k47ID='" + (strcolRecIDtoDel[i] ?? "").Replace("'", "''") + "'");
                 }
                 this.ReloadAdoptionCrdtSummary();
+                this.CalculateRefundMeter();
             }
         }
 
