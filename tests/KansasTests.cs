@@ -936,5 +936,22 @@ namespace NorsaVo.Tests
             Assert.Equal("0 0", XMLFormConnect.XMLQuery("select ks_form59ID from ks_form59").Rows.Count + " " + XMLFormConnect.XMLQuery("select ks_form59_partCID from ks_form59_partC").Rows.Count);
             frmMain.Dispose();
         }
+
+        /// <summary>K-53 in the interview, on a copy of the sample: a partnership name with an apostrophe is saved as typed.</summary>
+        [Fact]
+        public void K53SavesAPartnershipNameWithAnApostrophe()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", SampleReturn());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSReserDevCrdtSummary { Location = new System.Drawing.Point(168, 2) });
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdReserDevCrdtAdd").PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtKsk53PartName").JALVOTIXText = "O'NEIL LABS";
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("O'NEIL LABS", Stored("ks_k53_part_name", "ks_k53_prt1"));
+            frmMain.Dispose();
+        }
     }
 }
