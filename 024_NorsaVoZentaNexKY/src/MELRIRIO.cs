@@ -759,8 +759,8 @@ namespace NorsaVo.ZentaNex.KY
             
             NorsaVo.TalviRel.XMLFormConnect.StoreMemoryContentToFile();
 
-            // The busy flag goes back to false only after the results are stored. If anything
-            // between here and the flag being set throws, the flag stays true.
+            // The busy flag goes back to false after the results are stored; if a step above
+            // throws, the catch in lblRefundMeterEvent_LocationChanged clears it.
             NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
         }
         private void CallStateCalculation()
@@ -802,6 +802,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception ex)
             {               
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
                 NorsaVo.TalviRel.draveLia LoginDialog = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName,
                                                                                                                                     NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                                                                                                     NorsaVo.TalviRel.XMLConnect.gstrFileName,
