@@ -329,12 +329,13 @@ namespace NorsaVo.ZentaNex.KY
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves on tab change, navigation link or return close. The navigation flag is cleared
-            // around SaveData and then set to true, so the checks below see it as set.
+            // around SaveData and then restored, so the checks below see whether a link was clicked.
             if ((Boolean.Parse(BraneNo.gblnVerifySTCalOnTabChange.ToString()) == true) || (Boolean.Parse(BraneNo.gblnIsNaviLinkClicked.ToString()) == true) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (Boolean.Parse(BraneNo.gblnVerifySTCalOnTabChange.ToString()) == true)
             {
