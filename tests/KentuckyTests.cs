@@ -723,5 +723,36 @@ namespace NorsaVo.Tests
             Assert.Equal(75, BraneNo.FormatAmount(Stored("ky_compute_interest", "amended_ky")));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule RC-R on a copy of the sample: an item added on its page, saved, then opened by Edit shows its credit again.</summary>
+        [Fact]
+        public void ScheduleRcrsEditShowsTheSavedItem()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", SampleCopy());
+            Control ucShell = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview");
+            while (ucShell.GetType().FullName != "NorsaVo.ZentaNex.KY.MELRIRIO")
+            {
+                ucShell = ucShell.Parent;
+            }
+            ucShell.GetType().GetMethod("llblSchrcr_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucShell, new object[] { ucShell, EventArgs.Empty });
+            Application.DoEvents();
+            Click(Find<Control>(frmMain, "cmdkyschrcrAdd"));
+            Control ucItem = Find<Control>(frmMain, "MELRIRIOSchRC_Rinfo");
+            Find<Control>(ucItem, "txtkysecatypequ").Text = "TRACTOR";
+            Find<CheckBox>(ucItem, "chkkyrevcodelessind").Checked = true;
+            foreach (string strCombo in new[] { "cbokyequpurmm", "cbokyequpurdd", "cbokyequpuryy", "cbokyequdismm", "cbokyequdisdd", "cbokyaprcremm", "cbokyaprcreyy" })
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucItem, strCombo)).SelectedIndex = 1;
+            }
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboDisposedYear = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucItem, "cbokyequdisyy");
+            cboDisposedYear.SelectedIndex = cboDisposedYear.Items.Count - 1;
+            Find<Control>(ucItem, "txtkytaxcreapprc").Text = "450";
+            Click(Find<Control>(ucItem, "cmdJALVOTIXSaveandContinue"));
+            ListView lvwItems = Find<ListView>(frmMain, "lvwKyschRCR");
+            lvwItems.Items[0].Selected = true;
+            Click(Find<Control>(frmMain, "cmdkyschrcrEdit"));
+            Assert.Equal(450, BraneNo.FormatAmount(Find<Control>(Find<Control>(frmMain, "MELRIRIOSchRC_Rinfo"), "txtkytaxcreapprc").Text));
+            frmMain.Dispose();
+        }
     }
 }
