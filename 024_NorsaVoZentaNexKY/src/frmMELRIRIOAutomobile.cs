@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.KY
             string HelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
