@@ -115,8 +115,8 @@ namespace NorsaVo.ZentaNex.KY
 		#region "Save Button code"
 		void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
 		{
-			VerifyAndSaveCustomerInfo();
 			ValidateInputs("ALL");
+			VerifyAndSaveCustomerInfo();
 			if (!blnErrFlag)
 			{
 				blnIsSaveClicked = true;
@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.KY
 				}
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
 			}
