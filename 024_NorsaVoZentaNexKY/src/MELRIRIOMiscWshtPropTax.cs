@@ -386,9 +386,8 @@ namespace NorsaVo.ZentaNex.KY
             // row "2251080".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. Only an unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag; otherwise its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
