@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.KY
             String strFileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
