@@ -106,8 +106,8 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception expException)
                 {
-                    // Save failures are recorded, not rethrown. SaveData also catches its own
-                    // errors, so Save & Continue still navigates after a failed update.
+                    // Save failures are recorded, not rethrown. SaveData catches its own errors
+                    // and sets the error flag, so Save & Continue stays on a failed update.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expException.Message.ToString());
                 }
             }
@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -156,6 +157,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception expException)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expException.Message.ToString());
             }
         }
