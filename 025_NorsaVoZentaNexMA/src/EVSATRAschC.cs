@@ -89,10 +89,7 @@ namespace NorsaVo.ZentaNex.MA
                     // Tab order follows row order, from 0 to Count-1, and Save and Continue is
                     // given Count so it comes right after the last box.
                     chkItem[chk].TabIndex = chk;
-                    // This is a substring test on the stored string, not a comparison of whole
-                    // ids. For example, with a stored value of "12#3", both the id "1" and the id
-                    // "2" count as ticked.
-                    if (mAschC_ids.Contains(dtScheduleC.Rows[chk]["scheduleCID"].ToString()))
+                    if (("#" + mAschC_ids + "#").Contains("#" + dtScheduleC.Rows[chk]["scheduleCID"].ToString() + "#"))
                     {
                         chkItem[chk].Checked = true;
                     }
