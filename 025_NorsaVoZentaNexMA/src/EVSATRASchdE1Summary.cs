@@ -98,9 +98,7 @@ namespace NorsaVo.ZentaNex.MA
 
                         if (lstate_ind == "1")
                         {
-                            // Substring test on the '#'-joined id list, so an id that is a prefix
-                            // or part of a longer stored id is also checked.
-                            if (this.ma_nr_MAschE1_ids.IndexOf(strLiPropIid) >= 0)
+                            if (("#" + this.ma_nr_MAschE1_ids + "#").IndexOf("#" + strLiPropIid + "#") >= 0)
                             {
                                 // Items[iCnt] is the item just added, since the list was cleared
                                 // and items are added one per row in order.
