@@ -432,5 +432,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(4000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schD_ma_long_trm_cap_gn from ma_schd_D").Rows[0][0].ToString()));
         }
+
+        /// <summary>Schedule B's long-term gain deduction is half the long-term gain less half the short-term losses: gain 2,000 and losses 1,000 give 500.</summary>
+        [Fact]
+        public void ScheduleBsLongTermDeductionIsLoweredByTheShortTermLosses()
+        {
+            string strReturn = NewReturn("014567893");
+            XMLFormConnect.XMLQuery("insert into capital_gain where term_ind='S' & cap_gain_loss='3000'");
+            XMLFormConnect.XMLQuery("insert into capital_gain where term_ind='S' & cap_gain_loss='-1000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchdLongTermGain").JALVOTIXText = "2000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdOLTSaveandContinue")).PerformClick();
+            frmMain.Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn).Dispose();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schB_lg_trm_gain_ded from ma_schd_B").Rows[0][0].ToString()));
+        }
     }
 }
