@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.MA
                     StringCollection strcolAllRecIDs = new StringCollection();
                     for (int lngCount = 0; lngCount < lvwOthStTaxPaidCreditSumm.Items.Count; lngCount++)
                     {
-                        strcolAllRecIDs.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.ToString().Trim());
+                        strcolAllRecIDs.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[3].Text.ToString().Trim());
                     }
                     ActionOnDeleteRecord(strcolAllRecIDs);
                 }
