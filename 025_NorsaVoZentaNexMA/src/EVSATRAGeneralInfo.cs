@@ -437,14 +437,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     strSqlQuery += ",ma_ot_adop_exp='" + txtMaOtAdopExp.JALVOTIXText + "'";
 
-                    if (rdoMaNamAddrChgInd.CheckedIndex == 0)
-                    {
-                        strSqlQuery += ",ma_foreign_address_ind='0'";
-                    }
-                    else
-                    {
-                        strSqlQuery += ",ma_foreign_address_ind='" + Convert.ToInt16(chkMaForeignAddressInd.Checked) + "'";
-                    }
+                    strSqlQuery += ",ma_foreign_address_ind='" + Convert.ToInt16(chkMaForeignAddressInd.Checked) + "'";
                     if (chkMaForeignAddressInd.Checked)
                     {
                         if (txtMaForeignAddress.JALVOTIXText.Length>35)
@@ -495,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {                    
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }            
                 CalculateRefundMeter();
                 TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -613,7 +607,7 @@ namespace NorsaVo.ZentaNex.MA
                             blnErrFlag = true;
                         }
                     }
-                    if (cboMaState.SelectedIndex != 1)
+                    if (strCheckName == "ALL" || strCheckName == "txtMaZip")
                     {
                         txtMaZip.txtData.BackColor = Color.White;
                         errproGenSec.SetError(txtMaZip, "");
@@ -672,13 +666,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strCtlInfo = "";
                         
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCtlInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else
                 {
                     strCtlInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
