@@ -302,9 +302,10 @@ protected override void Dispose(bool disposing)
     BraneNo.gblnVerifySTCalBlockEvent = false;
     if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
     {
+        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
         BraneNo.gblnIsNaviLinkClicked = false;
         VerifyAndSaveCustomerInfo();
-        BraneNo.gblnIsNaviLinkClicked = true;
+        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
     }
     if (BraneNo.gblnVerifySTCalOnTabChange)
     {
