@@ -611,11 +611,12 @@ namespace NorsaVo.ZentaNex.MA
             //perform other calculation only when, the user click on any link from menu (when the back button is not clicked)
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Verify and save the customer info if either save and continue or "navigating to other region link" or closing the return
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
