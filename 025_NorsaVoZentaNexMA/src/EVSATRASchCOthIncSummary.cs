@@ -459,11 +459,12 @@ namespace NorsaVo.ZentaNex.MA
 			if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
 			{
                 
-					// gblnIsNaviLinkClicked is cleared only while the save runs and is set back to
-					// true afterwards. The test below reads it again together with blnErrFlag.
+					// gblnIsNaviLinkClicked is cleared only while the save runs and is restored
+					// afterwards. The test below reads it again together with blnErrFlag.
+					bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 					NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 					VerifyAndSaveCustomerInfo();
-                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
