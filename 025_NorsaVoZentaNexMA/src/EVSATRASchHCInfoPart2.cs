@@ -453,11 +453,12 @@ namespace NorsaVo.ZentaNex.MA
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set again afterwards so the
-                // check below still sees that a link was clicked.
+                // The navigation flag is cleared around the save and restored afterwards so the
+                // check below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
