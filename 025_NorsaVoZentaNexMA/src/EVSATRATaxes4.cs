@@ -422,11 +422,12 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //Saving any Unhandled data while back/Navigation event is fired.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The link flag is cleared for the save and set again afterwards, so the warning
-                // check below still sees the navigation.
+                // The link flag is cleared for the save and restored afterwards, so the warning
+                // check below still sees whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
