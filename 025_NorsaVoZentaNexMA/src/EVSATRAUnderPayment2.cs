@@ -324,12 +324,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared for the nested save and then set to true
-                // again. It ends up true even if the save was entered only for a tab change or for
-                // closing the return, and the warning block below reads it.
+                // The navigation-link flag is cleared for the nested save and then restored to its
+                // earlier value, which the warning block below reads.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             
             //Again called Refund/Due Status Indicator for New Paysummary
