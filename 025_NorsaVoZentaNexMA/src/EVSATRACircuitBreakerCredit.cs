@@ -393,9 +393,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter and the session history are updated even when the database
-                // update threw, because the exception is only logged.
+                // update threw, because they sit after the catch.
                 CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
