@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter label is reached through three levels of parents, so this
                 // control must be hosted at that depth. Otherwise the indexer lookup fails with an
