@@ -155,9 +155,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // Runs after the save attempt even if it threw, since the exception is only
-                // logged.
+                // Runs after the save attempt even if it threw, since it sits after the
+                // catch.
                 CalculateRefundMeter();
 
             }
