@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception stEx)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, stEx.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
