@@ -106,6 +106,7 @@ XMLConnect.XMLQuery("update maform1 set " + "ma_nr_inc_for_py='" + Convert.ToStr
 catch (Exception ex)
 {
 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+blnErrFlag = true;
 }
 CalculateRefundMeter();
 // The session history entry is added only after validation passes, so Back can return to this
