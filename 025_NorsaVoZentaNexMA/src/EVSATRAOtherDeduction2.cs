@@ -485,6 +485,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
