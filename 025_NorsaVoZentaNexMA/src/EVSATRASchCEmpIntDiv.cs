@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception er)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
