@@ -278,9 +278,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The history insert runs even if the update threw, since the catch only logs the
-                // exception.
+                // The history insert runs even if the update threw, since it sits after the
+                // catch.
                 this.CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
