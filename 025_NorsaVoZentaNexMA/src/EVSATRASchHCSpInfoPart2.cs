@@ -173,8 +173,8 @@ namespace NorsaVo.ZentaNex.MA
                 try
                 {
                     // The fields are refreshed from the controls here, and the navigation branch
-                    // reads them afterwards. A failed update is only logged, so navigation still
-                    // goes ahead.
+                    // reads them afterwards. A failed update sets the error flag, so navigation
+                    // stops.
                     ma_affordhlth_insu_sp_ind = Convert.ToString(rdoMaAffordhlthInsuSpInd.Value);
                     ma_affinsu_priv_sp_ind = Convert.ToString(rdoMaAffordhlthinsuPrivateSpInd.Value);
                     ma_affinsu_govt_sp_ind = Convert.ToString(rdoMaAffordhlthinsuGovtSpInd.Value);
@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
