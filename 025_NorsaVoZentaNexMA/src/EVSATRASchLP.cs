@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
 
             // This still runs when the update threw, because the exception is caught and only
