@@ -165,8 +165,8 @@ namespace NorsaVo.ZentaNex.MA
         /// <summary>
         /// Saves the state amount only when its box is visible. If the state filing indicator is
         /// not "1", the box is hidden and the stored value is left alone. The refund meter and
-        /// session history are updated even when the update throws, because the exception is only
-        /// stored.
+        /// session history are updated even when the update throws, because they sit after the
+        /// catch.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
