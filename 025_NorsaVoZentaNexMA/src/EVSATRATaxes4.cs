@@ -270,6 +270,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This still runs when the update threw, because the catch above only logs.
                 CalculateRefundMeter();
