@@ -189,10 +189,11 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // The catch above only logs, so the meter update and the session-history insert
-                // run even when the update failed.
+                // The meter update and the session-history insert sit after the catch above, so
+                // they run even when the update failed.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
