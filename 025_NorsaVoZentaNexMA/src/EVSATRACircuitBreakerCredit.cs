@@ -540,19 +540,19 @@ namespace NorsaVo.ZentaNex.MA
 
         /// <summary>
         /// Opens help for the focused control. The help key comes from the control's Tag, or from
-        /// its parent's Tag when the control has no name. A Tag may list several keys separated by
+        /// its parent's Tag when the control has no name or no Tag. A Tag may list several keys separated by
         /// '#'.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string fileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
