@@ -403,13 +403,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFile = "";
             // The help topic comes from the active control's tag, or from its parent's tag when
-            // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the active control has no name or no tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
