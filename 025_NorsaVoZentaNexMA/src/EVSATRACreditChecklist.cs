@@ -458,13 +458,13 @@ namespace NorsaVo.ZentaNex.MA
             string strFileName = "";
             // The tag is read from the active control and its parent. If the active control has no
             // parent, reading the parent's tag throws an exception.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim(); // label controls
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
