@@ -175,15 +175,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strImgHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag, even when empty; only an unnamed control
-                // falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name uses its own Tag, even when empty; an unnamed or untagged
+                // control falls back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strImgHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strImgHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
