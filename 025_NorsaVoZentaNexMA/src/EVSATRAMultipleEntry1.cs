@@ -216,14 +216,14 @@ private void ValidateInputs(string strCheckName)
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 {
     string strFileName="";
-    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         {
         strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
             
         }
-        else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if(System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
         {
         strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             
