@@ -125,15 +125,15 @@ blnErrFlag = false;
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 {
 string strJALVOTIXActiveControlTag = "";
-// A control with a non-empty name supplies its own tag; only an unnamed control falls back to its
-// parent's tag.
-if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+// A control with a non-empty name and a tag supplies its own tag; any other control falls back
+// to its parent's tag.
+if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 {
-if (this.ActiveControl.Name != "")
+if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 {
 strJALVOTIXActiveControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 }
-else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 {
 strJALVOTIXActiveControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 }
