@@ -288,13 +288,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != String.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != String.Empty)
                 {
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
