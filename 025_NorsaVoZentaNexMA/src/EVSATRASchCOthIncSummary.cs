@@ -352,16 +352,16 @@ namespace NorsaVo.ZentaNex.MA
 
             string strHelpFileName="";
 
-            // The active control's Tag is used when the control has a name. Otherwise its parent's
+            // The active control's Tag is used when the control has a name and a Tag. Otherwise its parent's
             // Tag is used. A Tag of "a#b" opens two help files, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
