@@ -283,14 +283,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFileName = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
