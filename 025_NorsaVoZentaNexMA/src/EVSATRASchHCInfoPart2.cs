@@ -341,17 +341,17 @@ namespace NorsaVo.ZentaNex.MA
         {
 
             String currentControlTagName = "";
-            // The control's own Tag is used when the control has a name; otherwise the parent's
+            // The control's own Tag is used when the control has a name and a Tag; otherwise the parent's
             // Tag is used. A Tag may hold several help file names separated by '#', each becoming
             // one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentControlTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     currentControlTagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
