@@ -260,14 +260,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             String strFileName = "";
             // Help opens only when the focused control or its parent has a Tag. A named control
-            // takes its own Tag first; the parent Tag is used only when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // takes its own Tag first; the parent Tag is used when the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim()!= "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!= "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
