@@ -232,14 +232,14 @@ namespace NorsaVo.ZentaNex.MA
             String screenName = "";
 
             // The help topic is taken from the focused control's Tag. When that control's Name is
-            // empty, the Tag comes from its parent.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // empty or it has no Tag, the Tag comes from its parent.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     screenName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     screenName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
