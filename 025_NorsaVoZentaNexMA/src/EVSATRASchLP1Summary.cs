@@ -539,15 +539,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            // A control with a non-empty name uses its own Tag; otherwise the parent's Tag is
+            // A control with a non-empty name and a Tag uses its own Tag; otherwise the parent's Tag is
             // used. Several help topics can be listed in one Tag, separated by "#".
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
