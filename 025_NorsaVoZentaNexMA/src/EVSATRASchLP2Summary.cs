@@ -347,15 +347,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strControlText = "";
 
-            // The control's own Tag is used when it has a name, otherwise the parent's Tag; '#'
+            // The control's own Tag is used when it has a name and a Tag, otherwise the parent's Tag; '#'
             // separates several help file names in one Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
