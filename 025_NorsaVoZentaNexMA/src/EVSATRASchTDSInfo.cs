@@ -204,13 +204,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             String NewFaqRef = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     NewFaqRef = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     NewFaqRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
