@@ -305,13 +305,13 @@ namespace NorsaVo.ZentaNex.MA
             // Help keywords come from the focused control's Tag, or its parent's Tag. A '#' in a
             // Tag splits it into several help file rows. The designer tags here hold a single
             // keyword each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
