@@ -448,5 +448,20 @@ namespace NorsaVo.Tests
             Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn).Dispose();
             Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schB_lg_trm_gain_ded from ma_schd_B").Rows[0][0].ToString()));
         }
+
+        /// <summary>Other credits: a historic rehabilitation certificate number without its optional letter ("HRC123") is taken and saved.</summary>
+        [Fact]
+        public void HistoricRehabCertificateWithoutTheOptionalLetterIsSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAOtherCredits", NewReturn("014567893"));
+            frmMain.Show();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchzHistoricRehab").JALVOTIXText = "500";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchzHistRehabCredNo").JALVOTIXText = "HRC123";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("HRC123", XMLFormConnect.XMLQuery("select schZ_hist_rehab_cred_no from ma_schd_XYZ").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
     }
 }
