@@ -463,5 +463,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>General information: a changed foreign address saved while "name/address changed" stays No keeps its foreign flag, so it reloads as foreign.</summary>
+        [Fact]
+        public void AForeignAddressSavedWithNameAddressUnchangedKeepsItsForeignFlag()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAGeneralInfo", NewReturn("014567894"));
+            frmMain.Show();
+            Find<CheckBox>(frmMain, "chkMaAddressChangeInd").Checked = true;
+            Find<CheckBox>(frmMain, "chkMaForeignAddressInd").Checked = true;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignAddress").JALVOTIXText = "1 RUE DE RIVOLI";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignCity").JALVOTIXText = "PARIS";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignState").JALVOTIXText = "IDF";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignzip").JALVOTIXText = "75001";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMaForeignCountry").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("1|1 RUE DE RIVOLI", string.Join("|", XMLFormConnect.XMLQuery("select ma_foreign_address_ind,ma_address from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
