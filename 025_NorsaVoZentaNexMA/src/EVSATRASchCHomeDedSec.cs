@@ -373,9 +373,10 @@ namespace NorsaVo.ZentaNex.MA
             {
                 // The navigation flag is cleared only while the save runs and is then restored, so
                 // the checks below still see that a navigation link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
