@@ -945,16 +945,13 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
 
                 // Saving is attempted only when leaving by tab change, navigation link or closing
-                // the return. Afterwards the navigation-link flag is always true, so the warning
-                // check below treats each such save as navigation.
+                // the return. Afterwards the navigation-link flag is put back as it was.
                 VerifyAndSaveCustomerInfo();
-                if (BraneNo.gblnIsNaviLinkClicked == false)
-                {
-                    BraneNo.gblnIsNaviLinkClicked = true;
-                }
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
