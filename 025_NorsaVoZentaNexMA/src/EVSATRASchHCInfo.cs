@@ -602,9 +602,10 @@ namespace NorsaVo.ZentaNex.MA
             {
                 //Resetting the Navigation
                 //gblnIsNaviLinkClicked flag was set to false when we clicked on the link,so that check was getting failed
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
