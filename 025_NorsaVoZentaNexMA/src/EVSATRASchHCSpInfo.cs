@@ -526,13 +526,14 @@ namespace NorsaVo.ZentaNex.MA
             // runs only when something inside the method sets it again.
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // When leaving by tab change, navigation link or closing the return, the screen is
-            // saved first. The link flag is cleared during the save and set again afterwards so
+            // saved first. The link flag is cleared during the save and put back afterwards so
             // the warning logic below still sees it.
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
