@@ -446,14 +446,15 @@ namespace NorsaVo.ZentaNex.MA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is dropped around the save and then set again, so that
-                // the save runs as a normal save and the check below still sees the link as
-                // clicked.
+                // The navigation-link flag is dropped around the save and then put back, so that
+                // the save runs as a normal save and the check below still sees whether the link
+                // was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
