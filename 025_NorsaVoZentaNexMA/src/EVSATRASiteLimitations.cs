@@ -313,12 +313,13 @@ namespace NorsaVo.ZentaNex.MA
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || TalviRel.BraneNo.gblnIsNaviLinkClicked == true || TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is cleared while the screen is re-validated and then set
-                // back to true. The checks below read it again to decide whether to show the
+                // gblnIsNaviLinkClicked is cleared while the screen is re-validated and then put
+                // back as it was. The checks below read it again to decide whether to show the
                 // warning dialog.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (gblnVerifySTCalOnTabChange == true)
