@@ -303,12 +303,13 @@ namespace NorsaVo.ZentaNex.MA
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
 				//Stop looping again if invoked from within or outside
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
-				// The navigation flag is cleared around the save and then set again, so that work
+				// The navigation flag is cleared around the save and then put back, so that work
 				// triggered from inside the save does not re-enter this branch. It must be
 				// restored afterwards because the warning block below reads it.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			//End verify and save data
