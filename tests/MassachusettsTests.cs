@@ -481,5 +481,20 @@ namespace NorsaVo.Tests
             Assert.Equal("1|1 RUE DE RIVOLI", string.Join("|", XMLFormConnect.XMLQuery("select ma_foreign_address_ind,ma_address from maform1").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>A state typed into the other-state credit's combo before it matches an item is repeated in the income prompts.</summary>
+        [Fact]
+        public void OtherStateCreditRepeatsAStateTypedBeforeItMatchesTheList()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRACrdits1", NewReturn("014567893"));
+            frmMain.Show();
+            Find<Button>(frmMain, "cmdOthStTaxCreditAdd").PerformClick();
+            Settle();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMaostState");
+            cboState.Text = "N";
+            typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboState, new object[] { EventArgs.Empty });
+            Assert.Equal("Enter the total regular income taxed by the state of N", Find<Label>(frmMain, "lblMaostRegInc").Text);
+            frmMain.Dispose();
+        }
     }
 }
