@@ -496,5 +496,16 @@ namespace NorsaVo.Tests
             Assert.Equal("Enter the total regular income taxed by the state of N", Find<Label>(frmMain, "lblMaostRegInc").Text);
             frmMain.Dispose();
         }
+
+        /// <summary>The payments page puts each withholding prompt beside its own box (the 1099-B amount is not typed into the other withholding box).</summary>
+        [Fact]
+        public void PaymentsShowsEachWithholdingPromptBesideItsOwnBox()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAPayments", NewReturn("014567894"));
+            frmMain.Show();
+            foreach (string strName in new[] { "Ma1099BWithholding", "MaValtavoWthHld" })
+                Assert.InRange(Find<Control>(frmMain, "txt" + strName).Top - Find<Label>(frmMain, "lbl" + strName).Top, -5, 5);
+            frmMain.Dispose();
+        }
     }
 }
