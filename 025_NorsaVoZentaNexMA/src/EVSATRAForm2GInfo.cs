@@ -661,6 +661,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exception)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, exception.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", base.Name, "MA");
