@@ -600,6 +600,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exception)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
             }
