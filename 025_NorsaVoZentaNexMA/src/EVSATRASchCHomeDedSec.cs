@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                   
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The refund meter moves even when the update threw, because the exception is only
