@@ -563,6 +563,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     //Store Exception in Error Log
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The history entry is written after the save. Back navigation later retrieves it.
