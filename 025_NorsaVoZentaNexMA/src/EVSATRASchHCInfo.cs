@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     //Exception handling
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //Session History
