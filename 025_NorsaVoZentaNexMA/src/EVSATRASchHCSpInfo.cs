@@ -367,9 +367,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter and the session history entry run after the try block, so they
-                // still run when the save query throws and only the exception is logged.
+                // still run when the save query throws; the catch flags the error, so the page stays.
                 CalculateRefundMeter();
                 TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
