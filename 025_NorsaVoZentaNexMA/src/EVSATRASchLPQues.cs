@@ -157,8 +157,9 @@ namespace NorsaVo.ZentaNex.MA
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message);
+					blnErrFlag = true;
 				}
-				// Runs even when the update threw, since the catch only logs; session history is
+				// Runs even when the update threw (the catch flags the error); session history is
 				// recorded for this page either way, which the back button later reads.
 				CalculateRefundMeter();
 				XMLConnect.manageSessionHistory("INSERT", Name, "MA");
