@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // A failed update is logged but the refund meter and history entry still go ahead.
