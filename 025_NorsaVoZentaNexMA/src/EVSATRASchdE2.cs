@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
