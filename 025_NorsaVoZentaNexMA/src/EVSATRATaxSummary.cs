@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
                 //Push This Control into Session History
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
