@@ -160,8 +160,9 @@ namespace NorsaVo.ZentaNex.MA
 			catch (Exception ex)
 			{
 				TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				blnErrFlag = true;
 			}
-			// These two calls run even when the query above threw and was only logged. The refund
+			// These two calls run even when the query above threw and was flagged. The refund
 			// meter and the session history are therefore updated whether or not the save
 			// succeeded.
 			CalculateRefundMeter();
