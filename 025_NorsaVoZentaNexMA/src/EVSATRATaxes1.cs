@@ -142,9 +142,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The page is added to the session history even when the update above threw,
-                // because the exception is only logged.
+                // The page is added to the session history even when the update above threw;
+                // the catch flags the error, so the page does not move on.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
 
