@@ -185,9 +185,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs after the try block, so it still happens when the update throws; the
-                // exception is only recorded.
+                // catch flags the error.
                 CalculateRefundMeter();
                 // Records this page in the session history only after a save attempt, which is
                 // what the Back button later retrieves.
