@@ -270,11 +270,11 @@ namespace NorsaVo.ZentaNex.KY
             string strHelpScrIds = "";
             // A Tag may hold several help IDs joined by '#'. Each one becomes a row in the help
             // table.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpScrIds = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpScrIds = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpScrIds != "")
