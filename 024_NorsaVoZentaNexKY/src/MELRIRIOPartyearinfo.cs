@@ -363,13 +363,13 @@ namespace  NorsaVo.ZentaNex.KY
         {
             string gstrHelpPage = "";
             // The help page comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. A Tag holding several pages separated by '#' yields one row
+            // the control has no name or no Tag. A Tag holding several pages separated by '#' yields one row
             // per page.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     gstrHelpPage = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     gstrHelpPage = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (gstrHelpPage != "")
                 {
