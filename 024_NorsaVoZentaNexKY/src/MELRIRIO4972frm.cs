@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.frmHelpShow formObj = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001007");
                     formObj = new NorsaVo.TalviRel.frmHelpShow("KY", dt);
                     formObj.ShowDialog();
+                    formObj.Dispose();
                 }
             }
         }
