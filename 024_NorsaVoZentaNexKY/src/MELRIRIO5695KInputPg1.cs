@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtbl.Rows.Add(strHelp);
                     frmHelpShow frmHelpShow = new frmHelpShow("KY", dtbl);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -248,6 +249,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
