@@ -370,6 +370,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow objHelpShow = new frmHelpShow("KY", dtDisplayText);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -416,6 +417,7 @@ namespace NorsaVo.ZentaNex.KY
             // Screen-level help always opens the single FAQ entry built by getAllFAQInfo.
             frmHelpShow objHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         /// <summary>
