@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow _HelpForm = new frmHelpShow("KY",dt);
                     _HelpForm.ShowDialog();
+                    _HelpForm.Dispose();
                 }
             }
 
@@ -252,6 +253,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow _HelpForm = new frmHelpShow("KY",getAllFAQInfo(), "1001086");
             _HelpForm.ShowDialog();
+            _HelpForm.Dispose();
         }
         /// <summary>
         /// Get all FAQ information
