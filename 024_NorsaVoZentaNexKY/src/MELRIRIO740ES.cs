@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow optHelp = new frmHelpShow(gstrStateAbbr , getAllFAQInfo(), "1001015"); // Default FAQ Id
             optHelp.ShowDialog();
+            optHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
