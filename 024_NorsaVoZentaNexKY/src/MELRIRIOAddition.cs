@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.frmHelpShow fhs = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001012");
                     fhs = new NorsaVo.TalviRel.frmHelpShow("KY", lDt_Temp);
                     fhs.ShowDialog();
+                    fhs.Dispose();
                 }
             }
         }
