@@ -510,6 +510,7 @@ namespace NorsaVo.ZentaNex.KY
                     
                     frmHelpShow JALVOTIXHelpShow = new frmHelpShow("KY", objTable);
                     JALVOTIXHelpShow.ShowDialog();
+                    JALVOTIXHelpShow.Dispose();
                 }
             }
         }
@@ -537,6 +538,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow formcall = new frmHelpShow("KY",getAllFAQInfo(),"1751066");
             formcall.ShowDialog();
+            formcall.Dispose();
 
         }
         private DataTable getAllFAQInfo()
