@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow frmHelpShow1 = new frmHelpShow("KY", getAllFAQInfo(), "1001014");
                     frmHelpShow frmHelpShow = new frmHelpShow("KY", dt);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
