@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow objHelp = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
                     objHelp = new frmHelpShow("KY", dtHelpFiles);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -399,6 +400,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objHelp = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
