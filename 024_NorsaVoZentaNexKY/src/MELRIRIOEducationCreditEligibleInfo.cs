@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001008");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion
         #region "getAllFAQInfo"
