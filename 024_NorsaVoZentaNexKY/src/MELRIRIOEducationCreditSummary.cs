@@ -404,6 +404,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow objFAQ = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
                     objFAQ = new frmHelpShow("KY", dt);
                     objFAQ.ShowDialog();
+                    objFAQ.Dispose();
                 }
             }
         }
