@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.KY
 
             frmHelpShow frmDisp = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740XPARTIDE1");
             frmDisp.ShowDialog();
+            frmDisp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
