@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmShow = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFMSIZEWKLN1c");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
