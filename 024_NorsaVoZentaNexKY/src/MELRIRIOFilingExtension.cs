@@ -832,6 +832,7 @@ namespace NorsaVo.ZentaNex.KY
                     TalviRel.frmHelpShow frmContxtHelp = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001018");
                     frmContxtHelp = new TalviRel.frmHelpShow("KY", dtFnm);
                     frmContxtHelp.ShowDialog();
+                    frmContxtHelp.Dispose();
                 }
             }
         }
@@ -864,6 +865,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow frmContxtHelp = new TalviRel.frmHelpShow("KY", getAllFAQInfo(),"1001018");
             frmContxtHelp.ShowDialog();
+            frmContxtHelp.Dispose();
         }
         #endregion
 
