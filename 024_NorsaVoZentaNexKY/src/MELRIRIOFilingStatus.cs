@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.KY {
                         dtbAppIDInfo.Rows.Add(aId);
                     frmHelpShow frmHelpShow = new frmHelpShow("KY", dtbAppIDInfo);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
 
             }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY {
         {
             frmHelpShow frmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
