@@ -737,6 +737,7 @@ namespace NorsaVo.ZentaNex.KY {
 
             frmHelpShow frmObj = new frmHelpShow("KY", getAllFAQInfo(), "1001002");
             frmObj.ShowDialog();
+            frmObj.Dispose();
         }
         /*******************
 	* Name: getAllFAQInfo
