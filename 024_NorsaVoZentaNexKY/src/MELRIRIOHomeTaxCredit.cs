@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtbFAQ.Rows.Add(strFAQ);
                     frmHelpShow hp = new frmHelpShow("KY", dtbFAQ);
                     hp.ShowDialog();
+                    hp.Dispose();
                 }
             }
         }
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow hp = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
             hp.ShowDialog();
+            hp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
