@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow FaqHdrFrmShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
                     FaqHdrFrmShow = new frmHelpShow("KY", dt);
                     FaqHdrFrmShow.ShowDialog();
+                    FaqHdrFrmShow.Dispose();
                 }
             }
         }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow FaqHdrFrmShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
             FaqHdrFrmShow.ShowDialog();
+            FaqHdrFrmShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
