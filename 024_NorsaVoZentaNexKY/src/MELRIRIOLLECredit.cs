@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.KY
                 // The dialog shown uses only the control-specific help table.
                 frm = new frmHelpShow("KY", dt);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             #endregion
         }
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(), strhelpinfo);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
