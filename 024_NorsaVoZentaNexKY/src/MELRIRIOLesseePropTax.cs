@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.KY
 					
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("KY", dtblHelpFiles);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}		
 			}
 		}
