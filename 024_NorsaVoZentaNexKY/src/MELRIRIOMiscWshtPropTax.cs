@@ -407,6 +407,7 @@ namespace NorsaVo.ZentaNex.KY
                         dttable.Rows.Add(new object[] { strFileNames });
                     frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dttable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -416,6 +417,7 @@ namespace NorsaVo.ZentaNex.KY
             // The third argument is the same ID as the last row of the FAQ list.
             frmHelpShow objfrmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1234567");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
