@@ -408,6 +408,7 @@ namespace NorsaVo.ZentaNex.KY
                     // help files from the tag is displayed.
                     objHelpForm = new frmHelpShow("KY", dtHelpFileNames);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
 
             }
@@ -417,6 +418,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objHelpForm = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740SECALN5");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
 
         }
 
