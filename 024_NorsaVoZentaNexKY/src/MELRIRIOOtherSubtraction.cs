@@ -432,6 +432,7 @@ namespace NorsaVo.ZentaNex.KY
                     // The help window is opened with the file list built from the tag.
                     frmHelp = new frmHelpShow("KY", dtblFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -442,6 +443,7 @@ namespace NorsaVo.ZentaNex.KY
             // getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYSCHMLN19");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
