@@ -420,6 +420,7 @@ namespace  NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow helpScreen = new TalviRel.frmHelpShow("KY", getAllFAQInfo(),"FAQKYFRM740NPSECDLN21");
             helpScreen.ShowDialog();
+            helpScreen.Dispose();
         }
 
         /// <summary>
