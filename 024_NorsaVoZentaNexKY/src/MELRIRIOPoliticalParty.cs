@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.KY
                         dt.Rows.Add(strFileNames);
                     frmHelpShow pHelpForm = new frmHelpShow("KY", dt);
                     pHelpForm.ShowDialog();
+                    pHelpForm.Dispose();
                 }
             }
         }
@@ -273,6 +274,7 @@ namespace NorsaVo.ZentaNex.KY
             // first.
             frmHelpShow frmObj = new frmHelpShow("KY", getAllFAQInfo(), "1001141");
             frmObj.ShowDialog();
+            frmObj.Dispose();
         }
 
         /// <summary>
