@@ -118,11 +118,13 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.frmHelpShow customMessageBox1 = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740LN36");
                 customMessageBox1.ShowDialog();
+                customMessageBox1.Dispose();
             }
             else
             {
                 NorsaVo.TalviRel.frmHelpShow customMessageBox1 = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740NPLN36");
                 customMessageBox1.ShowDialog();
+                customMessageBox1.Dispose();
             }
         }
          /// <summary>
@@ -266,6 +268,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.frmHelpShow customMessageBox = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), strhelpinfo);
                     customMessageBox = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelp);
                     customMessageBox.ShowDialog();
+                    customMessageBox.Dispose();
                 }
             }
 
