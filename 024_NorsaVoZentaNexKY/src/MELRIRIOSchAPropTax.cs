@@ -653,6 +653,7 @@ namespace NorsaVo.ZentaNex.KY
                     }
                     frmHelpShow frmhelp = new frmHelpShow("KY", dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -662,6 +663,7 @@ namespace NorsaVo.ZentaNex.KY
             // The third argument is the same ID as the last row of the topic table.
             frmHelpShow frmhelp = new frmHelpShow("KY", getAllFAQInfo(), "1234567");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
