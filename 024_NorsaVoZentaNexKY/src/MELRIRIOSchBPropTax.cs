@@ -691,6 +691,7 @@ namespace NorsaVo.ZentaNex.KY
 
 					NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", dtFAQHelp);
 					objHelpForm.ShowDialog();
+					objHelpForm.Dispose();
 				}
 			}
 		}
@@ -703,6 +704,7 @@ namespace NorsaVo.ZentaNex.KY
             //Added to Call the help form screen
             NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1234567");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
