@@ -558,6 +558,7 @@ namespace  NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001003");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
