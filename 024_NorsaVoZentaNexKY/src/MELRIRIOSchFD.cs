@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objFAQ = new frmHelpShow("KY", getAllFAQInfo(), "1001005");
             objFAQ.ShowDialog();
+            objFAQ.Dispose();
         }
 
         /// <summary>
