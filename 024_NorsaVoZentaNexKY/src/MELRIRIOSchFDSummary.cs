@@ -350,6 +350,7 @@ namespace NorsaVo.ZentaNex.KY
                     // what the user sees.
                     _jalriFenHelp = new frmHelpShow(USState.KY.ToString(), dtFAQInfo);
                     _jalriFenHelp.ShowDialog();
+                    _jalriFenHelp.Dispose();
                 }
             }
         }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow _jalriFenHelp = new frmHelpShow(USState.KY.ToString(), getAllFAQInfo(), "1001005");
             _jalriFenHelp.ShowDialog();
+            _jalriFenHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
