@@ -553,6 +553,7 @@ namespace NorsaVo.ZentaNex.KY
 
             NorsaVo.TalviRel.frmHelpShow frmHelpSec1info = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(),"1001005");
             frmHelpSec1info.ShowDialog();
+            frmHelpSec1info.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
