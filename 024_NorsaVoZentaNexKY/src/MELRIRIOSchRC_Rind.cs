@@ -156,6 +156,7 @@ namespace NorsaVo.ZentaNex.KY
 		{
 			frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(), "1001004");
 			frm.ShowDialog();
+			frm.Dispose();
 		}
 		private DataTable getAllFAQInfo()
 		{
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow FAQInfo = new frmHelpShow("KY", getAllFAQInfo(), "1001004");
                     FAQInfo = new frmHelpShow("KY", helpTable);
                     FAQInfo.ShowDialog();
+                    FAQInfo.Dispose();
                 }
             }
         }
