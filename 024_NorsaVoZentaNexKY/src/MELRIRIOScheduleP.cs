@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow hlp = new frmHelpShow("KY", dtFAQ);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.KY
             // is also in the list.
             frmHelpShow hlp = new frmHelpShow("KY", getAllFAQInfo(), "1751066");
             hlp.ShowDialog();
+            hlp.Dispose();
         }
 
         DataTable getAllFAQInfo()
