@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYSCHPLN1a");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
