@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtblFAQFileNames.Rows.Add(new object[] { strfaqid });
                     frmHelpShow frm = new frmHelpShow("KY", dtblFAQFileNames);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(), "1751066");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
