@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.KY {
 					frmHelpShow odlgJALVOTIXHelp1 = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
 					odlgJALVOTIXHelp1 = new frmHelpShow("KY", dt);
 					odlgJALVOTIXHelp1.ShowDialog();
+					odlgJALVOTIXHelp1.Dispose();
 				}
 			}
 		}
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.KY {
 		private void cmdHelp_Click(object sender, EventArgs e) {
                     frmHelpShow odlgJALVOTIXHelp1 = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
                     odlgJALVOTIXHelp1.ShowDialog();
+                    odlgJALVOTIXHelp1.Dispose();
         }
 
 		private DataTable getAllFAQInfo() {
