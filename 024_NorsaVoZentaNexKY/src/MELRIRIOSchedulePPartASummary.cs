@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.KY
                     TalviRel.frmHelpShow _Conditions = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001013");
                     _Conditions = new TalviRel.frmHelpShow("KY", dt);
                     _Conditions.ShowDialog();
+                    _Conditions.Dispose();
                 }
             }
         }
@@ -400,6 +401,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow _form = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001013");
             _form.ShowDialog();
+            _form.Dispose();
         }
         #endregion
         #region " Custom Functions "
