@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.KY
                         helpFileObject.Rows.Add(sHelpfilePath);
                     frmHelpShow helpDialog = new frmHelpShow("KY", helpFileObject);
                     helpDialog.ShowDialog();
+                    helpDialog.Dispose();
                 }
             }
         }
@@ -250,6 +251,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow helpDialog = new frmHelpShow("KY", getAllFAQInfo(), "1001227");
             helpDialog.ShowDialog();
+            helpDialog.Dispose();
 
         }
 
