@@ -353,6 +353,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("KY", a_record);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001227");
             help.ShowDialog();
+            help.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
