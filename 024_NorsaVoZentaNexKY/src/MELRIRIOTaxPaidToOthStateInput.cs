@@ -417,6 +417,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(),"FAQKYFRM740SECALN5");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 
