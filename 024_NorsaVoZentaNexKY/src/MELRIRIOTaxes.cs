@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.KY
                    frmHelpShow fjfh = new frmHelpShow("KY", dtHelpList);
 
                     fjfh.ShowDialog();
+                    fjfh.Dispose();
            
            
                 }
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow fhelpscreen = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740NPLN27");
             fhelpscreen.ShowDialog();
+            fhelpscreen.Dispose();
         }
         #endregion
 
