@@ -591,6 +591,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow frmhelp = new frmHelpShow("KY", dtblFileNames);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -625,6 +626,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmobjHelp = new frmHelpShow("KY", getAllFAQInfo(), "1251061");
             frmobjHelp.ShowDialog();
+            frmobjHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
