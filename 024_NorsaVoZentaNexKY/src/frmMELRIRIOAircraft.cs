@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtTable.Rows.Add(new object[] { HelpFiles });
                     TalviRel.frmHelpShow objHelpShow = new TalviRel.frmHelpShow("KY", dtTable);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
