@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.KY
                     //Opening Form thats help for the following control
                     frmHelpShow ObjHelp = new frmHelpShow("KY", dtHelp);
                     ObjHelp.ShowDialog();
+                    ObjHelp.Dispose();
                 }
             }
         }
