@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow olthelpfrom = new frmHelpShow("KY", dt);
                     olthelpfrom.ShowDialog();
+                    olthelpfrom.Dispose();
                 }
             }
         }
