@@ -395,6 +395,7 @@ namespace NorsaVo.ZentaNex.KY
                         file.Rows.Add(strCaption);
                     frmHelpShow JALVOTIXHelpObj = new frmHelpShow("KY", file);
                     JALVOTIXHelpObj.ShowDialog();
+                    JALVOTIXHelpObj.Dispose();
                 }
             }
         }
