@@ -301,6 +301,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow HelpTest = new frmHelpShow("KY", idtHelpPath);
                     HelpTest.ShowDialog();
+                    HelpTest.Dispose();
                 }
 
             }
