@@ -504,6 +504,7 @@ namespace NorsaVo.ZentaNex.KY
 					}
 					frmHelpShow objHelp = new frmHelpShow("KY",dtFile);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}
