@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow HelpTest = new frmHelpShow("KY", idtHelpPath);
                     HelpTest.ShowDialog();
+                    HelpTest.Dispose();
                 }
 
             }
