@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow openhelp = new frmHelpShow("KY", dtdFiles);
                     openhelp.ShowDialog();
+                    openhelp.Dispose();
 
                 }
             }
