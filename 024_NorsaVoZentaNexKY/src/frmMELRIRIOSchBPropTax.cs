@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow HelpTest = new frmHelpShow("KY", idtHelpPath);
                     HelpTest.ShowDialog();
+                    HelpTest.Dispose();
                 }
 
             }
