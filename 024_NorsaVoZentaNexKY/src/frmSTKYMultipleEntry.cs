@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtTemp.Rows.Add(new object[] { strFileNames });
                     frmHelpShow jalriFenFederalHelpShow = new frmHelpShow("KY", dtTemp);
                     jalriFenFederalHelpShow.ShowDialog();
+                    jalriFenFederalHelpShow.Dispose();
                 }
             }
         }
