@@ -370,6 +370,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     NorsaVo.TalviRel.frmHelpShow oFrm = new NorsaVo.TalviRel.frmHelpShow("KY", dtHlpFileName);
                     oFrm.ShowDialog();
+                    oFrm.Dispose();
                 }
             }
         }
