@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow objFAQFrm = new frmHelpShow("MA", dtFAQs);
                     objFAQFrm.ShowDialog();
+                    objFAQFrm.Dispose();
                 }
             }
         }
@@ -395,6 +396,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objFAQFrm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHDIDE");
             objFAQFrm.ShowDialog();
+            objFAQFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
