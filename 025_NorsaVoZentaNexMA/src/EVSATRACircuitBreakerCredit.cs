@@ -608,6 +608,7 @@ namespace NorsaVo.ZentaNex.MA
         {            
             NorsaVo.TalviRel.frmHelpShow openHelpForm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(),"FAQMASCHCBLN6");
             openHelpForm.ShowDialog();
+            openHelpForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
