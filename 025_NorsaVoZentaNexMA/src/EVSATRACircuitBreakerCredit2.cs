@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmRFSHA = new frmHelpShow("MA", getAllFAQInfo(), "1001013");
                     frmHelpShow jalriFenShowHelp = new frmHelpShow("MA", dtbTagNames);
                     jalriFenShowHelp.ShowDialog();
+                    jalriFenShowHelp.Dispose();
                 }
             }
         }
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmRFSHA = new frmHelpShow("MA", getAllFAQInfo(), "1001013");
             frmRFSHA.ShowDialog();
+            frmRFSHA.Dispose();
         }
 
         public DataTable getAllFAQInfo()
