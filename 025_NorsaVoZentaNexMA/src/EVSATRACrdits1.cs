@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     JALVOTIXHelp = new frmHelpShow("MA", dtHelp);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -442,6 +443,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001029");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         /// <summary>
