@@ -491,6 +491,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001001");
                     frmHelpShow objHelp = new frmHelpShow("MA", dtbl);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -512,6 +513,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001001");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         /// <summary>
         /// These are the fixed FAQ entries for the MA credits help. The help button also opens at
