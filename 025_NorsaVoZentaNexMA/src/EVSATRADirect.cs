@@ -576,6 +576,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmFAQHelpIndiv = new frmHelpShow("MA", getAllFAQInfo(), "1001032");
                     frmHelpShow frm = new frmHelpShow("MA", FileNames);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -606,6 +607,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmFAQHelpIndiv = new frmHelpShow("MA", getAllFAQInfo(), "1001032");
             frmFAQHelpIndiv.ShowDialog();
+            frmFAQHelpIndiv.Dispose();
         }
         #endregion
 
