@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.MA
                     // the name is shorter than 7 characters.
                     NorsaVo.TalviRel.frmHelpShow objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblHelpImgs);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
 
                 }
 
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "6001142");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
