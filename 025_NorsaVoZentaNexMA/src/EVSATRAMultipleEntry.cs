@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
