@@ -249,6 +249,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
              new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
             NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
             frm_help.ShowDialog();
+            frm_help.Dispose();
         }
         
     }
