@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.MA
                     //FAQ frm
                     frmHelpShow helpfrm = new frmHelpShow("MA", faqTable);
                     helpfrm.ShowDialog();
+                    helpfrm.Dispose();
                 }
                 
             }
@@ -175,6 +176,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1NRPYINFOLN14");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
