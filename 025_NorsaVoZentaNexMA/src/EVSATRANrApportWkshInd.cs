@@ -319,6 +319,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow fhel = new frmHelpShow("MA", dt);
                     fhel.ShowDialog();
+                    fhel.Dispose();
                 }
             }
         }
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow f = new frmHelpShow("MA", getAllFAQInfo(), "1001009");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
