@@ -619,6 +619,7 @@ namespace NorsaVo.ZentaNex.MA
 					// form.
 					frmHelpShow frmHS = new frmHelpShow(this.Name.Substring(5,2), odt);
 					frmHS.ShowDialog();
+					frmHS.Dispose();
 				}
 			}
 		}
@@ -643,6 +644,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow frmOTips = new frmHelpShow("MA", getAllFAQInfo(), "6001127");
 			frmOTips.ShowDialog();
+			frmOTips.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
