@@ -566,6 +566,7 @@ namespace NorsaVo.ZentaNex.MA
         {
               frmHelpShow nasfrom = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHYLN11");
              nasfrom.ShowDialog();
+             nasfrom.Dispose();
     
 
         }
