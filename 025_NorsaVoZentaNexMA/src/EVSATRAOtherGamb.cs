@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.MA
                     // long.
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -311,6 +312,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow OLTfrm = new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001024");
             OLTfrm.ShowDialog();
+            OLTfrm.Dispose();
         }
         #endregion End of control events
 
