@@ -348,6 +348,7 @@ namespace NorsaVo.ZentaNex.MA
                     // "MA" from "EVSATRAOtherInc".
                     NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), htmlFiles);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow ofrmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001024");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
