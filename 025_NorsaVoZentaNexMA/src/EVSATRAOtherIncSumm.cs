@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(),"1001021");
                     frmHelpShow frm = new frmHelpShow("MA", dttbl0);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(),"1001021");
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// This returns a single-row table holding the FAQ file name used by the header Help
