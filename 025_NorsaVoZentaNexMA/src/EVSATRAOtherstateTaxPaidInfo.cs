@@ -667,6 +667,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow helpshow = new frmHelpShow("MA", dtHelp);
                     helpshow.ShowDialog();
+                    helpshow.Dispose();
                 }
             }
         }
@@ -707,6 +708,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001029");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         /// <summary>
