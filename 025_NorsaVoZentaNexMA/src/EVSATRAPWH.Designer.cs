@@ -359,6 +359,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objDHELP = new frmHelpShow("MA", this.getAllFAQInfo(), "1001008");
             objDHELP.ShowDialog();
+            objDHELP.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
