@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ObjfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN38");
             ObjfrmHelpShow.ShowDialog();
+            ObjfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
