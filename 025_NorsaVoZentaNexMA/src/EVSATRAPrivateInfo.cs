@@ -226,6 +226,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow frmHelp = new frmHelpShow("MA", FAQTable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -248,6 +249,7 @@ namespace NorsaVo.ZentaNex.MA
         {            
             frmHelpShow frmHelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001030");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /***********************HELP******************/
