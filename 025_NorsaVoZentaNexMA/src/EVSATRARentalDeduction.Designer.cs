@@ -581,6 +581,7 @@ namespace NorsaVo.ZentaNex.MA
 					frmHelpShow objOLTfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001021");
 					frmHelpShow objfrmHelpShow = new frmHelpShow("MA", tbHelpFiles);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
