@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow dynamicFAQ = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     TalviRel.frmHelpShow jalriFenShowHelp = new TalviRel.frmHelpShow("MA", dtbHelp);
                     jalriFenShowHelp.ShowDialog();
+                    jalriFenShowHelp.Dispose();
                 }
             }
         }
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow dynamicFAQ = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
             dynamicFAQ.ShowDialog();
+            dynamicFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
