@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ContextHelp = new global::NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow ErrHelp = new frmHelpShow("MA", dtControlList);
                     ErrHelp.ShowDialog();
+                    ErrHelp.Dispose();
                 }
             }
         }
