@@ -502,6 +502,7 @@ namespace NorsaVo.ZentaNex.MA
                     // With the designer name "EVSATRASchCExpSec", characters 5 and 6 give "MA".
                     frmHelpShow JALVOTIXHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -535,6 +536,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("MA", getAllFAQInfo(), "8001110");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
