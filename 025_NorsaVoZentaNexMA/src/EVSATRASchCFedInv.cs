@@ -355,6 +355,7 @@ namespace NorsaVo.ZentaNex.MA
                     //get the help files available for the particular control.
                     frmHelpShow jalvotixHelpForm = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     jalvotixHelpForm.ShowDialog();
+                    jalvotixHelpForm.Dispose();
                 }
             }            
         }        
@@ -380,6 +381,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalvotixHelpForm = new frmHelpShow("MA", getAllFAQInfo(), "");
             jalvotixHelpForm.ShowDialog();
+            jalvotixHelpForm.Dispose();
         }
 
         //Note: This method intentionally written for display the FAQ page for all frequently asked questions and answers.
