@@ -277,6 +277,7 @@ namespace NorsaVo.ZentaNex.MA
                     // "EVSATRASchCHomeDedSec" gives "MA".
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
 
             }
@@ -318,6 +319,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "8001108");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
