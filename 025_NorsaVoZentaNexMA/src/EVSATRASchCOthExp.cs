@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalriFenHelp = new frmHelpShow("MA", getAllFAQInfo() , "1001012");
             jalriFenHelp.ShowDialog();
+            jalriFenHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
