@@ -318,6 +318,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmFLFAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frmHelpShow = new frmHelpShow("MA", dtFieldLevelFAQ);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -325,6 +326,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
