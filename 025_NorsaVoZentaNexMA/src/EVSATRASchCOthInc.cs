@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
                     HelpObj.ShowDialog();
+                    HelpObj.Dispose();
                 }
             }
         }
@@ -213,6 +214,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
             HelpObj.ShowDialog();
+            HelpObj.Dispose();
         }
 
         public DataTable getAllFAQInfo()
