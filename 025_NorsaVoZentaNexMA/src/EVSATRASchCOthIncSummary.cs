@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
                     // control changes which help is shown.
                     NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
 
 
                 }
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.MA
             // row.
             NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "8001108");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
 
