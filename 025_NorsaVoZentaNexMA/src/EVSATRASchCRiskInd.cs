@@ -348,6 +348,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frm = new frmHelpShow("MA", dtblFAQfileName);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
 
             }
@@ -385,6 +386,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHCPARTILN2");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
