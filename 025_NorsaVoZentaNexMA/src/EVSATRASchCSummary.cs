@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frmHelp = new frmHelpShow("MA", dtFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -323,6 +324,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #region "Functions"
         public DataTable getAllFAQInfo()
