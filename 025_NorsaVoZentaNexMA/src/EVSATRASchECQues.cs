@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MA
                     new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"1001022");
                     frmHelpShow objhelpFrm = new TalviRel.frmHelpShow("MA", dtFaq);
                     objhelpFrm.ShowDialog();
+                    objhelpFrm.Dispose();
                 }
             }
         }
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objhelpFrm = new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001022");
             objhelpFrm.ShowDialog();
+            objhelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
