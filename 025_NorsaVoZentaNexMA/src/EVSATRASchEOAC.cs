@@ -1672,6 +1672,7 @@ namespace NorsaVo.ZentaNex.MA
 					new frmHelpShow("MA",getAllFAQInfo(), "1001028");
 					frmHelpShow frmShow = new frmHelpShow("MA", dtblHelpFiles);
 					frmShow.ShowDialog();
+					frmShow.Dispose();
 				}
 			}
 		}
@@ -1709,6 +1710,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow frmShow = new frmHelpShow("MA", getAllFAQInfo(), "1001028");
 			frmShow.ShowDialog();
+			frmShow.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
