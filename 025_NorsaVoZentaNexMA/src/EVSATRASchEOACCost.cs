@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow helpMultiple = new frmHelpShow("MA", dtFileName);
                     helpMultiple.ShowDialog();
+                    helpMultiple.Dispose();
                 }
             }
         }
@@ -319,6 +320,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow helpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001028");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
