@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.MA
                     // FAQ dialog created just above.
                     frmShowHelp = new frmHelpShow("MA", dtHelpFile);
                     frmShowHelp.ShowDialog();
+                    frmShowHelp.Dispose();
                 }
             }
         }
@@ -278,6 +279,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmShowHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001025");
             frmShowHelp.ShowDialog();
+            frmShowHelp.Dispose();
         }
         #endregion
 
