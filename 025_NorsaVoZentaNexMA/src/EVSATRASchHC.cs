@@ -675,6 +675,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow fq_Help = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow fq1 = new frmHelpShow("MA", dt);
                     fq1.ShowDialog();
+                    fq1.Dispose();
                 }
             }
         }
@@ -704,6 +705,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow fq = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             fq.ShowDialog();
+            fq.Dispose();
         }
 
         public DataTable getAllFAQInfo()
