@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("MA", dtControlTags);
                     ofrmHelpShow1.ShowDialog();
+                    ofrmHelpShow1.Dispose();
                 }
             }
         }
@@ -555,6 +556,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
