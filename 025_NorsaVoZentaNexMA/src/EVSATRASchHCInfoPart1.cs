@@ -468,6 +468,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow flHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow flHelpInd = new frmHelpShow("MA", dtFileID);
                     flHelpInd.ShowDialog();
+                    flHelpInd.Dispose();
                 }
             }
         }
@@ -499,6 +500,7 @@ namespace NorsaVo.ZentaNex.MA
         {   
             frmHelpShow flHelpMA1001030 = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             flHelpMA1001030.ShowDialog();
+            flHelpMA1001030.Dispose();
         }
         
         /// <summary>
