@@ -376,6 +376,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow frmgenHelpMultiple = new frmHelpShow("MA", dtCurrentControlTagName);
                     frmgenHelpMultiple.ShowDialog();
+                    frmgenHelpMultiple.Dispose();
                 }
             }
         }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmgenHelpSingle = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frmgenHelpSingle.ShowDialog();
+            frmgenHelpSingle.Dispose();
         }
 
         public DataTable getAllFAQInfo()
