@@ -460,6 +460,7 @@ namespace NorsaVo.ZentaNex.MA
                     new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", lstRelatedFaq);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -486,6 +487,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
