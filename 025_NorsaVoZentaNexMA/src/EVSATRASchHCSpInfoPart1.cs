@@ -429,6 +429,7 @@ namespace NorsaVo.ZentaNex.MA {
                     frmHelpShow helpFrm = new frmHelpShow("MA", this.getAllFAQInfo(), "1001030");
                     helpFrm = new frmHelpShow("MA", dt);
                     helpFrm.ShowDialog();
+                    helpFrm.Dispose();
                 }
             }
         }
@@ -466,6 +467,7 @@ namespace NorsaVo.ZentaNex.MA {
         private void cmdHelp_Click(object sender, System.EventArgs e) {
             frmHelpShow helpFrm = new frmHelpShow("MA", this.getAllFAQInfo(), "1001030");
             helpFrm.ShowDialog();
+            helpFrm.Dispose();
         }
         /// <summary>
         /// getAllFAQInfo()
