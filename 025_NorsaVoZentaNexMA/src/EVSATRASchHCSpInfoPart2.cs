@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow obroRexhelp = new frmHelpShow("MA", dtFileNames);
                     obroRexhelp.ShowDialog();
+                    obroRexhelp.Dispose();
                 }
             }
         }
@@ -326,6 +327,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow obroRexhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             obroRexhelp.ShowDialog();
+            obroRexhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
