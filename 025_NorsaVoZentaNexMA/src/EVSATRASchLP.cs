@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frm = new frmHelpShow("MA", dt);
 
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.MA
            
             frmHelpShow objFrmHelp = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHLPDE3");
             objFrmHelp.ShowDialog();
+            objFrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
