@@ -380,6 +380,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow frmHelpObj = new frmHelpShow("MA", dtFAQHelpFile);
                     frmHelpObj.ShowDialog();
+                    frmHelpObj.Dispose();
                 }
             }
         }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpObj = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
             frmHelpObj.ShowDialog();
+            frmHelpObj.Dispose();
 
         }
         public DataTable getAllFAQInfo()
