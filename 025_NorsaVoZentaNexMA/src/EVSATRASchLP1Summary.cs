@@ -576,6 +576,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow objHelpCont = new frmHelpShow("MA", dtFileName);
                     objHelpCont.ShowDialog();
+                    objHelpCont.Dispose();
 
                 }
             }
@@ -585,6 +586,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo() 
