@@ -405,6 +405,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001026");
                     frmHelpShow frmhelp = new frmHelpShow("MA", tmpDTFileName);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -440,6 +441,7 @@ namespace NorsaVo.ZentaNex.MA
             // name of the FAQ sgould be mentioned
             frmHelpShow tmpHelp = new frmHelpShow("MA",getAllFAQInfo(), "FAQMASCHLPDE2");
             tmpHelp.ShowDialog();
+            tmpHelp.Dispose();
         }
 
         private void CalculateRefundMeter()
