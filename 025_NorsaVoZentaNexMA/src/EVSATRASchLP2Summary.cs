@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001026");
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", dtblHelpFileList);
                     frmHelpshow.ShowDialog();
+                    frmHelpshow.Dispose();
                 }
 
                 return;
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalriFenHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
             jalriFenHelpShow.ShowDialog();
+            jalriFenHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
