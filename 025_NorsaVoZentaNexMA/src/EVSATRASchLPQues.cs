@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.MA
 			new frmHelpShow("MA", getAllFAQInfo(), "1001026");
 			frmHelpShow helpForm = new frmHelpShow("MA", dt);
 			helpForm.ShowDialog();
+			helpForm.Dispose();
 		}
 
 		private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow helpForm = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
 			helpForm.ShowDialog();
+			helpForm.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
