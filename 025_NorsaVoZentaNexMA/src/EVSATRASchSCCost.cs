@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.MA
                         
                         frmHelpShow hlpExtend = new frmHelpShow("MA", ExtendHelp);
                         hlpExtend.ShowDialog();
+                        hlpExtend.Dispose();
                     }
                    
                 }
@@ -383,6 +384,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow hlpFAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
             hlpFAQ.ShowDialog();
+            hlpFAQ.Dispose();
         }
 
         #region "Redesign requirements : showing refund amount "
