@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
                     frmHelpshow = new frmHelpShow("MA", fileNames);
                     frmHelpshow.ShowDialog();
+                    frmHelpshow.Dispose();
                 }
             }
         }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.MA
             // The general help button always opens the fixed FAQ entry from getAllFAQInfo.
             frmHelpShow frmHelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
             frmHelpshow.ShowDialog();
+            frmHelpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
