@@ -582,6 +582,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmhelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
 					frmHelpShow frmhelpablepages = new frmHelpShow("MA", dtFAQIDs);
 					frmhelpablepages.ShowDialog();
+					frmhelpablepages.Dispose();
 				}
 			}
 		}
@@ -606,6 +607,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
             frmHelpShow frmhelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
 			frmhelpshow.ShowDialog();
+			frmhelpshow.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
