@@ -715,6 +715,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", JALVOTIXTable);
                     JALVOTIXHelpFrm.ShowDialog();
+                    JALVOTIXHelpFrm.Dispose();
                 }
             }
         }
@@ -745,6 +746,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
             JALVOTIXHelpFrm.ShowDialog();
+            JALVOTIXHelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
