@@ -385,6 +385,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHide = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
                     frmHelpShow frmhelp = new frmHelpShow("MA", dtHelp);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -393,6 +394,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
