@@ -234,6 +234,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow x = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
                     frmHelpShow frmHelpDlg = new frmHelpShow("MA", strFAQData);
                     frmHelpDlg.ShowDialog();
+                    frmHelpDlg.Dispose();
                 }
             }
 
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpDlg = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
             frmHelpDlg.ShowDialog();
+            frmHelpDlg.Dispose();
         }
 
         public DataTable getAllFAQInfo()
