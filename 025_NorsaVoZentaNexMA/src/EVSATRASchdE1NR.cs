@@ -323,6 +323,7 @@ namespace NorsaVo.ZentaNex.MA
                     // help.
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtTemp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelpshow = new frmHelpShow("MA", getAllFAQInfo(), "11001091");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
