@@ -287,12 +287,14 @@ namespace NorsaVo.ZentaNex.MA
             // Only this dialog is shown; the FAQ form built above is not shown.
             frmHelpShow frmhelpshow = new frmHelpShow("MA", dtHelpShow);
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001007");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
