@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001017");
                     frmHelpShow frmHelpShowObj = new frmHelpShow("MA", dtbl);
                     frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj.Dispose();
                 }
             }
         }
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShowObj = new frmHelpShow("MA", getAllFAQInfo(), "1001017");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
         /// <summary>
         /// Methode used to prepare the table containing filename(s)
