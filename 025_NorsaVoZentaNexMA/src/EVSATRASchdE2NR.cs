@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.MA
                     // that is "MA".
                     TalviRel.frmHelpShow _objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtbl_Help);
                     _objfrmHelpShow.ShowDialog();
+                    _objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -366,6 +367,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow _objfrmHelpShow = new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001024");
             _objfrmHelpShow.ShowDialog();
+            _objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
