@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frm12 = new frmHelpShow("MA", getAllFAQInfo(), "1001017");
                     frmHelpShow frm = new frmHelpShow("MA", tbl);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -364,6 +365,7 @@ namespace NorsaVo.ZentaNex.MA
 
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "1001017");
             frm.ShowDialog();
+            frm.Dispose();
 
         }
 
