@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001018");
                     frmHelp = new frmHelpShow("MA", dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -354,6 +355,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001018");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         /// <summary>
         /// This is the fixed FAQ list for this screen, with a single help file entry.
