@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MA
                     // this control's Name, "EVSATRASchdE3NR", they are "MA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -316,6 +317,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ohsSTNHelpScreen = new frmHelpShow("MA", getAllFAQInfo(), "11001100");
             ohsSTNHelpScreen.ShowDialog();
+            ohsSTNHelpScreen.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
