@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow openStateDgrs = new frmHelpShow("MA", statefaqdetails);
                     openStateDgrs.ShowDialog();
+                    openStateDgrs.Dispose();
                 }
             }//End of if.
         }//End of JALVOTIXHelp_ContextMenu()
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001018");
             frm.ShowDialog();
+            frm.Dispose();
         }
         
         /// <summary>
