@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.MA
                     // "EVSATRASiteLimitations".Substring(5, 2) gives "MA".
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), FAQIdDT);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -261,6 +262,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow ucForm = new frmHelpShow("MA", getAllFAQInfo(), "12001034");
             ucForm.ShowDialog();
+            ucForm.Dispose();
         }
 
         /// <summary>
