@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.MA
                     // As in the constructor, the state code comes from characters 5 to 6 of Name.
                     frmHelpShow frmHelpSave = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     frmHelpSave.ShowDialog();
+                    frmHelpSave.Dispose();
                 }
             }
         }
@@ -409,6 +410,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpSave = new frmHelpShow("MA", getAllFAQInfo(), "3001040");
             frmHelpSave.ShowDialog();
+            frmHelpSave.Dispose();
         }
         /// <summary>
         /// These are the FAQ file names for this screen; the first is also passed to frmHelpShow as
