@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.MA
 					new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
 					NorsaVo.TalviRel.frmHelpShow SampleHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtFileName);
 					SampleHelp.ShowDialog();
+					SampleHelp.Dispose();
 				}
 			}
 		}
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			NorsaVo.TalviRel.frmHelpShow SampleHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN4");
 			SampleHelp.ShowDialog();
+			SampleHelp.Dispose();
 		}
 
 		/// <summary>
