@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.MA
 				// Only the dialog built from the collected help file names is shown.
 				frmHelpShow objfrmHelpDet = new frmHelpShow("MA", dt);
 				objfrmHelpDet.ShowDialog();
+				objfrmHelpDet.Dispose();
 			}
 
 			#endregion
@@ -479,6 +480,7 @@ namespace NorsaVo.ZentaNex.MA
 
 			frmHelpShow objfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
 			objfrmHelpShow.ShowDialog();
+			objfrmHelpShow.Dispose();
 		}
 
 		/// <summary>
