@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow FAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001011");
                     frmHelpShow frmShow = new frmHelpShow("MA", dtFilePath);
                     frmShow.ShowDialog();
+                    frmShow.Dispose();
                 }
             }
         }
@@ -223,6 +224,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHBLN14");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
