@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.MA
 					frmHelpShow frmObj = new frmHelpShow("MA",getAllFAQInfo(),"1001014");
 					frmHelpShow fq =new frmHelpShow("MA",dtab);
 					fq.ShowDialog();
+					fq.Dispose();
 				}
 			}
 		}
@@ -417,6 +418,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow frmObj = new frmHelpShow("MA",getAllFAQInfo(),"FAQMASCHDLN7");
 			frmObj.ShowDialog();
+			frmObj.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
