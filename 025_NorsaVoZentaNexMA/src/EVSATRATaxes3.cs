@@ -244,6 +244,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp1 = new NorsaVo.TalviRel.frmHelpShow("MA", temp);
                     objJALVOTIXHelp1.ShowDialog();
+                    objJALVOTIXHelp1.Dispose();
                 }
             }
         }
@@ -266,6 +267,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
             objJALVOTIXHelp.ShowDialog();
+            objJALVOTIXHelp.Dispose();
         }
         #endregion
 
