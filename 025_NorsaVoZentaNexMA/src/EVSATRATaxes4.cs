@@ -337,6 +337,7 @@ namespace NorsaVo.ZentaNex.MA
                     new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001014");
                     frmHelpShow helpForm = new frmHelpShow("MA", dtSpec);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow helpForm = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
