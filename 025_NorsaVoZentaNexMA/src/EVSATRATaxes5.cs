@@ -300,6 +300,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow helpGenFileObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
                     NorsaVo.TalviRel.frmHelpShow FAQHlpObj = new NorsaVo.TalviRel.frmHelpShow("MA", dtFAQCodes);
                     FAQHlpObj.ShowDialog();
+                    FAQHlpObj.Dispose();
                 }
             }
         }
@@ -330,6 +331,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow helpObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHDISPARTII");
             helpObj.ShowDialog();
+            helpObj.Dispose();
 
         }
 
