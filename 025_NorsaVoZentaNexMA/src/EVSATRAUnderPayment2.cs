@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow frm = new frmHelpShow("MA", dtTemp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN48");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
