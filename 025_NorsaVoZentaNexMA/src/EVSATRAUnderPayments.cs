@@ -358,6 +358,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow hlp = new frmHelpShow("MA", RuleTable);
 
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHlp = new frmHelpShow("MA", getAllFAQInfo(), "1001010");
             frmHlp.ShowDialog();
+            frmHlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
