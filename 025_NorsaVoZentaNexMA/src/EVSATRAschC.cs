@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow helpShow = new frmHelpShow("MA", dtHelpIds);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow helpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
