@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001021");
                     frmHelpShow jalvotixSh = new frmHelpShow("MA", dtFAQ);
                     jalvotixSh.ShowDialog();
+                    jalvotixSh.Dispose();
                 }
             }
         }
@@ -239,6 +240,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalvotixSh = new frmHelpShow("MA", getAllFAQInfo(), "1001021");
             jalvotixSh.ShowDialog();
+            jalvotixSh.Dispose();
         }
 
         public DataTable getAllFAQInfo()
