@@ -486,6 +486,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew owtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owtalsaNor.ShowDialog();
+                    owtalsaNor.Dispose();
 
                     // If the warning dialog leaves gblnCanBypassWarn set, the errors are dropped
                     // and this screen can be disposed and left.
