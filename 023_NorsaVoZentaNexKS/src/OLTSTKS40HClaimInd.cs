@@ -394,6 +394,7 @@ namespace NorsaVo.ZentaNex.KS
                     // 아래는 경고창 띄우는거
                     talsaNorNew ofrmWN = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWN.ShowDialog();
+                    ofrmWN.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
