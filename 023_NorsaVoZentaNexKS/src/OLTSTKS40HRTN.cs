@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     TalviRel.talsaNorNew objJALVOTIXWarningForm = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarningForm.ShowDialog();
+                    objJALVOTIXWarningForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
