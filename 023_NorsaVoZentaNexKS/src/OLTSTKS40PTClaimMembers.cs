@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -397,6 +398,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
