@@ -555,6 +555,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     NorsaVo.TalviRel.talsaNorNew GenFormName = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     GenFormName.ShowDialog();
+                    GenFormName.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
