@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from ks_k47 where ks_k47ID='" + this.lvwAdoptionCrdtSummary.SelectedItems[0].Text.Replace("'", "''") + "'");
@@ -189,6 +190,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
