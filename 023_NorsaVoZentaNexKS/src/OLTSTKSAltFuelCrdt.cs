@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
+                    objJALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
