@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (gblnWarningConfirmInd)
                 {                    
 		            System.Collections.Specialized.StringCollection colSelectedRecID = new System.Collections.Specialized.StringCollection();
@@ -374,6 +375,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew oWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oWarning.ShowDialog();
+                oWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     // The selected item's Text is its first subitem, the hidden record ID.
