@@ -159,6 +159,7 @@ namespace NorsaVo.ZentaNex.KS
 		{
 			talsaNorNew talsaNorNew=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this information?",2);
 			talsaNorNew.ShowDialog();
+			talsaNorNew.Dispose();
 			if (BraneNo.gblnWarningConfirmInd)
 			{
 				
