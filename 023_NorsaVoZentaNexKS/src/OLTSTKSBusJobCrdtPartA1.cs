@@ -565,6 +565,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew OOLTtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OOLTtalsaNor.ShowDialog();
+                    OOLTtalsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
