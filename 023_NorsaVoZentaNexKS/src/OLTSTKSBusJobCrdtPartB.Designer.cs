@@ -29,6 +29,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;                    
                 }
