@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }
                 else
