@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				talsaNorNew tmpWmsg = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				tmpWmsg.ShowDialog();
+				tmpWmsg.Dispose();
 				if(BraneNo.gblnWarningConfirmInd)
 				{
 					decimal recID;
@@ -260,6 +261,7 @@ namespace NorsaVo.ZentaNex.KS
 			{
 					talsaNorNew tmpWmsg = new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 					tmpWmsg.ShowDialog();
+					tmpWmsg.Dispose();
 					if (BraneNo.gblnWarningConfirmInd)
 					{
 						StringCollection tmpRecIDtoDel=new StringCollection();
