@@ -488,6 +488,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
