@@ -508,6 +508,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew wrnDialog = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrnDialog.ShowDialog();
+                    wrnDialog.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
