@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew items = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 items.ShowDialog();
+                items.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -229,6 +230,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew items = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 items.ShowDialog();
+                items.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
