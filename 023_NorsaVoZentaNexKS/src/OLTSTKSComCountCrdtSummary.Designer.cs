@@ -163,6 +163,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew JALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarning.ShowDialog();
+                JALVOTIXWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     decimal recID;
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.KS
                 talsaNorNew JALVOTIXWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?"
                , 2);
                 JALVOTIXWarning.ShowDialog();
+                JALVOTIXWarning.Dispose();
 
                 if ((BraneNo.gblnWarningConfirmInd == true))
                 {
