@@ -537,6 +537,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The warning dialog sets gblnCanBypassWarn. If the user chose to go on, the
                     // errors are dropped and disposal continues.
                     if (BraneNo.gblnCanBypassWarn)
