@@ -558,6 +558,7 @@ namespace NorsaVo.ZentaNex.KS
 				{
 					talsaNorNew Error=new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					Error.ShowDialog();	
+					Error.Dispose();
 				
 					if (BraneNo.gblnCanBypassWarn) blnErrFlag=false;
 				}
