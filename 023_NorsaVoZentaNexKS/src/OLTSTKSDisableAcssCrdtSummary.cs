@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.KS
                 // event on delete option - button clicked
                 talsaNorNew objfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
 
                 // The dialog reports the user's answer through this shared flag instead of a
                 // DialogResult.
@@ -276,6 +277,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew objfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
