@@ -490,6 +490,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                talsaNorNew userWarnMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                userWarnMessage.ShowDialog();
+               userWarnMessage.Dispose();
                if (BraneNo.gblnCanBypassWarn)
                {
                   blnErrFlag = false;
