@@ -426,6 +426,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 TalviRel.talsaNorNew fmwrn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fmwrn.ShowDialog();
+                fmwrn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -438,6 +439,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 TalviRel.talsaNorNew fmwrn = new TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS K57 Credit Part A", 1);
                 fmwrn.ShowDialog();
+                fmwrn.Dispose();
             }
         }
 
@@ -499,6 +501,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew fmwrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fmwrn.ShowDialog();
+                    fmwrn.Dispose();
                     // [275] - if user selects yes in the message box. don't show error. go to next page
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
