@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
                 // The dialog's answer comes back through the shared gblnWarningConfirmInd flag,
                 // not through a return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strDelRecIDCollection = new StringCollection();
