@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew warningfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningfrm.ShowDialog();
+                    warningfrm.Dispose();
                     // When the warning form sets the bypass flag, the error is dropped and this
                     // screen is disposed as usual.
                     if (BraneNo.gblnCanBypassWarn)// assign back to false if we escape the warning form
