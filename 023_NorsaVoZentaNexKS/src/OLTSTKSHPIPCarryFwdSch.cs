@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     NorsaVo.TalviRel.talsaNorNew dlgWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     dlgWarn.ShowDialog();
+                    dlgWarn.Dispose();
 
                     //these IFs are for programmer to stop submission without changing the state of the other screens' erroflags
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
