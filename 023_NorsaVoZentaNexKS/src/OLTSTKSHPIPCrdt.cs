@@ -670,6 +670,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew x = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     x.ShowDialog();
+                    x.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
