@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew ptalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 ptalsaNorNew.ShowDialog();
+                ptalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // Single quotes are doubled so the ID can sit inside the quoted literal of the
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew ptalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 ptalsaNorNew.ShowDialog();
+                ptalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection recNametoDel = new StringCollection();
