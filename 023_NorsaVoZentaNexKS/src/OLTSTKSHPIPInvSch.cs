@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
