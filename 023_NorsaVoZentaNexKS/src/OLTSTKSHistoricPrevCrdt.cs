@@ -572,6 +572,7 @@ namespace NorsaVo.ZentaNex.KS
 				{
 					NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 					objWarn.ShowDialog();
+					objWarn.Dispose();
 					if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;
