@@ -213,6 +213,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew jalriFen = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFen.ShowDialog();
+                jalriFen.Dispose();
                 // The dialog reports the user's answer through this global flag, not through a
                 // DialogResult.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -269,6 +270,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew jalriFen = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFen.ShowDialog();
+                jalriFen.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection tempCollection = new System.Collections.Specialized.StringCollection();
