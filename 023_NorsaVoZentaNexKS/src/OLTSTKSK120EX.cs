@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLConnect.XMLQuery("delete from ks_k120ex_partb where ks_k120ex_partbID=" + Convert.ToDecimal(lvwKSK120EXpartBsummary.SelectedItems[0].Text) + "");
@@ -206,6 +207,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from Part B Summary", 1);
                 warning.ShowDialog();
+                warning.Dispose();
             }
         }
 
@@ -248,6 +250,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLConnect.XMLQuery("delete from ks_k120ex_partc where ks_k120ex_partcID=" + Convert.ToDecimal(lvwKSK120EXpartCsummary.SelectedItems[0].Text) + "");
@@ -258,6 +261,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from Part C Summary", 1);
                 warning.ShowDialog();
+                warning.Dispose();
             }
         }
 
