@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.KS
                 // Confirm with the user
                 NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 
                 // The confirmation dialog reports the user's answer through this global flag, not
                 // through a return value.
@@ -403,6 +404,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS K31 Credit", 1);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
             }
         }
         private void ReloadKSK31ContSummary()
