@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.KS
 
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Single quotes are doubled so an ID containing one stays inside the SQL
@@ -178,6 +179,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
