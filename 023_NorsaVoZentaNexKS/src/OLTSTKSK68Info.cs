@@ -394,6 +394,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warnDialogInstance = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warnDialogInstance.ShowDialog();
+                warnDialogInstance.Dispose();
                 // The dialog reports the user's choice through the global confirm flag rather than
                 // a return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -408,6 +409,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 NorsaVo.TalviRel.talsaNorNew warnDialogInstance = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record from KS K68 Credit", 1);
                 warnDialogInstance.ShowDialog();
+                warnDialogInstance.Dispose();
             }
         }
         /// <summary>
