@@ -140,6 +140,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew warning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 // The dialog reports its answer through this shared flag, read after ShowDialog
                 // returns.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -184,6 +185,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew warning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warning.ShowDialog();
+                warning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDS = new StringCollection();
