@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frmuifJALVOTIXWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmuifJALVOTIXWarn.ShowDialog();
+                frmuifJALVOTIXWarn.Dispose();
                 // The dialog reports the user's choice through this global flag, not through its
                 // return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -191,6 +192,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew frmuifJALVOTIXWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmuifJALVOTIXWarn.ShowDialog();
+                frmuifJALVOTIXWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolSelectRec = new StringCollection();
