@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew objfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // The ID is concatenated unquoted here but quoted in ActionOnDeleteRecord;
@@ -196,6 +197,7 @@ namespace NorsaVo.ZentaNex.KS
                     new talsaNorNew("JALVOTIX Confirmation",
                         "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection scIDtoDel = new StringCollection();
