@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 FedWarning.ShowDialog();
+                FedWarning.Dispose();
                 // The dialog reports its answer through this global flag, so the flag must be read
                 // right after ShowDialog returns.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew FedWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 FedWarning.ShowDialog();
+                FedWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colRecIDtoDelete = new StringCollection();
