@@ -153,6 +153,7 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				frmWarning.ShowDialog();
+				frmWarning.Dispose();
 				// The dialog reports the user's choice through this shared flag, not through a
 				// return value.
 				if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -199,6 +200,7 @@ namespace NorsaVo.ZentaNex.KS
 			{
 				NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				frmWarning.ShowDialog();
+				frmWarning.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolRecIDtoDel = new StringCollection();
