@@ -435,6 +435,7 @@ namespace NorsaVo.ZentaNex.KS {
                 if ((blnErrFlag)) {
                     NorsaVo.TalviRel.talsaNorNew ofrmWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarn.ShowDialog();
+                    ofrmWarn.Dispose();
                     // If the warning lets the user bypass, the errors are dropped and the control
                     // is disposed.
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) {
