@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
+                    talsaNorObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
