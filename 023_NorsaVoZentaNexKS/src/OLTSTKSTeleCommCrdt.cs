@@ -558,6 +558,7 @@ namespace NorsaVo.ZentaNex.KS
                     // leave despite the error. Only that global, not the dialog result, clears the
                     // flag.
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     // Reset error flag if bypassed
                     if (BraneNo.gblnCanBypassWarn)
                     {
