@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.KS {
             if (lvwTeleCommCrdtSummary.SelectedItems.Count == 1) {
                 TalviRel.talsaNorNew jalvotixDeleteWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixDeleteWarning.ShowDialog();
+                jalvotixDeleteWarning.Dispose();
                 // The confirmation result is read from a shared static flag set by the warning
                 // dialog, not from a DialogResult.
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) {
@@ -216,6 +217,7 @@ namespace NorsaVo.ZentaNex.KS {
             if (lvwTeleCommCrdtSummary.Items.Count == 1) {
                 NorsaVo.TalviRel.talsaNorNew jalvotixDeleteWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixDeleteWarning.ShowDialog();
+                jalvotixDeleteWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd) {
                     StringCollection jalvotixColRecIdToDelete = new StringCollection();
                     for (int i = 0; i < lvwTeleCommCrdtSummary.Items.Count; i++) {
