@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.KS
                 NorsaVo.TalviRel.talsaNorNew wrnfrmJALVOTIX = new NorsaVo.TalviRel.talsaNorNew(
                             "JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 wrnfrmJALVOTIX.ShowDialog();
+                wrnfrmJALVOTIX.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcoldelrecids = new StringCollection();
