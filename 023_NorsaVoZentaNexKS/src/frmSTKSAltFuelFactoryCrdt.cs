@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     NorsaVo.TalviRel.talsaNorNew OLTValidationFrm = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     OLTValidationFrm.ShowDialog();
+                    OLTValidationFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
