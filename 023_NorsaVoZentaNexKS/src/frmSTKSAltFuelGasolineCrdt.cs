@@ -485,6 +485,7 @@ namespace NorsaVo.ZentaNex.KS
                 {
                     talsaNorNew WarningFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningFrm.ShowDialog();
+                    WarningFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
