@@ -690,6 +690,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew optWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     optWarning.ShowDialog();
+                    optWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         this.blnErrFlag = false;
                 }
