@@ -780,6 +780,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew talsaNorNewobj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNewobj.ShowDialog();
+                    talsaNorNewobj.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
