@@ -401,6 +401,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     NorsaVo.TalviRel.talsaNorNew objWarning = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
