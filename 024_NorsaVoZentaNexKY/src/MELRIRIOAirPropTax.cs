@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew JALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningNew.ShowDialog();
+                JALVOTIXWarningNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID is written without quotes here, while ActionOnDeleteRecord quotes it.
@@ -433,6 +434,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew JALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningNew.ShowDialog();
+                JALVOTIXWarningNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
