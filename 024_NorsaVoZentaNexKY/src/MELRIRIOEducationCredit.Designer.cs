@@ -35,6 +35,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
