@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Single quotes are doubled because the ID is placed inside a quoted literal
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDs = new StringCollection();
