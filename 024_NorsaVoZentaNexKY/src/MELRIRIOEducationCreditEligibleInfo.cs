@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew _talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNorNew.ShowDialog();
+                    _talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
