@@ -523,6 +523,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew objWarningsND = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarningsND.ShowDialog();
+                    objWarningsND.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
