@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.KY
                     {
                         talsaNorNew objfrmWarningNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         objfrmWarningNew.ShowDialog();
+                        objfrmWarningNew.Dispose();
                         if (BraneNo.gblnCanBypassWarn)
                             blnErrFlag = false;
                     }
