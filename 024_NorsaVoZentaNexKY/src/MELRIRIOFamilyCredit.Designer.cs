@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew fwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fwarn.ShowDialog();
+                    fwarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else
