@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew frmErrCEWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrCEWarning.ShowDialog();
+                    frmErrCEWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
