@@ -791,6 +791,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
+                    talsaNorObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
