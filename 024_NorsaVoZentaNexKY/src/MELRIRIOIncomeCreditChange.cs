@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew WarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarnMsg.ShowDialog();
+                    WarnMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
