@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew frmWarningScreen=new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				frmWarningScreen.ShowDialog();
+				frmWarningScreen.Dispose();
 				if(NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolSelectedDelID = new StringCollection();										
