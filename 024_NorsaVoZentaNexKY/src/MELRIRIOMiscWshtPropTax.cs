@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objFrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objFrmWarning.ShowDialog();
+                objFrmWarning.Dispose();
                 // The confirmation result comes back through a shared global flag, not from the
                 // dialog's return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -311,6 +312,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objFrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objFrmWarning.ShowDialog();
+                objFrmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colRecIDtoDel = new StringCollection();
