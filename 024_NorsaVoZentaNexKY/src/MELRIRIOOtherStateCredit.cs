@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID sent here is the item text, which ReloadOutStateCrd always leaves
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -518,6 +520,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
