@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     int intRecID;
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Please select any one record to delete?", 1);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
             }
         }
 
@@ -337,6 +339,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecCollection = new StringCollection();
@@ -515,6 +518,7 @@ namespace NorsaVo.ZentaNex.KY
                     talsaNorNew frmWarn = new talsaNorNew("Warning",
                         BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
