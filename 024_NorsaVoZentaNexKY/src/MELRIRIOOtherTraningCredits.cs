@@ -525,6 +525,7 @@ namespace NorsaVo.ZentaNex.KY
                     talsaNorNew talsaNorNew = new
                     talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
