@@ -484,6 +484,7 @@ namespace  NorsaVo.ZentaNex.KY
                 {
                     TalviRel.talsaNorNew warnMsg = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnMsg.ShowDialog();
+                    warnMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
