@@ -357,6 +357,7 @@ namespace NorsaVo.ZentaNex.KY
              {
               talsaNorNew objWarningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
               objWarningForm.ShowDialog();
+              objWarningForm.Dispose();
               if (BraneNo.gblnCanBypassWarn)
                    blnErrFlag = false;
                 }
