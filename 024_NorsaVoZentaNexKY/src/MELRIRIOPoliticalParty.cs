@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew ptalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ptalsaNor.ShowDialog();
+                    ptalsaNor.Dispose();
                     // If the warning allows bypass, the error is cleared so the control can finish
                     // disposing below.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
