@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew fchk = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fchk.ShowDialog();
+                fchk.Dispose();
                 long recordId;
                 // The ID is concatenated into the query unquoted, so it must parse as a long
                 // first. A non-numeric ID, or a cancelled confirmation, deletes nothing.
@@ -559,6 +560,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew fchk = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fchk.ShowDialog();
+                fchk.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
