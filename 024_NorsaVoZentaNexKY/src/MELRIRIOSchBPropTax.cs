@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew fr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				fr.ShowDialog();
+				fr.Dispose();
 
 				// The warning dialog reports the user's answer through this shared flag rather
 				// than through a return value.
@@ -588,6 +589,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew fr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				fr.ShowDialog();
+				fr.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
 				{
 					// With only one record there is no pick dialog, so every listed ID, which is
