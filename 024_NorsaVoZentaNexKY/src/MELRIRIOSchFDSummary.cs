@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Doubling single quotes keeps an apostrophe in the ID inside the SQL string
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
