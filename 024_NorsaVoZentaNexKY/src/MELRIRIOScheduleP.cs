@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew obj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
+                    obj.Dispose();
                     // The warning can let the user bypass it. Only then is the error flag dropped
                     // and disposal allowed.
                     if (Boolean.Parse(BraneNo.gblnCanBypassWarn.ToString()) == true)
