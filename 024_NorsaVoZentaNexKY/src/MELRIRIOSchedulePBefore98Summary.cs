@@ -157,6 +157,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // Doubling single quotes keeps an ID containing a quote inside the string
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection strRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -449,6 +451,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
