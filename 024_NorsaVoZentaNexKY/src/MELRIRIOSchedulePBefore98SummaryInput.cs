@@ -413,6 +413,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew saveFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     saveFrm.ShowDialog();
+                    saveFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
