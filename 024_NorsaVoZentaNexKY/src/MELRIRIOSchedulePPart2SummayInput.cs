@@ -401,6 +401,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
