@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 //for deleting values from database.
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection colSSN = new StringCollection();
@@ -467,6 +469,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     //If this condition for returning to Federal, then is added.
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
