@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew panel = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     panel.ShowDialog();
+                    panel.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
 
