@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 int a_commentID;
                 // The id is parsed as an integer before it is put into the DELETE statement, so
                 // text that is not a number never reaches the query and nothing is deleted.
