@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.KY
                         blnErrFlag = true;
                         talsaNorNew myTestWarningNew = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                         myTestWarningNew.ShowDialog();
+                        myTestWarningNew.Dispose();
                         return;
                     }
                 }
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.KY
                 blnErrFlag = true;
                 talsaNorNew myTestWarningNew = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                 myTestWarningNew.ShowDialog();
+                myTestWarningNew.Dispose();
 
             }
         }
