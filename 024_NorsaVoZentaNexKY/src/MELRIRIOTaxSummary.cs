@@ -571,6 +571,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew jalriFenWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalriFenWarn.ShowDialog();
+                    jalriFenWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
