@@ -439,6 +439,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew jalvotixMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixMsg.ShowDialog();
+                    jalvotixMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
