@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objForm1 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objForm1.ShowDialog();
+                objForm1.Dispose();
                 //CONFIRM DELETE
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -507,6 +508,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objForm1 = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objForm1.ShowDialog();
+                objForm1.Dispose();
                 //CONFIRM DELETE
                 if (BraneNo.gblnWarningConfirmInd)
                 {
