@@ -429,6 +429,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
+                    jalvotixWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
