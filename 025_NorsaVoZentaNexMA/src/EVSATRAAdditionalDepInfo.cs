@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew objWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
