@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew oltmessage = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     oltmessage.ShowDialog();
+                    oltmessage.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         XMLConnect.XMLQuery("delete from ma_oth_st_tax_cred where ma_oth_st_tax_credID='" + lvwOthStTaxPaidCreditSumm.SelectedItems[0].SubItems[3].Text.Replace("'", "''") + "'");
@@ -341,6 +342,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew oltmessage = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 oltmessage.ShowDialog();
+                oltmessage.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolAllRecIDs = new StringCollection();
@@ -520,6 +522,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew oltmessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltmessage.ShowDialog();
+                    oltmessage.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
