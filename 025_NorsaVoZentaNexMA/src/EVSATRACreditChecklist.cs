@@ -567,6 +567,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew fnc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fnc.ShowDialog();
+                    fnc.Dispose();
                     // When the user chooses to bypass the warning, the error is cleared, so the
                     // control is disposed below instead of being kept.
                     if (BraneNo.gblnCanBypassWarn)
