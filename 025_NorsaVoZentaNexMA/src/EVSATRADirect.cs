@@ -954,6 +954,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             talsaNorNew frm = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this information?", 2);
             frm.ShowDialog();
+            frm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLConnect.XMLQuery("update maform1 set " + "account_type=''" + ",routing_nbr=''" + ",ewmonth=''" + ",ewday=''" +
@@ -1013,6 +1014,7 @@ namespace NorsaVo.ZentaNex.MA
               {
                   talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                   warn.ShowDialog();
+                  warn.Dispose();
                   if (BraneNo.gblnCanBypassWarn)
                   {
                       blnErrFlag = false; //added to navigate to next screen eventhough error flag is set. 
