@@ -795,6 +795,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     TalviRel.talsaNorNew frmInKnowledgeOfSpouseWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmInKnowledgeOfSpouseWarning.ShowDialog();
+                    frmInKnowledgeOfSpouseWarning.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
