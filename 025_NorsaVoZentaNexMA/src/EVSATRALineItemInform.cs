@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmErrWarnDisp = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrWarnDisp.ShowDialog();
+                    frmErrWarnDisp.Dispose();
                     // If the warning dialog set gblnCanBypassWarn, the error is dropped so the
                     // control is disposed; otherwise blnErrFlag stays set and disposal is skipped
                     // below.
