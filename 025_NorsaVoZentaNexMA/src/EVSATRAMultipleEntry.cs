@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew _talsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
+                    _talsaNor.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
