@@ -322,6 +322,7 @@ protected override void Dispose(bool disposing)
         {
             NorsaVo.TalviRel.talsaNorNew frmw = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
             frmw.ShowDialog();
+            frmw.Dispose();
             if (BraneNo.gblnCanBypassWarn)
             {
                 blnErrFlag = false;
