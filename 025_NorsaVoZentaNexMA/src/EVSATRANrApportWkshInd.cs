@@ -400,6 +400,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew w1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     w1.ShowDialog();
+                    w1.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
