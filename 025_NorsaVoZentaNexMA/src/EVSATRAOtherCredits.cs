@@ -731,6 +731,7 @@ namespace NorsaVo.ZentaNex.MA
 					talsaNorNew frmOW = new talsaNorNew("Warning",
 						BraneNo.gstrErrWarnMsg,2);
 					frmOW.ShowDialog();
+					frmOW.Dispose();
 					// If the user chooses to bypass the warning, the error is dropped and this
 					// screen is disposed normally below.
 					if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
