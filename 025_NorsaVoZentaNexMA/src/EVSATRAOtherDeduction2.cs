@@ -641,6 +641,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew WarningMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningMessage.ShowDialog();
+                    WarningMessage.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
