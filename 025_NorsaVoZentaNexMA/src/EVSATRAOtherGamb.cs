@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     TalviRel.talsaNorNew talsaNorNew = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
