@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frm.ShowDialog();
+                    frm.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew frm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -467,6 +469,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
