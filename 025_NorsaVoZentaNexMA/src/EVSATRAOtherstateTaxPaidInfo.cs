@@ -499,6 +499,7 @@ namespace NorsaVo.ZentaNex.MA
                             blnErrFlag = true;
                             talsaNorNew frmWarn = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                             frmWarn.ShowDialog();
+                            frmWarn.Dispose();
                             return;
                         }
                         
@@ -578,6 +579,7 @@ namespace NorsaVo.ZentaNex.MA
                         blnErrFlag = true;
                         talsaNorNew frmWarn = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                         frmWarn.ShowDialog();
+                        frmWarn.Dispose();
                         return;
                     }
                 }
@@ -790,6 +792,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
