@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew oltsavewarnwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg,2);
                     oltsavewarnwarn.ShowDialog();
+                    oltsavewarnwarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
