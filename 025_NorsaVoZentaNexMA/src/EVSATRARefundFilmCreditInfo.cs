@@ -694,6 +694,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
+                    warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
