@@ -667,6 +667,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					talsaNorNew _frmwarningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					_frmwarningMsg.ShowDialog();
+					_frmwarningMsg.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;
