@@ -334,6 +334,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
