@@ -308,6 +308,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew _talsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
+                    _talsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
