@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warnDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnDlg.ShowDialog();
+                    warnDlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
