@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew errWarnfrm = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     errWarnfrm.ShowDialog();
+                    errWarnfrm.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
