@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
+                    warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
