@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warningObject = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningObject.ShowDialog();
+                    warningObject.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
