@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew owarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owarn.ShowDialog();
+                    owarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
