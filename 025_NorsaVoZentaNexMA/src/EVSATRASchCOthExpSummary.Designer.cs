@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.MA
                     talsaNorNew msg = new talsaNorNew("Delete Confirmation",
                                                 "Are you sure you want to delete this record?", 2);
                     msg.ShowDialog();
+                    msg.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         XMLConnect.XMLQuery("delete from ma_schC_oth_exp where ma_schC_oth_expID='" + lvwOthExpSummary.SelectedItems[0].SubItems[0].Text.Replace("'", "''") + "' and ma_schC_id='" + lvwOthExpSummary.SelectedItems[0].SubItems[1].Text.Replace("'", "''") + "'");
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MA
                 talsaNorNew msg = new talsaNorNew("Delete Confirmation",
                                                 "Are you sure you want to delete this record?", 2);
                 msg.ShowDialog();
+                msg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection scolDelID = new StringCollection();
@@ -381,6 +383,7 @@ namespace NorsaVo.ZentaNex.MA
                     talsaNorNew msg = new talsaNorNew("Warning",
                                                 BraneNo.gstrErrWarnMsg, 2);
                     msg.ShowDialog();
+                    msg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
