@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew objJALVOTIXWarningfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarningfrm.ShowDialog();
+                    objJALVOTIXWarningfrm.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
