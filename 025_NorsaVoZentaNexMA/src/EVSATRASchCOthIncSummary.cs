@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 					if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 					{
 						NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ma_schC_oth_inc where ma_schC_oth_incID='"+lvwOthIncSummary.SelectedItems[0].SubItems[0].Text+"' and ma_schC_id='"+lvwOthIncSummary.SelectedItems[0].SubItems[1].Text+"'");
@@ -274,6 +275,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -486,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
