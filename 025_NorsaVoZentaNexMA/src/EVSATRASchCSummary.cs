@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew childForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     childForm.ShowDialog();
+                    childForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
