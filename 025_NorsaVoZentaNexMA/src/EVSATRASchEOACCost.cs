@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew jalvotixWarningMsg = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixWarningMsg.ShowDialog();
+                jalvotixWarningMsg.Dispose();
                 // The dialog reports the user's choice through this shared global flag, not
                 // through a dialog result.
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
