@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew objWar = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWar.ShowDialog();
+                    objWar.Dispose();
                     //If don't want to save in the error page.
                     if (BraneNo.gblnCanBypassWarn)
                     {
