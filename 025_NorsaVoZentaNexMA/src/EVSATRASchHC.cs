@@ -349,6 +349,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
 
                     if (BraneNo.gblnWarningConfirmInd)
                     {
@@ -973,6 +974,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
