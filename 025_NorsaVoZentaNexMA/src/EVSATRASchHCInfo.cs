@@ -628,6 +628,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew ofrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarning.ShowDialog();
+                    ofrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
