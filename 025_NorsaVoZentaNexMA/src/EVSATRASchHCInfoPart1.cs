@@ -556,6 +556,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         talsaNorNew flWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                         flWarning.ShowDialog();   
+                        flWarning.Dispose();
                         if (BraneNo.gblnCanBypassWarn)
                         {                            
                             blnErrFlag = false;
