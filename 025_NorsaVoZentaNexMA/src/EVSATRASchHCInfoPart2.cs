@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew talsaNor1 = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNor1.ShowDialog();
+                    talsaNor1.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
