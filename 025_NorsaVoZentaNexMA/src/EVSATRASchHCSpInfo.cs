@@ -554,6 +554,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     TalviRel.talsaNorNew Warn = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     Warn.ShowDialog();
+                    Warn.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
