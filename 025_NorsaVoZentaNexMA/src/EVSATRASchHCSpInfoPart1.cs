@@ -534,6 +534,7 @@ namespace NorsaVo.ZentaNex.MA {
                 if (blnErrFlag) {
                     talsaNorNew warnFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnFrm.ShowDialog();
+                    warnFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) {
                         blnErrFlag = false;
                     }
