@@ -405,6 +405,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarn.ShowDialog();
+                    oltwarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
