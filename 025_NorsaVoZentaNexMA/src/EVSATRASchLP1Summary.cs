@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew obji = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     obji.ShowDialog();
+                    obji.Dispose();
                     // The warning dialog reports its choice through a global flag rather than a
                     // return value, so this flag has to be read right after ShowDialog.
                     if (BraneNo.gblnWarningConfirmInd)
@@ -477,6 +478,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew obji = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 obji.ShowDialog();
+                obji.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strRecIDtoDel = new StringCollection();
