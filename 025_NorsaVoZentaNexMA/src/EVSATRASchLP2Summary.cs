@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
 
                     // The warning dialog reports its answer through the shared
                     // gblnWarningConfirmInd flag rather than a dialog result.
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
