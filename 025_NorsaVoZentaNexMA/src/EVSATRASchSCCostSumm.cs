@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew warningframe = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 warningframe.ShowDialog();
+                warningframe.Dispose();
 
                 // The warning dialog reports the user's choice through a global flag, which is
                 // read after ShowDialog returns.
