@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew JALVOTIXDelConfirm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     JALVOTIXDelConfirm.ShowDialog();
+                    JALVOTIXDelConfirm.Dispose();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
                         // Single quotes in the ID are doubled so that they stay inside the quoted
@@ -830,6 +831,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew JALVOTIXWarnDiag = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarnDiag.ShowDialog();
+                    JALVOTIXWarnDiag.Dispose();
                     
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
