@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew fmJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 fmJALVOTIXWarning.ShowDialog();
+                fmJALVOTIXWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     // Quotes are doubled so an id containing an apostrophe, such as a'b, becomes
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew fmJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 fmJALVOTIXWarning.ShowDialog();
+                fmJALVOTIXWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colSelectedRecID = new StringCollection();
