@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmFSTWarningDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmFSTWarningDlg.ShowDialog();
+                    frmFSTWarningDlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { this.blnErrFlag = false; }
                 }
                 else
