@@ -256,6 +256,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
+                    talsaNorObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
