@@ -440,6 +440,7 @@ namespace NorsaVo.ZentaNex.MA
                     //Check the user entered combination error message and display warning message.
                     talsaNorNew warningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMsg.ShowDialog();
+                    warningMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
