@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmdDeleteConfirmationWarning.ShowDialog();
+                frmdDeleteConfirmationWarning.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -487,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmdDeleteConfirmationWarning.ShowDialog();
+                    frmdDeleteConfirmationWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
