@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.MA
                     // screen may close even though a "Yes" answer is still chosen.
                     TalviRel.talsaNorNew talsaNorAlert = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorAlert.ShowDialog();
+                    talsaNorAlert.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
