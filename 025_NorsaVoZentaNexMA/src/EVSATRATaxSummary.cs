@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     talsaNorNew theErrorLogDialogBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     theErrorLogDialogBox.ShowDialog();
+                    theErrorLogDialogBox.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
