@@ -338,6 +338,7 @@ namespace NorsaVo.ZentaNex.MA
 					//Display the message box
 					TalviRel.talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					oltwarn.ShowDialog();
+					oltwarn.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;
