@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MA
 
 				talsaNorNew objJALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
+				objJALVOTIXWarning.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					//Delete Int & Div  Income Item
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.MA
 
 				talsaNorNew objJALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
+				objJALVOTIXWarning.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					//Delete Int & Div Excluded Item
@@ -550,6 +552,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
                     talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objJALVOTIXWarning.ShowDialog();
+					objJALVOTIXWarning.Dispose();
 					if(BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;
