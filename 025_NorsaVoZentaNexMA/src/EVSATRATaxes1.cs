@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }
                 else
