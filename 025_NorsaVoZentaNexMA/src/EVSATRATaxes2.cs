@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					XMLConnect.XMLQuery("delete from ma_schds_diff where ma_other_int_divID='"+this.lvwScheduleDDiffSummary.SelectedItems[0].Text.Replace("'", "''")+"' & ma_schd_name='D'");
 					warnDialog.ShowDialog();
+					warnDialog.Dispose();
 					ReloadScheduleDDiffSumm();
 				}
 			}
@@ -487,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					Warning.ShowDialog();
+					Warning.Dispose();
 
 					if(BraneNo.gblnCanBypassWarn == true)
 					{
