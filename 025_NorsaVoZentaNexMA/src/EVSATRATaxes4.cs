@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmObj.ShowDialog();
+                    frmObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
