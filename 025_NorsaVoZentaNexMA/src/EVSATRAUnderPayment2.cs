@@ -354,6 +354,7 @@ namespace NorsaVo.ZentaNex.MA
                     //modal 2 for error warning
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
+                    warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
