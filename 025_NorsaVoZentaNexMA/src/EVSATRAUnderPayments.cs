@@ -453,6 +453,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
+                    warn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
