@@ -416,6 +416,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warnDialog = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warnDialog.ShowDialog();
+                    warnDialog.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
