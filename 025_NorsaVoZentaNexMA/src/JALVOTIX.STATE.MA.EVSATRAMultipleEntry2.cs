@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew jalvotixInc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixInc.ShowDialog();
+                    jalvotixInc.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
